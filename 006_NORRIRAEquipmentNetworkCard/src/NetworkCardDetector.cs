@@ -11,7 +11,7 @@ using NORRIRA.Equipment.QualityMeasurement.Utils;
 
 namespace NORRIRA.Equipment.NetworkCard
 {
-    public class NetworkCardDetector : PeriodicDetector
+    public partial class NetworkCardDetector : PeriodicDetector
     {
         private IList<NetworkInterfaceType> knownTypes;
 

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     [Serializable]
     [ParentMessageAttribute((ushort)TvpMessages.GatLl, typeof(TvpMessage))]
     [SuppressMessage("Microsoft.Maintainability", "CA1501", Justification = "This is the hierarchy")]
-    [MessageAttribute(MessageIdentity.Undefined)]
+    [MessageAttribute(MessageIdentity.TvpGatLlMessage)]
     public partial class TvpGatLlMessage : TvpMessage
     {
         /// <summary>

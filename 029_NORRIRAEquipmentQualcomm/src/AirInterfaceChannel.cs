@@ -8,8 +8,6 @@ using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Events;
-using NORRIRA.DataModel.Locale;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.AT;
@@ -33,6 +31,8 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 
 namespace NORRIRA.Equipment.Qualcomm
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
+    using Frame = NORRIRA.DataModel.Frame;
     /// Qualcomm implementation for air interface channel which supports activation, deactivation, 
     /// collection of air interface messages, process air interface messages and log creation, 
     /// decoding and forwarding of log frames etc. This channel consists of 

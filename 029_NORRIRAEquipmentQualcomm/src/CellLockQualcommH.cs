@@ -40,15 +40,9 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Equipment.Framework;
-    using NORRIRA.Equipment.Qualcomm.Additions.RequestBuilder.MessageBuilder;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;
-    using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.Additions.Requests.ModeCommands;
-    using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.Requests;
-    using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.Requests.LogCommands;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Notification;
-    using NORRIRA.ServiceModel.DataContracts.Messages.Command;
-    using NORRIRA.ServiceModel.DataContracts.Messages.Command.Qualcomm;
 
     internal abstract class CellLockSonyBaseModule : QualcommApiChannelModule
     {

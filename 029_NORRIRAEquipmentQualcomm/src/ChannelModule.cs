@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Threading;
 using NORRIRA.Core;
-using NORRIRA.Core.AsynchronousTask;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Notification;
@@ -11,6 +10,7 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 
 namespace NORRIRA.Equipment.Qualcomm
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     /// <summary>
     /// Base implementation of a channel module.
     /// </summary>

@@ -4,6 +4,7 @@ using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm
 {
+    using Data = NORRIRA.Core.Data;
     public interface IQualcommChannelModule
     {
         Action<LogFrame> SendLog { get; set; }

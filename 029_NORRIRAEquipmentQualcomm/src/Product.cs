@@ -86,6 +86,38 @@ namespace NORRIRA.Equipment.Qualcomm
             this.ConfiguratorType = configuratorType;
         }
 
+        // The product lists (Products.*.cs) name the product's configurator only, with or without a comparison option;
+        // written from those callers: no service provider type of its own.
+        public Product(Identity identity, string vid, string pid, string model, string revision, string cgmm, Type configuratorType)
+            : this(identity, vid, pid, model, revision, cgmm, CgmmComparison.Contains, ModelComparison.Exact, configuratorType, null)
+        {
+        }
+
+        public Product(Identity identity, string vid, string pid, string model, string revision, string cgmm, CgmmComparison cgmmComparison, Type configuratorType)
+            : this(identity, vid, pid, model, revision, cgmm, cgmmComparison, ModelComparison.Exact, configuratorType, null)
+        {
+        }
+
+        public Product(Identity identity, string vid, string pid, string model, string revision, string cgmm, ModelComparison modelComparison, Type configuratorType)
+            : this(identity, vid, pid, model, revision, cgmm, CgmmComparison.Contains, modelComparison, configuratorType, null)
+        {
+        }
+
+        /// <summary>
+        /// Whether a device identity (the device's instance path, "USB\VID_xxxx&amp;PID_xxxx\...") names this product's
+        /// vid and pid. Written from Products.Find's call (guess: the device identity carries the USB ids).
+        /// </summary>
+        public bool MatchesDeviceIdentity(string deviceIdentity)
+        {
+            if (string.IsNullOrEmpty(deviceIdentity) || string.IsNullOrEmpty(this.vid) || string.IsNullOrEmpty(this.pid))
+            {
+                return false;
+            }
+
+            var upper = deviceIdentity.ToUpperInvariant();
+            return upper.Contains("VID_" + this.vid.ToUpperInvariant()) && upper.Contains("PID_" + this.pid.ToUpperInvariant());
+        }
+
         /// <summary>
         /// Determines if a hardware equipment matches all or at least some product features
         /// </summary>

@@ -29,7 +29,7 @@ namespace NORRIRA.Equipment.Qualcomm
         /// </summary>
         public Product Find(string vid, string pid, string model, string revision, string cgmm)
         {
-            return List.FirstOrDefault(p => p.Matches(vid, pid, model, revision, cgmm));
+            return List.FirstOrDefault(p => p.IsKindOf(vid, pid, model, revision, cgmm));
         }
 
         /// <summary>

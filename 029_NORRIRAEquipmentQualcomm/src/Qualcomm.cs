@@ -10,7 +10,6 @@ namespace NORRIRA.Equipment.Qualcomm
     using NORRIRA.Core;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.ConfigurationSettings;
     using NORRIRA.Domain;
     using NORRIRA.Domain.Components;
     using NORRIRA.Domain.License;
@@ -30,8 +29,8 @@ namespace NORRIRA.Equipment.Qualcomm
     /// Main service provider for Qualcomm equipment. <para />
     /// Responsible for creation and disposal of all needed components.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProvider))]
-    public class Qualcomm : Equipment
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
+    public partial class Qualcomm : Equipment
     {
         /// <summary>
         /// The Qualcomm product configurator.

@@ -10,6 +10,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.Qualcomm
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Base implementation of a qualcomm channel module
     /// </summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
-using NORRIRA.Core.Messaging;
 using NORRIRA.Core.Trace;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
@@ -17,7 +16,7 @@ using QualcommIdentity = NORRIRA.IdentityRepository.Qualcomm;
 
 namespace NORRIRA.Equipment.Qualcomm
 {
-    public class QualcommEquipmentMonitor : OnDeviceEquipmentMonitor
+    public partial class QualcommEquipmentMonitor : OnDeviceEquipmentMonitor
     {
         private static readonly List<Identity> CircuitSwitchedIdentities;
         private IServiceProvider serviceProvider;

@@ -18,6 +18,7 @@ using NORRIRA.Core.Trace;
 
 namespace NORRIRA.Equipment.Qualcomm
 {
+    using IPort = NORRIRA.Equipment.Qualcomm.Port.IPort;
 public class QualcommInterfaceDetector : IDisposableImpl
 {
   public QualcommInterfaceDetector(IMessageIdentificationManager messageIdentificationManager, Type portType)

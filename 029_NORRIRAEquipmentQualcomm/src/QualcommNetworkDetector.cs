@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm
 {
+    using IPort = NORRIRA.Equipment.Qualcomm.Port.IPort;
     using System.Collections.Generic;
     using System.Linq;
     using System.Net;

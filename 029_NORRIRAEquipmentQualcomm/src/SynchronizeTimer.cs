@@ -19,6 +19,8 @@ namespace NORRIRA.Equipment.Qualcomm
         //default constructor
         public SynchronizeTimer() : this(1000){}
         public SynchronizeTimer(ISynchronizeInvoke synchronizer) : this(synchronizer, 1000){}
+        // The default constructor and the additions call it with an interval alone (no synchronizing object).
+        public SynchronizeTimer(double interval) : this(null, interval){}
         public SynchronizeTimer(ISynchronizeInvoke synchronizer, double interval)
         {
             // This only stores the value, so it can be set before the timer exists.

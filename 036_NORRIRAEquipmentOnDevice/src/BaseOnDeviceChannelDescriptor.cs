@@ -11,12 +11,10 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.OnDeviceGeneral;
-using NORRIRA.DataModel.ServiceModel;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.OnDevice.Adb;
 using NORRIRA.Equipment.OnDevice.DataLinks;
-using NORRIRA.Equipment.OnDevice.Entities;
 using NORRIRA.Equipment.OnDevice.Interrogators;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.OnDevice.OtherChannels;
@@ -24,6 +22,7 @@ using NORRIRA.Equipment.OnDevice.Properties;
 
 namespace NORRIRA.Equipment.OnDevice
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     ///     Handles versioning of device firmware, such as model, vendor, revision, equipment and subscriber identity, and
     ///     supported operation.
@@ -256,7 +255,7 @@ namespace NORRIRA.Equipment.OnDevice
         }
 
         protected BaseOnDeviceChannelDescriptor(IMessageIdentificationManager messageIdentificationManager)
-            : base(ChannelCategory.Unmodulated, ProducerIdentity.Qualipoc)
+            : base(ChannelCategory.Unmodulated, NORRIRA.IdentityRepository.ProducerIdentity.Qualipoc)
         {
             services = new Dictionary<ushort, Dictionary<ushort, List<ushort>>>();
             versionsFromDevice = new Dictionary<ushort, Dictionary<ushort, Version>>();

@@ -4,13 +4,12 @@ namespace NORRIRA.Equipment.OnDevice
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.OnDeviceCallControl;
-    using NORRIRA.Domain.Identity;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
 
-    using OnDeviceCallControlIdentity = NORRIRA.IdentityRepository.OnDevice.OnDeviceEquipmentMonitor.MessagesFromModem.CallControl;
+    using OnDeviceCallControlIdentity = NORRIRA.IdentityRepository.MessageIdentity;
     /// <summary>
     /// Provide OnDevice specific functionality.
     /// </summary>

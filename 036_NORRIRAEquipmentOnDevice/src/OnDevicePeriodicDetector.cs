@@ -4,7 +4,6 @@ namespace NORRIRA.Equipment.OnDevice
     using System.Collections.Generic;
     using System.Net;
     using Microsoft.Ccr.Core;
-    using NORRIRA.Decoder.Framework.MessageParsing;
     using NORRIRA.Domain.Decoder;
     using NORRIRA.Domain.Equipment;
     using NORRIRA.Domain.ServiceModel;

@@ -10,7 +10,6 @@ namespace NORRIRA.Equipment.OnDevice
     using NORRIRA.Equipment.OnDevice.DataLinks;
     using NORRIRA.IdentityRepository;
     using NORRIRA.MosCalculator.Common;
-    using NORRIRA.Services.ServiceModel.DataComponents;
 
     /// <summary>
     /// Provides descriptor information for the OnDevice TCP communication channel.

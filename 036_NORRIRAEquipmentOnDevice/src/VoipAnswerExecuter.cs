@@ -54,7 +54,7 @@ namespace NORRIRA.Equipment.OnDevice
         protected VoipAnswerExecuter(IOnDeviceChannel channel, List<ushort> validContexts, OdmServiceMediator mediator)
             : base(channel, validContexts, CallType.Voip, mediator)
         {
-            Tracer.Write(TraceCategory.Command, "VoipAnswerExecuter created.");
+            Tracer.Write(TraceCategory.Command, TraceEventType.Verbose, "VoipAnswerExecuter created.");
         }
     }
 }

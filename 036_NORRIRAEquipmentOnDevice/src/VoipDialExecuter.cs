@@ -56,7 +56,7 @@ namespace NORRIRA.Equipment.OnDevice
         protected VoipDialExecuter(IOnDeviceChannel channel, List<ushort> validContexts, List<IDisposable> executers, OdmServiceMediator mediator)
             : base(channel, validContexts, executers, CallType.Voip, mediator)
         {
-            Tracer.Write(TraceCategory.Command, "VoipDialExecuter created.");
+            Tracer.Write(TraceCategory.Command, TraceEventType.Verbose, "VoipDialExecuter created.");
         }
     }
 }

@@ -54,7 +54,7 @@ namespace NORRIRA.Equipment.OnDevice
         protected VoipHangUpExecuter(IOnDeviceChannel channel, List<ushort> validContexts, OdmServiceMediator mediator)
             : base(channel, validContexts, mediator)
         {
-            Tracer.Write(TraceCategory.Command, "VoipHangUpExecuter created.");
+            Tracer.Write(TraceCategory.Command, TraceEventType.Verbose, "VoipHangUpExecuter created.");
         }
     }
 }

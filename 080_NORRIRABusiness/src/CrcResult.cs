@@ -6,6 +6,9 @@ namespace NORRIRA.Business
     public enum CrcResult
     {
         CrcPass = 0,
-        CrcFailure = 1
+        CrcFailure = 1,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Fail = CrcFailure,
+        Pass = CrcPass,
     }
 }

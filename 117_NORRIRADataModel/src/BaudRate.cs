@@ -36,6 +36,10 @@ namespace NORRIRA.DataModel
     // Another name the code uses.
     BaudRate115200 = Baud115200,
     // The name the VIA equipment driver (130) opens its AT port at.
-    baudRate115200 = Baud115200
+    baudRate115200 = Baud115200,
+    // The name the LG driver (254) opens its AT port at.
+    Baud_115200 = Baud115200,
+    // The name the HiSilicon driver (244) opens its serial port at.
+    Kbps115pt2 = Baud115200
   };
 }

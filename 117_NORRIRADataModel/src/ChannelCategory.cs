@@ -178,6 +178,57 @@ namespace NORRIRA.DataModel
     OnDeviceLog = Log,
     DataTransferLog = Log,
     CpData = Log,
-    SixC = Log
+    SixC = Log,
+    // The LG driver's (254) names (guesses): its LG channel's category, which its detector gives the diagnostic port
+    // (SystemInformation, SingleModel); the on-device channels (036's ODM channel, Log, and OnDevice); the AT port
+    // (AtCommand, Ui); the intelligent device (on-device) channel; and an enhanced data channel (a value of its own, as
+    // the equipment's switch sets it beside Data).
+    SystemInformation = Diagnostic,
+    SingleModel = Diagnostic,
+    OnDeviceMessageLog = Log,
+    Ondevice = OnDevice,
+    AtCommand = AT,
+    Ui = AT,
+    IntelligentDevice = OnDevice,
+    DataEnhanced = 200,
+    // The HiSilicon driver's (244) channels: its phone (device) channel is the air interface, its speech quality channel
+    // the PESQ channel; its event and file channels have numbers of their own (guesses).
+    Phone = AirInterface,
+    HiSiliconDevice = AirInterface,
+    SpeechQuality = Pesq,
+    Event = 201,
+    File = 202,
+
+        // Names 029 Equipment.Qualcomm uses (guesses). The Qualcomm air interface channel carries the diagnostic
+        // monitor's messages; its descriptor, the network detector and the executers' and additions' subscriptions name
+        // it under these names.
+        Air = AirInterface,
+        AirLink = AirInterface,
+        DigitalChannel = AirInterface,
+        QualcommDM = AirInterface,
+        QualcommDm = AirInterface,
+        Qualcomm = AirInterface,
+        Additions = AirInterface,
+        Circuit = AirInterface,
+        Controller = AirInterface,
+        DiagIn = AirInterface,
+        In = AirInterface,
+        Input = AirInterface,
+        L3Protocol = AirInterface,
+        Local = AirInterface,
+        Messages = AirInterface,
+        Mobile2 = AirInterface,
+        Outgoing = AirInterface,
+        QChat = AirInterface,
+        Received = AirInterface,
+        Recording = AirInterface,
+        Signaling = AirInterface,
+        Unique = AirInterface,
+        DataConnection = Data,
+        ServiceProviderInstance = OnDevice,
+        // Channels the Qualcomm equipment creates beside Data and OnDevice (Qualcomm.OnCreateChannel switches on them).
+        DataThroughput = 203,
+        WcdmaPacketData = 204,
+        NetworkSignaling = 205
     };
 }

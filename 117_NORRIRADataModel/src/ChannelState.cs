@@ -85,6 +85,8 @@ namespace NORRIRA.DataModel
     // The on-device IP sniff channel's (036) states: busy while activated, active (free) again when deactivated
     // (guesses).
     ChannelBusy = Activated,
-    ChannelActive = Deactivated
+    ChannelActive = Deactivated,
+    // The HiSilicon driver's (244) state of a channel whose agent connection broke (a number of its own; guess).
+    Warning = 0x101
   }
 }

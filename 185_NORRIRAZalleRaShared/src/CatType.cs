@@ -49,6 +49,12 @@ namespace NORRIRA.ZalleRa.Shared
         /// <summary>
         /// Indicates a generic agent request or response.
         /// </summary>
-        HisiAgentCommand = 0xf0
+        HisiAgentCommand = 0xf0,
+
+        // The names the HiSilicon driver's (244) frames use.
+        Ue = UeMessage,
+        UeCmd = UeCommand,
+        InformationOfGu = GuOtaMessage,
+        TransTestOfGu = GuTransMessage,
     }
 }

@@ -23,6 +23,11 @@ namespace NORRIRA.ZalleRa.Shared
         /// <summary>
         /// Indicates user plane message.
         /// </summary>
-        UserPlaneMessage
+        UserPlaneMessage,
+
+        // The names the HiSilicon driver's (244) settings use.
+        LOG_AIR_MSG = AirMessage,
+        KeyEventMessages = KeyEventMessage,
+        HIUE_PS_LOG_USERPLANE_UL = UserPlaneMessage,
     }
 }

@@ -308,7 +308,13 @@ namespace NORRIRA.ZalleRa.Shared
         /// <summary>
         /// <para>Partner L1</para>
         /// </summary>
-        TdsLOneCrlcConfig = 0x14D9        
-        #endregion         
+        TdsLOneCrlcConfig = 0x14D9,
+        #endregion
+
+        // The log ids the HiSilicon driver's (244) air, key event and user plane settings switch their whole category with
+        // (no single log: 0; a guess).
+        LOG0_ID = NotApplicable,
+        Report = NotApplicable,
+        HiuePsLogStart = NotApplicable,
     }
 }

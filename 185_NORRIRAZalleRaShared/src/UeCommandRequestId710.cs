@@ -348,5 +348,24 @@ namespace NORRIRA.ZalleRa.Shared
         /// Command to the Agent for requesting GSM carrier interference information.
         /// </summary>
         GuGSMCarrierInterferenceRequest = 0x154E52C,
+
+        // The names the HiSilicon driver's (244) GU settings and channel request them by: those beside a setting of another
+        // name are that command; the others have numbers of their own (guesses, not the device's).
+        GUH_WAS_OM_GN_CELL_INFO_REQ = OmWasGNcellInfoReq,
+        HSDPA_BLER_REQ = GuWcdmaBlerInfoReq,
+        GU_UE_WAS_MEAS_RESULT_REQ = GuGsmServingAndNeighborCellsRequest,
+        HSDPA_STATUS_REQ = GuUeHsdpaLinkStatisticsReq,
+        HSDPA_DECODING_STATISTICS_REQ = GuUeHsdpaDecodingStatisticsReq,
+        GU_GPRS_SNDCP_THROUGHPUT_UL_REQ = GuGprsSndcpDataThroughputUplinkRequest,
+        GU_GPRS_SNDCP_THROUGHPUT_DL_REQ = GuGprsSndcpDataThroughputDownlinkRequest,
+        GU_GPRS_LLC_THROUGHPUT_UL_REQ = GuGprsLlcDataThroughputUplinkRequest,
+        GU_GPRS_LLC_THROUGHPUT_DL_REQ = GuGprsLlcDataThroughputDownlinkRequest,
+        GU_GPRS_RLC_THROUGHPUT_UL_REQ = GuGprsRlcDataThroughputUplinkRequest,
+        GU_GPRS_RLC_THROUGHPUT_DL_REQ = GuGprsRlcDataThroughputDownlinkRequest,
+        GU_GPRS_UP_TP_INFO_IND = 0x7F000001,
+        GU_RRC_INFO_CFG_IND = 0x7F000002,
+        UeCon2GSrvcState = 0x7F000003,
+        QmiUeCMCdmaGsmGetGsmChannelConfig = 0x7F000004,
+        QmiUeCMCdmaGsmGetGsmQualinfo = 0x7F000005,
     }
 }

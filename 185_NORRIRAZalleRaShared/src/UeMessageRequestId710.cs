@@ -103,6 +103,27 @@ namespace NORRIRA.ZalleRa.Shared
         /// <summary>
         /// TDS RRC capability information Report
         /// </summary>
-        DtCmdIdUeTdsRadioAccCapInfoReq = 7159, 
+        DtCmdIdUeTdsRadioAccCapInfoReq = 7159,
+
+        // The names the HiSilicon driver's (244) UE message settings request them by (each beside the setting of its id).
+        NAS_GUTI_INFO_REQ = DtCmdIdNasGutiInfoReq,
+        LRRC_CONNECTED_MODE_PROTOCOL_STATE_INFO_REQ = DtCmdIdRrcProtocolStateReq,
+        SYS_UE_CAP_INFO_REQ = DtCmdIdSysUeCapReq,
+        RRC_CONNECTED_MODE_BARRING_INFO_REQ = DtCmdIdRrcAcBarringInfoReq,
+        LTE_L2_THROUGHPUT_INFO_REQ = DtCmdIdUeL2ThroughputReq,
+        LTE_RA_INFO_REQ = DtCmdIdUeRaInfoReq,
+        LTE_RB_INFO_REQ = DtCmdIdUeRbInfoReq,
+        LTE_DRX_INFO_REQ = DtCmdIdUeLteDrxInfoReq,
+        LRRC_CSEL_INFO_REQ = DtCmdIdUeLrrcCselInfoReq,
+        CONTENT_IRAT_TRIGGER_TIME_INFO_REQ = DtCmdIdUeContentTmrReq,
+        STATUS_SR_STATUS_INFO_REQ = DtCmdIdUeSrStatusReq,
+        NAS_IMSI_INFO_REQ = DtCmdIdSysUeImsiReq,
+        NAS_EMM_STATE_REQ = DtCmdIdSysUeNasEmmStateReq,
+        NAS_PDP_INFO_REQ = DtCmdIdSysUeNasPdpInfoReq,
+        LRRC_IDLE_MODE_SERVING_CELL_INFO_REQ = DtCmdIdLrrcServingCellInfoReq,
+        TDS_BASIC_INFO_REQ = DtCmdIdUeTdsBasicInfoReq,
+        TDS_THROUGHPUT_INFO_REQ = DtCmdIdUeTdsThroughputInfoReq,
+        TDS_CELL_SEL_INFO_REQ = DtCmdIdUeTdsCellSelInfoReq,
+        TDS_RADIO_ACC_CAP_INFO_REQ = DtCmdIdUeTdsRadioAccCapInfoReq,
     }
 }

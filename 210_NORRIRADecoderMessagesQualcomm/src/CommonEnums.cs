@@ -650,7 +650,51 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// <summary>
         /// Undefined system mode
         /// </summary>
-        SMUndefined = 0xff
+        SMUndefined = 0xff,
+
+        // Names 029 Equipment.Qualcomm's executers and modules switch on (aliases of the modes above; new numbers, after
+        // the modes the decoder reads, where one switch holds both names; guesses).
+        NOSERVICE = NoService,
+        AMPS = Amps,
+        PureAMPS = Amps,
+        Analog = Amps,
+        CDMA = Cdma,
+        CellularCDMA = Cdma,
+        CdmaJapan = Cdma,
+        GSM = Gsm,
+        HDR = EvDo,
+        Hdr = EvDo,
+        HdrJapan = EvDo,
+        WCDMA = Wcdma,
+        Umts = Wcdma,
+        GW = GsmWcdma,
+        Gw = GsmWcdma,
+        GSM_WCDMA = GsmWcdma,
+        GsmUmts = GsmWcdma,
+        GsmUmtsCombined = GsmWcdma,
+        LTE = Lte,
+        GWL = GsmWcdmaLte,
+        TDS = Tdscdma,
+        TDSCDMA = Tdscdma,
+        Td_Scdma = Tdscdma,
+        TdsUmts = Tdscdma,
+        SystemMode_CDMA = Cdma,
+        SystemMode_GSM = Gsm,
+        SystemMode_HDR = EvDo,
+        SystemMode_WCDMA = Wcdma,
+        SystemMode_GW = GsmWcdma,
+        SystemMode_LTE = Lte,
+        SystemMode_GWL = GsmWcdmaLte,
+        SystemMode_TDS = Tdscdma,
+        Unknown = SMUndefined,
+        ANY = 12,
+        HYBRID = 13,
+        TDSCDMA_GSM_CS_FB = 14,
+        TDSCDMA_GSM_CS = 15,
+        WiMax = 16,
+        CdmaOrHdr = 17,
+        PCSCDMA = 18,
+        AnalogHDRHybrid = 19
     }
     internal enum QualcommBandClass
     {

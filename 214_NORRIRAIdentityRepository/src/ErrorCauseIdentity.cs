@@ -645,6 +645,11 @@ namespace NORRIRA.IdentityRepository
         DialFailed = 0x00008479,
         HangUpFailed = 0x0000847A,
         AtCommandResponseTimeout = IdAtTimeout,
+        // The LG AT handler's (254) names: a command that timed out, a command answered with an error, a PS attach that
+        // failed (guess: the AT command failure).
+        ErrorCommandTimeout = IdAtTimeout,
+        ErrorCommandResponseError = AtCommandWasNotExecuted,
+        ErrorPsAttachFailed = AtCommandWasNotExecuted,
         DialTimeout = Timeout,
         HangupTimeout = Timeout,
         // The names the VIA equipment driver (130) reports its failures under (guesses: the nearest causes).
@@ -724,6 +729,13 @@ namespace NORRIRA.IdentityRepository
         OnDeviceHandlerOriginationFailure = DialFailure,
         InvalidMessageReceived = UnexpectedError,
         FailedToReceiveIpHalfDuplexVideoCall = 0x00008489,
-        OnDeviceHandlerOriginationE911Failure = 0x0000848A
+        OnDeviceHandlerOriginationE911Failure = 0x0000848A,
+        // The HiSilicon driver's (244) causes: another name for a cause above (guesses from the names).
+        UnknownATError = ATFailure,
+        UnknownAnswerError = AnswerFailure,
+        UnknownDialError = DialFailure,
+        ExpectedEventDidNotHappen = HangupTimeout,
+        Eq_DeviceNotResponging = IdAtNoResponse,
+        Eqid_NetworkDevice_HiSilicon_Generic = Generic
     }
 }

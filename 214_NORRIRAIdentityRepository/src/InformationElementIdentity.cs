@@ -2817,8 +2817,20 @@ namespace NORRIRA.IdentityRepository
         TDSCDMA_PHYSICAL_CHANNEL_DIRECTION = TdscdmaPhysicalChannelDirection,
         TDSCDMA_PHYSICAL_CHANNEL_TIMESLOT = TdscdmaPhysicalChannelTimeslot,
         MobileDeviceIdentity = 115162,
-        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        // The elements written for 311 (156's GSM cell settings and update types, 239's HS-SICH siblings) and the
+        // element whose descriptor gives 37187.
         ChannelStatus = 115163,
         EpsMcchConfigured = 115164,
+        GsmAccessBurstType = 115165,
+        SplitPgCycle = 115166,
+        PriorityAccessThr = 115167,
+        EpsPdcchUplinkGrantCountCurrent = 37187,
+        HspaHsSichChannelizationCodes = 115168,
+        HspaHsSichMidambleAllocationMode = 115169,
+        HspaHsSichMidambleConfiguration = 115170,
+        LocationUpdatingType = 115171,
+        RoutingAreaUpdateType = 115172,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        EpsCsFallbackAttempt = 115173,
     }
 }

@@ -7552,8 +7552,10 @@ namespace NORRIRA.IdentityRepository
         NokiaLegacyGenericLayer1Uplink = Unknown,
         NokiaV3GsmSdcchFacchMessage = Unknown,
         NokiaV32Message = Unknown,
-        // 004's Nokia V3 base message: Undefined, as 234's GarterioMessage, made the two clash when both decoders load.
+        // 004's Nokia V3 and 020's GAT LL base messages: Undefined, as 234's GarterioMessage, made them clash when their
+        // decoders load together.
         NokiaV3Message = 106900,
+        TvpGatLlMessage = 106901,
         UPLINK_GENERIC_NAS_TRANSPORT = L3ECC_EMM_UPLINK_GENERIC_NAS_TRANSPORT_UL,
         URRC_NETWORK_INFO_MESSAGE_TYPE_ID = 7512,
         URRC_RB_MAPPING_INFO = QuavilorUrrcRbMappingInfoMessage,

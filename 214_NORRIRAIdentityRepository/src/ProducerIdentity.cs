@@ -605,6 +605,9 @@ namespace NORRIRA.IdentityRepository
         // The name the VIA equipment driver (130) gives its channel's producer.
         VIA                      = VIAAirInterface,
         DISCRIMINATOR_LG         = LGAirInterface,
+        // The LG driver's (254) names: its equipment and its data channel's producer (guess: the LG air interface).
+        LG                       = LGAirInterface,
+        LgDataChannel            = LGAirInterface,
         AudioQuality             = 0xFF36,     // Audio Quality
         AudioQualityLegacyDataObject = 0xFF37, // Audio Quality Legacy Data Object
         GarterioScan             = 0xFF38,     // Garterio Scan
@@ -1251,5 +1254,11 @@ namespace NORRIRA.IdentityRepository
         RefinementGeneral = 65543,
         SquadVoipDestination = 65544,
         SquadVoipOrigination = 65545,
+        // The HiSilicon driver's (244) producers: its frames' producer under another spelling, and its event channel's
+        // (a number of its own; guess).
+        Hisilicon = HiSilicon,
+        HiSiliconEvent = 65546,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        WcdmaActiveSetCellNameAndDistanceComposer = 65547,
     }
 }

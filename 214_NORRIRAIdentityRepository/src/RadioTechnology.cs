@@ -262,7 +262,7 @@ namespace NORRIRA.IdentityRepository
         Analog = Amps,
         UTRA_A = Wcdma,
         HybridMode = Cdma|Evdo,
-        Cdma2000SingleCarrierAndSrSSwLb = Cdma,
+        Cdma2000SingleCarrierAndSrSSwLb = Cdma | CdmaPhone, // kept apart from Cdma2000SingleCarrier: 311 switches on both (guess)
         CdmaRfMode = Cdma,
         Cdma2000LTE = Cdma|Lte,
         E_UTRA = EUTRA,
@@ -298,7 +298,7 @@ namespace NORRIRA.IdentityRepository
         GsmGprsEdge = GprsEdge,
         Evdo1X = Evdo,
         RrcWcdmaConnected = Wcdma,
-        WcdmaHspaDc = Wcdma,
+        WcdmaHspaDc = Wcdma | WcdmaFdd, // kept apart from Wcdma: 311 switches on both (guess)
         GsmGprs = Gprs,
         Gsm_Dcs = Gsm,
         E = Lte,
@@ -309,5 +309,9 @@ namespace NORRIRA.IdentityRepository
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         UTRAN_FDD = WcdmaFdd,
         E_UTRAN_FDD = LteFdd,
+        // Names that 029 Equipment.Qualcomm's log mask settings license by (aliases; guesses).
+        EvDO1X = Evdo1X,
+        HspaWcdma3G = Wcdma,
+        MSM8960_LogMask1 = Lte,
     }
 }

@@ -249,6 +249,8 @@ namespace NORRIRA.IdentityRepository
         AT = ATExecuter,
         ExecuteAT = ATExecuter,
         ATServiceIdentity = ATExecuter,
+        // The LG driver's (254) name for the AT executer it registers.
+        CdmaAt = ATExecuter,
         DialServiceIdentity = Dial,
         AnswerServiceIdentity = Answer,
         HangUpServiceIdentity = HangUp,
@@ -310,5 +312,12 @@ namespace NORRIRA.IdentityRepository
         ATService = AtService,
         ATexec = ATExecuter,
         TpvScanner = 268435373,
+        // The HiSilicon driver's (244) names: another name for a service above, and the user's own calls (a number of
+        // their own; guess).
+        Dialing = Dial,
+        Hangup = HangUp,
+        HangupInstanceId = HangUp,
+        NotDefined = None,
+        User = 268435374,
     }
 }

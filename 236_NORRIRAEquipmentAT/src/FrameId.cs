@@ -23,6 +23,9 @@ namespace NORRIRA.Equipment.AT
 		// The VIA driver's (130) name for a command frame sent to the phone.
 		SendAtOutAsync = Command,
 		// The EMP/MIVOTO driver's (048) name for a command frame.
-		CommandFrameId = Command
+		CommandFrameId = Command,
+		// The HiSilicon driver's (244) name for a command frame sent to the phone (its frame logger tells commands from
+		// responses by it).
+		Frame7BFromAt = Command
 	}
 }

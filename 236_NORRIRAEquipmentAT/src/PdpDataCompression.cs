@@ -64,7 +64,15 @@ namespace NORRIRA.Equipment.AT
 		Event = 13,
 		Session = 14,
 		Permanent = 15,
-		DiscardPortSetupComplete = 16
+		DiscardPortSetupComplete = 16,
+		// How the LG driver (254) holds its AT ports: one its own port layer keeps open (as AlwaysOpen), and one shared with
+		// the other users of the port (guess: a value of its own).
+		Retained = AlwaysOpen,
+		Shared = 17,
+		// How the HiSilicon driver (244) holds its AT port: open for good when a port is named, else closed after use
+		// (another name for the values above; guesses).
+		StayOpen = AlwaysOpen,
+		ShouldClose = CloseOnRelease
 	}
 
 	public enum QualityOfServiceTrafficClass

@@ -31,7 +31,18 @@ namespace NORRIRA.Core
 			/// <summary>
 			/// SubData is available at provided start index exactly.
 			/// </summary>
-			Exact
+			Exact,
+
+			// Names 029 Equipment.Qualcomm's messages search by (aliases; guesses from their calls, which all test
+			// for the sub-data at the start index).
+			Full = All,
+			MatchAll = All,
+			AllData = All,
+			Forward = Exact,
+			Begin = Exact,
+			AtIndex = Exact,
+			Sequenced = Exact,
+			CaseMatch = Exact
 		};
 
 		private byte[] data;
@@ -1081,6 +1092,15 @@ namespace NORRIRA.Core
 		/// The index denoting <paramref name="subData"/> available in internal data at/from specified
 		/// <paramref name="startIndex"/>. If not found then -1 is returned.
 		/// </returns>
+		/// <summary>
+		/// Searches <paramref name="subData"/> from/till the given indexes (029's messages call it without a search option:
+		/// the sub-data anywhere in the range, <see cref="Match.All"/>).
+		/// </summary>
+		public int IndexOf(Byte[] subData, Int32 startIndex, Int32 stopIndex)
+		{
+			return this.IndexOf(subData, startIndex, stopIndex, Match.All);
+		}
+
 		public int IndexOf(Byte[] subData, Int32 startIndex, Int32 stopIndex, Match searchOption)
 		{
 			if (subData == null)

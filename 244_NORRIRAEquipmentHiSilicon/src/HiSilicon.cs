@@ -15,15 +15,12 @@ namespace NORRIRA.Equipment.HiSilicon
     using NORRIRA.Core;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.PhoneGroupDescriptions;
     using NORRIRA.Domain;
     using NORRIRA.Domain.Components;
     using NORRIRA.Domain.License;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Equipment.AT;
-    using NORRIRA.Equipment.AT.Features;
-    using NORRIRA.Equipment.AT.SubscriptionElements;
     using NORRIRA.Equipment.Data;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Equipment.Framework.InternalReports;
@@ -31,15 +28,16 @@ namespace NORRIRA.Equipment.HiSilicon
     using NORRIRA.Equipment.HiSilicon.Settings;
     using NORRIRA.Equipment.Pesq;
     using NORRIRA.Equipment.QualityMeasurement;
-    using NORRIRA.Services.Sql;
     using NORRIRA.ServiceModel;
     using NORRIRA.IdentityRepository;
+    // The AT supervisor logs AT frames (236's Frame, as its FrameLogger).
+    using Frame = NORRIRA.Equipment.AT.Frame;
 
     /// <summary>
     /// HiSilicon.
     /// </summary>
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public class HiSilicon : Equipment
+    public partial class HiSilicon : Equipment
     {
         private DataFactory dataFactory;
         private PesqFactory pesqFactory;

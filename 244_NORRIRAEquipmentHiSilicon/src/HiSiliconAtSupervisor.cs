@@ -3,8 +3,8 @@ namespace NORRIRA.Equipment.HiSilicon
     using System;
     using Core.Trace;
     using DataModel;
-    using HiSilicon.AT;
-    using HiSilicon.Port;
+    using NORRIRA.Equipment.HiSilicon.AT;
+    using NORRIRA.Equipment.HiSilicon.Port;
     using IdentityRepository;
     using Domain.ServiceModel;
     using Equipment.AT;

@@ -13,7 +13,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Equipment.Framework.InternalReports;
 using NORRIRA.Equipment.HiSilicon.Agent;
 using NORRIRA.Equipment.HiSilicon.Frames;
@@ -25,7 +24,7 @@ using Frame = NORRIRA.DataModel.Frame;
 
 namespace NORRIRA.Equipment.HiSilicon
 {
-    public class HiSiliconChannel : ServiceProviderChannel
+    public partial class HiSiliconChannel : ServiceProviderChannel
     {
         private const double PeriodicRequestTimeout = 5000;
         private const string ErrorReply = @"ERROR";

@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.DataModel.Decoder;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Equipment.AT;
@@ -9,7 +8,6 @@ using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.HiSilicon.DataExecuters;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
-using NORRIRA.Wireless;
 using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
 

@@ -8,7 +8,6 @@ namespace NORRIRA.Equipment.HiSilicon
     using Core.Trace;
     using DataModel;
     using IdentityRepository;
-    using QualityMeasurement.MobileNetworkInformation;
     using System.Collections.Generic;
     using Domain.ServiceModel;
     using OnDevice;

@@ -18,11 +18,11 @@ namespace NORRIRA.Equipment.HiSilicon
         internal static void Configure(PesqFactory pesqFactory, Identity model)
         {
             // Configurations for Balong Chipset Mobiles starts
-            if (model == HiSilicon.AscendD25000)
+            if (model == IdentityRepository.HiSilicon.AscendD25000)
             {
                 pesqFactory.DevicePesqSettings = new PesqSettingsAscendD25000();
             }
-            else if (model == HiSilicon.M7)
+            else if (model == IdentityRepository.HiSilicon.M7)
             {
                 pesqFactory.DevicePesqSettings = new PesqSettingsM7();
             }

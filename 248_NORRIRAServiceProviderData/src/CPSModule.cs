@@ -21,7 +21,8 @@ namespace NORRIRA.ServiceProvider.Data
         /// </summary>
         protected override void OnRegisterTransformation(IUnityContainer container)
         {
-            container.RegisterType<ITransformationProvider, RealtimeOnlyTransformationProvider>();
+            // Named as the base registers its provider, which this one replaces (ResolveAll skips an unnamed one).
+            container.RegisterType<ITransformationProvider, RealtimeOnlyTransformationProvider>("Data");
         }
 
         #endregion

@@ -21,12 +21,13 @@ using LegacyResolver = NORRIRA.Refinement.Data.Legacy.Resolver;
 
 namespace NORRIRA.ServiceProvider.Data
 {
+    // Its registrations that are resolved with ResolveAll are named: unnamed, as they stood, ResolveAll never gave them.
     public class Module : ServiceProviderModule
     {
         protected override void OnRegisterDataReduction(IUnityContainer container)
         {
-            container.RegisterType<IReductionProvider, ReductionProvider>();
-            container.RegisterType<IPostReductionProvider, PostReductionProvider>();
+            container.RegisterType<IReductionProvider, ReductionProvider>("Data");
+            container.RegisterType<IPostReductionProvider, PostReductionProvider>("Data");
         }
 
         protected override void OnRegisterEquipment(IUnityContainer container)
@@ -59,7 +60,7 @@ namespace NORRIRA.ServiceProvider.Data
 
         protected override void OnRegisterTransformation(IUnityContainer container)
         {
-            container.RegisterType<ITransformationProvider, TransformationProvider>();
+            container.RegisterType<ITransformationProvider, TransformationProvider>("Data");
         }
     }
 }

@@ -30,12 +30,12 @@ namespace NORRIRA.ServiceProvider.Quavilor
 
         protected override void OnRegisterRefinement(IUnityContainer container)
         {
-            container.RegisterType<Refinement.Composer.IComposerResolver, Refinement.Quavilor.Resolver>("Resolver");
+            container.RegisterType<Refinement.Composer.IComposerResolver, Refinement.Quavilor.Resolver>("Quavilor");
         }
 
         protected override void OnRegisterTransformation(IUnityContainer container)
         {
-            container.RegisterType<Domain.DataReduction.ITransformationProvider, Transformation.Quavilor.TransformationProvider>("Resolver");
+            container.RegisterType<Domain.DataReduction.ITransformationProvider, Transformation.Quavilor.TransformationProvider>("Quavilor");
         }
     }
 }

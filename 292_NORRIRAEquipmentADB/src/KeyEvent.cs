@@ -25,6 +25,18 @@ namespace NORRIRA.Equipment.ADB
         KeycodeDpadRight = 22,
 
         // enter
-        KeycodeEnter = 66
+        KeycodeEnter = 66,
+
+        // Keys 029 Equipment.Qualcomm's PTT executers press (Android's key codes), and the names they also use.
+        KeycodeHome = 3,
+        KeycodeBack = 4,
+        KeycodeCall = 5,
+        KeycodeDpadCenter = 23,
+        KeycodeDel = 67,
+        KeycodeMenu = 82,
+        KeycodeSearch = 84,
+        KEYCODE_DPAD_DOWN = KeycodeDpadDown,
+        KEYCODE_DPAD_RIGHT = KeycodeDpadRight,
+        KEYCODE_ENTER = KeycodeEnter
     }
 }

@@ -52,7 +52,12 @@ namespace NORRIRA.Equipment.Framework
         // phone on battery power a state of its own (guesses).
         Offering = IncomingCall,
         InCall = Active,
-        BatteryPowered = 11
+        BatteryPowered = 11,
+        // The HiSilicon driver's (244) names (guesses): calling is a call still up; a dialled call and an answer request
+        // are states of their own (its executers tell them from dialling and an incoming call).
+        Calling = Active,
+        Dialed = 12,
+        AnswerRequest = 13
     }
     
     public enum DetectMode
@@ -87,7 +92,10 @@ namespace NORRIRA.Equipment.Framework
         Removed = Detached,
         // The names the Caltavel detector (229) uses.
         New = Attached,
-        Lost = Detached
+        Lost = Detached,
+        // The names the LG network detector (254) uses.
+        Connected = Attached,
+        Disconnected = Detached
     }
    
     public static class EquipmentPropertyLabels

@@ -151,6 +151,11 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
             public class TagmaxHARQ_Tx
             {
+                // The values of maxHARQ-Tx ENUMERATED {n1, n2, n3, n4, n5, n6, n7, n8, n10, n12, n16, n20, n24, n28, spare2,
+                // spare1} (3GPP TS 36.331), as 311's composer switches on them.
+                public const byte n1 = 0, n2 = 1, n3 = 2, n4 = 3, n5 = 4, n6 = 5, n7 = 6, n8 = 7, n10 = 8, n12 = 9, n16 = 10,
+                    n20 = 11, n24 = 12, n28 = 13;
+
                 private byte maxHARQ_TxField;
                 public byte maxHARQ_Tx {
                         get { return this.maxHARQ_TxField; }

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Composes granular adjacent signal strengths based on adjacent layer 3 information (RR MEASUREMENT REPORT).
     /// </summary>
-    [ComposerProducerIdentity(Producers.Refinement.General)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.RefinementGeneral)]
     [ComposerDependency(InformationElementIdentities.AdjacentMeasurementTch)]
     [ComposerDependency(InformationElementIdentities.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentities.AdjacentMeasurementBcch)]

@@ -15,8 +15,8 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class AmpsSupplementalCodeChannelComposer : NORRIRA.InformationElement.AmpsSupplementalCodeChannelComposer
     {
-        private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(EquipmentDisconnect.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveRadioTechnology = ie => ie.IsInformationElement(RadioTechnology.InformationElementId);
+        private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect);
+        private static readonly System.Predicate<IIdentifiable> ReceiveRadioTechnology = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology);
 
         /// <summary>
         /// Set for every technology element received, including invalid and non-analog ones, so

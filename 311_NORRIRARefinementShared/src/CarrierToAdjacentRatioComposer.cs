@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Composes granular carrier to adjacent cell ratios based on adjacent measurements layer 3 information (RR MEASUREMENT REPORT).
     /// </summary>
-    [ComposerProducerIdentity(Producers.Refinement.General)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.RefinementGeneral)]
     [ComposerDependency(InformationElementIdentities.AdjacentMeasurementTch)]
     [ComposerDependency(InformationElementIdentities.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentities.AdjacentMeasurementBcch)]

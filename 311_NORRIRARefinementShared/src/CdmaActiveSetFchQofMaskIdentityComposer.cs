@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared
                 // Each read returns a new choice over disconnect, radio technology and revision.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)EquipmentDisconnect.Id); },
+                        delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect); },
                         OnEquipmentDisconnect),
                     ComposerTaskBuilder.Receive<RadioTechnology>(
                         delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)InformationElementIdentity.RadioTechnology); },

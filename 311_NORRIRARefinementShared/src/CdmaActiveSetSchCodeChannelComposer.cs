@@ -31,13 +31,13 @@ namespace NORRIRA.Refinement.Shared
                 // Each read returns a new choice over disconnect, radio technology and revision.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                    delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)EquipmentDisconnect.Id); },
+                    delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect); },
                     OnEquipmentDisconnect),
                     ComposerTaskBuilder.Receive<RadioTechnology>(
-                    delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)RadioTechnology.Id); },
+                    delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology); },
                     OnRadioTechnology),
                     ComposerTaskBuilder.Receive<EvdoRevision>(
-                    delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)EvdoRevision.Id); },
+                    delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EvdoRevision); },
                     OnEvdoRevision)
                     );
             }

@@ -19,10 +19,10 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalEvdoReceivedAgc)]
     public sealed class CdmaCandidateSetIoComposer : NORRIRA.InformationElement.CdmaCandidateSetIoComposer
     {
-        private static readonly System.Predicate<IIdentifiable> ReceiveCdmaCandidateSetEcIo = ie => ie.IsInformationElement(CdmaCandidateSetEcIo.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveCdmaServingIo = ie => ie.IsInformationElement(CdmaServingIo.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(EquipmentDisconnect.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveInternalEvdoReceivedAgc = ie => ie.IsInformationElement(InternalEvdoReceivedAgc.InformationElementId);
+        private static readonly System.Predicate<IIdentifiable> ReceiveCdmaCandidateSetEcIo = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaCandidateSetEcIo);
+        private static readonly System.Predicate<IIdentifiable> ReceiveCdmaServingIo = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaServingIo);
+        private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect);
+        private static readonly System.Predicate<IIdentifiable> ReceiveInternalEvdoReceivedAgc = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.InternalEvdoReceivedAgc);
 
         protected override IComposerTask OnActivate()
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     /// Composer for the CDMA EVDO Pilot Scan Channel Number
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Composer)]
-    [ComposerDependency(ChannelStatus.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.ChannelStatus)]
     [ComposerDependency(InformationElementIdentity.CdmaEvdoPilotScan)]
     public sealed class CdmaEvdoPilotScanChannelNumberComposer : NORRIRA.InformationElement.CdmaEvdoPilotScanChannelNumberComposer
     {

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     /// Composer for the CDMA EVDO Pilot Scan Io
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Composer)]
-    [ComposerDependency(ChannelStatus.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.ChannelStatus)]
     [ComposerDependency(InformationElementIdentity.CdmaEvdoPilotScan)]
     public sealed class CdmaEvdoPilotScanIoComposer : NORRIRA.InformationElement.CdmaEvdoPilotScanIoComposer
     {

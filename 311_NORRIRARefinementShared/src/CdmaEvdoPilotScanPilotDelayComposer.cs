@@ -6,7 +6,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility.CdmaScanning;
 
-using TimeSpan = NORRIRA.DataModel.TimeSpan;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -14,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     /// Composer for the CDMA EVDO Pilot Scan Pilot Delay
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Composer)]
-    [ComposerDependency(ChannelStatus.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.ChannelStatus)]
     [ComposerDependency(InformationElementIdentity.CdmaEvdoPilotScan)]
     public sealed class CdmaEvdoPilotScanPilotDelayComposer : NORRIRA.InformationElement.CdmaEvdoPilotScanPilotDelayComposer
     {

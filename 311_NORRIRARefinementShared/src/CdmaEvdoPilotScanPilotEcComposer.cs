@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Composer for the CDMA EVDO Pilot Scan Pilot Ec
     /// </summary>
-    [ComposerDependency(ChannelStatus.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.ChannelStatus)]
     [ComposerDependency(InformationElementIdentity.CdmaEvdoPilotScan)]
     [ComposerProducerIdentity(ProducerIdentity.Composer)]
     public sealed class CdmaEvdoPilotScanPilotEcComposer : NORRIRA.InformationElement.CdmaEvdoPilotScanPilotEcComposer

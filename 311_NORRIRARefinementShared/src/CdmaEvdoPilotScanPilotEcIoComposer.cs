@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     /// Composer for the CDMA EVDO Pilot Scan Pilot Ec/Io
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Composer)]
-    [ComposerDependency(ChannelStatus.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.ChannelStatus)]
     [ComposerDependency(InformationElementIdentity.CdmaEvdoPilotScan)]
     public sealed class CdmaEvdoPilotScanPilotEcIoComposer : NORRIRA.InformationElement.CdmaEvdoPilotScanPilotEcIoComposer
     {

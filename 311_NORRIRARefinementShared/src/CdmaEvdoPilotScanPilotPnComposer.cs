@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Shared
     /// Composer for the CDMA EVDO Pilot Scan Pilot Pn.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Composer)]
-    [ComposerDependency(ChannelStatus.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.ChannelStatus)]
     [ComposerDependency(InformationElementIdentity.CdmaEvdoPilotScan)]
     public sealed class CdmaEvdoPilotScanPilotPnComposer : NORRIRA.InformationElement.CdmaEvdoPilotScanPilotPnComposer
     {

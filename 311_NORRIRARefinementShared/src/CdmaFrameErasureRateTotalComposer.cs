@@ -51,7 +51,7 @@ namespace NORRIRA.Refinement.Shared
 				///
 				return ComposerTaskBuilder.Choice(
 					// Dependency for out-of-context.
-					ComposerTaskBuilder.Receive<RadioTechnology>(
+					ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
 						ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology),
 						this.OnRadioTechnologyChange),
 					// Dependency for out-of-context.

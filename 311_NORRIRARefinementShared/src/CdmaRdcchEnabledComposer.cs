@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Shared
                 // A new task is built on each read. Subclasses fold it into their own task so that
                 // disconnects are still handled.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>
                    (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
             }
         }

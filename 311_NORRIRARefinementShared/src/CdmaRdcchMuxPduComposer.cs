@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>
                     (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
             }
         }
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Shared
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                   ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                   ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>
                        (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
         }
 

@@ -23,9 +23,9 @@ namespace NORRIRA.Refinement.Shared
                 // One Choice holds two receivers. A disconnect ends the value, while a CdmaRfMode
                 // only replaces the stored mode and ends nothing.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>
                     (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<InformationElement.CdmaRfMode>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.CdmaRfMode>
                     (ie => ie.IsInformationElement(InformationElementIdentity.CdmaRfMode), OnCdmaRfMode));
             }
         }

@@ -23,9 +23,9 @@ namespace NORRIRA.Refinement.Shared
                 // Each element received here is also listed in a ComposerDependency on the class.
                 // Keep the two in step when adding a receiver.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>
                       (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<InformationElement.CdmaRfMode>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.CdmaRfMode>
                       (ie => ie.IsInformationElement(InformationElementIdentity.CdmaRfMode), OnCdmaRfMode));
             }
         }

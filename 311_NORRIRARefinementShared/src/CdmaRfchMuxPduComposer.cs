@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Shared
                 // A new task is built on each read. Only EquipmentDisconnect elements are
                 // received, so this base keeps no radio mode.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>
                      (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
             }
         }

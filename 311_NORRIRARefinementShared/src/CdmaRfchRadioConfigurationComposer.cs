@@ -23,9 +23,9 @@ namespace NORRIRA.Refinement.Shared
                 // Both receivers match on identity as well as type. A disconnect ends the value,
                 // and a CdmaRfMode only updates LatestCdmaRfMode.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>
                      (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<InformationElement.CdmaRfMode>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.CdmaRfMode>
                      (ie => ie.IsInformationElement(InformationElementIdentity.CdmaRfMode), OnCdmaRfMode));
             }
         }

@@ -22,9 +22,9 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>
                     (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<InformationElement.CdmaRfMode>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.CdmaRfMode>
                     (ie => ie.IsInformationElement(InformationElementIdentity.CdmaRfMode), OnCdmaRfMode));
             }
         }

@@ -1,14 +1,12 @@
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using DeviceIdentities = NORRIRA.IdentityRepository.DeviceIdentities;
-
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
     /// Lists the disconnect identity that BaseComposerTask receives. Keep this attribute and the
     /// Receive filter in step.
     /// </summary>
-    [ComposerDependency(DeviceIdentities.Ie.IdentityEquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class CdmaRlpTotalBytesUplinkComposer : NORRIRA.InformationElement.CdmaRlpTotalBytesUplinkComposer
     {
         #region Protected Properties
@@ -19,7 +17,7 @@ namespace NORRIRA.Refinement.Shared
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityEquipmentDisconnect),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect)
                     );
             }

@@ -1,14 +1,12 @@
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using DeviceIdentities = NORRIRA.IdentityRepository.DeviceIdentities;
-
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
     /// Names the one identity BaseComposerTask listens for. Each Receive branch pairs with one such
     /// attribute.
     /// </summary>
-    [ComposerDependency(DeviceIdentities.Ie.IdentityEquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class CdmaRsch0BitrateConfigurationComposer : NORRIRA.InformationElement.CdmaRsch0BitrateConfigurationComposer
     {
         #region Protected Properties
@@ -25,7 +23,7 @@ namespace NORRIRA.Refinement.Shared
                     (
                         ie => 
                         {
-                            return ie.IsInformationElement(DeviceIdentities.Ie.IdentityEquipmentDisconnect);
+                            return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect);
                         },
                         OnEquipmentDisconnect
                     )

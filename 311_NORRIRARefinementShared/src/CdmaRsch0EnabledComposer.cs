@@ -1,13 +1,11 @@
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using DeviceIdentities = NORRIRA.IdentityRepository.DeviceIdentities;
-
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
     /// Refinement for <see cref="NORRIRA.InformationElement.CdmaRsch0Enabled"/> class.
     /// </summary>
-    [ComposerDependency(DeviceIdentities.Ie.IdentityEquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class CdmaRsch0EnabledComposer : NORRIRA.InformationElement.CdmaRsch0EnabledComposer
     {
         /// <summary>
@@ -16,7 +14,7 @@ namespace NORRIRA.Refinement.Shared
         /// </summary>
         protected IComposerTask BaseComposerTask { get {
             return ComposerTaskBuilder.Choice
-                (ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityEquipmentDisconnect), OnEquipmentDisconnect)
+                (ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 ); } }
 
         /// <summary>

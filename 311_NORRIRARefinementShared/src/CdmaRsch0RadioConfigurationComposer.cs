@@ -1,14 +1,12 @@
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using DeviceIdentities = NORRIRA.IdentityRepository.DeviceIdentities;
-
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
     /// Each attribute pairs with one Receive branch in BaseComposerTask.
     /// </summary>
-    [ComposerDependency(DeviceIdentities.Ie.IdentityEquipmentDisconnect)]
-    [ComposerDependency(DeviceIdentities.Ie.IdentityCdmaRfMode)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaRfMode)]
     public abstract class CdmaRsch0RadioConfigurationComposer : NORRIRA.InformationElement.CdmaRsch0RadioConfigurationComposer
     {
         #region Private Members
@@ -25,10 +23,10 @@ namespace NORRIRA.Refinement.Shared
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityEquipmentDisconnect),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect),
                     ComposerTaskBuilder.Receive<NORRIRA.InformationElement.CdmaRfMode>(
-                        ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityCdmaRfMode),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaRfMode),
                         OnCdmaRfMode)
                     );
             }

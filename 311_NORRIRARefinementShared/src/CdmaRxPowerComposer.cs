@@ -1,17 +1,15 @@
 using NORRIRA.Business;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using DeviceIdentities = NORRIRA.IdentityRepository.DeviceIdentities;
-
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
     /// Represents refinement of CdmaRxPower.
     /// </summary>
-    [ComposerDependency(DeviceIdentities.Ie.IdentityRadioTechnology)]
-    [ComposerDependency(DeviceIdentities.Ie.IdentityCdmaPhoneState)]
-    [ComposerDependency(DeviceIdentities.Ie.IdentityEvdoSearcherState)]
-    [ComposerDependency(DeviceIdentities.Ie.IdentityEquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaPhoneState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoSearcherState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class CdmaRxPowerComposer : NORRIRA.InformationElement.CdmaRxPowerComposer
     {
        #region Members
@@ -59,19 +57,19 @@ namespace NORRIRA.Refinement.Shared
                 return ComposerTaskBuilder.Choice(
 
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>
-                    (ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityEquipmentDisconnect),
+                    (ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect),
 
                     ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>
-                    (ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityRadioTechnology),
+                    (ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology),
                         OnRadioTechnology),
 
                      ComposerTaskBuilder.Receive<CdmaPhoneState>
-                     (ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityCdmaPhoneState),
+                     (ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaPhoneState),
                          OnCdmaPhoneState),
 
                     ComposerTaskBuilder.Receive<EvdoSearcherState>
-                    (ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityEvdoSearcherState),
+                    (ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoSearcherState),
                         OnEvdoSearcherState)
                 );
             }
@@ -96,7 +94,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // Only a valid message can end the context, and only when its technology is anything
             // other than Cdma.
-            if (IsNotNullAndIsValid(ie))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
             {
                 if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Cdma)
                 {
@@ -115,7 +113,7 @@ namespace NORRIRA.Refinement.Shared
         private void OnCdmaPhoneState(NORRIRA.InformationElement.CdmaPhoneState ie)
         {
             // Null or invalid phone states are dropped and change nothing.
-            if (!IsNotNullAndIsValid(ie))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
                 return;
 
             // Idle and exiting or returning from an analog call end the context, and SystemAccess

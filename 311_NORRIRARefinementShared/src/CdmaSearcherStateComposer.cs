@@ -1,14 +1,12 @@
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using DeviceIdentities = NORRIRA.IdentityRepository.DeviceIdentities;
-
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
     /// Each attribute pairs with one Receive branch in BaseComposerTask.
     /// </summary>
-    [ComposerDependency(DeviceIdentities.Ie.IdentityEquipmentDisconnect)]
-    [ComposerDependency(DeviceIdentities.Ie.IdentityRadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     public abstract class CdmaSearcherStateComposer : NORRIRA.InformationElement.CdmaSearcherStateComposer
     {
         #region Members
@@ -39,11 +37,11 @@ namespace NORRIRA.Refinement.Shared
                 return ComposerTaskBuilder.Choice(
 
                 ComposerTaskBuilder.Receive<EquipmentDisconnect>
-                (ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityEquipmentDisconnect),
+                (ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                     OnEquipmentDisconnect),
 
                 ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>
-                (ie => ie.IsInformationElement(DeviceIdentities.Ie.IdentityRadioTechnology),
+                (ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology),
                     OnRadioTechnology));
 
                 

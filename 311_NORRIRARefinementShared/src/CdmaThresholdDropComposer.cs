@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Shared
 
     private void OnRadioTechnology(PN.RadioTechnology ie)
     {
-      if (IsNotNullAndIsValid(ie))
+      if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
       {
         // Only a valid reading outside CDMA and EVDO ends the context. A null or invalid reading
         // leaves the value alone but is still stored below.
@@ -80,7 +80,7 @@ namespace NORRIRA.Refinement.Shared
 
     private void OnCdmaPhoneState(CdmaPhoneState ie)
     {
-      if (IsNotNullAndIsValid(ie))
+      if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
       {
         // Invalid phone states are dropped, so LatestCdmaPhoneState keeps the last valid one.
         LatestCdmaPhoneState = ie;

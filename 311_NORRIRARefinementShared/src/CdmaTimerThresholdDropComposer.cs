@@ -67,7 +67,7 @@ namespace NORRIRA.Refinement.Shared
 
     private void OnRadioTechnology(PN.RadioTechnology ie)
     {
-      if (IsNotNullAndIsValid(ie))
+      if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
       {
         // A null or invalid reading leaves the context alone but still replaces
         // LatestRadioTechnology.
@@ -99,7 +99,7 @@ namespace NORRIRA.Refinement.Shared
     private void OnCdmaPhoneState(CdmaPhoneState ie)
     {
       // Invalid phone states are dropped, so the last valid one is kept.
-      if (IsNotNullAndIsValid(ie))
+      if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
       {
         LatestCdmaPhoneState = ie;
       } 

@@ -12,12 +12,12 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(IeIdentity.RadioTechnology)]
     [ComposerDependency(IeIdentity.EquipmentDisconnect)]
-    public abstract class CdmaTxPilotPowerComposer : InformationElement.CdmaTxPilotPowerComposer
+    public abstract class CdmaTxPilotPowerComposer : NORRIRA.InformationElement.CdmaTxPilotPowerComposer
     {
         /// <summary>
         /// Gets the latest radio technology ie.
         /// </summary>
-        protected InformationElement.RadioTechnology LatestRadioTechnology { get; private set; }
+        protected NORRIRA.InformationElement.RadioTechnology LatestRadioTechnology { get; private set; }
 
         /// <summary>
         /// Base composer task
@@ -26,8 +26,8 @@ namespace NORRIRA.Refinement.Shared
         {
             get
             {
-                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(IeIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<InformationElement.RadioTechnology>(ie => ie.IsInformationElement(IeIdentity.RadioTechnology), OnRadioTechnology));
+                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(IeIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(IeIdentity.RadioTechnology), OnRadioTechnology));
             }
         }
 
@@ -35,7 +35,7 @@ namespace NORRIRA.Refinement.Shared
         /// On Equipment disconnect event handler
         /// </summary>
         /// <param name="ie"></param>
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }
@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.Shared
         /// On RadioTechnology handler
         /// </summary>
         /// <param name="ie"></param>
-        private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             if (ie.IsNotNullAndIsValid())
             {

@@ -7,7 +7,7 @@ using NorriraIe = NORRIRA.InformationElement;
 namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency(InformationElementIdentity.WcdmaCompressedMode)]
-    [ComposerProducerIdentity((int)ProducerIdentity.AgnosticInformationProducerId)]
+    [ComposerProducerIdentity(ProducerIdentity.AgnosticInformationProducerId)]
     public sealed class CompressedModeEventComposer : NorriraIe.CompressedModeEventComposer
     {
         private NorriraIe.WcdmaCompressedMode latestCompressedMode;

@@ -256,13 +256,13 @@ namespace NORRIRA.Refinement.Shared
         private void UpdateSignalingCounter(UtcTime utcTime, DecoderContext decoderContext)
         {
             UInt32 dscCurrentInDecoderContext = UInt16.MaxValue;
-            if (decoderContext.TryGetInformationElementUInt32(DecoderContextInformationUInt32.DSCCurrent, ref dscCurrentInDecoderContext))
+            if (decoderContext.TryGetInformationElementUInt32(DecoderContextInformationUInt32.DSCCurrent, out dscCurrentInDecoderContext))
             {
                 base.CreateDownlinkSignalingCounterCurrent(utcTime, (short)dscCurrentInDecoderContext);
             }
 
             UInt32 dscMaxInDecoderContext = UInt16.MaxValue;
-            if (decoderContext.TryGetInformationElementUInt32(DecoderContextInformationUInt32.DSCMax, ref dscMaxInDecoderContext))
+            if (decoderContext.TryGetInformationElementUInt32(DecoderContextInformationUInt32.DSCMax, out dscMaxInDecoderContext))
             {
                 base.CreateDownlinkSignalingCounterMaxIfChanged(utcTime, (short)dscMaxInDecoderContext);
             }

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
-    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)NORRIRA.Decoder.Messages.L3Eps.Message.L3Eps.SystemInformationBlock5Identity)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlock5)]
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.LteAssembly)]
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public sealed class EpsCellAllowedMeasurementBandwidthInterFrequencyComposer : NORRIRA.InformationElement.EpsCellAllowedMeasurementBandwidthInterFrequencyComposer
@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.Shared
         /// </summary>
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<EpsSystemInformationBlock5>((Predicate<NORRIRA.DataModel.IIdentifiable>)(msg => msg.IsMessage(NORRIRA.Decoder.Messages.L3Eps.Message.L3Eps.SystemInformationBlock5Identity)), new ComposerHandler<EpsSystemInformationBlock5>(OnEpsSystemInformationBlock5)), ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>((Predicate<NORRIRA.DataModel.IIdentifiable>)(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElement.RadioTechnology)), new ComposerHandler<NORRIRA.InformationElement.RadioTechnology>(OnRadioTechnologyChange)), ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>((Predicate<NORRIRA.DataModel.IIdentifiable>)(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElement.EquipmentDisconnect)), new ComposerHandler<NORRIRA.InformationElement.EquipmentDisconnect>(OnEquipmentDisconnect)));
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<EpsSystemInformationBlock5>((Predicate<NORRIRA.DataModel.IIdentifiable>)(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlock5)), new ComposerHandler<EpsSystemInformationBlock5>(OnEpsSystemInformationBlock5)), ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>((Predicate<NORRIRA.DataModel.IIdentifiable>)(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)), new ComposerHandler<NORRIRA.InformationElement.RadioTechnology>(OnRadioTechnologyChange)), ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>((Predicate<NORRIRA.DataModel.IIdentifiable>)(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)), new ComposerHandler<NORRIRA.InformationElement.EquipmentDisconnect>(OnEquipmentDisconnect)));
         }
 
         protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()

@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.LteAssembly)]
-    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)NORRIRA.Decoder.Messages.L3Eps.Message.L3Eps.SystemInformationBlock3Identity)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlock3)]
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public sealed class EpsCellQHysteresisComposer : NORRIRA.InformationElement.EpsCellQHysteresisComposer
     {
@@ -89,9 +89,9 @@ namespace NORRIRA.Refinement.Shared
         protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
             NORRIRA.Refinement.Composer.IComposerTask[] array = new NORRIRA.Refinement.Composer.IComposerTask[3];
-            array[0] = NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3Eps.EpsSystemInformationBlock3>((System.Predicate<NORRIRA.DataModel.IIdentifiable>)((msg) => msg.IsMessage(NORRIRA.Decoder.Messages.L3Eps.Message.L3Eps.SystemInformationBlock3Identity)), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.L3Eps.EpsSystemInformationBlock3>(OnEpsSystemInformationBlock3));
-            array[1] = NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>((System.Predicate<NORRIRA.DataModel.IIdentifiable>)((ie) => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElement.RadioTechnology)), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.InformationElement.RadioTechnology>(OnRadioTechnologyChange));
-            array[2] = NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>((System.Predicate<NORRIRA.DataModel.IIdentifiable>)((ie) => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElement.EquipmentDisconnect)), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.InformationElement.EquipmentDisconnect>(OnEquipmentDisconnect));
+            array[0] = NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3Eps.EpsSystemInformationBlock3>((System.Predicate<NORRIRA.DataModel.IIdentifiable>)((msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlock3)), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.L3Eps.EpsSystemInformationBlock3>(OnEpsSystemInformationBlock3));
+            array[1] = NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>((System.Predicate<NORRIRA.DataModel.IIdentifiable>)((ie) => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.InformationElement.RadioTechnology>(OnRadioTechnologyChange));
+            array[2] = NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>((System.Predicate<NORRIRA.DataModel.IIdentifiable>)((ie) => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.InformationElement.EquipmentDisconnect>(OnEquipmentDisconnect));
             return NORRIRA.Refinement.Composer.ComposerTaskBuilder.Choice(array);
         }
 

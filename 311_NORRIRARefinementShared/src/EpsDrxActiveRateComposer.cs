@@ -1,5 +1,6 @@
 namespace NORRIRA.Refinement.Shared
 {
+    using EpsRrcStateValue = NORRIRA.Business.EpsRrcStateValue;
     using Decoder.Messages.SharedUtility;
     using IdentityRepository;
     using InformationElement;
@@ -24,7 +25,7 @@ namespace NORRIRA.Refinement.Shared
                     ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), this.OnEquipmentDisconnect),
                     ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(InformationElementIdentity.EpsRrcState), this.OnEpsRrcState),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), this.OnRadioTechnology));
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), this.OnRadioTechnology));
             }
         }
 
@@ -69,7 +70,7 @@ namespace NORRIRA.Refinement.Shared
         /// composer.
         /// </summary>
         /// <param name="ie">An incoming RadioTechnology.</param>
-        private void OnRadioTechnology(RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             if ((!ie.InContext) || ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Lte)
             {

@@ -57,9 +57,9 @@ namespace NORRIRA.Refinement.Shared
 			// technology and equipment disconnect can only mark the value out of context.
 			return ComposerTaskBuilder.Choice
 				(
-					ComposerTaskBuilder.Receive<EpsRrcConnectionSetup>(msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionSetup), OnEpsRrcConnectionSetup),
-					ComposerTaskBuilder.Receive<EpsRrcConnectionReconfiguration>(msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionReconfiguration), OnEpsRrcConnectionReconfiguration),
-					ComposerTaskBuilder.Receive<EpsRrcConnectionReestablishment>(msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionReestablishment), OnEpsRrcConnectionReestablishment),
+					ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3Eps.EpsRrcConnectionSetup>(msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionSetup), OnEpsRrcConnectionSetup),
+					ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3Eps.EpsRrcConnectionReconfiguration>(msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionReconfiguration), OnEpsRrcConnectionReconfiguration),
+					ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3Eps.EpsRrcConnectionReestablishment>(msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionReestablishment), OnEpsRrcConnectionReestablishment),
 					ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(InformationElementIdentity.EpsRrcState), OnEpsRrcState),
 					ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
 					ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
@@ -75,11 +75,11 @@ namespace NORRIRA.Refinement.Shared
 		}
 
 		// 36.331 R9 5.3.3.14
-		private void OnEpsRrcConnectionSetup(EpsRrcConnectionSetup msg)
+		private void OnEpsRrcConnectionSetup(NORRIRA.Decoder.Messages.L3Eps.EpsRrcConnectionSetup msg)
 		{
 			if (msg.TryDecodeMessage())
 			{
-				IeRRCConnectionSetup_r8_IEs r8 = msg.GetR8();
+				NORRIRA.Decoder.Messages.L3.IeRRCConnectionSetup_r8_IEs r8 = msg.GetR8();
 
 				if (r8 != null)
 				{
@@ -89,11 +89,11 @@ namespace NORRIRA.Refinement.Shared
 		}
 
 		// 36.331 R9 5.3.5.3
-		private void OnEpsRrcConnectionReconfiguration(EpsRrcConnectionReconfiguration msg)
+		private void OnEpsRrcConnectionReconfiguration(NORRIRA.Decoder.Messages.L3Eps.EpsRrcConnectionReconfiguration msg)
 		{
             if (msg.TryDecodeMessage())
             {
-                IeRRCConnectionReconfiguration_r8_IEs r8 = msg.GetR8();
+                NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionReconfiguration_r8_IEs r8 = msg.GetR8();
 
                 // Here the dedicated config is optional. When it is absent, the previously
                 // reported value stands.
@@ -105,11 +105,11 @@ namespace NORRIRA.Refinement.Shared
         }
 
 		// 36.331 R9 5.3.7.3
-		private void OnEpsRrcConnectionReestablishment(EpsRrcConnectionReestablishment msg)
+		private void OnEpsRrcConnectionReestablishment(NORRIRA.Decoder.Messages.L3Eps.EpsRrcConnectionReestablishment msg)
 		{
 			if (msg.TryDecodeMessage())
 			{
-				IeRRCConnectionReestablishment_r8_IEs r8 = msg.GetR8();
+				NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionReestablishment_r8_IEs r8 = msg.GetR8();
 
                 if (r8 != null)
                 {
@@ -118,7 +118,7 @@ namespace NORRIRA.Refinement.Shared
 			}
 		}
 
-		private void OnradioResourceConfigDedicated(UtcTime utcTime, IeRadioResourceConfigDedicated radioResourceConfigDedicated)
+		private void OnradioResourceConfigDedicated(UtcTime utcTime, NORRIRA.Decoder.Messages.L3Eps.IeRadioResourceConfigDedicated radioResourceConfigDedicated)
 		{
 			// If mac_MainConfig, its explicit value or drx_Config is missing, nothing is created
 			// and the current value is kept rather than marked out of context.
@@ -126,7 +126,7 @@ namespace NORRIRA.Refinement.Shared
 			{
                 if (radioResourceConfigDedicated.Optionalmac_MainConfig.OptionalexplicitValue.Optionaldrx_Config != null)
                 {
-                    IeDRX_Config DRXConfig = radioResourceConfigDedicated.Optionalmac_MainConfig.OptionalexplicitValue.Optionaldrx_Config;
+                    NORRIRA.Decoder.Messages.L3Eps.IeDRX_Config DRXConfig = radioResourceConfigDedicated.Optionalmac_MainConfig.OptionalexplicitValue.Optionaldrx_Config;
 
                     // Without setup, nothing is produced and the earlier value remains.
                     if (DRXConfig.Optionalsetup != null)

@@ -16,10 +16,10 @@ using NORRIRA.Refinement.InformationElement;
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
-    [ComposerDependency(EpsRrcConnectionReestablishment.Identity)]
-    [ComposerDependency(EpsRrcConnectionSetup.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.RRCConnectionReestablishment_DL_CCCH)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionSetup)]
     [ComposerProducerIdentity((ProducerIdentity)65521)]
-    [ComposerDependency(EpsRrcConnectionReconfiguration.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.MESSAGE_RRCCONNECTIONRECONFIGURATION)]
     public sealed class EpsDrxShortCycleTimerComposer : NORRIRA.InformationElement.EpsDrxShortCycleTimerComposer
     {
         protected override IComposerTask OnActivate()
@@ -27,22 +27,22 @@ using NORRIRA.Refinement.InformationElement;
             // Each receiver filters on its identity and passes the match to its handler.
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<EpsRrcConnectionSetup>(
-                    msg => msg.IsMessage(EpsRrcConnectionSetup.Identity),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionSetup),
                     OnEpsRrcConnectionSetup),
                 ComposerTaskBuilder.Receive<EpsRrcConnectionReconfiguration>(
-                    msg => msg.IsMessage(EpsRrcConnectionReconfiguration.Identity),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.MESSAGE_RRCCONNECTIONRECONFIGURATION),
                     OnEpsRrcConnectionReconfiguration),
                 ComposerTaskBuilder.Receive<EpsRrcConnectionReestablishment>(
-                    msg => msg.IsMessage(EpsRrcConnectionReestablishment.Identity),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.RRCConnectionReestablishment_DL_CCCH),
                     OnEpsRrcConnectionReestablishment),
                 ComposerTaskBuilder.Receive<EpsRrcState>(
-                    ie => ie.IsInformationElement(EpsRrcState.Identity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState),
                     OnEpsRrcState),
                 ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
-                    ie => ie.IsInformationElement(NORRIRA.InformationElement.RadioTechnology.Identity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology),
                     OnRadioTechnologyChange),
                 ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                    ie => ie.IsInformationElement(EquipmentDisconnect.Identity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                     OnEquipmentDisconnect)
                 );
         }

@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Shared
                 return
                     ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), this.OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), this.OnRadioTechnology));
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), this.OnRadioTechnology));
             }
         }
 
@@ -36,7 +36,7 @@ namespace NORRIRA.Refinement.Shared
             this.CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnRadioTechnology(RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             if ((!ie.InContext) || ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Lte)
             {

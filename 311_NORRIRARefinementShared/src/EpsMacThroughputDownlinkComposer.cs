@@ -23,13 +23,13 @@ namespace NORRIRA.Refinement.Shared
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(EquipmentDisconnect.InformationElementIdentity),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect),
                     ComposerTaskBuilder.Receive<RadioTechnology>(
-                        ie => ie.IsInformationElement(RadioTechnology.InformationElementIdentity),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology),
                         OnRadioTechnology),
                     ComposerTaskBuilder.Receive<EpsRrcState>(
-                        ie => ie.IsInformationElement(EpsRrcState.InformationElementIdentity),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState),
                         OnEpsRrcState)
                    );
             }

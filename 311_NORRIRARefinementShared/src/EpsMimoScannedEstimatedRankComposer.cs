@@ -45,7 +45,7 @@ namespace NORRIRA.Refinement.Shared
         /// <summary>
         /// Receives the base composer task
         /// </summary>
-        protected override IComposerTask BaseComposerTask =>
+        protected virtual IComposerTask BaseComposerTask =>
             ComposerTaskBuilder.Choice
             (
                 ComposerTaskBuilder.Receive((IIdentifiable ie) => ie.IsInformationElement(InformationElementIdentity.EpsScannedCellIdentity), (ComposerHandler<EpsScannedCellIdentity>)OnEpsScannedCellIdentity),

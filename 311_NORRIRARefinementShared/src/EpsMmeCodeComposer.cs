@@ -12,12 +12,12 @@ namespace NORRIRA.Refinement.Shared
     /// accept. Codes from the matching requests are held only as a fallback for accepts without a
     /// GUTI.
     /// </summary>
-    [ComposerDependency(GutiReallocationCommand.MessageIdentity)]
-    [ComposerDependency(TrackingAreaUpdateRequest.MessageIdentity)]
-    [ComposerDependency(TrackingAreaUpdateAccept.MessageIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.GutiReallocationCommand)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.TrackingAreaUpdateRequest)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.L3ECC_EMM_TRACKING_AREA_UPDATE_ACCEPT_UL)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
-    [ComposerDependency(AttachRequest.MessageIdentity)]
-    [ComposerDependency(AttachAccept.MessageIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.EpsMmAttachRequest)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.AttachAccept)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
 
 
@@ -29,25 +29,25 @@ namespace NORRIRA.Refinement.Shared
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<GutiReallocationCommand>(
-                        msg => msg.IsMessage(GutiReallocationCommand.MessageIdentity),
+                        msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.GutiReallocationCommand),
                         OnGutiReallocationCommand),
                     ComposerTaskBuilder.Receive<AttachAccept>(
-                        msg => msg.IsMessage(AttachAccept.MessageIdentity),
+                        msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.AttachAccept),
                         OnAttachAccept),
                     ComposerTaskBuilder.Receive<AttachRequest>(
-                        msg => msg.IsMessage(AttachRequest.MessageIdentity),
+                        msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsMmAttachRequest),
                         OnAttachRequest),
                     ComposerTaskBuilder.Receive<TrackingAreaUpdateRequest>(
-                        msg => msg.IsMessage(TrackingAreaUpdateRequest.MessageIdentity),
+                        msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.TrackingAreaUpdateRequest),
                         OnTrackingAreaUpdateRequest),
                     ComposerTaskBuilder.Receive<TrackingAreaUpdateAccept>(
-                        msg => msg.IsMessage(TrackingAreaUpdateAccept.MessageIdentity),
+                        msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.L3ECC_EMM_TRACKING_AREA_UPDATE_ACCEPT_UL),
                         OnTrackingAreaUpdateAccept),
                     ComposerTaskBuilder.Receive<RadioTechnology>(
-                        ie => ie.IsInformationElement(RadioTechnology.InformationElementIdentity),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology),
                         OnRadioTechnologyChange),
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(EquipmentDisconnect.InformationElementIdentity),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect));
             }
         }

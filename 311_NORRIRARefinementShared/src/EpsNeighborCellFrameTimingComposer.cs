@@ -21,13 +21,13 @@ namespace NORRIRA.Refinement.Shared
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsNeighborCellIdentity>(
-                           ( ie ) => ( ie.IsInformationElement( NORRIRA.InformationElement.EpsNeighborCellIdentity.Identity ) ),
+                           ( ie ) => ( ie.IsInformationElement( NORRIRA.IdentityRepository.InformationElementIdentity.EpsNeighborCellIdentity ) ),
                            OnEpsNeighborCellIdentity ),
                     ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsNeighborDownlinkEarfcn>(
-                           ( ie ) => ( ie.IsInformationElement( NORRIRA.InformationElement.EpsNeighborDownlinkEarfcn.Identity ) ),
+                           ( ie ) => ( ie.IsInformationElement( NORRIRA.IdentityRepository.InformationElementIdentity.EpsNeighborDownlinkEarfcn ) ),
                            OnEpsNeighborDownlinkEarfcn ),
                     ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
-                          ( ie ) => ( ie.IsInformationElement( NORRIRA.InformationElement.RadioTechnology.Identity ) ),
+                          ( ie ) => ( ie.IsInformationElement( NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology ) ),
                           OnRadioTechnology ) );
             }
         }

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(
-                   ( ie ) => ( ie.IsInformationElement( NORRIRA.InformationElement.EquipmentDisconnect.Identity ) ),
+                   ( ie ) => ( ie.IsInformationElement( NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect ) ),
                    OnEquipmentDisconnect );
             }
         }

@@ -30,10 +30,10 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InternalSecondPulse>(ie => ie.IsInformationElement(InternalSecondPulse.Identity), OnInternalSecondPulse),
-                    ComposerTaskBuilder.Receive<EpsPdcchCceCountCurrent>(ie => ie.IsInformationElement(EpsPdcchCceCountCurrent.Identity), OnEpsPdcchCceCountCurrent),
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(EquipmentDisconnect.Identity), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(EpsRrcState.Identity), OnEpsRrcState)
+                    ComposerTaskBuilder.Receive<InternalSecondPulse>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse), OnInternalSecondPulse),
+                    ComposerTaskBuilder.Receive<EpsPdcchCceCountCurrent>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsPdcchCceCountCurrent), OnEpsPdcchCceCountCurrent),
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState), OnEpsRrcState)
                 );
             }
         }

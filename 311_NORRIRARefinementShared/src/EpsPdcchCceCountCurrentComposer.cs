@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(EquipmentDisconnect.Identity), OnEquipmentDisconnect)
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
         }

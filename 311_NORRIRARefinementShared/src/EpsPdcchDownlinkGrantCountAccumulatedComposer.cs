@@ -24,9 +24,9 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EpsPdcchDownlinkGrantCountCurrent>(ie => ie.IsInformationElement(EpsPdcchDownlinkGrantCountCurrent.Identity), OnEpsPdcchDownlinkGrantCountCurrent),
-                    ComposerTaskBuilder.Receive<InternalSecondPulse>(ie => ie.IsInformationElement(InternalSecondPulse.Identity), OnInternalSecondPulse),
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(EquipmentDisconnect.Identity), OnEquipmentDisconnect)
+                    ComposerTaskBuilder.Receive<EpsPdcchDownlinkGrantCountCurrent>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsPdcchDownlinkGrantCountCurrent), OnEpsPdcchDownlinkGrantCountCurrent),
+                    ComposerTaskBuilder.Receive<InternalSecondPulse>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse), OnInternalSecondPulse),
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
         }

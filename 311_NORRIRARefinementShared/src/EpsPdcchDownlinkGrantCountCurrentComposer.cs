@@ -20,8 +20,8 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(EpsRrcState.Identity), OnEpsRrcState),
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(EquipmentDisconnect.Identity), OnEquipmentDisconnect)
+                    ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState), OnEpsRrcState),
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
         }

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// This class accumulates the unsigned integer in the EpsPdcchUplinkGrantCountCurrent info-element.
     /// </summary>
-    [ComposerDependency(EpsPdcchUplinkGrantCountCurrent.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsPdcchUplinkGrantCountCurrent)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsPdcchUplinkGrantCountAccumulatedComposer : NORRIRA.InformationElement.EpsPdcchUplinkGrantCountAccumulatedComposer
@@ -24,10 +24,10 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EpsPdcchUplinkGrantCountCurrent>(ie => ie.IsInformationElement(EpsPdcchUplinkGrantCountCurrent.Identity), OnEpsPdcchUplinkGrantCountCurrent),
-                    ComposerTaskBuilder.Receive<InternalSecondPulse>(ie => ie.IsInformationElement(InternalSecondPulse.Identity), OnInternalSecondPulse),
+                    ComposerTaskBuilder.Receive<EpsPdcchUplinkGrantCountCurrent>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsPdcchUplinkGrantCountCurrent), OnEpsPdcchUplinkGrantCountCurrent),
+                    ComposerTaskBuilder.Receive<InternalSecondPulse>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse), OnInternalSecondPulse),
                     ComposerTaskBuilder.Choice(
-                        ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(EquipmentDisconnect.Identity), OnEquipmentDisconnect)
+                        ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                     )
                 );
             }

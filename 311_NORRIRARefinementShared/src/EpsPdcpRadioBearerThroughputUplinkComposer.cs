@@ -3,7 +3,7 @@ using NORRIRA.Decoder.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 
-using DATE = NORRIRA.IdentityRepository.DecodedMessageConstant;
+using DATE = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -31,9 +31,9 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(         ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<InformationElement.RadioTechnology>(             ie => ie.IsInformationElement((InformationElementIdentity) DATE.RADIO_TECHNOLOGY),     OnRadioTechnology),
-                    ComposerTaskBuilder.Receive<InformationElement.EpsRrcState>(                 ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_RRC_STATE),        OnEpsRrcState));
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(         ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(             ie => ie.IsInformationElement((InformationElementIdentity) DATE.RADIO_TECHNOLOGY),     OnRadioTechnology),
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRrcState>(                 ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_RRC_STATE),        OnEpsRrcState));
             }
         }
 
@@ -74,7 +74,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // A null or invalid technology never ends the context, but it still becomes the latest
             // value below.
-            if (InformationElement.IsNotNullAndIsValid(ie) && ie.Value != IdentityRepository.RadioTechnology.Lte)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != IdentityRepository.RadioTechnology.Lte)
             {
                 CreateOutOfContext(ie.UtcTime);
             }

@@ -6,7 +6,7 @@ using NORRIRA.Decoder.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 
-using DATE = NORRIRA.IdentityRepository.DecodedMessageConstant;
+using DATE = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Shared
                 // This task does not watch radio technology or RRC state. The context ends only on
                 // disconnect or on an out-of-context bearer element.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<InformationElement.EpsPdcpRadioBearerThroughputDownlink>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_PDCP_RADIO_BEARER_DOWNLINK_THROUGHPUT), OnEpsPdcpRadioBearerThroughputDownlink));
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsPdcpRadioBearerThroughputDownlink>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_PDCP_RADIO_BEARER_DOWNLINK_THROUGHPUT), OnEpsPdcpRadioBearerThroughputDownlink));
             }
         }
 
@@ -32,9 +32,9 @@ namespace NORRIRA.Refinement.Shared
         {
             get
             {
-                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
-                                                  ComposerTaskBuilder.Receive<InformationElement.RadioTechnology>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.RADIO_TECHNOLOGY),         OnRadioTechnology),
-                                                  ComposerTaskBuilder.Receive<InformationElement.EpsRrcState>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_RRC_STATE),                OnEpsRrcState));
+                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
+                                                  ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.RADIO_TECHNOLOGY),         OnRadioTechnology),
+                                                  ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRrcState>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_RRC_STATE),                OnEpsRrcState));
             }
         }
 
@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.Shared
         private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // Null or invalid technology is ignored, so it neither ends nor restores the context.
-            if (InformationElement.IsNotNullAndIsValid(ie) && ie.Value != RadioTechnology.Lte)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != RadioTechnology.Lte)
             {
                 CreateOutOfContext(ie.UtcTime);
             }
@@ -72,7 +72,7 @@ namespace NORRIRA.Refinement.Shared
             // An empty map still creates an in-context total of 0 bps.
             double bitrate = 0;
 
-            if (InformationElement.IsNotNullAndInContext(ie))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
             {
                 foreach (KeyValuePair<int, Business.Throughput> throughput in ie.Value)
                 {

@@ -6,7 +6,7 @@ using NORRIRA.Decoder.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 
-using DATE = NORRIRA.IdentityRepository.DecodedMessageConstant;
+using DATE = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -27,8 +27,8 @@ namespace NORRIRA.Refinement.Shared
                 // Only disconnects and bearer elements are watched in this task. Technology and
                 // RRC state changes do not end the context here.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(               ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<InformationElement.EpsPdcpRadioBearerThroughputUplink>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_PDCP_RADIO_BEARER_UPLINK_THROUGHPUT), OnEpsPdcpRadioBearerThroughputUplink));
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(               ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsPdcpRadioBearerThroughputUplink>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_PDCP_RADIO_BEARER_UPLINK_THROUGHPUT), OnEpsPdcpRadioBearerThroughputUplink));
             }
         }
 
@@ -36,9 +36,9 @@ namespace NORRIRA.Refinement.Shared
         {
             get
             {
-                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
-                                                  ComposerTaskBuilder.Receive<InformationElement.RadioTechnology>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.RADIO_TECHNOLOGY),         OnRadioTechnology),
-                                                  ComposerTaskBuilder.Receive<InformationElement.EpsRrcState>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_RRC_STATE),                OnEpsRrcState));
+                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT), OnEquipmentDisconnect),
+                                                  ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.RADIO_TECHNOLOGY),         OnRadioTechnology),
+                                                  ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRrcState>(ie => ie.IsInformationElement((InformationElementIdentity) DATE.EPS_RRC_STATE),                OnEpsRrcState));
             }
         }
 
@@ -53,7 +53,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // Null or invalid technology is ignored, and only a valid non-LTE value ends the
             // context.
-            if (InformationElement.IsNotNullAndIsValid(ie) && ie.Value != RadioTechnology.Lte)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != RadioTechnology.Lte)
             {
                 CreateOutOfContext(ie.UtcTime);
             }
@@ -75,7 +75,7 @@ namespace NORRIRA.Refinement.Shared
             // invalid entries are skipped, and an empty map yields 0 bps in context.
             double bitrate = 0;
 
-            if (InformationElement.IsNotNullAndInContext(ie))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
             {
                 foreach (KeyValuePair<int, Throughput> throughput in ie.Value)
                 {

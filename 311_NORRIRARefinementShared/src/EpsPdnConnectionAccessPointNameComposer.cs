@@ -20,12 +20,12 @@ namespace NORRIRA.Refinement.Shared
     /// outside LTE FDD in service publishes out of context.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.EpsPdnConnectionAccessPointNameComposer)]
-    [ComposerDependency(InformationElementIdentity.EpsPdnConnectionAssociatedDefaultBearerIdentity.EpsPdnConnectionAssociatedDefaultBearerIdentityV1)]
-    [ComposerDependency(InformationElementIdentity.EpsRrcState.EpsRrcStateV1)]
-    [ComposerDependency(MessageIdentity.DeactivateEpsBearerContextAccept.DeactivateEpsBearerContextV7)]
-    [ComposerDependency(MessageIdentity.ActivateDefaultEpsBearerContextRequest.ActivateDefaultEpsBearerContextRequestV7)]
-    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect.EquipmentDisconnectV1)]
-    [ComposerDependency(InformationElementIdentity.RadioTechnology.RadioTechnologyV1)]
+    [ComposerDependency(InformationElementIdentity.EpsPdnConnectionAssociatedDefaultBearerIdentity)]
+    [ComposerDependency(InformationElementIdentity.EpsRrcState)]
+    [ComposerDependency(MessageIdentity.DeactivateEpsBearerContextAccept)]
+    [ComposerDependency(MessageIdentity.ActivateDefaultEpsBearerContextRequest)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     public sealed class EpsPdnConnectionAccessPointNameComposer : NORRIRA.InformationElement.EpsPdnConnectionAccessPointNameComposer
     {
         #region Fields
@@ -105,22 +105,22 @@ namespace NORRIRA.Refinement.Shared
             ////But due to a bug in Airvantage we also look at the deactivate message
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<ActivateDefaultEpsBearerContextRequest>(
-                    msg => msg.IsMessage(MessageIdentity.ActivateDefaultEpsBearerContextRequest.ActivateDefaultEpsBearerContextRequestV7),
+                    msg => msg.IsMessage(MessageIdentity.ActivateDefaultEpsBearerContextRequest),
                     OnActivateDefaultEpsBearerContextRequestMessage),
                 ComposerTaskBuilder.Receive<DeactivateEpsBearerContextAccept>(
-                    msg => msg.IsMessage(MessageIdentity.DeactivateEpsBearerContextAccept.DeactivateEpsBearerContextV7),
+                    msg => msg.IsMessage(MessageIdentity.DeactivateEpsBearerContextAccept),
                     OnDeactivateEpsBearerContextAcceptMessage),
                 ComposerTaskBuilder.Receive<EpsPdnConnectionAssociatedDefaultBearerIdentity>(
-                    ie => ie.IsInformationElement(InformationElementIdentity.EpsPdnConnectionAssociatedDefaultBearerIdentity.EpsPdnConnectionAssociatedDefaultBearerIdentityV1),
+                    ie => ie.IsInformationElement(InformationElementIdentity.EpsPdnConnectionAssociatedDefaultBearerIdentity),
                     this.OnEpsPdnConnectionAssociatedDefaultBearerIdentity),
                 ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                    ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect.EquipmentDisconnectV1),
+                    ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                     this.OnEquipmentDisconnect),
                 ComposerTaskBuilder.Receive<RadioTechnology>(
-                    ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology.RadioTechnologyV1),
+                    ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology),
                     this.OnRadioTechnology),
                 ComposerTaskBuilder.Receive<EpsRrcState>(
-                    ie => ie.IsInformationElement(InformationElementIdentity.EpsRrcState.EpsRrcStateV1),
+                    ie => ie.IsInformationElement(InformationElementIdentity.EpsRrcState),
                     this.OnEpsRrcState));
         }
         
@@ -145,7 +145,7 @@ namespace NORRIRA.Refinement.Shared
                 // An activation is recorded only while the last radio technology is LTE FDD and
                 // the last RRC state is in service. Otherwise it is dropped and never shows up
                 // later.
-                if (this.IsNotNullAndInContext(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == RadioTechnology.AllInformationRadioTechnology.LteFdd
+                if (this.IsNotNullAndInContext(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.LteFdd
                     && EpsRrcState.IsInService(this.LatestEpsRrcState))
                 {
                     var bearerId = msg.EpsBearerIdentity;
@@ -178,7 +178,7 @@ namespace NORRIRA.Refinement.Shared
         /// </summary>
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            if (this.IsNotNullAndInContext(ie) && ie.Value != RadioTechnology.AllInformationRadioTechnology.LteFdd)
+            if (this.IsNotNullAndInContext(ie) && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.LteFdd)
             {
                 this.ClearAndCreateOutOfContext(ie.UtcTime);
             }

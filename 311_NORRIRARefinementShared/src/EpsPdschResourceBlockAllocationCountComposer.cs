@@ -149,7 +149,7 @@ namespace NORRIRA.Refinement.Shared
         /// <summary>
         /// This only marks the timeout. The output is produced later, in OnHandleQueuedTimeout.
         /// </summary>
-        private void OnTimeout(Composer.Timeout timeout)
+        private void OnTimeout(NORRIRA.Refinement.Composer.Timeout timeout)
         {
             if (this.lastUpdate != null)
             {

@@ -12,9 +12,9 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((InformationElementIdentity)Identity.EquipmentDisconnect)]
-    [ComposerDependency((InformationElementIdentity)Identity.RadioTechnology)]
-    [ComposerDependency((InformationElementIdentity)Identity.EpsRrcState)]
+    [ComposerDependency((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState)]
     [ComposerDependency(true)]
     public abstract class EpsPdschTtiAllocationCountComposer : NORRIRA.InformationElement.EpsPdschTtiAllocationCountComposer
     {
@@ -34,9 +34,9 @@ namespace NORRIRA.Refinement.Shared
             get 
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(Identity.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(Identity.RadioTechnology), OnRadioTechnologyChange),
-                    ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(Identity.EpsRrcState), OnEpsRrcState));
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
+                    ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState), OnEpsRrcState));
             }
         }
 
@@ -83,7 +83,7 @@ namespace NORRIRA.Refinement.Shared
             this.timeout = false;
         }
 
-        protected override void OnOutOfContext(InformationElement informationElement)
+        protected override void OnOutOfContext(NORRIRA.Domain.Refinement.InformationElement informationElement)
         {
             // Clearing lastUpdate disarms the timeout, so no stale partial count is flushed
             // afterwards.
@@ -136,7 +136,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // A null or out-of-context technology, or any technology other than LTE, clears the
             // value.
-            if (InformationElement.IsNotNullAndInContext(ie) == false || ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Lte)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) == false || ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Lte)
             {
                 this.CreateOutOfContext(ie.UtcTime);
             }
@@ -145,7 +145,7 @@ namespace NORRIRA.Refinement.Shared
         private void OnEpsRrcState(EpsRrcState ie)
         {
             // Any state other than a valid Connected one clears the value.
-            if (InformationElement.IsNotNullAndIsValid(ie) == false || ie.Value != EpsRrcStateValue.Connected)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) == false || ie.Value != EpsRrcStateValue.Connected)
             {
                 this.CreateOutOfContext(ie.UtcTime);
             }

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((InformationElementIdentity)Identity.EpsMcchConfigured)]
+    [ComposerDependency((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EpsMcchConfigured)]
     public abstract class EpsPmchDecodingSuccessRateComposer : NORRIRA.InformationElement.EpsPmchDecodingSuccessRateComposer
     {
         protected IComposerTask SharedComposerTask
@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
             get 
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EpsMcchConfigured>(ie => ie.IsInformationElement(Identity.EpsMcchConfigured), OnEpsMcchConfigured));
+                    ComposerTaskBuilder.Receive<EpsMcchConfigured>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsMcchConfigured), OnEpsMcchConfigured));
             }
         }
 

@@ -1,17 +1,18 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((InformationElementIdentity)Identity.EquipmentDisconnect)]
+    [ComposerDependency((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsPssPeakPositionComposer : NORRIRA.InformationElement.EpsPssPeakPositionComposer
     {
         protected IComposerTask SharedComposerTask
         {
             get 
             {
-                return ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(Identity.EquipmentDisconnect), OnEquipmentDisconnect);
+                return ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect);
             }
         }
 

@@ -7,8 +7,8 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((InformationElementIdentity)Identity.EpsServingCellIdentity)]
-    [ComposerDependency((MessageIdentity)NORRIRA.IdentityRepository.L3Eps.Identity.EpsSystemInformationBlock2)]
+    [ComposerDependency((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EpsServingCellIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlock2)]
     public abstract class EpsPuschAlphaComposer : NORRIRA.InformationElement.EpsPuschAlphaComposer
     {
         /// <summary>
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EpsServingCellIdentity>(ie => ie.IsInformationElement(Identity.EpsServingCellIdentity), OnEpsServingCellIdentity), 
+                    ComposerTaskBuilder.Receive<EpsServingCellIdentity>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsServingCellIdentity), OnEpsServingCellIdentity), 
                     ComposerTaskBuilder.Receive<EpsSystemInformationBlock2>(ie => ie.IsMessage(NORRIRA.IdentityRepository.L3Eps.Identity.EpsSystemInformationBlock2), OnEpsSystemInformationBlock2));
             }
         }
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // Any new serving cell identity clears alpha while the previous identity is in
             // context. The first identity received clears nothing.
-            if (InformationElement.IsNotNullAndInContext(CurrentEpsServingCellIdentity))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(CurrentEpsServingCellIdentity))
             {
                 CreateOutOfContext(ie.UtcTime);
             }

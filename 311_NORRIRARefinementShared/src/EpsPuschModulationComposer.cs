@@ -63,17 +63,17 @@ namespace NORRIRA.Refinement.Shared
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive(
+				ComposerTaskBuilder.Receive<EpsRrcConnectionSetup>(
 					msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionSetup), OnEpsRrcConnectionSetupMessage),
-				ComposerTaskBuilder.Receive(
+				ComposerTaskBuilder.Receive<EpsRrcConnectionReestablishment>(
 					msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionReestablishment), OnEpsRrcConnectionReestablishmentMessage),
-				ComposerTaskBuilder.Receive(
+				ComposerTaskBuilder.Receive<EpsRrcConnectionReconfiguration>(
 					msg => msg.IsMessage(MessageIdentity.EpsRrcConnectionReconfiguration), OnEpsRrcConnectionReconfigurationMessage),
-				ComposerTaskBuilder.Receive(
+				ComposerTaskBuilder.Receive<EpsSystemInformation>(
 					msg => msg.IsMessage(MessageIdentity.EpsSystemInformation1), OnEpsSystemInformationMessage),
-				ComposerTaskBuilder.Receive(
+				ComposerTaskBuilder.Receive<EpsPuschModulationCodingScheme>(
 					ie => ie.IsInformationElement(InformationElementIdentity.EpsPuschModulationCodingScheme), OnEpsPuschModulationCodingScheme),
-				ComposerTaskBuilder.Receive(
+				ComposerTaskBuilder.Receive<EpsUeCategory>(
 					ie => ie.IsInformationElement(InformationElementIdentity.EpsUeCategory), OnEpsUeCategory));
 		}
 
@@ -279,7 +279,7 @@ namespace NORRIRA.Refinement.Shared
 
 		private void ProcessRadioResourceConfigCommon(IeRadioResourceConfigCommon radioResourceConfigCommon)
 		{
-			this.isPusch64QamSupported = (radioResourceConfigCommon.pusch_ConfigCommon.enable64QAM > 0);
+			this.isPusch64QamSupported = (radioResourceConfigCommon.pusch_ConfigCommon.pusch_ConfigBasic.enable64QAM > 0);
 		}
 
 		private void OnEpsSystemInformationMessage(EpsSystemInformation msg)
@@ -311,7 +311,7 @@ namespace NORRIRA.Refinement.Shared
 
 		private void ProcessRadioResourceConfigCommon(IeRadioResourceConfigCommonSIB radioResourceConfigCommon)
 		{
-			this.isPusch64QamSupported = (radioResourceConfigCommon.pusch_ConfigCommon.enable64QAM > 0);
+			this.isPusch64QamSupported = (radioResourceConfigCommon.pusch_ConfigCommon.pusch_ConfigBasic.enable64QAM > 0);
 		}
 
 		private void OnEpsUeCategory(EpsUeCategory ie)

@@ -42,11 +42,11 @@ namespace NORRIRA.Refinement.Shared
 			get
 			{
 				return ComposerTaskBuilder.Choice(
-					ComposerTaskBuilder.Receive(
+					ComposerTaskBuilder.Receive<EpsRrcState>(
 						ie => ie.IsInformationElement(InformationElementIdentity.EpsRrcState), this.OnEpsRrcState),
-					ComposerTaskBuilder.Receive(
+					ComposerTaskBuilder.Receive<RadioTechnology>(
 						ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), this.OnRadioTechnologyChange),
-					ComposerTaskBuilder.Receive(
+					ComposerTaskBuilder.Receive<EquipmentDisconnect>(
 						ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), this.OnEquipmentDisconnect));
 			}
 		}

@@ -33,13 +33,13 @@ namespace NORRIRA.Refinement.Shared
                 // Whichever of the four elements arrives is sent to its own handler. Derived
                 // classes combine this task with their own input.
                 return ComposerTaskBuilder.Choice(
-                             ComposerTaskBuilder.Receive<InformationElement.EpsRlcRadioBearerIdDownlink>(ie => (ie.IsInformationElement(InformationElementIdentity.EpsRlcRadioBearerIdDownlink)),
+                             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRlcRadioBearerIdDownlink>(ie => (ie.IsInformationElement(InformationElementIdentity.EpsRlcRadioBearerIdDownlink)),
                                                                                                           OnEpsRlcRadioBearerIdDownlink),
-                             ComposerTaskBuilder.Receive<InformationElement.EpsRrcState>(ie => (ie.IsInformationElement(InformationElementIdentity.EpsRrcState)),
+                             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRrcState>(ie => (ie.IsInformationElement(InformationElementIdentity.EpsRrcState)),
                                                                                          OnEpsRrcState),
-                             ComposerTaskBuilder.Receive<InformationElement.RadioTechnology>(ie => (ie.IsInformationElement(InformationElementIdentity.RadioTechnology)),
+                             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => (ie.IsInformationElement(InformationElementIdentity.RadioTechnology)),
                                                                                              OnRadioTechnologyChange),
-                             ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => (ie.IsInformationElement(InformationElementIdentity.Internal_EquipmentDisconnect)),
+                             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => (ie.IsInformationElement(InformationElementIdentity.Internal_EquipmentDisconnect)),
                                                                                                  OnEquipmentDisconnect));
             }
         }

@@ -33,13 +33,13 @@ namespace NORRIRA.Refinement.Shared
                 // Dispatches each of the four watched elements to its handler. Derived composers
                 // add their own throughput input to this.
                 return ComposerTaskBuilder.Choice(
-                             ComposerTaskBuilder.Receive<InformationElement.EpsRlcRadioBearerIdUplink>(ie => (ie.IsInformationElement(InformationElementIdentity.EpsRlcRadioBearerIdUplink)),
+                             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRlcRadioBearerIdUplink>(ie => (ie.IsInformationElement(InformationElementIdentity.EpsRlcRadioBearerIdUplink)),
                                                                                                        OnEpsRlcRadioBearerIdUplink),
-                             ComposerTaskBuilder.Receive<InformationElement.EpsRrcState>(ie => (ie.IsInformationElement(InformationElementIdentity.EpsRrcState)),
+                             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRrcState>(ie => (ie.IsInformationElement(InformationElementIdentity.EpsRrcState)),
                                                                                          OnEpsRrcState),
-                             ComposerTaskBuilder.Receive<InformationElement.RadioTechnology>(ie => (ie.IsInformationElement(InformationElementIdentity.RadioTechnology)),
+                             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => (ie.IsInformationElement(InformationElementIdentity.RadioTechnology)),
                                                                                              OnRadioTechnologyChange),
-                             ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => (ie.IsInformationElement(InformationElementIdentity.Internal_EquipmentDisconnect)),
+                             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => (ie.IsInformationElement(InformationElementIdentity.Internal_EquipmentDisconnect)),
                                                                                                  OnEquipmentDisconnect));
 
             }

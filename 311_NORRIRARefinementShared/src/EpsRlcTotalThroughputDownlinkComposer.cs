@@ -25,8 +25,8 @@ namespace NORRIRA.Refinement.Shared
         {
             get
             {
-                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<InformationElement.EpsRlcRadioBearerThroughputDownlink>(ie => ie.IsInformationElement(InformationElementIdentity.EpsRlcRadioBearerThroughputDownlink), OnEpsRlcRadioBearerThroughputDownlink),
-                                                  ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.Internal_EquipmentDisconnect), OnEquipmentDisconnect)
+                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRlcRadioBearerThroughputDownlink>(ie => ie.IsInformationElement(InformationElementIdentity.EpsRlcRadioBearerThroughputDownlink), OnEpsRlcRadioBearerThroughputDownlink),
+                                                  ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.Internal_EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
         }
@@ -40,9 +40,9 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(  
-                            ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.Internal_EquipmentDisconnect), OnEquipmentDisconnect),
-                            ComposerTaskBuilder.Receive<InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
-                            ComposerTaskBuilder.Receive<InformationElement.EpsRrcState>(ie => ie.IsInformationElement(InformationElementIdentity.EpsRrcState), OnEpsRrcState) 
+                            ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.Internal_EquipmentDisconnect), OnEquipmentDisconnect),
+                            ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                            ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EpsRrcState>(ie => ie.IsInformationElement(InformationElementIdentity.EpsRrcState), OnEpsRrcState) 
                 );
             }
         }

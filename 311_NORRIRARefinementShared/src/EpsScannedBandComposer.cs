@@ -1,5 +1,6 @@
 namespace NORRIRA.Refinement.Shared
 {
+    using IIdentifiable = NORRIRA.DataModel.IIdentifiable;
     using System.Linq;
     using NORRIRA.Business;
     using NORRIRA.Domain;

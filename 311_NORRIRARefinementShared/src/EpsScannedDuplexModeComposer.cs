@@ -36,7 +36,7 @@ namespace NORRIRA.Refinement.Shared
             {
                 // List order follows scan entry order, so index n holds the mode of entry n. A
                 // scan with no entries still creates an empty list.
-                var duplexModes = new List<EpsDuplexMode>();
+                var duplexModes = new List<NORRIRA.Business.EpsDuplexMode>();
                 foreach (var epsCellScanValue in ie.Value)
                 {
                     duplexModes.Add(epsCellScanValue.DuplexMode);

@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared
             this.accumulatedSamples = new Dictionary<Tuple<Earfcn, int>, EpsRsrqDiversity>();
         }
 
-        protected override IComposerTask BaseComposerTask => ComposerTaskBuilder.Choice(
+        protected virtual IComposerTask BaseComposerTask => ComposerTaskBuilder.Choice(
             ComposerTaskBuilder.Receive<EpsScannedCellIdentity>(
                 ie =>
                     ie.IsInformationElement(InformationElementIdentity.EpsScannedCellIdentity),

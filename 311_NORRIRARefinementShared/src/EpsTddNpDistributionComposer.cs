@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.Shared {
     /// The identities declared here are the same three that BaseComposerTask receives. Keep the two
     /// lists matching.
     /// </summary>
-    [ComposerDependency( About.InformationElementIdentity.EpsDuplexMode )]
-    [ComposerDependency( About.InformationElementIdentity.EquipmentDisconnect )]
-    [ComposerDependency( About.InformationElementIdentity.RadioTechnology )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EpsDuplexMode )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology )]
     public abstract class EpsTddNpDistributionComposer : NORRIRA.InformationElement.EpsTddNpDistributionComposer { 
         
         #region *** Base Task Build Methods ***
@@ -30,15 +30,15 @@ namespace NORRIRA.Refinement.Shared {
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EpsDuplexMode>(
-                        ie => ie.IsInformationElement(About.InformationElementIdentity.EpsDuplexMode),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsDuplexMode),
                         OnEpsDuplexMode
                     ),
                     ComposerTaskBuilder.Receive<RadioTechnology>(
-                        ie => ie.IsInformationElement(About.InformationElementIdentity.RadioTechnology),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology),
                         OnRadioTechnologyChange
                     ),
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(About.InformationElementIdentity.EquipmentDisconnect),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect
                     )
                     );

@@ -12,9 +12,9 @@ namespace NORRIRA.Refinement.Shared {
     /// <summary>
     /// Keep this list matching the three Receive branches in BaseComposerTask.
     /// </summary>
-    [ComposerDependency( About.InformationElementIdentity.RadioTechnology )]
-    [ComposerDependency( About.InformationElementIdentity.EquipmentDisconnect )]
-    [ComposerDependency( About.InformationElementIdentity.EpsDuplexMode )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EpsDuplexMode )]
     public abstract class EpsTddNpPlusOneDistributionComposer : NORRIRA.InformationElement.EpsTddNpPlusOneDistributionComposer { 
         
         #region *** Base Task Build Methods ***
@@ -24,9 +24,9 @@ namespace NORRIRA.Refinement.Shared {
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EpsDuplexMode>(ie => ie.IsInformationElement(About.InformationElementIdentity.EpsDuplexMode), OnEpsDuplexMode),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(About.InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(About.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
+                    ComposerTaskBuilder.Receive<EpsDuplexMode>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsDuplexMode), OnEpsDuplexMode),
+                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
         }

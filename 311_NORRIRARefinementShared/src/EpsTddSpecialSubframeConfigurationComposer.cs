@@ -15,11 +15,11 @@ namespace NORRIRA.Refinement.Shared {
     /// Two decoded messages supply the value, and three elements can only end its context. Keep
     /// this list matching BaseComposerTask.
     /// </summary>
-    [ComposerDependency( About.MessageIdentity.EpsSystemInformationBlockType1 )]
-    [ComposerDependency( About.MessageIdentity.EpsRrcConnectionReconfiguration )]
-    [ComposerDependency( About.InformationElementIdentity.EpsDuplexMode )]
-    [ComposerDependency( About.InformationElementIdentity.RadioTechnology )]
-    [ComposerDependency( About.InformationElementIdentity.EquipmentDisconnect )]
+    [ComposerDependency( NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlockType1 )]
+    [ComposerDependency( NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionReconfiguration )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EpsDuplexMode )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect )]
     public abstract class EpsTddSpecialSubframeConfigurationComposer : NORRIRA.InformationElement.EpsTddSpecialSubframeConfigurationComposer { 
         
         #region *** Base Task Build Methods ***
@@ -32,23 +32,23 @@ namespace NORRIRA.Refinement.Shared {
                 // whichever of them arrived last with a TDD config.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<L3Eps.EpsSystemInformationBlockType1>(
-                        msg => msg.IsMessage(About.MessageIdentity.EpsSystemInformationBlockType1),
+                        msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlockType1),
                         OnEpsSystemInformationBlockType1Message
                     ),
                     ComposerTaskBuilder.Receive<L3Eps.EpsRrcConnectionReconfiguration>(
-                        msg => msg.IsMessage(About.MessageIdentity.EpsRrcConnectionReconfiguration),
+                        msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionReconfiguration),
                         OnEpsRrcConnectionReconfigurationMessage
                     ),
                     ComposerTaskBuilder.Receive<EpsDuplexMode>(
-                        ie => ie.IsInformationElement(About.InformationElementIdentity.EpsDuplexMode),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsDuplexMode),
                         OnEpsDuplexMode
                     ),
                     ComposerTaskBuilder.Receive<RadioTechnology>(
-                        ie => ie.IsInformationElement(About.InformationElementIdentity.RadioTechnology),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology),
                         OnRadioTechnologyChange
                     ),
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(About.InformationElementIdentity.EquipmentDisconnect),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect
                     )
                 );

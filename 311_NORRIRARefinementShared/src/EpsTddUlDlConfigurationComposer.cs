@@ -34,15 +34,15 @@ namespace NORRIRA.Refinement.Shared
                 // message or element identity.
                 return ComposerTaskBuilder.Choice(
                     // LTE - RRC
-                    ComposerTaskBuilder.Receive<EpsSystemInformationBlockType1>(msg => msg.IsMessage(IdentityRepository.Message.EpsSystemInformationBlockType1), OnEpsSystemInformationBlockType1Message),
+                    ComposerTaskBuilder.Receive<EpsSystemInformationBlockType1>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlockType1), OnEpsSystemInformationBlockType1Message),
                     // LTE - RRC
-                    ComposerTaskBuilder.Receive<EpsRrcConnectionReconfiguration>(msg => msg.IsMessage(IdentityRepository.Message.EpsRrcConnectionReconfiguration), OnEpsRrcConnectionReconfigurationMessage),
+                    ComposerTaskBuilder.Receive<EpsRrcConnectionReconfiguration>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionReconfiguration), OnEpsRrcConnectionReconfigurationMessage),
                     // LTE Duplex Mode
-                    ComposerTaskBuilder.Receive<IE.EpsDuplexMode>(ie => ie.IsInformationElement(IdentityRepository.InformationElement.EpsDuplexMode), OnEpsDuplexMode),
+                    ComposerTaskBuilder.Receive<IE.EpsDuplexMode>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsDuplexMode), OnEpsDuplexMode),
                     // Equipment - Radio Technology Change
-                    ComposerTaskBuilder.Receive<IE.RadioTechnology>(ie => ie.IsInformationElement(IdentityRepository.InformationElement.RadioTechnology), OnRadioTechnologyChange),
+                    ComposerTaskBuilder.Receive<IE.RadioTechnology>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
                     // Equipment - Disconnect
-                    ComposerTaskBuilder.Receive<IE.EquipmentDisconnect>(ie => ie.IsInformationElement(IdentityRepository.InformationElement.EquipmentDisconnect), OnEquipmentDisconnect)
+                    ComposerTaskBuilder.Receive<IE.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
         }

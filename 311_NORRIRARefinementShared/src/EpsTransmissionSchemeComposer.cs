@@ -2,6 +2,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Domain;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
+using IIdentifiable = NORRIRA.DataModel.IIdentifiable;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // -1 is outside the named cause values and marks "no pending cause"; every reset path
             // uses the same value.
-            this.pendingEstablishmentCause = (InformationElement.EutranRrcEstablishmentCauseValue)(-1);
+            this.pendingEstablishmentCause = (NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue)(-1);
         }
 
         protected override IComposerTask OnActivate()
@@ -112,12 +112,12 @@ namespace NORRIRA.Refinement.Shared
             EutranRrcEstablishmentCauseValue value;
             // A cause missing from the table becomes -1 rather than keeping the stale cause from
             // an earlier request.
-            this.pendingEstablishmentCause = EutranRrcConnectionComposer.EstablishmentCauseDict.TryGetValue(establishmentCause, out value) ? value : (InformationElement.EutranRrcEstablishmentCauseValue)(-1);
+            this.pendingEstablishmentCause = EutranRrcConnectionComposer.EstablishmentCauseDict.TryGetValue(establishmentCause, out value) ? value : (NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue)(-1);
         }
 
         private void ResetPendingEstablishmentCause()
         {
-            this.pendingEstablishmentCause = (InformationElement.EutranRrcEstablishmentCauseValue)(-1);
+            this.pendingEstablishmentCause = (NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue)(-1);
         }
 
         #region EquipmentDisconnect
@@ -137,16 +137,16 @@ namespace NORRIRA.Refinement.Shared
         /// Lookup is by enum value, not by name, so the differing spellings and spare numbering on
         /// each side are matched through this table alone.
         /// </summary>
-        private static readonly System.Collections.Generic.Dictionary<Decoder.Messages.L3Eps.EstablishmentCause, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue> EstablishmentCauseDict = new System.Collections.Generic.Dictionary<Decoder.Messages.L3Eps.EstablishmentCause, InformationElement.EutranRrcEstablishmentCauseValue>
+        private static readonly System.Collections.Generic.Dictionary<Decoder.Messages.L3Eps.EstablishmentCause, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue> EstablishmentCauseDict = new System.Collections.Generic.Dictionary<Decoder.Messages.L3Eps.EstablishmentCause, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue>
         {
-            {Decoder.Messages.L3Eps.EstablishmentCause.Emergency, InformationElement.EutranRrcEstablishmentCauseValue.Emergency},
-            {Decoder.Messages.L3Eps.EstablishmentCause.HighPriorityAccess, InformationElement.EutranRrcEstablishmentCauseValue.HighPriorityAccess},
-            {Decoder.Messages.L3Eps.EstablishmentCause.MobileOriginatingData, InformationElement.EutranRrcEstablishmentCauseValue.MobileOriginatingData},
-            {Decoder.Messages.L3Eps.EstablishmentCause.MobileOriginatingSignalling, InformationElement.EutranRrcEstablishmentCauseValue.MobileOriginatingSignaling},
-            {Decoder.Messages.L3Eps.EstablishmentCause.MobileTerminatingAccess, InformationElement.EutranRrcEstablishmentCauseValue.MobileTerminatingAccess},
-            {Decoder.Messages.L3Eps.EstablishmentCause.Spare1, InformationElement.EutranRrcEstablishmentCauseValue.Spare0},
-            {Decoder.Messages.L3Eps.EstablishmentCause.Spare2, InformationElement.EutranRrcEstablishmentCauseValue.Spare1},
-            {Decoder.Messages.L3Eps.EstablishmentCause.Spare3, InformationElement.EutranRrcEstablishmentCauseValue.Spare2},
+            {Decoder.Messages.L3Eps.EstablishmentCause.Emergency, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue.Emergency},
+            {Decoder.Messages.L3Eps.EstablishmentCause.HighPriorityAccess, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue.HighPriorityAccess},
+            {Decoder.Messages.L3Eps.EstablishmentCause.MobileOriginatingData, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue.MobileOriginatingData},
+            {Decoder.Messages.L3Eps.EstablishmentCause.MobileOriginatingSignalling, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue.MobileOriginatingSignaling},
+            {Decoder.Messages.L3Eps.EstablishmentCause.MobileTerminatingAccess, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue.MobileTerminatingAccess},
+            {Decoder.Messages.L3Eps.EstablishmentCause.Spare1, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue.Spare0},
+            {Decoder.Messages.L3Eps.EstablishmentCause.Spare2, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue.Spare1},
+            {Decoder.Messages.L3Eps.EstablishmentCause.Spare3, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue.Spare2},
         };
     }
 }

@@ -68,30 +68,30 @@ namespace NORRIRA.Refinement.Shared
 				{
 					yield return ComposerTaskBuilder.Choice(
 		                // Serving cell and radio technology while redirection is in progress.
-		                ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(RadioTechnology.Identity), OnRadioTechnology),
-		                ComposerTaskBuilder.Receive<GsmArfcnBcch>(ie => ie.IsInformationElement(GsmArfcnBcch.Identity), OnGsmArfcnBcch),
-		                ComposerTaskBuilder.Receive<InternalCdmaActiveSetChannelPilotPn>(ie => ie.IsInformationElement(InternalCdmaActiveSetChannelPilotPn.Identity), OnInternalCdmaActiveSetChannelPilotPn),
-		                ComposerTaskBuilder.Receive<EvdoAtState>(ie => ie.IsInformationElement(EvdoAtState.Identity), OnEvdoAtStateChange),
-		                ComposerTaskBuilder.Receive<EpsServingCellDownlinkEarfcn>(ie => ie.IsInformationElement(EpsServingCellDownlinkEarfcn.Identity), OnEpsServingCellDownlinkEarfcn),
-		                ComposerTaskBuilder.Receive<EpsServingCellIdentity>(ie => ie.IsInformationElement(EpsServingCellIdentity.Identity), OnEpsServingCellIdentity),
+		                ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+		                ComposerTaskBuilder.Receive<GsmArfcnBcch>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.GsmArfcnBcch), OnGsmArfcnBcch),
+		                ComposerTaskBuilder.Receive<InternalCdmaActiveSetChannelPilotPn>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.InternalCdmaActiveSetChannelPilotPn), OnInternalCdmaActiveSetChannelPilotPn),
+		                ComposerTaskBuilder.Receive<EvdoAtState>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoAtState), OnEvdoAtStateChange),
+		                ComposerTaskBuilder.Receive<EpsServingCellDownlinkEarfcn>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsServingCellDownlinkEarfcn), OnEpsServingCellDownlinkEarfcn),
+		                ComposerTaskBuilder.Receive<EpsServingCellIdentity>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsServingCellIdentity), OnEpsServingCellIdentity),
 
 		                // Messages marking service establishment or a return to EUTRAN.
-		                ComposerTaskBuilder.Receive<RrcConnectionSetupComplete>(msg => msg.IsMessage(RrcConnectionSetupComplete.Identity), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.Wcdma)),
-		                ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.ImmediateAssignment>(msg => msg.IsMessage(NORRIRA.Decoder.Messages.L3.ImmediateAssignment.Identity), OnImmediateAssignmentOrExtended),
-		                ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.ImmediateAssignmentExtended>(msg => msg.IsMessage(NORRIRA.Decoder.Messages.L3.ImmediateAssignmentExtended.Identity), OnImmediateAssignmentOrExtended),
-		                ComposerTaskBuilder.Receive<SystemInformation6>(msg => msg.IsMessage(SystemInformation6.Identity), OnGsmSystemInformation6),
-		                ComposerTaskBuilder.Receive<PacketDownlinkAssignment>(msg => msg.IsMessage(PacketDownlinkAssignment.Identity), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.Gsm)),
-		                ComposerTaskBuilder.Receive<PacketUplinkAssignment>(msg => msg.IsMessage(PacketUplinkAssignment.Identity), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.Gsm)),
-		                ComposerTaskBuilder.Receive<EvdoRouteUpdateProtocolTrafficChannelComplete>(msg => msg.IsMessage(EvdoRouteUpdateProtocolTrafficChannelComplete.Identity), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.CdmaEvdo)),
-		                ComposerTaskBuilder.Receive<FtchServiceConnect>(msg => msg.IsMessage(FtchServiceConnect.Identity), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.Cdma1xRtt)),
-		                ComposerTaskBuilder.Receive<EpsSystemInformation>(msg => msg.IsMessage(EpsSystemInformation.Identity), msg => OnRadioTechnologyIndication(msg.UtcTime, RadioTechnologyType.EUTRAN)),
-						ComposerTaskBuilder.Receive<EpsSystemInformationBlockType1>(msg => msg.IsMessage(EpsSystemInformationBlockType1.Identity), msg => OnRadioTechnologyIndication(msg.UtcTime, RadioTechnologyType.EUTRAN)),
-						ComposerTaskBuilder.Receive<EpsRrcConnectionRequest>(msg => msg.IsMessage(EpsRrcConnectionRequest.Identity), msg => OnRadioTechnologyIndication(msg.UtcTime, RadioTechnologyType.EUTRAN)),
-						ComposerTaskBuilder.Receive<EpsRrcConnectionSetupComplete>(msg => msg.IsMessage(EpsRrcConnectionSetupComplete.Identity), OnEpsRrcConnectionSetupComplete));
+		                ComposerTaskBuilder.Receive<RrcConnectionSetupComplete>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.L3UlUuWcdmaRrcDcchMsgRrcConnectionSetupCompleteNormal), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.Wcdma)),
+		                ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.ImmediateAssignment>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.L3_RrMessage_ImmediateAssignment), OnImmediateAssignmentOrExtended),
+		                ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.ImmediateAssignmentExtended>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.DecoderMessageNumber_1593), OnImmediateAssignmentOrExtended),
+		                ComposerTaskBuilder.Receive<SystemInformation6>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.SystemInformation6), OnGsmSystemInformation6),
+		                ComposerTaskBuilder.Receive<PacketDownlinkAssignment>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.GsmGprsPacketDownlinkAssignment), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.Gsm)),
+		                ComposerTaskBuilder.Receive<PacketUplinkAssignment>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.PacketUplinkAssignment), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.Gsm)),
+		                ComposerTaskBuilder.Receive<EvdoRouteUpdateProtocolTrafficChannelComplete>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Cdma1xEVDO_RouteUpdateProtocolTrafficChannelComplete), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.CdmaEvdo)),
+		                ComposerTaskBuilder.Receive<FtchServiceConnect>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.CdmaFtchServiceConnect), msg => OnChannelSetupComplete(msg.UtcTime, RadioTechnologyType.Cdma1xRtt)),
+		                ComposerTaskBuilder.Receive<EpsSystemInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformation), msg => OnRadioTechnologyIndication(msg.UtcTime, RadioTechnologyType.EUTRAN)),
+						ComposerTaskBuilder.Receive<EpsSystemInformationBlockType1>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlockType1), msg => OnRadioTechnologyIndication(msg.UtcTime, RadioTechnologyType.EUTRAN)),
+						ComposerTaskBuilder.Receive<EpsRrcConnectionRequest>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionRequest), msg => OnRadioTechnologyIndication(msg.UtcTime, RadioTechnologyType.EUTRAN)),
+						ComposerTaskBuilder.Receive<EpsRrcConnectionSetupComplete>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.RRC_ISS_EPS_RRCCONNECTIONSETUPCOMPLETE), OnEpsRrcConnectionSetupComplete));
 				}
 				else
 				{
-					yield return ComposerTaskBuilder.Receive<EpsRrcConnectionRelease>(msg => msg.IsMessage(EpsRrcConnectionRelease.Identity), OnEpsRrcConnectionRelease);
+					yield return ComposerTaskBuilder.Receive<EpsRrcConnectionRelease>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.DownlinkRrcConnectionReleaseEps), OnEpsRrcConnectionRelease);
 				}
 			}
 			#endregion
@@ -319,15 +319,15 @@ namespace NORRIRA.Refinement.Shared
             return new EutranRrcConnectionReleaseInformation(releaseCause, redirectInformation);
         }
 
-        private static readonly Dictionary<ReleaseCause, EutranRrcConnectionReleaseCauseValue> ReleaseCauseDict;
+        private static readonly Dictionary<NORRIRA.Decoder.Messages.L3Eps.ReleaseCause, EutranRrcConnectionReleaseCauseValue> ReleaseCauseDict;
 
         static EutranRrcConnectionReleaseRedirectedComposer()
         {
-            ReleaseCauseDict = new Dictionary<ReleaseCause, EutranRrcConnectionReleaseCauseValue>();
-            ReleaseCauseDict.Add(ReleaseCause.LoadBalancingTAUrequired,EutranRrcConnectionReleaseCauseValue.LoadBalancingTauRequired);
-            ReleaseCauseDict.Add(ReleaseCause.Other,EutranRrcConnectionReleaseCauseValue.Other);
-            ReleaseCauseDict.Add(ReleaseCause.Redirection,EutranRrcConnectionReleaseCauseValue.Redirect);
-            ReleaseCauseDict.Add(ReleaseCause.Unspecified,EutranRrcConnectionReleaseCauseValue.Error);
+            ReleaseCauseDict = new Dictionary<NORRIRA.Decoder.Messages.L3Eps.ReleaseCause, EutranRrcConnectionReleaseCauseValue>();
+            ReleaseCauseDict.Add(NORRIRA.Decoder.Messages.L3Eps.ReleaseCause.LoadBalancingTAUrequired,EutranRrcConnectionReleaseCauseValue.LoadBalancingTauRequired);
+            ReleaseCauseDict.Add(NORRIRA.Decoder.Messages.L3Eps.ReleaseCause.Other,EutranRrcConnectionReleaseCauseValue.Other);
+            ReleaseCauseDict.Add(NORRIRA.Decoder.Messages.L3Eps.ReleaseCause.Redirection,EutranRrcConnectionReleaseCauseValue.Redirect);
+            ReleaseCauseDict.Add(NORRIRA.Decoder.Messages.L3Eps.ReleaseCause.Unspecified,EutranRrcConnectionReleaseCauseValue.Error);
         }
     }
 }

@@ -11,11 +11,11 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Composes EVDO_ACCESS_MAXIMUM_REQUEST_SEQUENCE.
     /// </summary>
-    [ComposerDependency(Messages.PchAccessParameters)]
-    [ComposerDependency(InformationElements.EquipmentMessages.EquipmentDisconnect)]
-    [ComposerDependency(InformationElements.EquipmentInformation.RadioTechnology)]
-    [ComposerDependency(InformationElements.EquipmentInformation.CdmaPhoneState)]
-    [ComposerDependency(InformationElements.EvdoNetworkParameters.EvdoRevision)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.PchAccessParameters)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaPhoneState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoRevision)]
     public abstract class EvdoAccessMaximumRequestSequenceComposer : NORRIRA.InformationElement.EvdoAccessMaximumRequestSequenceComposer
     {
         #region Private members
@@ -92,11 +92,11 @@ namespace NORRIRA.Refinement.Shared
                 // passes it to one handler. Subclasses build on this task and share the Latest*
                 // state these handlers keep.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(disconnect => disconnect.IsInformationElement(InformationElements.EquipmentMessages.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<CdmaPhoneState>(phoneState => phoneState.IsInformationElement(InformationElements.EquipmentInformation.CdmaPhoneState), OnCdmaPhoneState),
-                    ComposerTaskBuilder.Receive<EvdoRevision>(revision => revision.IsInformationElement(InformationElements.EvdoNetworkParameters.EvdoRevision), OnEvdoRevision),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(technology => technology.IsInformationElement(InformationElements.EquipmentInformation.RadioTechnology), OnRadioTechnology),
-                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Cdma.PchAccessParameters>(msg => msg.IsMessage(Messages.PchAccessParameters), OnPchAccessParameters)
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(disconnect => disconnect.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<CdmaPhoneState>(phoneState => phoneState.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaPhoneState), OnCdmaPhoneState),
+                    ComposerTaskBuilder.Receive<EvdoRevision>(revision => revision.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoRevision), OnEvdoRevision),
+                    ComposerTaskBuilder.Receive<RadioTechnology>(technology => technology.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Cdma.PchAccessParameters>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.PchAccessParameters), OnPchAccessParameters)
                     );
             }
         }

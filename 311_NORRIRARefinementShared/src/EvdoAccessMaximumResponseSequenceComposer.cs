@@ -11,11 +11,11 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Composes EVDO_ACCESS_MAXIMUM_RESPONSE_SEQUENCE.
     /// </summary>
-    [ComposerDependency(InformationElements.EquipmentInformation.RadioTechnology)]
-    [ComposerDependency(Messages.PchAccessParameters)]
-    [ComposerDependency(InformationElements.EquipmentMessages.EquipmentDisconnect)]
-    [ComposerDependency(InformationElements.EvdoNetworkParameters.EvdoRevision)]
-    [ComposerDependency(InformationElements.EquipmentInformation.CdmaPhoneState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.PchAccessParameters)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoRevision)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaPhoneState)]
     public abstract class EvdoAccessMaximumResponseSequenceComposer : NORRIRA.InformationElement.EvdoAccessMaximumResponseSequenceComposer
     {
         #region Private members
@@ -92,11 +92,11 @@ namespace NORRIRA.Refinement.Shared
                 // passes it to one handler. Subclasses build on this task and share the Latest*
                 // state these handlers keep.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElements.EquipmentMessages.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<CdmaPhoneState>(ie => ie.IsInformationElement(InformationElements.EquipmentInformation.CdmaPhoneState), OnCdmaPhoneState),
-                    ComposerTaskBuilder.Receive<EvdoRevision>(ie => ie.IsInformationElement(InformationElements.EvdoNetworkParameters.EvdoRevision), OnEvdoRevision),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElements.EquipmentInformation.RadioTechnology), OnRadioTechnology),
-                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Cdma.PchAccessParameters>(msg => msg.IsMessage(Messages.PchAccessParameters), OnPchAccessParameters)
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<CdmaPhoneState>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaPhoneState), OnCdmaPhoneState),
+                    ComposerTaskBuilder.Receive<EvdoRevision>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoRevision), OnEvdoRevision),
+                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Cdma.PchAccessParameters>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.PchAccessParameters), OnPchAccessParameters)
                     );
             }
         }

@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Shared
                 // the type and the disconnect identity.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)EquipmentDisconnect.Id); },
+                        delegate(IIdentifiable ie) { return ie.IsInformationElement((InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect); },
                         OnEquipmentDisconnect)
                     );
             }

@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Shared
     /// pilot list arrives. The latest list is kept for lookups by derived classes.
     /// </summary>
     [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.InternalCdmaCandidateSetChannelPilotPn )]
-    [ComposerDependency( RadioTechnologyIE.Identity )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology )]
     [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect )]
     public abstract class EvdoCandidateSetDropTimerActiveComposer : NORRIRA.InformationElement.EvdoCandidateSetDropTimerActiveComposer
     {
@@ -36,13 +36,13 @@ namespace NORRIRA.Refinement.Shared
                 // three inputs are handled independently.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(
-                         ( NORRIRA.DataModel.IIdentifiable ie ) => ( ie.IsInformationElement( EquipmentDisconnect.Identity ) ),
+                         ( NORRIRA.DataModel.IIdentifiable ie ) => ( ie.IsInformationElement( NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect ) ),
                          OnEquipmentDisconnect ),
                     ComposerTaskBuilder.Receive<RadioTechnologyIE> (
-                         ( NORRIRA.DataModel.IIdentifiable ie ) => ( ie.IsInformationElement( RadioTechnologyIE.Identity ) ),
+                         ( NORRIRA.DataModel.IIdentifiable ie ) => ( ie.IsInformationElement( NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology ) ),
                          OnRadioTechnology ),
                     ComposerTaskBuilder.Receive<InternalCdmaCandidateSetChannelPilotPn> (
-                         ( NORRIRA.DataModel.IIdentifiable ie ) => ( ie.IsInformationElement( InternalCdmaCandidateSetChannelPilotPn.Identity ) ),
+                         ( NORRIRA.DataModel.IIdentifiable ie ) => ( ie.IsInformationElement( NORRIRA.IdentityRepository.InformationElementIdentity.InternalCdmaCandidateSetChannelPilotPn ) ),
                          OnInternalCdmaCandidateSetChannelPilotPn ) );
             }
         }

@@ -16,9 +16,9 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     public abstract class EvdoColorCodeComposer : NORRIRA.InformationElement.EvdoColorCodeComposer
     {
-        private static readonly System.Predicate<IIdentifiable> ReceiveRadioTechnology = ie => ie.IsInformationElement(RadioTechnology.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(EquipmentDisconnect.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveCdmaPhoneState = ie => ie.IsInformationElement(CdmaPhoneState.InformationElementId);
+        private static readonly System.Predicate<IIdentifiable> ReceiveRadioTechnology = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology);
+        private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect);
+        private static readonly System.Predicate<IIdentifiable> ReceiveCdmaPhoneState = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaPhoneState);
 
         protected NORRIRA.InformationElement.RadioTechnology LatestRadioTechnology { get; private set; }
 

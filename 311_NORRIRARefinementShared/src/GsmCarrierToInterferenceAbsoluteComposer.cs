@@ -35,13 +35,13 @@ namespace NORRIRA.Refinement.Shared
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<InformationElement.GsmCarrierToInterference>(
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.GsmCarrierToInterference>(
                     ie => ie.IsInformationElement(InformationElementIdentity.GsmCarrierToInterference),
                     OnGsmCarrierToInterference),
-                ComposerTaskBuilder.Receive<InformationElement.GsmTimeslotUsedDownlink>(
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.GsmTimeslotUsedDownlink>(
                     ie => ie.IsInformationElement(InformationElementIdentity.GsmTimeslotUsedDownlink),
                     ie => this.latestGsmTimeslotUsedDownlink = ie),
-                ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(
                     ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                     OnEquipmentDisconnect));
         }

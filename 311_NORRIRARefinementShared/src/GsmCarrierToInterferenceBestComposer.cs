@@ -20,10 +20,10 @@ namespace NORRIRA.Refinement.Shared
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<InformationElement.GsmCarrierToInterference>(
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.GsmCarrierToInterference>(
                         ie => ie.IsInformationElement(InformationElementIdentity.GsmCarrierToInterference),
                         OnGsmCarrierToInterference),
-                ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(
                         ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect));
         }

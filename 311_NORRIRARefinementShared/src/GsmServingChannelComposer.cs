@@ -108,20 +108,20 @@ namespace NORRIRA.Refinement.Shared
 			{
 				// Each receiver matches one message or IE identity and hands it to its handler.
 				return ComposerTaskBuilder.Choice(
-							  ComposerTaskBuilder.Receive<AssignmentCommand>(msg => msg.IsMessage(MessageIdentity.AssignmentCommand), OnAssignmentCommand),
-							  ComposerTaskBuilder.Receive<HandoverCommand>(msg => msg.IsMessage(MessageIdentity.HandoverCommand), OnHandoverCommandMessage),
-							  ComposerTaskBuilder.Receive<ImmediateAssignment>(msg => msg.IsMessage(MessageIdentity.ImmediateAssignment), OnImmediateAssignmentMessage),
+							  ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.AssignmentCommand>(msg => msg.IsMessage(MessageIdentity.AssignmentCommand), OnAssignmentCommand),
+							  ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.HandoverCommand>(msg => msg.IsMessage(MessageIdentity.HandoverCommand), OnHandoverCommandMessage),
+							  ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.ImmediateAssignment>(msg => msg.IsMessage(MessageIdentity.ImmediateAssignment), OnImmediateAssignmentMessage),
 							  ComposerTaskBuilder.Receive<HandoverFromUtranFailure>(msg => msg.IsMessage(MessageIdentity.HandoverFromUtranFailure), OnHandoverFromUtranFailureMessage),
-							  ComposerTaskBuilder.Receive<AssignmentFailure>(msg => msg.IsMessage(MessageIdentity.AssignmentFailure), OnAssignmentFailure),
+							  ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.AssignmentFailure>(msg => msg.IsMessage(MessageIdentity.AssignmentFailure), OnAssignmentFailure),
 							  ComposerTaskBuilder.Receive<GsmProtocolReport>(msg => msg.IsMessage(MessageIdentity.GsmProtocolReport), OnGsmProtocolReport),
 							  ComposerTaskBuilder.Receive<HandoverFailure>(msg => msg.IsMessage(MessageIdentity.HandoverFailure), OnHandoverFailure),
 							  ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
 							  ComposerTaskBuilder.Receive<InternalGsmDedicatedChannelState>(ie => ie.IsInformationElement(InformationElementIdentity.InternalGsmDedicatedChannelState), OnInternalGsmDedicatedChannelState),
 							  ComposerTaskBuilder.Receive<Mode>(ie => ie.IsInformationElement(InformationElementIdentity.Mode), OnModeChange),
-							  ComposerTaskBuilder.Receive<ChannelModeModify>(msg => msg.IsMessage(MessageIdentity.ChannelModeModify), OnChannelModeModifyMessage),
-							  ComposerTaskBuilder.Receive<ChannelModeModifyAcknowledge>(msg => msg.IsMessage(MessageIdentity.ChannelModeModifyAcknowledge), OnChannelModeModifyAcknowledgeMessage),
-							  ComposerTaskBuilder.Receive<ImmediateAssignmentExtended>(msg => msg.IsMessage(MessageIdentity.ImmediateAssignmentExtended), OnImmediateAssignmentExtendedMessage),
-							  ComposerTaskBuilder.Receive<FrequencyRedefinition>(msg => msg.IsMessage(MessageIdentity.FrequencyRedefinition), OnFrequencyRedefinitionMessage)
+							  ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.ChannelModeModify>(msg => msg.IsMessage(MessageIdentity.ChannelModeModify), OnChannelModeModifyMessage),
+							  ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.ChannelModeModifyAcknowledge>(msg => msg.IsMessage(MessageIdentity.ChannelModeModifyAcknowledge), OnChannelModeModifyAcknowledgeMessage),
+							  ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.ImmediateAssignmentExtended>(msg => msg.IsMessage(MessageIdentity.ImmediateAssignmentExtended), OnImmediateAssignmentExtendedMessage),
+							  ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.FrequencyRedefinition>(msg => msg.IsMessage(MessageIdentity.FrequencyRedefinition), OnFrequencyRedefinitionMessage)
 							  );
 			}
 		}
@@ -152,7 +152,7 @@ namespace NORRIRA.Refinement.Shared
 		/// <param name="channelDescription"> The Channel Description to decode</param>
 		/// <param name="msg"> Message connected to channel description</param>
 		[CLSCompliant(false)]
-		protected void HandleChannelDescription(IeChannelDescription channelDescription, IIdentifiable msg)
+		protected void HandleChannelDescription(NORRIRA.Decoder.Messages.L3.IeChannelDescription channelDescription, IIdentifiable msg)
 		{
 			// if we have a channel desciption not only channel number 
 			if (channelDescription.chType.Optionalsubchannel != null) 
@@ -201,7 +201,7 @@ namespace NORRIRA.Refinement.Shared
 		/// <param name="channelDescription">The channel description to decode</param>
 		/// <param name="msg">Message connected to the channel description</param>
 		[CLSCompliant(false)]
-		protected void HandleChannelDescription(IeChannelDescription2 channelDescription, IIdentifiable msg)
+		protected void HandleChannelDescription(NORRIRA.Decoder.Messages.L3.IeChannelDescription2 channelDescription, IIdentifiable msg)
 		{
 			// if we have a channel desciption not only channel number 
 			if (channelDescription.Optionalcdsh != null) 
@@ -383,7 +383,7 @@ namespace NORRIRA.Refinement.Shared
 			}
 		}
 
-		private void HandlePacketChannelDescription(IePacketChannelDescription chanDesc, IIdentifiable msg)
+		private void HandlePacketChannelDescription(NORRIRA.Decoder.Messages.L3.IePacketChannelDescription chanDesc, IIdentifiable msg)
 		{
 			this.CreateSubChannelNumberOutOfContext(msg.UtcTime);
 			this.CreateTrainingSequenceCodeIfChanged(msg.UtcTime, chanDesc.TSC);
@@ -442,7 +442,7 @@ namespace NORRIRA.Refinement.Shared
 
 		#region Message Handlers
 
-		private void OnHandoverCommandMessage(HandoverCommand msg)
+		private void OnHandoverCommandMessage(NORRIRA.Decoder.Messages.L3.HandoverCommand msg)
 		{
 			if (msg.TryDecodeMessage())
 			{
@@ -480,7 +480,7 @@ namespace NORRIRA.Refinement.Shared
 			}
 		}
 
-		private void OnAssignmentCommand(AssignmentCommand msg)
+		private void OnAssignmentCommand(NORRIRA.Decoder.Messages.L3.AssignmentCommand msg)
 		{
 			if (msg.TryDecodeMessage())
 			{
@@ -520,17 +520,17 @@ namespace NORRIRA.Refinement.Shared
 			this.m_dedicatedChannelState = ie;
 		}
 
-		private void OnImmediateAssignmentExtendedMessage(ImmediateAssignmentExtended msg)
+		private void OnImmediateAssignmentExtendedMessage(NORRIRA.Decoder.Messages.L3.ImmediateAssignmentExtended msg)
 		{
 			if (msg.TryDecodeMessage())
 			{
 				// Defaults to 0 when the decoder gave no count. Then no channel description is
 				// handled, but the hopping list is still rebuilt. Counts other than 1 and 2 are
 				// ignored the same way.
-				uint numberOfChDesc = msg.Context.GetInformationElementUInt32((DecoderContextInformationUInt32)ImmediateAssignmentExtended.NumberOfChDescCreationKey, 0u);
+				uint numberOfChDesc = msg.Context.GetInformationElementUInt32((DecoderContextInformationUInt32)NORRIRA.Decoder.Messages.L3.ImmediateAssignmentExtended.NumberOfChDescCreationKey, 0u);
 
 				// Nothing is composed unless this decoder flag is set.
-				if (msg.Context.GetInformationElementBoolean((DecoderContextInformationBoolean)ImmediateAssignment.IsAMRCodecCreationKey, false))
+				if (msg.Context.GetInformationElementBoolean((DecoderContextInformationBoolean)NORRIRA.Decoder.Messages.L3.ImmediateAssignment.IsAMRCodecCreationKey, false))
 				{
 					if (numberOfChDesc == 1)
 					{
@@ -549,7 +549,7 @@ namespace NORRIRA.Refinement.Shared
 			}
 		}
 
-		private void OnImmediateAssignmentMessage(ImmediateAssignment msg)
+		private void OnImmediateAssignmentMessage(NORRIRA.Decoder.Messages.L3.ImmediateAssignment msg)
 		{
 			// No fallback is stored here, so a later failure restores the snapshot from the last
 			// handover or assignment command.
@@ -560,7 +560,7 @@ namespace NORRIRA.Refinement.Shared
 				// The reason for this is that Immediate Assignment messages does not contain information about all the
 				// radio resources, such as the hopping sequence number. 
 				// However the MAIO may differ between Immediate Assignment messages. 
-				bool isAmrCodec = msg.Context.GetInformationElementBoolean((DecoderContextInformationBoolean)ImmediateAssignment.IsAMRCodecCreationKey, false);
+				bool isAmrCodec = msg.Context.GetInformationElementBoolean((DecoderContextInformationBoolean)NORRIRA.Decoder.Messages.L3.ImmediateAssignment.IsAMRCodecCreationKey, false);
 
 				// Nothing is composed unless this decoder flag is set.
 				if (isAmrCodec)
@@ -586,7 +586,7 @@ namespace NORRIRA.Refinement.Shared
 			}
 		}
 
-		private void OnFrequencyRedefinitionMessage(FrequencyRedefinition msg)
+		private void OnFrequencyRedefinitionMessage(NORRIRA.Decoder.Messages.L3.FrequencyRedefinition msg)
 		{
 			if (msg.TryDecodeMessage())
 			{
@@ -601,7 +601,7 @@ namespace NORRIRA.Refinement.Shared
 			}
 		}
 
-		private void OnChannelModeModifyMessage(ChannelModeModify msg)
+		private void OnChannelModeModifyMessage(NORRIRA.Decoder.Messages.L3.ChannelModeModify msg)
 		{
 			if (msg.TryDecodeMessage())
 			{
@@ -612,7 +612,7 @@ namespace NORRIRA.Refinement.Shared
 			}
 		}
 
-		private void OnChannelModeModifyAcknowledgeMessage(ChannelModeModifyAcknowledge msg)
+		private void OnChannelModeModifyAcknowledgeMessage(NORRIRA.Decoder.Messages.L3.ChannelModeModifyAcknowledge msg)
 		{
 			if (msg.TryDecodeMessage())
 			{
@@ -647,7 +647,7 @@ namespace NORRIRA.Refinement.Shared
 			RestoreFallback(msg.UtcTime);
 		}
 
-		private void OnAssignmentFailure(AssignmentFailure msg)
+		private void OnAssignmentFailure(NORRIRA.Decoder.Messages.L3.AssignmentFailure msg)
 		{
 			RestoreFallback(msg.UtcTime);
 		}

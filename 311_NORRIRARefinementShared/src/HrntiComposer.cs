@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.HspaSessionType)]
     public abstract class HrntiComposer : NORRIRA.InformationElement.HrntiComposer
     {
-        protected override IComposerTask BaseComposerTask
+        protected virtual IComposerTask BaseComposerTask
         {
             get
             {

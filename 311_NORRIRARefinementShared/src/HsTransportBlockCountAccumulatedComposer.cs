@@ -12,9 +12,9 @@ using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElement
 namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InformationElementIdentity.EquipmentInformation)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InfoElement.InformationElementIdentity.HsTransportBlockCountCurrent)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InfoElement.InformationElementIdentity.HsTransportBlockSize)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InfoElement.InformationElementIdentity.HsTransportBlockCountAccumulated)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockCountCurrent)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockSize)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockCountAccumulated)]
     [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)ProducerIdentity.Refinement)]
     public sealed class HsTransportBlockCountAccumulatedComposer : InfoElement.HsTransportBlockCountAccumulatedComposer
     {
@@ -35,8 +35,8 @@ namespace NORRIRA.Refinement.Shared
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect),
-                ComposerTaskBuilder.Receive<InfoElement.HsTransportBlockCountCurrent>(ie => ie.IsInformationElement(InfoElement.InformationElementIdentity.HsTransportBlockCountCurrent), OnHsTransportBlockCountCurrent),
-                ComposerTaskBuilder.Receive<InfoElement.HsTransportBlockSize>(ie => ie.IsInformationElement(InfoElement.InformationElementIdentity.HsTransportBlockSize), OnHsTransportBlockSize));
+                ComposerTaskBuilder.Receive<InfoElement.HsTransportBlockCountCurrent>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockCountCurrent), OnHsTransportBlockCountCurrent),
+                ComposerTaskBuilder.Receive<InfoElement.HsTransportBlockSize>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockSize), OnHsTransportBlockSize));
         }
 
         protected override IComposer OnCreateDefault()

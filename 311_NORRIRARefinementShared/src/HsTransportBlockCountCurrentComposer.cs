@@ -10,9 +10,9 @@ namespace NORRIRA.Refinement.Shared
     /// Only the disconnect is received here, so the other dependencies do not reach this class's
     /// own handling.
     /// </summary>
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InfoElement.InformationElementIdentity.HsTransportBlockCountAccumulated)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InfoElement.InformationElementIdentity.HsTransportBlockSize)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InfoElement.InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockCountAccumulated)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockSize)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentInformation)]
     public abstract class HsTransportBlockCountCurrentComposer : InfoElement.HsTransportBlockCountCurrentComposer
     {
         protected HsTransportBlockCountCurrentComposer()
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Shared
             get 
             {
                 // This task receives only the equipment disconnect.
-                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<InfoElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InfoElement.InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect) });
+                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<InfoElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect) });
         } }
 
         /// <summary>

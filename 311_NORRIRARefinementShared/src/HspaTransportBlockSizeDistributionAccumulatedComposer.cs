@@ -37,17 +37,17 @@ namespace NORRIRA.Refinement.Shared
                 (
                     ComposerTaskBuilder.Receive<HspaTransportBlockSize>
                     (
-                        ie => ie.IsInformationElement(HspaTransportBlockSizeDescriptor.Identity),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.HspaTransportBlockSize),
                         OnHspaTransportBlockSize
                     ),
                     ComposerTaskBuilder.Receive<HspaTransportBlockSizeByIndex>
                     (
-                        ie => ie.IsInformationElement(HspaTransportBlockSizeByIndexDescriptor.Identity),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.HspaTransportBlockSizeByIndex),
                         ie => latestHspaTransportBlockSizeByIndex  = ie
                     ),
                     ComposerTaskBuilder.Receive<HspaTransportBlockSizeDistributionByIndexAccumulated>
                     (
-                        ie => ie.IsInformationElement(HspaTransportBlockSizeDistributionByIndexAccumulatedDescriptor.Identity),
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.HspaTransportBlockSizeDistributionByIndexAccumulated),
                         OnHspaTransportBlockSizeDistributionByIndexAccumulated
                     )
                 );

@@ -9,44 +9,44 @@ namespace NORRIRA.Refinement.Shared
 {
     // Reports how long incoming SIP traffic pauses across a handover or redirection. It measures
     // from the last incoming message before the event to the first one after it.
-    [ComposerDependency(MessageIdentity.LteVoipSessionPlayedOut
-        , InformationElementIdentity.HandoverToEutra
-        , InformationElementIdentity.HandoverEutraToWcdmaComplete
-        , InformationElementIdentity.HandoverToWcdmaComplete
-        , InformationElementIdentity.HandoverToWcdmaFailed
-        , InformationElementIdentity.HandoverToGsmComplete
-        , InformationElementIdentity.HandoverToGsmFailed
-        , InformationElementIdentity.ConnectionRedirectionComplete
-        , InformationElementIdentity.ConnectionRedirectionFailed
-        , InformationElementIdentity.MeasurementReport
-        , InformationElementIdentity.UtraMeasurementConfig
-        , MessageIdentity.ExtendedBearerActivatedVoip
-        , MessageIdentity.DedicatedBearerActivatedVoip
-        , MessageIdentity.PdpContextActivationRequestVoip
-        , MessageIdentity.AttachRequestVoip
-        , MessageIdentity.PdpContextActivationAcceptVoip
-        , MessageIdentity.AttachAcceptVoip
-        , MessageIdentity.PdpContextActivationRejectVoip
-        , MessageIdentity.AttachRejectVoip
-        , MessageIdentity.AttachCompleteVoip
-        , MessageIdentity.RoutingAreaUpdateRequestVoip
-        , MessageIdentity.RoutingAreaUpdateAcceptVoip
-        , MessageIdentity.RoutingAreaUpdateRejectVoip
-        , MessageIdentity.RoutingAreaUpdateCompleteVoip
-        , MessageIdentity.LocationAreaUpdatingRequestVoip
-        , MessageIdentity.LocationAreaUpdatingAcceptVoip
-        , MessageIdentity.LocationAreaUpdatingRejectVoip
-        , MessageIdentity.TrackingAreaUpdateRequestVoip
-        , MessageIdentity.TrackingAreaUpdateAcceptVoip
-        , MessageIdentity.TrackingAreaUpdateRejectVoip
-        , MessageIdentity.TrackingAreaUpdateCompleteVoip
-        , MessageIdentity.SipSipInviteDefault
-        , MessageIdentity.SipSipResponse2xx
-        , MessageIdentity.SipSipAckDefault
-        , MessageIdentity.SipSipByeDefault
-        , MessageIdentity.SipSipCancelDefault
-        , MessageIdentity.SipSipResponse1xx
-        , MessageIdentity.SipSipResponse4xx)]
+    [ComposerDependency(MessageIdentity.LteVoipSessionPlayedOut)
+        , ComposerDependency( InformationElementIdentity.HandoverToEutra)
+        , ComposerDependency( InformationElementIdentity.HandoverEutraToWcdmaComplete)
+        , ComposerDependency( InformationElementIdentity.HandoverToWcdmaComplete)
+        , ComposerDependency( InformationElementIdentity.HandoverToWcdmaFailed)
+        , ComposerDependency( InformationElementIdentity.HandoverToGsmComplete)
+        , ComposerDependency( InformationElementIdentity.HandoverToGsmFailed)
+        , ComposerDependency( InformationElementIdentity.ConnectionRedirectionComplete)
+        , ComposerDependency( InformationElementIdentity.ConnectionRedirectionFailed)
+        , ComposerDependency( InformationElementIdentity.MeasurementReport)
+        , ComposerDependency( InformationElementIdentity.UtraMeasurementConfig)
+        , ComposerDependency( MessageIdentity.ExtendedBearerActivatedVoip)
+        , ComposerDependency( MessageIdentity.DedicatedBearerActivatedVoip)
+        , ComposerDependency( MessageIdentity.PdpContextActivationRequestVoip)
+        , ComposerDependency( MessageIdentity.AttachRequestVoip)
+        , ComposerDependency( MessageIdentity.PdpContextActivationAcceptVoip)
+        , ComposerDependency( MessageIdentity.AttachAcceptVoip)
+        , ComposerDependency( MessageIdentity.PdpContextActivationRejectVoip)
+        , ComposerDependency( MessageIdentity.AttachRejectVoip)
+        , ComposerDependency( MessageIdentity.AttachCompleteVoip)
+        , ComposerDependency( MessageIdentity.RoutingAreaUpdateRequestVoip)
+        , ComposerDependency( MessageIdentity.RoutingAreaUpdateAcceptVoip)
+        , ComposerDependency( MessageIdentity.RoutingAreaUpdateRejectVoip)
+        , ComposerDependency( MessageIdentity.RoutingAreaUpdateCompleteVoip)
+        , ComposerDependency( MessageIdentity.LocationAreaUpdatingRequestVoip)
+        , ComposerDependency( MessageIdentity.LocationAreaUpdatingAcceptVoip)
+        , ComposerDependency( MessageIdentity.LocationAreaUpdatingRejectVoip)
+        , ComposerDependency( MessageIdentity.TrackingAreaUpdateRequestVoip)
+        , ComposerDependency( MessageIdentity.TrackingAreaUpdateAcceptVoip)
+        , ComposerDependency( MessageIdentity.TrackingAreaUpdateRejectVoip)
+        , ComposerDependency( MessageIdentity.TrackingAreaUpdateCompleteVoip)
+        , ComposerDependency( MessageIdentity.SipSipInviteDefault)
+        , ComposerDependency( MessageIdentity.SipSipResponse2xx)
+        , ComposerDependency( MessageIdentity.SipSipAckDefault)
+        , ComposerDependency( MessageIdentity.SipSipByeDefault)
+        , ComposerDependency( MessageIdentity.SipSipCancelDefault)
+        , ComposerDependency( MessageIdentity.SipSipResponse1xx)
+        , ComposerDependency( MessageIdentity.SipSipResponse4xx)]
     public abstract class IPInterruptionTimeComposer : NORRIRA.InformationElement.IPInterruptionTimeComposer
     {
         protected IPInterruptionTimeComposer(ProducerIdentity producerIdentity) 

@@ -29,13 +29,13 @@ namespace NORRIRA.Refinement.Shared
 		    ComposerTaskBuilder.Receive<CdmaRfChannel>(ie => ie.IsInformationElement(InformationElementIdentities.IeIdCdmaRfChannel), OnCdmaRfChannel),
 		    ComposerTaskBuilder.Receive<EvdoAtState>(ie => ie.IsInformationElement(InformationElementIdentities.IeIdEvdoAtState), OnEvdoAtState),
 		    ComposerTaskBuilder.Receive<CdmaPhoneState>(ie => ie.IsInformationElement(InformationElementIdentities.IeIdCdmaPhoneStateIe), OnCdmaPhoneState),
-		    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentities.IeIdRadioTechnology), OnRadioTechnology),
+		    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentities.IeIdRadioTechnology), OnRadioTechnology),
 		    ComposerTaskBuilder.Receive<EvdoRevision>(ie => ie.IsInformationElement(InformationElementIdentities.IeIdEvdoRevision), OnEvdoRevision)
 		    );
 	    }
 	}
 
-	protected RadioTechnology LatestRadioTechnology { get; private set; }
+	protected NORRIRA.InformationElement.RadioTechnology LatestRadioTechnology { get; private set; }
 	protected EvdoRevision LatestEvdoRevision { get; private set; }
 	 
 	private void OnEquipmentDisconnect(EquipmentDisconnect ie)
@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.Shared
 	/// Every valid radio technology item marks data out of context, even one that repeats the
 	/// previous value. The item is stored even when it is null or invalid.
 	/// </summary>
-	private void OnRadioTechnology(RadioTechnology ie)
+	private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
 	{
 	    if(NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
 		CreateOutOfContext(ie.UtcTime);

@@ -73,7 +73,7 @@ namespace NORRIRA.Refinement.Shared
 		/// Updates the values.
 		/// </summary>
 		/// <param name="plmn">The plmn.</param>
-		private void UpdateValues(IePLMN_Identity plmn)
+		private void UpdateValues(NORRIRA.Decoder.Messages.L3Eps.IePLMN_Identity plmn)
 		{
 			int galsaren = 0;
 			// SIB1 may omit the GALSAREN; then nothing is updated and the previous codes are kept.

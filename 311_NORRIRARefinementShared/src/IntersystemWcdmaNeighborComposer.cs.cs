@@ -102,7 +102,7 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<RadioTechnology>(
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
                       ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology),
                       OnRadioTechnology),
                     ComposerTaskBuilder.Receive<GsmArfcnBcch>(
@@ -123,9 +123,9 @@ namespace NORRIRA.Refinement.Shared
             CreateEcNoOutOfContext(utcTime);
         }
 
-        protected RadioTechnology LatestRadioTechnology { get; private set; }
+        protected NORRIRA.InformationElement.RadioTechnology LatestRadioTechnology { get; private set; }
 
-        private void OnRadioTechnology(RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             LatestRadioTechnology = ie;
             // Only an in-context technology report clears the lists; an out-of-context one is just

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(MessageIdentity.LocationUpdatingRequest)]
     [ComposerProducerIdentity(ProducerIdentity.L3SignalingDetails)]
-    public sealed class LocationUpdatingTypeComposer : InformationElement.LocationUpdatingTypeComposer
+    public sealed class LocationUpdatingTypeComposer : NORRIRA.InformationElement.LocationUpdatingTypeComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -90,7 +90,7 @@ namespace NORRIRA.Refinement.Shared
 
                 // The early return still calls OnSystemInformationMessage, so every decoded SI
                 // message can trigger publication even without a cell identity.
-                if (!msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BSIC, ref bsic) || !msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BCCH_ARFCN, ref bcch))
+                if (!msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BSIC, out bsic) || !msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BCCH_ARFCN, out bcch))
                 {
                     OnSystemInformationMessage(msg);
                     return;
@@ -136,8 +136,8 @@ namespace NORRIRA.Refinement.Shared
                 UInt32 bcch = 0;
                 UInt32 bsic = 0;
 
-                if (msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BCCH_ARFCN, ref bcch) &&
-                    msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BSIC, ref bsic))
+                if (msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BCCH_ARFCN, out bcch) &&
+                    msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BSIC, out bsic))
                 {
                     GsmArfcn arfcn = new GsmArfcn((short)bcch);
                     GsmBsic arfcnBsic = new GsmBsic((byte)bsic);
@@ -166,8 +166,8 @@ namespace NORRIRA.Refinement.Shared
                 UInt32 bcch = 0;
                 UInt32 bsic = 0;
 
-                if (msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BCCH_ARFCN, ref bcch) &&
-                    msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BSIC, ref bsic))
+                if (msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BCCH_ARFCN, out bcch) &&
+                    msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BSIC, out bsic))
                 {
                     GsmArfcn arfcn = new GsmArfcn((short)bcch);
                     GsmBsic arfcnBsic = new GsmBsic((byte)bsic);
@@ -196,7 +196,7 @@ namespace NORRIRA.Refinement.Shared
                 UInt32 bcch = 0;
                 UInt32 bsic = 0;
 
-                if (!msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BSIC, ref bsic) || !msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BCCH_ARFCN, ref bcch))
+                if (!msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BSIC, out bsic) || !msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BCCH_ARFCN, out bcch))
                 {
                     OnSystemInformationMessage(msg);
                     return;

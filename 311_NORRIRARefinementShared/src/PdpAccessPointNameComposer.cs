@@ -20,10 +20,10 @@ namespace NORRIRA.Refinement.Shared
     /// Keeps the access point name requested for each session transaction identifier and publishes
     /// the names as a list ordered like the most recent set of active transaction identifiers.
     /// </summary>
-    [ComposerDependency(Decoder.Messages.Internal.MessageIdentity.InternalPdpTransactionIdentifier)]
-    [ComposerDependency(Decoder.Messages.Internal.MessageIdentity.AbstractInformationElement)]
-    [ComposerDependency(Decoder.Messages.L3.MessageIdentity.ActivatePdpContextRequest)]
-    [ComposerDependency(Decoder.Messages.L3.MessageIdentity.RequestPdpContextActivation)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalPdpTransactionIdentifier)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.AbstractInformationElement)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.ActivatePdpContextRequest)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.RequestPdpContextActivation)]
     public abstract class PdpAccessPointNameComposer : NORRIRA.InformationElement.PdpAccessPointNameComposer
     {
         /// <summary>
@@ -34,9 +34,9 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                                ComposerTaskBuilder.Receive<ActivatePdpContextRequest>(msg => msg.IsMessage(Decoder.Messages.L3.MessageIdentity.ActivatePdpContextRequest), OnActivatePdpContextRequestMessage),
-                                ComposerTaskBuilder.Receive<RequestPdpContextActivation>(msg => msg.IsMessage(Decoder.Messages.L3.MessageIdentity.RequestPdpContextActivation), OnRequestPdpContextActivation),
-                                ComposerTaskBuilder.Receive<InternalPdpTransactionIdentifier>(ie => ie.IsInformationElement(Decoder.Messages.Internal.MessageIdentity.InternalPdpTransactionIdentifier), OnInternalPdpTransactionIdentifier));
+                                ComposerTaskBuilder.Receive<ActivatePdpContextRequest>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.ActivatePdpContextRequest), OnActivatePdpContextRequestMessage),
+                                ComposerTaskBuilder.Receive<RequestPdpContextActivation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.RequestPdpContextActivation), OnRequestPdpContextActivation),
+                                ComposerTaskBuilder.Receive<InternalPdpTransactionIdentifier>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.InternalPdpTransactionIdentifier), OnInternalPdpTransactionIdentifier));
             }
         }
 

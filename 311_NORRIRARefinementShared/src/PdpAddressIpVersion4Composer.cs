@@ -22,12 +22,12 @@ namespace NORRIRA.Refinement.Shared
     /// as a list ordered like the most recent set of active transaction identifiers. Identifiers
     /// without an address get NetworkAddress.InvalidValue.
     /// </summary>
-    [ComposerDependency(Decoder.Messages.Internal.MessageIdentity.InternalPdpTransactionIdentifier)]
-    [ComposerDependency(Decoder.Messages.Internal.MessageIdentity.AbstractInformationElement)]
-    [ComposerDependency(Decoder.Messages.L3.MessageIdentity.ActivatePdpContextRequest)]
-    [ComposerDependency(Decoder.Messages.L3.MessageIdentity.ActivatePdpContextAccept)]
-    [ComposerDependency(Decoder.Messages.L3.MessageIdentity.ModifyPdpContextRequest)]
-    [ComposerDependency(Decoder.Messages.L3.MessageIdentity.RequestPdpContextActivation)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalPdpTransactionIdentifier)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.AbstractInformationElement)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.ActivatePdpContextRequest)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.ActivatePdpContextAccept)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.ModifyPdpContextRequest)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.RequestPdpContextActivation)]
     public abstract class PdpAddressIpVersion4Composer : NORRIRA.InformationElement.PdpAddressIpVersion4Composer
     {
         /// <summary>
@@ -38,11 +38,11 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<ActivatePdpContextRequest>(msg => msg.IsMessage(Decoder.Messages.L3.MessageIdentity.ActivatePdpContextRequest), OnActivatePdpContextRequestMessage),
-                    ComposerTaskBuilder.Receive<ActivatePdpContextAccept>(msg => msg.IsMessage(Decoder.Messages.L3.MessageIdentity.ActivatePdpContextAccept), OnActivatePdpContextAcceptMessage),
-                    ComposerTaskBuilder.Receive<RequestPdpContextActivation>(msg => msg.IsMessage(Decoder.Messages.L3.MessageIdentity.RequestPdpContextActivation), OnRequestPdpContextActivation),
-                    ComposerTaskBuilder.Receive<ModifyPdpContextRequest>(msg => msg.IsMessage(Decoder.Messages.L3.MessageIdentity.ModifyPdpContextRequest), OnModifyPdpContextRequest),
-                    ComposerTaskBuilder.Receive<InternalPdpTransactionIdentifier>(ie => ie.IsInformationElement(Decoder.Messages.Internal.MessageIdentity.InternalPdpTransactionIdentifier), OnInternalPdpTransactionIdentifier));
+                    ComposerTaskBuilder.Receive<ActivatePdpContextRequest>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.ActivatePdpContextRequest), OnActivatePdpContextRequestMessage),
+                    ComposerTaskBuilder.Receive<ActivatePdpContextAccept>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.ActivatePdpContextAccept), OnActivatePdpContextAcceptMessage),
+                    ComposerTaskBuilder.Receive<RequestPdpContextActivation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.RequestPdpContextActivation), OnRequestPdpContextActivation),
+                    ComposerTaskBuilder.Receive<ModifyPdpContextRequest>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.ModifyPdpContextRequest), OnModifyPdpContextRequest),
+                    ComposerTaskBuilder.Receive<InternalPdpTransactionIdentifier>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.InternalPdpTransactionIdentifier), OnInternalPdpTransactionIdentifier));
             }
         }
 

@@ -11,11 +11,11 @@ namespace NORRIRA.Refinement.Shared
     /// started.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.LteGeneric)]
-    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect
-                        , InformationElementIdentity.EpsCsFallbackAttemptRatChange
-                        , InformationElementIdentity.EpsCsFallbackAttemptRatChangeComplete
-                        , InformationElementIdentity.EpsCsFallbackAttemptFailure
-                        , InformationElementIdentity.IpInterruptionTime)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)
+                        , ComposerDependency( InformationElementIdentity.EpsCsFallbackAttemptRatChange)
+                        , ComposerDependency( InformationElementIdentity.EpsCsFallbackAttemptRatChangeComplete)
+                        , ComposerDependency( InformationElementIdentity.EpsCsFallbackAttemptFailure)
+                        , ComposerDependency( InformationElementIdentity.IpInterruptionTime)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1704", Justification = "It's PsDataInterruptionTimeDueToCsfb")]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1709", Justification = "It's PsDataInterruptionTimeDueToCsfb")]
     public sealed class PsDataInterruptionTimeDueToCsfbComposer : NORRIRA.InformationElement.PsDataInterruptionTimeDueToCsfbComposer

@@ -32,7 +32,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class RadioTechnologyComposer : NORRIRA.InformationElement.RadioTechnologyComposer
     {
-        private RadioTechnology? pendingNewTechnology;
+        private NORRIRA.IdentityRepository.RadioTechnology? pendingNewTechnology;
         private bool timeToCreate;
 
         // shared base composer task
@@ -87,7 +87,7 @@ namespace NORRIRA.Refinement.Shared
             Justification = "Member function is not static because it is supposed to replace base class member")]
         [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameter not used just as expected")]
         [Obsolete("Do not use this. Use SetValue/ClearValue pattern instead.", true)]
-        protected void CreateIfChanged(UtcTime utcTime, RadioTechnology technology)
+        protected void CreateIfChanged(UtcTime utcTime, NORRIRA.IdentityRepository.RadioTechnology technology)
         {
             throw new NotSupportedException("Do not use this. Use SetValue/ClearValue pattern instead.");
         }
@@ -104,7 +104,7 @@ namespace NORRIRA.Refinement.Shared
             throw new NotSupportedException("Do not use this. Use SetValue/ClearValue pattern instead.");
         }
 
-        protected void SetValue(RadioTechnology technology)
+        protected void SetValue(NORRIRA.IdentityRepository.RadioTechnology technology)
         {
             pendingNewTechnology = technology;
             timeToCreate = true;
@@ -118,7 +118,7 @@ namespace NORRIRA.Refinement.Shared
 
         protected virtual void OnHandoverToUtran(UtcTime utcTime)
         {
-            SetValue(RadioTechnology.UTRAN_FDD);
+            SetValue(NORRIRA.IdentityRepository.RadioTechnology.UTRAN_FDD);
         }
 
         private bool EvaluateGsmProtocolReport(IIdentifiable msg)
@@ -148,7 +148,7 @@ namespace NORRIRA.Refinement.Shared
                             ModeValue mode = (ModeValue)msg.contents.OptionaldecoderStatus.OptionalTYPE1.Optionalmode.value;
 
                             if ((mode == ModeValue.CS || mode == ModeValue.PS))
-                                SetValue(RadioTechnology.GSM);
+                                SetValue(NORRIRA.IdentityRepository.RadioTechnology.GSM);
                         }
                     }
                 }
@@ -165,7 +165,7 @@ namespace NORRIRA.Refinement.Shared
                     {
                         byte ratStateValue = msg.OptionaldecoderStatus.OptionalTYPE1.OptionalratState.value;
 
-                        RadioTechnology radiotechnology = LookupWcdmaProtocolReportRatState(ratStateValue);
+                        NORRIRA.IdentityRepository.RadioTechnology radiotechnology = LookupWcdmaProtocolReportRatState(ratStateValue);
                         SetValue(radiotechnology);
                     }
                 }
@@ -173,17 +173,17 @@ namespace NORRIRA.Refinement.Shared
         }
 
         // This Method will fetch the RadioTechnology based on Enum value
-        private static RadioTechnology LookupWcdmaProtocolReportRatState(byte value)
+        private static NORRIRA.IdentityRepository.RadioTechnology LookupWcdmaProtocolReportRatState(byte value)
         {
 
             switch (value)
             {
                 case 1: // WCDMA
-                    return RadioTechnology.UTRAN_FDD;
+                    return NORRIRA.IdentityRepository.RadioTechnology.UTRAN_FDD;
                 case 2: // GPRS
-                     return RadioTechnology.GSM;
+                     return NORRIRA.IdentityRepository.RadioTechnology.GSM;
                 default:
-                    return RadioTechnology.Unknown;
+                    return NORRIRA.IdentityRepository.RadioTechnology.Unknown;
             }
         }
 
@@ -192,7 +192,7 @@ namespace NORRIRA.Refinement.Shared
             if (!msg.TryDecodeMessage())
                 return;
 
-            SetValue(RadioTechnology.GSM);
+            SetValue(NORRIRA.IdentityRepository.RadioTechnology.GSM);
         }
 
         private void OnHandoverToUtranComplete(HandoverToUtranComplete msg)
@@ -219,7 +219,7 @@ namespace NORRIRA.Refinement.Shared
             if (!msg.TryDecodeMessage())
                 return;
 
-            SetValue(RadioTechnology.E_UTRAN_FDD);
+            SetValue(NORRIRA.IdentityRepository.RadioTechnology.E_UTRAN_FDD);
         }
 
         private void OnEquipmentDisconnect(EquipmentDisconnect ie)

@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Shared
         /// <summary>
         /// The establishment cause of the pending connection request.
         /// </summary>
-        private EstablishmentCause? pendingEstablishmentCause;
+        private NORRIRA.Decoder.Messages.L3.EstablishmentCause? pendingEstablishmentCause;
 
         /// <summary>
         ///  Hides base class method
@@ -177,7 +177,7 @@ namespace NORRIRA.Refinement.Shared
         /// Bypass set the requested cause as the pending cause.
         /// </summary>
         /// <param name="establishmentCause">The requested cause.</param>
-        private void SetPendingEstablishmentCause(EstablishmentCause establishmentCause)
+        private void SetPendingEstablishmentCause(NORRIRA.Decoder.Messages.L3.EstablishmentCause establishmentCause)
         {
             pendingEstablishmentCause = establishmentCause;
         }

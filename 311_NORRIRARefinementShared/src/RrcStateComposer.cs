@@ -342,7 +342,7 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnHandoverFromUtranFailure(IIdentifiable iid)
         {
-            var referencedIe = iid as HandoverFromUtranFailure;
+            var referencedIe = iid as NORRIRA.Decoder.Messages.L3.HandoverFromUtranFailure;
 
             if (referencedIe != null && referencedIe.TryDecodeMessage())
             {

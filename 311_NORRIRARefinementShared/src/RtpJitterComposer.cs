@@ -25,9 +25,9 @@ namespace NORRIRA.Refinement.Shared
                 // VoipEnd and VoipError close both jitter values; CallDomain and the last branch
                 // only update UseRtpMessagesForVoipJitterCalculations.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.VoipEnd>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipEnd), (InformationElement.VoipEnd ie) => { CreateOutOfContext(ie.UtcTime); }),
-                    ComposerTaskBuilder.Receive<InformationElement.VoipError>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipError), (InformationElement.VoipError ie) => { CreateOutOfContext(ie.UtcTime); }),
-                    ComposerTaskBuilder.Receive<InformationElement.CallDomain>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CallDomain), new Composer.ComposerHandler<InformationElement.CallDomain>(OnCallDomain)),
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.VoipEnd>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipEnd), (NORRIRA.InformationElement.VoipEnd ie) => { CreateOutOfContext(ie.UtcTime); }),
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.VoipError>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipError), (NORRIRA.InformationElement.VoipError ie) => { CreateOutOfContext(ie.UtcTime); }),
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.CallDomain>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CallDomain), new Composer.ComposerHandler<NORRIRA.InformationElement.CallDomain>(OnCallDomain)),
                     ComposerTaskBuilder.Receive<DataModel.IIdentifiable>(IsMoreAccurateMethodMessage, null)
                 );
             }

@@ -18,16 +18,16 @@ namespace NORRIRA.Refinement.Shared
                 // An error closes the rates just as a normal end does, each at the received
                 // element's UTC time.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.VoipEnd>(
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.VoipEnd>(
                         ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipEnd),
-                        (InformationElement.VoipEnd ie) =>
+                        (NORRIRA.InformationElement.VoipEnd ie) =>
                         {
                             CreateOutOfContext(ie.UtcTime);
                             return;
                         }),
-                    ComposerTaskBuilder.Receive<InformationElement.VoipError>(
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.VoipError>(
                         ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipError),
-                        (InformationElement.VoipError ie) =>
+                        (NORRIRA.InformationElement.VoipError ie) =>
                         {
                             CreateOutOfContext(ie.UtcTime);
                             return;

@@ -15,9 +15,6 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.Domain.Refinement;
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
     using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
-    using UniInfoElement = NORRIRA.InformationElement.UniversalMobileTelecommunicationsSystemInformationElement;
-    using L3InfoElement = NORRIRA.InformationElement.LayerThreeInformationElement;
-
     /// <summary>
     /// Interpretation of input data elements, into soft-handoff detection and characterization.
     /// </summary>

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // Derived composers include this task so every streaming value is closed when the test
             // equipment disconnects.
-            get { return Composer.ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.StreamingMedia), new Composer.ComposerHandler<InformationElement.EquipmentDisconnect>(OnEquipmentDisconnect)); }
+            get { return Composer.ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.StreamingMedia), new Composer.ComposerHandler<NORRIRA.InformationElement.EquipmentDisconnect>(OnEquipmentDisconnect)); }
         }
 
         /// <summary>

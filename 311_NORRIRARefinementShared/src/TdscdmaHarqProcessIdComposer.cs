@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// Only an equipment disconnect invalidates this value; radio-technology changes are not
     /// watched.
     /// </summary>
-    [ComposerDependency((int)InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class TdscdmaHarqProcessIdComposer : NORRIRA.InformationElement.TdscdmaHarqProcessIdComposer
     {
         protected IComposerTask BaseComposerTask

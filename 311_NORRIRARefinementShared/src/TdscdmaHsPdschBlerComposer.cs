@@ -6,8 +6,8 @@ using NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((int)InformationElementIdentity.EquipmentDisconnect)]
-    [ComposerDependency((int)InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     public abstract class TdscdmaHsPdschBlerComposer : NORRIRA.InformationElement.TdscdmaHsPdschBlerComposer
     {
         protected IComposerTask SharedComposerTask
@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Shared
                         (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect)),
                         OnEquipmentDisconnect
                     ),
-                    ComposerTaskBuilder.Receive<RadioTechnology>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>
                     (
                         (ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology)),
                         OnRadioTechnology
@@ -39,8 +39,8 @@ namespace NORRIRA.Refinement.Shared
         /// Starts as None, which is tolerated like TD-SCDMA: the value stays valid until some other
         /// technology is reported.
         /// </summary>
-        RadioTechnology latestRadioTechnology = RadioTechnology.None;
-        protected RadioTechnology LatestRadioTechnology
+        NORRIRA.IdentityRepository.RadioTechnology latestRadioTechnology = NORRIRA.IdentityRepository.RadioTechnology.None;
+        protected NORRIRA.IdentityRepository.RadioTechnology LatestRadioTechnology
         {
             get
             {
@@ -52,14 +52,14 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnRadioTechnology(RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // A null or out-of-context report resets to None rather than keeping the previous
             // technology, so such a report never invalidates.
-            LatestRadioTechnology = ie.IsNotNullAndInContext() ? ie.Value : RadioTechnology.None;
+            LatestRadioTechnology = ie.IsNotNullAndInContext() ? ie.Value : NORRIRA.IdentityRepository.RadioTechnology.None;
             // Only a concrete technology other than TD-SCDMA marks the derived value out of
             // context; None passes.
-            if ((LatestRadioTechnology != RadioTechnology.Tdscdma) && (LatestRadioTechnology != RadioTechnology.None))
+            if ((LatestRadioTechnology != NORRIRA.IdentityRepository.RadioTechnology.Tdscdma) && (LatestRadioTechnology != NORRIRA.IdentityRepository.RadioTechnology.None))
             {
                 CreateOutOfContext(ie.UtcTime);
             }

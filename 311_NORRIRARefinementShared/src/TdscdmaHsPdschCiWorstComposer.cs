@@ -17,10 +17,10 @@ namespace NORRIRA.Refinement.Shared
         #region Predicates
 
         private static Predicate<IIdentifiable> IsEquipmentDisconnect = delegate(IIdentifiable ie)
-        { return ie.IsInformationElement(EquipmentDisconnect.Id); };
+        { return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect); };
 
         private static Predicate<IIdentifiable> IsTdscdmaTimeslotCi = delegate(IIdentifiable ie)
-        { return ie.IsInformationElement(TdscdmaTimeslotHsPdschCi.Id); };
+        { return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.TdscdmaTimeslotHsPdschCi); };
 
         #endregion
         #region Properties

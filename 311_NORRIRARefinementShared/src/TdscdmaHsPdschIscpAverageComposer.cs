@@ -20,10 +20,10 @@ namespace NORRIRA.Refinement.Shared
         #region Predicates
 
         private static Predicate<IIdentifiable> IsEquipmentDisconnect = delegate (IIdentifiable ie)
-        { return ie.IsInformationElement(NORRIRA.InformationElement.EquipmentDisconnect.Id); };
+        { return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect); };
 
         private static Predicate<IIdentifiable> IsTdscdmaTimeslotHsPdschIscp = delegate (IIdentifiable ie)
-        { return ie.IsInformationElement(NORRIRA.InformationElement.TdscdmaTimeslotHsPdschIscp.Id); };
+        { return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.TdscdmaTimeslotHsPdschIscp); };
 
         #endregion
 

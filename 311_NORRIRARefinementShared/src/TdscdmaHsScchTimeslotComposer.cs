@@ -10,8 +10,8 @@ namespace NORRIRA.Refinement.Shared
     /// Unlike the BLER composer, a radio-technology report here is only recorded and never
     /// invalidates; derived composers read LatestRadioTechnology.
     /// </summary>
-    [ComposerDependency((int)InformationElementIdentity.EquipmentDisconnect)]
-    [ComposerDependency((int)InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.RadioTechnology)]
 
     public abstract class TdscdmaHsScchTimeslotComposer : NORRIRA.InformationElement.TdscdmaHsScchTimeslotComposer
     {
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared
                         (ie =>ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect)),
                         OnEquipmentDisconnect
                     ),
-                    ComposerTaskBuilder.Receive<RadioTechnology>
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>
                     (
                         (ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology)),
                         OnRadioTechnology
@@ -35,8 +35,8 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        RadioTechnology latestRadioTechnology = RadioTechnology.None;
-        protected RadioTechnology LatestRadioTechnology
+        NORRIRA.IdentityRepository.RadioTechnology latestRadioTechnology = NORRIRA.IdentityRepository.RadioTechnology.None;
+        protected NORRIRA.IdentityRepository.RadioTechnology LatestRadioTechnology
         {
             get
             {
@@ -57,10 +57,10 @@ namespace NORRIRA.Refinement.Shared
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnRadioTechnology(RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // A null or out-of-context report stores None instead of the last known technology.
-            LatestRadioTechnology = ie.IsNotNullAndInContext() ? ie.Value : RadioTechnology.None;
+            LatestRadioTechnology = ie.IsNotNullAndInContext() ? ie.Value : NORRIRA.IdentityRepository.RadioTechnology.None;
         }
     }
 }

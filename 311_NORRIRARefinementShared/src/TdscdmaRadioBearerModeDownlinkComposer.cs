@@ -10,8 +10,8 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((int)InformationElementIdentity.EquipmentDisconnect)]
-    [ComposerDependency((int)InformationElementIdentity.TdscdmaRlcRadioBearerId)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.TdscdmaRlcRadioBearerId)]
     public abstract class TdscdmaRadioBearerModeDownlinkComposer : NORRIRA.InformationElement.TdscdmaRadioBearerModeDownlinkComposer
     {
         TdscdmaRlcRadioBearerId latestTdscdmaRlcRadioBearerId;

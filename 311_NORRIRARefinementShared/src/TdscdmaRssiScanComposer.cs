@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Shared
             {
                 return ComposerTaskBuilder
                     .Choice(ComposerTaskBuilder
-                        .Receive<InformationElement.EquipmentDisconnect>(ie => ie
+                        .Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie
                             .IsInformationElement(InformationElementIdentity.EquipmentDisconnect), 
                             OnEquipmentDisconnect));
             }

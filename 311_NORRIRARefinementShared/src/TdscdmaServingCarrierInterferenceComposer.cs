@@ -9,7 +9,6 @@ using NORRIRA.Business;
 
 using IE = NORRIRA.InformationElement;
 using L3 = NORRIRA.Decoder.Messages.L3;
-using GprsMessages = NORRIRA.Decoder.Messages.L3.GprsMessages;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -23,12 +23,12 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.RADIO_TECHNOLOGY)]
     [ComposerDependency(InformationElementIdentity.EQUIPMENT_DISCONNECT)]
-    [ComposerDependency(InformationElementIdentity.Tdscdma.TDSCDMA_PRIMARY_CARRIER_CHIP_SERVING_CELL_RSCP)]
-    [ComposerDependency(InformationElementIdentity.Tdscdma.TDSCDMA_PHYSICAL_CHANNEL_DIRECTION)]
-    [ComposerDependency(InformationElementIdentity.Tdscdma.TDSCDMA_TIMESLOT_HSPDSCH_RSCP)]
-    [ComposerDependency(InformationElementIdentity.Tdscdma.TDSCDMA_PHYSICAL_CHANNEL_TIMESLOT)]
+    [ComposerDependency(InformationElementIdentity.TDSCDMA_PRIMARY_CARRIER_CHIP_SERVING_CELL_RSCP)]
+    [ComposerDependency(InformationElementIdentity.TDSCDMA_PHYSICAL_CHANNEL_DIRECTION)]
+    [ComposerDependency(InformationElementIdentity.TDSCDMA_TIMESLOT_HSPDSCH_RSCP)]
+    [ComposerDependency(InformationElementIdentity.TDSCDMA_PHYSICAL_CHANNEL_TIMESLOT)]
     [ComposerDependency(MessageIdentity.RadioBearerReconfiguration)]
-    [ComposerDependency(InformationElementIdentity.Tdscdma.TDSCDMA_HS_SESSION)]
+    [ComposerDependency(InformationElementIdentity.TDSCDMA_HS_SESSION)]
     [ComposerDependency(MessageIdentity.CellUpdateConfirm)]
     [ComposerDependency(MessageIdentity.RadioBearerSetup)]
     [ComposerDependency(MessageIdentity.RadioBearerRelease)]
@@ -73,15 +73,15 @@ namespace NORRIRA.Refinement.Shared
                 return ComposerTaskBuilder.Choice(new IComposerTask[]
                 {
                     ComposerTaskBuilder.Receive<TdscdmaPhysicalChannelDirection>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.Tdscdma.TDSCDMA_PHYSICAL_CHANNEL_DIRECTION),
+                        ie => ie.IsInformationElement(InformationElementIdentity.TDSCDMA_PHYSICAL_CHANNEL_DIRECTION),
                         OnTdscdmaPhysicalChannelDirection),
 
                     ComposerTaskBuilder.Receive<TdscdmaPhysicalChannelTimeslot>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.Tdscdma.TDSCDMA_PHYSICAL_CHANNEL_TIMESLOT),
+                        ie => ie.IsInformationElement(InformationElementIdentity.TDSCDMA_PHYSICAL_CHANNEL_TIMESLOT),
                         OnTdscdmaPhysicalChannelTimeslot),
 
                     ComposerTaskBuilder.Receive<TdscdmaServingPccpchRscp>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.Tdscdma.TDSCDMA_PRIMARY_CARRIER_CHIP_SERVING_CELL_RSCP),
+                        ie => ie.IsInformationElement(InformationElementIdentity.TDSCDMA_PRIMARY_CARRIER_CHIP_SERVING_CELL_RSCP),
                         OnTdscdmaServingPccpchRscp),
 
                     ComposerTaskBuilder.Receive<CellUpdateConfirm>(
@@ -109,19 +109,19 @@ namespace NORRIRA.Refinement.Shared
                         OnPhysicalChannelReconfigurationMessage),
 
                     ComposerTaskBuilder.Receive<TdscdmaHsSession>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.Tdscdma.TDSCDMA_HS_SESSION),
+                        ie => ie.IsInformationElement(InformationElementIdentity.TDSCDMA_HS_SESSION),
                         OnTdscdmaHsSession),
 
                     ComposerTaskBuilder.Receive<TdscdmaTimeslotHsPdschRscp>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.Tdscdma.TDSCDMA_TIMESLOT_HSPDSCH_RSCP),
+                        ie => ie.IsInformationElement(InformationElementIdentity.TDSCDMA_TIMESLOT_HSPDSCH_RSCP),
                         OnTdscdmaTimeslotHsPdschRscp),
 
                     ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformationIdentity.RADIO_TECHNOLOGY),
+                        ie => ie.IsInformationElement(InformationElementIdentity.RADIO_TECHNOLOGY),
                         OnRadioTechnology),
 
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformationIdentity.EQUIPMENT_DISCONNECT),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EQUIPMENT_DISCONNECT),
                         OnEquipmentDisconnect)
                 });
             }

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency( InformationElementIdentity.EquipmentDisconnect )]
     public abstract class TdscdmaUpPchTxPowerComposer : NORRIRA.InformationElement.TdscdmaUpPchTxPowerComposer
     {
-        protected override IComposerTask BaseComposerTask
+        protected virtual IComposerTask BaseComposerTask
         {
             get
             {

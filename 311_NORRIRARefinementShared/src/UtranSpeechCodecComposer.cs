@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
 {
     using InformationElement = NORRIRA.InformationElement;
 
-    [ComposerProducerIdentity(Producers.Refinement.General)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.RefinementGeneral)]
     [ComposerDependency(InformationElementIdentities.RadioTechnology)]
     [ComposerDependency(InformationElementIdentities.AmrCodecUsageDownlink)]
     [ComposerDependency(MessageIdentities.UmtsSetup)]

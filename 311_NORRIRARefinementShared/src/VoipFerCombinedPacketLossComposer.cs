@@ -22,16 +22,16 @@ namespace NORRIRA.Refinement.Shared
                 // combined loss value at that element's UTC time.
                 return ComposerTaskBuilder.Choice
                 (
-                    ComposerTaskBuilder.Receive<InformationElement.VoipEnd>(
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.VoipEnd>(
                         ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipEnd),
-                        (InformationElement.VoipEnd ie) =>
+                        (NORRIRA.InformationElement.VoipEnd ie) =>
                         {
                             CreateOutOfContext(ie.UtcTime);
                             return;
                         }),
-                    ComposerTaskBuilder.Receive<InformationElement.VoipError>(
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.VoipError>(
                         ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipError),
-                        (InformationElement.VoipError ie) =>
+                        (NORRIRA.InformationElement.VoipError ie) =>
                         {
                             CreateOutOfContext(ie.UtcTime);
                             return;

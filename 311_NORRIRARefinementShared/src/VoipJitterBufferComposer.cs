@@ -21,16 +21,16 @@ namespace NORRIRA.Refinement.Shared
                 // A call that ends with an error closes the jitter buffer value just as a normal
                 // end does, each at the received element's time.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InformationElement.VoipEnd>(
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.VoipEnd>(
                         ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipEnd),
-                        (InformationElement.VoipEnd ie) =>
+                        (NORRIRA.InformationElement.VoipEnd ie) =>
                         {
                             CreateOutOfContext(ie.UtcTime);
                             return;
                         }),
-                    ComposerTaskBuilder.Receive<InformationElement.VoipError>(
+                    ComposerTaskBuilder.Receive<NORRIRA.InformationElement.VoipError>(
                         ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipError),
-                        (InformationElement.VoipError ie) =>
+                        (NORRIRA.InformationElement.VoipError ie) =>
                         {
                             CreateOutOfContext(ie.UtcTime);
                             return;

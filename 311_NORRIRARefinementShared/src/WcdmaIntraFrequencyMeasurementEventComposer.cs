@@ -8,7 +8,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using InformationElement = NORRIRA.Refinement.InformationElement.InformationElement;
+using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
 
 namespace NORRIRA.Refinement.Shared
 {

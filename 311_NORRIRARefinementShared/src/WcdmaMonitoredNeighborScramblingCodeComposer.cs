@@ -15,8 +15,8 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Composer class that produces WCDMA monitored neighbor scrambling codes
     /// </summary>
-    [ComposerDependency(InformationElements.General.Value.EquipmentDisconnectIdentity)]
-    [ComposerDependency(InformationElements.ActiveSet.Value.WcdmaNeighborUarfcnScramblingCodeIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaNeighborUarfcnScramblingCode)]
     [ComposerProducerIdentity(ProducerIdentity.RefinementShared)]
     public sealed class WcdmaMonitoredNeighborScramblingCodeComposer : NORRIRA.InformationElement.WcdmaMonitoredNeighborScramblingCodeComposer
     {
@@ -42,10 +42,10 @@ namespace NORRIRA.Refinement.Shared
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                    ie => ie.IsInformationElement(InformationElements.General.Value.EquipmentDisconnectIdentity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                     OnEquipmentDisconnect),
                 ComposerTaskBuilder.Receive<WcdmaNeighborUarfcnScramblingCode>(
-                    ie => ie.IsInformationElement(InformationElements.ActiveSet.Value.WcdmaNeighborUarfcnScramblingCodeIdentity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaNeighborUarfcnScramblingCode),
                     OnWcdmaNeighborUarfcnScramblingCode));
         }
 

@@ -31,12 +31,12 @@ namespace NORRIRA.Refinement.Shared
                 (
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Common.EquipmentDisconnect),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect
                     ),
                     ComposerTaskBuilder.Receive<WcdmaRlcRadioBearerDownlinkId>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Umts.WcdmaRlcRadioBearerDownlinkId),
+                        ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRlcRadioBearerDownlinkId),
                         OnWcdmaRlcRadioBearerDownlinkId
                     )
                 );

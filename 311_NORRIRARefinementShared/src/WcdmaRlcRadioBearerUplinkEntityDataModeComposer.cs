@@ -30,12 +30,12 @@ namespace NORRIRA.Refinement.Shared
                 (
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Common.EquipmentDisconnect),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect
                     ),
                     ComposerTaskBuilder.Receive<WcdmaRlcRadioBearerUplinkId>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Umts.WcdmaRlcRadioBearerUplinkId),
+                        ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRlcRadioBearerUplinkId),
                         OnWcdmaRlcRadioBearerUplinkId
                     )
                 );

@@ -27,12 +27,12 @@ namespace NORRIRA.Refinement.Shared
                 (
                     ComposerTaskBuilder.Receive<RrcState>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Umts.RrcState),
+                        ie => ie.IsInformationElement(InformationElementIdentity.RrcState),
                         OnRrcState
                     ),
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Common.EquipmentDisconnect),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect
                     )
                 );

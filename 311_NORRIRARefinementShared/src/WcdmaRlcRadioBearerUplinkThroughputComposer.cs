@@ -31,17 +31,17 @@ namespace NORRIRA.Refinement.Shared
                 (
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Common.EquipmentDisconnect),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect
                     ),
                     ComposerTaskBuilder.Receive<WcdmaRlcRadioBearerUplinkId>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Umts.WcdmaRlcRadioBearerUplinkId),
+                        ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRlcRadioBearerUplinkId),
                         OnWcdmaRlcRadioBearerUplinkId
                     ),
                     ComposerTaskBuilder.Receive<HspaSessionType>
                     (
-                        ie => ie.IsInformationElement(InformationElementIdentity.Hspa.HspaSessionType),
+                        ie => ie.IsInformationElement(InformationElementIdentity.HspaSessionType),
                         ie => this.LatestHspaSessionType = ie
                     )
                 );

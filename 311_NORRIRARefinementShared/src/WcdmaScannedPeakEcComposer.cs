@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     /// Fed only by the WCDMA scanner. Each pilot scan replaces the whole per-channel, per-cell
     /// table.
     /// </summary>
-    [ComposerProducerIdentity(Decoder.Messages.Internal.Producer.WcdmaScanner)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.WcdmaScanner)]
     [ComposerDependency(InformationElementIdentity.WcdmaPilotScan)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public sealed class WcdmaScannedPeakEcComposer : NORRIRA.InformationElement.WcdmaScannedPeakEcComposer

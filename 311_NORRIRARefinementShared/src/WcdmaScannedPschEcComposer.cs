@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Same scan walk as the peak Ec composer, but it takes the PschEc of each cell.
     /// </summary>
-    [ComposerProducerIdentity(Decoder.Messages.Internal.Producer.WcdmaScanner)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.WcdmaScanner)]
     [ComposerDependency(InformationElementIdentity.WcdmaPilotScan)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public sealed class WcdmaScannedPschEcComposer : NORRIRA.InformationElement.WcdmaScannedPschEcComposer

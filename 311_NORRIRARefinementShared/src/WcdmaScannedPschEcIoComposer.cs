@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Shared
     /// Builds the PschEcIo table from pilot scans. A disconnect marks it out of context until the
     /// next in-context scan.
     /// </summary>
-    [ComposerProducerIdentity(Decoder.Messages.Internal.Producer.WcdmaScanner)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.WcdmaScanner)]
     [ComposerDependency(InformationElementIdentity.WcdmaPilotScan)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public sealed class WcdmaScannedPschEcIoComposer : NORRIRA.InformationElement.WcdmaScannedPschEcIoComposer

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Shared
     /// Builds per-cell rake finger counts from pilot scans. It is reset on each scan and marked out
     /// of context on disconnect.
     /// </summary>
-    [ComposerProducerIdentity(Decoder.Messages.Internal.Producer.WcdmaScanner)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.WcdmaScanner)]
     [ComposerDependency(InformationElementIdentity.WcdmaPilotScan)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public sealed class WcdmaScannedRakeFingerCountComposer : NORRIRA.InformationElement.WcdmaScannedRakeFingerCountComposer

@@ -8,7 +8,7 @@ using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElement
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(Decoder.Messages.Internal.MessageIdentity.WcdmaProtocolReport)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.WcdmaProtocolReport)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class WcdmaScannedSchTimeslotComposer : NORRIRA.InformationElement.WcdmaScannedSchTimeslotComposer
     {

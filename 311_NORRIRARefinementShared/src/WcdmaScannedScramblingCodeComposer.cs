@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     /// Unlike the other scan composers it has no disconnect dependency, so only an out-of-context
     /// scan marks it out of context.
     /// </summary>
-    [ComposerProducerIdentity(Decoder.Messages.Internal.Producer.WcdmaScanner)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.WcdmaScanner)]
     [ComposerDependency(InformationElementIdentity.WcdmaPilotScan)]
     public sealed class WcdmaScannedScramblingCodeComposer : NORRIRA.InformationElement.WcdmaScannedScramblingCodeComposer
     {

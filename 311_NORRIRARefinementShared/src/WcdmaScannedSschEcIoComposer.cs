@@ -6,7 +6,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility.WcdmaScanning;
 
-using ConfiguredSignalsContainer = NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.WcdmaMeasuredFullBandInterference, System.Collections.ObjectModel.ReadOnlyCollection<System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Business.MeasuredFullBandInterference>>>;
 using System.Collections.ObjectModel;
 
 namespace NORRIRA.Refinement.Shared

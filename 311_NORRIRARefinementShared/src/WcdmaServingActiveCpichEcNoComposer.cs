@@ -133,7 +133,7 @@ namespace NORRIRA.Refinement.Shared
 
         private static bool IsUsable(WcdmaServingCpichEcNo ie)
         {
-            return IsNotNullAndInContext(ie);
+            return NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie);
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace NORRIRA.Refinement.Shared
         /// </summary>
         private static bool IsUsable(WcdmaActiveSetCpichEcNo ie)
         {
-            return IsNotNullAndInContext(ie)
+            return NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie)
                 && ie.Value.Count > 0
                 && ie.Value[0].IsValid;
         }

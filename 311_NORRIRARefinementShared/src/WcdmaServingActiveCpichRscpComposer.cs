@@ -144,14 +144,14 @@ namespace NORRIRA.Refinement.Shared
 
         private static bool IsUsable(WcdmaServingCpichRscp ie)
         {
-            return IsNotNullAndInContext(ie);
+            return NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie);
         }
 
         private static bool IsUsable(WcdmaActiveSetCpichRscp ie)
         {
             // Non-empty with a valid first entry is required because only Value[0] is ever
             // emitted.
-            return IsNotNullAndInContext(ie)
+            return NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie)
                 && ie.Value.Count > 0
                 && ie.Value[0].IsValid;
         }

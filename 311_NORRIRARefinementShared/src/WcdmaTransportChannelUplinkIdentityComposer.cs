@@ -7,8 +7,8 @@ using NORRIRA.Business;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((int)InformationElementIdentity.EquipmentDisconnect)]
-    [ComposerDependency((int)InformationElementIdentity.RrcState)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.RrcState)]
     public abstract class WcdmaTransportChannelUplinkIdentityComposer : NORRIRA.InformationElement.WcdmaTransportChannelUplinkIdentityComposer
     {
         protected IComposerTask BaseComposerTask

@@ -11,11 +11,9 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Framework.InternalReports;
-using NORRIRA.Equipment.QualityMeasurement.Messages;
 using NORRIRA.Equipment.Quavilor.AT;
 using NORRIRA.Equipment.Quavilor.Additions;
 using NORRIRA.Equipment.Quavilor.C2xx;
-using NORRIRA.Equipment.Quavilor.Exceptions;
 using NORRIRA.Equipment.Quavilor.Messages;
 using NORRIRA.Equipment.Quavilor.Messages.Enum;
 using NORRIRA.Equipment.Quavilor.Messages.Ipc;
@@ -87,7 +85,7 @@ namespace NORRIRA.Equipment.Quavilor
         /// <summary>
         /// Buffer to parse the dm messages
         /// </summary>
-        private Data m_buffer = new Data(4096);
+        private NORRIRA.Core.Data m_buffer = new NORRIRA.Core.Data(4096);
 
         /// <summary>
         /// Lock to access the buffer of the incoming data
@@ -148,7 +146,7 @@ namespace NORRIRA.Equipment.Quavilor
 
             switch (channelDescriptor.TransferType)
             {
-                case SerialPortType.Ipc:
+                case DmTransferType.API:
                     Trace.Tracer.Write(TraceCategory.Default, TraceEventType.Verbose, "Using Ipc port");
                     packetHandler = new DmPacketHandler();
                     break;
@@ -513,7 +511,7 @@ namespace NORRIRA.Equipment.Quavilor
         /// </summary>
         /// <param name="multipleHdlc">The multiple HDLC.</param>
         /// <returns>An integer.</returns>
-        private static int SetStartPositionInBuffer(Data multipleHdlc)
+        private static int SetStartPositionInBuffer(NORRIRA.Core.Data multipleHdlc)
         {
             int Start = multipleHdlc.IndexOf(0x7f);
 
@@ -537,7 +535,7 @@ namespace NORRIRA.Equipment.Quavilor
         /// <param name="startFlagPosition">The start flag position.</param>
         /// <param name="hdlcLengthField">The HDLC length field.</param>
         /// <returns>An integer.</returns>
-        private static int GetEndPositionInBuffer(Data multipleHdlc, int startFlagPosition, int hdlcLengthField)
+        private static int GetEndPositionInBuffer(NORRIRA.Core.Data multipleHdlc, int startFlagPosition, int hdlcLengthField)
         {
             int End = -1;
 
@@ -569,7 +567,7 @@ namespace NORRIRA.Equipment.Quavilor
         /// <param name="multipleHdlc">The multiple HDLC.</param>
         /// <param name="startFlagPosition">The start flag position.</param>
         /// <returns>The HDLC length field backward or -1 if there is no value.</returns>
-        private static int GetHdlcLengthFieldInBuffer(Data multipleHdlc, int startFlagPosition)
+        private static int GetHdlcLengthFieldInBuffer(NORRIRA.Core.Data multipleHdlc, int startFlagPosition)
         {
             int ipcLengthfield = -1;
 
@@ -591,7 +589,7 @@ namespace NORRIRA.Equipment.Quavilor
         /// </summary>
         /// <param name="multipleHdlc">The buffer data.</param>
         /// <returns>A list of byte arrays containing all packets present in the buffer.</returns>
-        private static List<byte[]> ParseMultipleDmMessageTransfer(Data multipleHdlc)
+        private static List<byte[]> ParseMultipleDmMessageTransfer(NORRIRA.Core.Data multipleHdlc)
         {
             List<byte[]> listOfByteArrays = new List<byte[]>(1);
             int End = 0;
@@ -694,7 +692,7 @@ namespace NORRIRA.Equipment.Quavilor
 
                     this.CleanupChannel();
 
-                    this.ChannelState = ChannelState.Waiting;
+                    this.ChannelState = ChannelState.Paused;
                 }
             }
         }
@@ -740,7 +738,7 @@ namespace NORRIRA.Equipment.Quavilor
         /// <param name="e">The <see cref="ElapsedEventArgs" /> instance containing the event data.</param>
         private void ActivationElapsed(object sender, ElapsedEventArgs e)
         {
-            this.ChannelState = ChannelState.InitializationError;
+            this.ChannelState = ChannelState.ActivationFailed;
 
             if (this.timer != null)
             {
@@ -788,7 +786,7 @@ namespace NORRIRA.Equipment.Quavilor
             {
                 Trace.Tracer.Write(TraceCategory.Default, TraceEventType.Verbose, "Diagnostic port could not be opened");
 
-                this.ChannelState = ChannelState.InitializationError;
+                this.ChannelState = ChannelState.ActivationFailed;
 
                 throw new ServiceExecutionException(new ErrorCause(ErrorCauseIdentity.Unknown, "The diagnostic port could not be opened."));
             }
@@ -846,21 +844,21 @@ namespace NORRIRA.Equipment.Quavilor
 
                 this.CleanupChannel();
 
-                this.Write(new DeviceDisconnectReport(DisconnectCause.Deactivate));
+                this.Write(new DeviceDisconnectReport(DisconnectCause.UserRequest));
 
                 base.OnChannelStateChange(oldState, newState);
             }
-            else if (newState == ChannelState.Waiting)
+            else if (newState == ChannelState.Paused)
             {
                 this.StopActivationTimer();
 
                 this.CleanupChannel();
 
-                this.Write(new DeviceDisconnectReport(DisconnectCause.DeactivateToWait));
+                this.Write(new DeviceDisconnectReport(DisconnectCause.NormalDisconnect));
 
                 base.OnChannelStateChange(oldState, newState);
             }
-            else if (newState == ChannelState.InitializationError)
+            else if (newState == ChannelState.ActivationFailed)
             {
                 this.StopActivationTimer();
 

@@ -9,18 +9,12 @@ using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.OnDevice;
 using NORRIRA.Equipment.Data;
-using NORRIRA.Equipment.Data.Log;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.QualityMeasurement;
 using NORRIRA.Equipment.Pesq;
 using NORRIRA.Equipment.Quavilor.Messages;
 using NORRIRA.Equipment.Quavilor.Messages.Ipc;
 using NORRIRA.Equipment.Quavilor.Messages.Ipc.Enum;
-using NORRIRA.Equipment.Quavilor.Messages.Ipc.NV;
-using NORRIRA.Equipment.Quavilor.Messages.Ipc.SEC;
-using NORRIRA.Equipment.Quavilor.Messages.Ipc.RF;
-using NORRIRA.Equipment.Quavilor.Messages.Ipc.EQ;
-using NORRIRA.Equipment.Quavilor.Messages.Ipc.Field;
 
 namespace NORRIRA.Equipment.Quavilor
 {

@@ -20,12 +20,13 @@ namespace NORRIRA.Equipment.Quavilor
         /// The values are stored as given, with no null checks. The setters are private and are
         /// only called here, so an instance does not change after construction.
         /// </summary>
-        internal ProductInformation(string pid, string versionInfo, Identity identity, bool isEdgeHspaSupported)
+        // The product list names the EDGE/HSPA support flag 'arbitrate' (guess: the one flag a product carries).
+        internal ProductInformation(string pid, string versionInfo, Identity identity, bool arbitrate)
         {
             ProductId = pid;
             VersionInfo = versionInfo;
             Identity = identity;
-            IsEdgeHspaSupported = isEdgeHspaSupported;
+            IsEdgeHspaSupported = arbitrate;
         }
 
         internal string ProductId

@@ -6,7 +6,8 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Quavilor
 {
-    using Quavilor = NORRIRA.IdentityRepository.Quavilor;
+    // Renamed from Quavilor: the alias clashed with this namespace's equipment class Quavilor.
+    using QuavilorModels = NORRIRA.IdentityRepository.Quavilor;
 
     /// <summary>
     /// This classs contains the definition 
@@ -31,75 +32,75 @@ namespace NORRIRA.Equipment.Quavilor
             m_list = new List<ProductInformation>
             {
                 //The following pids will be mapped to version particular Identity:
-                new ProductInformation("693", string.Empty , identity: Quavilor.UsbLte),
-                new ProductInformation("693", "P738ZYKJ1" , identity: Quavilor.R900),
+                new ProductInformation("693", string.Empty , identity: QuavilorModels.UsbLte),
+                new ProductInformation("693", "P738ZYKJ1" , identity: QuavilorModels.R900),
 
-                new ProductInformation("9C74", string.Empty , identity: Quavilor.UsbLte),
-                new ProductInformation("9C74", "P738ZYKA3R19" , identity: Quavilor.GtB3710),
-                new ProductInformation("9C74", "P738ZYKJ1" , identity: Quavilor.R900),
-                new ProductInformation("9C74", "GT-P5110ZWAXXW_DM" , identity: Quavilor.SghA305),
-                new ProductInformation("9C74", "SGH-A307ARBY", identity: Quavilor.SghA307),
+                new ProductInformation("9C74", string.Empty , identity: QuavilorModels.UsbLte),
+                new ProductInformation("9C74", "P738ZYKA3R19" , identity: QuavilorModels.GtB3710),
+                new ProductInformation("9C74", "P738ZYKJ1" , identity: QuavilorModels.R900),
+                new ProductInformation("9C74", "GT-P5110ZWAXXW_DM" , identity: QuavilorModels.SghA305),
+                new ProductInformation("9C74", "SGH-A307ARBY", identity: QuavilorModels.SghA307),
 
-                new ProductInformation("F086", string.Empty, identity: Quavilor.UsbLte),
+                new ProductInformation("F086", string.Empty, identity: QuavilorModels.UsbLte),
 
-                new ProductInformation("C5DD", string.Empty, identity: Quavilor.UsbLte, arbitrate: false),
-                new ProductInformation("C5DD", "P738ZYKA3R19", identity: Quavilor.GtB3710, arbitrate: false),
-                new ProductInformation("C5DD", "SCH-R920ZSSS1" , identity: Quavilor.GtB3730, arbitrate: true),
-                new ProductInformation("C5DD", "SCH-R920ZSJQ2" , identity: Quavilor.GtB3740, arbitrate: false),
-                new ProductInformation("C5DD", "SCH-1W_SS_USR_EF20" , identity: Quavilor.Cmc221, arbitrate: true),
+                new ProductInformation("C5DD", string.Empty, identity: QuavilorModels.UsbLte, arbitrate: false),
+                new ProductInformation("C5DD", "P738ZYKA3R19", identity: QuavilorModels.GtB3710, arbitrate: false),
+                new ProductInformation("C5DD", "SCH-R920ZSSS1" , identity: QuavilorModels.GtB3730, arbitrate: true),
+                new ProductInformation("C5DD", "SCH-R920ZSJQ2" , identity: QuavilorModels.GtB3740, arbitrate: false),
+                new ProductInformation("C5DD", "SCH-1W_SS_USR_EF20" , identity: QuavilorModels.Cmc221, arbitrate: true),
 
-                new ProductInformation("ʹǈ" , string.Empty , identity : Quavilor.UsbLte),
-                new ProductInformation("ʹǈ" , "SGH-A307ARBY" , identity : Quavilor.SghA307),
+                new ProductInformation("ʹǈ" , string.Empty , identity : QuavilorModels.UsbLte),
+                new ProductInformation("ʹǈ" , "SGH-A307ARBY" , identity : QuavilorModels.SghA307),
 
-                new ProductInformation("BEE4", string.Empty,identity: Quavilor.AndroidLte),
-                new ProductInformation("BEE4", "SCH-R910ZSAVZW" , identity: Quavilor.SchR910),
+                new ProductInformation("BEE4", string.Empty,identity: QuavilorModels.AndroidLte),
+                new ProductInformation("BEE4", "SCH-R910ZSAVZW" , identity: QuavilorModels.SchR910),
 
                 //Y4000
-                new ProductInformation("6CFF", "Y4000-DZKA1_v2" , identity: Quavilor.Y4000, arbitrate: true),
+                new ProductInformation("6CFF", "Y4000-DZKA1_v2" , identity: QuavilorModels.Y4000, arbitrate: true),
 
-                new ProductInformation(string.Empty , "SGH-A307ARBY", identity: Quavilor.SghA307),
-                new ProductInformation(string.Empty , "SGH-A307BARBY", identity: Quavilor.SghA307),
+                new ProductInformation(string.Empty , "SGH-A307ARBY", identity: QuavilorModels.SghA307),
+                new ProductInformation(string.Empty , "SGH-A307BARBY", identity: QuavilorModels.SghA307),
 
-                new ProductInformation("6194" , string.Empty, identity: Quavilor.AndroidLte),
-                new ProductInformation("6194", "SCH-I510VZKF6" , identity: Quavilor.SchI510),
-                new ProductInformation("6194", "SCH-I501ZHBW101648" , identity: Quavilor.SchR920),
+                new ProductInformation("6194" , string.Empty, identity: QuavilorModels.AndroidLte),
+                new ProductInformation("6194", "SCH-I510VZKF6" , identity: QuavilorModels.SchI510),
+                new ProductInformation("6194", "SCH-I501ZHBW101648" , identity: QuavilorModels.SchR920),
 
-                new ProductInformation("6C87" , string.Empty, identity: Quavilor.AndroidLte),
-                new ProductInformation("6C87", "SCH-I510VZKF6" , identity: Quavilor.SchI510),
-                new ProductInformation("6C87", "SCH-I501ZHBW101648" , identity: Quavilor.SchR920),
+                new ProductInformation("6C87" , string.Empty, identity: QuavilorModels.AndroidLte),
+                new ProductInformation("6C87", "SCH-I510VZKF6" , identity: QuavilorModels.SchI510),
+                new ProductInformation("6C87", "SCH-I501ZHBW101648" , identity: QuavilorModels.SchR920),
 
-                new ProductInformation("795B" , string.Empty, identity: Quavilor.AndroidLte),
-                new ProductInformation("795B", "SCH-R920ZSAVZW" , identity: Quavilor.SchR920),
-                new ProductInformation("795B", "SCH-R930ZSAVZW" , identity: Quavilor.SchR930),
-                new ProductInformation("795B", "GT-P5220_LYW_02.OTF Multi 2.2 (R331)" , identity: Quavilor.SchR940),
-                new ProductInformation("795B", "SCH-I501ZHBW101944" , identity: Quavilor.SchR820),
-                new ProductInformation("795B", "SCH-I405ZKLC2" , identity: Quavilor.SchI405),
-                new ProductInformation("795B", "SCH-I501ZHBW105947" , identity: Quavilor.SchI405),
-                new ProductInformation("795B", "SCH-I501ZHBW102016" , identity: Quavilor.SchI405),
-                new ProductInformation("795B", "SCH-I501ZHBW107016" , identity: Quavilor.SchI405),
+                new ProductInformation("795B" , string.Empty, identity: QuavilorModels.AndroidLte),
+                new ProductInformation("795B", "SCH-R920ZSAVZW" , identity: QuavilorModels.SchR920),
+                new ProductInformation("795B", "SCH-R930ZSAVZW" , identity: QuavilorModels.SchR930),
+                new ProductInformation("795B", "GT-P5220_LYW_02.OTF Multi 2.2 (R331)" , identity: QuavilorModels.SchR940),
+                new ProductInformation("795B", "SCH-I501ZHBW101944" , identity: QuavilorModels.SchR820),
+                new ProductInformation("795B", "SCH-I405ZKLC2" , identity: QuavilorModels.SchI405),
+                new ProductInformation("795B", "SCH-I501ZHBW105947" , identity: QuavilorModels.SchI405),
+                new ProductInformation("795B", "SCH-I501ZHBW102016" , identity: QuavilorModels.SchI405),
+                new ProductInformation("795B", "SCH-I501ZHBW107016" , identity: QuavilorModels.SchI405),
 
-                new ProductInformation("2B43" , string.Empty , identity: Quavilor.AndroidLte),
-                new ProductInformation("2B43" , "SCH-R930ZSAVZW" , identity: Quavilor.SchR930),
-                new ProductInformation("2B43" , "SCH-R920ZSAVZW" , identity: Quavilor.SchR920),
-                new ProductInformation("2B43" , "GT-P5220_LYW_02.OTF Multi 2.2 (R331)" , identity: Quavilor.SchR940),
-                new ProductInformation("2B43" , "SCH-I501ZHBW101944" , identity: Quavilor.SchR820),
-                new ProductInformation("2B43" , "SCH-I510VZKF6" , identity: Quavilor.SchI510),
-                new ProductInformation("2B43" , "SCH-I405ZKLC2" , identity: Quavilor.SchI405),
-                new ProductInformation("2B43" , "SCH-I501ZHBW105947" , identity: Quavilor.SchI405),
-                new ProductInformation("2B43" , "SCH-I501ZHBW102016" , identity: Quavilor.SchI405),
-                new ProductInformation("2B43" , "SCH-I501ZHBW107016" , identity: Quavilor.SchI405),
+                new ProductInformation("2B43" , string.Empty , identity: QuavilorModels.AndroidLte),
+                new ProductInformation("2B43" , "SCH-R930ZSAVZW" , identity: QuavilorModels.SchR930),
+                new ProductInformation("2B43" , "SCH-R920ZSAVZW" , identity: QuavilorModels.SchR920),
+                new ProductInformation("2B43" , "GT-P5220_LYW_02.OTF Multi 2.2 (R331)" , identity: QuavilorModels.SchR940),
+                new ProductInformation("2B43" , "SCH-I501ZHBW101944" , identity: QuavilorModels.SchR820),
+                new ProductInformation("2B43" , "SCH-I510VZKF6" , identity: QuavilorModels.SchI510),
+                new ProductInformation("2B43" , "SCH-I405ZKLC2" , identity: QuavilorModels.SchI405),
+                new ProductInformation("2B43" , "SCH-I501ZHBW105947" , identity: QuavilorModels.SchI405),
+                new ProductInformation("2B43" , "SCH-I501ZHBW102016" , identity: QuavilorModels.SchI405),
+                new ProductInformation("2B43" , "SCH-I501ZHBW107016" , identity: QuavilorModels.SchI405),
 
-                new ProductInformation("001b" , string.Empty , identity: Quavilor.AndroidLteB),
-                new ProductInformation("001b" , "G900VRAMSG421.OTF" , identity: Quavilor.ShvE210s, arbitrate : true),
-                new ProductInformation("001b" , "SGH-T399ZSAKT" , identity: Quavilor.SghT399, arbitrate: true),
-                new ProductInformation("001b" , "G900VRKU2ANJ1.OTF" , identity: Quavilor.ShvE300k, arbitrate: true),
+                new ProductInformation("001b" , string.Empty , identity: QuavilorModels.AndroidLteB),
+                new ProductInformation("001b" , "G900VRAMSG421.OTF" , identity: QuavilorModels.ShvE210s, arbitrate : true),
+                new ProductInformation("001b" , "SGH-T399ZSAKT" , identity: QuavilorModels.SghT399, arbitrate: true),
+                new ProductInformation("001b" , "G900VRKU2ANJ1.OTF" , identity: QuavilorModels.ShvE300k, arbitrate: true),
 
-                new ProductInformation("C53F" , string.Empty , identity: Quavilor.AndroidLteB),
-                new ProductInformation("C53F" , "SHV-E210L_1010" , identity: Quavilor.ShvE210l, arbitrate: true),
-                new ProductInformation("C53F" , "G900VRAMSG421.OTF" , identity: Quavilor.ShvE210s, arbitrate : true),
-                new ProductInformation("C53F" , "GT-P5210ZWAXER.ART Multi 1.0.0 (JB--V) BAK FTM" , identity: Quavilor.S222),
+                new ProductInformation("C53F" , string.Empty , identity: QuavilorModels.AndroidLteB),
+                new ProductInformation("C53F" , "SHV-E210L_1010" , identity: QuavilorModels.ShvE210l, arbitrate: true),
+                new ProductInformation("C53F" , "G900VRAMSG421.OTF" , identity: QuavilorModels.ShvE210s, arbitrate : true),
+                new ProductInformation("C53F" , "GT-P5210ZWAXER.ART Multi 1.0.0 (JB--V) BAK FTM" , identity: QuavilorModels.S222),
 
-                new ProductInformation(string.Empty , string.Empty, identity: Quavilor.Generic)
+                new ProductInformation(string.Empty , string.Empty, identity: QuavilorModels.Generic)
             };
         }
         #endregion
@@ -176,7 +177,7 @@ namespace NORRIRA.Equipment.Quavilor
         /// <param name="versionInfo">The version info.</param>
         internal Identity FindIdentity(string pid, string versionInfo)
         {
-            Identity identity = Quavilor.Generic;
+            Identity identity = QuavilorModels.Generic;
 
             var product = FindProduct(pid, versionInfo);
             if (product != null)

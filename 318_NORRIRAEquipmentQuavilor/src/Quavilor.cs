@@ -6,7 +6,6 @@ using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.ApplicationLogging;
 using NORRIRA.Domain.Components;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.Notification;
@@ -18,6 +17,7 @@ using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Framework.InternalReports;
 using NORRIRA.Equipment.Framework.Settings;
+using Frame = NORRIRA.Equipment.AT.Frame;
 using NORRIRA.Equipment.OnDevice;
 using NORRIRA.Equipment.Pesq;
 using NORRIRA.Equipment.QualityMeasurement;
@@ -124,11 +124,11 @@ namespace NORRIRA.Equipment.Quavilor
                serviceProviderChannel = diagChannel;
                break;
             case ChannelCategory.Data:
-            case ChannelCategory.Ip:
+            case ChannelCategory.IPSniff:
                serviceProviderChannel = m_dataFactory.CreateDataChannel(serviceProviderChannelDescriptor as EquipmentChannelDescriptor, base.Settings);
                break;
             case ChannelCategory.OnDevice:
-            case ChannelCategory.OnDeviceService:
+            case ChannelCategory.Service:
                serviceProviderChannel = odmFactory.CreateChannel(serviceProviderChannelDescriptor as EquipmentChannelDescriptor, base.Settings);
                break;
             case ChannelCategory.Pesq:
@@ -244,7 +244,7 @@ namespace NORRIRA.Equipment.Quavilor
             if (m_atSupervisor == null)
             {
                Tracer.Write(TraceCategory.QuarantineService, TraceEventType.Error, "no quavilor supervisor created");
-               m_atSupervisor = new QuavilorAtSupervisor(atChannelDescriptor.PortName, Equipment.AT.PortRetainability.OpenOnCreate, QuavilorDescriptor.IsStandardUe3GppFrameFactory);
+               m_atSupervisor = new QuavilorAtSupervisor(atChannelDescriptor.PortName, Equipment.AT.PortRetainability.AlwaysOpen, QuavilorDescriptor.IsStandardUe3GppFrameFactory);
 
                m_atSupervisor.FrameLogger = delegate(Frame frame)
                {

@@ -86,8 +86,8 @@ namespace NORRIRA.Equipment.Quavilor
       if (channelType == ChannelTypeDataModem)
       {
         Tracer.Write(TraceCategory.Debug, TraceEventType.Verbose, "Adding data channel");
-        equipmentChannelDescriptor = new DataChannelDescriptor(NetworkConnectType.Serial);
-        responsePort.Post(new EquipmentChannelDescriptor(ChannelCategory.Location, ProducerIdentity.Gpsd));
+        equipmentChannelDescriptor = new DataChannelDescriptor(NetworkConnectType.Ras);
+        responsePort.Post(new EquipmentChannelDescriptor(ChannelCategory.Location, ProducerIdentity.NMEA));
       }
       else if (channelType == ChannelTypeAirInterface)
       {
@@ -99,12 +99,12 @@ namespace NORRIRA.Equipment.Quavilor
       {
         Tracer.Write(TraceCategory.Debug, TraceEventType.Verbose, "Adding data channel(Ndis)");
         equipmentChannelDescriptor = new DataChannelDescriptor(NetworkConnectType.Ethernet);
-        responsePort.Post(new EquipmentChannelDescriptor(ChannelCategory.Location, ProducerIdentity.Gpsd));
+        responsePort.Post(new EquipmentChannelDescriptor(ChannelCategory.Location, ProducerIdentity.NMEA));
       }
       else if (channelType == ChannelTypeATInterface)
       {
         Tracer.Write(TraceCategory.Debug, TraceEventType.Verbose, "Adding pesq channel");
-        equipmentChannelDescriptor = new EquipmentChannelDescriptor(ChannelCategory.Unknown, ProducerIdentity.Manual);
+        equipmentChannelDescriptor = new EquipmentChannelDescriptor(ChannelCategory.Unknown, ProducerIdentity.None);
       }
 
       responsePort.Post(equipmentChannelDescriptor);

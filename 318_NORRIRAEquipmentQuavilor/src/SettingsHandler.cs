@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using NORRIRA.Configuration;
-using NORRIRA.Configuration.Enum;
 using NORRIRA.Equipment.Quavilor.Messages.Ipc.DM;
 using NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Common;
 using NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Enum;
@@ -21,7 +20,7 @@ namespace NORRIRA.Equipment.Quavilor
     /// <summary>
     /// Handler responsible for managing settings updates.
     /// </summary>
-    internal class SettingsHandler
+    internal partial class SettingsHandler
     {
         private DiagnosticChannel m_channel;
 
@@ -69,7 +68,7 @@ namespace NORRIRA.Equipment.Quavilor
                 return;
             }
 
-            if (channel.QuavilorSettings.CommonMessagesSettings.MessagesChoice == MessagesChoice.AlwaysUseAll)
+            if (channel.QuavilorSettings.CommonMessagesSettings.MessagesChoice == MessagesChoice.AllEnabled)
                 channel.SendMessage(new CommonItemSelectRequest(channel.GetNextIpcSeqNo(),
                     NumberOfItemStatus.AllEnabled));
             else
@@ -111,7 +110,7 @@ namespace NORRIRA.Equipment.Quavilor
                 return;
             }
 
-            if (channel.QuavilorSettings.LteMessagesSettings.MessagesChoice == MessagesChoice.AlwaysUseAll)
+            if (channel.QuavilorSettings.LteMessagesSettings.MessagesChoice == MessagesChoice.AllEnabled)
                 channel.SendMessage(new LteItemSelectRequest(channel.GetNextIpcSeqNo(),
                                                                 NumberOfItemStatus.AllEnabled));
             else
@@ -137,7 +136,7 @@ namespace NORRIRA.Equipment.Quavilor
                 channel.SendMessage(new EdgeItemSelectRequest(channel.GetNextIpcSeqNo(), edgeItems));
                 return;
             } 
-            if (channel.QuavilorSettings.EdgeMessagesSettings.MessagesChoice == MessagesChoice.AlwaysUseAll)
+            if (channel.QuavilorSettings.EdgeMessagesSettings.MessagesChoice == MessagesChoice.AllEnabled)
                 channel.SendMessage(new EdgeItemSelectRequest(channel.GetNextIpcSeqNo(),
                                                                 NumberOfItemStatus.AllEnabled));
             else
@@ -163,7 +162,7 @@ namespace NORRIRA.Equipment.Quavilor
                 channel.SendMessage(new HspaItemSelectRequest(channel.GetNextIpcSeqNo(), hspaItems));
                 return;
             }
-            if (channel.QuavilorSettings.HspaMessagesSettings.MessagesChoice == MessagesChoice.AlwaysUseAll)
+            if (channel.QuavilorSettings.HspaMessagesSettings.MessagesChoice == MessagesChoice.AllEnabled)
                 channel.SendMessage(new HspaItemSelectRequest(channel.GetNextIpcSeqNo(),
                                                                 NumberOfItemStatus.AllEnabled));
             else
@@ -280,7 +279,7 @@ namespace NORRIRA.Equipment.Quavilor
 
             request = new CommonItemRefreshRequest(channel.GetNextIpcSeqNo(),
                 (channel.QuavilorSettings.CommonMessagesSettings.MessagesChoice ==
-                 MessagesChoice.AlwaysUseAll)
+                 MessagesChoice.AllEnabled)
                     ? NumberOfItemStatus.AllEnabled
                     : NumberOfItemStatus.AllDisabled);
 
@@ -310,7 +309,7 @@ namespace NORRIRA.Equipment.Quavilor
             NumberOfItemStatus count;
 
             count = (channel.QuavilorSettings.LteMessagesSettings.MessagesChoice ==
-                     MessagesChoice.AlwaysUseAll)
+                     MessagesChoice.AllEnabled)
                         ? NumberOfItemStatus.AllEnabled
                         : NumberOfItemStatus.AllDisabled;
 
@@ -342,7 +341,7 @@ namespace NORRIRA.Equipment.Quavilor
             } 
             
             request = new EdgeItemRefreshRequest(channel.GetNextIpcSeqNo(),
-                (channel.QuavilorSettings.EdgeMessagesSettings.MessagesChoice == MessagesChoice.AlwaysUseAll)
+                (channel.QuavilorSettings.EdgeMessagesSettings.MessagesChoice == MessagesChoice.AllEnabled)
                     ? NumberOfItemStatus.AllEnabled
                     : NumberOfItemStatus.AllDisabled);
 
@@ -376,7 +375,7 @@ namespace NORRIRA.Equipment.Quavilor
 
             request = new HspaItemRefreshRequest(channel.GetNextIpcSeqNo(),
                 (channel.QuavilorSettings.HspaMessagesSettings.MessagesChoice ==
-                 MessagesChoice.AlwaysUseAll)
+                 MessagesChoice.AllEnabled)
                     ? NumberOfItemStatus.AllEnabled
                     : NumberOfItemStatus.AllDisabled);
 
@@ -442,7 +441,7 @@ namespace NORRIRA.Equipment.Quavilor
             {
                 if (settings.ChangedProperties.Keys.Contains(StateName.DiagnosticChannelQuavilorLogToFilePath))
                 {
-                    NumberOfItemStatus count = settings.MessagesChoice == MessagesChoice.AlwaysUseAll
+                    NumberOfItemStatus count = settings.MessagesChoice == MessagesChoice.AllEnabled
                                                    ? NumberOfItemStatus.AllEnabled
                                                    : NumberOfItemStatus.AllDisabled;
                     
@@ -483,7 +482,7 @@ namespace NORRIRA.Equipment.Quavilor
             {
                 if (settings.ChangedProperties.Keys.Contains(StateName.DiagnosticChannelQuavilorLogToFilePath))
                 {
-                    NumberOfItemStatus count = (settings.MessagesChoice == MessagesChoice.AlwaysUseAll)
+                    NumberOfItemStatus count = (settings.MessagesChoice == MessagesChoice.AllEnabled)
                                                    ? NumberOfItemStatus.AllEnabled
                                                    : NumberOfItemStatus.AllDisabled;
 
@@ -543,7 +542,7 @@ namespace NORRIRA.Equipment.Quavilor
             {
                 if (settings.ChangedProperties.Keys.Contains(StateName.DiagnosticChannelQuavilorLogToFilePath))
                 {
-                    NumberOfItemStatus count = settings.MessagesChoice == MessagesChoice.AlwaysUseAll
+                    NumberOfItemStatus count = settings.MessagesChoice == MessagesChoice.AllEnabled
                                                    ? NumberOfItemStatus.AllEnabled
                                                    : NumberOfItemStatus.AllDisabled;
 
@@ -583,7 +582,7 @@ namespace NORRIRA.Equipment.Quavilor
             {
                 if (settings.ChangedProperties.Keys.Contains(StateName.DiagnosticChannelQuavilorLogToFilePath))
                 {
-                    NumberOfItemStatus count = (settings.MessagesChoice == MessagesChoice.AlwaysUseAll)
+                    NumberOfItemStatus count = (settings.MessagesChoice == MessagesChoice.AllEnabled)
                                                    ? NumberOfItemStatus.AllEnabled
                                                    : NumberOfItemStatus.AllDisabled;
                     m_channel.SendMessage(new HspaItemSelectRequest(m_channel.GetNextIpcSeqNo(), count));

@@ -21,7 +21,7 @@ namespace NORRIRA.ServiceModel
         /// <param name="sessionContext">The session context.</param>
         /// <param name="executerToCall">The executer to call.</param>
         /// <param name="cancelAfter">The cancel after.</param>
-        public static void TryCompensate<TSettingsSet, TComensationSettingsSet, TConpensationResult>(ISessionContext<TSettingsSet> sessionContext, IServiceExecuter<TComensationSettingsSet, TConpensationResult> executerToCall, TimeSpan cancelAfter)
+        public static void TryCompensate<TSettingsSet, TComensationSettingsSet, TConpensationResult>(this ISessionContext<TSettingsSet> sessionContext, IServiceExecuter<TComensationSettingsSet, TConpensationResult> executerToCall, TimeSpan cancelAfter)
             where TSettingsSet : class, IServiceSettingsSet
             where TComensationSettingsSet : class, IServiceSettingsSet
             where TConpensationResult : SessionResult
@@ -39,7 +39,7 @@ namespace NORRIRA.ServiceModel
         /// <param name="executerToCall">The executer to call.</param>
         /// <param name="settings">The settings.</param>
         /// <param name="cancelAfter">The cancel after.</param>
-        public static void TryCompensate<TSettingsSet, TComensationSettingsSet, TConpensationResult>(ISessionContext<TSettingsSet> sessionContext, IServiceExecuter<TComensationSettingsSet, TConpensationResult> executerToCall, TComensationSettingsSet settings, TimeSpan cancelAfter)
+        public static void TryCompensate<TSettingsSet, TComensationSettingsSet, TConpensationResult>(this ISessionContext<TSettingsSet> sessionContext, IServiceExecuter<TComensationSettingsSet, TConpensationResult> executerToCall, TComensationSettingsSet settings, TimeSpan cancelAfter)
             where TSettingsSet : class, IServiceSettingsSet
             where TComensationSettingsSet : class, IServiceSettingsSet
             where TConpensationResult : SessionResult

@@ -90,6 +90,8 @@ namespace NORRIRA.ServiceModel
 		/// </summary>
 		ConcurrentAndContinue = Normal,
 		// The on-device driver's (036) names for the values above (guesses from the names).
-		Higher = VeryHigh
+		Higher = VeryHigh,
+		// The HiSilicon driver's (244) name: no priority of its own (derived from the session).
+		Default = None
 	}
 }

@@ -180,6 +180,10 @@ namespace NORRIRA.ServiceModel
 		Timeout = TimeOut,
 		TimeoutExceeded = TimeOut,
 		WaitingForIncomingCall = WaitingForCall,
-		WaitingMeasurement = Measuring
+		WaitingMeasurement = Measuring,
+		// The HiSilicon driver's (244) names for the values above (guesses from the names).
+		Finished = Done,
+		FailedDialing = DialingFailed,
+		AT = SendAtCommand
 	}
 }

@@ -38,5 +38,11 @@ namespace NORRIRA.Equipment.Data
 
         // The EMP/MIVOTO driver's (048) name for no connect made.
         NotConnected = None,
+
+        // The LG driver's (254) names: a connect made now (Connected, Standard) and one the phone started itself
+        // (Initiated); guesses.
+        Connected = ConnectedNowByUs,
+        Standard = ConnectedNowByUs,
+        Initiated = WasAlreadyConnected,
     }
 }

@@ -13,6 +13,10 @@ namespace NORRIRA.Equipment.Data
     [Serializable]
     public class DataChannelDescriptor : EquipmentChannelDescriptor
     {
+        // Written from its caller (the EMP/MIVOTO detector, 048, creates descriptors by channel type): the dial-up data
+        // channel's type, as the Dual-STE detector names it.
+        public const string ChannelType = "RasData";
+
         [NonSerialized]
         private IAtPortSupervisor portSupervisor;
         private NetworkConnectType connectType;

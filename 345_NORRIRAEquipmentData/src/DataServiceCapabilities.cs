@@ -31,5 +31,10 @@ namespace NORRIRA.Equipment.Data
         FileTransferProtocol = IP,
         // The EMP/MIVOTO driver's (048) capability for LTE data (a value of its own; guess).
         Lte = 0x20,
+        // The LG driver's (254) capability: data over the phone's serial (diagnostic) port (a value of its own; guess).
+        SerialData = 0x40,
+        // The HiSilicon driver's (244) capabilities: data measured and logged (values of their own; guesses).
+        MeasurementEnabled = 0x80,
+        Logable = 0x100,
     }
 }

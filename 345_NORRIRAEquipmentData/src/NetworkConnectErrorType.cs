@@ -19,5 +19,13 @@ namespace NORRIRA.Equipment.Data
         NoConnectionEcho = 0x8450,
         // The EMP/MIVOTO driver's (048) cause for a network connect service that failed (a value of its own).
         ServiceFailed = 0x8451,
+        // The EMP/MIVOTO driver's (048) F3607 NDIS connect: a connection already there, AT responses that disagree, and
+        // a PDP context (de)activation that failed (values of their own).
+        AlreadyConnected = DeviceAlreadyConnected,
+        UnEqualAtResponses = 0x8452,
+        ActivateDeactivateFailed = 0x8453,
+        // The LG driver's (254) causes: an error it cannot name (Unknown) and a connect the phone refused (as ServiceFailed).
+        UnknownError = Unknown,
+        ConnectionFailed = ServiceFailed,
     }
 }

@@ -32,5 +32,13 @@ namespace NORRIRA.Equipment.Data
         UDP = 8,
         TCP = 9,
         UseCellularNetwork = Ras,
+        // The LG driver's (254) types: its phone's network adapter reached over Ethernet and the data device embedded in
+        // the phone whose port also takes AT commands (values of their own; guesses).
+        Ethernet = 10,
+        EmbeddedDataDevice = 11,
+        // The HiSilicon driver's (244) data channels: its WWAN (NDIS) data, and its AT port that manages files (values of
+        // their own; guesses).
+        WwanHiSilicon = 12,
+        AtPortForFileManage = 13,
     }
 }

@@ -276,6 +276,12 @@ namespace Microsoft.Ccr.Core
         {
             return P0.TryPostUnknownType(item) || P1.TryPostUnknownType(item) || P2.TryPostUnknownType(item);
         }
+
+        public static implicit operator Port<T0>(PortSet<T0, T1, T2> portSet) { return portSet.P0; }
+
+        public static implicit operator Port<T1>(PortSet<T0, T1, T2> portSet) { return portSet.P1; }
+
+        public static implicit operator Port<T2>(PortSet<T0, T1, T2> portSet) { return portSet.P2; }
     }
 
     /// <summary>

@@ -572,6 +572,14 @@ namespace Microsoft.Ccr.Core
         }
 
         /// <summary>
+        /// A receiver of one item (the LG driver's interrogators, 254, wait so for their ports).
+        /// </summary>
+        public static Receiver<T> Receive<T>(Port<T> port, Handler<T> handler)
+        {
+            return Receive(false, port, handler);
+        }
+
+        /// <summary>
         /// A receiver that takes only the items <paramref name="predicate"/> accepts; the others stay for other receivers.
         /// </summary>
         public static Receiver<T> Receive<T>(bool persist, Port<T> port, Handler<T> handler, Predicate<T> predicate)

@@ -53,7 +53,7 @@ namespace Program.Tests
             using (var done = new ManualResetEvent(false))
             {
                 DetectionInformation information = null;
-                detector.StartDetection(new DeviceInformation(), info => { information = info; done.Set(); });
+                detector.StartDetection(new DeviceInformation(), info => { if (Interlocked.CompareExchange(ref information, info, null) == null) done.Set(); });
                 Assert.True(done.WaitOne(30000));
 
                 var descriptor = Assert.IsType<CaltavelDescriptor>(information.EquipmentDescriptor);

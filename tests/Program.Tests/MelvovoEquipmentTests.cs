@@ -40,7 +40,7 @@ namespace Program.Tests
             using (var done = new ManualResetEvent(false))
             {
                 DetectionInformation information = null;
-                detector.StartDetection(device, info => { information = info; done.Set(); });
+                detector.StartDetection(device, info => { if (Interlocked.CompareExchange(ref information, info, null) == null) done.Set(); });
                 Assert.True(done.WaitOne(30000));
 
                 var descriptor = Assert.IsType<MelvovoDescriptor>(information.EquipmentDescriptor);

@@ -44,7 +44,8 @@ namespace Program.Tests
             using (var detector = new ApiDetector(null))
             using (var done = new ManualResetEvent(false))
             {
-                detector.StartDetection(device, info => { information = info; done.Set(); });
+                // Disposing the detector cancels it, which answers again (with no descriptor): keep the first answer.
+                detector.StartDetection(device, info => { if (Interlocked.CompareExchange(ref information, info, null) == null) done.Set(); });
                 Assert.True(done.WaitOne(30000));
             }
 

@@ -131,7 +131,7 @@ namespace Program.Tests
             using (var done = new ManualResetEvent(false))
             {
                 DetectionInformation information = null;
-                detector.StartDetection(new DeviceInformation(), info => { information = info; done.Set(); });
+                detector.StartDetection(new DeviceInformation(), info => { if (Interlocked.CompareExchange(ref information, info, null) == null) done.Set(); });
                 Assert.True(done.WaitOne(20000));
 
                 // The USB library (the stand-in) finds no scanner, so no query is answered: no firmware is read.
@@ -247,7 +247,7 @@ namespace Program.Tests
             using (var done = new ManualResetEvent(false))
             {
                 DetectionInformation information = null;
-                detector.StartDetection(device, info => { information = info; done.Set(); });
+                detector.StartDetection(device, info => { if (Interlocked.CompareExchange(ref information, info, null) == null) done.Set(); });
                 Assert.True(done.WaitOne(30000));
 
                 EquipmentDescriptor descriptor = information.EquipmentDescriptor;

@@ -106,6 +106,68 @@ namespace Program.Tests
                     R<IComposerResolver, NORRIRA.Refinement.WiFi.Resolver>("Wi-Fi"),
                 },
             },
+            // An IP sniffer frame as DataTransformationTests builds it (version 2 header, unknown service type, direction 1),
+            // an Ethernet header, an IPv4 header from 10.0.0.2 to 10.0.0.1 and a UDP datagram from port 1234 to 5678.
+            ["Data"] = new Case
+            {
+                Module = typeof(NORRIRA.ServiceProvider.Data.Module),
+                Message = typeof(NORRIRA.Decoder.Messages.Data.UdpMessage),
+                Producer = ProducerIdentity.IPSniffer, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 2, 0, 0, 0, 1, 0, 0, 0, 0, 0, 44, 0, 44, 0, 1, 0, 1, 2, 3, 4, 5, 6, 6, 5, 4, 3, 2, 1, 0x08, 0x00,
+                    0x45, 0, 0, 30, 0, 7, 0, 0, 64, 17, 0, 0, 10, 0, 0, 2, 10, 0, 0, 1, 0x04, 0xD2, 0x16, 0x2E, 0, 10, 0, 0, (byte)'h', (byte)'i' },
+                Expected = "DestPort : 0x162e",
+                Registered = new[]
+                {
+                    R<NORRIRA.Equipment.Framework.PeriodicDetector, NORRIRA.Equipment.NetworkCard.NetworkCardDetector>("NetworkCard"),
+                    R<NORRIRA.Equipment.Framework.AutoDetector, NORRIRA.Equipment.DataOnly.DataOnlyDetector>("DataOnly"),
+                    R<IdentificationDecoder, NORRIRA.Decoder.Messages.Data.DataMessageIdentificationDecoder>("Data"),
+                    R<IdentificationDecoder, NORRIRA.Decoder.Messages.Data.IPSnifferMessageIdentificationDecoder>("IPSniffer"),
+                    R<TextDecoder, NORRIRA.Decoder.Text.Data.IPSnifferTextDecoder>("IPSniffer"),
+                    R<IComposerResolver, NORRIRA.Refinement.Data.Resolver>("Data"),
+                    R<NORRIRA.Domain.DataReduction.IReductionProvider, NORRIRA.DataReduction.Data.ReductionProvider>("Data"),
+                    R<NORRIRA.Domain.DataReduction.ITransformationProvider, NORRIRA.Transformation.Data.TransformationProvider>("Data"),
+                },
+            },
+            // The E-RRC cell selection status of BraneNiaTextTests (probe 1331 behind the probe header; serving cell EARFCN DL
+            // 6300, UL 24300, physical cell id 101, bandwidths, PLMN 240-01, ...), its PLMN formatted through 155.
+            ["EMP"] = new Case
+            {
+                Module = typeof(NORRIRA.ServiceProvider.EMP.Module),
+                Message = typeof(NORRIRA.Decoder.Messages.BraneNia.TvpLteLasRrcCellInformation),
+                Producer = ProducerIdentity.SeFlowSduMeasured, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0x33, 0x05, 20, 0, 0, 0, 0, 0, 0, 0x01, 18, 0x9C, 0x18, 0xEC, 0x5E, 101, 0, 3, 2, 0x42, 0xF0, 0x10, 1, 0, 2, 0, 7, 0, 0 },
+                Expected = "Mobile Network Code (MNC) : 01",
+                Registered = new[]
+                {
+                    R<NORRIRA.Equipment.Framework.AutoDetector, NORRIRA.Equipment.EMP.EMPDetector>("EMP"),
+                    R<NORRIRA.Equipment.Framework.AutoDetector, NORRIRA.Equipment.MIVOTO.DualSTEDetector>("DualSTE"),
+                    R<NORRIRA.Equipment.Framework.AutoDetector, NORRIRA.Equipment.MIVOTO.MIVOTODetector2>("EMP2"),
+                    R<NORRIRA.Services.Settings.CpichScanSettings, NORRIRA.Equipment.MIVOTO.Settings.CpichScanSettings>("CpichScanSettings"),
+                    R<IdentificationDecoder, NORRIRA.Decoder.Messages.BraneNia.BraneNiaMessageIdentificationDecoder>("BraneNia"),
+                    R<TextDecoder, NORRIRA.Decoder.Text.BraneNia.SonyEricssonTextDecoder>("BraneNia"),
+                    R<IComposerResolver, NORRIRA.Refinement.EMP.Resolver>("EMP"),
+                    R<NORRIRA.Domain.DataReduction.ITransformationProvider, NORRIRA.Transformation.EMP.TransformationProvider>("EMP"),
+                },
+            },
+            // As VendorText1Tests builds it: the NORRIRA header (no control header), the HDLC and IPC headers of an EDGE
+            // power control report (IPC message type 3/12), timestamp 1000, TX power per timeslot, MCS 3, CS 1.
+            ["Quavilor"] = new Case
+            {
+                Module = typeof(NORRIRA.ServiceProvider.Quavilor.Module),
+                Message = typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorEdgePowerControlInfoMessage),
+                Producer = ProducerIdentity.Quavilor, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0x08, 0x7E, 27, 0, 0, 23, 0, 1, 0, 0, 3, 12 }.Concat(BitConverter.GetBytes(1000u))
+                    .Concat(new byte[] { 10, 11, 12, 13, 14, 15, 16, 17 }).Concat(BitConverter.GetBytes(3u)).Concat(BitConverter.GetBytes(1u)).ToArray(),
+                Expected = "Tx MCS : NbMcs3",
+                Registered = new[]
+                {
+                    R<NORRIRA.Equipment.Framework.AutoDetector, NORRIRA.Equipment.Quavilor.QuavilorDetector>("QuavilorDetector"),
+                    R<IdentificationDecoder, NORRIRA.Decoder.Messages.Quavilor.QuavilorMessageIdentificationDecoder>("QuavilorMessageIdentificationDecoder"),
+                    R<TextDecoder, NORRIRA.Decoder.Text.Quavilor.QuavilorTextDecoder>("Quavilor"),
+                    R<IComposerResolver, NORRIRA.Refinement.Quavilor.Resolver>("Quavilor"),
+                    R<NORRIRA.Domain.DataReduction.ITransformationProvider, NORRIRA.Transformation.Quavilor.TransformationProvider>("Quavilor"),
+                },
+            },
         };
 
         public static IEnumerable<object[]> Providers()

@@ -6,7 +6,6 @@ using NORRIRA.Domain.ServiceModel;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.DeviceManager;
-using NORRIRA.Equipment.ADB.Command;
 
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {

@@ -3,12 +3,11 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
     using System;
     using System.Collections.Generic;
     using System.Threading;
-    using Qualcomm.AT;
+    using NORRIRA.Equipment.Qualcomm.AT;
     using Core.Trace;
     using Configuration.Settings;
     using Domain.Addition;
     using Domain.ServiceModel;
-    using Pesq.UEOperation;
     using DataModel;
 
     /// <summary>

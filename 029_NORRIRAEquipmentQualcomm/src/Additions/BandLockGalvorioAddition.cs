@@ -8,7 +8,6 @@ using NORRIRA.Core.Utilities;
 using NORRIRA.Equipment.DeviceManager;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Qualcomm.AT;
-using NORRIRA.Decoder.Messages.Qualcomm.SharedUtility;
 
 using Tracer = NORRIRA.Core.Trace.Tracer;
 using NORRIRA.Business;

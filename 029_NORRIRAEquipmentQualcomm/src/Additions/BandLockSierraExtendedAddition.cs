@@ -14,6 +14,7 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     /// <summary>
     /// A concrete addition implementation that supports the ability to perform band lock and scan for the Sierra card.
     /// </summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
-using NORRIRA.Core.Messages;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;

@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Qualcomm.DeviceInterface;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.IdentityRepository;
 

@@ -9,8 +9,6 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
     using System.Threading;
     using System.Workflow.Runtime;
     using NORRIRA.Business;
-    using NORRIRA.Business.Lte;
-    using NORRIRA.Business.Wcdma;
     using NORRIRA.Core.Trace;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Domain.Addition;

@@ -1,21 +1,16 @@
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
+    using Band = NORRIRA.Business.Band;
     using System;
     using System.Linq;
     using NORRIRA.Business;
-    using NORRIRA.Core.Extensions;
     using NORRIRA.Core.Synchronization;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Equipment.QualityMeasurement;
-    using NORRIRA.Equipment.Qualcomm.Additions.RequestBuilder.MessageBuilder;
-    using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.Additions.Requests.ModeCommands;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.ServiceModel.DataContracts.Messages.Command;
-    using NORRIRA.ServiceModel.DataContracts.Messages.Command.Qualcomm;
-    using NORRIRA.ServiceModel.ServiceContracts;
     
     internal static class CellLockChannelHelper
     {

@@ -9,11 +9,8 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Domain.Trace;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService;
-using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Request;
-using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Response;
 
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {

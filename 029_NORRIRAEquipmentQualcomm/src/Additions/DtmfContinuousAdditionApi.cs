@@ -8,14 +8,12 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Domain.Trace;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService;
-using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Request;
-using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Response;
 
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
+    using Message = NORRIRA.DataModel.Message;
     [SuppressMessage("NORRIRA.StyleCopRules.RegionRule", "TS1003:RegionOrder", Justification = "Reviewed. Suppression is OK here.")]
     public class DtmfContinuousAdditionApi : QualcommChannelModule, IDtmf
     {

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Addition;
-using NORRIRA.Domain.Framework.Module;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.IdentityRepository;

@@ -10,7 +10,6 @@ using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Qualcomm.Message;
-using NORRIRA.EventArgs;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.Settings;

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Threading;
 using NORRIRA.Domain.Addition;
-using NORRIRA.Domain.Framework.Module;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Qualcomm.AT;

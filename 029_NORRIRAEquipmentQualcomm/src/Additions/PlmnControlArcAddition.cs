@@ -9,7 +9,6 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.Qualcomm.Channel;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;

@@ -9,11 +9,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
     using NORRIRA.Core.Synchronization;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface;
-    using NORRIRA.Equipment.QualityMeasurement.Data;
     using NORRIRA.InformationElement.Event;
-    using NORRIRA.Logging;
-    using NORRIRA.Logging.Messages.OnDevice;
 
     using NORRIRA.ServiceModel;
 

@@ -17,7 +17,6 @@ using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.DeviceManagementSer
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.Indication;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.Request;
-using NORRIRA.Equipment.Qualcomm.SduDispatcherModule;
 
 namespace NORRIRA.Equipment.Qualcomm.Additions {
     /// <summary>

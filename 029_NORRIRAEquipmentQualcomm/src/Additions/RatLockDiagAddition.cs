@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.Qualcomm.Mask;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.IdentityRepository;
 

@@ -13,6 +13,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
+    using Data = NORRIRA.Core.Data;
     [Serializable]
     public class RatLockNVItemAddition : QualcommChannelModule, IMultiRatLock, IAddition
     {

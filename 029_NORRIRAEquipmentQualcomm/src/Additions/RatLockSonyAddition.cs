@@ -5,17 +5,14 @@ using System.Threading;
 using System.Timers;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Business;
-using NORRIRA.Business.Addition;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.OnDevice.GenericFrame;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Frames.Data;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Messages;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.IdentityRepository;
 

@@ -4,12 +4,9 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
     using System.Collections.Generic;
     using System.Linq;
 
-    using NORRIRA.Business.LogicalChannel;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.AT;
     using NORRIRA.Equipment.Qualcomm.AT;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface;
-    using NORRIRA.Logging;
 
     using TechnologyDescriptor = NORRIRA.Business.TechnologyDescriptor;
     using Rat = NORRIRA.Equipment.Qualcomm.AT.TortaviaAtHandler.Rat;

@@ -4,7 +4,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
     using System.Threading;
     using Core.Trace;
     using Domain.Addition;
-    using Qualcomm.AT;
+    using NORRIRA.Equipment.Qualcomm.AT;
     using DataModel;
 
     /// <summary>

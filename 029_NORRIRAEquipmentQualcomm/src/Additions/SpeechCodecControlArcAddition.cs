@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Timers;
 using System.Threading;
-using NORRIRA.Core.ComponentModel;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;

@@ -3,10 +3,8 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
     using System;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.ADB;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Core.Synchronization;
-    using NORRIRA.Logging;
 
     public class VolumeAdditionADB : QualcommChannelModule, NORRIRA.Domain.Addition.IVolume, IPrioritizedAddition, IAddition
     {

@@ -20,6 +20,7 @@ using SetSystemSelectionPreferenceResponse = NORRIRA.Equipment.Qualcomm.MobileSt
 
 namespace NORRIRA.Equipment.Qualcomm.DataExecuters
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     internal abstract class ApiPsAttachDetachExecuterBaseVersion2<TSettings> : DataServiceExecuterBase<TSettings, SessionResult> where TSettings : IServiceSettingsSet
     {
         private IApiWrapper apiWrapper;

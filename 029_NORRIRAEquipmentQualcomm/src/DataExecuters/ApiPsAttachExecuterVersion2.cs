@@ -3,7 +3,6 @@ using NORRIRA.Business;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;
-using NORRIRA.Domain.ServiceModel.Settings;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;

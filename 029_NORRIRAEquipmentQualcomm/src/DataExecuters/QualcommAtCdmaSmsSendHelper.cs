@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.DataExecuters
 {
+    using Frame = NORRIRA.DataModel.Frame;
     using System;
     using System.Collections.Generic;
     using System.Globalization;

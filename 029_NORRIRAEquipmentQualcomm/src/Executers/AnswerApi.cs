@@ -4,13 +4,6 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
     using System.Diagnostics.CodeAnalysis;
     using System.Globalization;
     using Core;
-    using Core.Data;
-    using Core.Decoder;
-    using Core.Extension;
-    using Core.InformationElement;
-    using Core.Logging;
-    using Core.Logging.Provider;
-    using Core.PathService.Decoder;
     using Core.Reflection;
     using Core.Trace;
     using Decoder;
@@ -19,7 +12,6 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
     using Microsoft.Practices.Unity;
     using MobileStationModemInterface;
     using Notification;
-    using Notification.Commands;    
     using ServiceModel;
     using Services;
     using Services.SettingsModel;

@@ -1,8 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
     using NORRIRA.Business;
-    using NORRIRA.Common.Qualcomm.LogCode;
-    using NORRIRA.Common.Qualcomm.LogCode.Common;
     using NORRIRA.Core.Synchronization;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Equipment.Qualcomm.LogBuilder;

@@ -13,12 +13,11 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.SettingsModel;
-using NORRIRA.Services.SettingsModel.DataContracts;
-using NORRIRA.Services.SettingsModelSE.DataContracts;
 using NORRIRA.Decoder.Messages.Qualcomm;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     public class AppleDial : BaseDialExecuter
     {
         private SystemMode mode;

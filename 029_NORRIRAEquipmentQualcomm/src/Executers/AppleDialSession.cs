@@ -11,8 +11,6 @@ using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
-using NORRIRA.Services.SettingsModel.DataContracts;
-using NORRIRA.Services.SettingsModelSE.DataContracts;
 using NORRIRA.ServiceModel;
 using NORRIRA.Core.Trace;
 using NORRIRA.Decoder.Messages.Qualcomm;

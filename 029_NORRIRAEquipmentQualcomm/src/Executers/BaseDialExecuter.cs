@@ -20,8 +20,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Notification;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
-using NORRIRA.Services.SettingsModel.DataContracts;
-using NORRIRA.Services.SettingsModelSE.DataContracts;
 using NORRIRA.ServiceModel;
 using NORRIRA.Business;
 

@@ -10,8 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
-using NORRIRA.Services.SettingsModel.DataContracts;
-using NORRIRA.Services.SettingsModelSE.DataContracts;
 using NORRIRA.ServiceModel;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 using NORRIRA.Equipment.AT;

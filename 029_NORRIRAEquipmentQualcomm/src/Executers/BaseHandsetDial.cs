@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Core.Collections;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;

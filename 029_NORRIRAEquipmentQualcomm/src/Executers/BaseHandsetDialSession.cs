@@ -4,6 +4,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
     using System.Collections;
     using System.Collections.Generic;
     using NORRIRA.Core;
+    using NORRIRA.Core.Synchronization;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.ServiceModel;
     using System.Diagnostics.CodeAnalysis;

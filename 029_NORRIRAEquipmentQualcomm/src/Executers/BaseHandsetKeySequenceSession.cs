@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     using System;
     using System.Collections;
     using System.Collections.Generic;

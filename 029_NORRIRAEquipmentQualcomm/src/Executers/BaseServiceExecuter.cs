@@ -9,6 +9,7 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     /// <summary>
     /// Base service executer.
     /// </summary>

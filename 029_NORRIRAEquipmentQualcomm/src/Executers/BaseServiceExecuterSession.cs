@@ -1,18 +1,14 @@
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
-    using Logging;
     using System;
     using System.Timers;
 
     using NORRIRA.Core;
     using NORRIRA.Core.Synchronization;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Log;
-    using NORRIRA.DataModel.Measurements;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Equipment.Qualcomm.AT;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface;
     using NORRIRA.ServiceModel;
 
     internal abstract class BaseServiceExecuterSession<TSettings, TResult> : IDisposableImpl

@@ -6,8 +6,6 @@ using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService;
-using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Request;
-using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Response;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.ServiceModel;

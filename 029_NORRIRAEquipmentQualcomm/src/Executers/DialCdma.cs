@@ -3,9 +3,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
     using System;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
     using NORRIRA.Business;
-    using NORRIRA.Common.Qualcomm.LogCode;
     using NORRIRA.Core.Synchronization;
-    using NORRIRA.Decoder.Messages.Qualcomm.ExtendedLogPacket;
     using NORRIRA.Equipment.AT;
     using NORRIRA.Equipment.Data;
     using NORRIRA.Equipment.Framework;

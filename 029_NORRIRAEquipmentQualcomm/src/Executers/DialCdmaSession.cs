@@ -9,11 +9,11 @@ using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Services;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services.FrameLogDataModel;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Data = NORRIRA.Core.Data;
 	class DialCdmaSession : BaseDialExecuterSession
 	{
 		private readonly CallOriginationCdma callOrigination;

@@ -9,12 +9,12 @@ using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Services;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services.FrameLogDataModel;
 using NORRIRA.Equipment.Framework.InternalReports;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Data = NORRIRA.Core.Data;
 	/// <summary>
 	/// Dials through the base handset session, then waits on the synchronizer thread until the call
 	/// connects, goes idle, is cancelled or sending fails.

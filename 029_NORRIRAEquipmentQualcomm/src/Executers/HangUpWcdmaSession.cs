@@ -11,6 +11,7 @@ using System;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Data = NORRIRA.Core.Data;
 	/// <summary>
 	/// Ends a call by sending the WCDMA call-end diagnostic request, whatever mode is active.
 	/// </summary>

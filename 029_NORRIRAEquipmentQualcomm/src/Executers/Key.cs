@@ -4,6 +4,9 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 {
     public class Key
     {
+        // The volume factory names a key by its code alone: no guard time before it.
+        public Key(byte key) : this(key, false, TimeSpan.Zero) { }
+
         public Key(byte key, TimeSpan preGuard) : this(key, false, preGuard) { }
 
         public Key(byte key, bool hold, TimeSpan preGuard)

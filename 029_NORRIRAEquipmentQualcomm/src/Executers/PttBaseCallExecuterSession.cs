@@ -12,6 +12,7 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Message = NORRIRA.DataModel.Message;
 	/// <summary>
 	/// A base call executer session class
 	/// </summary>

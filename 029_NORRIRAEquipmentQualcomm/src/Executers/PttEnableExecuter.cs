@@ -1,12 +1,10 @@
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using NORRIRA.CodePlex.Utilities;
 using NORRIRA.Configuration;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Logging;
 using NORRIRA.Equipment.Qualcomm.AT;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Notification;
@@ -15,10 +13,10 @@ using NORRIRA.Services.Data;
 using NORRIRA.Services.Settings;
 using System.Collections.Generic;
 using NORRIRA.Equipment.ADB;
-using NORRIRA.Equipment.Qualcomm.DeviceInterface;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using NORRIRA.Services;
     /// <summary>
     /// The PttEnableExecuter class.
     /// </summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
-using NORRIRA.Domain.Services;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Workflow.ComponentModel;
-using NORRIRA.ApplicationLibrary;
 using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.Framework;

@@ -4,18 +4,14 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.MessageData;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.QChat.Message;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Data.At;
 using NORRIRA.Equipment.ADB;
-using NORRIRA.Services.AT;
-using NORRIRA.Services.PTT;
 using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using NORRIRA.Services;
     using NORRIRA.Services.Data;
     using NORRIRA.Services.Settings;
     using NORRIRA.IdentityRepository;

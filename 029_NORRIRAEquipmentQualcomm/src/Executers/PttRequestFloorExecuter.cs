@@ -6,6 +6,7 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using NORRIRA.Services;
     using NORRIRA.Services.Data;
     using NORRIRA.Services.Settings;
     using NORRIRA.IdentityRepository;

@@ -5,21 +5,17 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.MessageData;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Data;
-using NORRIRA.Equipment.Data.At;
 using NORRIRA.Equipment.ADB;
-using NORRIRA.Services.AT;
-using NORRIRA.Services.PTT;
 using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Message = NORRIRA.DataModel.Message;
     using NORRIRA.Services.Settings;
-    using NORRIRA.Services.AT.Commands;
     using NORRIRA.IdentityRepository;
 
     internal class PttRequestFloorExecuterSession

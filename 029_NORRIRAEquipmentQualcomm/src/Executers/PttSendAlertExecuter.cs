@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Workflow.ComponentModel;
-using NORRIRA.ApplicationLibrary;
 using NORRIRA.Business;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
@@ -14,6 +13,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Message = NORRIRA.DataModel.Message;
     public class PttSendAlertExecuter : BaseServiceExecuter<PttSendAlertSettings, PttSendAlertSessionResult>, IExecuterModule, IPttSendAlertExecuter
     {
 		#region Private Fields

@@ -10,6 +10,7 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using NORRIRA.Services;
     /// <summary>
     /// Start move to Team Call executer
     /// </summary>

@@ -1,5 +1,4 @@
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using NORRIRA.CodePlex.Diagnostics.Filters;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
@@ -17,6 +16,8 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
+    using Message = NORRIRA.DataModel.Message;
     /// <summary>
     /// SwitchedDial class.
     /// </summary>

@@ -3,7 +3,6 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.Qualcomm.Log;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Qualcomm.Executers;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;

@@ -11,6 +11,7 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Data = NORRIRA.Core.Data;
 	/// <summary>
 	/// Ends a call with the chipset call-end request for the radio technology given at
 	/// construction.

@@ -12,8 +12,6 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
     using NORRIRA.Equipment.Qualcomm.LogBuilder;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService;
-    using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Request;
-    using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Response;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Services;
     using NORRIRA.Services.Settings;

@@ -17,6 +17,7 @@ using NORRIRA.Services.SettingsModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
 	[SuppressMessage("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification = "Ignore it")]
 	public class VideoDialHandsetEmulation : BaseHandsetDial, IExecuterModule, IVideoDialExecuter
 	{

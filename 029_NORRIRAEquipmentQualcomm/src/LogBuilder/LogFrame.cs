@@ -6,8 +6,9 @@ using NORRIRA.Domain;
 
 namespace NORRIRA.Equipment.Qualcomm.LogBuilder
 {
+    using Data = NORRIRA.Core.Data;
     [Serializable]
-    public class LogFrame : DataFrame
+    public partial class LogFrame : DataFrame
     {
         /// <summary>
         /// Two-byte tags put in front of logged frames to tell request, response, internal and API

@@ -1,10 +1,10 @@
 using System;
 using NORRIRA.Core;
-using NORRIRA.Core.Utility;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// A call origination
     /// </summary>

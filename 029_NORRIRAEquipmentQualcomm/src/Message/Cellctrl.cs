@@ -7,6 +7,7 @@ using NORRIRA.Domain.Addition;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Builds the request that sets WCDMA cell barring. All instances share one static
     /// expected-reply header.

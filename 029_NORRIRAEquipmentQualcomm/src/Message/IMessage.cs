@@ -2,6 +2,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public interface IMessage
     {
         Data Request { get; }

@@ -1,10 +1,10 @@
 using NORRIRA.Core;
-using NORRIRA.Core.Utility;
 using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class IS2000Status : IMessage
     {
         private static NORRIRA.Core.Data m_message;

@@ -3,6 +3,7 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     /// <summary>
     /// Debug message level
     /// </summary>

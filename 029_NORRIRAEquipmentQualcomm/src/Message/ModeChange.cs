@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Core.MessageProcessor;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {

@@ -1,9 +1,9 @@
 using NORRIRA.Core;
-using NORRIRA.Core.Utility;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
 	/// <summary>
 	/// Represents the NORRIRA Access Class message.
 	/// </summary>

@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Core.MessageProcessor;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {

@@ -4,6 +4,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Builds the frame 75, 252, 0, 5, then a size byte, then the file name bytes. A reply is
     /// recognised by its four-byte header.

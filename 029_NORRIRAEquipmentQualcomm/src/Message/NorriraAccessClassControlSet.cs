@@ -1,13 +1,12 @@
 using NORRIRA.Core;
-using NORRIRA.Core.Utility;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.Qualcomm.Log;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Represents the NORRIRA Access Class message.
     /// </summary>

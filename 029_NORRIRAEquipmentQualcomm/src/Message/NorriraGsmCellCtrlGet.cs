@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Request for reading the GSM cell lock state. The request is only the four-byte header 75,
     /// 252, 5, 2.

@@ -8,6 +8,7 @@ using NORRIRA.Equipment.Qualcomm.Utility;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Request for setting the GSM cell lock: a header, one mode byte, and optionally a channel
     /// block.

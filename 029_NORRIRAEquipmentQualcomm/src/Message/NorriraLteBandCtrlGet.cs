@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// The request is 75, 252, 1, 4 with no payload. The set control uses 0, 4 with the same second
     /// byte.

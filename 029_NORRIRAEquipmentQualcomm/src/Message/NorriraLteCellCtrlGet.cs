@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class NorriraLteCellCtrlGet : IMessage
     {
         private const byte CmdCode = 75;

@@ -6,6 +6,7 @@ using NORRIRA.Domain.Addition;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class NorriraLteCellCtrlSet : IMessage
     {
         private const byte CmdCode = 75;

@@ -4,6 +4,7 @@ using NORRIRA.Domain.Addition;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class NorriraLteEarfcnSelectionCtrlSet : IMessage
     {
         private const byte CmdCode = 75;

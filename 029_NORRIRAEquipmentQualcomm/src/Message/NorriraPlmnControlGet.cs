@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// The request is the fixed 4 bytes 75, 252, 5, 1. The set control uses 4, 1.
     /// </summary>

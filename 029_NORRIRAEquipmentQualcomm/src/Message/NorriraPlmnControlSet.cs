@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Sends 75, 252, 4, 1, a status byte, then three GALSAREN and three MNC digit bytes. Status 0 sends
     /// no digits.

@@ -4,6 +4,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Request for setting the RAT: the header 75, 252, 0, 1 followed by the RAT as two bytes.
     /// </summary>

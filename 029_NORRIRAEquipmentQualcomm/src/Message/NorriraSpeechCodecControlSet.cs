@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Sends 75, 252, 2, 1, a codec count, then one byte per codec. Codecs {1, 2} give 75, 252, 2,
     /// 1, 2, 1, 2.

@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Request and Response are static and shared by all instances. Both hold the bytes 75, 252, 0,
     /// 0, so changing either one changes it everywhere.

@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Request for reading the WCDMA band selection. The request is only the header 75, 252, 1, 3.
     /// </summary>

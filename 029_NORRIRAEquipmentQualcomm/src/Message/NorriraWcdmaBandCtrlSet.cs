@@ -4,6 +4,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Request for setting the WCDMA band selection: the header 75, 252, 0, 3, then the band value
     /// as four bytes.

@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Request for querying barred WCDMA cells. Only the header 75, 252, 3, 3 is sent, and no reply
     /// fields are extracted here.

@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class NorriraWcdmaStayOnCellGet : IMessage
     {
         private const byte CmdCode = 75;

@@ -5,6 +5,7 @@ using NORRIRA.Domain.Addition;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class NorriraWcdmaStayOnCellSet : IMessage
     {
         private const byte CmdCode = 75;

@@ -3,6 +3,7 @@ using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class Qcdmg : IMessage
     {
         //// The AT command with no reply

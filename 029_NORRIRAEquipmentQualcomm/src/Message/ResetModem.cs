@@ -3,6 +3,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     internal class ResetModem : IMessage
     {
         private readonly Data requestMessage = new Data((byte) 0, (byte) 0, (byte) 0, (byte) 41, (byte) 0, (byte) 1);

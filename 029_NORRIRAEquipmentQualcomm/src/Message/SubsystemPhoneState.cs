@@ -1,9 +1,9 @@
 using NORRIRA.Core;
-using NORRIRA.Core.Utility;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class SubsystemPhoneState : IMessage
     {
         private static Data m_message = new Data(new byte[] { 0x4B, 0x1E, 0x02, 0x00 });

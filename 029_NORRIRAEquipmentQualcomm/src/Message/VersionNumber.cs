@@ -4,6 +4,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message
 {
+    using Data = NORRIRA.Core.Data;
     public class VersionNumber : IMessage
     {
         private static Data m_message;

@@ -1,11 +1,11 @@
 using System;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.Qualcomm.Framework.LogBuilder;
 using NORRIRA.Equipment.Qualcomm.LogBuilder;
 
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
 {
+    using Data = NORRIRA.Core.Data;
     [Serializable]
     internal class ApiLogFrame : LogFrame
     {

@@ -7,7 +7,6 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
     using NORRIRA.Core;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.DeviceManagementService.Request;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.Indication;
@@ -15,8 +14,6 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.Response;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Indication;
-    using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Request;
-    using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Response;
     
     /// <summary>
     /// Mobile station modem (MSM) interface application programming interface (API) wrapper and adapter class.

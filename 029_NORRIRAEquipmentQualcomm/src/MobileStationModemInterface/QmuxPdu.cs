@@ -4,6 +4,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     [Serializable]
     internal abstract class ServiceTransactionHeader : QmuxSdu
     {

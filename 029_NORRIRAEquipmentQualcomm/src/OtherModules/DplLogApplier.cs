@@ -8,10 +8,6 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Qualcomm.Common;
-using NORRIRA.Equipment.Qualcomm.Common.SpannedConverter;
-using NORRIRA.Equipment.Qualcomm.Common.SpannedDataStruture;
-using NORRIRA.Equipment.Qualcomm.DeviceInterface;
 using NORRIRA.Equipment.Qualcomm.Executers;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.Equipment.Qualcomm.Port;
@@ -22,6 +18,7 @@ using NORRIRA.Notification.ServiceModel;
 
 namespace NORRIRA.Equipment.Qualcomm.OtherModules
 {
+    using Message = NORRIRA.DataModel.Message;
 	/// <summary>
 	///     Apply certain DPL packet data if the device is configured to receive DPL packets
 	/// </summary>

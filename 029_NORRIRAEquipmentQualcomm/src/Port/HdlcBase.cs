@@ -9,6 +9,7 @@ using NORRIRA.Core.Trace;
 
 namespace NORRIRA.Equipment.Qualcomm.Port
 {
+    using Data = NORRIRA.Core.Data;
     public abstract class HdlcBase : IDisposableImpl, IPort
     {
         private EventHandler<EventArgs>      PortDataEvent;

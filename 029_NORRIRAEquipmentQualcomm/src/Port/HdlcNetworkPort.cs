@@ -361,7 +361,7 @@ namespace NORRIRA.Equipment.Qualcomm.Port
         ///     -or-
         ///     Port is out of data.
         /// </param>
-        protected override void OnPortData(Task<int> result)
+        protected override void OnPortData(System.Threading.Tasks.Task<int> result)
         {
             if (this.IsActivated)
             {
@@ -590,7 +590,7 @@ namespace NORRIRA.Equipment.Qualcomm.Port
         /// <returns>
         ///     A value indicating if the read was successful.
         /// </returns>
-        private bool EndRead(Task<int> result)
+        private bool EndRead(System.Threading.Tasks.Task<int> result)
         {
             bool success = true;
 

@@ -10,6 +10,7 @@ using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.OnDevice;
 
 namespace NORRIRA.Equipment.Qualcomm.Port
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Port for the Qualcomm DataLink Mediator
     /// Implementing the IPort interface but just passes the byte [] to the OdmMediator (The OdmDataLink eventualyl)

@@ -4,6 +4,7 @@ using NORRIRA.Equipment.Qualcomm.Settings;
 
 namespace NORRIRA.Equipment.Qualcomm.Port
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// This class stores log codes to be filtered as key and filter time as value
     /// </summary>

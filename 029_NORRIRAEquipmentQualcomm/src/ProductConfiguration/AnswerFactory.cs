@@ -3,14 +3,10 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using NORRIRA.Core.LogRecord;
     using NORRIRA.Core.Trace;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface;
     using NORRIRA.Equipment.Qualcomm.Executers;
     using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;
-    using NORRIRA.Equipment.Equipment.Data;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.ServiceModel.MessageProtocol;
     using Q = NORRIRA.IdentityRepository.Qualcomm;
 
     public class AnswerFactory

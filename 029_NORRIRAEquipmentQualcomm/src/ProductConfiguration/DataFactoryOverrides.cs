@@ -6,7 +6,6 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
     using System.Diagnostics.CodeAnalysis;
     using System.Globalization;
     using AT;
-    using AT.Configuration;
     using Configuration;
     using Core.Trace;
     using Data;
@@ -14,7 +13,6 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
     using DataExecuters;
     using IdentityRepository;
     using MobileStationModemInterface;
-    using NetworkBandwidth;
     using Services;
     public class DataFactoryOverrides
     {

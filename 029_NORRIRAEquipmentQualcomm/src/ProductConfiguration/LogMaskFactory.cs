@@ -18,23 +18,23 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// </summary>
         private static readonly IEnumerable<Identity> LogMaskDCapable = new List<Identity>
                                                                             {
-                                                                                Qualcomm.L50t,
-                                                                                Qualcomm.Msm8960Ims,
-                                                                                Qualcomm.M8,
-                                                                                Qualcomm.D858,
-                                                                                Qualcomm.SmG9008VOdm,
-                                                                                Qualcomm.SmN9008V,
-                                                                                Qualcomm.GtI9158V,
-                                                                                Qualcomm.SmN9100,
-                                                                                Qualcomm.SmN9100Odm,
-                                                                                Qualcomm.Msm8960,
-                                                                                Qualcomm.SmG9008V,
-                                                                                Qualcomm.iPhone6,
-                                                                                Qualcomm.iPhone6S,
-                                                                                Qualcomm.iPhone5,
-                                                                                Qualcomm.M811,
-                                                                                Qualcomm.GtN7108D,
-                                                                                Qualcomm.GtI9308D
+                                                                                IdentityRepository.Qualcomm.L50t,
+                                                                                IdentityRepository.Qualcomm.Msm8960Ims,
+                                                                                IdentityRepository.Qualcomm.M8,
+                                                                                IdentityRepository.Qualcomm.D858,
+                                                                                IdentityRepository.Qualcomm.SmG9008VOdm,
+                                                                                IdentityRepository.Qualcomm.SmN9008V,
+                                                                                IdentityRepository.Qualcomm.GtI9158V,
+                                                                                IdentityRepository.Qualcomm.SmN9100,
+                                                                                IdentityRepository.Qualcomm.SmN9100Odm,
+                                                                                IdentityRepository.Qualcomm.Msm8960,
+                                                                                IdentityRepository.Qualcomm.SmG9008V,
+                                                                                IdentityRepository.Qualcomm.iPhone6,
+                                                                                IdentityRepository.Qualcomm.iPhone6S,
+                                                                                IdentityRepository.Qualcomm.iPhone5,
+                                                                                IdentityRepository.Qualcomm.M811,
+                                                                                IdentityRepository.Qualcomm.GtN7108D,
+                                                                                IdentityRepository.Qualcomm.GtI9308D
                                                                             };
 
         /// <summary>

@@ -3,12 +3,10 @@ using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.Equipment.Qualcomm.Requests;
-using NORRIRA.Equipment.Qualcomm.Services;
 using NORRIRA.Equipment.Qualcomm.Settings;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Qualcomm.Commands;
 
 namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
 {

@@ -1,5 +1,4 @@
 using NORRIRA.Domain;
-using NORRIRA.Domain.Configuration;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.Qualcomm.Settings;

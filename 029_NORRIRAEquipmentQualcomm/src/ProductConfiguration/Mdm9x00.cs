@@ -3,7 +3,6 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
     using NORRIRA.Configuration;
 	using NORRIRA.Decoder.Messages.Qualcomm;
 	using NORRIRA.Domain;
-	using NORRIRA.Domain.DataManager;
 	using NORRIRA.Domain.Notification;
 	using NORRIRA.Domain.ServiceModel;
 	using NORRIRA.Equipment.ADB;
@@ -14,7 +13,6 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.ServiceModel;
 	using NORRIRA.ServiceModel.Settings;
-    using NORRIRA.Configuration.ConfigurationManagement;
 using NORRIRA.Equipment.Qualcomm.Settings;
 
     /// <summary>

@@ -4,6 +4,8 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
+using NORRIRA.Equipment.Data;
+using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Qualcomm.Executers;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;

@@ -4,8 +4,6 @@ using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Qualcomm.Addtion;
-using NORRIRA.Equipment.Qualcomm.Const;
 using NORRIRA.Equipment.Qualcomm.Message;
 using NORRIRA.Equipment.Qualcomm.Port;
 using NORRIRA.Equipment.Qualcomm.Requests;

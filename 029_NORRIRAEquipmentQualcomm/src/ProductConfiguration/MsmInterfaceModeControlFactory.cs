@@ -68,8 +68,8 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         private MsmInterfaceModeControlFactory()
         {
             creatorDictionary = new Dictionary<Identity, Creator>();
-            creatorDictionary.Add(Qualcomm.MC7710, () => new MsmInterfaceModeSierraAddition(Strings.MsmInterfaceModeControl, Strings.MsmInterfaceModeControlAdded1xRttOverwritten));
-            creatorDictionary.Add(Qualcomm.MC7710QMI, () => new MsmInterfaceModeSierraAddition(Strings.MsmInterfaceModeControl, Strings.MsmInterfaceModeControlAdded1xRttOverwritten));
+            creatorDictionary.Add(IdentityRepository.Qualcomm.MC7710, () => new MsmInterfaceModeSierraAddition(Strings.MsmInterfaceModeControl, Strings.MsmInterfaceModeControlAdded1xRttOverwritten));
+            creatorDictionary.Add(IdentityRepository.Qualcomm.MC7710QMI, () => new MsmInterfaceModeSierraAddition(Strings.MsmInterfaceModeControl, Strings.MsmInterfaceModeControlAdded1xRttOverwritten));
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
 {
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
-    using ArcAdditions;
     using IdentityRepository;
     using NORRIRA.Equipment.Qualcomm.Additions;
     using PlmnControlArcAddition = NORRIRA.Equipment.Qualcomm.Additions.PlmnControlArcAddition;

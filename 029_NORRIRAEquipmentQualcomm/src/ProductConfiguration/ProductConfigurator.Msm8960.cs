@@ -1,7 +1,6 @@
 using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.Qualcomm.Settings;
-using NORRIRA.Equipment.Qualcomm.Task;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Qualcomm.Requests;

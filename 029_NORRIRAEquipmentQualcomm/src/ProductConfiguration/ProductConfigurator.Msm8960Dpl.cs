@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Messages;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.Qualcomm.Settings;
-using NORRIRA.Equipment.Qualcomm.Task;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Event;
 

@@ -45,8 +45,8 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         internal PttFactory()
         {
             creatorDictionary = new Dictionary<Identity, Creator>();
-            creatorDictionary.Add(Qualcomm.XT603, AdmiralExecuters);
-            creatorDictionary.Add(Qualcomm.E6710, TorqueExecuters);
+            creatorDictionary.Add(IdentityRepository.Qualcomm.XT603, AdmiralExecuters);
+            creatorDictionary.Add(IdentityRepository.Qualcomm.E6710, TorqueExecuters);
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class LogMaskSettingsLogMask1Generic : LogMaskSettingsBase

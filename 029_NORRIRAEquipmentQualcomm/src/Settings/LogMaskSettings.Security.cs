@@ -8,6 +8,7 @@ using NORRIRA.Domain.License;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
 	/// <summary>
 	/// Represents a collection of application settings. 
 	/// </summary>

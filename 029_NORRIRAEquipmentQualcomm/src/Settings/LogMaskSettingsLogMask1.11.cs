@@ -8,6 +8,7 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     public abstract partial class LogMaskSettingsLogMask1 : LogMaskSettingsLogMask1Generic
     {
         [LocalizedCategory("LogsCategory", typeof(Resources))]

@@ -6,9 +6,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
-    [Serializable()]
-    [RadioTechnologyLicense(RadioTechnology.Qualcomm)]
-    [SettingsProvider(typeof(NORRIRA.Configuration.PersistentSettingsProvider))]
+    // (The class attributes stand once, on LogMaskSettingsLogMask1.cs.)
     public abstract partial class LogMaskSettingsLogMask1 : LogMaskSettingsLogMask1Generic
     {
         [global::NORRIRA.Configuration.LocalizedCategoryAttribute("LogsCategory", typeof(global::NORRIRA.Equipment.Qualcomm.Properties.Resources))]

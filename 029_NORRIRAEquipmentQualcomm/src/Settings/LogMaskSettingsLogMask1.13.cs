@@ -10,13 +10,12 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     /// <summary>
     /// Represents a group of properties of LogMask1.
     /// </summary>
     /// <seealso cref="System.Configuration.ApplicationSettingsBase" />
-    [Serializable]
-    [RadioTechnologyLicenseAttribute(RadioTechnology.CDMA1x)]
-    [SettingsProvider(typeof(PersistentSettingsProvider))]
+    // (The class attributes stand once, on LogMaskSettingsLogMask1.cs.)
     public abstract partial class LogMaskSettingsLogMask1 : LogMaskSettingsLogMask1Generic
     {
         /// <summary>

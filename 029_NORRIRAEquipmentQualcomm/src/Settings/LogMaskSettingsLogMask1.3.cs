@@ -8,8 +8,8 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     using NORRIRA.Equipment.Qualcomm.Properties;
     using NORRIRA.IdentityRepository;
 
-    [SettingsProvider(typeof(PersistentSettingsProvider)), RadioTechnologyLicense(RadioTechnology.Bluetooth), Serializable]
-    public abstract class LogMaskSettingsLogMask1 : LogMaskSettingsLogMask1Generic
+    // (The class attributes stand once, on LogMaskSettingsLogMask1.cs.)
+    public abstract partial class LogMaskSettingsLogMask1 : LogMaskSettingsLogMask1Generic
     {
         [Browsable(false), UserScopedSetting, LocalizedCategory("LogsCategory", typeof(Resources)), TypeConverter(typeof(EnumDescriptionConverter)), LocalizedDisplayName("BluetoothL2capName", typeof(Resources)), LocalizedDescription("BluetoothL2capDescription", typeof(Resources))]
         public LogState BluetoothL2cap

@@ -3,10 +3,6 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
 	using System.ComponentModel;
 	using System.Configuration;
 	using System.Diagnostics.CodeAnalysis;
-	using NORRIRA.Common.Qualcomm.LogMask;
-	using NORRIRA.Common.Qualcomm.LogMask.Gsm;
-	using NORRIRA.Common.Qualcomm.LogMask.Lte;
-	using NORRIRA.Common.Qualcomm.LogMask.Umts;
 	using NORRIRA.Configuration;
 	using NORRIRA.Domain.License;
 	using NORRIRA.Equipment.Qualcomm.Properties;

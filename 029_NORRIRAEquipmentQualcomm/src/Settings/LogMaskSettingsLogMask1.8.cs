@@ -16,18 +16,15 @@ namespace NORRIRA.Equipment.Qualcomm.Settings {
     using NORRIRA.Equipment.DeviceManager;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Equipment.Pesq;
-    using NORRIRA.Equipment.Pesq.ViewModel;
     using NORRIRA.Equipment.Qualcomm;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface;
     using NORRIRA.Equipment.Qualcomm.Properties;
     using NORRIRA.Equipment.QualityMeasurement;
-    using NORRIRA.Equipment.Receiver;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement.Event;
     using NORRIRA.Notification;
 
-    [NORRIRA.Domain.License.RadioTechnologyLicense(NORRIRA.IdentityRepository.RadioTechnology.LTE), Serializable, SettingsProvider(typeof(NORRIRA.Configuration.PersistentSettingsProvider))]
-    public abstract class LogMaskSettingsLogMask1 : LogMaskSettingsLogMask1Generic {
+    // (The class attributes stand once, on LogMaskSettingsLogMask1.cs.)
+    public abstract partial class LogMaskSettingsLogMask1 : LogMaskSettingsLogMask1Generic {
         [TypeConverter(typeof(EnumDescriptionConverter)), UserScopedSetting, Browsable(false), LocalizedDescription("QtvAVSyncInformationDescription", typeof(Resources)), LocalizedDisplayName("QtvAVSyncInformationName", typeof(Resources)), LocalizedCategory("LogsCategory", typeof(Resources))]
         public LogMaskSettingsBase.LogState QtvAVSyncInformation {
             get {

@@ -8,10 +8,8 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     using NORRIRA.Configuration;
     using NORRIRA.Equipment.Qualcomm.Properties;
 
-    [Serializable()]
-    [RadioTechnologyLicense(RadioTechnology.GSM), 
-     SettingsProvider(typeof(PersistentSettingsProvider))]
-    public abstract class LogMaskSettingsLogMask1 :
+    // (The class attributes stand once, on LogMaskSettingsLogMask1.cs.)
+    public abstract partial class LogMaskSettingsLogMask1 :
                                 LogMaskSettingsLogMask1Generic
     {
         #region public properties

@@ -8,10 +8,11 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     [global::System.Serializable()]
     [global::System.Configuration.SettingsProvider(typeof(global::NORRIRA.Configuration.PersistentSettingsProvider))]
     [RadioTechnologyLicense(RadioTechnology.CdmaEvdo)]
-    public abstract class LogMaskSettingsLogMask1
+    public abstract partial class LogMaskSettingsLogMask1
        : LogMaskSettingsLogMask1Generic
     {
 

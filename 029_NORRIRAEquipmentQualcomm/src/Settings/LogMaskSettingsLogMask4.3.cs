@@ -1,7 +1,8 @@
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
     using System.ComponentModel;
-    using System.Configuration;    
+    using System.Configuration;
+    using Configuration = NORRIRA.Configuration;    
     using System.Diagnostics.CodeAnalysis;
     using Resources = Properties.Resources;
 

@@ -14,9 +14,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         /// <summary>Gets or sets the display policy for HsDschHarqStatisticsLogPacket information</summary>
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("HsDschHarqStatisticsLogPacketName", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("HsDschHarqStatisticsLogPacketDescription", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("HsDschHarqStatisticsLogPacketName", typeof(Properties.Resources))]
+        [LocalizedDescription("HsDschHarqStatisticsLogPacketDescription", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState HsDschHarqStatisticsLogPacket
         {
@@ -34,9 +34,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         [TypeConverter(typeof(EnumDescriptionConverter))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("UlHsDpcchInformationLogPacketName", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("UlHsDpcchInformationLogPacketDescription", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("UlHsDpcchInformationLogPacketName", typeof(Properties.Resources))]
+        [LocalizedDescription("UlHsDpcchInformationLogPacketDescription", typeof(Properties.Resources))]
         public LogState UlHsDpcchInformationLogPacket
         {
             get
@@ -53,9 +53,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         [TypeConverter(typeof(EnumDescriptionConverter))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("UlHsDpcchDebugLogPacketName", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("UlHsDpcchDebugLogPacketDescription", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("UlHsDpcchDebugLogPacketName", typeof(Properties.Resources))]
+        [LocalizedDescription("UlHsDpcchDebugLogPacketDescription", typeof(Properties.Resources))]
         public LogState UlHsDpcchDebugLogPacket
         {
             get
@@ -71,9 +71,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         /// <summary>Gets or sets the display policy for WcdmaTbSetStatusCrcPacketVersion2 information</summary>
         [Browsable(false)]
         [UserScopedSetting]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("WcdmaTbSetStatusCrcPacketVersion2Name", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("WcdmaTbSetStatusCrcPacketVersion2Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("WcdmaTbSetStatusCrcPacketVersion2Name", typeof(Properties.Resources))]
+        [LocalizedDescription("WcdmaTbSetStatusCrcPacketVersion2Description", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState WcdmaTbSetStatusCrcPacketVersion2
         {
@@ -91,9 +91,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         [TypeConverter(typeof(EnumDescriptionConverter))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("HsDecodeStatusLogPacketVersion2Name", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("HsDecodeStatusLogPacketVersion2Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("HsDecodeStatusLogPacketVersion2Name", typeof(Properties.Resources))]
+        [LocalizedDescription("HsDecodeStatusLogPacketVersion2Description", typeof(Properties.Resources))]
         public LogState HsDecodeStatusLogPacketVersion2
         {
             get
@@ -107,11 +107,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for MacHsConfigurationLogPacket information</summary>
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedDisplayName("MacHsConfigurationLogPacketName", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("MacHsConfigurationLogPacketDescription", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("MacHsConfigurationLogPacketName", typeof(Properties.Resources))]
+        [LocalizedDescription("MacHsConfigurationLogPacketDescription", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState MacHsConfigurationLogPacket
         {
@@ -128,9 +128,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         /// <summary>Gets or sets the display policy for MacHsHeadersLogPacket information</summary>
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("MacHsHeadersLogPacketName", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("MacHsHeadersLogPacketDescription", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("MacHsHeadersLogPacketName", typeof(Properties.Resources))]
+        [LocalizedDescription("MacHsHeadersLogPacketDescription", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState MacHsHeadersLogPacket
         {
@@ -145,11 +145,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for MacHsStatusLogPacket information</summary>
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting]
-        [LocalizedDisplayName("MacHsStatusLogPacketName", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("MacHsStatusLogPacketDescription", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("MacHsStatusLogPacketName", typeof(Properties.Resources))]
+        [LocalizedDescription("MacHsStatusLogPacketDescription", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState MacHsStatusLogPacket
         {
@@ -165,11 +165,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
 
         /// <summary>Gets or sets the display policy for MacHsResetLogPacket information</summary>
         [TypeConverter(typeof(EnumDescriptionConverter))]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("MacHsResetLogPacketName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("MacHsResetLogPacketName", typeof(Properties.Resources))]
         [Browsable(false)]
         [UserScopedSetting]
-        [LocalizedDescription("MacHsResetLogPacketDescription", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDescription("MacHsResetLogPacketDescription", typeof(Properties.Resources))]
         public LogState MacHsResetLogPacket
         {
             get
@@ -184,10 +184,10 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
 
         /// <summary>Gets or sets the display policy for WcdmaListSearchVer6 information</summary>
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
         [UserScopedSetting]
-        [LocalizedDisplayName("WcdmaListSearchVer6Name", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("WcdmaListSearchVer6Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("WcdmaListSearchVer6Name", typeof(Properties.Resources))]
+        [LocalizedDescription("WcdmaListSearchVer6Description", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState WcdmaListSearchVer6
         {
@@ -202,12 +202,12 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for MacHsConfigurationLogPacketVersion2 information</summary>
-        [LocalizedDisplayName("MacHsConfigurationLogPacketVersion2Name", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("MacHsConfigurationLogPacketVersion2Name", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("MacHsConfigurationLogPacketVersion2Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("MacHsConfigurationLogPacketVersion2Description", typeof(Properties.Resources))]
         public LogState MacHsConfigurationLogPacketVersion2
         {
             get
@@ -221,11 +221,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for HsDschHarqStatisticsLogPacketVersion2 information</summary>
-        [LocalizedDisplayName("HsDschHarqStatisticsLogPacketVersion2Name", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("HsDschHarqStatisticsLogPacketVersion2Name", typeof(Properties.Resources))]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
         [UserScopedSetting]
-        [LocalizedDescription("HsDschHarqStatisticsLogPacketVersion2Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDescription("HsDschHarqStatisticsLogPacketVersion2Description", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState HsDschHarqStatisticsLogPacketVersion2
         {
@@ -240,12 +240,12 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for HsDecodeStatusLogPacketWithDataVersion3 information</summary>
-        [LocalizedDisplayName("HsDecodeStatusLogPacketWithDataVersion3Name", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("HsDecodeStatusLogPacketWithDataVersion3Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("HsDecodeStatusLogPacketWithDataVersion3Name", typeof(Properties.Resources))]
+        [LocalizedDescription("HsDecodeStatusLogPacketWithDataVersion3Description", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
         public LogState HsDecodeStatusLogPacketWithDataVersion3
         {
             get
@@ -259,11 +259,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for HsdpaConfigurationLogPacketVersion2 information</summary>
-        [LocalizedDisplayName("HsdpaConfigurationLogPacketVersion2Name", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("HsdpaConfigurationLogPacketVersion2Name", typeof(Properties.Resources))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("HsdpaConfigurationLogPacketVersion2Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("HsdpaConfigurationLogPacketVersion2Description", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState HsdpaConfigurationLogPacketVersion2
         {
@@ -278,11 +278,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for MacRenbebexReassemblyLogPacket information</summary>
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedDisplayName("MacRenbebexReassemblyLogPacketName", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("MacRenbebexReassemblyLogPacketDescription", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("MacRenbebexReassemblyLogPacketName", typeof(Properties.Resources))]
+        [LocalizedDescription("MacRenbebexReassemblyLogPacketDescription", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState MacRenbebexReassemblyLogPacket
         {
@@ -297,11 +297,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for WcdmaTemporalAnalysisVersion2 information</summary>
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedDisplayName("WcdmaTemporalAnalysisVersion2Name", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("WcdmaTemporalAnalysisVersion2Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDisplayName("WcdmaTemporalAnalysisVersion2Name", typeof(Properties.Resources))]
+        [LocalizedDescription("WcdmaTemporalAnalysisVersion2Description", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState WcdmaTemporalAnalysisVersion2
         {
@@ -316,11 +316,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
 
         /// <summary>Gets or sets the display policy for UlHsDpcchInformationLogPacketV2 information</summary>
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("UlHsDpcchInformationLogPacketV2Name", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("UlHsDpcchInformationLogPacketV2Name", typeof(Properties.Resources))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedDescription("UlHsDpcchInformationLogPacketV2Description", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedDescription("UlHsDpcchInformationLogPacketV2Description", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         public LogState UlHsDpcchInformationLogPacketV2
         {

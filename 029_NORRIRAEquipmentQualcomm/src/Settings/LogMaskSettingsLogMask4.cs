@@ -8,9 +8,10 @@ using IdentityRepository = NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     [Serializable]
     [RadioTechnologyLicense(IdentityRepository.RadioTechnology.Wcdma)]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
 
     public abstract partial class LogMaskSettingsLogMask4 : LogMaskSettingsBase

@@ -7,11 +7,8 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     using NORRIRA.IdentityRepository;
     using System.ComponentModel;
 
-    [System.Serializable]
-    [SettingsProvider(typeof(PersistentSettingsProvider))]
-    [RadioTechnologyLicense(RadioTechnology.Gsm)]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public abstract class LogMaskSettingsLogMask5 : LogMaskSettingsBase
+    // (The class attributes stand once, on LogMaskSettingsLogMask5.cs.)
+    public abstract partial class LogMaskSettingsLogMask5 : LogMaskSettingsBase
     {
 
         #region GSM

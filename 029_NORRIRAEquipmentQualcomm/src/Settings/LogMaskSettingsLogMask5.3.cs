@@ -9,8 +9,8 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     using NORRIRA.Equipment.Qualcomm.Properties;
     using NORRIRA.IdentityRepository;
 
-    [SettingsProvider(typeof(PersistentSettingsProvider)), Serializable, LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)), RadioTechnologyLicense(RadioTechnology.GsmGprs)]
-    public abstract class LogMaskSettingsLogMask5 : LogMaskSettingsBase
+    // (The class attributes stand once, on LogMaskSettingsLogMask5.cs.)
+    public abstract partial class LogMaskSettingsLogMask5 : LogMaskSettingsBase
     {
         [UserScopedSetting]
         [Browsable(false)]

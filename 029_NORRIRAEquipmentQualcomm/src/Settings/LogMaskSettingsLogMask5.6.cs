@@ -9,11 +9,8 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
-	[RadioTechnologyLicense (RadioTechnology.Qualcomm)]
-	[Serializable]
-	[SettingsProvider (typeof(PersistentSettingsProvider))]
-	[LicenseProvider (typeof(LicenseProvider))]
-	public abstract class LogMaskSettingsLogMask5 : LogMaskSettingsBase
+    // (The class attributes stand once, on LogMaskSettingsLogMask5.cs.)
+	public abstract partial class LogMaskSettingsLogMask5 : LogMaskSettingsBase
 	{
 		[LocalizedCategory ("EventsCategory", typeof(Properties.Resources))]
 		[LocalizedDisplayName ("QualcommGprsLinkFailureEventName", typeof(Properties.Resources))]

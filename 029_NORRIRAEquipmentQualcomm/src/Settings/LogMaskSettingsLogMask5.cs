@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     using NORRIRA.IdentityRepository;
 
     [Serializable, RadioTechnologyLicense(RadioTechnology.GSM), LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)), SettingsProvider(typeof(PersistentSettingsProvider))]
-    public abstract class LogMaskSettingsLogMask5 : LogMaskSettingsBase
+    public abstract partial class LogMaskSettingsLogMask5 : LogMaskSettingsBase
     {
         [UserScopedSetting, Browsable(false), LocalizedCategory("LogsCategory", typeof(Resources)), LocalizedDisplayName("GsmAfcAdjustName", typeof(Resources)), LocalizedDescription("GsmAfcAdjustDescription", typeof(Resources)), TypeConverter(typeof(EnumDescriptionConverter))]
         public LogMaskSettingsBase.LogState GsmAfcAdjust

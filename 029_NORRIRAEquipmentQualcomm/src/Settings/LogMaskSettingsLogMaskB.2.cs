@@ -5,6 +5,7 @@ using NORRIRA.Equipment.Qualcomm.Properties;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     public partial class LogMaskSettingsLogMaskB : LogMaskSettingsBase
     {
         [Browsable(true)]

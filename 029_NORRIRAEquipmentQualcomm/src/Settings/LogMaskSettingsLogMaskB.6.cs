@@ -13,11 +13,12 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     public partial class LogMaskSettingsLogMaskB : LogMaskSettingsBase
     {
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommLteMl1EmbmsConfigDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommLteMl1EmbmsConfigName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommLteMl1EmbmsConfigDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommLteMl1EmbmsConfigName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -27,9 +28,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommLteMl1EmbmsConfig] = value; }
         }
 
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommLteMlaPmchResultsStatisticsDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommLteMlaPmchResultsStatisticsName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommLteMlaPmchResultsStatisticsDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommLteMlaPmchResultsStatisticsName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -39,9 +40,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommLteMlaPmchResultsStatistics] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommEmbmsQosWarningIndicationEventDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommEmbmsQosWarningIndicationEventName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommEmbmsQosWarningIndicationEventDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommEmbmsQosWarningIndicationEventName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -51,9 +52,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommEmbmsQosWarningIndicationEvent] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommEmbmsActTmgiListIndicationDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommEmbmsActTmgiListIndicationName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommEmbmsActTmgiListIndicationDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommEmbmsActTmgiListIndicationName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -63,9 +64,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommEmbmsActTmgiListIndication] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommEmbmsAvailableTmgiListIndicationDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommEmbmsAvailableTmgiListIndicationName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommEmbmsAvailableTmgiListIndicationDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommEmbmsAvailableTmgiListIndicationName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -75,9 +76,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommEmbmsAvailableTmgiListIndication] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommEmbmsMcchChangeNotificationDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommEmbmsMcchChangeNotificationName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommEmbmsMcchChangeNotificationDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommEmbmsMcchChangeNotificationName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -87,9 +88,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommEmbmsMcchChangeNotification] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommLteSCellConfigurationDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommLteSCellConfigurationName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommLteSCellConfigurationDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommLteSCellConfigurationName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -99,9 +100,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommLteSCellConfiguration] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommLteSCellActivationDeactivationDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommLteSCellActivationDeactivationName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommLteSCellActivationDeactivationDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommLteSCellActivationDeactivationName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -111,9 +112,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommLteSCellActivationDeactivation] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommLteSCellDeactivationTimerExpiryDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommLteSCellDeactivationTimerExpiryName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommLteSCellDeactivationTimerExpiryDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommLteSCellDeactivationTimerExpiryName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -123,9 +124,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommLteSCellDeactivationTimerExpiry] = value; }
         }
         
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommEmbmsAvailableSaiListIndicationDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommEmbmsAvailableSaiListIndicationName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommEmbmsAvailableSaiListIndicationDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommEmbmsAvailableSaiListIndicationName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -135,9 +136,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommEmbmsAvailableSaiListIndication] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommEmbmsInterestIndicationDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommEmbmsInterestIndicationName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommEmbmsInterestIndicationDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommEmbmsInterestIndicationName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -147,9 +148,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommEmbmsInterestIndication] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommEmbmsSignalStrengthReportingDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommEmbmsSignalStrengthReportingName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommEmbmsSignalStrengthReportingDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommEmbmsSignalStrengthReportingName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -159,9 +160,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommEmbmsSignalStrengthReporting] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommLteRrcCampedCellStatusEventDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommLteRrcCampedCellStatusEventName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommLteRrcCampedCellStatusEventDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommLteRrcCampedCellStatusEventName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -171,9 +172,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommLteRrcCampedCellStatusEvent] = value; }
         }
 
-        [LocalizedCategory("EventsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("QualcommLteRrcMcchChangeNotificationExternalEarfcnDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("QualcommLteRrcMcchChangeNotificationExternalEarfcnName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("EventsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("QualcommLteRrcMcchChangeNotificationExternalEarfcnDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("QualcommLteRrcMcchChangeNotificationExternalEarfcnName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]

@@ -8,6 +8,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
 	public partial class LogMaskSettingsLogMaskB : LogMaskSettingsBase
 	{
 		[Browsable(true)]

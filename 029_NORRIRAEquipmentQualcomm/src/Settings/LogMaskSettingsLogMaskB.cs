@@ -8,6 +8,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     /// <summary>
     /// LogMaskSettingsLogMaskB class.
     /// Contains Qualcomm log masks.

@@ -14,6 +14,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [RadioTechnologyLicense(RadioTechnology.Iden)]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
@@ -33,9 +34,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         }
         #endregion
 
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("LteMl1TddConfigurationDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("LteMl1TddConfigurationName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("LteMl1TddConfigurationDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("LteMl1TddConfigurationName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -46,9 +47,9 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.LteMl1TddConfiguration] = value; }
         }
 
-        [LocalizedCategory("LogsCategory", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDescription("LteMl1TddAckNakReportDescription", typeof(Qualcomm.Properties.Resources))]
-        [LocalizedDisplayName("LteMl1TddAckNakReportName", typeof(Qualcomm.Properties.Resources))]
+        [LocalizedCategory("LogsCategory", typeof(Properties.Resources))]
+        [LocalizedDescription("LteMl1TddAckNakReportDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("LteMl1TddAckNakReportName", typeof(Properties.Resources))]
         [Browsable(true)]
         [UserScopedSetting()]
         [TypeConverter(typeof(EnumDescriptionConverter))]

@@ -14,7 +14,7 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     /// Log mask settings for Msm6275/6280
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class LogMaskSettingsMsm6275LogMask7 : LogMaskSettingsLogMask7
     {

@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     /// Log mask settings for Msm6500
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [RadioTechnologyLicense(RadioTechnology.CDMA)]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class LogMaskSettingsMsm65x0LogMask1 : LogMaskSettingsLogMask1

@@ -3,7 +3,6 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     using System;
     using System.ComponentModel;
     using System.Configuration;
-    using NORRIRA.Common.Qualcomm.Log;
     using NORRIRA.Configuration;
     using NORRIRA.Domain.License;
     using NORRIRA.Equipment.Qualcomm.Properties;

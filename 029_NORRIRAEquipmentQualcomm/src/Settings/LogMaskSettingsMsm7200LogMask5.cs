@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     /// <summary>
     /// Unlike the LogMask7 settings, this type also requires the CDMA radio technology licence.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProvider)),     SettingsProvider(typeof(PersistentSettingsProvider)),
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)),     SettingsProvider(typeof(PersistentSettingsProvider)),
      RadioTechnologyLicense(RadioTechnology.CDMA),
      Serializable]
     public class LogMaskSettingsMsm7200LogMask5 : LogMaskSettingsLogMask5

@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     /// <summary>
     /// No radio technology licence applies here, only the general licence provider.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProvider)),     SettingsProvider(typeof(PersistentSettingsProvider)),
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)),     SettingsProvider(typeof(PersistentSettingsProvider)),
      Serializable]
     public class LogMaskSettingsMsm7200LogMask7 : LogMaskSettingsLogMask7
     {	        

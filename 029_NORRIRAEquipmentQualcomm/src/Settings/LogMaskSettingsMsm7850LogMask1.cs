@@ -10,6 +10,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
 	/// <summary>
 	///LogMask settings for this device
 	/// </summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
 {
     [Serializable()]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [RadioTechnologyLicenseAttribute(RadioTechnology.LTE)]
     public class LogMaskSettingsMsm8960LogMask1Dpl : LogMaskSettingsMsm6800LogMask1
     {

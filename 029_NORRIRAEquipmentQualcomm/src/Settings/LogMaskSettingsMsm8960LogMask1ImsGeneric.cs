@@ -9,6 +9,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Settings
 {
+    using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
 	[Serializable]
 	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	[System.Configuration.SettingsProvider(typeof(PersistentSettingsProvider))]

@@ -12,6 +12,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Utility
 {
+    using Data = NORRIRA.Core.Data;
     class DplLogHelper
     {
         private readonly NORRIRA.IdentityRepository.Identity productIdentity;

@@ -8,6 +8,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Utility
 {
+    using Data = NORRIRA.Core.Data;
     internal static class SettingsHelper
     {
         /// <summary>

@@ -13,6 +13,10 @@ namespace NORRIRA.Equipment.OnDevice.Additions
     [CLSCompliant(false)]
     public abstract class AdditionBase
     {
+        // The message type of a response, as the data link names it (MessageTypeResponse); GenericOnDeviceMessage
+        // names no types, so the check reads the number.
+        private const byte MessageTypeResult = 2;
+
         private readonly ushort operationId;
         private readonly ServiceId serviceId;
 
@@ -47,7 +51,7 @@ namespace NORRIRA.Equipment.OnDevice.Additions
                                                       {
                                                           return;
                                                       }
-                                                      if (result.MessageType == GenericOnDeviceMessage.Type.Result)
+                                                      if (result.MessageType == MessageTypeResult)
                                                       {
                                                           success = true;
                                                       }

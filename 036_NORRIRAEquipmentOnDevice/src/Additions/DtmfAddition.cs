@@ -46,6 +46,12 @@ namespace NORRIRA.Equipment.OnDevice.Additions
             get { return AdditionPriority.MustHaveDesired; }
         }
 
+        // It stood nowhere: the channel adds it when the call control service has the DTMF operation (0x16).
+        public DtmfAddition(IOnDeviceChannel channel)
+            : base(channel, ServiceId.CallControl, 0x16)
+        {
+        }
+
         public static bool AdditionSupported(IOnDeviceChannel channel)
         {
             return OperationSupported(channel, ServiceId.CallControl, 0x16);

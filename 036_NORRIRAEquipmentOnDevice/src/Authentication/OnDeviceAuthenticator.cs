@@ -13,6 +13,12 @@ namespace NORRIRA.Equipment.OnDevice.Authentication
 
         private readonly ITracer tracer;
 
+        // It stood nowhere: the data link creates it with its tracer.
+        public OnDeviceAuthenticator(ITracer tracer)
+        {
+            this.tracer = tracer;
+        }
+
         public byte[] SignChallenge(byte[] challenge)
         {
             if (challenge.Length <= 0)

@@ -7,20 +7,14 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.DataModel;
 using NORRIRA.DataReduction;
 using NORRIRA.Decoder;
-using NORRIRA.Decoder.Shared.Messages;
-using NORRIRA.Domain.EventArg;
-using NORRIRA.Domain.Logging;
 using NORRIRA.Equipment.ADB;
-using NORRIRA.Equipment.Domain.EventArg;
 using NORRIRA.Equipment.OnDevice.Adb;
 using NORRIRA.Equipment.OnDevice.Configuration;
 using NORRIRA.Equipment.OnDevice.Messages;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
-using NORRIRA.Services.Model;
-using NORRIRA.Services.Model.Device;
-using NORRIRA.Services.Model.MessageSubscription;
-using ControllerTraceSource = NORRIRA.Domain.Logging.ControllerTraceSource;
+using NORRIRA.Core.Trace;
+using NORRIRA.Equipment.Framework;
 using DataFrame = NORRIRA.DataModel.DataFrame;
 
 namespace NORRIRA.Equipment.OnDevice.DataLinks
@@ -49,6 +43,30 @@ namespace NORRIRA.Equipment.OnDevice.DataLinks
         /// </summary>
         /// <param name="action">Input action</param>
         /// <returns>Determine if action exists</returns>
+        // It stood nowhere: written from its caller (OnDeviceAdbChannelDescriptor.CreateDataLink) and the members above.
+        // A free host port is taken from the supervisor and forwarded by ADB to the ODM port on the device; the link then
+        // talks TCP to this machine's end of the forward. The device's key actions are read from its configuration.
+        public AdbDataLink(string androidSerialNumber, IPPort odmPort, IFramer framer, Identity modelIdentity, IAdbWrapper adbWrapper, ITracer tracer)
+            : this(androidSerialNumber, IpPortSupervisor.Instance.Allocate(), odmPort, framer, modelIdentity, adbWrapper, tracer)
+        {
+        }
+
+        private AdbDataLink(string androidSerialNumber, IPPort hostPort, IPPort odmPort, IFramer framer, Identity modelIdentity, IAdbWrapper adbWrapper, ITracer tracer)
+            : base(hostPort != null ? new TcpPortLayer(Localhost, hostPort.Port) : null, framer, modelIdentity, tracer)
+        {
+            this.deviceInstance = androidSerialNumber;
+            this.hostPort = hostPort;
+            this.adbWrapper = adbWrapper;
+            this.adbActions = new Dictionary<AdbAction, string>();
+
+            if (hostPort != null && odmPort != null && adbWrapper != null)
+            {
+                adbWrapper.Forward(androidSerialNumber, "tcp:" + hostPort.Port, "tcp:" + odmPort.Port);
+            }
+
+            this.UpdateAdbActions(modelIdentity);
+        }
+
         public bool HasAction(AdbAction action)
         {
             return this.adbActions.ContainsKey(action);

@@ -123,7 +123,7 @@ namespace NORRIRA.Equipment.OnDevice.DataLinks
         public DataLink(IPortLayer portLayer, IFramer framer, Identity modelIdentity, ITracer tracer = null)
         {
             this.framer = Enforce.ArgumentNotNull(framer, "framer");
-            Tracer = tracer ?? new TracerWithContext(TraceCategory.OdmDataFlow);
+            Tracer = tracer ?? new TracerWithContext(TraceCategory.OdmDataFlow, string.Empty, 0);
 
             dataContextSynchronizer = new Synchronizer("OnDeviceDatalink");
             dataContextSynchronizer.Start();

@@ -19,6 +19,7 @@ using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.Equipment.OnDevice.Executers
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary> An activate executer session. </summary>
 	internal class ActivateExecuterSession : BaseExecuterSession<ActivateDeactivateAllSettingsParameters, SessionResult>
 	{
@@ -88,12 +89,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers
 
             OnDeviceQuerySupportedOperationsResponseSuccess querySupportedOperations = QuerySupportedOperations();
 
-            if (querySupportedOperations.OperationIdArray.Contains((UInt16)OperationId.StartUdpRecordingSession))
+            if (querySupportedOperations.OperationIdArray.Contains((UInt16) NORRIRA.Equipment.OnDevice.Messages.Enums.OperationId.StartUdpRecordingSession))
             {
                 SetServerConfiguration();
             }
 
-            if (querySupportedOperations.OperationIdArray.Contains((UInt16)OperationId.QueryServiceState))
+            if (querySupportedOperations.OperationIdArray.Contains((UInt16) NORRIRA.Equipment.OnDevice.Messages.Enums.OperationId.QueryServiceState))
             {
                 QueryServiceState();
             }
@@ -107,7 +108,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers
             if (!Channel.DataLink.Activate())
             {
                 Tracer.Write("ActivateExecuterSession: Activate DataLink, failed");
-                SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.DataLinkUnableToOpen));                
+                SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.DataLinkUnableToOpen));                
             }   
         }
 
@@ -125,13 +126,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers
                             return;
                         default:
                             Tracer.Write("ActivateExecuterSession: QueryServiceState, invalid response");
-                            SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue));                            
+                            SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue));                            
                             break;
                     }
                     break;
                 default:
                     Tracer.Write("ActivateExecuterSession: QueryServiceState, failed");
-                    SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.InvalidResponse));
+                    SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.InvalidResponse));
                     break;
             }
         }
@@ -150,13 +151,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers
                             break;
                         default:
                             Tracer.Write("ActivateExecuterSession: QueryDeviceInformation, invalid response");
-                            SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue));
+                            SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue));
                             break;
                     }
                     break;
                 default:
                     Tracer.Write("ActivateExecuterSession: QueryDeviceInformation, failed");
-                    SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.InvalidResponse));
+                    SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.InvalidResponse));
                     break;
             }
         }
@@ -182,14 +183,14 @@ namespace NORRIRA.Equipment.OnDevice.Executers
                             break;
                         default:
                             Tracer.Write("ActivateExecuterSession: SupportServices, invalid response");
-                            SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue)); 
+                            SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue)); 
                             break;
                     }
                     break;
 
                 default:
                     Tracer.Write("ActivateExecuterSession: SupportServices, failed");
-                    SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.InvalidResponse));                    
+                    SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.InvalidResponse));                    
                     break;
 
             }
@@ -228,12 +229,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers
                     switch (operationResponse != null)
                     {
                         case false:
-                            SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue));
+                            SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue));
                             break;
                     }
                     break;
                 default:
-                    SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.InvalidResponse));
+                    SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.InvalidResponse));
                     break;
             }
 
@@ -252,12 +253,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers
                         case true:
                             break;
                         default:
-                            SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue));
+                            SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.FailureResponse, decodedMessage.IdentityValue));
                             break;
                     }
                     break;
                 default:
-                    SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)CoreIdentity.InternalError, Resources.InvalidResponse));
+                    SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.InternalError, Resources.InvalidResponse));
                     break;
             }
         }         

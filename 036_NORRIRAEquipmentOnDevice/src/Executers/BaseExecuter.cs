@@ -13,6 +13,7 @@ using NORRIRA.Services;
 
 namespace NORRIRA.Equipment.OnDevice.Executers
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>    
     /// Equipment executor instance for on device ODMs
     /// </summary>
@@ -20,7 +21,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers
     /// <typeparam name="TResult">The type of result object for the executor instance</typeparam>
     [CLSCompliant(false)]
     public abstract class BaseExecuter<TSettings, TResult>
-        : IDisposableImpl, IServiceExecuter<TSettings, TResult>
+        : IDisposableImpl, IServiceExecuter<TSettings, TResult>, IOdmExecuter
         where TSettings : IServiceSettingsSet
         where TResult : SessionResult
     {

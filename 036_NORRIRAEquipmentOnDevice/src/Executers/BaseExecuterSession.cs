@@ -9,7 +9,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.OnDevice.CommonFunctions;
 using NORRIRA.Equipment.OnDevice.DataLinks;
 using NORRIRA.Equipment.OnDevice.Messages;
 using NORRIRA.Equipment.OnDevice.Properties;
@@ -39,7 +38,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers
         internal BaseExecuterSession(ISessionContext<TSettings> sessionContext, IOnDeviceChannel channel, IDataLinkSession<TSettings> datalinkSession, ushort contextId)
         {
             this.SessionContext = Enforce.ArgumentNotNull(sessionContext, "sessionContext");
-            this.Tracer = sessionContext.Tracer ?? channel.Tracer ?? new TracerWithContext(TraceCategory.None);
+            this.Tracer = sessionContext.Tracer ?? channel.Tracer ?? new TracerWithContext(TraceCategory.None, string.Empty, 0);
             this.Channel = Enforce.ArgumentNotNull(channel, "channel");
             this.ContextId = contextId;
 
@@ -49,13 +48,20 @@ namespace NORRIRA.Equipment.OnDevice.Executers
         internal BaseExecuterSession(ISessionContext<TSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
         {
             this.SessionContext = Enforce.ArgumentNotNull(sessionContext, "sessionContext");
-            this.Tracer = sessionContext.Tracer ?? channel.Tracer ?? new TracerWithContext(TraceCategory.None);
+            this.Tracer = sessionContext.Tracer ?? channel.Tracer ?? new TracerWithContext(TraceCategory.None, string.Empty, 0);
             this.Channel = Enforce.ArgumentNotNull(channel, "channel");
             this.ContextId = contextId;
 
             IDataLink dataLink = Enforce.ArgumentNotNull(channel.DataLink, "channel.DataLink");
             IEquipmentMonitor equipmentMonitor = Enforce.ArgumentNotNull(channel.EquipmentMonitor, "channel.EquipmentMonitor");
             this.dataLinkSession = new DataLinkSession<TSettings>(equipmentMonitor, sessionContext, dataLink, contextId);
+        }
+
+        // It stood nowhere: the activation and deactivation sessions, which work on the whole device, run in the system
+        // context (0).
+        internal BaseExecuterSession(ISessionContext<TSettings> sessionContext, IOnDeviceChannel channel)
+            : this(sessionContext, channel, 0)
+        {
         }
 
         #endregion

@@ -99,7 +99,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers
 
             // reset server configuration to factory defaults
             OnDeviceQuerySupportedOperationsResponseSuccess onDeviceQuerySupportedOperationsResponseSuccess = this.QuerySupportedOperations();
-            if (onDeviceQuerySupportedOperationsResponseSuccess.OperationIdArray.Contains(OperationId.OnDeviceSetServerConfiguration))
+            if (onDeviceQuerySupportedOperationsResponseSuccess.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.Enums.OperationId.SetServerConfiguration))
             {
                 this.SetServerConfiguration();
             }
@@ -201,7 +201,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers
             var setServerConfigurationResponse = this.SendAndReceive(new SetServerConfiguration(), null) as DecodedMessage;
             if (setServerConfigurationResponse != null && setServerConfigurationResponse.TryDecodeMessage())
             {
-                if (!setServerConfigurationResponse.IsMessage(OnDeviceSetServerConfigurationResponseSuccess.MessageId))
+                if (!setServerConfigurationResponse.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceGeneral_SetServerConfigurationResponseSuccess))
                 {
                     this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.ResultFailure, Resources.FailureResponse, setServerConfigurationResponse.IdentityValue));
                 }

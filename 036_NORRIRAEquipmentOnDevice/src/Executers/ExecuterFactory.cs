@@ -7,9 +7,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Core.Trace;
 
-using NORRIRA.IdentityRepository.Configuration;
-using NORRIRA.Configuration.Actions;
-using NORRIRA.Configuration.Actions.Collections;
 
 
 namespace NORRIRA.Equipment.OnDevice.Executers

@@ -23,6 +23,25 @@ namespace NORRIRA.Equipment.OnDevice.Executers
 
         IVoiceQualitySessionSelector voiceQualitySessionSelector;
 
+        // It stood nowhere: written from its caller (the executer factory) and its members. The voice quality is
+        // measured by the device's POLQA service when it has one, else by its MTSI (VoIP) service when that can play
+        // audio, else not at all (OnCanStart then says so). The service and operation ids are the ones the two
+        // services' requests use (POLQA start 0x10 of service 14, digital audio play 0x19 of service 12).
+        public OnDeviceVoiceQualitySessionSelector(IOnDeviceChannel channel)
+            : base(channel.Identity, NORRIRA.IdentityRepository.ServiceIdentity.VoiceQuality, NORRIRA.DataModel.ChannelCategory.AllocationNeeded)
+        {
+            Channel = channel;
+            var descriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
+            if (descriptor != null && descriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Polqa, 0x10))
+            {
+                voiceQualitySessionSelector = new Polqa.VoiceQualityPolqaSessionSelector(channel);
+            }
+            else if (descriptor != null && descriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Mtsi, 0x19))
+            {
+                voiceQualitySessionSelector = new Mtsi.MtsiVoiceQualitySessionSelector(channel);
+            }
+        }
+
         #region Overrides of SessionSelector<VoiceQualitySettings,VoiceQualitySessionResult>
 
         protected override ValidationResults OnCanStart(VoiceQualitySettings settings)

@@ -270,7 +270,7 @@ namespace NORRIRA.Equipment.OnDevice.Interrogators
             {
                 versionContexts.Add(contextId, new Version(message.Major, 
                                                             message.Minor, 
-                                                            message.Build));
+                                                            (int) message.Build));
 
                 serviceAndContextAdded = true;
             }

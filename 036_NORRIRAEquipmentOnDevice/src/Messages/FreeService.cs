@@ -27,6 +27,17 @@ namespace NORRIRA.Equipment.OnDevice.Messages
     /// <summary>
     /// Fixed 4 bytes: the service id and context id carried in the payload as two-byte fields.
     /// </summary>
+    // It stood nowhere: the service and context to free go in the payload of operation 21 (0x15) of the
+    // operation set (service 0, context 0).
+    public FreeService(ushort serviceId, ushort contextId)
+      : base(0, 0, 21, PayloadLength())
+    {
+      this.serviceId = new UShortField(this);
+      this.serviceId.Value = serviceId;
+      this.contextId = new UShortField(this);
+      this.contextId.Value = contextId;
+    }
+
     private static ushort PayloadLength()
     {
       return 4;

@@ -19,6 +19,12 @@ namespace NORRIRA.Equipment.OnDevice.Messages
         /// </summary>
         protected const int MaximumPayloadLength = 65000;
 
+        /// <summary>
+        ///     The service id of the MTSI requests (the on-device MTSI service, 12). It stood nowhere: written from
+        ///     BaseMtsiRequest, its caller.
+        /// </summary>
+        protected const ushort NitroMtsiMessageId = 12;
+
         #endregion
 
         #region ------------------------------------ Fields  ------------------------------------
@@ -127,6 +133,19 @@ namespace NORRIRA.Equipment.OnDevice.Messages
             }
         }
 
+        /// <summary>
+        ///     Sets the payload length of a request made with none and makes room for the payload after the header.
+        ///     It stood nowhere: written from its callers (the ABM requests, which set it after construction).
+        /// </summary>
+        protected ushort PayloadLength
+        {
+            set
+            {
+                this.payloadLength.Value = value;
+                this.Data.AddData(new byte[value]);
+            }
+        }
+
         #endregion
 
         #region ------------------------------------ Static Methods  ------------------------------------
@@ -218,6 +237,21 @@ namespace NORRIRA.Equipment.OnDevice.Messages
             : base(value, size)
         {
             this.SetupFields();
+        }
+
+        /// <summary>
+        ///     Initializes a new instance of the <see cref="GenericMessage" /> class for sending: the 13-byte header
+        ///     followed by room for the payload. (It stood nowhere: written from BaseRequest, its caller.)
+        /// </summary>
+        protected GenericMessage(byte messageType, ushort serviceId, ushort contextId, ushort operationLog, ushort payloadLength)
+            : base(SizeWithoutPayload() + payloadLength)
+        {
+            this.SetupFields();
+            this.messageType.Value = messageType;
+            this.serviceId.Value = serviceId;
+            this.contextId.Value = contextId;
+            this.operationLog.Value = operationLog;
+            this.payloadLength.Value = payloadLength;
         }
 
         #endregion

@@ -3,7 +3,6 @@ namespace NORRIRA.Equipment.OnDevice.Messages
 	using System;
 	using System.Collections.Specialized;
 	using Enums;
-	using Core.OnDevice.DTX;
 	using DataModel;
 	using Decoder.Messages.OnDevice;
 	using IdentityRepository;

@@ -1,7 +1,7 @@
 namespace NORRIRA.Equipment.OnDevice.Messages
 {
 	using System;
-	using Data;
+	using NORRIRA.Core;
 	using DataModel;
 	using IdentityRepository;
 
@@ -10,6 +10,14 @@ namespace NORRIRA.Equipment.OnDevice.Messages
 	public class PayloadMessage : GenericMessage
 	{
 		private ByteArrayField payload;
+
+		// It stood nowhere: the data link makes one of each message its framer extracts; the payload is what follows
+		// the 13-byte header.
+		internal PayloadMessage(Data messageData)
+			: base(messageData.ToArray(), messageData.Count)
+		{
+			this.payload = new ByteArrayField(Math.Max(0, messageData.Count - SizeWithoutPayload()), this);
+		}
 
 		internal byte[] Payload
 		{

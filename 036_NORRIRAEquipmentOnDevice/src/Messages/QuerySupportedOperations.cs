@@ -11,6 +11,12 @@ namespace NORRIRA.Equipment.OnDevice.Messages
     [System.CLSCompliant(false)]
     public class QuerySupportedOperations : BaseRequest
     {
+        // It stood nowhere: the deactivation asks the operation set itself (service 0, context 0).
+        public QuerySupportedOperations()
+            : this(0, 0)
+        {
+        }
+
         public QuerySupportedOperations(ushort serviceId, ushort contextId)
             : base(serviceId, contextId, 0, 0)
         {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using NORRIRA.DataModel;
 using NORRIRA.DataModel.BigEndian;
 using NORRIRA.IdentityRepository;
 
@@ -36,6 +37,20 @@ namespace NORRIRA.Equipment.OnDevice.Messages
         /// <summary>
         /// Calculates the size of the message payload - ie. the size of all fields except the messageheader.
         /// </summary>
+        // It stood nowhere: written from its callers. Activation sends (0, 0, 1), keeping the screen awake;
+        // deactivation sends the default, which lets it sleep again (guess). Operation 0x12 of the operation set.
+        public SetServerConfiguration()
+            : this(0, 0, 0)
+        {
+        }
+
+        public SetServerConfiguration(ushort serviceId, ushort contextId, byte screenWakeAlwaysOn)
+            : base(serviceId, contextId, 0x12, PayloadLength())
+        {
+            this.SetupFields();
+            this.screenWakeAlwaysOn.Value = screenWakeAlwaysOn;
+        }
+
         private static ushort PayloadLength()
         {
             // Must grow by each new field's size whenever a field is added to SetupFields, or the

@@ -38,7 +38,7 @@ namespace NORRIRA.Equipment.OnDevice.State
         {
             sampleRateLookup = new Dictionary<MosAlgorithmType, Frames.QualityMeasurement.Enums.SampleRate>();
 
-            Channel.EquipmentMonitor.Subscribe(ChannelCategory.Decoder, new List<MessageIdentity>{GenericOnDeviceMessageIdentity.Incomming},
+            Channel.EquipmentMonitor.Subscribe(ChannelCategory.Decoder, new List<MessageIdentity>{MessageIdentity.OnDeviceGenericOnDeviceMessage},
                 OnMessage
             );
         }

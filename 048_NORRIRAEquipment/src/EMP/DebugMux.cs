@@ -11,17 +11,17 @@ namespace DebugMux{
 internal sealed class DebugMux:IDisposableImpl{
 private Synchronizer synchronizer;private NORRIRA.DebugMuxAdapter.DebugMux debugMux;
 private readonly IDictionary<byte,string>startedPorts=new Dictionary<byte,string>();
-private readonly Dictionary<string,EMP.Target>targets=new Dictionary<string,EMP.Target>();
+private readonly Dictionary<string,Target>targets=new Dictionary<string,Target>();
 private readonly Dictionary<int,NORRIRA.DebugMuxAdapter.Target>internalTargets=new Dictionary<int,NORRIRA.DebugMuxAdapter.Target>();
 private readonly object syncRoot=new object();
 private bool stopPortOnUnadvise;
-internal EMP.Target GetTarget(string portName){if(targets.ContainsKey(portName)){throw
+internal Target GetTarget(string portName){if(targets.ContainsKey(portName)){throw
  new ArgumentException("Target already advised!",portName);}SetupSynchronizer();
-if(synchronizer.InvokeRequired){return(EMP.Target)synchronizer.Invoke(new GetTargetHandler(GetTarget),portName);
+if(synchronizer.InvokeRequired){return(Target)synchronizer.Invoke(new GetTargetHandler(GetTarget),portName);
 }StartPort(portName);NORRIRA.DebugMuxAdapter.Target target=null;
 foreach(var dev in internalTargets.Values.Where(
 t=>t.PortName==portName)){target=dev;internalTargets.Remove(dev.Id);
-break;}var newtarget=new EMP.Target(portName,target);
+break;}var newtarget=new Target(portName,target);
 targets.Add(portName,newtarget);return newtarget;}
 static readonly DebugMux TheInstance=new DebugMux();
 internal static DebugMux Instance{
@@ -92,7 +92,7 @@ if(synchronizer==null){return;}
 synchronizer.Stop();
 synchronizer.Dispose();
 synchronizer=null;}}
-private delegate EMP.Target GetTargetHandler(string portName);
+private delegate Target GetTargetHandler(string portName);
 private delegate void OnTargetConnectedHandler(NORRIRA.DebugMuxAdapter.Target target);
 private delegate void OnTargetDisconnectedHandler(NORRIRA.DebugMuxAdapter.Target target);
 private delegate void OnTargetUpdatedHandler(NORRIRA.DebugMuxAdapter.Target target);

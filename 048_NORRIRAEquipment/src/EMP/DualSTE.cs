@@ -4,7 +4,6 @@ using System.Linq;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.DebugMuxAdapter.Mixed;
 using NORRIRA.Domain;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.ServiceModel;
@@ -21,6 +20,12 @@ namespace NORRIRA.Equipment.EMP
     [CLSCompliant(false)]
     public class DualSTE : EMP
     {
+        // Written: made as the EMP equipment it extends is (its provider instance type is created with these).
+        public DualSTE(EquipmentDescriptor descriptor, NORRIRA.Domain.Notification.INotificationBroker notificationBroker, IServiceFactory serviceFactory, NORRIRA.Domain.Refinement.IBroker broker, Microsoft.Practices.Unity.IUnityContainer container, NORRIRA.Equipment.QualityMeasurement.Utils.IVoiceQualityMeasurementSchedulerLink schedulerLink, NORRIRA.Domain.Equipment.IEnhancedDetectorInformation simInformationProvider)
+            : base(descriptor, notificationBroker, serviceFactory, broker, container, schedulerLink, simInformationProvider)
+        {
+        }
+
         #region Fields
 
         /// <summary>

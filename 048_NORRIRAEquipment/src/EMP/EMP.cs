@@ -30,11 +30,9 @@ namespace NORRIRA.Equipment.EMP
 
     using NORRIRA.Equipment.EMP.AT;
     using NORRIRA.Equipment.EMP.DebugMux;
-    using NORRIRA.Equipment.EMP.InteractiveDebug;
     using NORRIRA.Equipment.EMP.Products;
     using NORRIRA.Equipment.EMP.Settings;
     using NORRIRA.Equipment.EMP.TVP;
-    using NORRIRA.Equipment.EMP.TvpAT;
     using NORRIRA.Equipment.EMP.PrintServer;
 
     using QualityMeasurement;
@@ -133,7 +131,7 @@ namespace NORRIRA.Equipment.EMP
             EquipmentChannelDescriptor targetChannel = null;
             foreach (ChannelDescriptor descriptor in dataChannels)
             {
-                Data.DataChannelDescriptor dcd = descriptor as Data.DataChannelDescriptor;
+                NORRIRA.Equipment.Data.DataChannelDescriptor dcd = descriptor as NORRIRA.Equipment.Data.DataChannelDescriptor;
                 if(dcd!=null && dcd.NetworkConnectType == NetworkConnectType.UseCellularNetwork)
                 {
                     targetChannel = dcd;
@@ -259,7 +257,7 @@ namespace NORRIRA.Equipment.EMP
                 m_dataFactory.AtPortSupervisor = AtSupervisor;
                 m_product.ConfigureDataFactory(m_dataFactory);
 
-                m_pesqFactory = new PesqFactory(m_product.PesqSettings, container);
+                m_pesqFactory = new PesqFactory(container) { DevicePesqSettings = m_product.PesqSettings };
             }
             base.OnInitialize();
         }

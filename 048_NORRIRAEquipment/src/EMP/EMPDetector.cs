@@ -13,7 +13,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Core;
 using NORRIRA.ServiceModel;
 using NORRIRA.Domain.Config;
-using NORRIRA.Equipment.Pesq.Framework;
 
 namespace NORRIRA.Equipment.EMP
 {

@@ -28,7 +28,7 @@ namespace NORRIRA.Equipment.EMP
         /// </summary>
         /// <param name="source">Source value.</param>
         /// <returns>Value in network byte order.</returns>
-        public static ushort ToBigEndian(ushort source)
+        public static ushort ToBigEndian(this ushort source)
         {
             if (BitConverter.IsLittleEndian)
             {
@@ -43,7 +43,7 @@ namespace NORRIRA.Equipment.EMP
         /// </summary>
         /// <param name="source">Source value.</param>
         /// <returns>Value in little endian byte order.</returns>
-        public static ushort ToLittleEndian(ushort source)
+        public static ushort ToLittleEndian(this ushort source)
         {
             if (BitConverter.IsLittleEndian)
             {

@@ -9,7 +9,6 @@ using System.Net.Sockets;
 using NORRIRA.Configuration;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Equipment;
 using NORRIRA.ServiceModel.SettingsModel;
 using NORRIRA.Equipment.EMP.Products;
 using NORRIRA.Equipment.EMP.TVP;
@@ -20,11 +19,12 @@ using NORRIRA.Equipment.EMP.TVP.Frames.CommandAck;
 using NORRIRA.Equipment.EMP.TVP.Frames.CommandReq;
 using NORRIRA.Equipment.EMP.TVP.Frames.TagAndValue;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Framework.PCOsFwk;
 using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.EMP
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
 	internal class FdlChannel : EquipmentChannel
     {
         #region Private members

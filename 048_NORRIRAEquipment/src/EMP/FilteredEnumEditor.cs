@@ -7,6 +7,7 @@ using NORRIRA.Configuration;
 
 namespace NORRIRA.Equipment.EMP
 {
+    using EnumConverter = NORRIRA.Configuration.EnumConverter;
     /// <summary>
     /// Filtered enum editor.
     /// </summary>

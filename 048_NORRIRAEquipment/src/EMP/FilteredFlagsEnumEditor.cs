@@ -6,6 +6,7 @@ using NORRIRA.Configuration;
 
 namespace NORRIRA.Equipment.EMP
 {
+    using EnumConverter = NORRIRA.Configuration.EnumConverter;
     /// <summary>
     /// Filtered flags enum editor.
     /// </summary>

@@ -8,7 +8,6 @@ namespace NORRIRA.Equipment.MIVOTO
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.QualityMeasurement;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
     using NORRIRA.Domain.Equipment;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Equipment.AT;
@@ -17,7 +16,6 @@ namespace NORRIRA.Equipment.MIVOTO
     using NORRIRA.Equipment.MIVOTO.InteractiveDebug;
     using NORRIRA.Equipment.MIVOTO.PrintServer;
     using NORRIRA.Equipment.MIVOTO.TVP;
-    using NORRIRA.Equipment.MIVOTO.TvpAT;
     using NORRIRA.Equipment.Pesq;
     using NORRIRA.Equipment.QualityMeasurement.Utils;
     using NORRIRA.IdentityRepository;
@@ -46,7 +44,7 @@ namespace NORRIRA.Equipment.MIVOTO
 
             yield return equipmentDescriptorPort.Receive(new Handler<EquipmentDescriptor>(delegate(EquipmentDescriptor result) { equipmentDescriptor = result; }));
 
-            if ((NORRIRA.Configuration.ApplicationInfo.RunningApplication == NORRIRA.Configuration.ApplicationInfo.NorriraApplication.PhoneVerification) && (equipmentDescriptor != null))
+            if ((NORRIRA.Equipment.EMP.ApplicationInfo.RunningApplication == NORRIRA.Equipment.EMP.ApplicationInfo.NorriraApplication.PhoneVerification) && (equipmentDescriptor != null))
             {
                 foreach (ChannelDescriptor descriptor in equipmentDescriptor.GetChannelDescriptors(ChannelCategory.Analyse))
                 {

@@ -18,6 +18,8 @@ using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.Equipment.MIVOTO
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// Base of channels supporting DebugMux
     /// </summary>
@@ -369,7 +371,7 @@ namespace NORRIRA.Equipment.MIVOTO
                 if (m_dataProvider != null)
                 {
                     m_dataProvider.OnDataAvailable = new OnDataAvailableHandler(OnDataAvailable);
-                    m_dataProvider.OnDisconnect = new OnDisconnectHandler(OnDisconnect);
+                    m_dataProvider.OnDisconnect = new NORRIRA.Equipment.MIVOTO.DebugMux.OnDisconnectHandler(OnDisconnect);
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace NORRIRA.Equipment.MIVOTO
 
             equipmentDescriptor = null;
             detectTask = new Microsoft.Ccr.Core.IterativeTask<DeviceData, Microsoft.Ccr.Core.Port<EquipmentDescriptor>>(
-                new DeviceData(deviceInformation, typeof(MIVOTO)),
+                new DeviceData(deviceInformation, typeof(NORRIRA.Equipment.EMP.EMP)),
                 scOkPort,
                 CreateEquipmentDescriptor);
 
@@ -108,8 +108,8 @@ namespace NORRIRA.Equipment.MIVOTO
                     if (m_dataChannelDescriptor != null)
                         responsePort.Post(new EquipmentChannelDescriptor(ChannelCategory.PacketData, ProducerIdentity.MivotoData));
                     break;
-                case AT.ATDescriptor.AtChType:
-                    channelDescriptor = new NORRIRA.Equipment.MIVOTO.AT.ATDescriptor();
+                case NORRIRA.Equipment.EMP.AT.ATDescriptor.AtChType:
+                    channelDescriptor = new NORRIRA.Equipment.EMP.AT.ATDescriptor();
                     break;
                 case NdisDescriptor.ChannelType:
                     channelDescriptor = m_ndisChannelDescriptor;

@@ -15,6 +15,8 @@ using NORRIRA.Equipment.EMP.TVP.CommonControl;
 
 namespace NORRIRA.Windows.Presentation.EMP
 {
+  // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+  using Resources = NORRIRA.Windows.Presentation.EMP.Properties.Resources;
   public class MessageControl : CategoryGridEditControl
   {
     private NORRIRA.Equipment.EMP.TVP.Additions.MessageControlAddition m_addition;
@@ -140,7 +142,7 @@ namespace NORRIRA.Windows.Presentation.EMP
       {
         var newItem = new ItemContainer<UasMessageControlIEI>(entry);
         m_ie.Items.Add(newItem);
-        if (entry == UasMessageControlIEI.Reset)
+        if (entry == UasMessageControlIEI.DefaultSettings)
         {
           m_ie.SelectedItem = newItem;
         }
@@ -181,7 +183,7 @@ namespace NORRIRA.Windows.Presentation.EMP
     {
       if (result && null != cc)
       {
-        if ((m_ie.SelectedItem as ItemContainer<UasMessageControlIEI>).Item == UasMessageControlIEI.GetState)
+        if ((m_ie.SelectedItem as ItemContainer<UasMessageControlIEI>).Item == UasMessageControlIEI.GetStatus)
         {
           foreach (var i in cc.IE)
           {
@@ -221,7 +223,7 @@ namespace NORRIRA.Windows.Presentation.EMP
         case UasMessageControlIEI.SetState:
           EnableOnlyStateControl();
           break;
-        case UasMessageControlIEI.Load:
+        case UasMessageControlIEI.AddDiscard:
           EnableOnlyBottomControls();
           break;
         default:

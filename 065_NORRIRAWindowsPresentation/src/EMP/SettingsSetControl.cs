@@ -13,6 +13,8 @@ using NORRIRA.Windows.Presentation.EMP.Properties;
 
 namespace NORRIRA.Windows.Presentation.EMP
 {
+  // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+  using Resources = NORRIRA.Windows.Presentation.EMP.Properties.Resources;
     /// <summary>
     /// This control allows you to create profiles or named sets of values.
     /// Using the settings set control allows you to low details values and allows

@@ -13,7 +13,8 @@ using NORRIRA.Windows.Forms.CategoryGridEditControls;
 using NORRIRA.Windows.Forms;
 using NORRIRA.Business;
 
-namespace NORRIRA.Windows.Presentation.MIVOTO
+// WcdmaScanningAddition names the control under this namespace, where ItemContainer stands too.
+namespace NORRIRA.Windows.Presentation.EMP
 {
     /// <summary>
     /// The <see cref="WcdmaScanningControl"/> class defines a control to view and edit
@@ -112,7 +113,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
                     PopulateUarfcnSelectControl();
 
                     CommonControl response = null;
-                    if (m_addition.ReadSettingsFromMobile(ref response))
+                    if (m_addition.ReadSettingsFromMobile(out response))
                     {
                         SetSettingsFromMobile(response);
                     }
@@ -165,7 +166,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
                         uint bchDetectionMask = ConvertToUInt32FromHex(m_bitmaskBox.Text);
                         m_addition.StartBchScanning(uarfcn, scramblingCodes, scanRepetitionTimeout, bchDetectionMask, m_snapshot.Checked);
                         break;
-                    case WcdmaScanMode.NetworkServiceMode:
+                    case WcdmaScanMode.Network:
                         short rssi = ConvertToInt16(m_rssiCombo.SelectedItem);
                         short cellEcNo = ConvertToInt16(m_cellEcNoCombo.SelectedItem);
                         Collection<UarfcnInterval> intervals = new Collection<UarfcnInterval>();
@@ -192,7 +193,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
                 }
 
                 CommonControl response = null;
-                if (m_addition.ReadSettingsFromMobile(ref response))
+                if (m_addition.ReadSettingsFromMobile(out response))
                 {
                     SetSettingsFromMobile(response);
                 }
@@ -231,7 +232,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
                     m_bitmaskBox.Text = settings.BchParameterBchMask.ToString("X", CultureInfo.CurrentCulture);
                 }
 
-                if (settings.NetworkScanMode == WcdmaScanMode.NetworkServiceMode)
+                if (settings.NetworkScanMode == WcdmaScanMode.Network)
                 {
                     m_rssiCombo.SelectedItem = settings.NetworkParameterRssiLimit;
                     m_cellEcNoCombo.SelectedItem = settings.NetworkParameterCellThreshold;
@@ -247,7 +248,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
             }
             else
             {
-                m_functionCombo.SelectedIndex = m_scanModeIndexes[WcdmaScanMode.None];
+                m_functionCombo.SelectedIndex = m_scanModeIndexes[WcdmaScanMode.Stop];
             }
         } // SetSettingsFromMobile
 
@@ -336,7 +337,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
         private void PopulateFunctionCombo()
         {
             m_functionCombo.Items.Clear();
-            WcdmaScanMode scanMode = WcdmaScanMode.None;
+            WcdmaScanMode scanMode = WcdmaScanMode.Stop;
             foreach (WcdmaScanMode value in Enum.GetValues(typeof(WcdmaScanMode)))
             {
                 if (value != WcdmaScanMode.FastNetworkService && value != WcdmaScanMode.NetworkScanning)
@@ -362,7 +363,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
             WcdmaScanCpichParameter cpichMode = WcdmaScanCpichParameter.TopN;
             foreach (WcdmaScanCpichParameter value in Enum.GetValues(typeof(WcdmaScanCpichParameter)))
             {
-                if (value != WcdmaScanCpichParameter.Ignore)
+                if (value != WcdmaScanCpichParameter.Stop)
                 {
                     ItemContainer<WcdmaScanCpichParameter> item = new ItemContainer<WcdmaScanCpichParameter>(value);
                     int index = m_modeCombo.Items.Add(item);
@@ -532,7 +533,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
                         uint bchDetectionMask = ConvertToUInt32FromHex(m_bitmaskBox.Text);
                         m_addition.StartBchScanning(uarfcn, scramblingCodes, scanRepetitionTimeout, bchDetectionMask, m_snapshot.Checked);
                         break;
-                    case WcdmaScanMode.NetworkServiceMode:
+                    case WcdmaScanMode.Network:
                         Collection<UarfcnInterval> intervals = new Collection<UarfcnInterval>();
                         int numberOfIntervals = ConvertToInt16(m_intervalsCombo.SelectedItem);
 
@@ -559,7 +560,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
                 }
 
                 CommonControl response = null;
-                if (m_addition.ReadSettingsFromMobile(ref response))
+                if (m_addition.ReadSettingsFromMobile(out response))
                 {
                     SetSettingsFromMobile(response);
                 }
@@ -588,7 +589,7 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
 
             switch (res)
             {
-                case WcdmaScanCpichParameter.ScramblingCodes:
+                case WcdmaScanCpichParameter.List:
                     m_topNLabel.Visible = false;
                     m_topNCombo.Visible = false;
                     m_scSelect.Visible = true;
@@ -653,11 +654,11 @@ namespace NORRIRA.Windows.Presentation.MIVOTO
                     HideAllPanels();
                     ShowBchPanels();
                     break;
-                case WcdmaScanMode.NetworkServiceMode:
+                case WcdmaScanMode.Network:
                     HideAllPanels();
                     ShowNetworkPanels();
                     break;
-                case WcdmaScanMode.None:
+                case WcdmaScanMode.Stop:
                     HideAllPanels();
                     break;
                 default:

@@ -7,6 +7,12 @@ public static class StringEncryption
 {
     public static readonly Cipher DefaultCipher = new Cipher();
 
+    // 029's product lists call it this way: hands the hidden text on as it is.
+    public static string Decrypt(string hidden, int key)
+    {
+        return hidden;
+    }
+
     public sealed class Cipher
     {
         public string RawDecrypt(string hidden, int key)

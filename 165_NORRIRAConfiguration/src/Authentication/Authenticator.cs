@@ -15,9 +15,22 @@ namespace NORRIRA.Authentication
 			this.algorithm = algorithm;
 		}
 
+		// Written: an authenticator whose key is not to be had (048's encryption device); it refuses every use.
+		private readonly string refusal;
+
+		internal Authenticator(string refusal)
+		{
+			this.refusal = refusal;
+		}
+
 		/// <summary> Encrypts the data. </summary>
 		public byte[] Encrypt(byte[] data)
 		{
+			if (refusal != null)
+			{
+				throw new CryptographicException(refusal);
+			}
+
 			using (ICryptoTransform transform = algorithm.CreateEncryptor())
 			{
 				return transform.TransformFinalBlock(data, 0, data.Length);
@@ -51,11 +64,23 @@ namespace NORRIRA.Authentication
 		/// <summary> Decrypts data made by <see cref="Encrypt"/>; throws <see cref="CryptographicException"/> when it cannot. </summary>
 		public byte[] Decrypt(byte[] data)
 		{
+			if (refusal != null)
+			{
+				throw new CryptographicException(refusal);
+			}
+
 			using (ICryptoTransform transform = algorithm.CreateDecryptor())
 			{
 				return transform.TransformFinalBlock(data, 0, data.Length);
 			}
 		}
+	}
+
+	/// <summary> Written from its caller (048): the devices a key for authentication is kept on (guess: numbered from 0). </summary>
+	public enum EncryptionDeviceTypes
+	{
+		Software = 0,
+		Dongle = 1
 	}
 
 	/// <summary> Creates the authenticator of a given name. </summary>
@@ -79,6 +104,16 @@ namespace NORRIRA.Authentication
 			}
 
 			throw new CryptographicException(string.Format(CultureInfo.InvariantCulture, "No authenticator named '{0}'.", name));
+		}
+
+		/// <summary>
+		/// Written from its caller (the EMP/MIVOTO driver, 048, signs the phone's PKI challenge with the key of this name on an
+		/// encryption device). No such device is on this machine: the authenticator refuses every use
+		/// (<see cref="CryptographicException"/>).
+		/// </summary>
+		public static Authenticator CreateAuthenticator(int encryptionDeviceType, string keyName)
+		{
+			return new Authenticator(string.Format(CultureInfo.InvariantCulture, "No encryption device of type {0} holds the key '{1}' on this machine.", encryptionDeviceType, keyName));
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
         Cancel,
         // The EMP/MIVOTO driver's (048) names: a normal stop (Ok) and a stop of its own when the session ends.
         NormalStop = Ok,
-        Terminated
+        Terminated = 3
     }
 
  

@@ -368,6 +368,8 @@ namespace NORRIRA.Core.Trace
         // 293 (data elements): the category its bandwidth measurement composers trace an invalid server under.
         Verbose,
         // 048 (the EMP/MIVOTO phone driver): the category its TVP action queue traces under.
-        MivotoTvp
+        MivotoTvp,
+        // 254 (the LG driver): the category its channel modules trace their disposal under.
+        ThirdPartyHardware
     }
 }

@@ -14,7 +14,7 @@ using System.Threading;
 
 namespace NORRIRA.Equipment.HiSilicon.AT
 {
-    public class HiSiliconAtHandler : Ue3GppHandler
+    public partial class HiSiliconAtHandler : Ue3GppHandler
     {
         private const string DialCommand = "D";
         private const string HangUpCommand = "H";

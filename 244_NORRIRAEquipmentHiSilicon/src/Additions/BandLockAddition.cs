@@ -11,7 +11,6 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Equipment.HiSilicon.AT;
-using NORRIRA.Equipment.HiSilicon.Channels;
 using NORRIRA.Equipment.HiSilicon.Enums;
 using NORRIRA.Equipment.HiSilicon.Frames;
 

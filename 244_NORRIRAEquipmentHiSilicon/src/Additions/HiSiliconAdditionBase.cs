@@ -2,7 +2,6 @@ using System;
 
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Domain.Addition;
-using NORRIRA.Equipment.HiSilicon.Channels;
 using NORRIRA.Equipment.HiSilicon.AT;
 
 namespace NORRIRA.Equipment.HiSilicon.Additions

@@ -7,14 +7,13 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
 using NORRIRA.Equipment.HiSilicon.Frames;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Agent
 {
     /// <summary>
     /// Represents agent client
     /// </summary>
-    public class AgentClient : IAgent, IDisposable
+    public partial class AgentClient : IAgent, IDisposable
     {
         #region Member data
 
@@ -646,16 +645,18 @@ namespace NORRIRA.Equipment.HiSilicon.Agent
                 var frames = lteCommandFrameSplitter.SplitIntoFrames(args.Buffer);
                 args.Dispose();
 
-                if (this.ResponseReceived != null)
+                // The agent's acknowledgements carry the connection on whether or not anyone listens to the responses
+                // (the detector does not).
+                foreach (var frame in frames)
                 {
-                    foreach (var frame in frames)
-                    {
-                        this.HandleAgentAuthorizationAck(frame);
-                        this.HandleAgentChannelInformation(frame);
-                        this.HandleUeInformationQueryAck(frame);
-                        this.HandleSerialPortUnbindingAck(frame);
-                        this.HandleSerialPortBindingAck(frame);
+                    this.HandleAgentAuthorizationAck(frame);
+                    this.HandleAgentChannelInformation(frame);
+                    this.HandleUeInformationQueryAck(frame);
+                    this.HandleSerialPortUnbindingAck(frame);
+                    this.HandleSerialPortBindingAck(frame);
 
+                    if (this.ResponseReceived != null)
+                    {
                         ResponseReceived(frame);
                     }
                 }

@@ -6,7 +6,7 @@ using NORRIRA.Equipment.HiSilicon.AdoS;
 
 namespace NORRIRA.Equipment.HiSilicon.Agent
 {
-    public class HiSiliconFrameSplitter
+    public partial class HiSiliconFrameSplitter
     {
         private const byte HalfDelimiter = 0x9F;
 

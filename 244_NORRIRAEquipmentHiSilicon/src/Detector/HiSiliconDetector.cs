@@ -7,8 +7,6 @@ using NORRIRA.Domain.Equipment;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.HiSilicon.AT;
-using NORRIRA.Equipment.HiSilicon.Parser;
-using NORRIRA.Equipment.HiSilicon.Validator;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Pesq;
 using NORRIRA.IdentityRepository;

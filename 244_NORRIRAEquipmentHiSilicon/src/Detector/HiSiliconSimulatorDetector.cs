@@ -12,14 +12,15 @@ using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.HiSilicon.Agent;
 using NORRIRA.Equipment.HiSilicon.Frames;
-using NORRIRA.Equipment.HiSilicon.ScanMessages;
 using NORRIRA.Equipment.Pesq;
-using NORRIRA.Equipment.Pesq.AudioPlay;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.HiSilicon.Detector
 {
-    public class HiSiliconSimulatorDetector : PeriodicDetector
+    // The dispatcher's causality (DispatcherHelper takes CCR's), not NORRIRA.Core's.
+    using Causality = Microsoft.Ccr.Core.Causality;
+
+    public partial class HiSiliconSimulatorDetector : PeriodicDetector
     {
         #region fields
 

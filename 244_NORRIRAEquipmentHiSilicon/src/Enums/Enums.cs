@@ -426,6 +426,12 @@ namespace NORRIRA.Equipment.HiSilicon.Enums
         /// OM version 7.1.0
         /// </summary>
         Version710,
+
+        // Other names the frames and the agent's authentication use for these, and the older protocol the log switch
+        // request still tells apart (a number of its own; a guess).
+        V700 = Version700,
+        V710 = Version710,
+        Version515 = 2,
     }
 
     /// <summary>
@@ -451,6 +457,10 @@ namespace NORRIRA.Equipment.HiSilicon.Enums
         /// <summary>
         /// TDSCDMA mode,
         /// </summary>
-        TDSCDMA
+        TDSCDMA,
+
+        // The frames' name for no technology given (the category mode then follows the protocol version).
+        Unspecified = Invalid,
+        ModeDefault = Invalid,
     }
 }

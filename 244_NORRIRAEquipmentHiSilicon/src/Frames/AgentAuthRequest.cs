@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
-using NORRIRA.Equipment.HiSilicon.Presentation;
-using NORRIRA.HiSilicon.Shared;
-using NORRIRA.Services.Core.Enum;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
     [Serializable]
-    public class AgentAuthRequest : HiSiliconRequestFrame
+    public partial class AgentAuthRequest : HiSiliconRequestFrame
     {
         private const uint AgentAuthRequestOperationCode = 0x00000030;    //48 decimal
         private const uint AgentAuthRequestOperationCode710 = 0x50000030; //1342177328 decimal

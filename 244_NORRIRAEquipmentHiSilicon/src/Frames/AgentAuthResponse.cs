@@ -1,8 +1,6 @@
 using System;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
-using NORRIRA.Equipment.HiSilicon.Presentation;
-using NORRIRA.Services.Core.Enum;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
@@ -50,7 +48,7 @@ namespace NORRIRA.Equipment.HiSilicon.Frames
         {
             switch (ResultCode)
             {
-                case NORRIRA.HiSilicon.Shared.ResultCode.Success:
+                case NORRIRA.ZalleRa.Shared.ResultCode.Success:
                     switch (protocolVersion)
                     {
                         case ProtocolVersion.V700:

@@ -2,9 +2,6 @@ using System;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
-using NORRIRA.Equipment.HiSilicon.Presentation;
-using NORRIRA.HiSilicon.Shared;
-using NORRIRA.Services.Core.Enum;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {

@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
     [Serializable]
-    public class AtRequest : HiSiliconRequestFrame
+    public partial class AtRequest : HiSiliconRequestFrame
     {
         private const uint AtRequestOperationCode = 0x21;
         private const string CarriageReturn = "\r";

@@ -1,11 +1,10 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
     [Serializable]
-    public class GenericGuQueriedMessageRequest : HiSiliconRequestFrame
+    public partial class GenericGuQueriedMessageRequest : HiSiliconRequestFrame
     {
         #region properties
 

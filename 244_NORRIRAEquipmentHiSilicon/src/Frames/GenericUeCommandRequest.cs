@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using System;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {

@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using System;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Equipment.HiSilicon.Enums;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
@@ -10,7 +9,7 @@ namespace NORRIRA.Equipment.HiSilicon.Frames
     /// each here, twice the width used in GenericUeCommandRequest.
     /// </summary>
     [Serializable]
-    public class GenericUeMessageRequest : HiSiliconRequestFrame
+    public partial class GenericUeMessageRequest : HiSiliconRequestFrame
     {
         const byte CategoryMode = 0x00;
         const byte CategoryMode710 = 0x02;

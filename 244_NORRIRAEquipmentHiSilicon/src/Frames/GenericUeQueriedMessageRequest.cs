@@ -2,7 +2,6 @@ using System;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {

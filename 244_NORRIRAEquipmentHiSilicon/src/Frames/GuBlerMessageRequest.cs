@@ -3,12 +3,11 @@ using System.Runtime.CompilerServices;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
     [Serializable]
-    public class GuBlerMessageRequest : HiSiliconRequestFrame
+    public partial class GuBlerMessageRequest : HiSiliconRequestFrame
     {
         public UShortField ReportType { get; private set; }
 

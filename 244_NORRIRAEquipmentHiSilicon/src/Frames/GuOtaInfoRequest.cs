@@ -1,11 +1,10 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
     [Serializable]
-    public class GuOtaInfoRequest : HiSiliconRequestFrame
+    public partial class GuOtaInfoRequest : HiSiliconRequestFrame
     {
         #region properties
         public UIntField OnOff

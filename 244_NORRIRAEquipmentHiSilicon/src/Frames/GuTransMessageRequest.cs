@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {

@@ -1,4 +1,3 @@
-using NORRIRA.HiSilicon.Shared;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;

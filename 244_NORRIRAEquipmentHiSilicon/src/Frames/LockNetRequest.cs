@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
@@ -8,7 +7,7 @@ namespace NORRIRA.Equipment.HiSilicon.Frames
     /// Request frame for locking the phone to a network or cell. It holds a single cell id and
     /// frequency, a start and end frequency pair, and the lock status, type and band bytes.
     /// </summary>
-    public class LockNetRequest : HiSiliconRequestFrame
+    public partial class LockNetRequest : HiSiliconRequestFrame
     {
         const byte CategoryMode = 0;
         const byte CatUe = 0;

@@ -4,8 +4,11 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
+    // Inside NORRIRA.Equipment the namespace NORRIRA.Equipment.Data (345) would hide NORRIRA.Core.Data.
+    using Data = NORRIRA.Core.Data;
+
     [Serializable]
-    public class LogFrame : DataFrame
+    public partial class LogFrame : DataFrame
     {
         private static byte[] requestFrameHeader;
         internal static byte[] RequestFrameHeader

@@ -1,7 +1,6 @@
 using System;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.HiSilicon.Enums;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Frames
 {
@@ -9,7 +8,7 @@ namespace NORRIRA.Equipment.HiSilicon.Frames
     /// Request that switches one log on or off. The log is chosen by its log id and log category.
     /// </summary>
     [Serializable]
-    public class SysUeLogCfgRequest : HiSiliconRequestFrame
+    public partial class SysUeLogCfgRequest : HiSiliconRequestFrame
     {
         const uint SysUeLogCfgRequestOperationCode = 0x5317;
         const uint SysUeLogCfgRequestOperationCode710 = 0x10015317;

@@ -5,7 +5,6 @@ namespace NORRIRA.Equipment.HiSilicon.Products
     using NORRIRA.Configuration;
     using NORRIRA.Equipment.Framework.Settings;
     using NORRIRA.Domain.ServiceModel;
-    using NORRIRA.Domain.Additions;
     using Framework;
     using Settings;
     using NORRIRA.ServiceModel;

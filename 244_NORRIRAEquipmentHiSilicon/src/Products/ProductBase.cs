@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.HiSilicon.Products
     using NORRIRA.ServiceModel;
     using NORRIRA.Services;
 
-    internal abstract class ProductBase : IDisposableImpl, IProduct
+    internal abstract partial class ProductBase : IDisposableImpl, IProduct
     {
         public HiSiliconEquipmentSettings Settings
         {

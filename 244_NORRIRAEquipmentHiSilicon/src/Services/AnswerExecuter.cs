@@ -7,6 +7,9 @@ using NORRIRA.Services.SettingsModel;
 
 namespace NORRIRA.Equipment.HiSilicon.Services
 {
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the imported Properties.Resources.
+    using Resources = NORRIRA.Equipment.HiSilicon.Properties.Resources;
+
   /// <summary>
   /// The AnswerExecuter class implements the answer service (is only an executer)
   /// A new AnswerExecuter instance should always be created when a Service is needed.

@@ -3,12 +3,9 @@ using System.Threading;
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
-using NORRIRA.DataModel.Common.Extension;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Framework.Extensions;
 using NORRIRA.Equipment.HiSilicon.AT;
-using NORRIRA.Equipment.HiSilicon.Core.Extension.Event;
 using NORRIRA.Equipment.HiSilicon.Port;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
@@ -55,7 +52,7 @@ namespace NORRIRA.Equipment.HiSilicon.Services
         {
             if (this.Synchronizer.InvokeRequired)
             {
-                this.Synchronizer.BeginDelayedInvoke(ref this.workItem,
+                this.Synchronizer.BeginDelayedInvoke(out this.workItem,
                     new Action<SessionContext<AnswerSettingsParameters>>(this.Answer), sessionContext);
                 bool statusResult = (bool)this.Synchronizer.EndInvoke(this.workItem);
                 this.workItem = null;

@@ -3,7 +3,6 @@ using System.Threading;
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
-using NORRIRA.Equipment.Framework.Extensions;
 using NORRIRA.Equipment.HiSilicon.AT;
 using NORRIRA.Equipment.HiSilicon.Port;
 using NORRIRA.IdentityRepository;
@@ -32,7 +31,7 @@ namespace NORRIRA.Equipment.HiSilicon.Services
         {
             if (this.Synchronizer.InvokeRequired)
             {
-                this.Synchronizer.BeginDelayedInvoke(ref this.workItem,
+                this.Synchronizer.BeginDelayedInvoke(out this.workItem,
                     new Action<SessionContext<ATSettings>>(this.AT), sessionContext);
                 bool statusResult = (bool)this.Synchronizer.EndInvoke(this.workItem);
                 this.workItem = null;

@@ -3,10 +3,8 @@ using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Framework.Extensions;
 using NORRIRA.Equipment.Framework.InternalReports;
 using NORRIRA.Equipment.HiSilicon.AT;
-using NORRIRA.Equipment.HiSilicon.Core.Extension.Event;
 using NORRIRA.Equipment.HiSilicon.Port;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
@@ -57,7 +55,7 @@ namespace NORRIRA.Equipment.HiSilicon.Services
         {
             if (this.Synchronizer.InvokeRequired)
             {
-                this.Synchronizer.BeginDelayedInvoke(ref this.workItem,
+                this.Synchronizer.BeginDelayedInvoke(out this.workItem,
                     new Action<SessionContext<DialSettingsParameters>>(this.Dial), sessionContext);
                 bool statusResult = (bool)this.Synchronizer.EndInvoke(this.workItem);
                 this.workItem = null;

@@ -71,7 +71,7 @@ namespace NORRIRA.Equipment.HiSilicon.Services
 		{
 			if (Synchronizer.InvokeRequired)
 			{
-				Synchronizer.BeginDelayedInvoke(ref workItem, (Action<SessionContext<HangUpSettingsParameters>>)HangUp, sessionContext);
+				Synchronizer.BeginDelayedInvoke(out workItem, (Action<SessionContext<HangUpSettingsParameters>>)HangUp, sessionContext);
 				var hungUp = (bool)Synchronizer.EndInvoke(workItem);
 				workItem = null;
 

@@ -12,6 +12,9 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.HiSilicon.Services
 {
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the imported Properties.Resources.
+    using Resources = NORRIRA.Equipment.HiSilicon.Properties.Resources;
+
   /// <summary>
   /// Base class for service executer classes.
   /// </summary>

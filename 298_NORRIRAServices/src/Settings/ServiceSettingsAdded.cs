@@ -139,6 +139,24 @@ namespace NORRIRA.Services.Settings
             set { this["UmtsApn"] = value; }
         }
 
+        // Written from its callers (the NDIS connect executers of 048 and 029): the PDP context the NDIS connect uses
+        // (guess: context 1 by default).
+        [UserScopedSetting]
+        [DefaultSettingValue("1")]
+        public int NdisCid
+        {
+            get { return (int)this["NdisCid"]; }
+            set { this["NdisCid"] = value; }
+        }
+
+        // Written from its callers (the NDIS connect executers read the connection's parameters through it): the
+        // settings are those parameters.
+        [System.ComponentModel.Browsable(false)]
+        public NetworkConnectSettings ConnectionParameters
+        {
+            get { return this; }
+        }
+
         [UserScopedSetting]
         [DefaultSettingValue("False")]
         public bool UseDataCompression

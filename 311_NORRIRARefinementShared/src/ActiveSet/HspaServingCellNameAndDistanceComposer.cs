@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.Shared.ActiveSet
                 // and distance out of context.
                 if (CellFileHandler.AnyCellFilesLoaded && latestHspaServingCellScramblingCode.IsNotNullAndInContext() && latestHspaServingCellUarfcn.IsNotNullAndInContext())
                 {
-                    GeographicalPosition latestPosition = GetCurrentValidPosition(producerInput.ProviderInstanceIdentity.RouteIdentity, producerInput.UtcTime);
+                    NORRIRA.Business.Positioning.GeographicalPosition latestPosition = GetCurrentValidPosition(producerInput.ProviderInstanceIdentity.RouteIdentity, producerInput.UtcTime);
 
                     List<Uarfcn> uarfcnCollection = new List<Uarfcn>();
                     List<ScramblingCode> scramblingCodeCollection = new List<ScramblingCode>();

@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Shared.ActiveSet
     /// <summary>
     /// The Wcdma Active Set Cellname shared composer.
     /// </summary>
-    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)NORRIRA.InformationElement.ProducerIdentity.WcdmaActiveSetCellNameAndDistanceComposer)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.WcdmaActiveSetCellNameAndDistanceComposer)]
     [ComposerDependency(InformationElementIdentity.InternalSecondPulse)]
     [ComposerDependency(MessageIdentity.WcdmaActiveSetCellPathReport)]
     [ComposerDependency(InformationElementIdentity.WcdmaActiveSetScramblingCode)]

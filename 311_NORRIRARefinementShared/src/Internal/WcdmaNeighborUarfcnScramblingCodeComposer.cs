@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Shared.Internal
 	[ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RrcState)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaServingOrActiveSetUarfcnScramblingCode)]
-    [ComposerDependency(IdentityRepository.Message.MonitoredSetUpdate)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.MonitoredSetUpdate)]
     public abstract class WcdmaNeighborUarfcnScramblingCodeComposer : NORRIRA.InformationElement.WcdmaNeighborUarfcnScramblingCodeComposer
     {
         #region Construction
@@ -43,10 +43,10 @@ namespace NORRIRA.Refinement.Shared.Internal
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(IdentityRepository.InformationElement.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(IdentityRepository.InformationElement.RadioTechnology), OnRadioTechnology),
-                    ComposerTaskBuilder.Receive<RrcState>(ie => ie.IsInformationElement(IdentityRepository.InformationElement.RrcState), OnRrcState),
-                    ComposerTaskBuilder.Receive<WcdmaServingOrActiveSetUarfcnScramblingCode>(ie => ie.IsInformationElement(IdentityRepository.InformationElement.WcdmaServingOrActiveSetUarfcnScramblingCode), OnWcdmaServingOrActiveSetUarfcnScramblingCode)
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                    ComposerTaskBuilder.Receive<RrcState>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RrcState), OnRrcState),
+                    ComposerTaskBuilder.Receive<WcdmaServingOrActiveSetUarfcnScramblingCode>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaServingOrActiveSetUarfcnScramblingCode), OnWcdmaServingOrActiveSetUarfcnScramblingCode)
                     );
             }
         }

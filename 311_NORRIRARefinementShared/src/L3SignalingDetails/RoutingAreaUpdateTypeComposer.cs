@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared.L3SignalingDetails
     /// </summary>
     [ComposerDependency(MessageIdentity.GmmRoutingAreaUpdateRequest)]
     [ComposerProducerIdentity(ProducerIdentity.L3SignalingDetails)]
-    public sealed class RoutingAreaUpdateTypeComposer : InformationElement.RoutingAreaUpdateTypeComposer
+    public sealed class RoutingAreaUpdateTypeComposer : NORRIRA.InformationElement.RoutingAreaUpdateTypeComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
     [ComposerDependency(IeIdentity.EquipmentDisconnect)]
     [ComposerDependency(IeIdentity.EvdoRevision)]
     [ComposerDependency(IeIdentity.RadioTechnology)]
-    public sealed class EvdoForwardLinkPacketSizeComposer : InformationElement.EvdoForwardLinkPacketSizeComposer
+    public sealed class EvdoForwardLinkPacketSizeComposer : NORRIRA.InformationElement.EvdoForwardLinkPacketSizeComposer
     {
         private static readonly List<string> Rev0Strings = new List<string>
         {
@@ -49,9 +49,9 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
         /// <returns>The task used for activation</returns>
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(IeIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
-                                              ComposerTaskBuilder.Receive<InformationElement.EvdoRevision>(ie => ie.IsInformationElement(IeIdentity.EvdoRevision), OnEvdoRevision),
-                                              ComposerTaskBuilder.Receive<InformationElement.RadioTechnology>(ie => ie.IsInformationElement(IeIdentity.RadioTechnology), OnRadioTechnology));
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(IeIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
+                                              ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EvdoRevision>(ie => ie.IsInformationElement(IeIdentity.EvdoRevision), OnEvdoRevision),
+                                              ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(IeIdentity.RadioTechnology), OnRadioTechnology));
         }
 
         /// <summary>
@@ -65,12 +65,12 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
             return new EvdoForwardLinkPacketSizeComposer();
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnEvdoRevision(InformationElement.EvdoRevision ie)
+        private void OnEvdoRevision(NORRIRA.InformationElement.EvdoRevision ie)
         {
             if (!IsNotNullAndInContext(ie) || ie.Value == EvdoRevisionValue.EvdoRevisionValueRevInvalid)
             {
@@ -85,7 +85,7 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
             CreateIfChanged(ie.UtcTime, Rev0Strings);
         }
 
-        private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             if (ie.IsNotNullAndIsValid() && (int)ie.Value != 256)
             {

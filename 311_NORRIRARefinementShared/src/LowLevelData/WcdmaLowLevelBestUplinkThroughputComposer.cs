@@ -4,7 +4,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using FrInformationElement = NORRIRA.Domain.Refinement.InformationElement;
-using FrMessage = NORRIRA.Domain.Refinement.Message;
 
 namespace NORRIRA.Refinement.Shared.LowLevelData
 {

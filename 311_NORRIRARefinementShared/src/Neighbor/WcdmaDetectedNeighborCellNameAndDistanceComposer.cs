@@ -69,7 +69,7 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                 return;
             }
 
-            GeographicalPosition position = this.GetCurrentValidPosition(producerInput.ProviderInstanceIdentity.RouteIdentity, producerInput.UtcTime);
+            NORRIRA.Business.Positioning.GeographicalPosition position = this.GetCurrentValidPosition(producerInput.ProviderInstanceIdentity.RouteIdentity, producerInput.UtcTime);
             List<Uarfcn> uarfcns = new List<Uarfcn>();
             List<ScramblingCode> scramblingCodes = new List<ScramblingCode>();
             // Keys come only from the scrambling-code element, and each key adds one entry to both

@@ -16,11 +16,11 @@ namespace NORRIRA.Refinement.Shared.Neighbor
     /// and UARFCNs. The lookup uses the loaded cell files and the current position. The work is
     /// deferred to the final compose, and runs only after new neighbour input or an interval pulse.
     /// </summary>
-    [ComposerDependency(InformationElements.DistanceToCell.Value.WcdmaNeighborScramblingCodeIdentity)]
-    [ComposerDependency(InformationElements.Internal.Value.InternalSecondPulseIdentity)]
-    [ComposerDependency(InformationElements.DistanceToCell.Value.WcdmaNeighborUarfcnIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaNeighborScramblingCode)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaNeighborUarfcn)]
     [ComposerDependency(MessageIdentity.InternalSecondPulse)]
-    [ComposerDependency(InformationElements.General.Value.EquipmentDisconnectIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     [ComposerProducerIdentity(ProducerIdentity.RefinementShared)]
     public sealed class WcdmaNeighborCellNameAndDistanceComposer : NORRIRA.InformationElement.WcdmaNeighborCellNameAndDistanceComposer
     {
@@ -45,16 +45,16 @@ namespace NORRIRA.Refinement.Shared.Neighbor
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<WcdmaNeighborScramblingCode>(
-                    ie => ie.IsInformationElement(InformationElements.DistanceToCell.Value.WcdmaNeighborScramblingCodeIdentity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaNeighborScramblingCode),
                     OnWcdmaNeighborScramblingCode),
                 ComposerTaskBuilder.Receive<WcdmaNeighborUarfcn>(
-                    ie => ie.IsInformationElement(InformationElements.DistanceToCell.Value.WcdmaNeighborUarfcnIdentity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaNeighborUarfcn),
                     OnWcdmaNeighborUarfcn),
                 ComposerTaskBuilder.Receive<InternalSecondPulse>(
-                    ie => ie.IsInformationElement(InformationElements.Internal.Value.InternalSecondPulseIdentity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse),
                     OnInternalSecondPulse),
                 ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                    ie => ie.IsInformationElement(InformationElements.General.Value.EquipmentDisconnectIdentity),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
                     OnEquipmentDisconnect));
         }
 

@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.Shared.RadioMeasurement
             private set;
         }
 
-        protected override IComposerTask BaseComposerTask
+        protected virtual IComposerTask BaseComposerTask
         {
             get
             {

@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Shared.RadioMeasurement
         private Mode mode;
         private GsmServingSignalStrengthFull servingSignalStrengthFull;
         private GsmArfcnBcch servingArfcnBcch;
-        private GsmCarrierToInterference carrierToInterference;
+        private NORRIRA.InformationElement.GsmCarrierToInterference carrierToInterference;
         private GsmHoppingFrequency hoppingFrequencies;
         private SignalStrengthHoppingList signalStrengthHoppingList;
         /// <summary>
@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.Shared.RadioMeasurement
                 ComposerTaskBuilder.Receive<GsmServingSignalStrengthFull>(
                     ie => ie.IsInformationElement(InformationElementIdentity.GsmServingSignalStrengthFull),
                     OnGsmServingSignalStrengthFull),
-                ComposerTaskBuilder.Receive<GsmCarrierToInterference>(
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.GsmCarrierToInterference>(
                     ie => ie.IsInformationElement(InformationElementIdentity.GsmCarrierToInterferenceTimeslot),
                     OnGsmCarrierToInterference),
                 ComposerTaskBuilder.Receive<GsmHoppingFrequency>(
@@ -141,7 +141,7 @@ namespace NORRIRA.Refinement.Shared.RadioMeasurement
         /// Event handler for GsmCarrierToInterference.
         /// </summary>
         /// <param name="ie">Reference to the Information element GsmCarrierToInterference.</param>
-        private void OnGsmCarrierToInterference(GsmCarrierToInterference ie)
+        private void OnGsmCarrierToInterference(NORRIRA.InformationElement.GsmCarrierToInterference ie)
         {
             carrierToInterference = ie;
 

@@ -54,16 +54,16 @@ public abstract class WcdmaRachCurrentTxPowerComposer : CurrentTxPowerBase
             // context. The InitialTxPower and PowerRampStep getters do the filtering, so power
             // calculations should go through them rather than read the fields directly.
             return ComposerTaskBuilder.Choice(
-                Receive<InformationElement.RadioTechnology>(t => t.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                Receive<NORRIRA.InformationElement.RadioTechnology>(t => t.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
                 // we need the message to this ms first (reset value)
-                Receive<InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
+                Receive<NORRIRA.InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
                 Receive<RrcConnectionRelease>(msg => msg.IsMessage(MessageIdentity.RrcConnectionRelease), OnRrcConnectionRelease),
                 Receive<RrcConnectionReleaseCcch>(msg=>msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
-                Receive<InformationElement.WcdmaRachInitialTxPower>(ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRachInitialTxPower), 
+                Receive<NORRIRA.InformationElement.WcdmaRachInitialTxPower>(ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRachInitialTxPower), 
                     ie => initialTxPower = ie),
-                Receive<InformationElement.WcdmaRachPowerRampStep>(ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRachPowerRampStep), 
+                Receive<NORRIRA.InformationElement.WcdmaRachPowerRampStep>(ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRachPowerRampStep), 
                     ie => powerRampStep = ie),
-                Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
+                Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
         }

@@ -49,12 +49,12 @@ namespace NORRIRA.Refinement.Shared.RandomAccess { using System;
                 // Each input has its own handler. This composer holds no power value of its own,
                 // only the flag used to judge CCCH releases.
                 return ComposerTaskBuilder.Choice(
-                    Receive<InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
-                    Receive<InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
+                    Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                    Receive<NORRIRA.InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
                 // rach initial power
                 Receive<RrcConnectionRelease>(msg=>msg.IsMessage(MessageIdentity.RrcConnectionRelease), OnRrcConnectionRelease),
                 Receive<RrcConnectionReleaseCcch>(msg => msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
-                Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
+                Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
         }

@@ -41,12 +41,12 @@ public abstract class WcdmaRachMaxPreamblesComposer : MaxPreambleCycleBase
             // context and never set a preamble count here.
             return ComposerTaskBuilder.Choice(
                 // rach preamble retrans
-                Receive<InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
                 // we need the message to this ms first (reset value)
-                Receive<InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
+                Receive<NORRIRA.InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
                 Receive<RrcConnectionRelease>(msg => msg.IsMessage(MessageIdentity.RrcConnectionRelease), OnRrcConnectionRelease),
                 Receive<RrcConnectionReleaseCcch>(msg => msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
-                Receive<InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
+                Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
             );
             }
         }

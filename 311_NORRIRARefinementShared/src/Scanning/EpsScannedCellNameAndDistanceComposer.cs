@@ -82,7 +82,7 @@ namespace NORRIRA.Refinement.Shared.Scanning
                                     var key = EpsScannedCellNameDescriptor.Instance.CalculateKeyFromMultidimensionalCoordinate(cellCounter + 1, i + 1);
                                     currentCellNames.Add(key, cellInformation.Cellname);
 
-                                    var position = new GeographicalPosition(cellInformation.Latitude, cellInformation.Longitude);
+                                    var position = new NORRIRA.Business.Positioning.GeographicalPosition(cellInformation.Latitude, cellInformation.Longitude);
                                     // The name is kept even when either position is not valid in
                                     // two dimensions. Only the distance is left out.
                                     if (currentPosition.ValidTwoDimensional && position.ValidTwoDimensional)

@@ -73,7 +73,7 @@ namespace NORRIRA.Refinement.Shared.ServingCell
                 // outputs are marked out of date.
                 if (CellFileHandler.AnyCellFilesLoaded && latestEpsServingCellIdentity.IsNotNullAndInContext() && latestEpsServingCellDownlinkEarfcn.IsNotNullAndInContext())
                 {
-                    GeographicalPosition positionRavenna = GetCurrentValidPosition(producerInput.ProviderInstanceIdentity.RouteIdentity, producerInput.UtcTime);
+                    NORRIRA.Business.Positioning.GeographicalPosition positionRavenna = GetCurrentValidPosition(producerInput.ProviderInstanceIdentity.RouteIdentity, producerInput.UtcTime);
                     List<Earfcn> earfcns = new List<Earfcn>();
                     List<int?> cellnames = new List<int?>();
 

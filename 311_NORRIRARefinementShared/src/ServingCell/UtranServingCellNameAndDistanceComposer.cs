@@ -64,7 +64,7 @@ namespace NORRIRA.Refinement.Shared.ServingCell
                 this.timeToTrigger = false;
                 if (base.CellFileHandler.AnyCellFilesLoaded)
                 {
-                    GeographicalPosition position = base.GetCurrentValidPosition(producerInput.ProviderInstanceIdentity.RouteIdentity, producerInput.UtcTime);
+                    NORRIRA.Business.Positioning.GeographicalPosition position = base.GetCurrentValidPosition(producerInput.ProviderInstanceIdentity.RouteIdentity, producerInput.UtcTime);
                     bool failOver = false;
                     // The lookup by RRC cell identity comes first. Scrambling code plus UARFCN is
                     // tried only when that lookup found neither a name nor a distance.

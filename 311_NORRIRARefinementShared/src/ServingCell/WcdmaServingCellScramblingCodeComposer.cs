@@ -21,10 +21,10 @@ namespace NORRIRA.Refinement.Shared.ServingCell
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaServingOrActiveSetUarfcnScramblingCode)]
     public sealed class WcdmaServingCellScramblingCodeComposer : NORRIRA.InformationElement.WcdmaServingCellScramblingCodeComposer
     {
-        private static readonly System.Predicate<IIdentifiable> ReceiveRadioTechnology = ie => ie.IsInformationElement(RadioTechnology.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveWcdmaRrcState = ie => ie.IsInformationElement(RrcState.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(EquipmentDisconnect.InformationElementId);
-        private static readonly System.Predicate<IIdentifiable> ReceiveWcdmaIndicator = ie => ie.IsInformationElement(WcdmaServingOrActiveSetUarfcnScramblingCode.InformationElementId);
+        private static readonly System.Predicate<IIdentifiable> ReceiveRadioTechnology = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology);
+        private static readonly System.Predicate<IIdentifiable> ReceiveWcdmaRrcState = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RrcState);
+        private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect);
+        private static readonly System.Predicate<IIdentifiable> ReceiveWcdmaIndicator = ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaServingOrActiveSetUarfcnScramblingCode);
 
         protected override IComposerTask OnActivate()
         {

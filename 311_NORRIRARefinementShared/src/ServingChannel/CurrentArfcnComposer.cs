@@ -4,8 +4,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
-using J = NORRIRA.IdentityRepository.InformationElementIdentityJson;
-using M = NORRIRA.IdentityRepository.MessageIdentityJson;
+using J = NORRIRA.IdentityRepository.InformationElementIdentity;
+using M = NORRIRA.IdentityRepository.MessageIdentity;
 using NORRIRA.Refinement.Composer;
 
 

@@ -5,8 +5,8 @@ namespace NORRIRA.Refinement.Shared.ServingChannel
     /// <summary>
     /// This composes the current speech codec from VoIP call statistics.
     /// </summary>
-    [ComposerProducerIdentity(Producers.SQuAD.VoIPDestination)]
-    [ComposerProducerIdentity(Producers.SQuAD.VoIPOrigination)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.SquadVoipDestination)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.SquadVoipOrigination)]
     public sealed class SpeechCodecComposerVoip : SpeechCodecComposer
     {
         /// <summary>

@@ -46,7 +46,7 @@ namespace NORRIRA.Refinement.Shared.ServingChannel
                 if (null != txPower)
                 {
                     // The decoded value is taken as dBm.
-                    CreateIfChanged(msg.UtcTime, new TdscdmaUeTxPower(txPower.Value, Unit.dBm));
+                    CreateIfChanged(msg.UtcTime, new NORRIRA.Business.TdscdmaUeTxPower(txPower.Value, Unit.dBm));
                 }
             }
         }

@@ -16,17 +16,17 @@ namespace NORRIRA.Refinement.Shared.UeState
     /// handover, release and protocol report messages. Each input updates the mode only through
     /// CreateIfChanged or CreateOutOfContext.
     /// </summary>
-    [ComposerDependency(Domain.Refinement.InformationElement.EvdoAtState)]
-    [ComposerDependency(Domain.Refinement.InformationElement.RrcState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoAtState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RrcState)]
     [ComposerDependency((IdentityRepository.MessageIdentity)41741)]
-    [ComposerDependency(Domain.Refinement.Message.GsmProtocolReport.Identity)]
-    [ComposerDependency(Domain.Refinement.Message.HandoverFailure.Identity)]
-    [ComposerDependency(Domain.Refinement.Message.EpsRrcConnectionRelease.Identity)]
-    [ComposerDependency(Domain.Refinement.Message.HandoverComplete.Identity)]
-    [ComposerDependency(Domain.Refinement.InformationElement.EpsRrcState)]
-    [ComposerDependency(Domain.Refinement.InformationElement.RadioTechnology)]
-    [ComposerDependency(Domain.Refinement.InformationElement.EquipmentDisconnect)]
-    [ComposerDependency(Domain.Refinement.InformationElement.CdmaSearcherState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.GsmProtocolReport)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HandoverFailure)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionRelease)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HandoverComplete)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaSearcherState)]
     public abstract class ModeComposer : NORRIRA.InformationElement.ModeComposer
     {
         /// <summary>
@@ -81,61 +81,61 @@ namespace NORRIRA.Refinement.Shared.UeState
                 composerTasks[0] = ComposerTaskBuilder.Receive<HandoverComplete>(
                     msg =>
                     {
-                        return msg.IsMessage(Domain.Refinement.Message.HandoverComplete.Identity);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HandoverComplete);
                     },
                     OnHandoverCompleteMessage);
                 composerTasks[1] = ComposerTaskBuilder.Receive<HandoverFailure>(
                     msg =>
                     {
-                        return msg.IsMessage(Domain.Refinement.Message.HandoverFailure.Identity);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HandoverFailure);
                     },
                     OnHandoverFailureMessage);
                 composerTasks[2] = ComposerTaskBuilder.Receive<RrcState>(
                     ie =>
                     {
-                        return ie.IsInformationElement(Domain.Refinement.InformationElement.RrcState);
+                        return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RrcState);
                     },
                     OnRrcState);
                 composerTasks[3] = ComposerTaskBuilder.Receive<EpsRrcState>(
                     ie =>
                     {
-                        return ie.IsInformationElement(Domain.Refinement.InformationElement.EpsRrcState);
+                        return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState);
                     },
                     OnEpsRrcState);
                 composerTasks[4] = ComposerTaskBuilder.Receive<RadioTechnology>(
                     ie =>
                     {
-                        return ie.IsInformationElement(Domain.Refinement.InformationElement.RadioTechnology);
+                        return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology);
                     },
                     OnRadioTechnology);
                 composerTasks[5] = ComposerTaskBuilder.Receive<EquipmentDisconnect>(
                     ie =>
                     {
-                        return ie.IsInformationElement(Domain.Refinement.InformationElement.EquipmentDisconnect);
+                        return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect);
                     },
                     OnEquipmentDisconnect);
                 composerTasks[6] = ComposerTaskBuilder.Receive<CdmaSearcherState>(
                     ie =>
                     {
-                        return ie.IsInformationElement(Domain.Refinement.InformationElement.CdmaSearcherState);
+                        return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaSearcherState);
                     },
                     OnCdmaSearcherState);
                 composerTasks[7] = ComposerTaskBuilder.Receive<EvdoAtState>(
                     ie =>
                     {
-                        return ie.IsInformationElement(Domain.Refinement.InformationElement.EvdoAtState);
+                        return ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoAtState);
                     },
                     OnEvdoAtState);
                 composerTasks[8] = ComposerTaskBuilder.Receive<GsmProtocolReport>(
                     msg =>
                     {
-                        return msg.IsMessage(Domain.Refinement.Message.GsmProtocolReport.Identity);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.GsmProtocolReport);
                     },
                     OnGsmProtocolReport);
                 composerTasks[9] = ComposerTaskBuilder.Receive<EpsRrcConnectionRelease>(
                     msg =>
                     {
-                        return msg.IsMessage(Domain.Refinement.Message.EpsRrcConnectionRelease.Identity);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionRelease);
                     },
                     OnEpsRrcConnectionRelease);
                 return ComposerTaskBuilder.Choice(composerTasks);

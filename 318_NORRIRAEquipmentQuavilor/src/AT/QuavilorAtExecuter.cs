@@ -25,8 +25,8 @@ namespace NORRIRA.Equipment.Quavilor.AT
         /// <returns> Results of the AT command execution. </returns>
         public SessionResult Start(SessionContext<ATSettings> sessionContext)
         {
-            ATProgress = ServiceProgress.ErrorAtFalse;
-            sessionContext.ReportProgress(new ProgressReport(ServiceProgress.PreparingExecute.ShortDescription()));
+            ATProgress = ServiceProgress.Failed;
+            sessionContext.ReportProgress(new ProgressReport(ServiceProgress.Preparing.ShortDescription()));
 
             // Send command
             String userCommand;
@@ -46,7 +46,7 @@ namespace NORRIRA.Equipment.Quavilor.AT
                 {
                     if (result.Executed)
                     {
-                        ATProgress = ServiceProgress.AtTrue;
+                        ATProgress = ServiceProgress.Success;
 
                         if (userCommand.StartsWith("at^scfg", StringComparison.OrdinalIgnoreCase) ||
                             userCommand.StartsWith("at^scpath", StringComparison.OrdinalIgnoreCase))
@@ -97,9 +97,9 @@ namespace NORRIRA.Equipment.Quavilor.AT
 
             sessionContext.ReportProgress(new ProgressReport(ATProgress.ShortDescription()));
 
-            if (ATProgress != ServiceProgress.AtTrue && ATProgress != ServiceProgress.WaitingUserInput)
+            if (ATProgress != ServiceProgress.Success && ATProgress != ServiceProgress.WaitingUserInteraction)
             {
-                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.ATFalse, string.Empty));
+                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.AtCommandFailure, string.Empty));
             }
 
             return new SessionResult();

@@ -1,7 +1,6 @@
 using System;
 using System.Resources;
 
-using NORRIRA.Core.Presentation;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Addition;

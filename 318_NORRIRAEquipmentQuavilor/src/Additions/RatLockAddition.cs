@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
-using NORRIRA.Business.Gsm;
-using NORRIRA.Business.Lte;
-using NORRIRA.Business.Wcdma;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Addition;

@@ -86,7 +86,7 @@ namespace NORRIRA.Equipment.Quavilor.Additions
         public AdditionPriority Priority
         {
             // Needs to be high
-            get { return AdditionPriority.ExtremelyHigh; }
+            get { return AdditionPriority.Highest; }
         }
 
         protected override void OnDispose(bool disposing)

@@ -7,15 +7,13 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.Equipment.Pesq;
-using NORRIRA.Business.Services;
 
-using NORRIRA.Equipment.Quavilor.SessionStates;
 using NORRIRA.Services;
 
 
 namespace NORRIRA.Equipment.Quavilor.Executors
 {
-    internal class AnswerExecuter : QuavilorServiceExecuterBase<AnswerSettingsParameters, SessionResult>, IAnswerExecuter
+    internal partial class AnswerExecuter : QuavilorServiceExecuterBase<AnswerSettingsParameters, SessionResult>, IAnswerExecuter
     {
         public override string ExecuterLabel
         {

@@ -2,8 +2,6 @@ using System;
 using NORRIRA.Business;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
-using NORRIRA.Domain.SessionSupervisors;
-using NORRIRA.Equipment.AT.AnswerClients;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Quavilor.AT;
 using NORRIRA.IdentityRepository;
@@ -90,7 +88,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                 //Queue this method so it will be embraced and will not exit after creating the overlapped callback object.
                 //And is done in a thread that is "synchronized"
                 Synchronizer.BeginDelayedInvoke(
-                    ref this.workItem, new Action<SessionContext<AnswerSettingsParameters>>(Answer), sessionContext);
+                    out this.workItem, new Action<SessionContext<AnswerSettingsParameters>>(Answer), sessionContext);
                 bool handled = (bool)Synchronizer.EndInvoke(this.workItem);
 
                 //This work item is no longer needed since the synchronized execution is finished
@@ -102,14 +100,14 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                 if (!handled)
                 {
                     sessionContext.ReportErrorAndThrow(
-                        new ErrorCause(ErrorCauseIdentity.AnswerNotHandled, ErrorCauseIdentity.AnswerNotHandled.StringValue()));
+                        new ErrorCause(ErrorCauseIdentity.AnswerFailure, ErrorCauseIdentity.AnswerFailure.StringValue()));
                 }
             }
             else
             {
                 if (this.workItem == null)
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.AnswerNotHandled, ErrorCauseIdentity.AnswerNotHandled.StringValue()));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.AnswerFailure, ErrorCauseIdentity.AnswerFailure.StringValue()));
                 }
 
                 //Listen on call changes
@@ -176,7 +174,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
             {
                 switch (State)
                 {
-                    case CallState.Dropped:
+                    case CallState.Idle:
                         Done(ServiceProgress.Failed);
                         break;
                     case CallState.Connected:
@@ -193,7 +191,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                 switch (State)
                 {
                     case CallState.Connected:
-                        Done(ServiceProgress.Successful);
+                        Done(ServiceProgress.Success);
                         break;
                     case CallState.Idle:
                         Done(ServiceProgress.Failed);
@@ -218,7 +216,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
 
             if (workItem != null)
             {
-                workItem.Done(progress == ServiceProgress.Successful || progress == ServiceProgress.Stopped);
+                workItem.Done(progress == ServiceProgress.Success || progress == ServiceProgress.Stopped);
             }
         }
         #endregion Private Methods

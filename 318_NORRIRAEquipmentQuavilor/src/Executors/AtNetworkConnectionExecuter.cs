@@ -1,11 +1,8 @@
 using System;
-using NORRIRA.Core.NetTypes.Phone;
 using NORRIRA.Core.Trace;
-using NORRIRA.DataModel.Layer3;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Quavilor.AT;
 using NORRIRA.Equipment.Quavilor.Properties;
-using NORRIRA.Equipment.Quavilor.Supervisors;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services.Settings;
 
@@ -24,7 +21,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
         {
             var results = new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults();
             if (LocalIPAddresses.SafeIsAssigned() && !settings.SucceedIfAlreadyConnected)
-                results.AddResult(new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResult(Resources.NetworkConnectAlreadyConnected, this, null, null, null));
+                results.AddResult(new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResult(Properties.Resources.NetworkConnectAlreadyConnected, this, null, null, null));
             return results;
         }
 
@@ -51,14 +48,14 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                             if (atHandler.Validate())
                                 atHandler.NetworkAttach(sessionContext);
                             else
-                                sessionContext.ReportErrorAndThrow(new Business.ErrorCause(ErrorCauses.ModemDiagnosticConfigurationFailure, Resources.NetworkConnectAtInitFailure));
+                                sessionContext.ReportErrorAndThrow(new Business.ErrorCause(ErrorCauseIdentity.AtCommandFailure, Properties.Resources.NetworkConnectAtInitFailure));
                         }
                     }
                     catch { } // Ignore errors.
                 });
 
             sessionContext.ThrowIfCancelledOrFailed();
-            return new ConnectResult(ConnectMethod.EthernetOver2GOr3GData); // Same as udp cm
+            return new ConnectResult(ConnectMethod.ConnectedNowByUs); // Same as udp cm
         }
 
         /// <summary>

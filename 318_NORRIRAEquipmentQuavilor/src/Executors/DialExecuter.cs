@@ -1,7 +1,4 @@
 using NORRIRA.Core.Synchronization;
-using NORRIRA.DataModel.MeasurementCampaign.Procedures.UfeOperations;
-using NORRIRA.Domain.SessionSupervisors;
-using NORRIRA.Equipment.AT.DialClients;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Quavilor.AT;
 using NORRIRA.IdentityRepository;

@@ -1,16 +1,13 @@
 using System;
 using NORRIRA.Business;
 using NORRIRA.Core.Synchronization;
-using NORRIRA.DataModel.MeasurementCampaign.Procedures;
 using NORRIRA.Services;
-using NORRIRA.Domain.SessionSupervisors;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Framework.InternalReports;
 using NORRIRA.Equipment.Quavilor.AT;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.SettingsModel;
-using NORRIRA.Equipment.Quavilor.AT.HardwareControl;
 
 
 namespace NORRIRA.Equipment.Quavilor.Executors
@@ -111,7 +108,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                 //Queue this method so it will be embraced and will not exit after creating the overlapped callback object.
                 //And is done in a thread that is "synchronized"
                 Synchronizer.BeginDelayedInvoke(
-                    ref this.workItem, new Action<SessionContext<DialSettingsParameters>>(Dial), sessionContext);
+                    out this.workItem, new Action<SessionContext<DialSettingsParameters>>(Dial), sessionContext);
                 bool handled = (bool)Synchronizer.EndInvoke(workItem);
 
                 //This work item is no longer needed since the synchronized execution is finished
@@ -123,14 +120,14 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                 if (!handled)
                 {
                     sessionContext.ReportErrorAndThrow(
-                        new ErrorCause(ErrorCauseIdentity.DialNotHandled, ErrorCauseIdentity.DialNotHandled.StringValue()));
+                        new ErrorCause(ErrorCauseIdentity.DialFailure, ErrorCauseIdentity.DialFailure.StringValue()));
                 }
             }
             else
             {
                 if (workItem == null)
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.DialNotHandled, ErrorCauseIdentity.DialNotHandled.StringValue()));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.DialFailure, ErrorCauseIdentity.DialFailure.StringValue()));
                 }
 
                 StartPeriodicTaskProgress(ServiceProgress.Dialing.ShortDescription());
@@ -157,7 +154,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                        result =>
                        {
                            if (!result.Executed)
-                               Synchronizer.BeginInvoke(new Action<ServiceProgress>(Done), ServiceProgress.MakeOutgoingCallFailed);
+                               Synchronizer.BeginInvoke(new Action<ServiceProgress>(Done), ServiceProgress.DialingFailed);
                            sessionContext.Done();
                        });
 
@@ -174,7 +171,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
 
             if (!this.DiagnosticChannel.AtSupervisor.UseAtHandlerAsync(TimeSpan.FromSeconds(3), dialAction))
             {
-                Done(ServiceProgress.MakeOutgoingCallFailed);
+                Done(ServiceProgress.DialingFailed);
             }
         }
 
@@ -200,7 +197,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
             switch (State)
             {
                 case CallState.Connected:
-                    Done(ServiceProgress.Successful);
+                    Done(ServiceProgress.Success);
                     break;
                 case CallState.Idle:
                     Done(ServiceProgress.Failed);
@@ -222,7 +219,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                 StateChanged -= OnStateChanged;
                 StopPeriodicTaskProgress();
 
-                this.workItem.Done(progress == ServiceProgress.Successful || progress == ServiceProgress.Stopped);
+                this.workItem.Done(progress == ServiceProgress.Success || progress == ServiceProgress.Stopped);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using NORRIRA.Business;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
-using NORRIRA.DataModel.MeasurementCampaign.Procedures;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Framework.InternalReports;
 using NORRIRA.Equipment.Quavilor.AT;
@@ -95,7 +94,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
             {
                 //Queue this method so it will be embraced and will not exit after creating the async callback object.
                 //And is done in a thread that is "synchronized"
-                Synchronizer.BeginDelayedInvoke(ref this.workItem, new Action<SessionContext<HangUpSettingsParameters>>(HangUp), sessionContext);
+                Synchronizer.BeginDelayedInvoke(out this.workItem, new Action<SessionContext<HangUpSettingsParameters>>(HangUp), sessionContext);
 
                 bool handled = (bool)Synchronizer.EndInvoke(workItem);
                 this.workItem = null;
@@ -105,7 +104,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
 
                 if (!handled)
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.HangUpNotHandled, ErrorCauseIdentity.HangUpNotHandled.StringValue()));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.HangUpFailure, ErrorCauseIdentity.HangUpFailure.StringValue()));
                 }
             }
             else
@@ -165,7 +164,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
             SetProgressText(State.ShortDescription());
             if (State == CallState.Idle)
             {
-                Done(ServiceProgress.Successful);
+                Done(ServiceProgress.Success);
             }
         }
 
@@ -185,7 +184,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                 StopPeriodicTaskProgress();
 
                 //See if this item could be done if the action is completed or if it was stopped by abort handler
-                workItem.Done(progress == ServiceProgress.Successful || progress == ServiceProgress.Stopped);
+                workItem.Done(progress == ServiceProgress.Success || progress == ServiceProgress.Stopped);
             }
         }
         #endregion Private Methods

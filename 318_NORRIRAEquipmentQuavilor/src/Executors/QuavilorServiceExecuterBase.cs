@@ -3,11 +3,9 @@
 using System;
 
 using NORRIRA.Core;
-using NORRIRA.Core.ConversionService;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Configuration;
-using NORRIRA.Domain.ConversionService;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;

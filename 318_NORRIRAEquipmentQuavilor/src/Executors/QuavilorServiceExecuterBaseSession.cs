@@ -14,7 +14,6 @@ using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Quavilor;
 using NORRIRA.ServiceModel;
 
-using NORRIRA.Equipment.Quavilor.SessionStates;
 
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;

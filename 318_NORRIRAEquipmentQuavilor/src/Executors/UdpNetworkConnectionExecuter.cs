@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Trace = NORRIRA.Core.Trace.Tracer;
-using NORRIRA.DataModel.Layer3;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Quavilor.Properties;
 using NORRIRA.Equipment.Quavilor.Utility;
@@ -22,7 +21,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
         {
             var results = new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults();
             if (LocalIPAddresses.SafeIsAssigned() && !settings.SucceedIfAlreadyConnected)
-                results.AddResult(new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResult(Resources.NetworkConnectAlreadyConnected, this, null, null, null));
+                results.AddResult(new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResult(Properties.Resources.NetworkConnectAlreadyConnected, this, null, null, null));
             else if (!CmDmUdpCommunicator.IsCmActive(TimeSpan.FromMilliseconds(500))) // UDP communication, allow 500 ms to response
                 results.AddResult(new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResult(GetNoCmError(), this, null, null, null));
 
@@ -38,7 +37,7 @@ namespace NORRIRA.Equipment.Quavilor.Executors
         protected override ConnectResult NdisConnect(NORRIRA.ServiceModel.SessionContext<NetworkConnectSettings> sessionContext)
         {
             SetConnection(GetConnectBuffer(), sessionContext);
-            return new ConnectResult(ConnectMethod.EthernetOver2GOr3GData);
+            return new ConnectResult(ConnectMethod.ConnectedNowByUs);
         }
 
         /// <inheritdoc cref="EthernetNetworkConnectExecuter.NdisDisconnect"/>
@@ -90,9 +89,9 @@ namespace NORRIRA.Equipment.Quavilor.Executors
         private static string GetNoCmError()
         {
             var result = new StringBuilder();
-            result.Append(Resources.NetworkConnectFailedToSendToCm);
+            result.Append(Properties.Resources.NetworkConnectFailedToSendToCm);
             result.Append(";  ");
-            result.Append(Resources.EqmGenericErrorMessage);
+            result.Append(Properties.Resources.EqmGenericErrorMessage);
             return result.ToString();
         }
         private void SetConnection<TSettings>(byte[] buffer, SessionContext<TSettings> sessionContext)
@@ -106,12 +105,12 @@ namespace NORRIRA.Equipment.Quavilor.Executors
                     sendToResult = CmDmUdpCommunicator.SendToCm(buffer);
             }
             catch
-            { ReportErrorAndThrow(sessionContext, new Business.ErrorCause(NetworkConnectErrorCause.Create(NetworkConnectErrorType.ModemCommunicationFailure), Resources.NetworkConnectFailedToSendToCm)); }
+            { ReportErrorAndThrow(sessionContext, new Business.ErrorCause(NetworkConnectErrorCause.Create(NetworkConnectErrorType.EquipmentCommunicationFailure), Properties.Resources.NetworkConnectFailedToSendToCm)); }
 
             if (!isCmActive)
-                ReportErrorAndThrow(sessionContext, new Business.ErrorCause(NetworkConnectErrorCause.Create(NetworkConnectErrorType.ModemCommunicationFailure), GetNoCmError()));
+                ReportErrorAndThrow(sessionContext, new Business.ErrorCause(NetworkConnectErrorCause.Create(NetworkConnectErrorType.EquipmentCommunicationFailure), GetNoCmError()));
             else if (buffer.Length != sendToResult)
-                ReportErrorAndThrow(sessionContext, new Business.ErrorCause(NetworkConnectErrorCause.Create(NetworkConnectErrorType.ModemCommunicationFailure), Resources.NetworkConnectFailedToSendToCm));
+                ReportErrorAndThrow(sessionContext, new Business.ErrorCause(NetworkConnectErrorCause.Create(NetworkConnectErrorType.EquipmentCommunicationFailure), Properties.Resources.NetworkConnectFailedToSendToCm));
         }
         #endregion
     }

@@ -1,6 +1,7 @@
 using System;
 using NORRIRA.Equipment.Quavilor.C2xx;
 using NORRIRA.DataModel;
+using BigEndian = NORRIRA.DataModel.BigEndian;
 using System.Text.RegularExpressions;
 
 namespace NORRIRA.Equipment.Quavilor.Messages

@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages
     /// base.
     /// </summary>
     [Serializable]
-    abstract class HdlcMessageBody : HdlcMessageFrame
+    abstract partial class HdlcMessageBody : HdlcMessageFrame
     {
         protected HdlcMessageBody(int size, byte control)
             : base(size, control)

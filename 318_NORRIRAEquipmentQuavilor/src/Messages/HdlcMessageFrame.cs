@@ -6,7 +6,7 @@ using NORRIRA.DataModel;
 namespace NORRIRA.Equipment.Quavilor.Messages
 {
     [Serializable]
-    class HdlcMessageFrame : QuavilorMessage
+    partial class HdlcMessageFrame : QuavilorMessage
     {
         /// <summary>
         /// Flag bytes for the frame edges: the start flag is 0x7f and the end flag is 0x7e.

@@ -3,11 +3,9 @@ namespace NORRIRA.Equipment.Quavilor.Messages
     using System;
     using System.Security.Permissions;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Fields;
-    using NORRIRA.DataModel.Fields.Metadata;
 
     [Serializable]
-    internal class QuavilorInternalReport : QuavilorMessage
+    internal partial class QuavilorInternalReport : QuavilorMessage
     {
         private readonly ByteArrayField payload; 
     }

@@ -60,7 +60,7 @@ namespace NORRIRA.Equipment.Quavilor.ProductConfiguration
         {
             if (descriptor != null)
             {
-                dataFactory.Capabilities = DataServiceCapabilities.DataDiagnostics;
+                dataFactory.Capabilities = DataServiceCapabilities.NetworkConnect;
                 if (preConnected.Contains(descriptor.ModelIdentity))
                 {
                     Tracer.Write(TraceCategory.Monitoring, TraceEventType.Information, "Pre-connected device");

@@ -6,7 +6,6 @@ namespace NORRIRA.Equipment.Quavilor.ProductConfiguration
     using System.Collections.Generic;
     using NORRIRA.IdentityRepository;
     using Services;
-    using Extensions;
 
     /// <summary>
     /// The dial factory.
@@ -57,7 +56,7 @@ namespace NORRIRA.Equipment.Quavilor.ProductConfiguration
             if (dialExecuter != null)
             {
                 factory.RegisterExecuter(dialExecuter);
-                services.Add(ServiceIdentity.VoiceCallingService);
+                services.Add(ServiceIdentity.Dial);
             }
         }
 

@@ -5,8 +5,8 @@ namespace NORRIRA.Equipment.Quavilor.ProductConfiguration
     using System.Collections.Generic;
     using Equipment;
     using NORRIRA.IdentityRepository;
-    using Extensions;
     using ServiceModel;
+    using Services;
 
     /// <summary>
     /// The hangup factory.
@@ -55,7 +55,7 @@ namespace NORRIRA.Equipment.Quavilor.ProductConfiguration
             if (hangupExecuter != null)
             {
                 factory.RegisterExecuter(hangupExecuter);
-                services.Add(ServiceIdentity.HangUpService);
+                services.Add(ServiceIdentity.HangUp);
             }
 
             return hangupExecuter;

@@ -338,5 +338,33 @@ namespace NORRIRA.Equipment.Quavilor.Properties {
                 return ResourceManager.GetString("TcpIpMessagesName", resourceCulture);
             }
         }
+        
+        // Written: the key is used by the part's files and stood nowhere in this designer.
+        internal static string EqmGenericErrorMessage {
+            get {
+                return ResourceManager.GetString("EqmGenericErrorMessage", resourceCulture);
+            }
+        }
+        
+        // Written: the key is used by the part's files and stood nowhere in this designer.
+        internal static string NetworkConnectFailedToSendToCm {
+            get {
+                return ResourceManager.GetString("NetworkConnectFailedToSendToCm", resourceCulture);
+            }
+        }
+        
+        // Written: the key is used by the part's files and stood nowhere in this designer.
+        internal static string StringAdvancedCategory {
+            get {
+                return ResourceManager.GetString("StringAdvancedCategory", resourceCulture);
+            }
+        }
+        
+        // Written: the key is used by the part's files and stood nowhere in this designer.
+        internal static string StringGeneralCategory {
+            get {
+                return ResourceManager.GetString("StringGeneralCategory", resourceCulture);
+            }
+        }
     }
 }

@@ -52,9 +52,9 @@ namespace NORRIRA.Equipment.Quavilor.Settings
         [TypeConverter(typeof(EnumDescriptionConverter))]
         [RefreshProperties(RefreshProperties.All)]
         [Browsable(true)]
-        [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
-        [LocalizedDisplayName("HspaMessagesName", typeof(Resources))]
-        [LocalizedDescription("MessagesChoiceDescription", typeof(Resources))]
+        [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
+        [LocalizedDisplayName("HspaMessagesName", typeof(Properties.Resources))]
+        [LocalizedDescription("MessagesChoiceDescription", typeof(Properties.Resources))]
         public MessagesChoice MessagesChoice
         {
             get { return (MessagesChoice)this["MessagesChoice"]; }

@@ -29,13 +29,13 @@ namespace NORRIRA.Equipment.Quavilor.Settings
         }
 
         #region Setting Properties
-        [LocalizedDisplayName("LteMessagesName", typeof(Resources))]
+        [LocalizedDisplayName("LteMessagesName", typeof(Properties.Resources))]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         [Browsable(true)]
         [RefreshProperties(RefreshProperties.All)]
-        [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
+        [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
         [UserScopedSetting()]
-        [LocalizedDescription("MessagesChoiceDescription", typeof(Resources))]
+        [LocalizedDescription("MessagesChoiceDescription", typeof(Properties.Resources))]
         public MessagesChoice MessagesChoice
         {
             get

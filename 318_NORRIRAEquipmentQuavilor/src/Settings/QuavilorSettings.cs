@@ -61,12 +61,12 @@ namespace NORRIRA.Equipment.Quavilor.Settings
         }
         
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        [LocalizedCategory("QuavilorMessagesCategory", typeof(Resources))]
-        [CategoryGridCategory("CommonMessagesName", typeof(Resources))]
+        [LocalizedCategory("QuavilorMessagesCategory", typeof(Properties.Resources))]
+        [CategoryGridCategory("CommonMessagesName", typeof(Properties.Resources))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedDescription("CommonMessagesDescription", typeof(Resources))]
-        [LocalizedDisplayName("CommonMessagesName", typeof(Resources))]
+        [LocalizedDescription("CommonMessagesDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("CommonMessagesName", typeof(Properties.Resources))]
         public CommonMessagesSettings CommonMessagesSettings
         {
             get
@@ -76,24 +76,24 @@ namespace NORRIRA.Equipment.Quavilor.Settings
         }
 
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        [LocalizedCategory("QuavilorMessagesCategory", typeof(Resources))]
-        [CategoryGridCategory("TcpIpMessagesName", typeof(Resources))]
+        [LocalizedCategory("QuavilorMessagesCategory", typeof(Properties.Resources))]
+        [CategoryGridCategory("TcpIpMessagesName", typeof(Properties.Resources))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedDescription("TcpIpMessagesDescription", typeof(Resources))]
-        [LocalizedDisplayName("TcpIpMessagesName", typeof(Resources))]
+        [LocalizedDescription("TcpIpMessagesDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("TcpIpMessagesName", typeof(Properties.Resources))]
         public TcpIpMessagesSettings TcpIpMessagesSettings
         {
             get { return m_tcpipMessagesSettings; }
         }
 
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        [LocalizedCategory("QuavilorMessagesCategory", typeof(Resources))]
-        [CategoryGridCategory("LteMessagesName", typeof(Resources))]
+        [LocalizedCategory("QuavilorMessagesCategory", typeof(Properties.Resources))]
+        [CategoryGridCategory("LteMessagesName", typeof(Properties.Resources))]
         [UserScopedSetting]
         [Browsable(true)]
-        [LocalizedDescription("LteMessagesDescription", typeof(Resources))]
-        [LocalizedDisplayName("LteMessagesName", typeof(Resources))]
+        [LocalizedDescription("LteMessagesDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("LteMessagesName", typeof(Properties.Resources))]
         public LteMessagesSettings LteMessagesSettings
         {
             get 
@@ -105,21 +105,21 @@ namespace NORRIRA.Equipment.Quavilor.Settings
         [UserScopedSetting]
         [TypeConverter(typeof(ExpandableObjectConverter))]
         [HiddenDependency(IsEdgeHspaSupportedPropertyName, false, typeof(EqualityDependencyEvaluator))]
-        [LocalizedCategory("QuavilorMessagesCategory", typeof(Resources))]
-        [CategoryGridCategory("EdgeMessagesName", typeof(Resources))]
-        [LocalizedDescription("EdgeMessagesDescription", typeof(Resources))]
-        [LocalizedDisplayName("EdgeMessagesName", typeof(Resources))]
+        [LocalizedCategory("QuavilorMessagesCategory", typeof(Properties.Resources))]
+        [CategoryGridCategory("EdgeMessagesName", typeof(Properties.Resources))]
+        [LocalizedDescription("EdgeMessagesDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("EdgeMessagesName", typeof(Properties.Resources))]
         public EdgeMessagesSettings EdgeMessagesSettings
         {
             get { return m_edgeMessagesSettings; }
         }
 
         [HiddenDependency(IsEdgeHspaSupportedPropertyName, false, typeof(EqualityDependencyEvaluator))]
-        [LocalizedCategory("QuavilorMessagesCategory", typeof(Resources))]
-        [CategoryGridCategory("HspaMessagesName", typeof(Resources))]
+        [LocalizedCategory("QuavilorMessagesCategory", typeof(Properties.Resources))]
+        [CategoryGridCategory("HspaMessagesName", typeof(Properties.Resources))]
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        [LocalizedDescription("HspaMessagesDescription", typeof(Resources))]
-        [LocalizedDisplayName("HspaMessagesName", typeof(Resources))]
+        [LocalizedDescription("HspaMessagesDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("HspaMessagesName", typeof(Properties.Resources))]
         [UserScopedSetting]
         public HspaMessagesSettings HspaMessagesSettings
         {
@@ -131,7 +131,7 @@ namespace NORRIRA.Equipment.Quavilor.Settings
 
         [DisplayName("Debug logging")]
         [Description("Log raw data to file")]
-        [LocalizedCategory("StringAdvancedCategory", typeof(Resources))]
+        [LocalizedCategory("StringAdvancedCategory", typeof(Properties.Resources))]
         [Browsable(false)]
         [UserScopedSetting]
         public bool LogToFile

@@ -22,6 +22,10 @@ namespace NORRIRA.Domain.Addition
         [LocalizedDescription("EnumOnlyFuture", typeof(Resources))]
         OnlyFuture,
         [LocalizedDescription("EnumOnlyCellsBarredOrReserved", typeof(Resources))]
-        OnlyCellsBarredOrReserved
+        OnlyCellsBarredOrReserved,
+        // The HiSilicon driver's (244) names (guesses): no barring, barring the barred cells, and barring all.
+        DoNotBar = Normal,
+        Bar = OnlyCellsBarred,
+        ForibblyBar = AllCells
     }
 }

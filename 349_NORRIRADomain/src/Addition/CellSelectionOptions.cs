@@ -31,6 +31,10 @@ namespace NORRIRA.Domain.Addition
         Packet = 0x20000,
         Result = 0x40000,
         SelectCell = 0x80000,
+        // The HiSilicon driver's (244) names (guesses): a lock on a channel number, and the handover switch it offers
+        // (explicit values, so DisableHandover stays the last value).
+        ChannelNumber = ChannelOnly,
+        HandoverEnabled = DisableHandover,
         DisableHandover = 0x100
         // Note: Make sure that DisableHandover is always last.
     }

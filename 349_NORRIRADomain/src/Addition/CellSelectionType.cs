@@ -25,6 +25,10 @@ namespace NORRIRA.Domain.Addition
         Channels = 0x10,
         Ranges = 0x20,
         SearchSet = 0x40,
-        No_Edge_Cell = 0x80
+        No_Edge_Cell = 0x80,
+        // The HiSilicon driver's (244) cell lock names no lock as None.
+        None = Off,
+        // The HiSilicon driver's (244) LTE cell lock (a lock; guess).
+        Lte = Allow
     }
 }

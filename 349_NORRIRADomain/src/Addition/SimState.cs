@@ -13,7 +13,7 @@ namespace NORRIRA.Domain.Addition
         // The EMP/MIVOTO phone driver's (048) names: a busy SIM, a SIM that needs its PUK (values of their own), and a SIM
         // ready for use (unlocked).
         Busy = SimBusy,
-        Blocked,
+        Blocked = 5,
         Ready = Unlocked
     }
 }

@@ -18,12 +18,16 @@ namespace NORRIRA.Domain.Addition
             Synchronizer = synchronizer;
         }
 
+        private Name name;
+
         /// <summary>
         /// Gets the name of the addition: its type's full name.
         /// </summary>
         public virtual Name Name
         {
-            get { return new Name(GetType().FullName); }
+            get { return name ?? new Name(GetType().FullName); }
+            // Written: the EMP/MIVOTO health addition (048) names itself.
+            protected set { name = value; }
         }
 
         /// <summary>

@@ -1,9 +1,9 @@
 using System;
 using NORRIRA.Core;
-using NORRIRA.Core.Utility;
 
 namespace NORRIRA.Equipment.Qualcomm.Message.Log
 {
+    using Data = NORRIRA.Core.Data;
     internal class CmCallEvent
     {
         /// <summary>

@@ -2,6 +2,7 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.Qualcomm.Message.Test
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Test message whose request and response are fixed at construction. The private setters keep
     /// them from changing afterwards.

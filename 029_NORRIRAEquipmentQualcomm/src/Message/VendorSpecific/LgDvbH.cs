@@ -5,6 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.Qualcomm.Message.VendorSpecific
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Marks the vendor broadcast-TV message by its fixed four-byte header. It is used for
     /// recognition only.

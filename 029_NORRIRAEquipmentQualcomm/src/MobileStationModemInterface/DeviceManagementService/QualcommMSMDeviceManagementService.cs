@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.OnDevice;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Extensions;
 using NORRIRA.Business;
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.DeviceManagementService
 {

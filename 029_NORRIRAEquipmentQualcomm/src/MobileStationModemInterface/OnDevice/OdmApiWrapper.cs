@@ -11,9 +11,9 @@ using NORRIRA.Equipment.OnDevice.Messages.ModemControl.Requests;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Indication;
-using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Request;
 
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.OnDevice {
+    using Data = NORRIRA.Core.Data;
     internal class OdmApiWrapper : IApiWrapper {
         private const short UnknownId = -1;
         private const int MajorVersion = 1;

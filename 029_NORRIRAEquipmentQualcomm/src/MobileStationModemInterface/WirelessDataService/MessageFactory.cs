@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataService
 {
+    using Message = NORRIRA.DataModel.Message;
     using System;
     using NORRIRA.Core.Trace;
     using WirelessDataResponse = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataService.Response;

@@ -1,4 +1,3 @@
-using NORRIRA.Equipment.Qualcomm.IpHost;
 
 namespace NORRIRA.Equipment.Qualcomm.Port.Modified
 {

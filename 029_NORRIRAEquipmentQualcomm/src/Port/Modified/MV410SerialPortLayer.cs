@@ -6,7 +6,6 @@ namespace NORRIRA.Equipment.Qualcomm.Port.Modified
     using DataModel;
     using Framework;
     using NORRIRA.Core;
-    using NORRIRA.Domain.Log;
 
     /// <summary>
     /// Class for device specific serial output port access.

@@ -8,16 +8,10 @@ using NORRIRA.Equipment.Qualcomm.ProductConfiguration;
 using NORRIRA.Equipment.Qualcomm.Requests;
 using NORRIRA.Equipment.Qualcomm.Settings;
 using NORRIRA.Equipment.Qualcomm.Message;
-using NORRIRA.Equipment.Qualcomm.LogCodes;
-using NORRIRA.Equipment.Qualcomm.LogMasks;
-using NORRIRA.Equipment.Qualcomm.LogMasks.Msg;
-using NORRIRA.Equipment.Qualcomm.LogMasks.Order;
-using NORRIRA.Equipment.Qualcomm.LogMasks.Trans;
 using NORRIRA.Equipment.Qualcomm.Message.Test;
 using NORRIRA.Equipment.Qualcomm.Port;
 using NORRIRA.Equipment.Qualcomm.Port.Modified;
 using NORRIRA.Domain.DataGenerator;
-using NORRIRA.Equipment.QualityMeasurement.ProductConfiguration;
 
 namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
 {

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
-using NORRIRA.Equipment.QualityMeasurement.ProductConfiguration;
 using NORRIRA.Equipment.Qualcomm.Port.Modified;
 
 namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified

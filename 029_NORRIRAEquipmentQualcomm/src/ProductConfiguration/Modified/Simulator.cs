@@ -4,18 +4,12 @@ using NORRIRA.Core;
 using NORRIRA.Domain.DataGenerator;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
-using NORRIRA.Equipment.Qualcomm.ApiWrapper;
-using NORRIRA.Equipment.Qualcomm.Executes.At;
-using NORRIRA.Equipment.Qualcomm.Executes.Message.Common;
-using NORRIRA.Equipment.Qualcomm.Executes.Sms;
-using NORRIRA.Equipment.Qualcomm.Executes.Sms.Qualcomm;
-using NORRIRA.Equipment.Qualcomm.Framework;
 using NORRIRA.Equipment.Qualcomm.Message.Test;
 using NORRIRA.Equipment.Qualcomm.Port;
-using NORRIRA.Equipment.Qualcomm.Requests.Call;
 
 namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
 {
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Mdm9600 configuration for a simulator reached over the network instead of a serial link.
     /// </summary>

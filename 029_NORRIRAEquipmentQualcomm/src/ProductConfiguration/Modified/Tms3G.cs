@@ -5,7 +5,6 @@ using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Qualcomm.Enums;
 using NORRIRA.Equipment.Qualcomm.Port;
 
 namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified

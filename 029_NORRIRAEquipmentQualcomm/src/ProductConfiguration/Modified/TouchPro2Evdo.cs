@@ -6,9 +6,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
     using Port;
     using NORRIRA.Domain.Notification;
     using NORRIRA.Equipment.ADB;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface.DMSS;
     using NORRIRA.Equipment.Qualcomm.ProductConfiguration;
-    using NORRIRA.Equipment.Qualcomm.ProductConfiguration.Hsdpa;
 
     /// <summary>
     /// The Qualcomm QSC6270/CDMA based HTC Touch Pro2 Evdo class

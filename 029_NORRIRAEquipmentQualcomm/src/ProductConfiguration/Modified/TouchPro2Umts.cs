@@ -6,9 +6,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
     using Port;
     using NORRIRA.Domain.Notification;
     using NORRIRA.Equipment.ADB;
-    using NORRIRA.Equipment.Qualcomm.DeviceInterface.DMSS;
     using NORRIRA.Equipment.Qualcomm.ProductConfiguration;
-    using NORRIRA.Equipment.Qualcomm.ProductConfiguration.Hsdpa;
 
     /// <summary>
     /// The Qualcomm MSM7200/UMTS based HTC Touch Pro2 Umts class

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.OnDeviceAbm;
 using NORRIRA.Decoder.Messages.OnDeviceGeneral;
 using NORRIRA.Equipment.OnDevice.Configuration;
-using NORRIRA.Equipment.OnDevice.MessageIdentity;
 using NORRIRA.Equipment.OnDevice.Messages.Abm.Requests;
 using NORRIRA.Equipment.OnDevice.Properties;
 using NORRIRA.IdentityRepository;
@@ -15,6 +14,7 @@ using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Abm
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class AbmActivateExecuterSession : BaseExecuterSession<ActivateDeactivateAllSettingsParameters, SessionResult>
     {
@@ -45,15 +45,15 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Abm
         {
             var supportedOperations = this.QuerySupportedOperations();
 
-            if (supportedOperations.OperationIdArray.Contains(UniversalOperationId.AbmSetLogConfigurationRequest))
+            if (supportedOperations.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.SetLogConfiguration))
             {
                 this.SetLogConfiguration();
             }
-            if (supportedOperations.OperationIdArray.Contains(UniversalOperationId.AbmSetConfigurationRequest))
+            if (supportedOperations.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.SetAbmConfiguration))
             {
                 this.SetAbmConfiguration();
             }
-            if (supportedOperations.OperationIdArray.Contains(UniversalOperationId.AbmSetInformationRequest))
+            if (supportedOperations.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.SetAbmInformation))
             {
                 this.SetAbmInformation();
             }
@@ -61,7 +61,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Abm
         private OnDeviceQuerySupportedOperationsResponseSuccess QuerySupportedOperations()
         {
             OnDeviceQuerySupportedOperationsResponseSuccess operationsResponseSuccess = null;
-            var resultMessage = this.SendAndReceive(new Messages.QuerySupportedOperations(UniversalModuleId.OnDeviceAbm, this.ContextId)) as DecodedMessage;
+            var resultMessage = this.SendAndReceive(new Messages.QuerySupportedOperations((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Abm, this.ContextId)) as DecodedMessage;
             if (resultMessage != null && resultMessage.TryDecodeMessage())
             {
                 operationsResponseSuccess = resultMessage as OnDeviceQuerySupportedOperationsResponseSuccess;
@@ -79,7 +79,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Abm
         private void SetAbmInformation()
         {
             var settings = OnDeviceAbmRatSettingsConfigurationSection.CreateConfigurationSection();
-            if (settings.Rat != OnDeviceAbm.NotSpecified)
+            if (settings.Rat != AbmRat.None)
             {
                 var request = new SetAbmInformationRequest(this.ContextId, settings.MtuSize, settings.Rat, settings.Qci, settings.GbrDl, settings.GbrUl, settings.MbrDl, settings.MbrUl);
                 var resultMessage = this.SendAndReceive(request) as DecodedMessage;
@@ -121,7 +121,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Abm
             var resultMessage = this.SendAndReceive(request) as DecodedMessage;
             if (resultMessage != null && resultMessage.TryDecodeMessage())
             {
-                if (!resultMessage.IsMessage(UniversalMessageId.OnDeviceAbmSetLogConfigurationResponseSuccess))
+                if (!resultMessage.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.AbmSetLogConfigurationResponse))
                 {
                     this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.ResultIsNotAsExpected, Resources.FailureResponse, resultMessage.IdentityValue));
                 }

@@ -17,6 +17,7 @@ using NORRIRA.Decoder.Messages.OnDeviceAbm;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Abm
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
 /// <summary>    
     /// Deactivates the available bandwidth measurement logging on an Odm
     /// </summary>
@@ -97,7 +98,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Abm
         private void Deactivate()
         {
             OnDeviceQuerySupportedOperationsResponseSuccess querySupportedOperationsSuccessResponse = this.QuerySupportedOperations();
-            if (querySupportedOperationsSuccessResponse.OperationIdArray.Contains((ushort)OnDeviceOperationId.SetAbmLogConfiguration))
+            if (querySupportedOperationsSuccessResponse.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.SetLogConfiguration))
             {
                 this.SetLogConfiguration();
             }

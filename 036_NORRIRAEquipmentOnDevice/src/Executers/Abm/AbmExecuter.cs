@@ -13,6 +13,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Abm
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>    
     /// Available bandwidth measurement executor instance
     /// </summary>
@@ -38,9 +39,9 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Abm
         internal static void CreateIfSupported(IOnDeviceChannel channel, IServiceFactory factory, List<ServiceIdentity> services, List<IDisposable> executers, OdmServiceMediator mediator)
         {
             var channelDescriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
-            if (channelDescriptor != null && channelDescriptor.HasOperation(AbmServiceId, (int)OnDeviceOperationId.AbmStartApiV3) && channelDescriptor.HasOperation(AbmServiceId, (int)OnDeviceOperationId.AbmStopApiV3))
+            if (channelDescriptor != null && channelDescriptor.HasOperation(AbmServiceId, (ushort) NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.AbmStart) && channelDescriptor.HasOperation(AbmServiceId, (ushort) NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.AbmStop))
             {
-                var instance = new AbmExecuter(channel, channelDescriptor.Contexts(AbmServiceId, (int) OnDeviceOperationId.AbmStartApiV3).ToList(), mediator);
+                var instance = new AbmExecuter(channel, channelDescriptor.Contexts(AbmServiceId, (ushort) NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.AbmStart).ToList(), mediator);
 
                 factory.RegisterExecuter((IAvailableBandwidthMeasurementExecuter)instance);
                 services.Add(ServiceIdentity.AvailableBandwidthMeasurement);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using NORRIRA.Equipment.OnDevice.Messages;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Timers;

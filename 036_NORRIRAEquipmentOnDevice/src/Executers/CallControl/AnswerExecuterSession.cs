@@ -20,12 +20,14 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
+using AudioCodec = NORRIRA.Equipment.OnDevice.Messages.Converters.AudioCodec;
 using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
 
 #endregion
 
 namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     ///     Class for answering an incoming call for On Device equipment.
     /// </summary>
@@ -84,7 +86,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
                 {
                     Tracer.Write("Incomming call state is NOT Ringing");
                     SessionContext.ReportProgress(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.WaitingForIncomingCall)));
-                    SessionContext.WaitAny(incomingCallEvent);
+                    SessionContext.WaitAny(new WaitHandle[] { incomingCallEvent });
                 }
 
                 Tracer.Write(TraceCategory.Hub, TraceEventType.Verbose, "Incomming call state is: {0}", new object[] { Channel.EquipmentMonitor.CcState });
@@ -188,7 +190,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
                     SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.FailedToMakeCall, Resources.InvalidResponse));
                 }
 
-                if(response != null && response.IsMessage(OnDeviceMessages.CcAnswerResponseFailure))
+                if(response != null && response.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceCallControlAnswerResponseFailure))
                 {
                     SessionContext.ReportProgress(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.RunningCommands)));
                     SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity, string.Format(CultureInfo.InvariantCulture, "{0} ({1})", Resources.FailureResponse, ((OnDeviceCcAnswerResponseFailure)response).ErrorCause), response.IdentityValue));

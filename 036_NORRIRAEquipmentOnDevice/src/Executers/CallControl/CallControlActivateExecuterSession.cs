@@ -65,7 +65,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
         {
             var supportedOperations = this.QuerySupportedOperations();
 
-            if (!supportedOperations.OperationIdArray.Contains(OperationId.LayeredLogging))
+            if (!supportedOperations.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.SetLogConfiguration))
             {
                 return;
             }
@@ -79,7 +79,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
         private OnDeviceQuerySupportedOperationsResponseSuccess QuerySupportedOperations()
         {
             OnDeviceQuerySupportedOperationsResponseSuccess querySupportedOperationsMessage = null;
-            DecodedMessage decodedMessage = this.SendAndReceive(new Messages.QuerySupportedOperations(MessageClassId.OnDeviceCallControl, this.ContextId)) as DecodedMessage;
+            DecodedMessage decodedMessage = this.SendAndReceive(new Messages.QuerySupportedOperations((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, this.ContextId)) as DecodedMessage;
 
             if (decodedMessage != null && decodedMessage.TryDecodeMessage())
             {

@@ -10,6 +10,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Equipment.OnDevice.Messages.CallControl.Requests;
     using NORRIRA.IdentityRepository;
+    using CallType = NORRIRA.Equipment.OnDevice.CallType;
 
     /// <summary>
     /// CallControlAnswerExecuter
@@ -36,9 +37,9 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
         {
             var channelDescriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
 
-            if (channelDescriptor != null && channelDescriptor.HasOperation(ClassId.CallControl, OperationId.DefaultAnswer))
+            if (channelDescriptor != null && channelDescriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, (ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.Answer))
             {
-                var answerExecuter = new DefaultAnswerExecuter(channel, channelDescriptor.Contexts(ClassId.CallControl, OperationId.DefaultAnswer).ToList(), mediator);
+                var answerExecuter = new DefaultAnswerExecuter(channel, channelDescriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, (ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.Answer).ToList(), mediator);
                 factory.RegisterExecuter<IAnswerExecuter>(answerExecuter);
                 services.Add(ServiceIdentity.IAnswer);
                 executers.Add(answerExecuter);

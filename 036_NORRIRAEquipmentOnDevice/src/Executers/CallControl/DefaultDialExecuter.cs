@@ -48,12 +48,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
 		internal static void CreateIfSupported(IOnDeviceChannel channel, IServiceFactory factory, List<ServiceIdentity> services, List<IDisposable> executers, OdmServiceMediator mediator)
 		{
 			BaseOnDeviceChannelDescriptor descriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
-			if (descriptor != null && descriptor.HasOperation(OnDeviceCcOperationsRoot.P2pRoot, OnDeviceCcOperations.P2P_CC_DIAL))
+			if (descriptor != null && descriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, (ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.Dial))
 			{
-				DefaultDialExecuter executer = new DefaultDialExecuter(channel, descriptor.Contexts(OnDeviceCcOperationsRoot.P2pRoot, OnDeviceCcOperations.P2P_CC_DIAL).ToList(), executers, mediator);
+				DefaultDialExecuter executer = new DefaultDialExecuter(channel, descriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, (ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.Dial).ToList(), executers, mediator);
 
 				factory.RegisterExecuter(executer);
-				services.Add(CallingServices.Dial);
+				services.Add(NORRIRA.IdentityRepository.ServiceIdentity.Dial);
 				executers.Add(executer);
 			}
 		}

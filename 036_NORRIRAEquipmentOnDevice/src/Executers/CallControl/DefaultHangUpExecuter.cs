@@ -48,12 +48,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
 		internal static void CreateIfSupported(IOnDeviceChannel channel, IServiceFactory factory, List<ServiceIdentity> services, List<IDisposable> executers, OdmServiceMediator mediator)
 		{
 			BaseOnDeviceChannelDescriptor descriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
-			if (descriptor != null && descriptor.HasOperation(OnDeviceCcOperationsRoot.P2pRoot, OnDeviceCcOperations.P2P_CC_HANGUP))
+			if (descriptor != null && descriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, (ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.HangUp))
 			{
-				DefaultHangUpExecuter executer = new DefaultHangUpExecuter(channel, descriptor.Contexts(OnDeviceCcOperationsRoot.P2pRoot, OnDeviceCcOperations.P2P_CC_HANGUP).ToList(), mediator);
+				DefaultHangUpExecuter executer = new DefaultHangUpExecuter(channel, descriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, (ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.HangUp).ToList(), mediator);
 
 				factory.RegisterExecuter(executer);
-				services.Add(CallingServices.HangUp);
+				services.Add(NORRIRA.IdentityRepository.ServiceIdentity.HangUp);
 				executers.Add(executer);
 			}
 		}

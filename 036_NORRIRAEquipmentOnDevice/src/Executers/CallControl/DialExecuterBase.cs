@@ -16,6 +16,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
     using NORRIRA.Services.SettingsModel;
     using NORRIRA.Equipment.OnDevice.Properties;
     using NORRIRA.Equipment.OnDevice.Messages.Converters;
+    using CallType = NORRIRA.Equipment.OnDevice.CallType;
     
     /// <summary>
     /// CallControlDialExecuter base class, common for GSM and CDMA

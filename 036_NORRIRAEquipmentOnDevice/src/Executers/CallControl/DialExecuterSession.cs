@@ -12,12 +12,13 @@ using NORRIRA.Equipment.Framework.InternalReports;
 using NORRIRA.Equipment.OnDevice.Configuration;
 using NORRIRA.Equipment.OnDevice.DataLinks;
 using NORRIRA.Equipment.OnDevice.Messages.CallControl.Requests;
-using NORRIRA.Equipment.OnDevice.Messages.CallControl.Responses;
 using NORRIRA.Equipment.OnDevice.Messages.Converters;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
+using NORRIRA.Decoder.Messages.OnDeviceCommon;
+using AudioCodec = NORRIRA.Equipment.OnDevice.Messages.Converters.AudioCodec;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
 {
@@ -207,7 +208,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
 				SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.GeneralSessionFailure, Properties.Resources.InvalidResponse));
 			}
 
-			if (response.IsMessage(OnDeviceCallControlMessages.CcOnDeviceCallControlFailure))
+			if (response.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.OnDevice_CallControl_DialResponseFailure))
 			{
 				SessionContext.ReportProgress(new ProgressReport(ServiceProgress.Error.ShortDescription()));
 				SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity, string.Format(CultureInfo.InvariantCulture, Properties.Resources.FailedFormatString, Properties.Resources.FailureResponse, ((OnDeviceCcDialResponseFailure)response).ErrorCause), response.IdentityValue));

@@ -122,7 +122,6 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
             switch (currentCallState)
             {
                 case CallState.Dialing:
-                case CallState.Alerting:
                     if (adbDataLink.InputKeyCode(AdbAction.HangUp))
                     {
                         break;

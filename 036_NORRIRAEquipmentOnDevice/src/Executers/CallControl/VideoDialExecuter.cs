@@ -11,6 +11,7 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     /// This <see cref="VideoDialExecuter"/> type provides executes logic for the operation of <see cref="OnDeviceServices.VideoDial"/>.
     /// </summary>
@@ -77,15 +78,15 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
         {
             var descriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
 
-            if (descriptor != null && descriptor.HasOperation(OnDeviceServices.VoiceCallDial, OnDeviceOperations.VideoCallDial) == true)
+            if (descriptor != null && descriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, (ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.Dial) == true)
             {
                 if (VideoDialCapableDevices.IsSupported(((ServiceProviderDescriptor)channel.EquipmentDescriptor).ModelIdentity))
                 {
-                    var videoDialExecuter = new VideoDialExecuter(channel, descriptor.Contexts(OnDeviceServices.VoiceCallDial, OnDeviceOperations.VideoCallDial).ToList(), executers, mediator);
+                    var videoDialExecuter = new VideoDialExecuter(channel, descriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.CallControl, (ushort) NORRIRA.Equipment.OnDevice.Messages.CallControl.Enums.OperationIdCallControl.Dial).ToList(), executers, mediator);
 
                     factory.RegisterExecuter<IVideoDialExecuter>(videoDialExecuter);
 
-                    services.Add(OnDeviceServices.VideoDialDevice);
+                    services.Add(NORRIRA.IdentityRepository.ServiceIdentity.VideoDial);
 
                     executers.Add(videoDialExecuter);
                 }

@@ -13,6 +13,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
     using NORRIRA.ServiceModel;
     using NORRIRA.Services;
     using NORRIRA.Services.Settings;
+    using CallType = NORRIRA.Equipment.OnDevice.CallType;
 
     /// <summary>
     /// Represents a <see cref="VideoDialExecuter"/> invocation.
@@ -31,7 +32,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
         internal VideoDialExecuterSession(NORRIRA.ServiceModel.ISessionContext<VideoDialSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
             : base(sessionContext, channel, contextId)
         {
-            Tracer.Write(TraceCategory.Command, "Start of {0}(contextId={1}).", this.SessionContext.SessionIdentity, this.ContextId);
+            Tracer.Write(TraceCategory.Command, TraceEventType.Verbose, "Start of {0}(contextId={1}).", this.SessionContext.SessionIdentity, this.ContextId);
 
             // The dial response can come up to 10 seconds after the cc-state has been idle,
             // (Time in CC-state idle should be almost zero.)
@@ -135,7 +136,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
                 this.SessionContext.ReportProgress(new ProgressReport(ServiceProgress.NoResponseReceived.ShortDescription()));
                 this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidMessageReceived, Properties.Resources.InvalidResponse));
             }
-            else if (responseMessage.IsMessage(OnDeviceCcDialResponseFailure.IdentityValue))
+            else if (responseMessage.IsMessage(MessageIdentity.OnDevice_CallControl_DialResponseFailure))
             {
                 this.SessionContext.ReportProgress(new ProgressReport(ServiceProgress.Failed.ShortDescription()));
 
@@ -183,7 +184,6 @@ namespace NORRIRA.Equipment.OnDevice.Executers.CallControl
                     return;
 
                 case CallState.Dialling:
-                case CallState.Alerting:
                     Tracer.Write(TraceCategory.Command, TraceEventType.Verbose, string.Format(CultureInfo.InvariantCulture, "CallState changed to {0}", this.Channel.EquipmentMonitor.CcState));
                     this.SessionContext.ReportProgress(new ProgressReport(ServiceProgress.NoResponseReceived.ShortDescription()));
                     break;

@@ -9,18 +9,16 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.OnDevice;
-using NORRIRA.Decoder.Messages.OnDeviceDiagnostics;
-using NORRIRA.Decoder.Messages.OnDeviceDiagnostics.Common;
 using NORRIRA.Decoder.Messages.OnDeviceGeneral;
 using NORRIRA.Equipment.OnDevice.Messages;
 using NORRIRA.Equipment.OnDevice.Properties;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Configuration;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Diag
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class DiagDeactivateExecuterSession : BaseExecuterSession<ActivateDeactivateAllSettingsParameters, SessionResult>
     {
@@ -47,7 +45,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Diag
         OnDeviceQuerySupportedOperationsResponseSuccess QuerySupportedOperations()
         {
             OnDeviceQuerySupportedOperationsResponseSuccess response = null;
-            DecodedMessage responseMessage = SendAndReceive(new Messages.QuerySupportedOperations(MessageContext.OnDevice, ContextId)) as DecodedMessage;
+            DecodedMessage responseMessage = SendAndReceive(new Messages.QuerySupportedOperations((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Diag, ContextId)) as DecodedMessage;
             if (responseMessage != null && responseMessage.TryDecodeMessage())
             {
                 response = responseMessage as OnDeviceQuerySupportedOperationsResponseSuccess;

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORRIRA.Core.Settings;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Decoder.Messages.OnDeviceFtp;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Services;
-using NORRIRA.Domain.Core;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
@@ -23,7 +21,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
 	public class FtpDownloadExecuter : BaseExecuter<FtpDownloadSettings, FtpDownloadSessionResult>, IFtpDownloadExecuter
 	{
 		#region constants
-		private const uint FtpProtocol = 11;
+		private const ushort FtpProtocol = 11;
 		private const ushort TransferSessionModificationOperation = 16;
 		private const ushort FtpDownloadContext = 16;
 		#endregion
@@ -42,19 +40,19 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
 			{
 				try
 				{
-                    bool result = Mediator.RegisterServiceStatus( ServiceIdentities.FtpDownloadExecuterSessionService );
+                    bool result = Mediator.RegisterServiceStatus( NORRIRA.IdentityRepository.ServiceIdentity.FtpDownload );
 
                     if ( result )
                     {
                         return session.Start();                                
                     }
 
-                    sessionContext.ReportErrorAndThrow( new ErrorCause( ErrorCauseIdentities.ServiceOutcomeIndeterminate, Properties.Resources.ParallelFTPServiceError ) );
+                    sessionContext.ReportErrorAndThrow( new ErrorCause( NORRIRA.IdentityRepository.ErrorCauseIdentity.UnknownError, Properties.Resources.ParallelFTPServiceError ) );
                     return null;
 				}
 				finally
 				{
-                    Mediator.UnRegisterServiceStatus( ServiceIdentities.FtpDownloadExecuterSessionService );
+                    Mediator.UnRegisterServiceStatus( NORRIRA.IdentityRepository.ServiceIdentity.FtpDownload );
 				}
 			}
 		}
@@ -96,7 +94,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
                 var executer = new FtpDownloadExecuter( channel, descriptor.Contexts( FtpProtocol, TransferSessionModificationOperation ).ToList(), mediator );
 
                 factory.RegisterExecuter<IFtpDownloadExecuter>( executer );
-                services.Add( ServiceIdentities.FtpDownloadExecuterSessionService );
+                services.Add( NORRIRA.IdentityRepository.ServiceIdentity.FtpDownload );
                 executers.Add( executer );
             }
 		}

@@ -18,6 +18,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     /// The FtpDownloadExecuterSession start the ftp download.
     /// It sends a FtpDownloadStart command to SDK and validates the response,

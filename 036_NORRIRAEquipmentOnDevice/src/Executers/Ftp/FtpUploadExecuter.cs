@@ -8,7 +8,6 @@ using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Domain.Settings;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
@@ -62,11 +61,11 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
         {
             BaseOnDeviceChannelDescriptor descriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
             if (descriptor != null &&
-                descriptor.HasOperation(Operation.Service, (ushort)Service.TestMode))
+                descriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Ftp, (ushort) NORRIRA.Equipment.OnDevice.Messages.Ftp.Enums.OperationIdFtp.FtpUploadStart))
             {
-                if (descriptor.Contexts(Operation.Service, (ushort)Service.TestMode).Contains((ushort)TestModeId.FtpUpload))
+                if (descriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Ftp, (ushort) NORRIRA.Equipment.OnDevice.Messages.Ftp.Enums.OperationIdFtp.FtpUploadStart).Contains((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ContextId.Ascom))
                 {
-                    FtpUploadExecuter cb = new FtpUploadExecuter(channel, descriptor.Contexts(Operation.Service, (ushort)Service.TestMode).ToList(), mediator);
+                    FtpUploadExecuter cb = new FtpUploadExecuter(channel, descriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Ftp, (ushort) NORRIRA.Equipment.OnDevice.Messages.Ftp.Enums.OperationIdFtp.FtpUploadStart).ToList(), mediator);
                     factory.RegisterExecuter<IFtpUploadExecuter>(cb);
                     services.Add(ServiceIdentity.FtpUpload);
                     executers.Add(cb);

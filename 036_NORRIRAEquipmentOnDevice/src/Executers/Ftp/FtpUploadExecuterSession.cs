@@ -8,7 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.OnDeviceFtp;
-using NORRIRA.Domain.Core;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.OnDevice.Configuration;
 using NORRIRA.Equipment.OnDevice.Messages.Ftp.Requests;
@@ -48,7 +47,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
             try
             {
                 this.Channel.EquipmentMonitor.Subscribe( ChannelCategory.OnDevice,
-                    new List<MessageIdentity> { OnDeviceFtpMessages.UploadLogReport.Identity }, OnLogMessage );
+                    new List<MessageIdentity> { NORRIRA.IdentityRepository.MessageIdentity.OnDeviceFtpUploadLogReport }, OnLogMessage );
 
                 // set transfer buffer sizes and socket time outs (to use on supported platforms), before starting the FTP upload process
                 SetFtpConfiguration();
@@ -107,7 +106,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
                                                onDeviceFtpConfigurationSection.SendBufferSize),
                 CommandTimeout ) as DecodedMessage;
 
-            if( response == null || response.IsMessage( OnDeviceFtpMessages.SetConfigurationResponseFailure.Identity ) )
+            if( response == null || response.IsMessage( NORRIRA.IdentityRepository.MessageIdentity.OnDeviceFtpGeneralResponseFailure ) )
             {
                     Tracer.Write(TraceEventType.Information, "Response message isn't recognized. FTP process will be terminated");
             }
@@ -135,15 +134,15 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
             {
                 SessionContext.ReportProgress( new ProgressReport( ExtendsServiceProgress.ShortDescription( ServiceProgress.Error ) ) );
                 SessionContext.ReportErrorAndThrow( new ErrorCause(
-                    ErrorCauseIdentities.GeneralError,
+                    NORRIRA.IdentityRepository.ErrorCauseIdentity.GeneralError,
                     Properties.Resources.SendCommandFailedGettingResponse ) );
             }
-            else if ( response.IsMessage( OnDeviceFtpMessages.UploadStartResponseFailure.Identity ) )
+            else if ( response.IsMessage( NORRIRA.IdentityRepository.MessageIdentity.OnDeviceFtpMessageType_UploadStartResponseFailure ) )
             {
                 SessionContext.ReportProgress( new ProgressReport( ExtendsServiceProgress.ShortDescription( ServiceProgress.Error ) ) );
                 OnDeviceFtpUploadStartResponseFailure failure = (OnDeviceFtpUploadStartResponseFailure)response;
                 SessionContext.ReportErrorAndThrow( new ErrorCause(
-                    ErrorCauseIdentities.ServiceOutcomeIndeterminate,
+                    NORRIRA.IdentityRepository.ErrorCauseIdentity.UnknownError,
                     failure.OptionalErrorDetails.utf8String.String,
                     failure.IdentityValue ) );
             }
@@ -184,7 +183,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
             {
                 Tracer.Write( TraceEventType.Error, Properties.Resources.SendCommandFailedGettingResponse );
             }
-            else if ( response.IsMessage( OnDeviceFtpMessages.UploadStopResponseFailure.Identity ) )
+            else if ( response.IsMessage( NORRIRA.IdentityRepository.MessageIdentity.OnDeviceFtpUploadStopResponseFailure ) )
             {
                 OnDeviceFtpUploadStopResponseFailure failure = ( OnDeviceFtpUploadStopResponseFailure ) response;
 
@@ -277,7 +276,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ftp
                         }
 
                         SafeReportErrorAndThrow( new ErrorCause(
-                            ErrorCauseIdentities.ServiceOutcomeIndeterminate,
+                            NORRIRA.IdentityRepository.ErrorCauseIdentity.UnknownError,
                             errorMessage,
                             logReport.IdentityValue ) );
                         break;

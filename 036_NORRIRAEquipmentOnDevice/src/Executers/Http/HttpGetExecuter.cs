@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
     using Domain.ServiceModel;
     using Equipment.OnDevice.Properties;
     using IdentityRepository;
-    using Messages.Http.Requests;
+    using NORRIRA.Equipment.OnDevice.Messages.Http.Requests;
     using ServiceModel;
     using Services;
     using Services.Settings;
@@ -31,7 +31,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                     else
                     {
                         sessionContext.ReportErrorAndThrow(
-                            new ErrorCause(OdmErrorCauses.EquipmentError, Resources.ParallelHTTPServiceError));
+                            new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.EquipmentError, Resources.ParallelHTTPServiceError));
                     }
                 }
                 finally
@@ -76,7 +76,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
         public HttpGetExecuter(IOnDeviceChannel channel, List<ushort> validContexts, OdmServiceMediator mediator)
             : base(channel, validContexts, mediator)
         {
-            Tracer.Write(TraceCategories.Equipment, TraceEventType.Information, "HTTP GET Executer Created.");
+            Tracer.Write(NORRIRA.Core.Trace.TraceCategory.Equipment, TraceEventType.Information, "HTTP GET Executer Created.");
         }
     }
 }

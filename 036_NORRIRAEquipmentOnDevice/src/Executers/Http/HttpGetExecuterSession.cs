@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
     using Equipment.OnDevice.Messages.Http.Requests;
     using Equipment.OnDevice.Properties;
     using IdentityRepository;
-    using Messages;
+    using NORRIRA.Equipment.OnDevice.Messages;
     using ServiceModel;
     using Services;
     using Services.Settings;
@@ -27,7 +27,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
         internal HttpGetExecuterSession(ISessionContext<HttpGetSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
             : base(sessionContext, channel, contextId)
         {
-            Tracer.WriteInfo(
+            Tracer.Write(TraceEventType.Information,
                 "HTTP GET session. Session Id: {0} .Context Id: {1}.",
                 this.SessionContext.SessionIdentity,
                 this.ContextId);
@@ -38,13 +38,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
         {
             try
             {
-                this.Channel.EquipmentMonitor.Subscribe(ChannelCategory.OnDevice, new[] { OnDeviceHttpGetLogReport.MessageIdentity }, this.OnLogMessage);
+                this.Channel.EquipmentMonitor.Subscribe(ChannelCategory.OnDevice, new[] { NORRIRA.IdentityRepository.MessageIdentity.OnDeviceHttpGetLogReport }, this.OnLogMessage);
                 this.StartDownload();
 
                 if (!(this.SessionContext.Settings.UseTime ? this.SessionContext.Wait(this.SessionContext.Settings.Time) : this.SessionContext.Wait()))
                 {
                     this.SessionContext.ReportProgress(new ProgressReport(ServiceProgress.Timeout.ShortDescription()));
-                    this.SessionContext.ReportErrorAndThrow(new ErrorCause(ServiceErrorCauseIdentities.Timeout, Resources.HttpGetDownloadTimedOut));
+                    this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.Timeout, Resources.HttpGetDownloadTimedOut));
                 }
             }
             finally
@@ -85,13 +85,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
             if (response == null)
             {
                 this.SessionContext.ReportProgress(new ProgressReport(ServiceProgress.Failed.ShortDescription()));
-                this.SessionContext.ReportErrorAndThrow(new ErrorCause(ExecuterErrorCauses.FailureResponse, Resources.SendCommandFailedGettingResponse));
+                this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.OnDeviceFailureResponse, Resources.SendCommandFailedGettingResponse));
             }
 
-            if (response.IsMessage(OnDeviceHttpGetStartResponseFailure.MessageIdentity))
+            if (response.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HttpGetStartResponseFailure))
             {
                 this.SessionContext.ReportProgress(new ProgressReport(ServiceProgress.Failed.ShortDescription()));
-                this.SessionContext.ReportErrorAndThrow(new ErrorCause(OdmErrorCauses.EquipmentError, ((OnDeviceHttpGetStartResponseFailure)response).OptionalReason.utf8String.String, response.IdentityValue));
+                this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.EquipmentError, ((OnDeviceHttpGetStartResponseFailure)response).OptionalReason.utf8String.String, response.IdentityValue));
             }
 
             this.downloadInProgress = true;
@@ -107,13 +107,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
 
             if (response == null)
             {
-                Tracer.Write(TraceCategories.Equipment, TraceEventType.Error, Resources.SendCommandFailedGettingResponse);
+                Tracer.Write(NORRIRA.Core.Trace.TraceCategory.Equipment, TraceEventType.Error, Resources.SendCommandFailedGettingResponse);
             }
             else
             {
-                if (response.IsMessage(OnDeviceHttpGetStopResponseFailure.MessageIdentity))
+                if (response.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HttpGetStopResponseFailure))
                 {
-                    Tracer.Write(TraceCategories.Equipment, TraceEventType.Error, "HTTP GET failed to stop download due to: {0}.", ((OnDeviceHttpGetStopResponseFailure)response).OptionalReason.utf8String.String);
+                    Tracer.Write(NORRIRA.Core.Trace.TraceCategory.Equipment, TraceEventType.Error, "HTTP GET failed to stop download due to: {0}.", ((OnDeviceHttpGetStopResponseFailure)response).OptionalReason.utf8String.String);
                 }
                 else
                 {
@@ -168,7 +168,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                 }
 
                 this.downloadInProgress = false;
-                this.SafeReportErrorAndThrow(new ErrorCause(OdmErrorCauses.EquipmentError, logReport.OptionalReason.utf8String.String, logReport.IdentityValue));
+                this.SafeReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.EquipmentError, logReport.OptionalReason.utf8String.String, logReport.IdentityValue));
             }
         }
     }

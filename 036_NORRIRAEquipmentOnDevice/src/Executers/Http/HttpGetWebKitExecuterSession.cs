@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
     using Decoder.Framework.MessageIdentification;
     using Decoder.Messages.OnDeviceHttp;
     using IdentityRepository;
-    using Messages.Http.Requests;
+    using NORRIRA.Equipment.OnDevice.Messages.Http.Requests;
     using Properties;
     using ServiceModel;
     using NORRIRA.Services;
@@ -45,7 +45,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
         {
             try
             {
-                this.Channel.EquipmentMonitor.Subscribe(ChannelCategory.Web, new List<MessageIdentity> { ChannelWebMessages.OnDeviceHttpGetLogReport }, this.OnLogMessage);
+                this.Channel.EquipmentMonitor.Subscribe(ChannelCategory.Web, new List<MessageIdentity> { NORRIRA.IdentityRepository.MessageIdentity.OnDeviceHttpGetLogReport }, this.OnLogMessage);
                 this.StartBrowse();
                 this.SessionContext.Wait();
             }
@@ -94,7 +94,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                 this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.SystemError, Resources.SendCommandFailedGettingResponse));
             }
 
-            if (answer.IsMessage(OnDeviceMessages.OnDeviceHttpGetStartVer2ResponseFailure))
+            if (answer.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HttpGetStartVer2ResponseFailure))
             {
                 this.SessionContext.ReportProgress(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.StartRequested)));
                 this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.HttpServiceError, ((OnDeviceHttpGetStartVer2ResponseFailure)answer).OptionalReason.utf8String.String, answer.IdentityValue));
@@ -121,7 +121,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                 return;
             }
 
-            if (answer.IsMessage(OnDeviceMessages.OnDeviceHttpGetStopResponseFailure))
+            if (answer.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HttpGetStopResponseFailure))
             {
                 Tracer.Write(TraceCategory.Services, TraceEventType.Error, Messages.HTTPGET_SESSION_STOP_FAILED, ((OnDeviceHttpGetStopResponseFailure)answer).OptionalReason.utf8String.String);
                 return;

@@ -13,6 +13,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Http
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class HttpGetWebkitExecuter : BaseExecuter<HttpGetSettings, HttpGetSessionResult>,
           NORRIRA.Services.IHttpGetExecuter

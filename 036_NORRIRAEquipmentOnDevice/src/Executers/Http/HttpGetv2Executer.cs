@@ -15,6 +15,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Http
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     /// Implements the http get v2 executor for OnDevice equipment.
     /// </summary>
@@ -102,14 +103,14 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
         {
             var channelDescriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
 
-            if ((channelDescriptor != null) && channelDescriptor.HasOperation((ushort)OnDeviceMessageTypeValue.ServiceRequest, 0x12))
+            if ((channelDescriptor != null) && channelDescriptor.HasOperation((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Http, 0x12))
             {
-                ushort[] contextIds = channelDescriptor.Contexts((ushort)OnDeviceMessageTypeValue.ServiceRequest, 0x10);
+                ushort[] contextIds = channelDescriptor.Contexts((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Http, 0x10).ToArray();
                 if (contextIds.Contains((ushort)0x10))
                 {
                     var executer = new HttpGetv2Executer(
                         channel,
-                        channelDescriptor.Contexts((ushort)OnDeviceMessageTypeValue.ServiceRequest, 0x12).ToList(),
+                        channelDescriptor.Contexts((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Http, 0x12).ToList(),
                         mediator);
 
                     factory.RegisterExecuter<IHttpGetExecuter>(executer);

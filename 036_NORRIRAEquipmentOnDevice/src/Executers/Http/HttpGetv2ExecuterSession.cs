@@ -13,12 +13,11 @@ using NORRIRA.Equipment.OnDevice.Properties;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Persistor;
-using NORRIRA.ServiceModel.Persistor.Data;
 using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Http
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class HttpGetv2ExecuterSession : BaseExecuterSession<HttpGetSettings, HttpGetSessionResult>
     {
@@ -47,10 +46,10 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
             try
             {
                 Channel.EquipmentMonitor.Subscribe(ChannelCategory.DataTransferLog,
-                                       new List<MessageIdentity> { OnDeviceHttpMessageIdentity.Report },
+                                       new List<MessageIdentity> { NORRIRA.IdentityRepository.MessageIdentity.OnDeviceHttpGetLogReport },
                                        OnLogMessage);
                 Channel.EquipmentMonitor.Subscribe(ChannelCategory.DataTransferLog,
-                                      new List<MessageIdentity> { OnDeviceHttpMessageIdentity.ReportVer2 },
+                                      new List<MessageIdentity> { NORRIRA.IdentityRepository.MessageIdentity.OnDeviceHttpGetVer2LogReport },
                                       OnLogMessageVer2);
                 StartDownload();
 
@@ -87,7 +86,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                 SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.OperationCanceled, Resources.SendCommandFailedGettingResponse));
             }
 
-            if (response.IsMessage(OnDeviceHttpMessageIdentity.ResponseFailureVer2))
+            if (response.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HttpGetStartVer2ResponseFailure))
             {
                 SessionContext.ReportProgress(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.Failed)));
                 SessionContext.ReportErrorAndThrow(
@@ -113,7 +112,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                 return;
             }
 
-            if (response.IsMessage(OnDeviceHttpMessageIdentity.StopResponseFailure))
+            if (response.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HttpGetStopResponseFailure))
             {
                 Tracer.Write(TraceEventType.Warning, "Terminating download stop request failed: {0}",
                              ((OnDeviceHttpGetStopResponseFailure)response).OptionalReason.utf8String.String);

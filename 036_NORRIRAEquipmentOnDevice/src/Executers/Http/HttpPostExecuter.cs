@@ -35,7 +35,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
             {
                 try
                 {
-                    var serviceRegisted = this.Mediator.RegisterServiceStatus(IdentityTable.ServiceIdentity.HttpPostService);
+                    var serviceRegisted = this.Mediator.RegisterServiceStatus(NORRIRA.IdentityRepository.ServiceIdentity.HttpPost);
 
                     if (serviceRegisted)
                     {
@@ -47,7 +47,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                 }
                 finally
                 {
-                    this.Mediator.UnRegisterServiceStatus(IdentityTable.ServiceIdentity.HttpPostService);
+                    this.Mediator.UnRegisterServiceStatus(NORRIRA.IdentityRepository.ServiceIdentity.HttpPost);
                 }
             }
         }
@@ -65,13 +65,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
         {
             var channelDescriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
 
-            if (channelDescriptor != null && channelDescriptor.HasOperation(OnDeviceOperations.Http, Operations.Post) && channelDescriptor.Contexts(OnDeviceOperations.Http, Operations.Get).Contains((ushort)TableIdentity.HttpContextTable.Default))
+            if (channelDescriptor != null && channelDescriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Http, (ushort) NORRIRA.Equipment.OnDevice.Messages.Http.Enums.OperationIdHttp.HttpPostStart) && channelDescriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Http, (ushort) NORRIRA.Equipment.OnDevice.Messages.Http.Enums.OperationIdHttp.HttpGetStart).Contains((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ContextId.Ascom))
             {
-                var executer = new HttpPostExecuter(channel, channelDescriptor.Contexts(OnDeviceOperations.Http, Operations.Post).ToList(), mediator);
+                var executer = new HttpPostExecuter(channel, channelDescriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Http, (ushort) NORRIRA.Equipment.OnDevice.Messages.Http.Enums.OperationIdHttp.HttpPostStart).ToList(), mediator);
 
                 factory.RegisterExecuter<IHttpPostExecuter>(executer);
 
-                services.Add(IdentityTable.ServiceIdentity.HttpPostService);
+                services.Add(NORRIRA.IdentityRepository.ServiceIdentity.HttpPost);
 
                 executers.Add(executer);
             }

@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
     using Decoder.Framework.MessageIdentification;
     using Decoder.Messages.OnDeviceHttp;
     using IdentityRepository;
-    using Messages.Http.Requests;
+    using NORRIRA.Equipment.OnDevice.Messages.Http.Requests;
     using Properties;
     using ServiceModel;
     using NORRIRA.Services;
@@ -34,11 +34,19 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
         /// </summary>
         private TimeSpan commandTimeout;
 
+        // It stood nowhere: written from its caller (the HTTP POST executer), as the HTTP GET sessions are made (a
+        // command timeout of 30 seconds, as the WebKit GET session takes).
+        internal HttpPostExecuterSession(ISessionContext<HttpPostSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
+            : base(sessionContext, channel, contextId)
+        {
+            this.commandTimeout = TimeSpan.FromSeconds(30);
+        }
+
         internal override HttpPostSessionResult Start()
         {
             try
             {
-                this.Channel.EquipmentMonitor.Subscribe(ChannelCategory.Web, new List<MessageIdentity> { ChannelWebMessages.OnDeviceHttpPostLogReport }, this.OnLogMessage);
+                this.Channel.EquipmentMonitor.Subscribe(ChannelCategory.Web, new List<MessageIdentity> { NORRIRA.IdentityRepository.MessageIdentity.OnDeviceHttpPostLogReport }, this.OnLogMessage);
                 this.StartUpload();
                 this.SessionContext.Wait();
             }
@@ -96,7 +104,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                 this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.SystemError, Resources.SendCommandFailedGettingResponse));
             }
 
-            if (answer.IsMessage(OnDeviceMessages.OnDeviceHttpPostStartResponseFailure))
+            if (answer.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceHttpPostStartResponseFailure))
             {
                 this.SessionContext.ReportProgress(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.StartRequested)));
                 this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.HttpServiceError, ((OnDeviceHttpPostStartResponseFailure)answer).OptionalReason.utf8String.String, answer.IdentityValue));
@@ -126,7 +134,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Http
                 return;
             }
 
-            if (answer.IsMessage(OnDeviceMessages.OnDeviceHttpPostStopResponseFailure))
+            if (answer.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceHttpPostStopResponseFailure))
             {
                 Tracer.Write(TraceEventType.Error, Messages.HTTP_POST_SESSION_STOP_FAILED, ((OnDeviceHttpPostStopResponseFailure)answer).OptionalReason.utf8String.String);
                 return;

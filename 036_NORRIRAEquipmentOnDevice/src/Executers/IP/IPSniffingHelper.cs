@@ -31,7 +31,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
                 isSniffing = IpSniffingDevices.TryGetValue(deviceIdentity, out pingState) && pingState > 0;
 
                 Tracer.Write(
-                    TraceCategories.Equipment,
+                    NORRIRA.Core.Trace.TraceCategory.Equipment,
                     TraceEventType.Verbose,
                     Resources.LogDeviceSniffingState,
                     deviceIdentity,
@@ -48,7 +48,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
                 IpSniffingDevices[deviceIdentity] = !IpSniffingDevices.ContainsKey(deviceIdentity) ? 1 : ++IpSniffingDevices[deviceIdentity];
 
                 Tracer.Write(
-                    TraceCategories.Equipment,
+                    NORRIRA.Core.Trace.TraceCategory.Equipment,
                     TraceEventType.Verbose,
                     Resources.LogDeviceSniffingStarted,
                     deviceIdentity,
@@ -63,7 +63,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
                 IpSniffingDevices[deviceIdentity] = !IpSniffingDevices.ContainsKey(deviceIdentity) ? 0 : --IpSniffingDevices[deviceIdentity];
 
                 Tracer.Write(
-                    TraceCategories.Equipment,
+                    NORRIRA.Core.Trace.TraceCategory.Equipment,
                     TraceEventType.Verbose,
                     Resources.LogDeviceSniffingStopped,
                     deviceIdentity,

@@ -46,12 +46,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
             var onDevieChannelDescriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
             if (onDevieChannelDescriptor != null)
             {
-                if (onDevieChannelDescriptor.HasOperation((ushort)OsiLayer.NetworkingService, (ushort)ServiceOperationIdentity.SetIPRecordingConfiguration))
+                if (onDevieChannelDescriptor.HasOperation((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.SetIPRecordingConfiguration))
                 { 
-                    if (onDevieChannelDescriptor.HasOperation((ushort)OsiLayer.NetworkingService, (ushort)ServiceOperationIdentity.StartIPRecording) && 
-                        onDevieChannelDescriptor.HasOperation((ushort)OsiLayer.NetworkingService, (ushort)ServiceOperationIdentity.StopIPRecording))
+                    if (onDevieChannelDescriptor.HasOperation((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.IPRecordingStart) && 
+                        onDevieChannelDescriptor.HasOperation((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.IPRecordingStop))
                     {
-                        var executer = new StartIPSniffingExecuter(channel, onDevieChannelDescriptor.Contexts((ushort)OsiLayer.NetworkingService, (ushort)ServiceOperationIdentity.SetIPRecordingConfiguration).ToList(), mediator);
+                        var executer = new StartIPSniffingExecuter(channel, onDevieChannelDescriptor.Contexts((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.SetIPRecordingConfiguration).ToList(), mediator);
 
                         factory.RegisterExecuter<IStartIPSniffingExecuter>(executer);
                         services.Add(ServiceIdentity.StartIPSniffing);
@@ -80,6 +80,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
 
     internal partial class StartIPSniffingExecuterSession : BaseExecuterSession<StartIPSniffingSettings, SessionResult>
     {
+        // It stood nowhere: written from its caller, as the stop IP sniffing session is made.
+        internal StartIPSniffingExecuterSession(SessionContext<StartIPSniffingSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
+            : base(sessionContext, channel, contextId)
+        {
+        }
+
         internal override SessionResult Start()
         {
             this.SessionContext.RegisterAbortHandler(() => this.SendAndReceive(new StopIPRecordingRequest(this.ContextId)));
@@ -120,7 +126,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
             var response = this.SendAndReceive(new SetIPRecordingConfigurationRequest(this.ContextId, this.SessionContext.Settings)) as DecodedMessage;
             if (response == null)
             {
-                this.SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)DataAccessErrorCause.FailedToRead, Resources.InvalidResponse));
+                this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.IOError, Resources.InvalidResponse));
                 return;
             }
 
@@ -131,11 +137,11 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
                     return;
                 }
 
-                this.SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)DataAccessErrorCause.FailedToRead, Resources.FailureResponse, response.IdentityValue));
+                this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.IOError, Resources.FailureResponse, response.IdentityValue));
                 return;
             }
 
-            this.SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)DataAccessErrorCause.FailedToRead, Resources.InvalidResponse));
+            this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.IOError, Resources.InvalidResponse));
         }
 
         private void SendStartIpRecording()
@@ -145,13 +151,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
             {
                 if (!response.IsMessage(MessageIdentity.UploadIPResultResponse))
                 {
-                    this.SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)DataAccessErrorCause.FailedToRead, Resources.FailureResponse, response.IdentityValue));
+                    this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.IOError, Resources.FailureResponse, response.IdentityValue));
                 }
 
                 return;
             }
 
-            this.SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)DataAccessErrorCause.FailedToRead, Resources.InvalidResponse));
+            this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.IOError, Resources.InvalidResponse));
         }
     }
 }

@@ -44,12 +44,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
             OdmServiceMediator mediator)
         {
             var onDevieChannelDescriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
-            if ((onDevieChannelDescriptor != null) && onDevieChannelDescriptor.HasOperation((ushort)OsiLayer.NetworkingService, (ushort)ServiceOperationIdentity.SetIPRecordingConfiguration))
+            if ((onDevieChannelDescriptor != null) && onDevieChannelDescriptor.HasOperation((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.SetIPRecordingConfiguration))
             {
-                if (onDevieChannelDescriptor.HasOperation((ushort)OsiLayer.NetworkingService, (ushort)ServiceOperationIdentity.StartIPRecording) &&
-                    onDevieChannelDescriptor.HasOperation((ushort)OsiLayer.NetworkingService, (ushort)ServiceOperationIdentity.StopIPRecording))
+                if (onDevieChannelDescriptor.HasOperation((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.IPRecordingStart) &&
+                    onDevieChannelDescriptor.HasOperation((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.IPRecordingStop))
                 {
-                    var executer = new StopIPSniffingExecuter(channel, onDevieChannelDescriptor.Contexts((ushort)OsiLayer.NetworkingService, (ushort)ServiceOperationIdentity.StartIPRecording).ToList(), mediator);
+                    var executer = new StopIPSniffingExecuter(channel, onDevieChannelDescriptor.Contexts((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.IPRecordingStart).ToList(), mediator);
 
                     factory.RegisterExecuter<IStopIPSniffingExecuter>(executer);
                     services.Add(ServiceIdentity.StopIPSniffing);
@@ -121,14 +121,14 @@ namespace NORRIRA.Equipment.OnDevice.Executers.IP
                 {
                     if (!response.IsMessage(MessageIdentity.StopIPRecordingResponse))
                     {
-                        this.SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)DataAccessErrorCause.FailedToRead, Resources.FailureResponse, response.IdentityValue));
+                        this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.IOError, Resources.FailureResponse, response.IdentityValue));
                     }
 
                     return;
                 }
             }
 
-            this.SessionContext.ReportErrorAndThrow(new ErrorCause((ErrorCauseIdentity)DataAccessErrorCause.FailedToRead, Resources.InvalidResponse));
+            this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.IOError, Resources.InvalidResponse));
         }
     }
 }

@@ -16,7 +16,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.ModemControl
         public ModemControlActivateExecuterSession(SessionContext<ActivateDeactivateAllSettingsParameters> sessionContext, IOnDeviceChannel channel, ushort contextId)
             : base(sessionContext, channel, contextId)
         {
-            Tracer.WriteInfo(
+            Tracer.Write(TraceEventType.Information,
                 "Activate Session. Session Id: {0} .Context Id: {1}.",
                 this.SessionContext.SessionIdentity,
                 this.ContextId);
@@ -60,13 +60,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers.ModemControl
                 if (success == null)
                 {
                     this.SessionContext.ReportErrorAndThrow(
-                        new ErrorCause(ExecuterErrorCauses.FailureResponse, Resources.FailureResponse, responseMessage.IdentityValue));
+                        new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.OnDeviceFailureResponse, Resources.FailureResponse, responseMessage.IdentityValue));
                 }
             }
             else
             {
                 this.SessionContext.ReportErrorAndThrow(
-                    new ErrorCause(ExecuterErrorCauses.FailureResponse, Resources.InvalidResponse));
+                    new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.OnDeviceFailureResponse, Resources.InvalidResponse));
             }
 
             return success;

@@ -15,8 +15,8 @@ namespace NORRIRA.Equipment.OnDevice.Executers.ModemControl
             :
             base(sessionContext, channel, contextId)
         {
-            Tracer.Write(Tracer.CategorySessions,
-                         Tracer.EventError,
+            Tracer.Write(TraceCategory.Session,
+                         TraceEventType.Error,
                          "{0}: No implementation exists in the OnDevice DL for AnswerExecuter for context {1}.", SessionContext.SessionIdentity, ContextId);
         }
 

@@ -21,6 +21,7 @@ using NORRIRA.Equipment.OnDevice.Properties;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class MtsiActivateExecuterSession : BaseExecuterSession<ActivateDeactivateAllSettingsParameters, SessionResult>
     {
@@ -76,17 +77,17 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
 
         private void Activate()
         {
-            var mtsiState = new MtsiState(this.ContextId, this.Channel);
+            var mtsiState = new MtsiState((NORRIRA.Decoder.Messages.OnDeviceGeneral.ContextId) this.ContextId, this.Channel);
             Channel.ServiceStates.Add(mtsiState);
 
             var onDeviceQuerySupportedOperationsResponseSuccess = QuerySupportedOperations();
-            if (onDeviceQuerySupportedOperationsResponseSuccess.OperationIdArray.Contains((ushort)OperationId.SetLogConfiguration))
+            if (onDeviceQuerySupportedOperationsResponseSuccess.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.SetLogConfiguration))
             {
                 SetLogConfiguration();
             }
 
-            if (onDeviceQuerySupportedOperationsResponseSuccess.OperationIdArray.Contains((ushort)OperationId.QueryAudioPlayCapabilities) &&
-                onDeviceQuerySupportedOperationsResponseSuccess.OperationIdArray.Contains((ushort)OperationId.SpeechSentenceConfiguration))
+            if (onDeviceQuerySupportedOperationsResponseSuccess.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.QueryAudioPlayCapabilities) &&
+                onDeviceQuerySupportedOperationsResponseSuccess.OperationIdArray.Contains((ushort) NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.SpeechSentenceConfiguration))
             {
                 UploadAudioIfNeeded(mtsiState);
             }
@@ -96,7 +97,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
         {
             OnDeviceQuerySupportedOperationsResponseSuccess onDeviceQuerySupportedOperationsResponseSuccess = null;
 
-            var decodedMessage = SendAndReceive(new QuerySupportedOperations((ushort)OperationId.QuerySupportedOperations, ContextId)) as DecodedMessage;
+            var decodedMessage = SendAndReceive(new QuerySupportedOperations((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Mtsi, ContextId)) as DecodedMessage;
 
             if (decodedMessage != null && decodedMessage.TryDecodeMessage())
             {

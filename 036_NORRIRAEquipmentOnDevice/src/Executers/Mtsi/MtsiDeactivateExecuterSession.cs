@@ -8,11 +8,8 @@ using NORRIRA.Decoder.Messages.OnDeviceMtsi;
 using NORRIRA.DataModel;
 using NORRIRA.ServiceModel;
 using NORRIRA.Business;
-using NORRIRA.Domain.Trace.Model;
-using NORRIRA.Decoder.Messages.OnDevice.Requests;
 using NORRIRA.Decoder.Messages.OnDeviceGeneral;
 using NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests;
-using NORRIRA.Equipment.OnDevice.Instruments;
 using NORRIRA.Equipment.OnDevice.State;
 using NORRIRA.Equipment.OnDevice.Messages;
 using NORRIRA.Equipment.OnDevice.Messages.Mtsi;
@@ -22,6 +19,7 @@ using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     
     
     [System.CLSCompliantAttribute(false)]
@@ -112,12 +110,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
                 executedQuerySupportedOperationResponse = response as OnDeviceQuerySupportedOperationsResponseSuccess;
                 if (null == executedQuerySupportedOperationResponse)
                 {
-                    this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.OnDeviceError, Resources.FailureResponse, response.IdentityValue));
+                    this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.OnDeviceFailureResponse, Resources.FailureResponse, response.IdentityValue));
                 }
             }
             else
             {
-                this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.OnDeviceError, Resources.InvalidResponse));
+                this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.OnDeviceFailureResponse, Resources.InvalidResponse));
             }
             return executedQuerySupportedOperationResponse;
         }
@@ -131,19 +129,19 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
             {
                 if (mtsiSetLogConfigurationResponse.TryDecodeMessage())
                 {
-                    if (false == mtsiSetLogConfigurationResponse.IsMessage(MtsiMessageIdentities.MtsiSetLogConfigurationResponse))
+                    if (false == mtsiSetLogConfigurationResponse.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.OnDevice_Mtsi_SetLogConfigurationResponse))
                     {
-                        this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.OnDeviceError, Resources.FailureResponse, mtsiSetLogConfigurationResponse.IdentityValue));
+                        this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.OnDeviceFailureResponse, Resources.FailureResponse, mtsiSetLogConfigurationResponse.IdentityValue));
                     }
                 }
                 else
                 {
-                    this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.OnDeviceError, Resources.InvalidResponse));                
+                    this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.OnDeviceFailureResponse, Resources.InvalidResponse));                
                 }
             }
             else
             {
-                this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.OnDeviceError, Resources.InvalidResponse));
+                this.SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.OnDeviceFailureResponse, Resources.InvalidResponse));
             }
         }
         #endregion

@@ -3,17 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Core;
-using NORRIRA.Equipment.Framework.QualityMeasurement;
 using NORRIRA.Equipment.OnDevice.State;
 using NORRIRA.ServiceModel.SettingsModel;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.OnDevice.Frames.QualityMeasurement;
 using NORRIRA.Equipment.OnDevice.Properties;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [Serializable()]
     internal class MtsiVoiceQualitySessionSelector : IDisposableImpl, IVoiceQualitySessionSelector
     {

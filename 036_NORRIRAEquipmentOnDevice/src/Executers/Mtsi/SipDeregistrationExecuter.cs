@@ -15,6 +15,7 @@ using NORRIRA.ServiceModel.SettingsModel;
 using NORRIRA.DataModel;
 namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     /// Mtsi Executer for deregistration of Sip
     /// </summary>

@@ -13,6 +13,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     /// Represents a single sip deregistration session
     /// </summary>

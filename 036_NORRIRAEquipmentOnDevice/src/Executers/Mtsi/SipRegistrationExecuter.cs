@@ -14,7 +14,6 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
 {
     using NORRIRA.Business;
     using NORRIRA.Core.Synchronization;
-    using NORRIRA.Decoder.Framework.Decoder;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.OnDeviceMtsi;
     using NORRIRA.DataModel;
@@ -63,9 +62,9 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
         {
             var channelDescriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
 
-            if (channelDescriptor != null && channelDescriptor.HasOperation(OnDeviceMessageGroup.MTSI, (byte)MtsiOperation.SipRegister))
+            if (channelDescriptor != null && channelDescriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Mtsi, (byte)NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.SipRegistration))
             {
-                var executer = new SipRegistrationExecuter(channel, channelDescriptor.Contexts((byte)OnDeviceMessageGroup.MTSI, (byte)MtsiOperation.SipRegister).ToList(), mediator);
+                var executer = new SipRegistrationExecuter(channel, channelDescriptor.Contexts((byte)(ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Mtsi, (byte)NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.SipRegistration).ToList(), mediator);
 
                 factory.RegisterExecuter<ISipRegisterExecuter>(executer);
                 services.Add(ServiceIdentity.SipRegister);

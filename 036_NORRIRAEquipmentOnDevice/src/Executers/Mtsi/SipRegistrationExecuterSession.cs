@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
-using NORRIRA.Decoder.Framework.Decoder;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.OnDeviceMtsi;
@@ -16,6 +15,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     /// Represents a single sip registration session
     /// </summary>

@@ -170,7 +170,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
             this.adjustRecordingDelayList = new List<int>();
             Tracer.Write(Resources.UESessionCreation, SessionContext.SessionIdentity, ContextId);
 
-            MtsiState mtsiState = Channel.ServiceStates.Get<MtsiState>((ushort)MtsiStates.VoIP, ContextId);
+            MtsiState mtsiState = Channel.ServiceStates.Get<MtsiState>((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Mtsi, ContextId);
 
             if (mtsiState == null)
             {
@@ -531,7 +531,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
             int beginInterval;
             int endInterval;
 
-            MtsiState mtsiState = Channel.ServiceStates.Get<MtsiState>((ushort)MtsiStates.VoIP, ContextId);
+            MtsiState mtsiState = Channel.ServiceStates.Get<MtsiState>((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Mtsi, ContextId);
             if (mtsiState == null)
             {
                 SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Service, Resources.ServiceStateMissing));
@@ -577,7 +577,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
         /// <returns>Time in ms</returns>
         private int GetTimeSinceCallActive()
         {
-            MtsiState mtsiState = Channel.ServiceStates.Get<MtsiState>((ushort)MtsiStates.VoIP, ContextId);
+            MtsiState mtsiState = Channel.ServiceStates.Get<MtsiState>((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Mtsi, ContextId);
             if (mtsiState == null)
             {
                 SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Service, Resources.ServiceStateMissing));
@@ -699,7 +699,6 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
                         (int)this.preguardInMs,
                         this.ResultCallback);
                     break;
-                case MosAlgorithmType.PolqaSuperWideband:
                     workOrder = new PolqaSuperWidebandWorkOrder(
                         channelDescriptor.ProviderInstanceIdentity,
                         MediaSource.WirelessMediaSource,
@@ -744,7 +743,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
                 {
                     this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Service, Resources.InvalidResponse));
                 }
-                else if (!messageIdentification.IsMessage(ModApplicationCommandResult.IdentityValue))
+                else if (!messageIdentification.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceMtsi_DigitalAudioPlayResponseSuccess))
                 {
                     this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Service, Resources.FailureResponse, messageIdentification.IdentityValue));
                 }
@@ -764,7 +763,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
                 {
                     this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Service, Resources.InvalidResponse));
                 }
-                else if (!messageIdentification.IsMessage(ModApplicationCommandResult.IdentityValue))
+                else if (!messageIdentification.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceMtsi_DigitalAudioPlayResponseSuccess))
                 {
                     this.SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Service, Resources.FailureResponse, messageIdentification.IdentityValue));
                 }
@@ -813,7 +812,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
         {
             uint delay = 0;
 
-            MtsiState mtsiState = Channel.ServiceStates.Get<MtsiState>((ushort)MtsiStates.VoIP, ContextId);
+            MtsiState mtsiState = Channel.ServiceStates.Get<MtsiState>((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Mtsi, ContextId);
             if (mtsiState == null)
             {
                 SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Service, Resources.ServiceStateMissing));
@@ -881,8 +880,8 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Mtsi
         {
             List<MessageIdentity> expectedLogs = new List<MessageIdentity>
             {
-                OnDeviceSessionEventReport.IdentityValue,
-                OnDeviceDigitalAudioRecording.IdentityValue
+                NORRIRA.IdentityRepository.MessageIdentity.OnDeviceSessionEventReport,
+                NORRIRA.IdentityRepository.MessageIdentity.OnDeviceDigitalAudioRecording
             };
 
             this.WaitAndAnalyze(

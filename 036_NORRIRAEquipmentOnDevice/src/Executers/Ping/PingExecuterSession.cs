@@ -19,6 +19,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Ping
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class PingExecuterSession : BaseExecuterSession<PingSettings, PingSessionResult>
     {

@@ -10,18 +10,11 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Polqa
 	using Business;
 	using Core.Synchronization;
 	using Core.Trace;
-	using Core.Utility;
 	using DataModel;
 	using Decoder.Framework.MessageIdentification;
 	using Decoder.Messages.OnDeviceGeneral;
 	using Decoder.Messages.OnDevicePolqa;
 	using Equipment;
-	using Frames.QualityMeasurement.Bad;
-	using Frames.QualityMeasurement.Call;
-	using Frames.QualityMeasurement.General;
-	using Frames.QualityMeasurement.General.Sample;
-	using Frames.QualityMeasurement.Get;
-	using Frames.QualityMeasurement.Polqa;
 	using IdentityRepository;
 	using Messages.Polqa.Requests;
 	using ServiceModel;
@@ -543,7 +536,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Polqa
         private void ResetPolqaService()
         {
             DecodedMessage response = this.SendAndReceive(new PolqaResetRequest(this.ContextId)) as 
-                Decoder.Messages.OnDeviceGeneral.OnDeviceServiceResetResponseSuccess;
+                NORRIRA.Decoder.Messages.OnDeviceGeneral.OnDeviceServiceResetResponseSuccess;
             if (response == null)
             {
                 Tracer.Write(Resources.SessionFailToResetPolqa, this.SessionContext.SessionIdentity);

@@ -13,6 +13,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Polqa
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [Serializable]
     internal class VoiceQualityPolqaSessionSelector : IDisposableImpl, IVoiceQualitySessionSelector
     {

@@ -1,6 +1,7 @@
 namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
 {
     using System;
+    using NORRIRA.Services;
     using System.Collections.Generic;
     using System.Linq;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
@@ -34,7 +35,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
                 factory.RegisterExecuter<IPttAddRecipientExecuter>(executer);
 
                 // for timeout registration with timeout subservice
-                services.Add(ServiceIdentities.PttAddRecipientService);
+                services.Add(NORRIRA.IdentityRepository.ServiceIdentity.PttAddRecipient);
 
                 // whatever services are contained within this executer, it must register itself with the executers list
                 // so it will be disposed of when the service provider is uninitialized.

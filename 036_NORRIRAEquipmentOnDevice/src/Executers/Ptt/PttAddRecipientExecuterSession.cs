@@ -1,6 +1,7 @@
 namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
 {
     using System;
+    using NORRIRA.Services.Settings;
     using System.Collections.Generic;
     using System.Linq;
     using Properties;
@@ -23,6 +24,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
     [CLSCompliant(false)]
     public partial class PttAddRecipientExecuterSession : PttBaseExecuterSession<PttAddRecipientSettings, SessionResult>
     {
+        // It stood nowhere: written from its caller (the executer) and what it handles: the failure response to its
+        // request, and the reports its OnLogMessage reads (their identities as 106 decodes them).
+        internal PttAddRecipientExecuterSession(ISessionContext<PttAddRecipientSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
+            : base(sessionContext, channel, contextId, MessageIdentity.OnDevicePttAddRecipientsResponseFailure, new List<MessageIdentity> { MessageIdentity.OnDevicePttCallStateReport, MessageIdentity.PttGroupCallStateReport })
+        {
+        }
+
         string recipient;
 
         /// <summary>
@@ -45,7 +53,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
         protected override void HandleFailureMessage(Message nackMessage)
         {
             OnDevicePttAddRecipientsResponseFailure message = nackMessage as OnDevicePttAddRecipientsResponseFailure;
-            ErrorCause cause = new ErrorCause(ErrorCauseIdentities.PttAddRecipientFailed, message != null && message.ReasonLength > 0 ? message.OptionalReason.asciiString.String : Resources.PttAddRecipientRequestFailed, nackMessage.IdentityValue);
+            ErrorCause cause = new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.PttAddRecipientFailure, message != null && message.ReasonLength > 0 ? message.OptionalReason.asciiString.String : Resources.PttAddRecipientRequestFailed, nackMessage.IdentityValue);
             SessionContext.ReportErrorAndThrow(cause);
         }
 
@@ -91,7 +99,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
                     case PttGroupCallEventType.Error:
                     default:
                         SessionContext.ReportProgress(new ProgressReport(Resources.PttAddRecipientFailed));
-                        SafeReportErrorAndThrow(new ErrorCause(ErrorCauseIdentities.PttAddRecipientFailed, member.EventId.ToString()));
+                        SafeReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.PttAddRecipientFailure, member.EventId.ToString()));
                         break;
                 }
 
@@ -113,7 +121,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
             if (report.EventId == PttCallEventType.Error || report.EventId == PttCallEventType.Drop)
             {
                 SessionContext.ReportProgress(new ProgressReport(Resources.PttAddRecipientFailed));
-                SafeReportErrorAndThrow(new ErrorCause(ErrorCauseIdentities.PttAddRecipientFailed, report.ReasonLength > 1 ? report.OptionalReason.asciiString.String : report.EventId == PttCallEventType.Drop ? Resources.CallDropped : Resources.PttAddRecipientFailed));
+                SafeReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.PttAddRecipientFailure, report.ReasonLength > 1 ? report.OptionalReason.asciiString.String : report.EventId == PttCallEventType.Drop ? Resources.CallDropped : Resources.PttAddRecipientFailed));
             }
         }
     }

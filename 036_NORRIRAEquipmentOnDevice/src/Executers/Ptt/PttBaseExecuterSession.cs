@@ -125,7 +125,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
             if (response == null)
             {
                 SessionContext.ReportProgress(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.TimeoutExceeded)));
-                SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentities.OperationTimedOut, Resources.SendCommandFailedGettingResponse));
+                SessionContext.ReportErrorAndThrow(new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.Timeout, Resources.SendCommandFailedGettingResponse));
             }
             else if (response.IsMessage(FailureMessageIdentity))
             {

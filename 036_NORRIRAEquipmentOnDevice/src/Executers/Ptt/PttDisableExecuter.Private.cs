@@ -4,6 +4,7 @@ using System.Linq;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests;
+using NORRIRA.Services;
 using NORRIRA.Services.Data;
 using NORRIRA.Services.Settings;
 using NORRIRA.IdentityRepository;

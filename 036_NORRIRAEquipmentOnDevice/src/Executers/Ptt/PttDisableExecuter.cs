@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.Services;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
@@ -15,9 +16,17 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class PttEnableExecuterSession : PttBaseExecuterSession<PttEnableSettings, SessionResult>
     {
+        // It stood nowhere: written from its caller (the executer) and what it handles: the failure response to its
+        // request, and the reports its OnLogMessage reads (their identities as 106 decodes them).
+        internal PttEnableExecuterSession(ISessionContext<PttEnableSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
+            : base(sessionContext, channel, contextId, MessageIdentity.OnDevicePttEnablePttServiceResponseFailure, new List<MessageIdentity> { MessageIdentity.WCDMAOnDevicePttServiceStateReport })
+        {
+        }
+
         protected override BasePttRequest CreatePttOperationRequest(IServiceSettingsSet settings)
         {
             SessionContext.ReportProgress(new ProgressReport(Resources.PttEnableStarting));

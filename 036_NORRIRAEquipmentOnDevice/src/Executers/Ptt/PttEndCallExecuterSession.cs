@@ -1,6 +1,8 @@
 namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
 {
     using System;
+    using System.Collections.Generic;
+    using NORRIRA.Services.Settings;
     using Properties;
     using NORRIRA.Business;
     using NORRIRA.Core.Synchronization;
@@ -21,6 +23,13 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
     [CLSCompliant(false)]
     public partial class PttEndCallExecuterSession : PttBaseExecuterSession<PttEndCallSettings, SessionResult>
     {
+        // It stood nowhere: written from its caller (the executer) and what it handles: the failure response to its
+        // request, and the reports its OnLogMessage reads (their identities as 106 decodes them).
+        internal PttEndCallExecuterSession(ISessionContext<PttEndCallSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
+            : base(sessionContext, channel, contextId, MessageIdentity.WCDMAOnDevicePttEndCallResponseFailure, new List<MessageIdentity> { MessageIdentity.OnDevicePttCallStateReport })
+        {
+        }
+
         /// <summary>
         /// Handle the service specific failure message.
         /// </summary>
@@ -28,7 +37,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
         protected override void HandleFailureMessage(Message nackMessage)
         {
             OnDevicePttEndCallResponseFailure message = nackMessage as OnDevicePttEndCallResponseFailure;
-            ErrorCause cause = new ErrorCause(ErrorCauseIdentities.PttEndCallFailed, message != null && message.ReasonLength > 0 ? message.OptionalReason.asciiString.String : Resources.PttEndCallRequestFailed, nackMessage.IdentityValue);
+            ErrorCause cause = new ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.PttEndCallFailure, message != null && message.ReasonLength > 0 ? message.OptionalReason.asciiString.String : Resources.PttEndCallRequestFailed, nackMessage.IdentityValue);
             SessionContext.ReportErrorAndThrow(cause);
         }
 

@@ -1,6 +1,7 @@
 namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
 {
     using System;
+    using NORRIRA.Services;
     using System.Collections.Generic;
     using System.Linq;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
@@ -38,7 +39,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
                     factory.RegisterExecuter<IPttPressPttButtonExecuter>(executer);
 
                     // for timeout registration with timeout subservice
-                    services.Add(ServiceIdentities.PttPressPttButtonService);
+                    services.Add(NORRIRA.IdentityRepository.ServiceIdentity.PttPressPttButton);
 
                     // whatever services are contained within this executer, it must register itself with the executers list
                     // so it will be disposed of when the service provider is uninitialized.

@@ -21,10 +21,18 @@ using NORRIRA.Core.Trace;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
 
     [CLSCompliant(false)]
     public class PttRequestFloorExecuterSession : PttBaseExecuterSession<PttRequestFloorSettings, SessionResult>
     {
+        // It stood nowhere: written from its caller (the executer) and what it handles: the failure response to its
+        // request, and the reports its OnLogMessage reads (their identities as 106 decodes them).
+        internal PttRequestFloorExecuterSession(ISessionContext<PttRequestFloorSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
+            : base(sessionContext, channel, contextId, MessageIdentity.OnDevice_PttRequestFloorResponseFailure, new List<MessageIdentity> { MessageIdentity.OnDevice_PttFloorStateReport })
+        {
+        }
+
         protected override void HandleFailureMessage(Message nackMessage)
         {
             var message = nackMessage as OnDevicePttRequestFloorResponseFailure;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
+using NORRIRA.Services;
 using NORRIRA.Services.Data;
 using NORRIRA.Services.Settings;
 using NORRIRA.IdentityRepository;
@@ -23,6 +24,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
             factory.RegisterExecuter<IPttStartCallExecuter>(executer);
             services.Add(ServiceIdentity.OdmPttStartCallService);
             executers.Add(executer);            
+        }
+
+        // It stood nowhere: written from its caller above, as PttEnableExecuter's and PttDisableExecuter's are.
+        protected PttStartCallExecuter(IOnDeviceChannel channel, List<ushort> validContexts, OdmServiceMediator mediator)
+            : base(channel, validContexts, mediator)
+        {
         }
     }
 }

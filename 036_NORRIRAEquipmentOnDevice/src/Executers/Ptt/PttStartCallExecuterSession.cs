@@ -16,9 +16,17 @@ using NORRIRA.Business;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class PttStartCallExecuterSession : PttBaseExecuterSession<PttStartCallSettings, SessionResult>
     {
+        // It stood nowhere: written from its caller (the executer) and what it handles: the failure response to its
+        // request, and the reports its OnLogMessage reads (their identities as 106 decodes them).
+        internal PttStartCallExecuterSession(ISessionContext<PttStartCallSettings> sessionContext, IOnDeviceChannel channel, ushort contextId)
+            : base(sessionContext, channel, contextId, MessageIdentity.PttMakeCallResponseFailure, new List<MessageIdentity> { MessageIdentity.OnDevicePttCallStateReport })
+        {
+        }
+
         protected override BasePttRequest CreatePttOperationRequest(IServiceSettingsSet settings)
         {
             var psSettings = (PttStartCallSettings)settings;

@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageParsing;
 using NORRIRA.Decoder.Messages.OnDeviceSms;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.ServiceModel;
@@ -22,15 +21,14 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Services.Settings;
 using System.Globalization;
 using System.Threading;
-using NORRIRA.Services.Messages;
 using NORRIRA.Transformation.Shared;
-using NORRIRA.Transformation.Shared.Propagation.NasFromEpsUplinkDownlinkNasTransport;
 using NORRIRA.Business;
 using NORRIRA.Equipment.OnDevice.Executers;
 using NORRIRA.Equipment.OnDevice.Messages.Sms.Requests;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.Sms
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class SmsSendExecuter : BaseExecuter<SmsSendSettings, SmsSendSessionResult>, ISmsSendExecuter
     {
@@ -57,12 +55,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Sms
             if (descriptor == null)
                 return;
 
-            if (descriptor.HasOperation(OnDeviceChannelOperation.SmsSend, (byte)OnDeviceProtocolVersion.Version2))
+            if (descriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Sms, (ushort) NORRIRA.Equipment.OnDevice.Messages.Sms.Enums.OperationIdSms.SmsSend))
             {
                 var executer = factory.CreateAndRegisterExecuter<ISmsSendExecuter>(container => container.Resolve<SmsSendExecuter>(
                                                                         new ParameterOverrides {
                                                                             { "channel", channel },
-                                                                            { "validContexts", descriptor.Contexts(OnDeviceChannelOperation.SmsSend, (byte)OnDeviceProtocolVersion.Version2).ToList() },    
+                                                                            { "validContexts", descriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Sms, (ushort) NORRIRA.Equipment.OnDevice.Messages.Sms.Enums.OperationIdSms.SmsSend).ToList() },    
                                                                             { "mediator",  mediator}}));
                 services.Add(ServiceIdentity.Sms);
                 executers.Add((IDisposable)executer);
@@ -295,7 +293,7 @@ namespace NORRIRA.Equipment.OnDevice.Executers.Sms
 
                 default:
                 {
-                    Trace.Tracer.Write("Logmessage received: " + (message.Identity) + ", not processed...");
+                    Trace.Tracer.Write(Trace.TraceCategory.Executer, Trace.TraceEventType.Verbose, "Logmessage received: " + (message.Identity) + ", not processed...");
                 }
                 break;
             }

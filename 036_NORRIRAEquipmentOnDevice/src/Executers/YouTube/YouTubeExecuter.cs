@@ -7,27 +7,20 @@ using System.Runtime.ConstrainedExecution;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Services;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.OnDevice;
 using NORRIRA.Equipment.OnDevice.Executers;
-using NORRIRA.Equipment.OnDevice.Messages.Playback.Requests;
 using NORRIRA.Equipment.OnDevice.Messages.Ping.Requests;
-using NORRIRA.Equipment.OnDevice.Messages.Ping.Responses;
-using NORRIRA.Equipment.OnDevice.Messages.Streaming.Responses;
-using NORRIRA.Equipment.OnDevice.Messages.Youtube.Requests;
 using NORRIRA.Equipment.OnDevice.Properties;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
-using NORRIRA.Services.Messages;
-using NORRIRA.Services.Shared;
-using NORRIRA.Services.Shared.Playback;
 using NORRIRA.Services.Settings;
 using Trace = NORRIRA.Core.Trace;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.YouTube
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     [CLSCompliant(false)]
     public class YouTubeExecuter : BaseExecuter<StreamingSettings, StreamingSessionResult>, IStreamingExecuter
     {
@@ -76,12 +69,12 @@ namespace NORRIRA.Equipment.OnDevice.Executers.YouTube
             if (descriptor == null)
                 return;
 
-            if (descriptor.HasOperation(OnDeviceChannelOperation.YouTubeStreaming, (byte)OnDeviceProtocolVersion.Version2))
+            if (descriptor.HasOperation((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.YouTube, (ushort) NORRIRA.Equipment.OnDevice.Messages.YouTube.Enums.OperationIdYouTube.YouTubeStart))
             {
                 var executer = factory.CreateAndRegisterExecuter<IStreamingExecuter>(container => container.Resolve<YouTubeExecuter>(
                                                               new ParameterOverrides {
                                                                     { "channel", channel }, 
-                                                                    { "validContexts", descriptor.Contexts(OnDeviceChannelOperation.YouTubeStreaming, (byte)OnDeviceProtocolVersion.Version2).ToList() },
+                                                                    { "validContexts", descriptor.Contexts((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.YouTube, (ushort) NORRIRA.Equipment.OnDevice.Messages.YouTube.Enums.OperationIdYouTube.YouTubeStart).ToList() },
                                                                      { "mediator",  mediator}}));
                 services.Add(ServiceIdentity.YouTubeStream);
                 executers.Add((IDisposable)executer);

@@ -1,4 +1,6 @@
 using System;
+using VideoCodec = NORRIRA.Decoder.Messages.OnDeviceYouTube.VideoCodec;
+using AudioCodec = NORRIRA.Decoder.Messages.OnDeviceYouTube.AudioCodec;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
@@ -19,6 +21,7 @@ using NORRIRA.Transformation.Shared;
 
 namespace NORRIRA.Equipment.OnDevice.Executers.YouTube
 {
+    using Resources = NORRIRA.Equipment.OnDevice.Properties.Resources;
     /// <summary>
     /// Defines an executer session that executes a YouTube command
     /// </summary>
@@ -236,6 +239,19 @@ namespace NORRIRA.Equipment.OnDevice.Executers.YouTube
             this.messageHandlers[MessageIdentity.OnDeviceYouTubePlayerStateReport] = m => this.ValidateMessage<OnDeviceYouTubePlayerStateReport>(m, this.OnPlayerState);
             this.messageHandlers[MessageIdentity.OnDeviceYouTubeDataReport] = m => this.ValidateMessage<OnDeviceYouTubeDataReport>(m, this.OnDataReport);
             this.messageHandlers[MessageIdentity.OnDeviceYouTubeEndReport] = m => this.ValidateMessage<OnDeviceYouTubeEndReport>(m, this.OnEndReport);
+        }
+
+        /// <summary>
+        ///     Hands a report to its handler when it is of the handler's type and decodes. It stood nowhere: written
+        ///     from its callers (the message handlers above).
+        /// </summary>
+        private void ValidateMessage<T>(DataModel.Message message, Action<T> handler) where T : DecodedMessage
+        {
+            var report = message as T;
+            if (report != null && report.TryDecodeMessage())
+            {
+                handler(report);
+            }
         }
 
         /// <summary>

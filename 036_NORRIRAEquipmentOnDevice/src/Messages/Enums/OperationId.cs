@@ -63,6 +63,9 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Enums
         /// <summary>
         /// Trace log configuration
         /// </summary>
-        TraceLogConfiguration = 0x19
+        TraceLogConfiguration = 0x19,
+        // The start of a UDP recording session, which the activation looks for among the operations (it stood
+        // nowhere: a value of its own; guess).
+        StartUdpRecordingSession = 0x1A
     }
 }

@@ -8,6 +8,10 @@ namespace NORRIRA.Equipment.EMP.AT
     [Serializable]
     public class ATDescriptor : EquipmentChannelDescriptor
     {
+        // Written from its caller (the MIVOTO detector creates descriptors by channel type): the AT channel's type, as the
+        // Dual-STE detector names it.
+        public const string AtChType = "AT";
+
         /// <summary>
         /// Always category AT with producer Unknown, whatever the device.
         /// </summary>

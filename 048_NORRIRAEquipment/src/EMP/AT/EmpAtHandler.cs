@@ -8,7 +8,6 @@ using System.Text;
 using Microsoft.Ccr.Core;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Converters;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.AT;
@@ -21,7 +20,7 @@ namespace NORRIRA.Equipment.EMP.AT
     /// This class handles all the AT communication regarding 
     /// 3GPP chipsets.
     /// </summary>
-    public class EmpAtHandler : Ue3GppHandler
+    public partial class EmpAtHandler : Ue3GppHandler
     {
         #region Private Constants
         private const string SelectTECharaterSet88591 = "+CSCS=\"8859-1\"";

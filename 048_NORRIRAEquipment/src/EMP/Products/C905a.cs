@@ -12,7 +12,6 @@ namespace NORRIRA.Equipment.EMP.Products
     using NORRIRA.Equipment.EMP.TVP.CommonControl;
     using NORRIRA.Equipment.EMP.TVP.Enums;
     using NORRIRA.Domain.ServiceModel;
-    using NORRIRA.Equipment.EMP.TVP.IdentityRepository;
     using NORRIRA.IdentityRepository;
     using Equipment.Pesq;
     using NORRIRA.Business;

@@ -4,31 +4,20 @@ using System.Linq;
 using Microsoft.Practices.Unity;
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.Utility;
 using NORRIRA.Domain;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Domain.Utility;
-using NORRIRA.Equipment.EMP.Addition;
 using NORRIRA.Equipment.EMP.AT;
-using NORRIRA.Equipment.EMP.EDN;
 using NORRIRA.Equipment.EMP.Settings;
 using NORRIRA.Equipment.EMP.TVP;
-using NORRIRA.Equipment.EMP.TVP.ChannelServices;
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
-using NORRIRA.Equipment.EMP.Utility;
 using NORRIRA.Equipment.Pesq.Settings;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Notification;
-using NORRIRA.Services.UeMeasurementPackage;
-using NORRIRA.Services.UeSignalingPackage;
-using NORRIRA.Services.Utility;
 using NORRIRA.ServiceModel;
 using NORRIRA.Equipment.EMP.TVP.Additions;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Equipment.QualityMeasurement;
-using NORRIRA.Services.UeQualityMeasurePackage;
-using NORRIRA.Equipment.EMP.Services;
 
 namespace NORRIRA.Equipment.EMP.Products
 {

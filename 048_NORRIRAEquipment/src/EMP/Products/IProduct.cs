@@ -30,7 +30,7 @@ namespace NORRIRA.Equipment.EMP.Products
         /// Looks an addition up by its Type, not by instance.
         /// </summary>
         IAddition GetAddition(Type type);
-        IEnumerable<NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlSettingsBase> GetCommonControlSettings(string instanceIdentity);
+        IEnumerable<NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlSettingsBase> GetCommonControlSettings(string instanceIdentity);
         IServiceExecuter GetServiceExecuter(Type type);
         void ConfigureDataFactory(DataFactory dataFactory);
 

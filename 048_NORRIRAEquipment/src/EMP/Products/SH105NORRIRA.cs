@@ -6,7 +6,6 @@ using NORRIRA.Configuration;
 using NORRIRA.Core;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.EMP.AT;
-using NORRIRA.Equipment.EMP.QualityMeasurement;
 using NORRIRA.Equipment.EMP.Settings;
 using NORRIRA.Equipment.EMP.TVP;
 using NORRIRA.Equipment.EMP.TVP.Additions;

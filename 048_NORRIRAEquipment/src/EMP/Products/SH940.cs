@@ -8,19 +8,14 @@ using NORRIRA.Core;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.EMP.Addition;
 using NORRIRA.Equipment.EMP.AT;
-using NORRIRA.Equipment.EMP.EDN;
 using NORRIRA.Equipment.EMP.Settings;
 using NORRIRA.Equipment.EMP.TVP;
 using NORRIRA.Equipment.EMP.TVP.Additions;
-using NORRIRA.Equipment.EMP.TVP.ChannelServices;
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Notification;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services.UeMeasurementPackage;
-using NORRIRA.Services.UeSignalingPackage;
 
 namespace NORRIRA.Equipment.EMP.Products
 {

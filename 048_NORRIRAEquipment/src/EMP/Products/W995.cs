@@ -8,17 +8,12 @@ using NORRIRA.Core;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.EMP.Addition;
 using NORRIRA.Equipment.EMP.AT;
-using NORRIRA.Equipment.EMP.EDN;
 using NORRIRA.Equipment.EMP.Settings;
 using NORRIRA.Equipment.EMP.TVP;
-using NORRIRA.Equipment.EMP.TVP.ChannelServices;
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Notification;
-using NORRIRA.Services.UeMeasurementPackage;
-using NORRIRA.Services.UeSignalingPackage;
 using NORRIRA.ServiceModel;
 using NORRIRA.Equipment.Pesq.Settings;
 

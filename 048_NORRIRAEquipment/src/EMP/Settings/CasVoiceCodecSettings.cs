@@ -161,9 +161,9 @@ namespace NORRIRA.Equipment.EMP.Settings
                         if (result)
                         {
                             var tmpCodecs = new List<EnumItem>();
-                            foreach (var codec in UmtsVoiceCodecList.SelectedItems)
+                            foreach (SelectableItem<EnumItem> codec in UmtsVoiceCodecList.SelectedItems)
                             {
-                                tmpCodecs.Add(codec);
+                                tmpCodecs.Add(codec.Item);
                             }
 
                             for (var i = 0; result && i < otherCasVoiceCodec.CurrentUmtsList.Count; i++)

@@ -17,6 +17,12 @@ namespace NORRIRA.Equipment.EMP.Settings
 	[Serializable]
 	public class EMPSettings : EmpSettingsBase
 	{
+		// Written from its caller (the equipment makes its settings before it knows the phone's IMEI): settings of no instance.
+		public EMPSettings()
+		    : this(string.Empty)
+		{
+		}
+
 		#region Fields
 		private TvpPhyProbesSettings m_tvpPhyProbes;
 		private TvpCasProbesSettings m_tvpCasProbes;

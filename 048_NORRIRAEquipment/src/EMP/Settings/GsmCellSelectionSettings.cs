@@ -11,8 +11,8 @@
         using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
         using NORRIRA.Configuration;
         using NORRIRA.Equipment.EMP.Properties;
-        using CommonControlSettingsBase = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlSettingsBase;
-        using GASFunctionId = NORRIRA.Equipment.EMP.TVP.Enums.GASFunctionId;
+        using CommonControlSettingsBase = NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlSettingsBase;
+        using GASFunctionId = NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId;
         using NORRIRA.Business;
         using NORRIRA.Equipment.EMP.TVP.CommonControl;
         using NORRIRA.Equipment.EMP.TVP.CommonControl.Enums;
@@ -21,6 +21,8 @@
 
         namespace NORRIRA.Equipment.EMP.Settings
         {
+            // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+            using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
             /// <summary>
             /// Holds the GSM Cell Selection common control settings.
             /// </summary>
@@ -30,6 +32,15 @@
             [SettingsProvider(typeof(PersistentSettingsProvider))]
             public class GsmCellSelectionSettings : CommonControlSettingsBase
             {
+                // Written: the names the settings keep their properties and cross-domain state under (the properties' own names).
+                private const string DefaultOrModifiedProperty = "DefaultOrModified";
+                private const string FunctionalityProperty = "Functionality";
+                private const string NeighborsProperty = "Neighbors";
+                private const string SelectedBandChannelDescriptorsProperty = "SelectedBandChannelDescriptors";
+                private const string m_technologyPropertyName = "Technology";
+                private const string m_previouslySelectedChannelsPropertyName = "PreviouslySelectedChannels";
+                private const string m_reloadChannelsPropertyName = "ReloadChannels";
+
                 private Technology m_technology;
 
                 private BandChannelDescriptorCollection m_previouslySelectedBandChannelDescriptors;

@@ -18,6 +18,8 @@ using NORRIRA.Equipment.EMP.TVP.Enums;
 
 namespace NORRIRA.Equipment.EMP.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// Settings that control GSM handover.
     /// </summary>

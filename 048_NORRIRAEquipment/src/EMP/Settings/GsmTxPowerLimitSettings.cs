@@ -182,7 +182,7 @@ namespace NORRIRA.Equipment.EMP.Settings
         /// Updates the properties in this class with values from the specified common control response
         /// </summary>
         /// <param name="cc">The common control response with updated settings</param>
-        public override bool UpdatePropertyWithValuesFromUe(CommonControl.CommonControl cc)
+        public override bool UpdatePropertyWithValuesFromUe(CommonControl cc)
         {
             bool updated = false;
             if (cc != null)
@@ -234,7 +234,7 @@ namespace NORRIRA.Equipment.EMP.Settings
         /// </summary>
         /// <returns>The settings in the form of a common control to send to the UE</returns>
         [Browsable(false)]
-        public override CommonControl.CommonControl GetCommonControlToUeItem(EmpPlatformVersion empPlatformVersion)
+        public override CommonControl GetCommonControlToUeItem(EmpPlatformVersion empPlatformVersion)
         {
             GsmTxPowerLimit txPowerLimit = new GsmTxPowerLimit(OperationType.Set);
 
@@ -301,7 +301,7 @@ namespace NORRIRA.Equipment.EMP.Settings
         /// </summary>
         /// <param name="cc">Reference object common control to check against</param>
         /// <returns>True if the opional IEs are equal between the two objects.</returns>
-        public override bool IsEqualBrowsableValues(CommonControl.CommonControl cc)
+        public override bool IsEqualBrowsableValues(CommonControl cc)
         {
             bool test = false;
             if (cc != null)

@@ -8,6 +8,8 @@ using NORRIRA.Equipment.EMP.Settings.PropertyItem;
 
 namespace NORRIRA.Equipment.EMP.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
 	[SettingsProvider(typeof(PersistentSettingsProvider))]
 	[Serializable]
 	public class TvpLayer1ReportsLteSettings : ProbeSettingsBase

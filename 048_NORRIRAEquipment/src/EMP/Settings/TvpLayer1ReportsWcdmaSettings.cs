@@ -9,6 +9,8 @@ using NORRIRA.Equipment.EMP.Properties;
 
 namespace NORRIRA.Equipment.EMP.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class TvpLayer1ReportsWcdmaSettings : ProbeSettingsBase

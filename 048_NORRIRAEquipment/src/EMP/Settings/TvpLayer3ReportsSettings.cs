@@ -8,7 +8,6 @@ using System.Security.Permissions;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Configuration;
 using NORRIRA.ServiceModel;
-using NORRIRA.DataModel.Probe;
 using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.EMP.Settings

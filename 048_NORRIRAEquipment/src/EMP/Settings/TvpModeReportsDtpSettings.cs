@@ -2,14 +2,14 @@ using System;
 using System.Runtime.Serialization;
 using System.Configuration;
 
-using NORRIRA.Equipment.EMP.Settings.PropertyCollection;
 using NORRIRA.Equipment.EMP.Settings.PropertyItem;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.EMP.Constant;
 using NORRIRA.Equipment.EMP.Properties;
 using System.ComponentModel;
 namespace NORRIRA.Equipment.EMP.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// TV Preview Dtp
     /// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Configuration;
 using System.Runtime.Serialization;
-using NORRIRA.Equipment.EMP.DataModel;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.EMP.Properties;
 using Microsoft.Practices.ObjectBuilder2;
@@ -32,11 +31,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeMacTrChBitrateItem MacTrChBitrate
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacTrChBitrateItem MacTrChBitrate
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeMacTrChBitrateItem)(this["MacTrChBitrate"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacTrChBitrateItem)(this["MacTrChBitrate"]));
 			}
 			set
 			{
@@ -50,11 +49,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeMacChannelDescriptionItem MacChannelDescription
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacChannelDescriptionItem MacChannelDescription
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeMacChannelDescriptionItem)(this["MacChannelDescription"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacChannelDescriptionItem)(this["MacChannelDescription"]));
 			}
 			set
 			{
@@ -68,11 +67,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeMacRachInformationItem MacRachInformation
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacRachInformationItem MacRachInformation
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeMacRachInformationItem)(this["MacRachInformation"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacRachInformationItem)(this["MacRachInformation"]));
 			}
 			set
 			{
@@ -86,11 +85,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeMacStateDownlinkItem MacStateDownlink
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacStateDownlinkItem MacStateDownlink
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeMacStateDownlinkItem)(this["MacStateDownlink"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacStateDownlinkItem)(this["MacStateDownlink"]));
 			}
 			set
 			{
@@ -104,11 +103,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeMacStateUplinkItem MacStateUplink
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacStateUplinkItem MacStateUplink
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeMacStateUplinkItem)(this["MacStateUplink"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacStateUplinkItem)(this["MacStateUplink"]));
 			}
 			set
 			{
@@ -122,11 +121,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbePdcpChannelBitrateItem PdcpChannelBitrate
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbePdcpChannelBitrateItem PdcpChannelBitrate
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbePdcpChannelBitrateItem)(this["PdcpChannelBitrate"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbePdcpChannelBitrateItem)(this["PdcpChannelBitrate"]));
 			}
 			set
 			{
@@ -140,11 +139,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRrcEventItem RrcEvent
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcEventItem RrcEvent
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRrcEventItem)(this["RrcEvent"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcEventItem)(this["RrcEvent"]));
 			}
 			set
 			{
@@ -158,11 +157,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRrcStateItem RrcState
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcStateItem RrcState
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRrcStateItem)(this["RrcState"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcStateItem)(this["RrcState"]));
 			}
 			set
 			{
@@ -176,11 +175,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbePdcpConfigurationItem PdcpConfiguration
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbePdcpConfigurationItem PdcpConfiguration
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbePdcpConfigurationItem)(this["PdcpConfiguration"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbePdcpConfigurationItem)(this["PdcpConfiguration"]));
 			}
 			set
 			{
@@ -194,11 +193,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbePdcpUlConfigurationItem PdcpUlConfiguration
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbePdcpUlConfigurationItem PdcpUlConfiguration
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbePdcpUlConfigurationItem)(this["PdcpUlConfiguration"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbePdcpUlConfigurationItem)(this["PdcpUlConfiguration"]));
 			}
 			set
 			{
@@ -212,11 +211,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRlcChannelBitrateItem RlcChannelBitrate
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcChannelBitrateItem RlcChannelBitrate
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRlcChannelBitrateItem)(this["RlcChannelBitrate"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcChannelBitrateItem)(this["RlcChannelBitrate"]));
 			}
 			set
 			{
@@ -230,11 +229,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRrcCellInformationItem RrcCellInformation
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcCellInformationItem RrcCellInformation
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRrcCellInformationItem)(this["RrcCellInformation"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcCellInformationItem)(this["RrcCellInformation"]));
 			}
 			set
 			{
@@ -248,11 +247,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRrcMeasurementControlItem RrcMeasurementControl
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcMeasurementControlItem RrcMeasurementControl
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRrcMeasurementControlItem)(this["RrcMeasurementControl"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcMeasurementControlItem)(this["RrcMeasurementControl"]));
 			}
 			set
 			{
@@ -266,11 +265,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRrcMeasurementResultsItem RrcMeasurementResults
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcMeasurementResultsItem RrcMeasurementResults
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRrcMeasurementResultsItem)(this["RrcMeasurementResults"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcMeasurementResultsItem)(this["RrcMeasurementResults"]));
 			}
 			set
 			{
@@ -284,11 +283,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRlcConfigurationItem RlcConfiguration
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcConfigurationItem RlcConfiguration
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRlcConfigurationItem)(this["RlcConfiguration"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcConfigurationItem)(this["RlcConfiguration"]));
 			}
 			set
 			{
@@ -302,11 +301,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRlcEventItem RlcEvent
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcEventItem RlcEvent
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRlcEventItem)(this["RlcEvent"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcEventItem)(this["RlcEvent"]));
 			}
 			set
 			{
@@ -320,11 +319,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRlcStateDownlinkItem RlcStateDownlink
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcStateDownlinkItem RlcStateDownlink
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRlcStateDownlinkItem)(this["RlcStateDownlink"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcStateDownlinkItem)(this["RlcStateDownlink"]));
 			}
 			set
 			{
@@ -338,11 +337,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRlcStateItem RlcState
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcStateItem RlcState
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRlcStateItem)(this["RlcState"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRlcStateItem)(this["RlcState"]));
 			}
 			set
 			{
@@ -356,11 +355,11 @@ namespace NORRIRA.Equipment.EMP.Settings
 		[LocalizedCategoryAttribute("TvpModeReportsLteName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
 		[UserScopedSetting()]
 		[NotifyParentProperty(true)]
-		public PropertyItem.TvpModeReportsLteProbeRrcDecodedMibMessageItem RrcDecodedMibMessage
+		public MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcDecodedMibMessageItem RrcDecodedMibMessage
 		{
 			get
 			{
-				return ((PropertyItem.TvpModeReportsLteProbeRrcDecodedMibMessageItem)(this["RrcDecodedMibMessage"]));
+				return ((MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcDecodedMibMessageItem)(this["RrcDecodedMibMessage"]));
 			}
 			set
 			{

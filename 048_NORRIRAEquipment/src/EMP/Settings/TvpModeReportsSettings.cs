@@ -10,6 +10,8 @@ using NORRIRA.Equipment.EMP.Properties;
 
 namespace NORRIRA.Equipment.EMP.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// Settings class for the "TVP/Mode Reports" probe
     /// </summary>

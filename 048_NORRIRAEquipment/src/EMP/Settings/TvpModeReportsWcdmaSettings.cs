@@ -9,6 +9,8 @@ using Res = NORRIRA.Equipment.EMP.Properties.TvpModeReportsWcdmaResources;
 
 namespace NORRIRA.Equipment.EMP.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
   /// <summary>
   /// Probe Tvp TvpModeReportsWcdmaSettings.
   /// </summary>

@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.EMP.Settings
 {
+    // The hidden strings' reader (a pass-through) stands in 298.
+    using gnga8s = NORRIRA.Services.Data.gnga8s;
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.ComponentModel;

@@ -12,7 +12,6 @@ using NORRIRA.Equipment.EMP.Properties;
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
 using NORRIRA.Equipment.EMP.TVP.CommonControl.Enums;
 using NORRIRA.Equipment.EMP.TVP.Enums;
-using NORRIRA.Equipment.EMP.TVP.Utility;
 
 namespace NORRIRA.Equipment.EMP.Settings
 {
@@ -20,7 +19,7 @@ namespace NORRIRA.Equipment.EMP.Settings
     /// Implements the configuration settings of UAS message control
     /// </summary>
     [Serializable, SettingsProvider(typeof(PersistentSettingsProvider)), CategoryGridCategory("UasMessageControlSettingsName", typeof (CommonControlResources)), System.CLSCompliant(false)]
-    public class UasMessageControlSettings : TVP.CommonControl.CommonControlSettingsBase
+    public class UasMessageControlSettings : MIVOTO.TVP.CommonControl.CommonControlSettingsBase
     {
         private const string Layer3Messages = "Layer 3 Messages";
         private const string RrcMessages = "RRC";
@@ -254,7 +253,7 @@ namespace NORRIRA.Equipment.EMP.Settings
             return filter;
         }
 
-        private static SelectableNode<long> CreateFromMessageGroup(TVP.Utility.MessageGroup messageGroup)
+        private static SelectableNode<long> CreateFromMessageGroup(NORRIRA.Equipment.MIVOTO.TVP.Utility.MessageGroup messageGroup)
         {
             var selectableNode = new SelectableNode<long>(messageGroup.name, false, long.MaxValue);
             if (messageGroup.MessageGroup1 != null)
@@ -322,7 +321,7 @@ namespace NORRIRA.Equipment.EMP.Settings
            
         }
 
-        private static void AddRrcGroups(TVP.Utility.MessageGroup group,SelectableNode<long> children)
+        private static void AddRrcGroups(NORRIRA.Equipment.MIVOTO.TVP.Utility.MessageGroup group,SelectableNode<long> children)
         {
             if (
                 group.name != "Radio bearer group" && 
@@ -336,7 +335,7 @@ namespace NORRIRA.Equipment.EMP.Settings
             }
         }
 
-        private static void AddLayer3Groups(TVP.Utility.MessageGroup group, SelectableNode<long> children)
+        private static void AddLayer3Groups(NORRIRA.Equipment.MIVOTO.TVP.Utility.MessageGroup group, SelectableNode<long> children)
         {
             if ((group.name == "RRC" || group.name == "RR") ||
                 ( group.name == "Radio bearer group" ||

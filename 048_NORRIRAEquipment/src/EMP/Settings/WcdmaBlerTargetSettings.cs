@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.EMP.TVP.Common;
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
 using NORRIRA.Equipment.EMP.TVP.Enums;
 using NORRIRA.Equipment.EMP.Properties;

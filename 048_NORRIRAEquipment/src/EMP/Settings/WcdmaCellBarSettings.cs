@@ -6,7 +6,6 @@ using System.Security.Permissions;
 
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.EMP.Properties;
-using NORRIRA.Equipment.EMP.TVP.Common;
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
 using NORRIRA.Equipment.EMP.TVP.Enums;
 
@@ -66,9 +65,9 @@ namespace NORRIRA.Equipment.EMP.Settings
         [UserScopedSetting]
         [NotifyParentProperty(true)]
         [TypeConverter(typeof(EnumDescriptionConverter))]
-        public TVP.CommonControl.Enums.WcdmaCellBarMode CellBarMode
+        public MIVOTO.TVP.CommonControl.Enums.WcdmaCellBarMode CellBarMode
         {
-            get { return (TVP.CommonControl.Enums.WcdmaCellBarMode)this["CellBarMode"]; }
+            get { return (MIVOTO.TVP.CommonControl.Enums.WcdmaCellBarMode)this["CellBarMode"]; }
             set
             {
                 DefaultOrModified = DefaultSetting.NotDefault;
@@ -88,9 +87,9 @@ namespace NORRIRA.Equipment.EMP.Settings
         [UserScopedSetting]
         [NotifyParentProperty(true)]
         [TypeConverter(typeof(EnumDescriptionConverter))]
-        public TVP.CommonControl.Enums.WcdmaCellBarModeExtended CellBarModeExtended
+        public MIVOTO.TVP.CommonControl.Enums.WcdmaCellBarModeExtended CellBarModeExtended
         {
-            get { return (TVP.CommonControl.Enums.WcdmaCellBarModeExtended)this["CellBarModeExtended"]; }
+            get { return (MIVOTO.TVP.CommonControl.Enums.WcdmaCellBarModeExtended)this["CellBarModeExtended"]; }
             set
             {
                 DefaultOrModified = DefaultSetting.NotDefault;

@@ -12,6 +12,10 @@ namespace NORRIRA.Equipment.EMP.TVP
     [Serializable]
     public class TvpChannelDescriptor : EquipmentChannelDescriptor
     {
+        // Written from its caller (the MIVOTO detector creates descriptors by channel type): the TVP channel's type, as the
+        // Dual-STE detector names it.
+        public const string ChannelType = "Tvp";
+
         /// <summary>
         /// Null until a caller sets it; nothing in this class assigns it.
         /// </summary>

@@ -2,16 +2,15 @@ using System;
 using NORRIRA.Equipment.EMP.TVP.Frames;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
-using NORRIRA.Equipment.EMP.TVP.Frames.Inject;
 using NORRIRA.Equipment.EMP.TVP.Enums;
 using System.Globalization;
 using NORRIRA.Equipment.EMP.TVP.Frames.CommandReq;
 using NORRIRA.Equipment.EMP.TVP.Frames.CommandAck;
-using NORRIRA.Equipment.EMP.TVP.Frames.Probe;
-using NORRIRA.Equipment.EMP.TVP.Frames.Inject.BurstComEx;
 
 namespace NORRIRA.Equipment.EMP.TVP
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     internal class TvpIoProtocolFactory
     {
         internal static TvpIoProtocol Create(byte[] bytes)

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Specialized;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Log;
-using NORRIRA.Core.MessageBus;
-using NORRIRA.Core.Time;
 using NORRIRA.ServiceModel;
 using NORRIRA.Domain;
 

@@ -13,6 +13,10 @@ namespace NORRIRA.Equipment.MIVOTO.AT
     /// </summary>
     public class UeLicenseManager
     {
+        // Written: the licence name the products fall back to when the phone names none (it stood nowhere). It matches none
+        // of the licences UpdateLicenseInfo grants a feature for, so the fallback grants nothing; the licence check stays.
+        public const string OemLicense = "oem";
+
         private const int WaitTimeout = 3000;
         private List<string> m_licenseTable;
         private UeLicenseInfo m_cachedLicenseInfo;

@@ -3,8 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.SettingsModel;
 using NORRIRA.Domain.Addition;
-using NORRIRA.Equipment.DataProviders;
-using NORRIRA.Equipment.DataProviders.Events;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.MIVOTO.DebugMux;
 using NORRIRA.Equipment.MIVOTO.InteractiveDebug;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Design;
 
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.DataProviders;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 

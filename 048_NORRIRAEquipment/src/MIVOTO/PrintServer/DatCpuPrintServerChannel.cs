@@ -5,7 +5,6 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.SettingsModel;
-using NORRIRA.Equipment.DataProviders;
 using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.MIVOTO.PrintServer

@@ -2,12 +2,9 @@ using System;
 
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Addition;
-using NORRIRA.Equipment.DataProviders;
-using NORRIRA.Equipment.DataProviders.DebugMux;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.RequestContexts;
 using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.Equipment.MIVOTO.PrintServer

@@ -3,18 +3,15 @@ using System.Collections.Generic;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DebugMuxAdapter.Mixed;
-using NORRIRA.Domain.GpsData;
-using NORRIRA.Domain.Log;
 using NORRIRA.Equipment.MIVOTO.DebugMux;
-using NORRIRA.Equipment.MIVOTO.GpsData;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.SettingsModel;
-using NORRIRA.Services.PrintServer;
 
 namespace NORRIRA.Equipment.MIVOTO.PrintServer
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     internal abstract class PrintServerChannelBase : MIVOTOChannel
     {
         #region Variables

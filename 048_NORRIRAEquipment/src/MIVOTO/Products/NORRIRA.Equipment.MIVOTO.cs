@@ -53,20 +53,20 @@ namespace NORRIRA.Equipment.MIVOTO.Products
             additions.Add(this.GetScannerOnlyAddition(channel));
             // Only the four control additions below depend on NorriraUser; the rest, including RAT
             // and band lock, are offered to every user.
-            if (ApplicationInfo.MivotoConfigurationSection.NorriraUser)
+            if (ApplicationInfo.EmpConfigurationSection.NorriraUser)
             {
                 additions.Add(new TVP.Additions.GsmEdgeControlAddition(channel, Synchronizer));
-                additions.Add(new TVP.Additions.MessageControlAddition(channel, Synchronizer));
-                additions.Add(new TVP.Additions.GeneralCommonControlAddition(channel, Synchronizer));
-                additions.Add(new TVP.Additions.WcdmaRrcRadioCapabilitiesAddition(channel, Synchronizer));
+                additions.Add(new NORRIRA.Equipment.EMP.TVP.Additions.MessageControlAddition(channel, Synchronizer));
+                additions.Add(new NORRIRA.Equipment.EMP.TVP.Additions.GeneralCommonControlAddition(channel, Synchronizer));
+                additions.Add(new NORRIRA.Equipment.EMP.TVP.Additions.WcdmaRrcRadioCapabilitiesAddition(channel, Synchronizer));
             }
-            additions.Add(new TVP.Additions.RatLockAddition(channel, Synchronizer));
+            additions.Add(new NORRIRA.Equipment.EMP.TVP.Additions.RatLockAddition(channel, Synchronizer));
             additions.Add(new TVP.Additions.BandLockAddition(channel, Synchronizer));
             #endregion
 
             #region R12
-            additions.Add(new TVP.Additions.WcdmaScanningAddition(channel, Synchronizer));
-            additions.Add(new TVP.Additions.ProbeControlAddition(channel, Synchronizer));
+            additions.Add(new NORRIRA.Equipment.EMP.TVP.Additions.WcdmaScanningAddition(channel, Synchronizer));
+            additions.Add(new NORRIRA.Equipment.EMP.TVP.Additions.ProbeControlAddition(channel, Synchronizer));
             #endregion
             return additions.AsEnumerable<Domain.ServiceModel.IAddition>();
         }
@@ -75,26 +75,26 @@ namespace NORRIRA.Equipment.MIVOTO.Products
             Collection<TVP.CommonControl.CommonControlSettingsBase> result = new Collection<TVP.CommonControl.CommonControlSettingsBase>();
 
             // Users without the NorriraUser flag get an empty sequence, not null.
-            if (ApplicationInfo.MivotoConfigurationSection.NorriraUser)
+            if (ApplicationInfo.EmpConfigurationSection.NorriraUser)
             {
                 result.Add(new Settings.AudioProfileSettings(instanceIdentity));
-                result.Add(new Settings.CasVoiceCodecSettings(instanceIdentity));
-                result.Add(new Settings.CasPlmnSettings(instanceIdentity));
-                result.Add(new Settings.CasAccessClassSettings(instanceIdentity));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.CasVoiceCodecSettings(instanceIdentity));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.CasPlmnSettings(instanceIdentity));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.CasAccessClassSettings(instanceIdentity));
                 result.Add(new Settings.GsmAdjacentScanSettings(instanceIdentity));
                 result.Add(new Settings.GsmCellBarSettings(instanceIdentity));
-                result.Add(new Settings.GsmCellSelectionSettings(instanceIdentity, this.Gsm));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.GsmCellSelectionSettings(instanceIdentity, this.Gsm));
                 result.Add(new Settings.GsmEdgeCapabilitySettings(instanceIdentity));
-                result.Add(new Settings.GsmHandoverSettings(instanceIdentity, this.Gsm, true));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.GsmHandoverSettings(instanceIdentity, this.Gsm, true));
                 result.Add(new Settings.GsmNetworkScanModeSettings(instanceIdentity));
-                result.Add(new Settings.GsmTxPowerLimitSettings(instanceIdentity));
-                result.Add(new Settings.WcdmaBlerTargetSettings(instanceIdentity));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.GsmTxPowerLimitSettings(instanceIdentity));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.WcdmaBlerTargetSettings(instanceIdentity));
                 // The platform version is fixed at A2 for every instance.
-                result.Add(new Settings.WcdmaCellBarSettings(instanceIdentity, MivotoPlatformVersion.A2));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.WcdmaCellBarSettings(instanceIdentity, MivotoPlatformVersion.A2));
                 result.Add(new Settings.WcdmaCellSelectionSettings(instanceIdentity, this.Wcdma));
                 result.Add(new Settings.WcdmaRrcRadioCapabilitySettings(instanceIdentity));
                 // Passes true only when the WCDMA technology lists no bands.
-                result.Add(new Settings.UasMessageControlSettings(instanceIdentity, !this.Wcdma.Bands.Any()));
+                result.Add(new NORRIRA.Equipment.EMP.Settings.UasMessageControlSettings(instanceIdentity, !this.Wcdma.Bands.Any()));
             }
 
             return result.AsEnumerable<TVP.CommonControl.CommonControlSettingsBase>();

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.Business;
-using NORRIRA.Business.DependentPlugin;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
-using NORRIRA.Core.Behavior;
-using NORRIRA.Core.General;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Addition;
@@ -14,22 +11,13 @@ using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.MIVOTO.AT;
-using NORRIRA.Equipment.MIVOTO.AT.UBlox;
 using NORRIRA.Equipment.MIVOTO.TVP;
 using NORRIRA.Equipment.MIVOTO.TVP.Additions;
-using NORRIRA.Equipment.MIVOTO.TVP.Decoders.AT;
-using NORRIRA.Equipment.MIVOTO.TVP.Decoders.Framework;
-using NORRIRA.Equipment.MIVOTO.TVP.Decoders.SonyEricsson;
-using NORRIRA.Equipment.MIVOTO.TVP.Messages.AT.Actions;
 using NORRIRA.Equipment.MIVOTO.TVP.Services;
-using NORRIRA.Equipment.MIVOTO.TVP.Services.L3;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Pesq.ResultCollection;
 using NORRIRA.Equipment.Pesq.Settings;
 using NORRIRA.Equipment.QualityMeasurement;
 using NORRIRA.Equipment.QualityMeasurement.Utils;
-using NORRIRA.Equipment.TVP.Services;
-using NORRIRA.Equipment.TVP.Services.AT;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
@@ -456,7 +444,7 @@ namespace NORRIRA.Equipment.MIVOTO.Products
     {
       if (this.tvpVoiceQualitySessionSelector == null)
       {
-        this.tvpVoiceQualitySessionSelector = new NORRIRA.Equipment.MIVOTO.TVP.Services.TvpVoiceQualitySessionSelector(channel, Synchronizer, this);
+        this.tvpVoiceQualitySessionSelector = new NORRIRA.Equipment.EMP.TVP.Services.TvpVoiceQualitySessionSelector(channel, Synchronizer, this);
         QualityMeasurementLink.Instance.RegisterSessionSelector(this.tvpVoiceQualitySessionSelector);
       }
     }

@@ -3,8 +3,8 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using NORRIRA.Equipment.MIVOTO.TVP;
 
-using Addition = NORRIRA.Equipment.MIVOTO.TVP.Additions.Addition;
-using UasMessageControlSettings = NORRIRA.Equipment.MIVOTO.Settings.UasMessageControlSettings;
+using Addition = NORRIRA.Domain.ServiceModel.IAddition;
+using UasMessageControlSettings = NORRIRA.Equipment.EMP.Settings.UasMessageControlSettings;
 
 namespace NORRIRA.Equipment.MIVOTO.Products
 {
@@ -54,13 +54,13 @@ namespace NORRIRA.Equipment.MIVOTO.Products
         {
             Collection<Equipment.MIVOTO.TVP.CommonControl.CommonControlSettingsBase> group2Setting = new Collection<Equipment.MIVOTO.TVP.CommonControl.CommonControlSettingsBase>();
 
-            group2Setting.Add(new Settings.CasVoiceCodecSettings(instanceIdentity));
-            group2Setting.Add(new Settings.CasPlmnSettings(instanceIdentity));
-            group2Setting.Add(new Settings.CasAccessClassSettings(instanceIdentity));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.CasVoiceCodecSettings(instanceIdentity));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.CasPlmnSettings(instanceIdentity));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.CasAccessClassSettings(instanceIdentity));
             group2Setting.Add(new Settings.GsmAdjacentScanSettings(instanceIdentity));
             group2Setting.Add(new Settings.GsmCellBarSettings(instanceIdentity));
-            group2Setting.Add(new Settings.GsmCellSelectionSettings(instanceIdentity, this.Gsm));
-            group2Setting.Add(new Settings.GsmHandoverSettings(instanceIdentity, this.Gsm));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.GsmCellSelectionSettings(instanceIdentity, this.Gsm));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.GsmHandoverSettings(instanceIdentity, this.Gsm));
             
             return group2Setting.AsEnumerable();
         }

@@ -3,10 +3,10 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using NORRIRA.Equipment.MIVOTO.TVP;
 
-using Addition = NORRIRA.Equipment.MIVOTO.TVP.Additions.Addition;
-using AudioProfileAddition = NORRIRA.Equipment.MIVOTO.TVP.Additions.AudioProfileAddition;
-using BandLockAddition = NORRIRA.Equipment.MIVOTO.TVP.Additions.BandLockAddition;
-using UasMessageControlSettings = NORRIRA.Equipment.MIVOTO.Settings.UasMessageControlSettings;
+using Addition = NORRIRA.Domain.ServiceModel.IAddition;
+using AudioProfileAddition = NORRIRA.Domain.Addition.IAudioProfile;
+using BandLockAddition = NORRIRA.Domain.Addition.IBandLock;
+using UasMessageControlSettings = NORRIRA.Equipment.EMP.Settings.UasMessageControlSettings;
 
 namespace NORRIRA.Equipment.MIVOTO.Products
 {
@@ -75,23 +75,23 @@ namespace NORRIRA.Equipment.MIVOTO.Products
         {
             Collection<Equipment.MIVOTO.TVP.CommonControl.CommonControlSettingsBase> group2Setting = new Collection<Equipment.MIVOTO.TVP.CommonControl.CommonControlSettingsBase>();
 
-            group2Setting.Add(new Settings.CasVoiceCodecSettings(instanceIdentity));
-            group2Setting.Add(new Settings.CasPlmnSettings(instanceIdentity));
-            group2Setting.Add(new Settings.CasAccessClassSettings(instanceIdentity));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.CasVoiceCodecSettings(instanceIdentity));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.CasPlmnSettings(instanceIdentity));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.CasAccessClassSettings(instanceIdentity));
 
             group2Setting.Add(new Settings.GsmAdjacentScanSettings(instanceIdentity));
             group2Setting.Add(new Settings.GsmCellBarSettings(instanceIdentity));
-            group2Setting.Add(new Settings.GsmCellSelectionSettings(instanceIdentity, this.Gsm));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.GsmCellSelectionSettings(instanceIdentity, this.Gsm));
             group2Setting.Add(new Settings.GsmEdgeCapabilitySettings(instanceIdentity));
             // This passes true as the third argument, which TM506 leaves out.
-            group2Setting.Add(new Settings.GsmHandoverSettings(instanceIdentity, this.Gsm, true));
-            group2Setting.Add(new Settings.GsmTxPowerLimitSettings(instanceIdentity));
-            group2Setting.Add(new Settings.WcdmaBlerTargetSettings(instanceIdentity));
-            group2Setting.Add(new Settings.WcdmaCellBarSettings(instanceIdentity, MivotoPlatformVersion.A2));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.GsmHandoverSettings(instanceIdentity, this.Gsm, true));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.GsmTxPowerLimitSettings(instanceIdentity));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.WcdmaBlerTargetSettings(instanceIdentity));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.WcdmaCellBarSettings(instanceIdentity, MivotoPlatformVersion.A2));
             group2Setting.Add(new Settings.WcdmaCellSelectionSettings(instanceIdentity, this.Wcdma));
             group2Setting.Add(new Settings.WcdmaRrcRadioCapabilitySettings(instanceIdentity));
             // The flag is true only when the Wcdma technology reports no bands.
-            group2Setting.Add(new Settings.UasMessageControlSettings(instanceIdentity, !Wcdma.Bands.Any()));
+            group2Setting.Add(new NORRIRA.Equipment.EMP.Settings.UasMessageControlSettings(instanceIdentity, !Wcdma.Bands.Any()));
      
             return group2Setting.AsEnumerable();
         }

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using NORRIRA.Equipment.MIVOTO.TVP;
 
-using Addition = NORRIRA.Equipment.MIVOTO.TVP.Additions.Addition;
+using Addition = NORRIRA.Domain.ServiceModel.IAddition;
 using BandLockAddition = NORRIRA.Equipment.MIVOTO.TVP.Additions.BandLockAddition;
 using PesqSettingsR12 = NORRIRA.Equipment.MIVOTO.Settings.PesqSettingsR12;
 
@@ -21,7 +21,7 @@ namespace NORRIRA.Equipment.MIVOTO.Products
         /// Cached once it has been read from the handset. It stays null until an AT answer arrives,
         /// so the next read tries again.
         /// </summary>
-        AT.UePropertiesItem m_ueProperties;
+        EMP.AT.UePropertiesItem m_ueProperties;
         #endregion
 
         #region Public methods
@@ -64,21 +64,21 @@ namespace NORRIRA.Equipment.MIVOTO.Products
         {
             Collection<Equipment.MIVOTO.TVP.CommonControl.CommonControlSettingsBase> commonControlSettings = new Collection<Equipment.MIVOTO.TVP.CommonControl.CommonControlSettingsBase>();
 
-            commonControlSettings.Add( new Settings.CasVoiceCodecSettings( instanceIdentity ) );
-            commonControlSettings.Add( new Settings.CasPlmnSettings( instanceIdentity ) );
-            commonControlSettings.Add( new Settings.CasAccessClassSettings( instanceIdentity ) );
+            commonControlSettings.Add( new NORRIRA.Equipment.EMP.Settings.CasVoiceCodecSettings( instanceIdentity ) );
+            commonControlSettings.Add( new NORRIRA.Equipment.EMP.Settings.CasPlmnSettings( instanceIdentity ) );
+            commonControlSettings.Add( new NORRIRA.Equipment.EMP.Settings.CasAccessClassSettings( instanceIdentity ) );
 
             commonControlSettings.Add( new Settings.GsmAdjacentScanSettings( instanceIdentity ) );
             commonControlSettings.Add( new Settings.GsmCellBarSettings( instanceIdentity ) );
-            commonControlSettings.Add( new Settings.GsmCellSelectionSettings( instanceIdentity, this.Gsm ) );                        
+            commonControlSettings.Add( new NORRIRA.Equipment.EMP.Settings.GsmCellSelectionSettings( instanceIdentity, this.Gsm ) );                        
 
             commonControlSettings.Add(new Settings.GsmEdgeCapabilitySettings(instanceIdentity));
 
-            commonControlSettings.Add(new Settings.GsmHandoverSettings(instanceIdentity, this.Gsm, true)); // RAT lock
-            commonControlSettings.Add(new Settings.GsmTxPowerLimitSettings(instanceIdentity));
+            commonControlSettings.Add(new NORRIRA.Equipment.EMP.Settings.GsmHandoverSettings(instanceIdentity, this.Gsm, true)); // RAT lock
+            commonControlSettings.Add(new NORRIRA.Equipment.EMP.Settings.GsmTxPowerLimitSettings(instanceIdentity));
 
             // Wcdma has no bands on this model, so the flag passed here is always true.
-            commonControlSettings.Add( new Settings.UasMessageControlSettings(instanceIdentity, !Wcdma.Bands.Any() ) );
+            commonControlSettings.Add( new NORRIRA.Equipment.EMP.Settings.UasMessageControlSettings(instanceIdentity, !Wcdma.Bands.Any() ) );
             return commonControlSettings.AsEnumerable();
         }
 
@@ -141,7 +141,7 @@ namespace NORRIRA.Equipment.MIVOTO.Products
         #endregion
 
         #region Private properties
-        private NORRIRA.Equipment.MIVOTO.AT.UePropertiesItem UeProperties
+        private NORRIRA.Equipment.EMP.AT.UePropertiesItem UeProperties
         {
             get
             {
@@ -153,7 +153,7 @@ namespace NORRIRA.Equipment.MIVOTO.Products
                 {
                     // Waits up to 3 seconds for the AT handler. The field is read after this call
                     // returns, so the result is null if the delegate has not assigned it by then.
-                    AtSupervisor.UseAtHandler( TimeSpan.FromSeconds( 3 ), delegate( AT.MivotoAtHandler atHandler )
+                    AtSupervisor.UseAtHandler( TimeSpan.FromSeconds( 3 ), delegate( NORRIRA.Equipment.EMP.AT.EmpAtHandler atHandler )
                     {
                         m_ueProperties = atHandler.GetUePropertiesItem();
                         return;

@@ -1,25 +1,19 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using NORRIRA.Core.Compatibility.Wcdma;
-using NORRIRA.Decoder.Messages.SonyEricsson.Configuration;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.MIVOTO.Settings;
 using NORRIRA.Equipment.MIVOTO.TVP;
 using NORRIRA.Equipment.MIVOTO.TVP.CommonControl;
-using NORRIRA.Equipment.MIVOTO.TVP.DeviceControl.General;
-using NORRIRA.Equipment.MIVOTO.TVP.DeviceControl.Network;
-using NORRIRA.Equipment.MIVOTO.TVP.DeviceControl.Network.Wcdma;
 using NORRIRA.Equipment.Pesq.Settings;
 using NORRIRA.Equipment.QualityMeasurement.Common;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.Framework.EventHelper;
 
 namespace NORRIRA.Equipment.MIVOTO.Products
 {
-    internal class Z750 : ProductBase
+    internal class Z750 : ProductBase, IProduct
     {
         public override PesqSettings PesqSettings
         {

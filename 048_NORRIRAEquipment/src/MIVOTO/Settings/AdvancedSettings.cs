@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.MIVOTO.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     using System;
     using System.Runtime.Serialization;
     using System.ComponentModel;
@@ -16,6 +18,12 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
     [CategoryGridCategory("AdvancedSettingsName", typeof(Resources))]
     public class AdvancedSettings : MivotoSettingsBase
     {
+        // Written from its caller (the EMP settings make it for their instance).
+        public AdvancedSettings(string instanceIdentity)
+            : base(instanceIdentity)
+        {
+        }
+
         public override string ToString()
         {
             return string.Empty;

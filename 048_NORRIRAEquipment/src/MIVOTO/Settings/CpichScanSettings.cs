@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.MIVOTO.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -67,7 +69,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
         /// </summary>
         public override string SettingsDisplayName
         {
-            get { return Properties.Resources.StringScannerName; }
+            get { return NORRIRA.Equipment.EMP.Properties.Resources.StringScannerName; }
         }
 
         /// <summary>

@@ -1,13 +1,11 @@
 using System;
 using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 using NORRIRA.Configuration;
-using NORRIRA.Configuration.Util;
 using System.ComponentModel;
 using NORRIRA.Equipment.MIVOTO.Properties;
 using System.Configuration;
 using NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums;
 using NORRIRA.Equipment.MIVOTO.TVP.CommonControl;
-using NORRIRA.Equipment.MIVOTO.TVP.Exceptions;
 
 namespace NORRIRA.Equipment.MIVOTO.Settings
 {

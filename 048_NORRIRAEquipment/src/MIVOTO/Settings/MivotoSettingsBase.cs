@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
         {
             get
             {
-                return ApplicationInfo.MivotoConfigurationSection.NorriraUser;
+                return ApplicationInfo.EmpConfigurationSection.NorriraUser;
             }
         }
 

@@ -36,10 +36,10 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
         /// 	<c>true</c> if include additional channels; otherwise, <c>false</c>.
         /// </value>
         [LocalizedDescription("NetworkScanContextIncludeAdditionalChannelsDescription",
-            typeof(MIVOTO.Properties.Resources))]
+            typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
         [LocalizedDisplayName("NetworkScanContextIncludeAdditionalChannelsName",
-            typeof(MIVOTO.Properties.Resources))]
-        [LocalizedCategory("StringContextCategory", typeof(MIVOTO.Properties.Resources))]
+            typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
+        [LocalizedCategory("StringContextCategory", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
         [TypeConverter(typeof(BoolDescriptionConverter))]
         [Browsable(true)]
         [System.Configuration.UserScopedSetting]
@@ -55,10 +55,10 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
         /// <value>
         /// The <see cref="System.Int32"/> value minimum Ec/Io value (-30 dB by default).
         /// </value>
-        [RangeValidator(-31, RangeBoundaryType.Inclusive, 0, RangeBoundaryType.Inclusive, MessageTemplateResourceName = "CellEcNoThresholdValidation", MessageTemplateResourceType = typeof(MIVOTO.Properties.Resources))]
-        [LocalizedDisplayName("NetworkScanContextCellEcNoThresholdName", typeof(MIVOTO.Properties.Resources))]
-        [LocalizedDescription("NetworkScanContextCellEcNoThresholdDescription", typeof(MIVOTO.Properties.Resources))]
-        [LocalizedCategory("StringContextCategory", typeof(MIVOTO.Properties.Resources))]
+        [RangeValidator(-31, RangeBoundaryType.Inclusive, 0, RangeBoundaryType.Inclusive, MessageTemplateResourceName = "CellEcNoThresholdValidation", MessageTemplateResourceType = typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
+        [LocalizedDisplayName("NetworkScanContextCellEcNoThresholdName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
+        [LocalizedDescription("NetworkScanContextCellEcNoThresholdDescription", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
+        [LocalizedCategory("StringContextCategory", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
         [Browsable(true)]
         [System.Configuration.UserScopedSetting]
         public int CellEcNoThreshold
@@ -73,10 +73,10 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
         /// <value>
         /// The <see cref="System.Int32"/> value minimum RSSI value (-127 dBm by default).
         /// </value>
-        [RangeValidator(-127, RangeBoundaryType.Inclusive, 0, RangeBoundaryType.Inclusive, MessageTemplateResourceName = "RssiThresholdValidation", MessageTemplateResourceType = typeof(MIVOTO.Properties.Resources))]
-        [LocalizedDisplayName("NetworkScanContextRssiThresholdName", typeof(MIVOTO.Properties.Resources))]
-        [LocalizedDescription("NetworkScanContextRssiThresholdDescription", typeof(MIVOTO.Properties.Resources))]
-        [LocalizedCategory("StringContextCategory", typeof(MIVOTO.Properties.Resources))]
+        [RangeValidator(-127, RangeBoundaryType.Inclusive, 0, RangeBoundaryType.Inclusive, MessageTemplateResourceName = "RssiThresholdValidation", MessageTemplateResourceType = typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
+        [LocalizedDisplayName("NetworkScanContextRssiThresholdName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
+        [LocalizedDescription("NetworkScanContextRssiThresholdDescription", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
+        [LocalizedCategory("StringContextCategory", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
         [Browsable(true)]
         [System.Configuration.UserScopedSetting]
         public int RssiThreshold
@@ -92,7 +92,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
         /// </summary>
         public override string SettingsDisplayName
         {
-            get { return MIVOTO.Properties.Resources.StringScannerName; }
+            get { return NORRIRA.Equipment.EMP.Properties.Resources.StringScannerName; }
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
         /// </summary>
         public override string SettingsDescription
         {
-            get { return MIVOTO.Properties.Resources.StringScannerDescription; }
+            get { return NORRIRA.Equipment.EMP.Properties.Resources.StringScannerDescription; }
         }
 
         /// <summary>

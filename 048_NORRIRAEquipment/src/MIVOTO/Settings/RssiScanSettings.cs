@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.MIVOTO.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     using System;
     using System.ComponentModel;
     using System.Configuration;

@@ -8,6 +8,8 @@ using NORRIRA.Equipment.MIVOTO.Properties;
 
 namespace NORRIRA.Equipment.MIVOTO.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// TVP CAS Probes Settings
     /// </summary>

@@ -9,6 +9,8 @@ using NORRIRA.Equipment.MIVOTO.Properties;
 
 namespace NORRIRA.Equipment.MIVOTO.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// TVP Layer 1 Reports Settings class.
     /// </summary>

@@ -9,6 +9,12 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
     [global::System.Configuration.SettingsProvider(typeof(NORRIRA.Configuration.PersistentSettingsProvider))]
     public class TvpLayer2ReportsGsmSettings : ProbeSettingsBase
     {
+        // Written from its caller (the layer 2 report settings make it for their instance).
+        public TvpLayer2ReportsGsmSettings(string instanceIdentity)
+            : base(instanceIdentity)
+        {
+        }
+
         public TvpLayer2ReportsGsmSettings()
         {
         }
@@ -17,7 +23,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
             return string.Empty;
         }
 
-        [NORRIRA.Configuration.LocalizedCategoryAttribute("TvpLayer2ReportsGsmName", typeof(NORRIRA.Equipment.MIVOTO.Properties.Resources))]
+        [NORRIRA.Configuration.LocalizedCategoryAttribute("TvpLayer2ReportsGsmName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
         [NORRIRA.Configuration.LocalizedDisplayName("DlIFrameMessageName", typeof(NORRIRA.Equipment.MIVOTO.Properties.TvpLayer2ReportsGsmResources))]
         [NORRIRA.Configuration.LocalizedDescription("DlIFrameMessageDescription", typeof(NORRIRA.Equipment.MIVOTO.Properties.TvpLayer2ReportsGsmResources))]
         [global::System.Configuration.UserScopedSettingAttribute()]

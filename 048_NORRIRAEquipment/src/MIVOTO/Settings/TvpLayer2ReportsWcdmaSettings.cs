@@ -22,7 +22,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
             return string.Empty;
         }
 
-        [NORRIRA.Configuration.LocalizedCategoryAttribute("TvpLayer2ReportsWcdmaName", typeof(NORRIRA.Equipment.MIVOTO.Properties.Resources))]
+        [NORRIRA.Configuration.LocalizedCategoryAttribute("TvpLayer2ReportsWcdmaName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
         [NORRIRA.Configuration.LocalizedDisplayName("RlcAmHeaderReportName", typeof(NORRIRA.Equipment.MIVOTO.Properties.TvpLayer2ReportsWcdmaResources))]
         [NORRIRA.Configuration.LocalizedDescription("RlcAmHeaderReportDescription", typeof(NORRIRA.Equipment.MIVOTO.Properties.TvpLayer2ReportsWcdmaResources))]
         [global::System.Configuration.UserScopedSettingAttribute()]
@@ -40,7 +40,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
             }
         }
 
-        [NORRIRA.Configuration.LocalizedCategoryAttribute("TvpLayer2ReportsWcdmaName", typeof(NORRIRA.Equipment.MIVOTO.Properties.Resources))]
+        [NORRIRA.Configuration.LocalizedCategoryAttribute("TvpLayer2ReportsWcdmaName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
         [NORRIRA.Configuration.LocalizedDisplayName("RlcUmHeaderReportName", typeof(NORRIRA.Equipment.MIVOTO.Properties.TvpLayer2ReportsWcdmaResources))]
         [NORRIRA.Configuration.LocalizedDescription("RlcUmHeaderReportDescription", typeof(NORRIRA.Equipment.MIVOTO.Properties.TvpLayer2ReportsWcdmaResources))]
         [global::System.Configuration.UserScopedSettingAttribute()]
@@ -58,7 +58,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
             }
         }
 
-        [NORRIRA.Configuration.LocalizedCategoryAttribute("TvpLayer2ReportsWcdmaName", typeof(NORRIRA.Equipment.MIVOTO.Properties.Resources))]
+        [NORRIRA.Configuration.LocalizedCategoryAttribute("TvpLayer2ReportsWcdmaName", typeof(NORRIRA.Equipment.EMP.Properties.Resources))]
         [NORRIRA.Configuration.LocalizedDisplayName("RlcAmControlPduMessageName", typeof(NORRIRA.Equipment.MIVOTO.Properties.TvpLayer2ReportsWcdmaResources))]
         [NORRIRA.Configuration.LocalizedDescription("RlcAmControlPduMessageDescription", typeof(NORRIRA.Equipment.MIVOTO.Properties.TvpLayer2ReportsWcdmaResources))]
         [global::System.Configuration.UserScopedSettingAttribute()]

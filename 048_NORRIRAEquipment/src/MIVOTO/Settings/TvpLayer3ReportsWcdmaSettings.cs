@@ -9,6 +9,8 @@ using NORRIRA.Configuration;
 
 namespace NORRIRA.Equipment.MIVOTO.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
 

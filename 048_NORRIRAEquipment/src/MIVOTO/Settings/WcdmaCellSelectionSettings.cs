@@ -25,6 +25,8 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.MIVOTO.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     [CategoryGridCategory("WcdmaCellSelectionSettingsName", typeof(CommonControlResources))]
     [CLSCompliant(false)]
     [Serializable]
@@ -127,7 +129,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings
                                                     foreach (int eachChannel in channels)
                                                     {
                                                         channel = eachChannel;
-                                                        Name name = new Name(string.Format(CultureInfo.InvariantCulture, Properties.Resources.BandChannelDescriptorStringFormat, channel, band.Descriptor.Name.ToString()));
+                                                        Name name = new Name(string.Format(CultureInfo.InvariantCulture, NORRIRA.Equipment.EMP.Properties.Resources.BandChannelDescriptorStringFormat, channel, band.Descriptor.Name.ToString()));
                                                         
                                                         BandChannelDescriptor d = new BandChannelDescriptor(name, channel, band.Descriptor);
 

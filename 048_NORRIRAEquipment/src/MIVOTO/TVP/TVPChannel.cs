@@ -20,7 +20,6 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Equipment.AT;
-    using NORRIRA.Equipment.MIVOTO.Addition;
     using NORRIRA.Equipment.MIVOTO.AT;
     using NORRIRA.Equipment.MIVOTO.DebugMux;
     using NORRIRA.Equipment.MIVOTO.Products;
@@ -90,7 +89,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
         /// <summary>Initializes a new instance of the <see cref="TVPChannel"/> class.</summary>
         public TVPChannel(EquipmentChannelDescriptor descriptor,
                           PersistentSettingsBase settings,
-                          NORRIRA.Equipment.MIVOTO.Products.IProduct attachedProduct,
+                          NORRIRA.Equipment.EMP.Products.IProduct attachedProduct,
                           MivotoAtSupervisor atSupervisor,
                           IBroker broker,
                           INotificationBroker notificationBroker)
@@ -244,7 +243,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
                 this.AtSupervisor.UseAtHandler(TimeSpan.FromSeconds(3),
                     (atHandler) =>
                     {
-                        if (!isTPV || ApplicationInfo.MivotoConfigurationSection.ActivateRfAtActivation)
+                        if (!isTPV || ApplicationInfo.EmpConfigurationSection.ActivateRfAtActivation)
                         {
                             if (atHandler.IsRfDeactivated())
                             {
@@ -288,7 +287,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
 
             foreach (CommonControlSettingsBase item in MivotoSettings.CommonControl)
             {
-                CommonControl.CommonControl commonControl = item.GetCommonControlFromUeItem(MivotoSettings.MivotoPlatformVersion);
+                NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl commonControl = item.GetCommonControlFromUeItem(MivotoSettings.EmpPlatformVersion);
                 if (commonControl != null)
                 {
                     actions.Add(new TvpActionUpdateCommonControl(this, commonControl));
@@ -361,7 +360,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
                     m_nrOfPacketsReceived);
 
                 // Write protocol performance report
-                this.WriteInternalReports(new ProtocolPerformanceReport(timeElapsedFromLastUIUpdate, (uint)m_nrOfBytesReceived, (uint)m_nrOfBytesSent));
+                this.WriteInternalReports(new ProtocolPerformanceReport((uint)timeElapsedFromLastUIUpdate.TotalMilliseconds, (uint)m_nrOfBytesReceived, (uint)m_nrOfBytesSent));
 
                 // Clear counters
                 m_nrOfBytesReceived = 0;
@@ -432,7 +431,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
             base.OnCreateAddition();
 
             // The TPV addition is common for every product on the channel
-            base.AddAddition(new NORRIRA.Equipment.MIVOTO.TVP.Additions.TpvAddition(this, base.Synchronizer));
+            base.AddAddition(new NORRIRA.Equipment.EMP.TVP.Additions.TpvAddition(this, base.Synchronizer));
 
             // Then do the product specific part.
             foreach (IAddition addition in AttachedProduct.GetAdditions(this))
@@ -468,7 +467,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
                 stopPocket = ApplicationInfo.Instance.ApplicationSettings.IsStopPocket;
             }
 
-            if (this.AttachedProduct.Descriptor.ModelIdentity == NORRIRA.IdentityRepository.MIVOTO.F3607)
+            if (this.AttachedProduct.Descriptor.ModelIdentity == NORRIRA.IdentityRepository.EMP.F3607)
             {
                 stopPocket = false;
             }
@@ -923,14 +922,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
             }
         }
 
-        internal CommonControl.CommonControl GetCommonControlFromUE(CommonControl.CommonControl cc)
+        internal NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl GetCommonControlFromUE(NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc)
         {
             /// 
             /// In this method it can occur deadlock if the action takes longer than the timeout.            
             /// 
             Trace("GetCommonControlFromUE({0})", this.PortName);
 
-            CommonControl.CommonControl cmCntrl = null;
+            NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cmCntrl = null;
 
             /// NOTE!
             /// A sentEvent is needed, otherwise the method would not wait for the answer to be received,
@@ -964,7 +963,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
                     TvpCommandExecuteTestCodeAck ack = tce.ResultAck as TvpCommandExecuteTestCodeAck;
                     if (ack != null)
                     {
-                        cmCntrl = new CommonControl.CommonControl((CallbackId)ack.CallbackId, ack.TestCodeNumber);
+                        cmCntrl = new NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl((CallbackId)ack.CallbackId, ack.TestCodeNumber);
                         cmCntrl.ArgumentsFromBytes(ack.OutArgs);
                     }
                 }
@@ -1233,7 +1232,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP
                             {
                                 System.Threading.Thread.Sleep(1000);
 
-                                if (this.MivotoSettings.MivotoPlatformVersion == MivotoPlatformVersion.A1)
+                                if (this.MivotoSettings.EmpPlatformVersion == MivotoPlatformVersion.A1)
                                 {
                                     Trace("Re-enabling physical layer probes");
 

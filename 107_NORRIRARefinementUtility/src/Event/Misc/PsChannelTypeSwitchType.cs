@@ -4,7 +4,10 @@ namespace NORRIRA.Refinement.Utility.Event.Misc {
     public enum PsChannelTypeSwitchType {
         CommonToDedicated,
 
-        DedicatedToCommon
+        DedicatedToCommon,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        DchToFach = DedicatedToCommon,
+        FachToDch = CommonToDedicated,
     }
 
     public static class ExtendsPsChannelTypeSwitchType {

@@ -8,7 +8,6 @@ namespace NORRIRA.Equipment.HiSilicon.Settings.Balong710
     using NORRIRA.Equipment.HiSilicon.Enums;
     using NORRIRA.Equipment.HiSilicon.Frames;
     using NORRIRA.Equipment.HiSilicon.Properties;
-    using NORRIRA.HiSilicon.Shared;
 
     /// <summary>
     /// Log event settings.

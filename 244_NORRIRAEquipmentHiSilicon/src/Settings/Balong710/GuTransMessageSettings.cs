@@ -8,8 +8,8 @@ namespace NORRIRA.Equipment.HiSilicon.Settings.Balong710
     using System.Security;
     using NORRIRA.Configuration;
     using NORRIRA.Equipment.HiSilicon.Frames;
-    using idt = NORRIRA.HiSilicon.Shared.UeCommandRequestId710;
-    using idf = NORRIRA.HiSilicon.Shared.UeCommandRequestFreqIndex710;
+    using idt = NORRIRA.ZalleRa.Shared.UeCommandRequestId710;
+    using idf = NORRIRA.ZalleRa.Shared.UeCommandRequestFreqIndex710;
 
     [SettingsProvider (typeof(PersistentSettingsProvider))]
     [Serializable]

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.HiSilicon.Enums;
 using NORRIRA.Equipment.HiSilicon.Frames;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Equipment.HiSilicon.Additions;
 
 namespace NORRIRA.Equipment.HiSilicon.Settings.Balong710

@@ -12,6 +12,9 @@ using NORRIRA.Equipment.HiSilicon.Properties;
 
 namespace NORRIRA.Equipment.HiSilicon.Settings.Balong710
 {
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the imported Properties.Resources.
+    using Resources = NORRIRA.Equipment.HiSilicon.Properties.Resources;
+
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class LogMaskBalong710 : HiSiliconLogMaskSettings

@@ -8,10 +8,12 @@ using NORRIRA.Configuration;
 using NORRIRA.Equipment.HiSilicon.Enums;
 using NORRIRA.Equipment.HiSilicon.Frames;
 using NORRIRA.Equipment.HiSilicon.Properties;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Equipment.HiSilicon.Settings.Balong710
 {
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the imported Properties.Resources.
+    using Resources = NORRIRA.Equipment.HiSilicon.Properties.Resources;
+
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class UeCommandSettings : LogCategorySettings

@@ -3,7 +3,6 @@ using System.Configuration;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.HiSilicon.Frames;
 using NORRIRA.Equipment.HiSilicon.Properties;
-using NORRIRA.HiSilicon.Shared;
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using System.Security;
@@ -11,6 +10,9 @@ using System.ComponentModel;
 
 namespace NORRIRA.Equipment.HiSilicon.Settings.Balong710
 {
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the imported Properties.Resources.
+    using Resources = NORRIRA.Equipment.HiSilicon.Properties.Resources;
+
 	/// <summary>
 	/// Contains configuration settings for UE message requests.
 	/// </summary>

@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.HandoverFromEutran)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSipEvent)]
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.Mode)]
-    [ComposerDependency(RadioTechnology.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
 
     // Services
     [ComposerDependency(ServiceIdentity.CallControlDial)]
@@ -324,14 +324,14 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
             messageHandlerFunctions.Add((int)MessageIdentity.GsmProtocolReport, OnGsmProtocolReport);
             // HandoverFromEutran is an information element, so it belongs in the information
             // element table even though it is registered among the messages.
-            informationElementHandlerFunctions.Add((int)HandoverFromEutran.Identity, OnHandoverFromEutran);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.HandoverFromEutran, OnHandoverFromEutran);
             // Dial and answer arrive as service information and only reach the shared context.
             serviceHandlerFunctions.Add((int)ServiceIdentity.CallControlDial, OnDialService);
             serviceHandlerFunctions.Add((int)ServiceIdentity.CallControlAnswer, OnAnswerService);
-            informationElementHandlerFunctions.Add((int)Mode.Identity, OnMode);
-            informationElementHandlerFunctions.Add((int)RadioTechnology.Identity, OnRadioTechnology);
-            informationElementHandlerFunctions.Add((int)EquipmentDisconnect.Identity, OnEquipmentDisconnect);
-            informationElementHandlerFunctions.Add((int)InternalVoiceCallEvent.Identity, OnInternalVoiceCallEvent);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.Mode, OnMode);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology, OnRadioTechnology);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect, OnEquipmentDisconnect);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.InternalVoiceCallEvent, OnInternalVoiceCallEvent);
 
             // Cdma
             messageHandlerFunctions.Add((int)MessageIdentity.CdmaProtocolReport, cdmaEventGenerator.OnCdmaProtocolReport);
@@ -346,10 +346,10 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
             messageHandlerFunctions.Add((int)MessageIdentity.FtchOrder, cdmaEventGenerator.OnFtchOrder);
             messageHandlerFunctions.Add((int)MessageIdentity.FtchServiceOptionControl, cdmaEventGenerator.OnFtchServiceOptionControl);
             messageHandlerFunctions.Add((int)MessageIdentity.RtchOrder, cdmaEventGenerator.OnRtchOrder);
-            informationElementHandlerFunctions.Add((int)CdmaServiceOption.Identity, cdmaEventGenerator.OnCdmaServiceOption);
-            informationElementHandlerFunctions.Add((int)CdmaSearcherState.Identity, cdmaEventGenerator.OnCdmaSearcherState);
-            informationElementHandlerFunctions.Add((int)CdmaActiveSetPilotPn.Identity, cdmaEventGenerator.OnCdmaActiveSetPilotPn);
-            informationElementHandlerFunctions.Add((int)InternalCdmaCallInitiation.Identity, cdmaEventGenerator.OnInternalCdmaCallInitiation);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.CdmaServiceOption, cdmaEventGenerator.OnCdmaServiceOption);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.CdmaSearcherState, cdmaEventGenerator.OnCdmaSearcherState);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.CdmaActiveSetPilotPn, cdmaEventGenerator.OnCdmaActiveSetPilotPn);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.InternalCdmaCallInitiation, cdmaEventGenerator.OnInternalCdmaCallInitiation);
 
             // Umts
             messageHandlerFunctions.Add(
@@ -496,18 +496,18 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
                     RrcStateIdentity, umtsEventGenerator.OnRrcState);
             informationElementHandlerFunctions.Add((int)UmtsAbstractRadioChannelType.CcCallState,
                                                   umtsEventGenerator.OnCallControlState);
-            informationElementHandlerFunctions.Add((int)WcdmaActiveSetUarfcnDownlink.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaActiveSetUarfcnDownlink,
                                                   umtsEventGenerator.OnWcdmaActiveSetUarfcnDownlink);
-            informationElementHandlerFunctions.Add((int)WcdmaActiveSetScramblingCode.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaActiveSetScramblingCode,
                                                   umtsEventGenerator.OnWcdmaActiveSetScramblingCode);
-            informationElementHandlerFunctions.Add((int)GsmArfcnBcch.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.GsmArfcnBcch,
                                                   umtsEventGenerator.OnGsmArfcnBcch);
-            informationElementHandlerFunctions.Add((int)GsmServingBsic.Identity, umtsEventGenerator.OnGsmServingBsic);
-            informationElementHandlerFunctions.Add((int)InternalGsmServingCellIdentity.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.GsmServingBsic, umtsEventGenerator.OnGsmServingBsic);
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.InternalGsmServingCellIdentity,
                                                   umtsEventGenerator.OnInternalGsmServingCellIdentity);
-            informationElementHandlerFunctions.Add((int)EpsAttachType.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.EpsAttachType,
                                                   umtsEventGenerator.OnEpsAttachType);
-            informationElementHandlerFunctions.Add((int)MessageToThisMs.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.MessageToThisMs,
                                                   umtsEventGenerator.OnMessageToThisMs);
             informationElementHandlerFunctions.Add((int)CallControlCause.CcCauseInstanceIdentity,
                                                   umtsEventGenerator.OnCcCause);
@@ -517,15 +517,15 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
                                                   umtsEventGenerator.OnGsmRrCause);
             informationElementHandlerFunctions.Add((int)CallControlCause.EmmCauseInstanceIdentity,
                                                   umtsEventGenerator.OnEmmCause);
-            informationElementHandlerFunctions.Add((int)ExpiredCcEventTimer.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.ExpiredCcEventTimer,
                                                   umtsEventGenerator.OnExpiredCcEventTimer);
-            informationElementHandlerFunctions.Add((int)SpeechCodec.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.SpeechCodec,
                                                   umtsEventGenerator.OnSpeechCodec);
-            informationElementHandlerFunctions.Add((int)InternalUtranRnti.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.InternalUtranRnti,
                                                   umtsEventGenerator.OnInternalUtranRnti);
             // InternalSipEvent is handled by the composer and passed to the shared context, like
             // the SIP messages.
-            informationElementHandlerFunctions.Add((int)InternalSipEvent.Identity,
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.InternalSipEvent,
                                                   OnInternalSipEvent);
         }
 
@@ -777,7 +777,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
 
         private void OnRadioTechnology(NORRIRA.DataModel.IIdentifiable ie)
         {
-            eventContext.LatestRadioTechnology = (RadioTechnology)ie;
+            eventContext.LatestRadioTechnology = (NORRIRA.InformationElement.RadioTechnology)ie;
         }
 
         private void OnInternalVoiceCallEvent(NORRIRA.DataModel.IIdentifiable ie)

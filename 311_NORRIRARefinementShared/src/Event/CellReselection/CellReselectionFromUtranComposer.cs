@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
 					ComposerTaskBuilder.Receive<Mode>(ie => ie.IsInformationElement(InformationElementIdentity.ModeTerminalReceivedWithProtocolContext), ie => { latestMode = ie; }),
 					ComposerTaskBuilder.Receive<GsmArfcnBcch>(ie => ie.IsInformationElement(InformationElementIdentity.GsmArfcnBcchTerminalReceivedWithProtocolContext), ie => { latestGsmArfcnBcch = ie; }),
 					ComposerTaskBuilder.Receive<GsmServingBsic>(ie => ie.IsInformationElement(InformationElementIdentity.GsmServingBsicTerminalReceivedWithProtocolContext), ie => { latestGsmServingBsic = ie; }),
-					ComposerTaskBuilder.Receive<CellChangeOrderFromUtran>(msg => msg.IsMessage(MessageIdentity.CellChangeOrderFromUtran), c => { isCcoInProgress = true; }),
+					ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.CellChangeOrderFromUtran>(msg => msg.IsMessage(MessageIdentity.CellChangeOrderFromUtran), c => { isCcoInProgress = true; }),
 					ComposerTaskBuilder.Receive<HandoverFromUtranCommandGsm>(msg => msg.IsMessage(MessageIdentity.HandoverFromUtranCommandGsm), c => { isHoInProgress = true; })
 				);
 		}

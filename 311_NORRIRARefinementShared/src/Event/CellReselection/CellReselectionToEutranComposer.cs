@@ -61,7 +61,7 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
                     {
                         latestEpsServingCellDownlinkEarfcn = ie;
                     }),
-                    ComposerTaskBuilder.Receive<CellChangeOrderFromUtran>
+                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.CellChangeOrderFromUtran>
                         (msg => msg.IsMessage(MessageIdentity.CellChangeOrderFromUtran),
                     ie =>
                     {

@@ -6,7 +6,6 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
     using Domain.Refinement;
     using IdentityRepository;
     using NORRIRA.InformationElement;
-    using Refinement.Event.CellReselection;
     using Refinement.InformationElement;
     using Refinement.Utility.Event.CellReselection;
     using Business;
@@ -102,17 +101,17 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
             // At most one event per iteration, with WCDMA taking precedence over TD-SCDMA and
             // TD-SCDMA over EPS. All changed flags are reset below, so a change that loses here is
             // not carried into the next iteration.
-            if (this.utranServingCellUarfcnChanged == true && this.CurrentRadioTechnologyIs(RadioTechnology.Wcdma) == true && this.PreviousRadioTechnologyInvalidOrIs(RadioTechnology.Wcdma) == true)
+            if (this.utranServingCellUarfcnChanged == true && this.CurrentRadioTechnologyIs(NORRIRA.IdentityRepository.RadioTechnology.Wcdma) == true && this.PreviousRadioTechnologyInvalidOrIs(NORRIRA.IdentityRepository.RadioTechnology.Wcdma) == true)
             {
                 this.CheckForAndCreateWcdmaCellReselection(producerInput);
             }
-            else if (this.tdscdmaServingPrimaryUarfcnChanged == true && this.CurrentRadioTechnologyIs(RadioTechnology.Tdscdma) == true && this.PreviousRadioTechnologyInvalidOrIs(RadioTechnology.Tdscdma) == true)
+            else if (this.tdscdmaServingPrimaryUarfcnChanged == true && this.CurrentRadioTechnologyIs(NORRIRA.IdentityRepository.RadioTechnology.Tdscdma) == true && this.PreviousRadioTechnologyInvalidOrIs(NORRIRA.IdentityRepository.RadioTechnology.Tdscdma) == true)
             {
                 this.CheckForAndCreateTdscdmaCellReselection(producerInput);
             }
             else if (this.epsServingCellEarfcnChanged == true)
             {
-                if (this.CurrentRadioTechnologyIs(RadioTechnology.Eps) == true && this.PreviousRadioTechnologyInvalidOrIs(RadioTechnology.Eps) == true)
+                if (this.CurrentRadioTechnologyIs(NORRIRA.IdentityRepository.RadioTechnology.Eps) == true && this.PreviousRadioTechnologyInvalidOrIs(NORRIRA.IdentityRepository.RadioTechnology.Eps) == true)
                 {
                     this.CheckForAndCreateEpsCellReselection(producerInput);
                 }
@@ -151,7 +150,7 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
         /// </summary>
         /// <param name="technologyValue">Radio access technology to compare with current</param>
         /// <returns>True if equal.</returns>
-        private bool CurrentRadioTechnologyIs(RadioTechnology technologyValue)
+        private bool CurrentRadioTechnologyIs(NORRIRA.IdentityRepository.RadioTechnology technologyValue)
         {
             return this.latestRadioTechnology.IsNotNullAndInContext() == true && this.latestRadioTechnology.Value == technologyValue;
         }
@@ -161,7 +160,7 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
         /// </summary>
         /// <param name="technologyValue">Radio access technology to compare with previous</param>
         /// <returns>True if equal.</returns>
-        private bool PreviousRadioTechnologyInvalidOrIs(RadioTechnology technologyValue)
+        private bool PreviousRadioTechnologyInvalidOrIs(NORRIRA.IdentityRepository.RadioTechnology technologyValue)
         {
             // A missing previous technology counts as a match. A technology change between
             // iterations suppresses the event, because that is not a reselection within one

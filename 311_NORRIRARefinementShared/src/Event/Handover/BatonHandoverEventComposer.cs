@@ -13,9 +13,6 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.Domain.Refinement;
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
-    using UniInfoElement = NORRIRA.InformationElement.UniversalMobileTelecommunicationsSystemInformationElement;
-    using L3InfoElement = NORRIRA.InformationElement.LayerThreeInformationElement;
-
     /// <summary>
     /// Gets the latest interpretation of the network parameters, into baton handover events.
     /// </summary>

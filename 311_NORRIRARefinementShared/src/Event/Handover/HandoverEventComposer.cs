@@ -65,7 +65,7 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
         /// value, marks that an attempt was recorded, so any technology value can be stored,
         /// including the default one.
         /// </summary>
-        private RadioTechnology? generatedHandoverFromEutranAttempt;
+        private NORRIRA.IdentityRepository.RadioTechnology? generatedHandoverFromEutranAttempt;
         private IntersystemHandoverInformation generatedHandoverToEutran;
         private IntersystemHandoverFailureInformation generatedHandoverToEutranFailure;
 
@@ -253,7 +253,7 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
         /// two technologies are reported in one input, this yields one event carrying the first
         /// technology.
         /// </summary>
-        public void GenerateHandoverFromEutranAttempt(RadioTechnology eventDetails)
+        public void GenerateHandoverFromEutranAttempt(NORRIRA.IdentityRepository.RadioTechnology eventDetails)
         {
             if (!generatedHandoverFromEutranAttempt.HasValue)
             {

@@ -1,6 +1,5 @@
 namespace NORRIRA.Refinement.Shared.Event.InterSystemRedirection
 {
-    using Utility.Event.InterSystemRedirection;
 
     /// <summary>
     /// Defines the callbacks used by the Redirection subsystem

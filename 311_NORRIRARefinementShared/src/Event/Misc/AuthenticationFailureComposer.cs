@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared.Event.Misc
     [ComposerDependency(MessageIdentity.EmmAuthenticationFailure)]
     [ComposerDependency(InformationElementIdentity.MmCause)]
     [ComposerDependency(InformationElementIdentity.GmmCause)]
-    [ComposerProducerIdentity((int)ProducerIdentity.AgnosticInformationProducerId)]
+    [ComposerProducerIdentity(ProducerIdentity.AgnosticInformationProducerId)]
     public sealed class AuthenticationFailureComposer : NorriraIe.AuthenticationFailureComposer
     {
         /// <summary>

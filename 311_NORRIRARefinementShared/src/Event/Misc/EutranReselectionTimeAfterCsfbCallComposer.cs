@@ -56,24 +56,24 @@ namespace NORRIRA.Refinement.Shared.Event.Misc
         /// The element type is nullable, so a null cause is never in the set and counts as no user
         /// activity.
         /// </summary>
-        private static readonly HashSet<EstablishmentCause?> UserActivityRrcEstablishmentCause = new HashSet<EstablishmentCause?>
+        private static readonly HashSet<NORRIRA.Decoder.Messages.L3.EstablishmentCause?> UserActivityRrcEstablishmentCause = new HashSet<NORRIRA.Decoder.Messages.L3.EstablishmentCause?>
         {
-            EstablishmentCause.CallReEstablishment,
-            EstablishmentCause.EmergencyCall,
-            EstablishmentCause.MbmsPtpRbRequest,
-            EstablishmentCause.MbmsReception,
-            EstablishmentCause.OriginatingBackgroundCall,
-            EstablishmentCause.OriginatingConversationalCall,
-            EstablishmentCause.OriginatingHighPrioritySignalling,
-            EstablishmentCause.OriginatingInteractiveCall,
-            EstablishmentCause.OriginatingLowPrioritySignalling,
-            EstablishmentCause.OriginatingStreamingCall,
-            EstablishmentCause.OriginatingSubscribedTrafficCall,
-            EstablishmentCause.TerminatingBackgroundCall,
-            EstablishmentCause.TerminatingConversationalCall,
-            EstablishmentCause.TerminatingHighPrioritySignalling,
-            EstablishmentCause.TerminatingInteractiveCall,
-            EstablishmentCause.TerminatingStreamingCall
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.CallReEstablishment,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.EmergencyCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.MbmsPtpRbRequest,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.MbmsReception,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingBackgroundCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingConversationalCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingHighPrioritySignalling,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingInteractiveCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingLowPrioritySignalling,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingStreamingCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingSubscribedTrafficCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.TerminatingBackgroundCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.TerminatingConversationalCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.TerminatingHighPrioritySignalling,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.TerminatingInteractiveCall,
+            NORRIRA.Decoder.Messages.L3.EstablishmentCause.TerminatingStreamingCall
         };
 
         private static readonly HashSet<GsmEstablishmentCauseValue> UserActivityGsmEstablishmentCause = new HashSet<GsmEstablishmentCauseValue>
@@ -116,57 +116,57 @@ namespace NORRIRA.Refinement.Shared.Event.Misc
             (           
                ComposerTaskBuilder.Receive<EquipmentDisconnect>
                 (
-                    ie => ie.IsInformationElement(InformationElement.InformationElement.EquipmentDisconnected),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentities.EquipmentDisconnected),
                     OnEquipmentDisconnect
                 ),
                 ComposerTaskBuilder.Receive<EpsCsFallbackAttemptRatChangeComplete>
                 (
-                    ie => ie.IsInformationElement(InformationElement.InformationElement.EpsCsFallbackAttemptRatChangeComplete),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsCsFallbackAttemptRatChangeComplete),
                     OnEpsCsFallbackAttemptRatChangeComplete
                 ),
                 ComposerTaskBuilder.Receive<Mode>
                 (
-                    ie => ie.IsInformationElement(InformationElement.InformationElement.Mode),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.Mode),
                     OnMode
                 ),
                 ComposerTaskBuilder.Receive<CallAttempt>
                 (
-                    ie => ie.IsInformationElement(InformationElement.InformationElement.CallAttempt),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CallAttempt),
                     OnCallAttempt
                 ),
                 ComposerTaskBuilder.Receive<RrcEstablished>
                 (
-                    ie => ie.IsInformationElement(InformationElement.InformationElement.EstablishedRrc),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EstablishedRrc),
                     OnRrcEstablished
                 ),
                 ComposerTaskBuilder.Receive<GsmEstablishmentCause>
                 (
-                    ie => ie.IsInformationElement(InformationElement.InformationElement.GsmEstablishmentCause),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.GsmEstablishmentCause),
                     OnGsmEstablishmentCause
                 ),
                 ComposerTaskBuilder.Receive<EpsRrcState>
                 (
-                    ie => ie.IsInformationElement(InformationElement.InformationElement.EpsRrcState),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState),
                     OnEpsRrcState      
                 ),
                 ComposerTaskBuilder.Receive<RrcSystemInformationBlock19>
                 (
-                    msg => msg.IsMessage(Message.RrcSystemInformationBlock19),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.RrcSystemInformationBlock19),
                     OnRrcSystemInformationBlock19
                 ),
                 ComposerTaskBuilder.Receive<EpsSystemInformation>
                 (
-                    msg => msg.IsMessage(Message.EpsSystemInformation),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformation),
                     OnEnteredLteIdleMode
                 ),
                 ComposerTaskBuilder.Receive<EpsSystemInformationBlockType1>
                 (
-                    msg => msg.IsMessage(Message.EpsSystemInformationBlockType1),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlockType1),
                     OnEnteredLteIdleMode
                 ),
                 ComposerTaskBuilder.Receive<EpsRrcConnectionRequest>
                 (
-                    msg => msg.IsMessage(Message.EpsRrcConnectionRequest),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionRequest),
                     OnEnteredLteIdleMode
                 )                
            );           

@@ -78,12 +78,12 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
             // Each cached element is replaced by every new arrival and becomes null when the
             // element is out of context, so a check never uses a stale value from an earlier
             // context.
-            latestWcdmaActiveSetUarfcnDownlink = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
+            latestWcdmaActiveSetUarfcnDownlink = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
         private void OnWcdmaNeighborUarfcnScramblingCode(NORRIRA.InformationElement.WcdmaNeighborUarfcnScramblingCode ie)
         {
-            if (InformationElement.IsNotNullAndInContext(ie))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
             {
                 latestWcdmaNeighborUarfcnScramblingCode = ie;
                 // Reset before scanning, so the flag reflects only this neighbor list. Any one
@@ -107,23 +107,23 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
 
         private void OnWcdmaServingOrActiveSetUarfcnScramblingCode(NORRIRA.InformationElement.WcdmaServingOrActiveSetUarfcnScramblingCode ie)
         {
-            latestWcdmaServingOrActiveSetUarfcnScramblingCode = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
+            latestWcdmaServingOrActiveSetUarfcnScramblingCode = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
 
         private void OnWcdmaNeighborCpichEcNo(NORRIRA.InformationElement.WcdmaNeighborCpichEcNo ie)
         {
-            latestWcdmaNeighborCpichEcNo = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
+            latestWcdmaNeighborCpichEcNo = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
         private void OnWcdmaActiveSetCpichEcNo(NORRIRA.InformationElement.WcdmaActiveSetCpichEcNo ie)
         {
-            latestWcdmaActiveSetCpichEcNo = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
+            latestWcdmaActiveSetCpichEcNo = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
         private void OnWcdmaActiveSetScramblingCode(NORRIRA.InformationElement.WcdmaActiveSetScramblingCode ie)
         {
-            latestWcdmaActiveSetScramblingCode = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
+            latestWcdmaActiveSetScramblingCode = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
         [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "This entire class is up for redesign (See TFS 79978")]
@@ -182,11 +182,11 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
 
         private bool HandleActiveSet(int sanIndex, WcdmaUarfcnScramblingCode currentWcdmaUarfcnScramblingCode)
         {
-            if (InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetCpichEcNo) && latestWcdmaActiveSetCpichEcNo.Value.Count > sanIndex && latestWcdmaActiveSetCpichEcNo.Value[sanIndex].IsValid)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetCpichEcNo) && latestWcdmaActiveSetCpichEcNo.Value.Count > sanIndex && latestWcdmaActiveSetCpichEcNo.Value[sanIndex].IsValid)
             {
                 // A lifted comparison with a null best value is false, so the null test below is
                 // what sets the first value.
-                double? temp = InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetCpichEcNo) ? (double?)latestWcdmaActiveSetCpichEcNo.Value[sanIndex].ToDouble(NORRIRA.DataModel.Unit.dB) : null;
+                double? temp = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetCpichEcNo) ? (double?)latestWcdmaActiveSetCpichEcNo.Value[sanIndex].ToDouble(NORRIRA.DataModel.Unit.dB) : null;
                 if (temp != null)
                 {
                     // bestActiveSetEcno is only assigned here and is never cleared. It holds the
@@ -204,7 +204,7 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
 
         private void HandleDetectedNeighbor(int sanIndex, bool monitoredNeighborFound, bool activeSetFound, bool servingCellFound, ref bool setEvent, WcdmaUarfcnScramblingCode currentWcdmaUarfcnScramblingCode)
         {
-            if (InformationElement.IsNotNullAndInContext(latestWcdmaNeighborCpichEcNo) && InformationElement.IsNotNullAndInContext(latestWcdmaServingOrActiveSetUarfcnScramblingCode))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestWcdmaNeighborCpichEcNo) && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestWcdmaServingOrActiveSetUarfcnScramblingCode))
             {
                 // The combined list holds the serving and active-set entries first, then the
                 // neighbors. Subtracting their count gives the neighbor's own index: with 3
@@ -305,12 +305,12 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
             UarfcnScramblingCodeType uarfcnScramblingCodeType = UarfcnScramblingCodeType.Unknown;
             // The scrambling code and the UARFCN are looked up in separate lists, not as a pair. A
             // cell counts as active set when each value appears anywhere in its own list.
-            if (InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetScramblingCode) && latestWcdmaActiveSetScramblingCode.Value.Contains(wcdmaUarfcnScramblingCode.ScramblingCode)
-                && InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetUarfcnDownlink) && latestWcdmaActiveSetUarfcnDownlink.Value.Contains(wcdmaUarfcnScramblingCode.Uarfcn))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetScramblingCode) && latestWcdmaActiveSetScramblingCode.Value.Contains(wcdmaUarfcnScramblingCode.ScramblingCode)
+                && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetUarfcnDownlink) && latestWcdmaActiveSetUarfcnDownlink.Value.Contains(wcdmaUarfcnScramblingCode.Uarfcn))
             {
                 uarfcnScramblingCodeType = UarfcnScramblingCodeType.ActiveSet;
             }
-            else if (!InformationElement.IsNotNullAndInContext(latestWcdmaNeighborUarfcnScramblingCode))
+            else if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestWcdmaNeighborUarfcnScramblingCode))
                 uarfcnScramblingCodeType = UarfcnScramblingCodeType.ServingCell;
             else if (latestWcdmaNeighborUarfcnScramblingCode.Value.Contains(new WcdmaNeighbor(wcdmaUarfcnScramblingCode, UtranNeighborTypeValue.Monitored)))
                 uarfcnScramblingCodeType = UarfcnScramblingCodeType.MonitoredOtherCell;

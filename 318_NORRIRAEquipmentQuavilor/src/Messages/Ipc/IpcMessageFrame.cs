@@ -54,7 +54,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc
         {
             get
             {
-                return (5 * ByteField.SizeOf) + UShortField.SizeOf;
+                return (5 * T.ByteField.SizeOf) + T.UShortField.SizeOf;
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using NORRIRA.Configuration.Specification;
 using NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Edge;
 using NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Enum;
 

@@ -12,6 +12,8 @@ namespace NORRIRA.Equipment.Quavilor.Settings.PropertyItems
 	{
 		#region constructors
 
+		public PhyNCellInfo() : this(false) {}
+
 		/// <summary>
 		/// The caller supplies the starting state; the PhyNCellInfo id and timer delivery are
 		/// fixed.

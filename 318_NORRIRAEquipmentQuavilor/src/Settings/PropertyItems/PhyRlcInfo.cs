@@ -12,8 +12,10 @@ namespace NORRIRA.Equipment.Quavilor.Settings.PropertyItems
 	{
 		#region constructors
 
+		public PhyRlcInfo() : this(false) {}
+
 		/// <summary>
-		/// The only constructor here; callers pass the starting state, while id and timer delivery
+		/// Callers pass the starting state, while id and timer delivery
 		/// stay fixed.
 		/// </summary>
 		public PhyRlcInfo(bool enabled)

@@ -130,6 +130,8 @@ namespace NORRIRA.Equipment.Quavilor.Settings.PropertyItems
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<PhyPhichInfo>))]
     public class PhyPhichInfo : LtePropertyItemBase
     {
+        public PhyPhichInfo() : this(false) {}
+
         public PhyPhichInfo(bool enabled)
             : base(enabled, LteDataOutCommandType.PhyPhichInfo, ItemMessageType.EventBased)
         { }

@@ -45,7 +45,7 @@ namespace NORRIRA.Equipment.Quavilor.Settings.PropertyItems
         /// </summary>
         public ItemStatus Status { get { return Enabled ? ItemStatus.On : ItemStatus.Off; } }
 
-        protected QuavilorPropertyItemBase(ItemCommandType commandType, bool enabled, Enum id, ItemMessageType messageType) : base(enabled, id)
+        protected QuavilorPropertyItemBase(ItemCommandType commandType, bool enabled, System.Enum id, ItemMessageType messageType) : base(enabled, id)
         {
             CommandType = commandType;
             MessageType = messageType;

@@ -8,6 +8,8 @@ namespace NORRIRA.Equipment.Quavilor.Settings.PropertyItems
     [System.ComponentModel.TypeConverter(typeof(BoolToEnumPropertyItemConverter<UL1MidTypeInfo>))]
     public class UL1MidTypeInfo : HspaPropertyItemBase
     {
+        public UL1MidTypeInfo() : this(false) {}
+
         /// <summary>
         /// The caller must choose the initial state. The id is fixed, and the report is sent on
         /// events.

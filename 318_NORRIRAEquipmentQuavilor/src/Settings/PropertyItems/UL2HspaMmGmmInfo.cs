@@ -12,6 +12,8 @@ namespace NORRIRA.Equipment.Quavilor.Settings.PropertyItems
 	{
 		#region constructors
 
+		public UL2HspaMmGmmInfo() : this(false) {}
+
 		/// <summary>
 		/// Unlike the other HSPA entries this one is timer-based, matching the edge PhyMmGmmInfo
 		/// entry.

@@ -12,8 +12,10 @@ namespace NORRIRA.Equipment.Quavilor.Settings.PropertyItems
 	{
 		#region constructors
 
+		public UL2UdpchChannelConfigInfo() : this(false) {}
+
 		/// <summary>
-		/// The only constructor here, so callers must state whether the entry starts enabled; the
+		/// Callers state whether the entry starts enabled; the
 		/// id stays fixed.
 		/// </summary>
 		public UL2UdpchChannelConfigInfo(bool enabled)

@@ -12,6 +12,8 @@ namespace NORRIRA.Equipment.Quavilor.Settings.PropertyItems
 	{
 		#region constructors
 
+		public UL2UrlcUmConfigInfo() : this(false) {}
+
 		/// <summary>
 		/// The caller supplies the starting state; the id UL2UrlcUmConfigInfo and event delivery
 		/// cannot be changed.

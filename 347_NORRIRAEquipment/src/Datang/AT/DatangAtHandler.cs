@@ -210,8 +210,6 @@ namespace NORRIRA.Equipment.Datang.AT
             Command command = null;
             bool running = true;
             #endregion
-            this.commandPort.P0.Clear();
-            this.commandPort.P1.Clear();
             while (running)
             {
                 command = null;

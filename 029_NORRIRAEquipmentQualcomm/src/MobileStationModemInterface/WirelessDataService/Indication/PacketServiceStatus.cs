@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataService.Indication
 {
+    using Message = NORRIRA.DataModel.Message;
     using System;
     using System.Diagnostics.CodeAnalysis;
 

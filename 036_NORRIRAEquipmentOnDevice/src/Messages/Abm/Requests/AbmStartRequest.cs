@@ -44,7 +44,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Abm.Requests
         /// </summary>
         /// <param name="contextId">Context id.</param>
         /// <param name="servers">Server addresses.</param>
-        public AbmStartRequest(ushort contextId, ICollection<Tuple<NetworkAddress, IPPort>> servers) : base(contextId, (ushort)Decoder.Messages.OnDeviceAbm.OnDeviceAbmMessageType.StartRequest) {
+        public AbmStartRequest(ushort contextId, ICollection<Tuple<NetworkAddress, IPPort>> servers) : base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.AbmStart) {
             base.PayloadLength = PayloadLength(servers);
             SetupFields(servers);
         }

@@ -16,7 +16,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Abm.Requests
         /// Initializes a new instance of the <see cref="AbmStopRequest"/> class.
         /// </summary>
         /// <param name="contextId">Context id.</param>
-        public AbmStopRequest(ushort contextId) : base(contextId, (ushort)Decoder.Messages.OnDeviceAbm.OnDeviceAbmMessageType.StopRequest) {
+        public AbmStopRequest(ushort contextId) : base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.AbmStop) {
         }
 
         /// <inheritdoc/>

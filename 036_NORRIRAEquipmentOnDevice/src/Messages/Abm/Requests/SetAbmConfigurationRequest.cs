@@ -50,7 +50,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Abm.Requests
         /// <param name="contextId">Context id.</param>
         /// <param name="elements">Elements.</param>
         public SetAbmConfigurationRequest(ushort contextId, AbmRatSettingsElementCollection elements) : 
-            base(contextId, (ushort)Decoder.Messages.OnDeviceAbm.OnDeviceAbmMessageType.SetConfigurationRequest) {
+            base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.SetAbmConfiguration) {
             base.PayloadLength = PayloadLength(elements);
             SetupFields(elements);
         }

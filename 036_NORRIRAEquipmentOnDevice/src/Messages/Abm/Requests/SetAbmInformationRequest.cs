@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
+using NORRIRA.Equipment.OnDevice.Configuration;
 using NORRIRA.Equipment.OnDevice.Messages.Abm.Requests;
 using NORRIRA.IdentityRepository;
 
@@ -53,9 +54,22 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Abm.Requests
         /// </summary>
         /// <param name="contextId">Context id.</param>
         public SetAbmInformationRequest(ushort contextId) : 
-            base(contextId, (ushort)Decoder.Messages.OnDeviceAbm.OnDeviceAbmMessageType.SetInformationRequest) {
+            base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.SetAbmInformation) {
             base.PayloadLength = PayloadLength();
             SetupFields();
+        }
+
+        // It stood nowhere: the ABM activation sends the configured bearer information, each value in its field.
+        public SetAbmInformationRequest(ushort contextId, ushort mtuSize, AbmRat rat, byte qci, uint gbrDl, uint gbrUl, uint mbrDl, uint mbrUl)
+            : this(contextId)
+        {
+            this.mtuSize.Value = mtuSize;
+            this.rat.Value = (byte) rat;
+            this.qci.Value = qci;
+            this.gbrDl.Value = gbrDl;
+            this.gbrUl.Value = gbrUl;
+            this.mbrDl.Value = mbrDl;
+            this.mbrUl.Value = mbrUl;
         }
 
         /// <inheritdoc/>

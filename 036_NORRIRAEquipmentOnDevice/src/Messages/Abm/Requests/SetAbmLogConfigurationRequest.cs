@@ -30,7 +30,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Abm.Requests
         /// <param name="contextId">Context id.</param>
         /// <param name="items">Items.</param>
         public SetAbmLogConfigurationRequest(ushort contextId, ICollection<Tuple<OnDeviceAbmLogId, AbmLogConfigurationStatus>> items) :
-            base(contextId, (ushort)Decoder.Messages.OnDeviceAbm.OnDeviceAbmMessageType.SetLogConfigurationRequest) {
+            base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.Abm.Enums.OperationIdAbm.SetLogConfiguration) {
             base.PayloadLength = PayloadLength(items);
             SetupFields(items);
         }

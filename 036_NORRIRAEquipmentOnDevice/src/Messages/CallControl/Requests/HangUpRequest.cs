@@ -12,6 +12,17 @@ namespace NORRIRA.Equipment.OnDevice.Messages.CallControl.Requests
     private ByteField callIdentityLength;
     private ByteArrayField callIdentity;
 
+    // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+    public HangUpRequest(ushort contextId, string callIdentity)
+      : base(contextId, 0x13, PayloadLength(callIdentity))
+    {
+      var bytes = StringToNullTerminatedByteArray(callIdentity);
+      this.callIdentityLength = new ByteField(this);
+      this.callIdentityLength.Value = (byte) bytes.Count;
+      this.callIdentity = new ByteArrayField(bytes.Count, this);
+      this.callIdentity.Value = bytes.ToArray();
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

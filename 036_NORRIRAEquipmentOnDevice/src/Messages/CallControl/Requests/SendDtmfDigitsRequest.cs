@@ -12,6 +12,17 @@ namespace NORRIRA.Equipment.OnDevice.Messages.CallControl.Requests
     private ByteField dtmfDigitsLength;
     private ByteArrayField dtmfDigits;
 
+    // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+    public SendDtmfDigitsRequest(ushort contextId, string dtmfDigits)
+      : base(contextId, 0x16, PayloadLength(dtmfDigits))
+    {
+      var bytes = StringToNullTerminatedByteArray(dtmfDigits);
+      this.dtmfDigitsLength = new ByteField(this);
+      this.dtmfDigitsLength.Value = (byte) bytes.Count;
+      this.dtmfDigits = new ByteArrayField(bytes.Count, this);
+      this.dtmfDigits.Value = bytes.ToArray();
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

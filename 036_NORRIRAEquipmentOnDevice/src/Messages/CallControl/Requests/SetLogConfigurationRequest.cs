@@ -13,6 +13,21 @@ namespace NORRIRA.Equipment.OnDevice.Messages.CallControl.Requests
     private UShortField numberOfItems;
     private List<Tuple<UShortField, ByteField>> configurationList;
 
+    // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+    public SetLogConfigurationRequest(ushort contextId, ICollection<Tuple<LogId, LogConfigurationStatus>> configurationItems)
+      : base(contextId, 0x15, PayloadLength(configurationItems))
+    {
+      SetupFields(configurationItems);
+      numberOfItems.Value = (ushort) configurationItems.Count;
+      var index = 0;
+      foreach (var item in configurationItems)
+      {
+        configurationList[index].Item1.Value = (ushort) item.Item1;
+        configurationList[index].Item2.Value = (byte) item.Item2;
+        index++;
+      }
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Diag.Requests
         /// The context id (transId).
         /// </param>
         public DiagConnectRequest(UInt16 contextId)
-            : base(contextId, DiagRequestType.Connect)
+            : base(contextId, (ushort) NORRIRA.Equipment.OnDevice.Messages.Diag.Enums.OperationIdDiag.DiagConnect)
         {
         }
 

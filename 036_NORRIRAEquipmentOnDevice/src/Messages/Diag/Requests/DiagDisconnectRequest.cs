@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Diag.Requests
         /// The context id (transId).
         /// </param>
         public DiagDisconnectRequest(UInt16 contextId)
-            : base(contextId, DiagRequestType.Disconnect)
+            : base(contextId, (ushort) NORRIRA.Equipment.OnDevice.Messages.Diag.Enums.OperationIdDiag.DiagDisconnect)
         {
         }
 

@@ -27,6 +27,14 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Diag.Requests
                 /// <summary>
                 /// Gets the response identities for the request.
                 /// </summary>
+                // It stood nowhere: written from its fields (nothing in this part creates it).
+                public SendDiagDataRequest(UInt16 contextId, byte[] data)
+                    : base(contextId, 0x12, PayloadLength(data))
+                {
+                    this.data = new ByteArrayField(data.Length, this);
+                    this.data.Value = data;
+                }
+
                 public override IList<MessageIdentity> ResponseIdentities
                 {
                     get

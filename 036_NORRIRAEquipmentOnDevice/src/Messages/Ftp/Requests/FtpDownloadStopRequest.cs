@@ -11,6 +11,14 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ftp.Requests
   {
     private readonly LongField downloadId;
 
+    // It stood nowhere: written from its caller and the fields above, each field written in order after the header.
+    public FtpDownloadStopRequest(ushort contextId, long downloadId)
+      : base(contextId, 0x11, PayloadLength())
+    {
+      this.downloadId = new LongField(this);
+      this.downloadId.Value = downloadId;
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

@@ -22,6 +22,40 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ftp.Requests
     private readonly ByteField deleteAfterUpload;
     private readonly UIntField maximumNetworkIdleTime;
 
+    // It stood nowhere: written from its caller and the fields above, each field written in order after the header.
+    // The durations go in milliseconds (guess).
+    public FtpUploadStartRequest(ushort contextId, string sourceFile, int sizeToUpload, string targetFile, int ftpMode, int localDataPort, string account, TimeSpan maximumTransferDuration, bool deleteAfterUpload, TimeSpan maximumNetworkIdleTime)
+      : base(contextId, 0x20, PayloadLength(sourceFile, targetFile, account))
+    {
+      var sourceFileBytes = Utf8StringToNullTerminatedByteArray(sourceFile);
+      this.sourceFileLength = new UShortField(this);
+      this.sourceFileLength.Value = (ushort) sourceFileBytes.Count;
+      this.sourceFile = new ByteArrayField(sourceFileBytes.Count, this);
+      this.sourceFile.Value = sourceFileBytes.ToArray();
+      this.sizeToUpload = new UIntField(this);
+      this.sizeToUpload.Value = (uint) sizeToUpload;
+      var targetFileBytes = Utf8StringToNullTerminatedByteArray(targetFile);
+      this.targetFileLength = new UShortField(this);
+      this.targetFileLength.Value = (ushort) targetFileBytes.Count;
+      this.targetFile = new ByteArrayField(targetFileBytes.Count, this);
+      this.targetFile.Value = targetFileBytes.ToArray();
+      this.ftpMode = new ByteField(this);
+      this.ftpMode.Value = (byte) ftpMode;
+      this.localDataPort = new UShortField(this);
+      this.localDataPort.Value = (ushort) localDataPort;
+      var accountBytes = Utf8StringToNullTerminatedByteArray(account);
+      this.accountLength = new UShortField(this);
+      this.accountLength.Value = (ushort) accountBytes.Count;
+      this.account = new ByteArrayField(accountBytes.Count, this);
+      this.account.Value = accountBytes.ToArray();
+      this.maximumTransferDuration = new UIntField(this);
+      this.maximumTransferDuration.Value = (uint) maximumTransferDuration.TotalMilliseconds;
+      this.deleteAfterUpload = new ByteField(this);
+      this.deleteAfterUpload.Value = (byte) (deleteAfterUpload ? 1 : 0);
+      this.maximumNetworkIdleTime = new UIntField(this);
+      this.maximumNetworkIdleTime.Value = (uint) maximumNetworkIdleTime.TotalMilliseconds;
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

@@ -11,6 +11,14 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ftp.Requests
   {
     private readonly LongField uploadId;
 
+    // It stood nowhere: written from its caller and the fields above, each field written in order after the header.
+    public FtpUploadStopRequest(ushort contextId, long uploadId)
+      : base(contextId, 0x21, PayloadLength())
+    {
+      this.uploadId = new LongField(this);
+      this.uploadId.Value = uploadId;
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

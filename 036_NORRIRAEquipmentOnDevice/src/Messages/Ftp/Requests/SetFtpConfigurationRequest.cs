@@ -14,6 +14,20 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ftp.Requests
     private readonly UIntField receiveBufferSize;
     private readonly UIntField sendBufferSize;
 
+    // It stood nowhere: written from its caller and the fields above, each field written in order after the header.
+    public SetFtpConfigurationRequest(ushort contextId, bool runWithoutSniffer, int socketTimeout, int receiveBufferSize, int sendBufferSize)
+      : base(contextId, 0x22, PayloadLength())
+    {
+      this.runWithoutSniffer = new ByteField(this);
+      this.runWithoutSniffer.Value = (byte) (runWithoutSniffer ? 1 : 0);
+      this.socketTimeout = new UIntField(this);
+      this.socketTimeout.Value = (uint) socketTimeout;
+      this.receiveBufferSize = new UIntField(this);
+      this.receiveBufferSize.Value = (uint) receiveBufferSize;
+      this.sendBufferSize = new UIntField(this);
+      this.sendBufferSize.Value = (uint) sendBufferSize;
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

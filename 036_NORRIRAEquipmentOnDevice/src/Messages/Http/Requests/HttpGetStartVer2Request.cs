@@ -13,6 +13,20 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Http.Requests
     private readonly ByteArrayField url;
     private readonly UIntField time;
 
+    // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+    // The time goes in milliseconds (guess).
+    public HttpGetStartVer2Request(ushort contextId, string url, TimeSpan time)
+      : base(contextId, 0x12, PayloadLength(url))
+    {
+      var urlBytes = Utf8StringToNullTerminatedByteArray(url);
+      this.urlLength = new UShortField(this);
+      this.urlLength.Value = (ushort) urlBytes.Count;
+      this.url = new ByteArrayField(urlBytes.Count, this);
+      this.url.Value = urlBytes.ToArray();
+      this.time = new UIntField(this);
+      this.time.Value = (uint) time.TotalMilliseconds;
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

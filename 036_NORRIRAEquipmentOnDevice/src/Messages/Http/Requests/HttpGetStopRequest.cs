@@ -11,6 +11,14 @@ public class HttpGetStopRequest : BaseHttpRequest
 {
     private readonly LongField downloadId;
 
+    // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+    public HttpGetStopRequest(ushort contextId, long downloadId)
+        : base(contextId, 0x11, PayloadLength())
+    {
+        this.downloadId = new LongField(this);
+        this.downloadId.Value = downloadId;
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
         // Each get returns a new list, so a caller that changes it does not affect other callers.

@@ -120,7 +120,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.IP.Converter
             uint length = BitConverter.ToUInt32(size.ToArray(), 0);
             ushort lengthAdjusted = (ushort)Math.Max(0, (int)length - headerLengthAdjustment);
 
-            return BitConverter.GetBytes(lengthAdjusted).Reverse().ToArray();
+            return Enumerable.Reverse(BitConverter.GetBytes(lengthAdjusted)).ToArray();
         }
     }
 }

@@ -128,7 +128,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.IP.Converter
             DateTime fileTimeStamp = PcapRecordHeader.UnixTimestampToDateTime(
                 pcapTimestampSeconds + pcapTimestampMicroseconds);
 
-            return BitConverter.GetBytes(fileTimeStamp.ToFileTime()).Reverse().ToArray();
+            return Enumerable.Reverse(BitConverter.GetBytes(fileTimeStamp.ToFileTime())).ToArray();
         }
 
         /// <summary>

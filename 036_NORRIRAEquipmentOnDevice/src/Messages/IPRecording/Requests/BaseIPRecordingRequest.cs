@@ -17,7 +17,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.IPRecording.Requests
         }
 
         protected BaseIPRecordingRequest(ushort contextId, ushort operation, ushort payloadLength)
-            : base((ushort)OsiLayer.NetworkingService, contextId, operation, payloadLength)
+            : base((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.IPSniff, contextId, operation, payloadLength)
         {
             /* empty */
         }

@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.IPRecording.Requests
     public class QueryMacAddressInformationRequest : BaseIPRecordingRequest
     {
         public QueryMacAddressInformationRequest(ushort contextId)
-            : base(contextId, (ushort)ServiceOperationIdentity.QueryMacAddressInformation)
+            : base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.QueryMacAddressInformation)
         {
         }
 

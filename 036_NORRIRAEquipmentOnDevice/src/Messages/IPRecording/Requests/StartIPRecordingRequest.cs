@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.IPRecording.Requests
         ///   The context ID TransId.
         /// </param>
         public StartIPRecordingRequest(UInt16 contextId)
-            : base(contextId, IPRecordingRequestType.Start)
+            : base(contextId, (ushort) NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.IPRecordingStart)
         {
         }
 

@@ -20,7 +20,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.IPRecording.Requests
         /// The context ID.
         /// </param>
         public StopIPRecordingRequest(UInt16 contextId)
-            : base(contextId, IPRecordingRequestType.Stop)
+            : base(contextId, (ushort) NORRIRA.Equipment.OnDevice.Messages.IP.Enums.OperationIdIPSniff.IPRecordingStop)
         {
         }
 

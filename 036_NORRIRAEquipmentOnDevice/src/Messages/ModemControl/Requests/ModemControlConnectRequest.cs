@@ -40,6 +40,14 @@ namespace NORRIRA.Equipment.OnDevice.Messages.ModemControl.Requests
                 /// <summary>
                 /// Gets the response identities for the request.
                 /// </summary>
+                // It stood nowhere: written from its fields (nothing in this part creates it).
+                public ModemControlConnectRequest(UInt16 contextId, int modemService)
+                    : base(contextId, 0x10, PayloadLength())
+                {
+                    this.ModemService = new IntField(this);
+                    this.ModemService.Value = modemService;
+                }
+
                 public override IList<MessageIdentity> ResponseIdentities
                 {
                     get

@@ -59,6 +59,18 @@ namespace NORRIRA.Equipment.OnDevice.Messages.ModemControl.Requests
                 /// <summary>
                 /// Gets the response identities for the request.
                 /// </summary>
+                // It stood nowhere: written from its fields (nothing in this part creates it).
+                public SendModemControlDataRequest(UInt16 contextId, int modemService, byte[] data)
+                    : base(contextId, 0x12, PayloadLength(data))
+                {
+                    this.ModemService = new IntField(this);
+                    this.ModemService.Value = modemService;
+                    this.pduSizeL = new IntField(this);
+                    this.pduSizeL.Value = data.Length;
+                    this.data = new ByteArrayField(data.Length, this);
+                    this.data.Value = data;
+                }
+
                 public override IList<MessageIdentity> ResponseIdentities
                 {
                     get

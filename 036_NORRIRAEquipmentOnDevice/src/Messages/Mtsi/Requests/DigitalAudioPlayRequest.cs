@@ -97,6 +97,27 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
                 /// <summary>
                 /// Gets the response identities for the request.
                 /// </summary>
+                // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+                public DigitalAudioPlayRequest(ushort contextId, byte injectionType, uint startTime, byte repeatCounter, uint repeatInterval, byte volumeControl, string speechSentenceName)
+                    : base(contextId, 0x19, PayloadLength(speechSentenceName))
+                {
+                    this.injectionType = new ByteField(this);
+                    this.injectionType.Value = injectionType;
+                    this.startTime = new UIntField(this);
+                    this.startTime.Value = startTime;
+                    this.repeatCounter = new ByteField(this);
+                    this.repeatCounter.Value = repeatCounter;
+                    this.repeatInterval = new UIntField(this);
+                    this.repeatInterval.Value = repeatInterval;
+                    this.volumeControl = new ByteField(this);
+                    this.volumeControl.Value = volumeControl;
+                    var speechSentenceNameBytes = GenericMessage.StringToNullTerminatedByteArray(speechSentenceName);
+                    this.speechSentenceNameLength = new ByteField(this);
+                    this.speechSentenceNameLength.Value = (byte) speechSentenceNameBytes.Count;
+                    this.speechSentenceName = new ByteArrayField(speechSentenceNameBytes.Count, this);
+                    this.speechSentenceName.Value = speechSentenceNameBytes.ToArray();
+                }
+
                 public override IList<MessageIdentity> ResponseIdentities
                 {
                     get

@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
         #region Ctor.
         /// <summary>Initializes a new instance of the <see cref="QueryAudioCodecRequest" /> class.</summary>
         public QueryAudioCodecRequest(ushort contextId)
-            : base(contextId, (ushort) OperationId.QueryAudioCodec)
+            : base(contextId, (ushort) NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.QueryAudioCodec)
         {
         }
         #endregion

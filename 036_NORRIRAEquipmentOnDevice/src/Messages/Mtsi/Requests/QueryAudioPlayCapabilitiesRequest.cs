@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
         /// The context id.
         /// </param>
         public QueryAudioPlayCapabilitiesRequest(UInt16 contextId)
-            : base(contextId, (UInt16)OperationTypes.QueryAudioPlayCapabilities)
+            : base(contextId, (UInt16)NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.QueryAudioPlayCapabilities)
         {
         }
 

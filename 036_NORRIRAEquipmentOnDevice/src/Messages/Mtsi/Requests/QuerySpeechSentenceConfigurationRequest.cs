@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
         /// The context id.
         /// </param>
         public QuerySpeechSentenceConfigurationRequest(UInt16 contextId)
-            : base(contextId, (UInt16)OperationTypes.QuerySpeechSentenceConfiguration)
+            : base(contextId, (UInt16)NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.QuerySpeechSentenceConfiguration)
         {
         }
 

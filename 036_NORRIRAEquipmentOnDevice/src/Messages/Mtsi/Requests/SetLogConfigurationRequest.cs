@@ -3,17 +3,29 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
 	using System;
 	using System.Collections.Generic;
 	using Enums;
-	using Core.OnDevice.DTX;
-	using Data;
 	using DataModel;
 	using Decoder.Messages.OnDeviceMtsi;
 	using IdentityRepository;
-	using NativeMethods;
 
 	[Serializable]
 	[CLSCompliant(false)]
 	public class SetLogConfigurationRequest : BaseMtsiRequest
 	{
+		// It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+		public SetLogConfigurationRequest(ushort contextId, ICollection<Tuple<LogItem, MtsiLogConfigurationStatus>> configurationItems)
+		  : base(contextId, 0x1a, PayloadLength(configurationItems))
+		{
+		  SetupFields(configurationItems);
+		  numberOfItems.Value = (ushort) configurationItems.Count;
+		  var index = 0;
+		  foreach (var item in configurationItems)
+		  {
+		    configurationList[index].Item1.Value = (ushort) item.Item1;
+		    configurationList[index].Item2.Value = (byte) item.Item2;
+		    index++;
+		  }
+		}
+
 		public override IList<MessageIdentity> ResponseIdentities
 		{
 			get

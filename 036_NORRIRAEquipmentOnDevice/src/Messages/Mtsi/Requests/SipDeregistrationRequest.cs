@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
         #region Ctor.
         /// <summary>Initializes a new instance of the <see cref="SipDeregistrationRequest" /> class.</summary>
         public SipDeregistrationRequest(ushort contextId)
-            : base(contextId, (ushort)OperationId.SipDeregistration)
+            : base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.SipDeregistration)
         {
         }
         #endregion

@@ -30,6 +30,32 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
         /// <summary>
         /// Gets the responses associated with this request.
         /// </summary>
+        // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+        public SipRegistrationRequest(ushort contextId, string proxy, string domainServer, string userName, string password)
+            : base(contextId, 0x14, PayloadLength(proxy, domainServer, userName, password))
+        {
+            var proxyBytes = GenericMessage.StringToNullTerminatedByteArray(proxy);
+            this.proxyLength = new ByteField(this);
+            this.proxyLength.Value = (byte) proxyBytes.Count;
+            this.proxy = new ByteArrayField(proxyBytes.Count, this);
+            this.proxy.Value = proxyBytes.ToArray();
+            var domainServerBytes = GenericMessage.StringToNullTerminatedByteArray(domainServer);
+            this.domainServerLength = new ByteField(this);
+            this.domainServerLength.Value = (byte) domainServerBytes.Count;
+            this.domainServer = new ByteArrayField(domainServerBytes.Count, this);
+            this.domainServer.Value = domainServerBytes.ToArray();
+            var userNameBytes = GenericMessage.StringToNullTerminatedByteArray(userName);
+            this.userNameLength = new ByteField(this);
+            this.userNameLength.Value = (byte) userNameBytes.Count;
+            this.userName = new ByteArrayField(userNameBytes.Count, this);
+            this.userName.Value = userNameBytes.ToArray();
+            var passwordBytes = GenericMessage.StringToNullTerminatedByteArray(password);
+            this.passwordLength = new ByteField(this);
+            this.passwordLength.Value = (byte) passwordBytes.Count;
+            this.password = new ByteArrayField(passwordBytes.Count, this);
+            this.password.Value = passwordBytes.ToArray();
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

@@ -4,11 +4,9 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
 	using System.Collections.Generic;
 	using System.Linq;
 	using Enums;
-	using Data;
 	using DataModel;
 	using Decoder.Messages.OnDeviceMtsi;
 	using IdentityRepository;
-	using NativeMethods;
 
 	[Serializable]
 	[CLSCompliant(false)]

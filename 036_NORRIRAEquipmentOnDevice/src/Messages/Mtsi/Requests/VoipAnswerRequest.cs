@@ -23,6 +23,15 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
         /// <summary>
         /// Gets the responses associated with this request.
         /// </summary>
+        // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+        public VoipAnswerRequest(ushort contextId, byte audioCodec, ushort audioCodecRate)
+            : base(contextId, 0x12, PayloadLength())
+        {
+            SetupFields();
+            this.audioCodec.Value = audioCodec;
+            this.audioCodecRate.Value = audioCodecRate;
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

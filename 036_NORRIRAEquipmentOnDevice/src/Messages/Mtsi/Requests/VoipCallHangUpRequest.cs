@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
         /// No payload, so the two-argument base constructor is used. The context id selects which
         /// handset hangs up.
         /// </summary>
-        public VoipCallHangUpRequest(ushort contextId) : base(contextId, (ushort)OperationId.VoipCallHangUp)
+        public VoipCallHangUpRequest(ushort contextId) : base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.Mtsi.Enums.OperationIdMtsi.VoipCallHangUp)
         {
         }
 

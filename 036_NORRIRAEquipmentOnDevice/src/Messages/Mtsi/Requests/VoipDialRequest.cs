@@ -25,6 +25,21 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Mtsi.Requests
         /// <summary>
         /// Gets the responses associated with this request.
         /// </summary>
+        // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+        public VoipDialRequest(ushort contextId, string phoneNumber, byte audioCodec, ushort audioCodecRate)
+            : base(contextId, 0x11, PayloadLength(phoneNumber))
+        {
+            var phoneNumberBytes = GenericMessage.StringToNullTerminatedByteArray(phoneNumber);
+            this.phoneNumberLength = new ByteField(this);
+            this.phoneNumberLength.Value = (byte) phoneNumberBytes.Count;
+            this.phoneNumber = new ByteArrayField(phoneNumberBytes.Count, this);
+            this.phoneNumber.Value = phoneNumberBytes.ToArray();
+            this.audioCodec = new ByteField(this);
+            this.audioCodec.Value = audioCodec;
+            this.audioCodecRate = new UShortField(this);
+            this.audioCodecRate.Value = audioCodecRate;
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

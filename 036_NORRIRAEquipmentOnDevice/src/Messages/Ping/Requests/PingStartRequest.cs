@@ -17,6 +17,27 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ping.Requests
     private readonly UIntField maxResponseTime;
     private readonly ByteField allowFragmentation;
 
+    // It stood nowhere: written from its caller and the fields above, each field written in order after the header.
+    public PingStartRequest(ushort contextId, string remoteAddress, int packetSize, int intervalTime, int pingCount, int maxResponseTime, bool allowFragmentation)
+      : base(contextId, 0x10, PayloadLength(remoteAddress))
+    {
+      var address = Utf8StringToNullTerminatedByteArray(remoteAddress);
+      this.remoteAddressLength = new UShortField(this);
+      this.remoteAddressLength.Value = (ushort) address.Count;
+      this.remoteAddress = new ByteArrayField(address.Count, this);
+      this.remoteAddress.Value = address.ToArray();
+      this.packetSize = new UIntField(this);
+      this.packetSize.Value = (uint) packetSize;
+      this.intervalTime = new UIntField(this);
+      this.intervalTime.Value = (uint) intervalTime;
+      this.pingCount = new UIntField(this);
+      this.pingCount.Value = (uint) pingCount;
+      this.maxResponseTime = new UIntField(this);
+      this.maxResponseTime.Value = (uint) maxResponseTime;
+      this.allowFragmentation = new ByteField(this);
+      this.allowFragmentation.Value = (byte) (allowFragmentation ? 1 : 0);
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

@@ -11,6 +11,14 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ping.Requests
   {
     private readonly LongField pingId;
 
+    // It stood nowhere: written from its caller and the fields above, each field written in order after the header.
+    public PingStopRequest(ushort contextId, long pingId)
+      : base(contextId, 0x11, PayloadLength())
+    {
+      this.pingId = new LongField(this);
+      this.pingId.Value = pingId;
+    }
+
     public override IList<MessageIdentity> ResponseIdentities
     {
       get

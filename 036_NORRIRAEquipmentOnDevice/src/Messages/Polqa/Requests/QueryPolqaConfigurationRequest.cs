@@ -8,6 +8,12 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Polqa.Requests
 	[CLSCompliant(false)]
 	public class QueryPolqaConfigurationRequest : BasePolqaRequest
 	{
+		// It stood nowhere: the query has no payload (operation 0x13).
+		public QueryPolqaConfigurationRequest(ushort contextId)
+			: base(contextId, 0x13)
+		{
+		}
+
 		public override IList<MessageIdentity> ResponseIdentities
 		{
 			get

@@ -40,6 +40,35 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Polqa.Requests
         /// <summary>
         /// See: PP4.5V081 atc_spec_sy_2.2.7.1 (page 216).
         /// </summary>
+        // It stood nowhere: written from its caller (the POLQA session) and the fields above. The measurement mode is the
+        // call direction and the calculation mode the algorithm; recordings below the MOS limit are kept when a limit is set.
+        // The initial delay, recordings queue, references to skip and the reference files' recording lengths and delays
+        // are not given by the caller and go as 0 (guesses).
+        public SetPolqaConfigurationRequest(ushort contextId, CallDirection callDirection, MosAlgorithmType algorithm, ushort mosLimit)
+            : base(contextId, 0x12, PayloadLength(algorithm))
+        {
+            var refFiles = GetReferenceFiles(algorithm);
+            var injFiles = GetInjectFiles();
+            SetupFields(refFiles, injFiles);
+            measurementMode.Value = (byte) callDirection;
+            polqaCalculationMode.Value = (byte) algorithm;
+            MOSLQOThreshold.Value = mosLimit;
+            keepRecordingsBelowMOSLQOThreshold.Value = (byte) (mosLimit > 0 ? 1 : 0);
+            numberOfReferencefiles.Value = (byte) refFiles.Count;
+            for (var i = 0; i < refFiles.Count; i++)
+            {
+                referenceFileLength[i].Value = (byte) refFiles[i].Length;
+                referenceFile[i].Value = System.Text.Encoding.ASCII.GetBytes(refFiles[i]);
+            }
+
+            numberOfInjectfiles.Value = (byte) injFiles.Count;
+            for (var i = 0; i < injFiles.Count; i++)
+            {
+                injectFileLength[i].Value = (byte) injFiles[i].Length;
+                injectFile[i].Value = System.Text.Encoding.ASCII.GetBytes(injFiles[i]);
+            }
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

@@ -22,6 +22,21 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Polqa.Requests
         #endregion
         #region Properties
 
+        // It stood nowhere: written from its caller and the fields above.
+        public SetPolqaLogConfigurationRequest(ushort contextId, ICollection<Tuple<OnDevicePolqaLogId, PolqaLogConfigurationStatus>> configurationItems)
+            : base(contextId, 0x14, PayloadLength(configurationItems))
+        {
+            SetupFields(configurationItems);
+            numberOfItems.Value = (ushort) configurationItems.Count;
+            var index = 0;
+            foreach (var item in configurationItems)
+            {
+                configurationList[index].Item1.Value = (byte) item.Item1;
+                configurationList[index].Item2.Value = (byte) item.Item2;
+                index++;
+            }
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests
         }
 
         protected BasePttRequest(ushort contextId, ushort operation, ushort payloadLength)
-            : base(MessageGroup.Ptt, contextId, operation, payloadLength)
+            : base((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Ptt, contextId, operation, payloadLength)
         {
         }
     }

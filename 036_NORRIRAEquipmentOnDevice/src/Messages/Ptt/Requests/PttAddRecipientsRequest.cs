@@ -24,6 +24,21 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests
         /// <summary>
         /// See: PP4.3V153 atc_spec_sy_2.6.61.6 (page 97).
         /// </summary>
+        // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+        public PttAddRecipientsRequest(ushort contextId, IEnumerable<string> recipients)
+            : base(contextId, 0x12, PayloadLength(recipients))
+        {
+            var list = recipients.ToList();
+            SetupFields(list);
+            recipientCount.Value = (ushort) list.Count;
+            for (var index = 0; index < list.Count; index++)
+            {
+                var address = GenericMessage.StringToNullTerminatedByteArray(list[index]);
+                recipientLengths[index].Value = (byte) address.Count;
+                recipientAddresses[index].Value = address.ToArray();
+            }
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

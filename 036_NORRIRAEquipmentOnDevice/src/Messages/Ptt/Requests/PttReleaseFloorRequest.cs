@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests
     [System.CLSCompliant(false)]
     public class PttReleaseFloorRequest : BasePttRequest
     {
+        // It stood nowhere: the release floor operation (0x15) has no payload.
+        public PttReleaseFloorRequest(ushort contextId)
+            : base(contextId, 0x15)
+        {
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

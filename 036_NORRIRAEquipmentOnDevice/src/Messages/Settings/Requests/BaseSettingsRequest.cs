@@ -28,7 +28,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Settings.Requests
         /// Constructor for abstract base class.
         /// </summary>
         protected BaseSettingsRequest(ushort contextId, ushort operation, ushort payloadLength)
-            : base((ushort) IdentityRepository.ServiceId.Settings, contextId, operation, payloadLength)
+            : base((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Settings, contextId, operation, payloadLength)
         {
         }
 

@@ -25,6 +25,15 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Settings.Requests
         /// <summary>
         /// Gets the responses associated with this request.
         /// </summary>
+        // It stood nowhere: written from its callers and the fields above, each field written in order after the header.
+        // The volume addition's operation 0x11 of the settings service.
+        public SetVolumeRequest(ushort contextId, int volume)
+            : base(contextId, 0x11, PayloadLength())
+        {
+            this.volume = new ByteField(this);
+            this.volume.Value = (byte) volume;
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

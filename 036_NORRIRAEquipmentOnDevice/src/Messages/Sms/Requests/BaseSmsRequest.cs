@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Sms.Requests
         }
 
         protected BaseSmsRequest(ushort contextId, ushort operation, ushort payloadLength)
-            : base((ushort)IdentityRepository.ServiceId.Sms, contextId, operation, payloadLength)
+            : base((ushort)NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.Sms, contextId, operation, payloadLength)
         {
         }
     }

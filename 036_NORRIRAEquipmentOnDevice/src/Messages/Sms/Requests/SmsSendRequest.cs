@@ -28,6 +28,29 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Sms.Requests
         /// <summary>
         /// Gets the responses associated with this request.
         /// </summary>
+        // It stood nowhere: written from its caller and the fields above, each field written in order after the header.
+        public SmsSendRequest(ushort contextId, string phoneNumber, string smsc, string message, bool requestDeliveryReport)
+            : base(contextId, 0x10, PayloadLength(phoneNumber, smsc, message))
+        {
+            var number = GenericMessage.StringToNullTerminatedByteArray(phoneNumber);
+            this.phoneNumberLength = new DataModel.ByteField(this);
+            this.phoneNumberLength.Value = (byte) number.Count;
+            this.phoneNumber = new DataModel.ByteArrayField(number.Count, this);
+            this.phoneNumber.Value = number.ToArray();
+            var center = GenericMessage.StringToNullTerminatedByteArray(smsc);
+            this.smscLength = new DataModel.ByteField(this);
+            this.smscLength.Value = (byte) center.Count;
+            this.smsc = new DataModel.ByteArrayField(center.Count, this);
+            this.smsc.Value = center.ToArray();
+            var text = GenericMessage.Utf8StringToNullTerminatedByteArray(message);
+            this.messageLength = new DataModel.UShortField(this);
+            this.messageLength.Value = (ushort) text.Count;
+            this.message = new DataModel.ByteArrayField(text.Count, this);
+            this.message.Value = text.ToArray();
+            this.requestDeliveryReport = new DataModel.ByteField(this);
+            this.requestDeliveryReport.Value = (byte) (requestDeliveryReport ? 1 : 0);
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

@@ -13,5 +13,11 @@ namespace NORRIRA.Equipment.OnDevice.Messages.YouTube.Requests
             : this(contextId, operation, 0)
         {
         }
+
+        // It stood nowhere: every YouTube request goes to the YouTube service (22).
+        protected BaseYouTubeRequest(ushort contextId, ushort operation, ushort payloadLength)
+            : base((ushort) NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.YouTube, contextId, operation, payloadLength)
+        {
+        }
     }
 }

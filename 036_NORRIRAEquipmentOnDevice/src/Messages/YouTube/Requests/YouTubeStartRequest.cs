@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NORRIRA.Core.Extensions;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
@@ -26,6 +25,22 @@ namespace NORRIRA.Equipment.OnDevice.Messages.YouTube.Requests
         /// <summary>
         /// Gets the responses associated with this request.
         /// </summary>
+        // It stood nowhere: written from its caller and the fields above, each field written in order after the header.
+        // No developer key is sent, and the player's default view mode (0; guess).
+        public YouTubeStartRequest(ushort contextId, string videoToPlay)
+            : base(contextId, 0x10, PayloadLength(videoToPlay))
+        {
+            var videoBytes = GenericMessage.Utf8StringToNullTerminatedByteArray(videoToPlay);
+            this.videoLength = new ByteField(this);
+            this.videoLength.Value = (byte) videoBytes.Count;
+            this.video = new ByteArrayField(videoBytes.Count, this);
+            this.video.Value = videoBytes.ToArray();
+            this.developerKeyLength = new ByteField(this);
+            this.developerKeyLength.Value = 0;
+            this.playerViewMode = new ByteField(this);
+            this.playerViewMode.Value = 0;
+        }
+
         public override IList<MessageIdentity> ResponseIdentities
         {
             get

@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.OnDevice.Messages.YouTube.Requests
         #region Ctor.
         /// <summary>Initializes a new instance of the <see cref="YouTubeStopRequest" /> class.</summary>
         public YouTubeStopRequest(ushort contextId)
-            : base(contextId, (ushort)IdentityRepository.OperationId.YouTubeStop)
+            : base(contextId, (ushort)NORRIRA.Equipment.OnDevice.Messages.YouTube.Enums.OperationIdYouTube.YouTubeStop)
         {
         }
         #endregion

@@ -10,8 +10,6 @@ using NORRIRA.Domain;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.EMP.TVP.Enums;
 using NORRIRA.Services;
-using NORRIRA.Globalization;
-using NORRIRA.Decoder.SonyEricsson.ProbeInformation.Messages;
 
 namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.EMP.TVP;
 using NORRIRA.Equipment.EMP.TVP.Enums;
-using NORRIRA.Framework;
 
 namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
 {
@@ -11,9 +10,14 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpLayer1ReportsWcdmaProbePrachItem>))]
     public class TvpLayer1ReportsWcdmaProbePrachItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpLayer1ReportsWcdmaProbePrachItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
-        /// Passes the trailing flags false, true like the HS entries, and only a Boolean
-        /// constructor is offered here.
+        /// Passes the trailing flags false, true like the HS entries.
         /// </summary>
         public TvpLayer1ReportsWcdmaProbePrachItem(Boolean enabled)
             : base(enabled, TvpProbeId.WcdmaL1PrachNorrira, false, true)

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.EMP.TVP;
 using NORRIRA.Equipment.EMP.TVP.Enums;
-using NORRIRA.Framework;
 
 namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
 {
@@ -11,6 +10,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpLayer1ReportsWcdmaProbeWbaecMicrophoneInputItem>))]
     public class TvpLayer1ReportsWcdmaProbeWbaecMicrophoneInputItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpLayer1ReportsWcdmaProbeWbaecMicrophoneInputItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// The voice-processing taps pass false, false as trailing flags, unlike the HS entries,
         /// and only this constructor exists.

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.EMP.TVP;
 using NORRIRA.Equipment.EMP.TVP.Enums;
-using NORRIRA.Framework;
 
 namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
 {

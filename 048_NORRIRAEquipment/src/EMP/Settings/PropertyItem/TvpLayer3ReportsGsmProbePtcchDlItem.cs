@@ -3,7 +3,6 @@ using System.ComponentModel;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.EMP.TVP;
 using NORRIRA.Equipment.EMP.TVP.Enums;
-using NORRIRA.Framework;
 
 namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
 {
@@ -11,6 +10,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpLayer3ReportsGsmProbePtcchDlItem>))]
     public class TvpLayer3ReportsGsmProbePtcchDlItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpLayer3ReportsGsmProbePtcchDlItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Unlike the uplink entry, only this Boolean constructor exists, so callers must give the
         /// initial state.

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.EMP.TVP;
 using NORRIRA.Equipment.EMP.TVP.Enums;
-using NORRIRA.Framework;
 
 namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
 {
@@ -11,6 +10,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpLayer3ReportsGsmProbeSchReportItem>))]
     public class TvpLayer3ReportsGsmProbeSchReportItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpLayer3ReportsGsmProbeSchReportItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Only the Boolean constructor is defined, so callers must always state the initial SCH
         /// report state.

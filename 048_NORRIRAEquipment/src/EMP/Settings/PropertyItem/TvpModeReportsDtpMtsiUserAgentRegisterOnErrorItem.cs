@@ -8,6 +8,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [System.ComponentModel.TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpModeReportsDtpMtsiUserAgentRegisterOnErrorItem>))]
     public class TvpModeReportsDtpMtsiUserAgentRegisterOnErrorItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsDtpMtsiUserAgentRegisterOnErrorItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Only the bool constructor is declared, so callers must choose the starting state when
         /// creating this item.

@@ -8,6 +8,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [System.ComponentModel.TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpModeReportsDtpMtsiUserAgentRegisterOnSuccessItem>))]
     public class TvpModeReportsDtpMtsiUserAgentRegisterOnSuccessItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsDtpMtsiUserAgentRegisterOnSuccessItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Only the bool constructor is declared, so creating this item always requires choosing
         /// its starting state.

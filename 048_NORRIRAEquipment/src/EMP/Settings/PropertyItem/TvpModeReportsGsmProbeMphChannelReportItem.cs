@@ -13,6 +13,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpModeReportsGsmProbeMphChannelReportItem>))]
     public class TvpModeReportsGsmProbeMphChannelReportItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsGsmProbeMphChannelReportItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// This is the only constructor, so every caller must state the on/off value. It passes
         /// true as the third base argument.

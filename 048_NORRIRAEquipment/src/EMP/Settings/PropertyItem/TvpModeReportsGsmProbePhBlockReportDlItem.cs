@@ -13,6 +13,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpModeReportsGsmProbePhBlockReportDlItem>))]
     public class TvpModeReportsGsmProbePhBlockReportDlItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsGsmProbePhBlockReportDlItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// This is the only constructor, so every caller must state the on/off value.
         /// </summary>

@@ -13,6 +13,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpModeReportsGsmProbeSndcpBitrateItem>))]
     public class TvpModeReportsGsmProbeSndcpBitrateItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsGsmProbeSndcpBitrateItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// This is the only constructor, so every caller must state the on/off value.
         /// </summary>

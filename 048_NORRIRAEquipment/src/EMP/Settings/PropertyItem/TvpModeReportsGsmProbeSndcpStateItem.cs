@@ -13,6 +13,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpModeReportsGsmProbeSndcpStateItem>))]
     public class TvpModeReportsGsmProbeSndcpStateItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsGsmProbeSndcpStateItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// This is the only constructor, so callers must state the on/off value. It passes true as
         /// the third base argument.

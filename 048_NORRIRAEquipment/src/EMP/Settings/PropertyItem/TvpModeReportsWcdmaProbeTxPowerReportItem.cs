@@ -51,6 +51,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpModeReportsWcdmaProbeRrcMeasurementReportItem>))]
     public class TvpModeReportsWcdmaProbeRrcMeasurementReportItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsWcdmaProbeRrcMeasurementReportItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Only the bool constructor exists here. Unlike its neighbours, this item cannot be
         /// created without stating its initial state, and it has no off-by-default form.

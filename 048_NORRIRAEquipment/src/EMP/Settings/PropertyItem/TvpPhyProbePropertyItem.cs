@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using NORRIRA.Core.Framework;
 using NORRIRA.Configuration;
 
 using NORRIRA.Equipment.EMP.TVP.Enums;
@@ -262,6 +261,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpPhyProbePowerControlItem>))]
     public class TvpPhyProbePowerControlItem : TvpPhyProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpPhyProbePowerControlItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Only the enabled overload is declared, so the compiler provides no parameterless
         /// constructor. Every instance is built with an explicit enabled state.
@@ -275,6 +280,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpPhyProbeTuningTrackingEventsItem>))]
     public class TvpPhyProbeTuningTrackingEventsItem : TvpPhyProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpPhyProbeTuningTrackingEventsItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// As with TvpPhyProbePowerControlItem, no parameterless constructor is declared.
         /// </summary>
@@ -352,6 +363,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpPhyProbeDownlinkDpcchSnapshotItem>))]
     public class TvpPhyProbeDownlinkDpcchSnapshotItem : TvpPhyProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpPhyProbeDownlinkDpcchSnapshotItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Unlike the uplink snapshot item, this class declares only the enabled overload.
         /// </summary>
@@ -366,6 +383,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpPhyProbeUplinkDpcchNORRIRAItem>))]
     public class TvpPhyProbeUplinkDpcchNORRIRAItem : TvpPhyProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpPhyProbeUplinkDpcchNORRIRAItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// No parameterless constructor is declared, so instances always take an explicit enabled
         /// state.
@@ -418,6 +441,12 @@ namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpPhyProbeTpcPerCellNORRIRAItem>))]
     public class TvpPhyProbeTpcPerCellNORRIRAItem : TvpPhyProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpPhyProbeTpcPerCellNORRIRAItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// No parameterless constructor is declared, so instances always take an explicit enabled
         /// state.

@@ -18,7 +18,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Actions
         /// <param name="id">The ID of the probe to apply the settings for</param>
         /// <param name="enabled">Whether or not probe shall be enabled or disabled</param>
         internal TvpActionApplyProbe(TVPChannel channel, ushort id, bool enabled)
-            : this(channel, (Enums.TvpProbeId)id, enabled)
+            : this(channel, (MIVOTO.TVP.Enums.TvpProbeId)id, enabled)
         {
         }
 
@@ -28,10 +28,10 @@ namespace NORRIRA.Equipment.EMP.TVP.Actions
         /// <param name="channel">The channel that this action is to operate on</param>
         /// <param name="id">The ID of the probe to apply the settings for</param>
         /// <param name="enabled">Whether or not probe shall be enabled or disabled</param>
-        internal TvpActionApplyProbe(TVPChannel channel, Enums.TvpProbeId id, bool enabled)
+        internal TvpActionApplyProbe(TVPChannel channel, MIVOTO.TVP.Enums.TvpProbeId id, bool enabled)
             : base(channel)
         {
-            Enums.TvpProbeMode probeMode = enabled ? Enums.TvpProbeMode.UnConditionalEnable : Enums.TvpProbeMode.Disable;
+            NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeMode probeMode = enabled ? NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeMode.UnConditionalEnable : NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeMode.Disable;
             this.req = new TvpCommandSetProbeModeReq(id, probeMode);
         }
 
@@ -43,7 +43,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Actions
         {
             if (ack != null && ack.SeqNo == this.req.SeqNo)
             {
-                if (ack.CommandAckId == Enums.TvpCommandAckId.SetProbeMode)
+                if (ack.CommandAckId == NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpCommandAckId.SetProbeMode)
                 {
                     HandleSetProbeModeAck(ack as TvpCommandSetProbeModeAck);
                 }
@@ -82,7 +82,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Actions
 
             if (ack != null && ack.ProbeId == this.req.ProbeId)
             {
-                if (ack.Result == Enums.TvpCommandAckResult.OK)
+                if (ack.Result == TvpCommandAckResult.OK)
                 {
                     Tracer.Write(TraceCategory.Action, TraceEventType.Verbose, "TVP set probe mode Acked" + ack.ProbeId);
                     OnActionHasExecuted(ActionState.Ok, ack);

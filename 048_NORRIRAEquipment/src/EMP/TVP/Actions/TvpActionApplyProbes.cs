@@ -66,6 +66,12 @@ namespace NORRIRA.Equipment.EMP.TVP.Actions
       }
     }
 
+    // Written: the probes of the channel's own settings (guess: what the callers that name no settings mean).
+    internal TvpActionApplyProbes( TVPChannel channel, bool isEnablingDspProbesOnly, bool isEnablingStatusProbesOnly )
+      : this( channel, isEnablingDspProbesOnly, isEnablingStatusProbesOnly, channel.MivotoSettings )
+    {
+    }
+
     internal TvpActionApplyProbes( TVPChannel channel, bool isEnablingDspProbesOnly, bool isEnablingStatusProbesOnly, PersistentSettingsBase probesFromThisSetting )
       : base( channel )
     {
@@ -80,14 +86,14 @@ namespace NORRIRA.Equipment.EMP.TVP.Actions
       {
         if ( m_isActivating )
         {
-          if ( TVPChannel.EmpSettings.EmpPlatformVersion == EmpPlatformVersion.A2 )
+          if ( TVPChannel.MivotoSettings.EmpPlatformVersion == EmpPlatformVersion.A2 )
           {
-            m_probePropertyList.Add( new TvpProbePropertyItem( true, TVP.Enums.TvpProbeId.WcdmaWasPhyStartedIndication ) );
+            m_probePropertyList.Add( new TvpProbePropertyItem( true, NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeId.WcdmaWasPhyStartedIndication ) );
           }
-          else if ( TVPChannel.EmpSettings.EmpPlatformVersion == EmpPlatformVersion.A1 )
+          else if ( TVPChannel.MivotoSettings.EmpPlatformVersion == EmpPlatformVersion.A1 )
           {
-            m_probePropertyList.Add( new TvpProbePropertyItem( true, TVP.Enums.TvpProbeId.WcdmaWasPhyStartedIndicationOld ) );
-            m_probePropertyList.Add( new TvpProbePropertyItem( true, TVP.Enums.TvpProbeId.WcdmaWasPhyStartedIndication ) );
+            m_probePropertyList.Add( new TvpProbePropertyItem( true, NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeId.WcdmaWasPhyStartedIndicationOld ) );
+            m_probePropertyList.Add( new TvpProbePropertyItem( true, NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeId.WcdmaWasPhyStartedIndication ) );
           }
         }
 
@@ -170,7 +176,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Actions
         ProbeInfo probeInfo = m_probeIdSeqNo[ ack.ProbeId ];
         if ( probeInfo.SeqNo == ack.SeqNo )
         {
-          if ( ack.Result == TVP.Enums.TvpCommandSetProbeModeResult.Ok )
+          if ( ack.Result == TvpCommandSetProbeModeResult.Ok )
           {
             Tracer.Write( TraceCategory.Equipment, TraceEventType.Verbose, "TVP ProbeId {0} was set successfully on {1}", ack.ProbeId, TVPChannel.PortName );
           }

@@ -64,11 +64,11 @@ namespace NORRIRA.Equipment.EMP.TVP.Actions
         {
             if (ack != null)
             {
-                if (ack.CommandAckId == Enums.TvpCommandAckId.GetTestCodeVersion)
+                if (ack.CommandAckId == NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpCommandAckId.GetTestCodeVersion)
                 {
                     if ((ack as TvpCommandGetTestCodeVersionAck) != null)
                     {
-                        if ((ack as TvpCommandGetTestCodeVersionAck).Result == Enums.TvpCommandAckResult.OK)
+                        if ((ack as TvpCommandGetTestCodeVersionAck).Result == TvpCommandAckResult.OK)
                         {
                             //We have a ack for the requested list index.
                             //Increase to request the next list index

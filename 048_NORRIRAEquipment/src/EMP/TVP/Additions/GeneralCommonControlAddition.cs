@@ -14,11 +14,14 @@ using NORRIRA.Equipment.EMP.Settings;
 using NORRIRA.Equipment.EMP.TVP;
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
 using NORRIRA.Equipment.EMP.TVP.Enums;
-using NORRIRA.Equipment.EMP.TVP.Interface;
 using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.EMP.TVP.Additions
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// Send user defined Common control addition
     /// </summary>
@@ -27,6 +30,12 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions
     [CategoryGridCategory("GeneralCommonControlAdditionName", typeof(Resources))]
     public class GeneralCommonControlAddition : TvpPersistentAdditionBase<GeneralCommonControlSettings>, ICommonControl
     {
+        // Written from its caller (the product adds it to the TVP channel); guess: with settings of its own.
+        internal GeneralCommonControlAddition(TVPChannel channel, NORRIRA.Core.Synchronization.Synchronizer synchronizer)
+            : base(channel, synchronizer, new GeneralCommonControlSettings())
+        {
+        }
+
         #region Fields (2)
 
         private const string ControlAssembly = "NORRIRA.Windows.Presentation.EMP";

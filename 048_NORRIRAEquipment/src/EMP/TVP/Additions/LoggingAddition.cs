@@ -3,7 +3,6 @@ using System;
 using System.Threading;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
-using NORRIRA.Core.Diagnostics.PerformanceCounters;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Addition;
@@ -16,6 +15,8 @@ using NORRIRA.Equipment.EMP.TVP.CommonControl;
 
 namespace NORRIRA.Equipment.EMP.TVP.Additions
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// Logging start and stop addition for NORRIRA EMP-TVP drived phones.
     /// </summary>
@@ -44,7 +45,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions
                 return retVal;
             }
 
-            var readUnitPartial = new BsysGdfsReadUnitPartial(Enums.OperationType.Get);
+            var readUnitPartial = new BsysGdfsReadUnitPartial(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType.Get);
             readUnitPartial.AddReadUSBSpeedRequestIE(TvpChannel.AttachedProduct);
             SendCommonControlToUe(readUnitPartial);
 

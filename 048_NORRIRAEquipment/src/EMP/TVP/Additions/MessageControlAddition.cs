@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Security.Permissions;
+using NORRIRA.Configuration;
 using NORRIRA.Core;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Equipment.EMP;
@@ -14,6 +15,10 @@ using NORRIRA.Equipment.EMP.TVP.Enums;
 
 namespace NORRIRA.Equipment.EMP.TVP.Additions
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// Treat message addition, as defined by UAS 
     /// </summary>

@@ -6,7 +6,6 @@ using NORRIRA.Configuration;
 using NORRIRA.Core.Trace;
 
 using NORRIRA.Domain.Addition;
-using NORRIRA.Domain.Common;
 
 using NORRIRA.Equipment.EMP.TVP.Actions;
 using NORRIRA.Equipment.EMP.TVP.Enums;
@@ -20,6 +19,12 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions
     public class ProbeControlAddition : TvpPersistentAdditionBase<ProbeControlSettings>,
                                         IUserControlAddition
     {
+        // Written from its caller (the product adds it to the TVP channel); guess: with settings of its own.
+        internal ProbeControlAddition(TVPChannel channel, NORRIRA.Core.Synchronization.Synchronizer synchronizer)
+            : base(channel, synchronizer, new ProbeControlSettings())
+        {
+        }
+
         private const string ControlAssembly = "NORRIRA.Windows.Presentation.EMP";
         private const string ControlTypeName = ControlAssembly + ".ProbeControl";
 

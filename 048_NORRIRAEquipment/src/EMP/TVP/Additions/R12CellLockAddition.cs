@@ -8,7 +8,6 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions {
     using NORRIRA.Domain.Addition;
     using NORRIRA.Equipment.EMP.TVP.CommonControl;
     using NORRIRA.Equipment.EMP.TVP.Enums;
-    using NORRIRA.Equipment.EMP.TVP.Utility;
 
     public class R12CellLockAddition : TvpAdditionBase, ICellLock {
         private List<Technology> technolgies;

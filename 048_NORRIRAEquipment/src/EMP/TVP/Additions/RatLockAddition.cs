@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using NORRIRA.Domain.Addition;
-using NORRIRA.Domain.Common;
 
 using NORRIRA.Business;
 
@@ -11,7 +10,6 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
-using NORRIRA.Equipment.EMP.TVP.Utility;
 
 namespace NORRIRA.Equipment.EMP.TVP.Additions
 {
@@ -46,7 +44,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions
 
                      if (TvpChannel.IsOkToSendData)
                      {
-                         var response = TvpChannel.GetCommonControlFromUE(new CasSystemCapability(Enums.OperationType.Get));
+                         var response = TvpChannel.GetCommonControlFromUE(new CasSystemCapability(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType.Get));
                          if (response != null)
                          {
                              capabilities = new CasSystemCapability(response);
@@ -89,14 +87,14 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions
                
                 if (TvpChannel.IsOkToSendData)
                 {
-                    var response = TvpChannel.GetCommonControlFromUE(new CasSystemCapability(Enums.OperationType.Get));
+                    var response = TvpChannel.GetCommonControlFromUE(new CasSystemCapability(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType.Get));
                     if (response != null)
                     {
                         capabilities = new CasSystemCapability(response);
                     }
                 }
 
-                if (capabilities != null && capabilities.Default != Enums.DefaultSetting.AllDefault)
+                if (capabilities != null && capabilities.Default != NORRIRA.Equipment.MIVOTO.TVP.Enums.DefaultSetting.AllDefault)
                 {
                     if (capabilities.Current == CommonControl.Enums.CasSystemCapabilities.Gsm)
                     {
@@ -126,7 +124,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions
                 return false;
             }
             
-            var capabilities = new CasSystemCapability(Enums.OperationType.Set);
+            var capabilities = new CasSystemCapability(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType.Set);
 
             if (technology != null)
             {
@@ -134,7 +132,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions
             }
             else
             {
-                capabilities.AddDefaultIE(Enums.DefaultSetting.AllDefault);
+                capabilities.AddDefaultIE(NORRIRA.Equipment.MIVOTO.TVP.Enums.DefaultSetting.AllDefault);
             }
 
             bool result = SendCommonControlToUe(capabilities);

@@ -8,7 +8,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
-using NORRIRA.Core.Addition;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.EMP;
@@ -17,6 +16,8 @@ using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.EMP.TVP.Additions
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// This class implements the base functionality for an addition that has a persistent
     /// settings designed with the settings designer.

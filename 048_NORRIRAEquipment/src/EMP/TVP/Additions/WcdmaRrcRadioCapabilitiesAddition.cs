@@ -1,9 +1,7 @@
 using System;
-using NORRIRA.Core.Logging;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Domain.Addition;
-using NORRIRA.Domain.Logging;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.EMP.TVP.CommonControl;
 using NORRIRA.Equipment.EMP.TVP.CommonControl.Enums;
@@ -14,6 +12,12 @@ namespace NORRIRA.Equipment.EMP.TVP.Additions
     [Serializable]
     public class WcdmaRrcRadioCapabilitiesAddition : TvpAdditionBase, IWcdmaRrcRadioCapability
     {
+        // Written: made for the TVP channel, as the other TVP additions are.
+        internal WcdmaRrcRadioCapabilitiesAddition(TVPChannel channel, Synchronizer synchronizer)
+            : base(channel, synchronizer)
+        {
+        }
+
         #region IWcdmaRrcRadioCapability Members
 
         public HspaCapabilityType HardwareHspaCapability

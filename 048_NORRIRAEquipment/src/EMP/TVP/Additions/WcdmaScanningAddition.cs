@@ -7,7 +7,6 @@ using NORRIRA.Equipment.EMP.TVP.CommonControl.Enums;
 using NORRIRA.Equipment.EMP.TVP.Enums;
 using NORRIRA.Equipment.EMP.TVP.Services;
 using NORRIRA.Core.Trace;
-using NORRIRA.Equipment.EMP.TVP.Scan;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Business;

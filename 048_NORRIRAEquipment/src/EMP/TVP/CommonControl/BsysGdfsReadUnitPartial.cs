@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [Serializable, CLSCompliant(false)]
     public class BsysGdfsReadUnitPartial : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public BsysGdfsReadUnitPartial(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.BsysFunctionId.GdfsReadUnitPartial))
+        {
+        }
+
          public BsysGdfsReadUnitPartial(CommonControl cc)
             : base(cc)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Equipment.EMP.TVP.CasCodec;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.EMP.TVP.CommonControl.Enums;
 namespace NORRIRA.Equipment.EMP.TVP.CommonControl
@@ -12,6 +11,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
 	[CLSCompliant(false)]
 	public class CasAudioInject: CommonInformationElements
 	{
+	    // Written: a request of this control's function (its callers build it from the operation alone).
+	    public CasAudioInject(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+	        : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.CASFunctionId.AudioInjectControl))
+	    {
+	    }
+
 		#region members
 		private const int StringLength = 64;
 		private string m_filePath8K;

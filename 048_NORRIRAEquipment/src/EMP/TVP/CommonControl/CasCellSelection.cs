@@ -17,6 +17,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [System.CLSCompliant(false)]
     public class CasCellSelection : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public CasCellSelection(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.CASFunctionId.CellSelectionControl))
+        {
+        }
+
         /// <summary>
         /// BSIC value used when a GSM cell has no code.
         /// </summary>

@@ -13,6 +13,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [CLSCompliant(false)]
     public class CasPlmn : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public CasPlmn(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.CASFunctionId.PlmnControl))
+        {
+        }
+
         #region Constructors
 
         public CasPlmn(CommonControl cc) : base(cc)

@@ -7,6 +7,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [CLSCompliant(false)]
     public class CasSystemCapability : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public CasSystemCapability(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.CASFunctionId.SystemCapabilityControl))
+        {
+        }
+
         #region Constructors
 
         public CasSystemCapability(CommonControl cc)

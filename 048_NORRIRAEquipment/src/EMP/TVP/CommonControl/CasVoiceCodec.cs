@@ -11,6 +11,18 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [CLSCompliant(false)]
     public class CasVoiceCodec : CommonInformationElements
     {
+        // Written: the control as read or composed elsewhere.
+        public CasVoiceCodec(NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc)
+            : base(cc)
+        {
+        }
+
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public CasVoiceCodec(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.CASFunctionId.VoiceCodecControl))
+        {
+        }
+
         #region Properties
 
         public GsmVoiceCodecs CurrentGsm

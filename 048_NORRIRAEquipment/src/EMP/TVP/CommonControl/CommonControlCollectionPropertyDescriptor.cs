@@ -81,7 +81,7 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
                 displayNameBuilder.Append(GetLocalizedString(classNameBuilder.ToString()));
 
                
-                if (!commonControlSetting.DefaultOrModified)
+                if (commonControlSetting.DefaultOrModified != DefaultSetting.AllDefault)
                 {
                     displayNameBuilder.Append(" (*)");
                 }

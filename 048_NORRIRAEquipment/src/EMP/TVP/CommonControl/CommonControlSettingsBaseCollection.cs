@@ -7,7 +7,6 @@ using System.ComponentModel;
 
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.EMP.TVP.Enums;
-using NORRIRA.Equipment.EMP.TVP.CommonControl.IE;
 using NORRIRA.Equipment.EMP.Properties;
 
 #endregion

@@ -8,6 +8,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [CLSCompliant(false)]
     public class GsmAdjacentScan : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public GsmAdjacentScan(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId.AdjacentScanControl))
+        {
+        }
+
         #region Constructors
 
         public GsmAdjacentScan(CommonControl cc) : base(cc)

@@ -11,6 +11,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [System.CLSCompliant(false)]
     public class WcdmaBlerTarget : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public WcdmaBlerTarget(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.WASFunctionId.BlerTargetControl))
+        {
+        }
+
         #region Constants
         /// <summary>
         /// Represents the an invalid BLER target value.

@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [System.CLSCompliant(false)]
     public class WcdmaCellBar : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public WcdmaCellBar(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.WASFunctionId.CellBarControl))
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="WcdmaCellBar"/> class.
         /// </summary>

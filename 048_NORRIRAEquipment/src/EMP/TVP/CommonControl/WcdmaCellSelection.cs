@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Security.Permissions;
 using NORRIRA.Business;
-using NORRIRA.CoreClasses;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Equipment.EMP.TVP.CommonControl.Enums;
@@ -19,6 +18,12 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl
     [System.CLSCompliant(false)]
     public class WcdmaCellSelection : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public WcdmaCellSelection(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.WASFunctionId.CellSelectionControl))
+        {
+        }
+
         #region ctor
 
         /// <summary>

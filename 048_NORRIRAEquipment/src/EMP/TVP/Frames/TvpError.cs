@@ -6,6 +6,8 @@ using NORRIRA.Equipment.EMP.TVP.Enums;
 
 namespace NORRIRA.Equipment.EMP.TVP.Frames
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Error message from TVP client or server.
     /// </summary>
@@ -13,6 +15,22 @@ namespace NORRIRA.Equipment.EMP.TVP.Frames
     [Serializable]
     public class TvpError : TvpIoProtocol
     {
+        // Written from its caller (the channel makes an error frame of the text of a frame it could not read): the text's
+        // ASCII bytes, sent by this host.
+        public TvpError(string errorData) : this(Encoding.ASCII.GetBytes(errorData ?? string.Empty))
+        {
+        }
+
+        private TvpError(byte[] errorData) : base(TvpIoProtocolDataId.TvpError, 3 + errorData.Length)
+        {
+            m_dataByteSize = new UShortField(this);
+            m_sendingNode = new ByteField(this);
+            DataByteSize = (ushort)errorData.Length;
+            m_data = new ByteArrayField(errorData.Length, this);
+            SendingNode = TvpNodeId.Host;
+            m_data.Value = errorData;
+        }
+
         private UShortField m_dataByteSize;
         private ByteField m_sendingNode;
         private ByteArrayField m_data;

@@ -1,13 +1,14 @@
 using System;
 using System.Text;
 using NORRIRA.Core;
-using NORRIRA.Core.ErrorHandling;
 using NORRIRA.DataModel;
 using System.Collections.ObjectModel;
 using NORRIRA.Equipment.EMP.TVP.Enums;
 
 namespace NORRIRA.Equipment.EMP.TVP.Frames
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Represents TVP Probe indication.
     /// It decode the probe protocol

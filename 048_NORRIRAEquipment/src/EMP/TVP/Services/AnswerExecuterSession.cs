@@ -42,7 +42,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
             if (((TaskSynchronizer)this.Synchronizer).InvokeRequired)
             {
                 // Invoke on TASKSYNCHRONIZER.
-                this.Synchronizer.BeginDelayedInvoke(ref this.workItem, new Action<SessionContext<AnswerSettingsParameters>>(this.Answer), new object[] { sessionContext });
+                this.Synchronizer.BeginDelayedInvoke(out this.workItem, new Action<SessionContext<AnswerSettingsParameters>>(this.Answer), new object[] { sessionContext });
 
                 bool outcome = (bool)this.Synchronizer.EndInvoke(this.workItem);
                 this.workItem = null;

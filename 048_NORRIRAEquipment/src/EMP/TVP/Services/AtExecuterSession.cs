@@ -74,7 +74,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
             // completes the work item with true (Done or Cancelled) or false.
             if (this.Synchronizer.InvokeRequired)
             {
-                this.Synchronizer.BeginDelayedInvoke(ref this.workItem, new Action<SessionContext<ATSettings>>(this.AT), sessionContext);
+                this.Synchronizer.BeginDelayedInvoke(out this.workItem, new Action<SessionContext<ATSettings>>(this.AT), sessionContext);
 
                 bool result = (bool)this.Synchronizer.EndInvoke(this.workItem);
 
@@ -138,7 +138,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
 
                 // The response arrives outside the synchronizer thread, so completion is posted to
                 // it.
-                atHandler.SendCommand(command, delegate(Equipment.AT.ATResponse result)
+                atHandler.SendCommand(command, delegate(NORRIRA.Equipment.AT.ATResponse result)
                 { 
                     if (result.Executed)
                     {

@@ -7,22 +7,24 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
     using NORRIRA.Services.SettingsModel;
     using NORRIRA.Domain.License;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Equipment.EMP.CommandSet;
     using NORRIRA.Notification;
 	using NORRIRA.Equipment.Framework.InternalReports;
-    using NORRIRA.Equipment.Framework.CommandSets.Core;
     using NORRIRA.Core.Synchronization;
-    using NORRIRA.Equipment.Framework.Services;
     using NORRIRA.ServiceModel;
     using NORRIRA.Domain;
     using NORRIRA.Configuration;
     using NORRIRA.Core.Timers;
-    using NORRIRA.Services.Pesq;
     using NORRIRA.Business;
     using System.ComponentModel;
 
     public class DialExecuter : TvpServiceExecuterBase<DialSettingsParameters, SessionResult>, IDialExecuter
     {
+        // Written from its caller (the product makes it for the TVP channel): the dial service.
+        internal DialExecuter(Identity instanceIdentity, TVPChannel channel, Synchronizer synchronizer)
+            : base(instanceIdentity, channel, synchronizer, ServiceIdentity.Dial)
+        {
+        }
+
         /// <summary>
         /// Количество набраных вызовов
         /// </summary>

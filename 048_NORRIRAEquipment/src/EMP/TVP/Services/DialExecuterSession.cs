@@ -103,7 +103,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
         {
             if (this.Synchronizer.InvokeRequired)
             {                
-                this.Synchronizer.BeginDelayedInvoke(ref this.workItem, new Action<SessionContext<SettingsModel.DialSettingsParameters>>(this.Dial), sessionContext);
+                this.Synchronizer.BeginDelayedInvoke(out this.workItem, new Action<SessionContext<SettingsModel.DialSettingsParameters>>(this.Dial), sessionContext);
 
                 bool result = (bool)this.Synchronizer.EndInvoke(this.workItem);
 
@@ -149,7 +149,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
                 // completes the session instead.
                 try
                 {
-                    atHandler.Dial(phoneNumber, delegate(Equipment.AT.ATResponse result)
+                    atHandler.Dial(phoneNumber, delegate(NORRIRA.Equipment.AT.ATResponse result)
                     {
                         // A successful response does not finish the session; completion waits for
                         // OnStateChanged to see InCall or Busy.

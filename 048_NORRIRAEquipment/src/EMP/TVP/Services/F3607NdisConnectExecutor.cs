@@ -14,6 +14,9 @@ using System.Threading;
 
 namespace NORRIRA.Equipment.EMP.TVP.Services
 {
+    using EmpResources = NORRIRA.Equipment.EMP.Properties.Resources;
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     public class F3607NdisConnectExecutor : EthernetNetworkConnectExecuter
     {
         public F3607NdisConnectExecutor(Identity instanceIdentity, DataServiceMediator mediator, EmpAtSupervisor atSupervisor, string deviceName)
@@ -43,7 +46,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
             // Proceed with connection.
             //
             bool connected = false;
-            if (!AtSupervisor.UseAtHandler<EmpAtHandler>(TimeSpan.FromSeconds(3), (atHandler) =>
+            if (!AtSupervisor.UseAtHandler(TimeSpan.FromSeconds(3), (atHandler) =>
             {
                 if (atHandler == null)
                 {
@@ -137,7 +140,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
         protected override DisconnectResult NdisDisconnect(SessionContext<NetworkDisconnectSettings> sessionContext)
         {
             DisconnectResult disconnectResult = new DisconnectResult();
-            if (!AtSupervisor.UseAtHandler<EmpAtHandler>(TimeSpan.FromSeconds(3), (atHandler) =>
+            if (!AtSupervisor.UseAtHandler(TimeSpan.FromSeconds(3), (atHandler) =>
                 {
                     if (atHandler == null)
                     {

@@ -4,10 +4,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
     using NORRIRA.Services.SettingsModel;
     using NORRIRA.Domain.License;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Equipment.EMP.CommandSet;
-    using NORRIRA.Equipment.Framework.Log;
     using NORRIRA.ServiceModel;
-    using NORRIRA.Equipment.Framework.Services;
     using NORRIRA.Core.Synchronization;
     using NORRIRA.Configuration;
     using NORRIRA.Core.Timers;
@@ -16,7 +13,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
     public class HangUpExecuter : TvpServiceExecuterBase<HangUpSettingsParameters, SessionResult>, IHangUpExecuter
     {
         internal HangUpExecuter(Identity instanceIdentity, TVPChannel channel, Synchronizer synchronizer)
-            : base(instanceIdentity, channel, synchronizer, IdentityRepository.Services.EmpHangUp.id)
+            : base(instanceIdentity, channel, synchronizer, ServiceIdentity.HangUp)
         { 
         }
 

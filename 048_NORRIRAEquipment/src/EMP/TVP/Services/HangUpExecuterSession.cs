@@ -58,7 +58,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
         {
             if (Synchronizer.InvokeRequired) // We are not in the TVP thread 
             {
-                Synchronizer.BeginDelayedInvoke(ref workItem,
+                Synchronizer.BeginDelayedInvoke(out workItem,
                                                 new Action<SessionContext<HangUpSettingsParameters>>(HangUp),
                                                 sessionContext);
                 bool isComplete = (bool)Synchronizer.EndInvoke(workItem); // Wait for the execution to complete.
@@ -66,7 +66,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
                 sessionContext.ThrowIfCancelledOrFailed();
                 if (!isComplete)
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(HangUpErrorCause.UnableToHangUp, HangUpErrorCause.UnableToHangUp.StringValue()));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.HangUpFailed, ErrorCauseIdentity.HangUpFailed.StringValue()));
                 }
             }
             else
@@ -81,7 +81,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
         private void OnHangUp()
         {
             // Ensure we never stay here if calls goes wrong #18790
-            if (!TvpChannel.AtSupervisor.UseAtHandlerAsync<EmpAtHandler>(
+            if (!TvpChannel.AtSupervisor.UseAtHandlerAsync(
                 TimeSpan.FromSeconds(10),
                   (atHandler) =>
                   {

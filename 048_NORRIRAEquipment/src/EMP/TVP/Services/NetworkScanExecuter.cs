@@ -8,16 +8,10 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
     using System.Threading;
     using NORRIRA.Core.Timers;
     using NORRIRA.Core.Synchronization;
-    using NORRIRA.DataModel.Equipment;
-	using NORRIRA.DataModel.Measurements.Radio;
-    using NORRIRA.Equipment.Framework.Services.Query.RfQuery;
-    using NORRIRA.Equipment.Framework.Services.Scanners;
     using NORRIRA.ServiceModel;
     using NORRIRA.Domain;
-    using EmpNetworkScanSettings = NORRIRA.Equipment.EMP.Settings.NetworkScanSettings;
-    using NORRIRA.Equipment.AT.CommandSetQuery.ConnectedMode.Atoms;
+    using EmpNetworkScanSettings = NORRIRA.Equipment.MIVOTO.Settings.NetworkScanSettings;
     using NORRIRA.Configuration;
-    using NORRIRA.Services.Pesq;
     using NORRIRA.Business;
 
 
@@ -35,7 +29,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
         /// Инициализирует экземпляр <see cref="NetworkScanExecuter"/> класса.
         /// </summary>
         internal NetworkScanExecuter(Identity instanceIdentity, TVPChannel channel, Synchronizer synchronizer, TechnologyCollection technologies)
-            : base(instanceIdentity, channel, synchronizer, IdentityRepository.Services.TmmNetworkScan.id, technologies)
+            : base(instanceIdentity, channel, synchronizer, ServiceIdentity.NetworkScan, technologies)
         {
             this.tpvScanSession = null;
         }

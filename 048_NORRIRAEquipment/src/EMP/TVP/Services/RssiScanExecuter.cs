@@ -3,7 +3,6 @@ using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.AT.Common.Extend;
 using NORRIRA.Equipment.EMP.Properties;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
@@ -13,6 +12,10 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.EMP.TVP.Services
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
+    // The part's own settings of this name (MIVOTO.Settings) are joined in for every file; here the service's settings are meant.
+    using RssiScanSettings = NORRIRA.Services.Settings.RssiScanSettings;
     /// <summary>
     /// Service TVP implementation.
     /// </summary>
@@ -20,7 +23,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
     {
         public virtual RssiScanSettings CreateSettings()
         {
-            return new NORRIRA.Equipment.EMP.Settings.RssiScanSettings();
+            return new NORRIRA.Equipment.MIVOTO.Settings.RssiScanSettings();
         }
         public TechnologyCollection Technologies { get; private set; }
         public int MaxNumberOfSelectedChannels { get { return int.MaxValue; } }
@@ -36,7 +39,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
             get { return null; } // Settings not stored
         }
         internal RssiScanExecuter(Identity instanceIdentity, TVPChannel channel, Synchronizer synchronizer, TechnologyCollection technologies)
-            : base(instanceIdentity, channel, synchronizer, (ServiceIdentity)ServiceType.RssiProfiling)
+            : base(instanceIdentity, channel, synchronizer, ServiceIdentity.RssiScan)
         {
             if (technologies == null)
                 throw new ArgumentNullException(Resources.QualityMeasurementServiceNoTechnologyInformationSpecified);

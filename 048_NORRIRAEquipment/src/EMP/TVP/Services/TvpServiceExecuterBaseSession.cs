@@ -57,7 +57,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
 
                 if (this.TvpChannel != null)
                 {
-                    retVal = this.TvpChannel.EmpSettings.EmpPlatformVersion;
+                    retVal = this.TvpChannel.MivotoSettings.EmpPlatformVersion;
                 }
 
                 return retVal;

@@ -11,7 +11,6 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.QualityMeasurement;
-using NORRIRA.Decoder.Messages.SonyEricsson;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Equipment.EMP.Products;
 using NORRIRA.Equipment.EMP.Settings.PropertyItem;
@@ -31,6 +30,9 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.EMP.TVP.Services
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
+    using TvpSpdOutput = NORRIRA.Decoder.Messages.BraneNia.TvpSpdOutput;
   internal class TvpVoiceQualityExecuterSession : TvpServiceExecuterBaseSession<VoiceQualitySettings, VoiceQualitySessionResult>
   {
     private static readonly HashSet<SyncStatus> SyncFound;
@@ -168,7 +170,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
       {
         MessageIdentity.TV_SonyEricsson_SPDOutput
       }, new Action<Message>(this.OnAudioMessage));
-      if (!CallGeneratorDtmf.CreateString(sessionContext.Settings, scheduler, this.phoneNumber, this.currentCallDirection, ref str, ref this.logIndex))
+      if (!CallGeneratorDtmf.CreateString(sessionContext.Settings, scheduler, this.phoneNumber, this.currentCallDirection, out str, out this.logIndex))
         throw new ServiceExecutionException(new ErrorCause(ErrorCauseIdentity.TvpGeneral, "Call setup fail. Failed to create the DTMF string."));
       if (str != null)
       {
@@ -188,7 +190,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
       if (scheduler != null)
         scheduler.SetSynchTime = UtcTime.Now;
       this.audioHandler.Start();
-      NORRIRA.Equipment.EMP.Settings.PropertyItem.TvpProbePropertyItem probePropertyItem = new NORRIRA.Equipment.EMP.Settings.PropertyItem.TvpProbePropertyItem(true, TvpProbeId.PcmAudioProbe);
+      NORRIRA.Equipment.MIVOTO.Settings.PropertyItem.TvpProbePropertyItem probePropertyItem = new NORRIRA.Equipment.MIVOTO.Settings.PropertyItem.TvpProbePropertyItem(true, TvpProbeId.PcmAudioProbe);
       this.TvpChannel.ApplyProbe(probePropertyItem);
       TimeSpan timeout = sessionContext.Settings.Duration - this.postguard;
       Tracer.Write(TraceCategory.InputEquipmentApplicationMessages, TraceEventType.Verbose, "CasAudioInject (for timesetting) sent, waiting {0} milliseconds...", (object) timeout);
@@ -240,7 +242,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
     {
       Tracer.Write(TraceCategory.InputEquipmentApplicationMessages, TraceEventType.Verbose, "OnStopped() was called. Normal termination: {0}", (object) normalTermination);
       this.TvpChannel.EquipmentMonitor.Unsubscribe(new Action<Message>(this.OnAudioMessage));
-      NORRIRA.Equipment.EMP.Settings.PropertyItem.TvpProbePropertyItem property = new NORRIRA.Equipment.EMP.Settings.PropertyItem.TvpProbePropertyItem(false, TvpProbeId.PcmAudioProbe);
+      NORRIRA.Equipment.MIVOTO.Settings.PropertyItem.TvpProbePropertyItem property = new NORRIRA.Equipment.MIVOTO.Settings.PropertyItem.TvpProbePropertyItem(false, TvpProbeId.PcmAudioProbe);
       this.TvpChannel.ApplyProbe(property);
       this.TvpChannel.EquipmentMonitor.CcStateChanged -= new EventHandler(this.OnCcStateChanged);
       this.TvpChannel.EquipmentMonitor.Unsubscribe(new Action<Message>(this.OnPeriodicSyncStatus));
@@ -278,7 +280,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
       this.SendCommonControlToUe((CommonControl) casAudioInject, false);
     }
 
-    private static int DeduceSamplerate(NORRIRA.Decoder.Messages.SonyEricsson.IeVoiceData data)
+    private static int DeduceSamplerate(NORRIRA.Decoder.Messages.BraneNia.IeVoiceData data)
     {
       if (data.data.Count != 160)
         return 16000;

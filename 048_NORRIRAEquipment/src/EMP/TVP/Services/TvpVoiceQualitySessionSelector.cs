@@ -2,7 +2,6 @@ using System;
 using NORRIRA.Business;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.AT.QualityMeasurement.Extend;
 using NORRIRA.Equipment.EMP.Properties;
 using NORRIRA.Equipment.QualityMeasurement;
 using NORRIRA.IdentityRepository;
@@ -12,16 +11,28 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.EMP.TVP.Services
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     [Serializable]
     class TvpVoiceQualitySessionSelector : SessionSelector<VoiceQualitySettings, VoiceQualitySessionResult>
     {
+        // Written from its caller (the product registers it for its TVP channel), as the PESQ session selector names the voice
+        // quality service of its provider instance.
+        internal TvpVoiceQualitySessionSelector(TVPChannel channel, NORRIRA.Core.Synchronization.Synchronizer synchronizer, NORRIRA.Equipment.MIVOTO.Products.ProductBase product)
+            : base(channel.Identity, ServiceIdentity.VoiceQuality, ChannelCategory.AllocationNeeded)
+        {
+            _channel = channel;
+            _synchronizer = synchronizer;
+            this.product = product;
+        }
+
         TVPChannel Channel
         {
             get { return _channel; }
             set { _channel = value; }
         }
         [NonSerialized]
-        private NORRIRA.Equipment.EMP.Products.ProductBase product;
+        private NORRIRA.Equipment.MIVOTO.Products.ProductBase product;
         [NonSerialized]
         TVPChannel _channel;
 
@@ -35,7 +46,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
         protected override Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults OnCanStart(VoiceQualitySettings settings)
         {
             Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults results = new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults();
-            TracerWithContext tc = new TracerWithContext(TraceCategory.TraceUser2, Channel.Label.Content);
+            TracerWithContext tc = new TracerWithContext(TraceCategory.TraceUser2, () => Channel.Label.Content);
 
             if (settings.CallType == VoiceQualityCallType.MobileOriginated)
             {

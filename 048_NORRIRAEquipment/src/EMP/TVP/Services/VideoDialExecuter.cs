@@ -9,6 +9,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.EMP.TVP.Services
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// Service TVP implementation.
     /// </summary>
@@ -24,7 +26,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
             }
         }
         internal VideoDialExecuter(Identity instanceIdentity, TVPChannel channel, NORRIRA.Core.Synchronization.Synchronizer synchronizer, IProduct product)
-            : base(instanceIdentity, channel, synchronizer, (ServiceIdentity)ServiceType.VideoDial)
+            : base(instanceIdentity, channel, synchronizer, ServiceIdentity.VideoDial)
         {
             if (product == null)
                 throw new ArgumentNullException(Resources.ArgumentNotSpecified);

@@ -51,7 +51,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
         {
             if (Synchronizer.InvokeRequired)
             {
-                Synchronizer.BeginDelayedInvoke(ref workItem, (Action<SessionContext<VideoDialSettings>>)Dial, sessionContext);
+                Synchronizer.BeginDelayedInvoke(out workItem, (Action<SessionContext<VideoDialSettings>>)Dial, sessionContext);
                 bool getData = (bool)Synchronizer.EndInvoke(workItem);
                 workItem = null;
                 sessionContext.ThrowIfCancelledOrFailed();

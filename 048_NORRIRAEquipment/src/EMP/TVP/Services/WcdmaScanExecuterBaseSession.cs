@@ -40,8 +40,8 @@ namespace NORRIRA.Equipment.EMP.TVP.Services
             Tracer.Write(TraceCategory.EMP, TraceEventType.Verbose, "Sending CellReselection Report with CellReselectionParameters as false ");
             if (!IsPathSearcherEnabled)
             {
-                TvpChannel.EmpSettings.Layer1ReportsSettings.WcdmaLayer1ReportsSettings.PathSearcherReportA2.Enabled = false;
-                TvpChannel.ApplyProbe(TvpChannel.EmpSettings.Layer1ReportsSettings.WcdmaLayer1ReportsSettings.PathSearcherReportA2);
+                TvpChannel.MivotoSettings.Layer1ReportsSettings.WcdmaLayer1ReportsSettings.PathSearcherReportA2.Enabled = false;
+                TvpChannel.ApplyProbe(TvpChannel.MivotoSettings.Layer1ReportsSettings.WcdmaLayer1ReportsSettings.PathSearcherReportA2);
             }
 
             //Note: Try to stop Scan (according to MSSMATS-476)

@@ -12,6 +12,14 @@ namespace NORRIRA.Equipment.MIVOTO.InteractiveDebug.Additions
     [Serializable]
     public class TextAddition : AdditionBase, IText
     {
+        // Written from its caller (the interactive debug channel adds it with its channel number).
+        internal TextAddition(InteractiveDebugChannelBase channel, Synchronizer synchronizer, int channelId)
+            : base(synchronizer)
+        {
+            m_channel = channel;
+            m_oldChannelId = channelId;
+        }
+
         #region Variables
 
         private WorkItem m_workItem;

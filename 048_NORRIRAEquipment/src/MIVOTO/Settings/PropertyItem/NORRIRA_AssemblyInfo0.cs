@@ -338,9 +338,15 @@ namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
     [System.ComponentModel.TypeConverterAttribute(typeof(NORRIRA.Configuration.BoolToEnumPropertyItemConverter<NORRIRA.Equipment.MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeMacStateUplinkItem>))]
     public class TvpModeReportsLteProbeMacStateUplinkItem : NORRIRA.Equipment.MIVOTO.Settings.PropertyItem.TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsLteProbeMacStateUplinkItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
-        /// This item has only the bool constructor, so every caller must pick the starting state.
-        /// Nothing can build it without arguments.
+        /// The bool constructor picks the starting state;
+        /// the parameterless one (for the type converter) starts disabled.
         /// </summary>
         public TvpModeReportsLteProbeMacStateUplinkItem(bool enabled)
         : base(enabled, NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeId.LteMacStateUplink)
@@ -568,9 +574,15 @@ namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
     [System.ComponentModel.TypeConverterAttribute(typeof(NORRIRA.Configuration.BoolToEnumPropertyItemConverter<NORRIRA.Equipment.MIVOTO.Settings.PropertyItem.TvpModeReportsLteProbeRrcDecodedMibMessageItem>))]
     public class TvpModeReportsLteProbeRrcDecodedMibMessageItem : NORRIRA.Equipment.MIVOTO.Settings.PropertyItem.TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpModeReportsLteProbeRrcDecodedMibMessageItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
-        /// This item has only the bool constructor, so every caller must pick the starting state.
-        /// Nothing can build it without arguments.
+        /// The bool constructor picks the starting state;
+        /// the parameterless one (for the type converter) starts disabled.
         /// </summary>
         public TvpModeReportsLteProbeRrcDecodedMibMessageItem(bool enabled)
         : base(enabled, NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeId.LteRrcDecodedMibMessage)

@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpCasProbeAvailablePlmnListItem>))]
     public class TvpCasProbeAvailablePlmnListItem : TvpProbePropertyItem
     {
+        // Written from its caller (the parameterless constructor), as the other CAS probe items are.
+        public TvpCasProbeAvailablePlmnListItem(bool enabled)
+            : base(enabled, TvpProbeId.CasAvailablePlmnList)
+        {
+        }
+
         /// <summary>
         /// Default constructor.
         /// </summary>

@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpCasProbeCcStateMessageItem>))]
     public class TvpCasProbeCcStateMessageItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpCasProbeCcStateMessageItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Constructor.
         /// </summary>

@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpCasProbeLteEsmEventItem>))]
     public class TvpCasProbeLteEsmEventItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpCasProbeLteEsmEventItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Constructor.
         /// </summary>

@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpCasProbeMmEventReportItem>))]
     public class TvpCasProbeMmEventReportItem : TvpProbePropertyItem
     {
+        // Written from its caller (the parameterless constructor), as the other CAS probe items are.
+        public TvpCasProbeMmEventReportItem(bool enabled)
+            : base(enabled, TvpProbeId.CasMmEventReport)
+        {
+        }
+
         /// <summary>
         /// Default constructor.
         /// </summary>

@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
     [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpLayer1ReportsLteProbeL1HIItem>))]
     public class TvpLayer1ReportsLteProbeL1HIItem : TvpProbePropertyItem
     {
+        // Written: the TypeConverter (BoolToEnumPropertyItemConverter) builds the item without arguments.
+        public TvpLayer1ReportsLteProbeL1HIItem()
+            : this(false)
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="TvpLayer1ReportsLteProbeL1HIItem"/> class.
         /// </summary>

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
 using NORRIRA.Authentication;
-using NORRIRA.Configuration.Authentication;
-using NORRIRA.Core.Exceptions;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.MIVOTO.AT;
@@ -13,7 +11,6 @@ using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandAck;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq;
-using NORRIRA.ServiceModel.Common;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Actions
 {
@@ -81,7 +78,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Actions
 
         protected override void OnExecute()
         {
-            if (TVPChannel.MivotoSettings.MivotoPlatformVersion == MivotoPlatformVersion.A1)
+            if (TVPChannel.MivotoSettings.EmpPlatformVersion == MivotoPlatformVersion.A1)
             {
                 // Temporary fix for A1
                 TvpCommandGetAuthenticationReq authenticationGetCommand =

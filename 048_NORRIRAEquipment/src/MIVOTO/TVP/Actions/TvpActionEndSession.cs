@@ -5,7 +5,6 @@ using NORRIRA.Equipment.MIVOTO.TVP.Frames;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandAck;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Common;
 using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Actions
@@ -17,6 +16,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Actions
         private uint sessionHandle;
 
         private byte m_seqNo;
+
+        // Written from its caller (the channel ends its PKI session with it).
+        internal TvpActionEndSession(TVPChannel channel, uint sessionHandle, SessionContext<ActivateDeactivateAllSettingsParameters> context)
+            : base(channel)
+        {
+            this.sessionHandle = sessionHandle;
+            this.context = context;
+        }
 
         protected override void OnExecute()
         {

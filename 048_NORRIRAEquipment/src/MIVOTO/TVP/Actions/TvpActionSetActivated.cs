@@ -1,6 +1,4 @@
 using NORRIRA.Equipment.MIVOTO.TVP.Enums;
-using NORRIRA.DomainModel;
-using NORRIRA.Equipment.MIVOTO.TVP.Frames.NonSolicitedEvent;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandAck;
 using NORRIRA.Equipment.MIVOTO.TVP.CommonControl;

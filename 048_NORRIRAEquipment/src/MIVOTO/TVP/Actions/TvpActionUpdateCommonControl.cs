@@ -1,4 +1,3 @@
-using DomainModel = NORRIRA.DomainModel;
 using NORRIRA.Equipment.MIVOTO.TVP.CommonControl;
 using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq;
@@ -15,7 +14,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Actions
     {
         byte m_seqNo = 0;
 
-        private CommonControl.CommonControl m_ccReq;
+        private NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl m_ccReq;
 
         protected override void OnActionHasExecuted(ActionState state, TvpCommandAck ack)
         {
@@ -24,7 +23,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Actions
             base.OnActionHasExecuted(state, ack);
         }
 
-        internal TvpActionUpdateCommonControl(TVPChannel channel, CommonControl.CommonControl cc) : base(channel)
+        internal TvpActionUpdateCommonControl(TVPChannel channel, NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc) : base(channel)
         {
             m_ccReq = cc;   
         }
@@ -79,7 +78,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Actions
                 {
                     if (ack.CallbackId == (byte)m_ccReq.CallbackId)
                     {
-                        CommonControl.CommonControl cc = new CommonControl.CommonControl((CallbackId)ack.CallbackId, ack.TestCodeNumber);
+                        NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc = new NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl((CallbackId)ack.CallbackId, ack.TestCodeNumber);
                         CommonControlSettingsBase ccSettings = TVPChannel.MivotoSettings.CommonControl.Get(cc);
                         bool arguentsFromBytesOk = cc.ArgumentsFromBytes(ack.OutArgs);
                         if (arguentsFromBytesOk && ccSettings != null)

@@ -16,6 +16,8 @@ using NORRIRA.Equipment.MIVOTO.TVP.Utility;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
     /// <summary>
     /// Represents the TVP Band lock.
     /// </summary>
@@ -76,7 +78,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
                     // 
                     if (TvpChannel.IsOkToSendData)
                     {
-                        CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new CasSystemCapability(OperationType.Get));
+                        NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new CasSystemCapability(OperationType.Get));
                         if (null != commonControl)
                         {
                             systemCapability = new CasSystemCapability(commonControl);
@@ -93,7 +95,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
                             // 
                             // Collect the Gsm capabilities.
                             // 
-                            CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new GsmBandCapability(OperationType.Get));
+                            NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new GsmBandCapability(OperationType.Get));
                             if (null != commonControl)
                             {
                                 GsmBandCapability bandCapability = new GsmBandCapability(commonControl);
@@ -132,7 +134,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
                             // 
                             // Wcdma capabilities.
                             // 
-                            CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new WcdmaBandCapability(OperationType.Get));
+                            NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new WcdmaBandCapability(OperationType.Get));
                             if (null != commonControl)
                             {
                                 WcdmaBandCapability wcdmaBandCapability = new WcdmaBandCapability(commonControl);
@@ -198,7 +200,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
                     // 
                     if (TvpChannel.IsOkToSendData)
                     {
-                        CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new GsmBandCapability(OperationType.Get));
+                        NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new GsmBandCapability(OperationType.Get));
                         if (null != commonControl)
                         {
                             gsmBandCapability = new GsmBandCapability(commonControl);
@@ -232,7 +234,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
                     // 
                     if (TvpChannel.IsOkToSendData)
                     {
-                        CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new WcdmaBandCapability(OperationType.Get));
+                        NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl commonControl = TvpChannel.GetCommonControlFromUE(new WcdmaBandCapability(OperationType.Get));
                         if (null != commonControl)
                         {
                             wcdmaBandCapability = new WcdmaBandCapability(commonControl);
@@ -406,7 +408,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
 
                 if (BandConverter.IsSet(bandType, GsmBandTypes.Gsm900Capability))
                 {
-                    Gsm900BandTypes gsm900BandType = BandConverter.ToGsm900BandType(bandDescriptors);
+                    Gsm900BandType gsm900BandType = BandConverter.ToGsm900BandType(bandDescriptors);
 
                     bandCapability.AddCurrentPERGsm900BandTypeIE(gsm900BandType);
                 }

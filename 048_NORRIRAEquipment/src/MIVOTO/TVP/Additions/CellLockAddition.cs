@@ -6,13 +6,20 @@ using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 using NORRIRA.Business;
-using ch = NORRIRA.DataModel.LogFile.ChannelSelection;
 using NORRIRA.Domain.ServiceModel;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
 {
+    // The hidden strings' reader (a pass-through) stands in 298.
+    using gnga8s = NORRIRA.Services.Data.gnga8s;
     public class CellLockAddition : TvpAdditionBase, ICellLock, NORRIRA.Domain.ServiceModel.IAddition
     {
+        // Written from its caller (the product makes it for the TVP channel).
+        internal CellLockAddition(TVPChannel channel, Synchronizer synchronizer)
+            : base(channel, synchronizer)
+        {
+        }
+
         List<NORRIRA.Business.Technology> technolgies = new List<NORRIRA.Business.Technology>();
 
         public IEnumerable<NORRIRA.Business.Technology> Capabilities
@@ -22,11 +29,11 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
                 // Lets translate our hostile ((application specific)) cell selection options into a somehow more nice decoupled enumeration
                 if (technolgies.Count == 0 && TvpChannel.IsOkToSendData)
                 {
-                    MIVOTO.TVP.CommonControl.CasSystemCapability casbc = null;
-                    MIVOTO.TVP.CommonControl.CommonControl cc = TvpChannel.GetCommonControlFromUE(new MIVOTO.TVP.CommonControl.CasSystemCapability(OperationType.Get));
+                    NORRIRA.Equipment.EMP.TVP.CommonControl.CasSystemCapability casbc = null;
+                    NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc = TvpChannel.GetCommonControlFromUE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CasSystemCapability(OperationType.Get));
                     if (cc != null)
                     {
-                        casbc = new MIVOTO.TVP.CommonControl.CasSystemCapability(cc);
+                        casbc = new NORRIRA.Equipment.EMP.TVP.CommonControl.CasSystemCapability(cc);
                     }
                     if (casbc != null)
                     {
@@ -34,7 +41,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
                         //Addition of GSM BW
                         if (techs.Contains(Gsm.TechnologyDescriptor))
                         {
-                            MIVOTO.TVP.CommonControl.CommonControl cc1 = this.TvpChannel.GetCommonControlFromUE(new MIVOTO.TVP.CommonControl.GsmBandCapability(OperationType.Get));
+                            NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc1 = this.TvpChannel.GetCommonControlFromUE(new MIVOTO.TVP.CommonControl.GsmBandCapability(OperationType.Get));
                             if (cc1 != null)
                             {
                                 MIVOTO.TVP.CommonControl.GsmBandCapability gsmbc = new MIVOTO.TVP.CommonControl.GsmBandCapability(cc1);
@@ -52,7 +59,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
                         }
                         if (techs.Contains(Wcdma.TechnologyDescriptor) && !TvpChannel.IsGsmOnly)
                         {
-                            MIVOTO.TVP.CommonControl.CommonControl cc2 = TvpChannel.GetCommonControlFromUE(new MIVOTO.TVP.CommonControl.WcdmaBandCapability(OperationType.Get));
+                            NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc2 = TvpChannel.GetCommonControlFromUE(new MIVOTO.TVP.CommonControl.WcdmaBandCapability(OperationType.Get));
                             if (cc2 != null)
                             {
                                 MIVOTO.TVP.CommonControl.WcdmaBandCapability bc = new MIVOTO.TVP.CommonControl.WcdmaBandCapability(cc2);
@@ -77,14 +84,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
         public LockInformation GetCurrentLock(TechnologyDescriptor technology)
         {
             LockInformation info = null;
-            MIVOTO.TVP.CommonControl.CasCellSelection bc = null;
+            NORRIRA.Equipment.EMP.TVP.CommonControl.CasCellSelection bc = null;
             {
                 if (TvpChannel.IsOkToSendData)
                 {
-                    MIVOTO.TVP.CommonControl.CommonControl cc = TvpChannel.GetCommonControlFromUE(new MIVOTO.TVP.CommonControl.CasCellSelection(OperationType.Get));
+                    NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc = TvpChannel.GetCommonControlFromUE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CasCellSelection(OperationType.Get));
                     if (cc != null)
                     {
-                        bc = new MIVOTO.TVP.CommonControl.CasCellSelection(cc);
+                        bc = new NORRIRA.Equipment.EMP.TVP.CommonControl.CasCellSelection(cc);
                     }
                     if (bc != null)
                     {
@@ -115,7 +122,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
 
         public bool Lock(IEnumerable<LockInformation> locks)
         {
-            MIVOTO.TVP.CommonControl.CasCellSelection bc = new MIVOTO.TVP.CommonControl.CasCellSelection(OperationType.Set);
+            NORRIRA.Equipment.EMP.TVP.CommonControl.CasCellSelection bc = new NORRIRA.Equipment.EMP.TVP.CommonControl.CasCellSelection(OperationType.Set);
             bc.AddRatAccessControl(CASRatAccessControl.Prevent);
 
             bool allAny = true;
@@ -147,14 +154,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
         public CellSelectionType GetCurrentLockType(TechnologyDescriptor technology)
         {
             CellSelectionType cst = CellSelectionType.Any;
-            MIVOTO.TVP.CommonControl.CasCellSelection bc = null;
+            NORRIRA.Equipment.EMP.TVP.CommonControl.CasCellSelection bc = null;
             {
                 if (TvpChannel.IsOkToSendData)
                 {
-                    MIVOTO.TVP.CommonControl.CommonControl cc = TvpChannel.GetCommonControlFromUE(new MIVOTO.TVP.CommonControl.CasCellSelection(OperationType.Get));
+                    NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc = TvpChannel.GetCommonControlFromUE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CasCellSelection(OperationType.Get));
                     if (cc != null)
                     {
-                        bc = new MIVOTO.TVP.CommonControl.CasCellSelection(cc);
+                        bc = new NORRIRA.Equipment.EMP.TVP.CommonControl.CasCellSelection(cc);
                     }
                 }
             }

@@ -3,6 +3,8 @@ using System.Globalization;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
 {
+    // The hidden strings' reader (a pass-through) stands in 298.
+    using gnga8s = NORRIRA.Services.Data.gnga8s;
     /// <summary>
     /// This class is only relevant to MIVOTO.
     /// </summary>

@@ -2,7 +2,6 @@ using System;
 using NORRIRA.Domain.Equipment;
 using NORRIRA.Core.Synchronization;
 using vdas = NORRIRA.Equipment.MIVOTO.TVP.Enums;
-using NORRIRA.Equipment.MIVOTO.TVP.Channels;
 using NORRIRA.Domain.Addition;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Additions

@@ -10,6 +10,8 @@ using NORRIRA.Core.Trace;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
 {
+    // The hidden strings' reader (a pass-through) stands in 298.
+    using gnga8s = NORRIRA.Services.Data.gnga8s;
     [Serializable]
     public class HealthAddition : AdditionBase, IHealthAddition, NORRIRA.Domain.ServiceModel.IAddition, IHealthReceiver
     {

@@ -1,7 +1,6 @@
 using System;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Domain.Addition;
-using NORRIRA.DataModel.LogFile;
 using NORRIRA.Core;
 using System.Linq;
 using NORRIRA.Domain.ServiceModel;

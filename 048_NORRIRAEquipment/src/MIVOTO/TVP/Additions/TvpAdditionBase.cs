@@ -10,7 +10,7 @@ using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandAck;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Additions
 {
-    using CommonControl = NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl;
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
 
     [Serializable]
     public abstract class TvpAdditionBase : AdditionBase

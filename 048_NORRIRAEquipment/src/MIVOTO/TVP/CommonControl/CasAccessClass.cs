@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     using System;
     using System.Collections.Specialized;
     using NORRIRA.Equipment.MIVOTO.TVP;
@@ -8,6 +10,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
     [Serializable, CLSCompliant(false)]
     public class CasAccessClass : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public CasAccessClass(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.CASFunctionId.AccessClassControl))
+        {
+        }
+
         /// <summary>
         /// Byte positions within the two-byte IE value, with the high byte first.
         /// </summary>

@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     using System;
     using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 
@@ -10,6 +12,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
     [Serializable, CLSCompliant(false)]
     public class CommonControl170 : CommonControl
     {
+        // Written from its caller (the general common control addition sends a block's function by number).
+        public CommonControl170(OperationType operationType, CCBlockId blockId, int functionId) : base(NORRIRA.Equipment.MIVOTO.TVP.Enums.CallbackId.CF_06CallBackGroupFunction, blockId, functionId)
+        {
+            this.OperationType = operationType;
+        }
+
         /// <summary>
         /// Takes the raw test code as given, so the operation type is whatever the BitOperationType
         /// bits of testCodeNumber already hold.

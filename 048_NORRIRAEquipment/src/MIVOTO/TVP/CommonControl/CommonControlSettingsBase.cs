@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 using NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandAck;
-using NORRIRA.Equipment.MIVOTO.TVP.Frames.Command;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.MIVOTO.TVP.Actions;
 using System.Collections;
@@ -14,6 +13,8 @@ using System.Security.Permissions;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
 	/// <summary>
 	/// Serializable abstract base class that handles saving settings of common control.
 	/// </summary>
@@ -22,6 +23,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 	[CLSCompliant(false)]
 	abstract public class CommonControlSettingsBase : PersistentSettingsBase, IDisposable
 	{
+		// Written from its caller (the audio profile settings): the settings of a multimedia function, as the other blocks'.
+		protected CommonControlSettingsBase(MultimediaFunctionId functionId, string instanceIdentity) : base(instanceIdentity)
+		{
+		    m_sendEvent = new ManualResetEvent(false);
+		    m_functionIdItem = functionId;
+		    m_blockIdItem = CCBlockId.Multimedia;
+		}
+
 		ManualResetEvent m_sendEvent;
 
         #region CommonControlSettingsBase Constructors
@@ -366,7 +375,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
             }
 
             m_sendEvent.Reset();
-            MivotoPlatformVersion mivotoPlatformVersion = channel.MivotoSettings.MivotoPlatformVersion;
+            MivotoPlatformVersion mivotoPlatformVersion = channel.MivotoSettings.EmpPlatformVersion;
 
             if (!ignoreCurrentStateInUE)
             {

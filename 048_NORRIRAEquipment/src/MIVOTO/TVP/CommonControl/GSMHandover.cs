@@ -9,6 +9,8 @@ using System.Collections.ObjectModel;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     /// <summary>
     /// Control the handover in GSM
     /// </summary>
@@ -16,6 +18,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
     [CLSCompliant(false)]
     public class GsmHandover : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public GsmHandover(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId.HandoverControl))
+        {
+        }
+
         public GsmHandover(CommonControl cc) : base(cc) { }
 
         /// <summary>

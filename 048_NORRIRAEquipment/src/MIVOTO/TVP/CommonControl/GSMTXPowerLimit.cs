@@ -7,10 +7,24 @@ using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     [Serializable]
     [CLSCompliant(false)]
     public class GsmTxPowerLimit : CommonInformationElements
     {
+        // Written from its caller (the TX power limit settings compare the control's result with Completed, its success).
+        public static class ResultIEI
+        {
+            public const NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.CCResultCode Completed = NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.CCResultCode.Success;
+        }
+
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public GsmTxPowerLimit(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId.TxPowerLimitControl))
+        {
+        }
+
         /// <summary>
         /// ConvertDbmToPower returns this when the dBm is above the band's maximum or the IEI is
         /// not a power limit band.

@@ -3,6 +3,8 @@ using NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     /// <summary>
     /// Reads and writes the EDGE capability IEs. Each IE carries one byte that is read as a
     /// boolean.
@@ -11,6 +13,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
     [CLSCompliant(false)]
     public class GsmEdgeCapability : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public GsmEdgeCapability(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId.EdgeCapabilityControl))
+        {
+        }
+
         public GsmEdgeCapability(CommonControl cc) : base(cc) { }
 
         /// <summary>

@@ -13,6 +13,24 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
     [CLSCompliant(false)]
     public class GsmNetworkScanMode : CommonInformationElements
     {
+        // Written: the control as read or composed elsewhere.
+        public GsmNetworkScanMode(NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl cc)
+            : base(cc)
+        {
+        }
+
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public GsmNetworkScanMode(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId.NetworkScanModeControl))
+        {
+        }
+
+        // Written: the platform version names no other form of the control here (a guess).
+        public GsmNetworkScanMode(MivotoPlatformVersion platformVersion, NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(operationType)
+        {
+        }
+
         /// <summary>
         /// Specifies the current scanning mode
         /// </summary>

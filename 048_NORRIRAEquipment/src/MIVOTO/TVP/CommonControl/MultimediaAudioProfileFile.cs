@@ -5,6 +5,8 @@ using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     /// <summary>
     /// Audio profile file for multimedia calls
     /// </summary>
@@ -12,6 +14,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
     [CLSCompliant(false)]
     public class MultimediaAudioProfileFile : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public MultimediaAudioProfileFile(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.MultimediaFunctionId.AudioProfileFile))
+        {
+        }
+
         /// <summary>
         /// Carries the audio profile file name as an ASCII-encoded IE.
         /// </summary>

@@ -1,4 +1,6 @@
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     
     
     /// <summary>
@@ -8,6 +10,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
     [System.Serializable()]
     [System.CLSCompliantAttribute(false)]
     public class GsmBandCapability : CommonInformationElements {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public GsmBandCapability(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId.BandCapabilityControl))
+        {
+        }
+
         
         /// <summary>
         /// Initializes an instance of the <see cref="GsmBandCapability"/> class.
@@ -21,9 +29,9 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// Gets the current band capabilities of the UE.
         /// </summary>
         /// <value>The current band capability.</value>
-        public NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes CurrentBandCapability {
+        public NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes CurrentBandCapability {
             get {
-                return this.GetBandTypes(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandCapabilityIEI.CurrentBandCapability);
+                return this.GetBandTypes(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandCapabilityIEI.CurrentBandCapability);
             }
         }
         
@@ -31,9 +39,9 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// Gets the hardware band capability of the UE.
         /// </summary>
         /// <value>The hardware band capability.</value>
-        public NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes HardwareBandCapability {
+        public NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes HardwareBandCapability {
             get {
-                return this.GetBandTypes(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandCapabilityIEI.HardwareBandCapability);
+                return this.GetBandTypes(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandCapabilityIEI.HardwareBandCapability);
             }
         }
         
@@ -41,9 +49,9 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// Gets the GSM 900 band quality measurement capabillity for the current binary.
         /// </summary>
         /// <value>The currenly used quality measurement GSM 900 band capabillity.</value>
-        public NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType CurrentPERGsmCapability {
+        public NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType CurrentPERGsmCapability {
             get {
-                return this.GetGsm900BandType(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandCapabilityIEI.CurrentPERGsmCapability);
+                return this.GetGsm900BandType(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandCapabilityIEI.CurrentPERGsmCapability);
             }
         }
         
@@ -51,9 +59,9 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// Gets the GSM 900 band quality measurement hardware capabillity for the current binary.
         /// </summary>
         /// <value>The GSM 900 band hardware quality measurement capabillity.</value>
-        public NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType HardwarePERGsmCapability {
+        public NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType HardwarePERGsmCapability {
             get {
-                return this.GetGsm900BandType(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandCapabilityIEI.HardwarePERGsmCapability);
+                return this.GetGsm900BandType(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandCapabilityIEI.HardwarePERGsmCapability);
             }
         }
         
@@ -61,18 +69,18 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// Adds the current UE band support information element.
         /// </summary>
         /// <param name="current">The current.</param>
-        public void AddCurrentGsmBandTypesIE(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes current) {
+        public void AddCurrentGsmBandTypesIE(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes current) {
             // The value is one byte, which is the length the getters accept. A GsmBandTypes value
             // wider than one byte would lose its high bits in the cast.
-            this.AddIE(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandCapabilityIEI.CurrentBandCapability)), ((byte)(current))));
+            this.AddIE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandCapabilityIEI.CurrentBandCapability)), ((byte)(current))));
         }
         
         /// <summary>
         /// Adds the current quality measurement GSM900 UE band support information element.
         /// </summary>
         /// <param name="current">The current.</param>
-        public void AddCurrentPERGsm900BandTypeIE(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType current) {
-            this.AddIE(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandCapabilityIEI.CurrentPERGsmCapability)), ((byte)(current))));
+        public void AddCurrentPERGsm900BandTypeIE(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType current) {
+            this.AddIE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandCapabilityIEI.CurrentPERGsmCapability)), ((byte)(current))));
         }
         
         /// <summary>
@@ -80,10 +88,10 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// </summary>
         /// <param name="band">The band.</param>
         /// <returns>The enumarable GSM band.</returns>
-        public static NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes GetGsmBandType(NORRIRA.Business.Band band) {
+        public static NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes GetGsmBandType(NORRIRA.Business.Band band) {
             // Bands are matched by descriptor identity, not by object reference.
             if ((band.Descriptor.Identity == NORRIRA.Business.Gsm.Band850.Descriptor.Identity)) {
-                return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes.Gsm850Capability;
+                return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes.Gsm850Capability;
             }
             else {
                 // P-GSM, E-GSM and R-GSM all map to the one 900 capability. GetGsm900BandType
@@ -91,20 +99,20 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
                 if (((band.Descriptor.Identity == NORRIRA.Business.Gsm.BandP900.Descriptor.Identity) 
                             || ((band.Descriptor.Identity == NORRIRA.Business.Gsm.BandE900.Descriptor.Identity) 
                             || (band.Descriptor.Identity == NORRIRA.Business.Gsm.BandR900.Descriptor.Identity)))) {
-                    return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes.Gsm900Capability;
+                    return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes.Gsm900Capability;
                 }
                 else {
                     if ((band.Descriptor.Identity == NORRIRA.Business.Gsm.Band1800.Descriptor.Identity)) {
-                        return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes.Gsm1800Capability;
+                        return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes.Gsm1800Capability;
                     }
                     else {
                         if ((band.Descriptor.Identity == NORRIRA.Business.Gsm.Band1900.Descriptor.Identity)) {
-                            return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes.Gsm1900Capability;
+                            return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes.Gsm1900Capability;
                         }
                         else {
                             // Any band that is not 850, 900, 1800 or 1900 gives None, so callers
                             // cannot tell an unknown band from no support.
-                            return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes.None;
+                            return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes.None;
                         }
                     }
                 }
@@ -116,48 +124,48 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// </summary>
         /// <param name="band">The band.</param>
         /// <returns>The GSM 900 band capabillity.</returns>
-        public static NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType GetGsm900BandType(NORRIRA.Business.Band band) {
+        public static NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType GetGsm900BandType(NORRIRA.Business.Band band) {
             if ((band.Descriptor.Identity == NORRIRA.Business.Gsm.BandP900.Descriptor.Identity)) {
-                return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType.PGsmCapability;
+                return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType.PGsmCapability;
             }
             else {
                 if ((band.Descriptor.Identity == NORRIRA.Business.Gsm.BandE900.Descriptor.Identity)) {
-                    return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType.EGsmCapability;
+                    return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType.EGsmCapability;
                 }
                 else {
                     if ((band.Descriptor.Identity == NORRIRA.Business.Gsm.BandR900.Descriptor.Identity)) {
-                        return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType.RGsmCapability;
+                        return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType.RGsmCapability;
                     }
                     else {
                         // Every band outside the three 900 variants, including 850, 1800 and 1900,
                         // gives Undefined.
-                        return NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType.Undefined;
+                        return NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType.Undefined;
                     }
                 }
             }
         }
         
-        private NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes GetBandTypes(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandCapabilityIEI iei) {
+        private NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes GetBandTypes(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandCapabilityIEI iei) {
             // None is returned when the element is missing or its value is not exactly one byte.
             // The byte is cast without checking that it is a defined enum value.
-            NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes bandTypes = NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes.None;
-            NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE ie = this.GetIE(((byte)(iei)));
+            NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes bandTypes = NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes.None;
+            NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE ie = this.GetIE(((byte)(iei)));
             if ((ie != null)) {
                 if ((ie.GetValue().Length == 1)) {
-                    bandTypes = ((NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandTypes)(ie.GetValue()[0]));
+                    bandTypes = ((NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandTypes)(ie.GetValue()[0]));
                 }
             }
             return bandTypes;
         }
         
-        private NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType GetGsm900BandType(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmBandCapabilityIEI iei) {
+        private NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType GetGsm900BandType(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmBandCapabilityIEI iei) {
             // Undefined is returned when the element is missing or its value is not exactly one
             // byte. The byte is cast without a range check.
-            NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType bandTypes = NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType.Undefined;
-            NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE ie = this.GetIE(((byte)(iei)));
+            NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType bandTypes = NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType.Undefined;
+            NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE ie = this.GetIE(((byte)(iei)));
             if ((ie != null)) {
                 if ((ie.GetValue().Length == 1)) {
-                    bandTypes = ((NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.Gsm900BandType)(ie.GetValue()[0]));
+                    bandTypes = ((NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.Gsm900BandType)(ie.GetValue()[0]));
                 }
             }
             return bandTypes;
@@ -165,6 +173,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
     }
 }
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     
     
     /// <summary>
@@ -174,6 +183,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
     [System.Serializable()]
     [System.CLSCompliantAttribute(false)]
     public class GsmCellBar : CommonInformationElements {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public GsmCellBar(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId.CellBarControl))
+        {
+        }
+
         
         /// <summary>
         /// Initializes an instance of the <see cref="GsmCellBar"/> class.
@@ -187,17 +202,17 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// Gets the current cell bar mode.
         /// </summary>
         /// <value>The cell bar mode.</value>
-        public NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellBarMode CellBarMode {
+        public NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellBarMode CellBarMode {
             get {
                 // Normal is returned when no cell bar element is present or its value is not
                 // exactly one byte.
-                NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellBarMode cellBarMode = NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellBarMode.Normal;
-                NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE ie = this.GetIE(((byte)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellBarIEI.CellBarModeIEI)));
+                NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellBarMode cellBarMode = NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellBarMode.Normal;
+                NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE ie = this.GetIE(((byte)(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellBarIEI.CellBarModeIEI)));
                 if ((ie != null)) {
                     if ((ie.GetValue().Length == 1)) {
                         // The stored byte is cast without a range check, so an unknown value gives
                         // an undefined enum value.
-                        cellBarMode = ((NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellBarMode)(ie.GetValue()[0]));
+                        cellBarMode = ((NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellBarMode)(ie.GetValue()[0]));
                     }
                 }
                 return cellBarMode;
@@ -208,13 +223,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// Adds the cell bar mode information element.
         /// </summary>
         /// <param name="cellBarMode">The cell bar mode.</param>
-        public void AddCellBarModeIE(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellBarMode cellBarMode) {
+        public void AddCellBarModeIE(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellBarMode cellBarMode) {
             // The mode is stored as one byte, the only length the CellBarMode getter reads back.
-            this.AddIE(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellBarIEI.CellBarModeIEI)), ((byte)(cellBarMode))));
+            this.AddIE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellBarIEI.CellBarModeIEI)), ((byte)(cellBarMode))));
         }
     }
 }
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     
     
     /// <summary>
@@ -224,6 +240,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
     [System.Serializable()]
     [System.CLSCompliantAttribute(false)]
     public class GsmCellSelection : CommonInformationElements {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public GsmCellSelection(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.GASFunctionId.CellSelectionControl))
+        {
+        }
+
         
         /// <summary>
         /// Initializes an instance of the <see cref="GsmCellSelection"/> class.
@@ -239,7 +261,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// <value>The allowed arfcn.</value>
         public System.Collections.ObjectModel.Collection<ushort> AllowedArfcnList {
             get {
-                return this.GetArfcnList(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellSelectionIEI.AllowedArfcnList);
+                return this.GetArfcnList(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellSelectionIEI.AllowedArfcnList);
             }
         }
         
@@ -249,7 +271,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// <value>The prevented arfcn.</value>
         public System.Collections.ObjectModel.Collection<ushort> PreventedArfcnList {
             get {
-                return this.GetArfcnList(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellSelectionIEI.PreventedArfcnList);
+                return this.GetArfcnList(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellSelectionIEI.PreventedArfcnList);
             }
         }
         
@@ -265,13 +287,13 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
                 System.Collections.ObjectModel.Collection<NORRIRA.DataModel.Range<ushort>> range = new System.Collections.ObjectModel.Collection<NORRIRA.DataModel.Range<ushort>>();
                 // Every range element with this IEI adds one range. An element whose value does
                 // not split into exactly two 16-bit values is skipped.
-                foreach (NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE ccIE in this.GetAllIE(((byte)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellSelectionIEI.AllowedArfcnRange)))) {
+                foreach (NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE ccIE in this.GetAllIE(((byte)(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellSelectionIEI.AllowedArfcnRange)))) {
                     System.Collections.ObjectModel.Collection<ushort> items = ccIE.GetUInt16();
                     if ((items.Count == 2)) {
                         // Each value passes through ToLittleEndian, matching the ToBigEndian
                         // conversion applied when the range is written.
-                        ushort min = NORRIRA.Equipment.MIVOTO.TVP.CommonControl.EndianConverter.ToLittleEndian(items[0]);
-                        ushort max = NORRIRA.Equipment.MIVOTO.TVP.CommonControl.EndianConverter.ToLittleEndian(items[1]);
+                        ushort min = NORRIRA.Equipment.EMP.EndianConverter.ToLittleEndian(items[0]);
+                        ushort max = NORRIRA.Equipment.EMP.EndianConverter.ToLittleEndian(items[1]);
                         range.Add(new NORRIRA.DataModel.Range<ushort>(min, max));
                     }
                 }
@@ -316,7 +338,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         public void AddAllowedArfcnIE(byte[] allowedArfcn) {
             // The length is the byte count, two bytes per channel. The cast to ushort keeps only
             // the low 16 bits of the length.
-            this.AddIE(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellSelectionIEI.AllowedArfcnList)), allowedArfcn, ((ushort)(allowedArfcn.Length))));
+            this.AddIE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellSelectionIEI.AllowedArfcnList)), allowedArfcn, ((ushort)(allowedArfcn.Length))));
         }
         
         /// <summary>
@@ -354,7 +376,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// </summary>
         /// <param name="preventedArfcn">The prevented arfcn.</param>
         public void AddPreventedArfcnIE(byte[] preventedArfcn) {
-            this.AddIE(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellSelectionIEI.PreventedArfcnList)), preventedArfcn, ((ushort)(preventedArfcn.Length))));
+            this.AddIE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellSelectionIEI.PreventedArfcnList)), preventedArfcn, ((ushort)(preventedArfcn.Length))));
         }
         
         /// <summary>
@@ -370,7 +392,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
                 byte[] arfcnBytes = new byte[4];
                 System.BitConverter.GetBytes(EndianConverter.ToBigEndian(allowedRange.Min)).CopyTo(arfcnBytes, 0);
                 System.BitConverter.GetBytes(EndianConverter.ToBigEndian(allowedRange.Max)).CopyTo(arfcnBytes, 2);
-                this.AddIE(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellSelectionIEI.AllowedArfcnRange)), arfcnBytes, ((byte)(arfcnBytes.Length))));
+                this.AddIE(new NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE(((byte)(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellSelectionIEI.AllowedArfcnRange)), arfcnBytes, ((byte)(arfcnBytes.Length))));
             }
         }
         
@@ -593,16 +615,16 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// <summary>
         /// Returns a new collection on every call. Changing it does not change the stored element.
         /// </summary>
-        private System.Collections.ObjectModel.Collection<ushort> GetArfcnList(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.GsmCellSelectionIEI iei) {
+        private System.Collections.ObjectModel.Collection<ushort> GetArfcnList(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.GsmCellSelectionIEI iei) {
             System.Collections.ObjectModel.Collection<ushort> arfcnList = new System.Collections.ObjectModel.Collection<ushort>();
-            NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControlIE ie = this.GetIE(((byte)(iei)));
+            NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControlIE ie = this.GetIE(((byte)(iei)));
             if ((ie != null)) {
                 System.Collections.ObjectModel.Collection<ushort> arfcnListTemp = ie.GetUInt16();
                 foreach (ushort arfcn in arfcnListTemp) {
                     // Each 16-bit value passes through ToLittleEndian, matching the ToBigEndian
                     // conversion in GetBandChannelsAsBytes and GetChannelNumbersAsBytes. A missing
                     // element gives an empty list, never null.
-                    arfcnList.Add(((ushort)(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.EndianConverter.ToLittleEndian(arfcn))));
+                    arfcnList.Add(((ushort)(NORRIRA.Equipment.EMP.EndianConverter.ToLittleEndian(arfcn))));
                 }
             }
             return arfcnList;

@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     using System;
     using System.Collections.Generic;
     using System.Text;
@@ -29,6 +31,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
     [CLSCompliant(false)]
     public class UasMessageControl : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public UasMessageControl(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.UASFunctionId.MessageControl))
+        {
+        }
+
         #region Constructors
 
         public UasMessageControl(CommonControl cc)
@@ -42,7 +50,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
         #region Public Methods
         public void AddSetStateIE(UasMessageControlState state)
         {
-            AddIE(new CommonControlIE((byte)UasMessageIE.State, (byte)state));
+            AddIE(new CommonControlIE((byte)UasMessageIE.SetState, (byte)state));
         }
 
         public void AddDiscardIE(TvpProbeId probeId, UasMessageControlDirection direction, byte[] messageBitmask, byte[] messageBitValues)
@@ -241,7 +249,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
             BitConverter.GetBytes((UInt16)probeId).CopyTo(probeIdBytes, 0);
             probeIdBytes[2] = (byte)direction;
 
-            return new CommonControlIE((byte)UasMessageIE.Process, probeIdBytes, (byte)probeIdBytes.Length);
+            return new CommonControlIE((byte)UasMessageIE.AddDiscard, probeIdBytes, (byte)probeIdBytes.Length);
         }
 
         #endregion Private Methods

@@ -7,10 +7,18 @@ using System.Collections.ObjectModel;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
 {
+    // The namespace of the same name would hide the CommonControl class here.
+    using CommonControl = NORRIRA.Equipment.EMP.TVP.CommonControl.CommonControl;
     [Serializable]
     [CLSCompliant(false)]
     public class WcdmaBandCapability : CommonInformationElements
     {
+        // Written: a request of this control's function (its callers build it from the operation alone).
+        public WcdmaBandCapability(NORRIRA.Equipment.MIVOTO.TVP.Enums.OperationType operationType)
+            : this(new NORRIRA.Equipment.MIVOTO.TVP.CommonControl.CommonControl170(operationType, NORRIRA.Equipment.MIVOTO.TVP.Enums.WASFunctionId.BandCapabilityControl))
+        {
+        }
+
         #region Constructors
 
         public WcdmaBandCapability(CommonControl cc)

@@ -142,6 +142,11 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Enums
         NorriraScannerControlGsm = 171,
 
         NorriraScannerControlWcdma = 172,
+        // Written: other names the code uses: the common control group function (CommonControl170 sends over 170), the
+        // TVP functions, and the callback a removed network scan is cancelled over (guess: the group function too).
+        CF_06CallBackGroupFunction = NorriraControl,
+        Tvp = TvpFunctions,
+        CancelRemoved = NorriraControl,
     }
 
     #endregion

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.MIVOTO.Properties;
-using NORRIRA.Core.Helpers;
 
 #endregion
 
@@ -26,7 +25,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Enums
         /// <summary>
         /// Error.
         /// </summary>
-        Error = 1
+        Error = 1,
+
+        /// <summary>
+        /// Written: another name the acks' callers use for Ok.
+        /// </summary>
+        OK = Ok
     }
 
     #endregion
@@ -437,7 +441,15 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Enums
         /// <summary>
         /// Unknown command type.
         /// </summary>
-        UnknownTvpCommand = 255
+        UnknownTvpCommand = 255,
+
+        // Written: the names the licence and authentication requests use (guesses: the licence key 1 get, the generic get
+        // and set).
+        GetLicense = GetLK1,
+
+        GetAuthentication = GetGeneric,
+
+        SetAuthentication = SetGeneric
     }
 
     #endregion

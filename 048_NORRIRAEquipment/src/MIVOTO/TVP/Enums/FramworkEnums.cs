@@ -52,7 +52,13 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Enums
         /// <summary>
         /// Unknown authentication type.
         /// </summary>
-        UnknownAuthenticationType = 0xFF
+        UnknownAuthenticationType = 0xFF,
+
+        // Written: the old authentication (platform A1) and the answer to a challenge, which the authentication
+        // requests name (values of their own; guesses).
+        Old = 0x03,
+
+        Response = 0x04
     }
 
     #endregion

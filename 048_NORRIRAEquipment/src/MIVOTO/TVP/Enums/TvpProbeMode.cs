@@ -12,6 +12,10 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Enums
         ProbeThenInject,
         StatusIdle,
         StatusProbe,
-        ProbeOnce
+        ProbeOnce,
+        // Written: the names the probe actions switch a probe on and off by (guesses: probing, and idle).
+        Enable = Probe,
+        UnConditionalEnable = Probe,
+        Disable = Idle
     }
 }

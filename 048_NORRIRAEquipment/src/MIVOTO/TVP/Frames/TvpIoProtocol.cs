@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.MIVOTO.TVP.Enums;
-using NORRIRA.Equipment.MIVOTO.Tvp.Drivers.Framework;
 namespace NORRIRA.Equipment.MIVOTO.TVP.Frames
 {
   /// <summary> 
@@ -13,6 +12,21 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames
   [Serializable]
   public class TvpIoProtocol : DataFrame
   {
+      // Written: a frame read from its bytes (the subclasses' byte-array constructors call it).
+      protected TvpIoProtocol(byte[] frame, int size) : base(frame, size)
+      {
+        m_header = new IntField(this);
+      }
+      // Written from its callers (a request is built with its data id and the size of what follows the header): a new frame
+      // of that size whose header names it. Guess: a request goes from the host to the test system.
+      protected TvpIoProtocol(TvpIoProtocolDataId dataId, int payloadSize) : this(new byte[IntField.SizeOf + payloadSize], IntField.SizeOf + payloadSize)
+      {
+        DataId = dataId;
+        SourceNode = TvpNodeId.Host;
+        DestinationNode = TvpNodeId.TS;
+        TvpIoProtocolSize = payloadSize;
+      }
+
     /// <summary>
     /// Sections are laid out from bit 0 in creation order: size low 12 bits, size high 5 bits, then
     /// 3 bits each for source processor, destination processor, source node, destination node and

@@ -12,6 +12,11 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Services
 {
+    using Trace = NORRIRA.Core.Trace;
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.EMP.Properties.Resources;
+    // The part's own settings of this name (MIVOTO.Settings) are joined in for every file; here the service's settings are meant.
+    using NetworkScanSettings = NORRIRA.Services.Settings.NetworkScanSettings;
     internal class NetworkScanExecuterSession : WcdmaScanExecuterBaseSession<NetworkScanSettings, SessionResult>
     {
         public override SessionResult Start(SessionContext<NetworkScanSettings> sessionContext)

@@ -13,6 +13,8 @@ using System.Collections.ObjectModel;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Services
 {
+    // The part's own settings of this name (MIVOTO.Settings) are joined in for every file; here the service's settings are meant.
+    using CpichScanSettings = NORRIRA.Services.Settings.CpichScanSettings;
     public class PilotScanExecuter : WcdmaScanExecuterBase<CpichScanSettings, CpichScanSettings, SessionResult>, ICpichScanExecuter
     {
         #region DataMembers / Private Fields

@@ -19,6 +19,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Services
 {
+    // The part's own settings of this name (MIVOTO.Settings) are joined in for every file; here the service's settings are meant.
+    using CpichScanSettings = NORRIRA.Services.Settings.CpichScanSettings;
     /// <summary>
     /// Custom <see cref="SessionExecuter"/> for the SetWcdmaPilotScan operation.
     /// </summary>

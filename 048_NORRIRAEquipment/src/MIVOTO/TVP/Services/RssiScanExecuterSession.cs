@@ -2,22 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Core.Services.Rssi.Executing;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
-using NORRIRA.Equipment.MIVOTO.DataModel.Enums;
 using NORRIRA.Equipment.MIVOTO.Settings;
-using NORRIRA.Equipment.MIVOTO.TVP.Decoder.Hdm;
-using NORRIRA.Equipment.MIVOTO.TVP.Decoder.Quality;
-using NORRIRA.Equipment.MIVOTO.TVP.DecoderToMessage;
-using NORRIRA.Equipment.MIVOTO.TVP.DecoderToMessage.Hdm;
-using NORRIRA.Equipment.MIVOTO.TVP.Services.Tracers;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.MIVOTO.TVP.Command;
 using NORRIRA.Equipment.MIVOTO.TVP.CommonControl;
 using NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums;
 using NORRIRA.Equipment.MIVOTO.TVP.Enums;
-using NORRIRA.Equipment.MIVOTO.TVP.Message;
 using NORRIRA.DataModel;
 using NORRIRA.Services.Settings;
 using RssiScanSettings = NORRIRA.Services.Settings.RssiScanSettings;
@@ -97,7 +88,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Services
             bool result = true;
             Tracer.Write(TraceCategory.Service, TraceEventType.Verbose, "Update scanning frequency.");
 
-            if (TvpChannel.AttachedProduct as MIVOTO.Products.K790 == null)
+            if (TvpChannel.AttachedProduct as NORRIRA.Equipment.EMP.Products.K790 == null)
             {
                 var systemCapability = TvpChannel.GetCommonControlFromUE(new CasSystemCapability(TVP.Enums.OperationType.Get));
                 if (systemCapability == null)
@@ -130,7 +121,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Services
                 previousGsmCellSelection = new GsmCellSelection(cellSelection);
             }
 
-            if (TvpChannel.AttachedProduct as MIVOTO.Products.K790 == null) 
+            if (TvpChannel.AttachedProduct as NORRIRA.Equipment.EMP.Products.K790 == null) 
             {
             // Set band scan first before channel to ensure that it is actually scanning the requested channels.
                 if (TvpChannel.AttachedProduct.Wcdma.Bands.Count > 0 && TvpChannel.IsGsmOnly == false)
@@ -154,7 +145,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Services
                 result = SendCommonControlToUe(gsmNetworkScanMode);
             }
 
-            if (result && TvpChannel.AttachedProduct as MIVOTO.Products.K790 == null)
+            if (result && TvpChannel.AttachedProduct as NORRIRA.Equipment.EMP.Products.K790 == null)
             {
                 result = LockRat(CasSystemCapabilities.Gsm, DefaultSetting.NotDefault);
             }
@@ -308,7 +299,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Services
                 result &= LockOnBands(GsmBandTypes.None, Gsm900BandType.Undefined, DefaultSetting.AllDefault);
             }
 
-            if (TvpChannel.AttachedProduct as MIVOTO.Products.K790 == null) 
+            if (TvpChannel.AttachedProduct as NORRIRA.Equipment.EMP.Products.K790 == null) 
             {
                 if (previousSystemCapability != null)
                 {
@@ -327,7 +318,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Services
 
         bool CanUseRangeScan(DescriptableCollection<Band, BandDescriptor> bands)
         {
-            if (TvpChannel.AttachedProduct as MIVOTO.Products.K790 != null || TvpChannel.AttachedProduct as MIVOTO.Products.K800 != null)
+            if (TvpChannel.AttachedProduct as NORRIRA.Equipment.EMP.Products.K790 != null || TvpChannel.AttachedProduct as NORRIRA.Equipment.EMP.Products.K800 != null)
             {
                 return bands.Contains(Business.Gsm.BandE900) == false;
             }
@@ -455,7 +446,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Services
             return SendCommonControlToUe(gsmBandCapability);
         }
 
-        bool LockRat(NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums.CasSystemCapabilities ratState, DefaultSetting defaultOrModified)
+        bool LockRat(NORRIRA.Equipment.EMP.TVP.CommonControl.Enums.CasSystemCapabilities ratState, DefaultSetting defaultOrModified)
         {
             Tracer.Write(TraceCategory.Service, TraceEventType.Verbose, "Set Current Rat Band Capability.");
 

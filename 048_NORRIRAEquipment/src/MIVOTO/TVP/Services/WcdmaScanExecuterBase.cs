@@ -10,7 +10,6 @@ using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using TVPCommonControl = NORRIRA.Equipment.MIVOTO.TVP.CommonControl;
 using TVPDomain = NORRIRA.Domain;
-using TVPDomainServices = NORRIRA.Domain.TDMA.Services;
 using TVPEnums = NORRIRA.Equipment.MIVOTO.TVP.Enums;
 using NORRIRA.Services.Scan;
 using NORRIRA.Equipment.MIVOTO.Settings;

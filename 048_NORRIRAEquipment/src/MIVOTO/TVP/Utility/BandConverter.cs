@@ -18,7 +18,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Utility
 		{
 			var capability = GsmBandTypes.None;
 
-			foreach (var bandDescriptor in bandDescriptors)
+			foreach (NORRIRA.Configuration.SelectableItem<BandDescriptor> bandDescriptor in bandDescriptors)
 			{
 				capability |= bandDescriptor.Item.ToGsmBandType();
 			}
@@ -93,7 +93,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Utility
 		{
 			var capability = Gsm900BandType.Undefined;
 
-			foreach (var bandDescriptor in bandDescriptors)
+			foreach (NORRIRA.Configuration.SelectableItem<BandDescriptor> bandDescriptor in bandDescriptors)
 			{
 				var gsm900BandType = bandDescriptor.Item.ToGsm900BandType();
 

@@ -113,7 +113,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Common
             this.EventSink.GenerateMtCallSetupTime(new MtCallSetupTimeInformation(null, callSetupTime, currentCallIndex));
         }
 
-        internal void GenerateCallBlocked(IIdentifiable input, CallBlockedType blockType, CallDomainValue callDomain, bool addCauses = true)
+        internal void GenerateCallBlocked(IIdentifiable input, CallBlockedType blockType, CallDomainValue callDomain = CallDomainValue.CircuitSwitched, bool addCauses = true)
         {
             this.UpdateCallIndex();
 
@@ -340,7 +340,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Common
             this.EventSink.GenerateCallAttempt(new CallAttemptInformation(callDomain, callDirection, this.currentCallIndex));
         }
 
-        internal void GenerateCallAttemptRetry(CallDomainValue callDomain, CallAttemptRetryCause? callAttemptRetryCause, CallDirection? callDirection)
+        internal void GenerateCallAttemptRetry(CallDomainValue callDomain, CallAttemptRetryCause? callAttemptRetryCause, CallDirection? callDirection = null)
         {
             this.UpdateCallIndex();
             this.EventSink.GenerateCallAttemptRetry(callAttemptRetryCause != null

@@ -101,7 +101,7 @@ namespace NORRIRA.Refinement.Shared.Event.Handover.States
 		/// <param name="input">The input.</param>
 		public override void OnGanRegisterRedirect(HandoverEventContext context, IIdentifiable input)
 		{
-            context.EventSink.GenerateRoveInToGanRedirect(new HandoverInformation());
+            context.EventSink.GenerateRoveInToGanRedirect(new NORRIRA.Refinement.Utility.Event.Handover.HandoverInformation());
 			context.SetCurrentState(HandoverStateIdle.Instance, input, false);
 		}
     }

@@ -12,6 +12,12 @@ namespace NORRIRA.Refinement.Shared.Event.InterSystemRedirection.States
     /// </summary>
     internal abstract class RedirectionStateDefault : IRedirectionState
     {
+        // Written (IBaseState stood unimplemented here): the redirection states start no timer, so an expiry has
+        // nothing to do.
+        public void OnTimerExpiry(BaseEventContext context, IIdentifiable input, TimerIdentity timerId)
+        {
+        }
+
         public virtual void EnteringState(RedirectionEventContext context, IIdentifiable input)
         {
         }

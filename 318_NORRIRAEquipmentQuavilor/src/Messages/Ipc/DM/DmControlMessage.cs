@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM
     using NORRIRA.Equipment.Quavilor.Messages.Ipc.Enum;
 
     [Serializable]
-    abstract class DmControlMessage : DmMessageFrame
+    abstract partial class DmControlMessage : DmMessageFrame
     {
         /// <summary>
         /// Outgoing control messages always use the control group and the control sub-command. Only
@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM
             byte msgSeq,
             ControlCommandType cmdType,
             int size)
-            : base(msgSeq, MainCommand.ControlMsgGroup, SubCommand.ControlMsg, (byte)cmdType, size)
+            : base(msgSeq, MainCommand.IpcDmCmd, SubCommand.ControlMsg, (byte)cmdType, size)
         {   
         }
         

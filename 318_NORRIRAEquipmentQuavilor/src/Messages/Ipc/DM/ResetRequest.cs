@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM
     internal class ResetRequest : DmControlMessage
     {
         internal ResetRequest(byte msgSeq) : 
-            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.Reset)
+            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.ResetRequest)
         {
 
         }

@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM
     internal class SleepRequest : DmControlMessage
     {
         internal SleepRequest(byte msgSeq) : 
-            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.Sleep)
+            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.SleepRequest)
         {
 
         }

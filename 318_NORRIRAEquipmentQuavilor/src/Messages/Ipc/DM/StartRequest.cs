@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM
     internal class StartRequest : DmControlMessage
     {
         internal StartRequest(byte msgSeq) : 
-            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.Start)
+            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.StartRequest)
         {
 
         }

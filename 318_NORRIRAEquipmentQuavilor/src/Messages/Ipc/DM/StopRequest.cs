@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM
     internal class StopRequest : DmControlMessage
     {
         internal StopRequest(byte msgSeq) : 
-            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.Stop)
+            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.StopRequest)
         {
 
         }

@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM
     internal class WakeupRequest : DmControlMessage
     {
         internal WakeupRequest(byte msgSeq) : 
-            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.Wakeup)
+            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.WakeupRequest)
         {
 
         }

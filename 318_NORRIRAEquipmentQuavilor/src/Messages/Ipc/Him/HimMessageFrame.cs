@@ -3,7 +3,7 @@ using System;
 namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.Him
 {
     [Serializable]
-    abstract class HimMessageFrame : IpcMessageFrame
+    abstract partial class HimMessageFrame : IpcMessageFrame
     {
         /// <summary>
         /// Every HIM frame passes this as the HDLC control byte, and MainCommand is always Him.
@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.Him
         internal const Byte HdlcControlValue = 0x01;
 
         protected HimMessageFrame(byte msgSeq, byte subCmd, byte cmdType, int size)
-            : base(msgSeq, Enum.MainCommand.Him, subCmd, cmdType, size, HdlcControlValue)
+            : base(msgSeq, Enum.MainCommand.IpcHimCmd, subCmd, cmdType, size, HdlcControlValue)
         {
 
         }

@@ -280,7 +280,13 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl.Enums
         Reserved252 = 252,
         Reserved253 = 253,
         Reserved254 = 254,
-        NoResult = 255
+        NoResult = 255,
+        // Written: other names the settings and additions compare a control's result with (guess: Overall is the
+        // overall success).
+        Ok = Success,
+        OK = Success,
+        SuccessfulOperation = Success,
+        Overall = Success
     }
 
     #endregion Common
@@ -350,7 +356,10 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl.Enums
         CurrentAdjacentScanControl = 0x00,
         AdjacentScanControlCapability = 0x01,
         AdjacentScanChannels = 0x02,
-        DirectScanChannels = 0x03
+        DirectScanChannels = 0x03,
+        // Written: other names the adjacent scan control uses for its channel lists.
+        AdjacentScanChannelList = AdjacentScanChannels,
+        ChannelsForDirectedScan = DirectScanChannels
     }
 
     /// <summary>
@@ -509,7 +518,9 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl.Enums
     {
         CcResult = 0xF1,
         DefaultSettings = 0xF0,
-        CellBarMode = 0x00
+        CellBarMode = 0x00,
+        // Written: another name the cell bar control uses.
+        CellBarModeIEI = CellBarMode
     }
 
     /// <summary>
@@ -533,7 +544,9 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl.Enums
     {
         CcResult = 0xF1,
         DefaultSettings = 0xF0,
-        NetworkScanMode = 0x00
+        NetworkScanMode = 0x00,
+        // Written: another name the network scan mode control uses.
+        ScanCurrent = NetworkScanMode
     }
 
     /// <summary>
@@ -580,7 +593,9 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl.Enums
         CurrentBandCapability = 0x00,
         HardwareBandCapability = 0x01,
         CurrentBandCapabilityList = 0x02,
-        HardwareBandCapabilityList = 0x03
+        HardwareBandCapabilityList = 0x03,
+        // Written: another name the band capability control sets the current list under.
+        SetCurrentBandCapabilityList = CurrentBandCapabilityList
     }
     #endregion
 
@@ -696,7 +711,10 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl.Enums
         [LocalizedDescription("EnumDefaultSettings", typeof(CommonControlResources))]
         DefaultSettings = 0xF0,
         [LocalizedDescription("EnumPlmnControl", typeof(CommonControlResources))]
-        PlmnControl = 0x00
+        PlmnControl = 0x00,
+        // Written: another name the PLMN control uses.
+        [Browsable(false)]
+        Plmn = PlmnControl
     }
 
     /// <summary>
@@ -807,7 +825,9 @@ namespace NORRIRA.Equipment.EMP.TVP.CommonControl.Enums
     {
         CcResult = 0xF1,
         DefaultSettings = 0xF0,
-        AudioProfileFileName = 0x00
+        AudioProfileFileName = 0x00,
+        // Written: another name the audio profile control uses.
+        AudioProfileFileNameIEI = AudioProfileFileName
     }
 
     #endregion

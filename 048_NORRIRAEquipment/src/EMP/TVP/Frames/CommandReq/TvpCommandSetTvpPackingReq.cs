@@ -11,6 +11,20 @@ namespace NORRIRA.Equipment.EMP.TVP.Frames.CommandReq
     [Serializable]
     public class TvpCommandSetTvpPackingReq : TvpCommandReq
     {
+        // Written from its caller (the packaging mode action): the mode, buffer size, time-out and largest size.
+        public TvpCommandSetTvpPackingReq(TvpPackingMode packingMode, ushort bufferSize, ushort timeout, ushort maxSize)
+            : base(TvpCommandReqId.SetTvpPacking, 7)
+        {
+            m_packingMode = new ByteField(this);
+            m_bufferSize = new UShortField(this);
+            m_timeout = new UShortField(this);
+            m_maxSize = new UShortField(this);
+            PackingMode = packingMode;
+            BufferSize = bufferSize;
+            Timeout = timeout;
+            MaxSize = maxSize;
+        }
+
         private ByteField m_packingMode;
         private UShortField m_bufferSize;
         private UShortField m_timeout;

@@ -1,12 +1,13 @@
 using System;
 using System.Text;
 using NORRIRA.Core;
-using NORRIRA.Core.ServiceModel;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.EMP.TVP.Enums;
 
 namespace NORRIRA.Equipment.EMP.TVP.Frames.CommandReq
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     [Serializable]
     public class TvpPkiCmdActivateSession : TvpCommandReq 
     {

@@ -5,10 +5,24 @@ using NORRIRA.Equipment.EMP.TVP.Enums;
 
 namespace NORRIRA.Equipment.EMP.TVP.Frames.CommandReq
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     [Serializable]
     [CLSCompliant(false)]
     public class TvpPkiCmdAuthenticateSession : TvpCommandReq 
     {
+        // Written from its caller (the authentication action answers the session's challenge with its signature).
+        public TvpPkiCmdAuthenticateSession(UInt32 sessionHandle, byte[] challengeSignature)
+            : base(TvpCommandReqId.PKIAuthentication, 4 + 2 + challengeSignature.Length)
+        {
+            m_sessionHandle = new UIntField(this);
+            m_challengeSignatureLength = new UShortField(this);
+            m_challengeSignature = new ByteArrayField(challengeSignature.Length, this);
+            m_sessionHandle.Value = sessionHandle;
+            m_challengeSignatureLength.Value = (ushort)challengeSignature.Length;
+            m_challengeSignature.Value = challengeSignature;
+        }
+
         private UIntField m_sessionHandle;
         private UShortField m_challengeSignatureLength;
         private ByteArrayField m_challengeSignature;

@@ -257,6 +257,15 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums
         /// Hardware HSPA Capability.
         /// </summary>
         HardwareHspaCapability = 1,
+
+        // Written: the HSDPA/HSUPA categories the RRC radio capability control also reads and sets (numbered on; guesses).
+        CurrentHsdpaCategory = 2,
+
+        HardwareHsdpaCategory = 3,
+
+        CurrentHsupaCategory = 4,
+
+        HardwareHsupaCategory = 5,
     }
 
     #endregion
@@ -348,7 +357,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums
         /// <summary>
         /// Network.
         /// </summary>
-        [LocalizedDescription("WcdmaScanModeNetwork", typeof (CommonControlResources))] Network = 0x05
+        [LocalizedDescription("WcdmaScanModeNetwork", typeof (CommonControlResources))] Network = 0x05,
+
+        // Written: the two scan modes 065's WCDMA scanning control leaves out of its list (numbered on; guesses).
+        FastNetworkService = 0x06,
+
+        NetworkScanning = 0x07
     }
 
     #endregion
@@ -369,7 +383,10 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl.Enums
         /// <summary>
         /// Run.
         /// </summary>
-        Run = 0x0001
+        Run = 0x0001,
+
+        // Written: the network scan the TPV scan runs, on CPICH RSSI (a value of its own; guess).
+        CpichRssi = 0x0002
     }
 
     #endregion

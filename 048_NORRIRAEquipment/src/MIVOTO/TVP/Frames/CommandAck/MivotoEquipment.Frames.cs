@@ -98,6 +98,22 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq {
     [Serializable]
     [CLSCompliant( false )]
     public class TvpCommandExecuteTestCodeReq : TvpCommandReq {
+        // Written from its callers (the actions send a common control or test code with its arguments): the callback, the
+        // test code number and the arguments' bytes.
+        public TvpCommandExecuteTestCodeReq( TvpTestCodeArgumentsBase arguments ) : this( arguments, arguments.ArgumentsToBytes() ) {
+        }
+
+        private TvpCommandExecuteTestCodeReq( TvpTestCodeArgumentsBase arguments, byte[] inArgs ) : base( TvpCommandReqId.ExecuteTestCode, 5 + inArgs.Length ) {
+            m_callbackId = new ByteField( this );
+            m_testCodeNumber = new UShortField( this );
+            m_dataLength = new UShortField( this );
+            m_inArgs = new ByteArrayField( inArgs.Length, this );
+            CallbackId = arguments.CallbackId;
+            TestCodeNumber = arguments.TestCodeNumber;
+            DataLength = (ushort)inArgs.Length;
+            InArgs = inArgs;
+        }
+
 
         private ByteField m_callbackId;
         private UShortField m_testCodeNumber;
@@ -428,6 +444,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq {
 
     [Serializable]
     public class TvpCommandLicenseReq : TvpCommandReq {
+        // Written from its callers (the licence requests): the licence command and room for the subclass's own bytes.
+        protected TvpCommandLicenseReq(TvpCommand command, byte extraLength) : base(TvpCommandReqId.Licensing, 1 + extraLength) {
+            m_command = new ByteField(this);
+            Command = command;
+        }
+
 
         private ByteField m_command;
 
@@ -491,6 +513,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq {
     [CLSCompliant(false)]
     public class TvpCommandGetSoftwareVersionReq : TvpCommandReq
     {
+        // Written from its caller (the channel asks the phone's software version).
+        public TvpCommandGetSoftwareVersionReq() : base(TvpCommandReqId.GetSoftwareVersion, 2)
+        {
+            m_dummy = new UShortField(this);
+        }
+
         private UShortField m_dummy;
 
         #region Constructors
@@ -558,6 +586,12 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq {
     [Serializable]
     [CLSCompliant( false )]
     public class TvpCommandGetProbeModeReq : TvpCommandReq {
+        // Written from its callers (the TvpProbeId and PhyProbeId constructors): the probe's number.
+        public TvpCommandGetProbeModeReq( ushort probeId ) : base( TvpCommandReqId.GetProbeMode, 2 ) {
+            m_probeId = new UShortField( this );
+            m_probeId.Value = probeId;
+        }
+
 
         private UShortField m_probeId;
 

@@ -10,6 +10,8 @@ using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandAck
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// This class holds the member variables and properties for the Get Test Code Version Acknowledgment. 
     /// </summary>

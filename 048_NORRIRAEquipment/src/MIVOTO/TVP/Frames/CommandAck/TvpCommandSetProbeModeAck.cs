@@ -7,6 +7,8 @@ using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandAck 
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Set Probe Mode TVP packet.
     /// </summary>

@@ -13,6 +13,22 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq
     [Serializable]
     public class TvpCommandAuthenticationReq : TvpCommandReq
     {
+        // Written from its callers (the get and set authentication requests): the command, the authentication type, the
+        // function group and room for the subclass's own bytes after it. Guesses: the (old) authentication request, whose
+        // length counts the function group and those bytes.
+        protected TvpCommandAuthenticationReq(TvpCommand command, AuthenticationType authenticationType, FunctionGroup functionGroup, byte extraLength)
+            : base(TvpCommandReqId.AuthenticationOld, 3 + 4 + extraLength)
+        {
+            m_command = new ByteField(this);
+            m_authenticationType = new ByteField(this);
+            m_authLength = new ByteField(this);
+            m_functionGroup = new ByteArrayField(4, this);
+            Command = command;
+            AuthenticationType = authenticationType;
+            AuthLength = (byte)(4 + extraLength);
+            FunctionGroup = functionGroup;
+        }
+
         private ByteField m_command;
         private ByteField m_authenticationType;
         private ByteField m_authLength;

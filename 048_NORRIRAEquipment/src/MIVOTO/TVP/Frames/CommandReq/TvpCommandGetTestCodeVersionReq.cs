@@ -13,6 +13,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq
     [System.Serializable]
     public class TvpCommandGetTestCodeVersionReq : TvpCommandReq
     {
+        // Written from its caller (the test code version action asks list by list).
+        public TvpCommandGetTestCodeVersionReq(byte listIndex)
+            : base(TvpCommandReqId.GetTestCodeVersion, 1)
+        {
+            this.m_listIndex = new ByteField(this);
+            this.m_listIndex.Value = listIndex;
+        }
+
         private ByteField m_listIndex;
 
         public TvpCommandGetTestCodeVersionReq(byte[] frame, int size)

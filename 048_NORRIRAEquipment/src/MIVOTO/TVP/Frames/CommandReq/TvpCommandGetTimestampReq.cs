@@ -12,6 +12,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq
     [Serializable]
     public partial class TvpCommandGetTimestampReq : TvpCommandReq
     {
+        // Written from its caller (the parameterless constructor): the request with its reserved byte.
+        public TvpCommandGetTimestampReq(byte reserved)
+            : base(TvpCommandReqId.GetTimestamp, 1)
+        {
+            m_reserved = new ByteField(this);
+            m_reserved.Value = reserved;
+        }
+
         /// <summary>
         /// A single reserved byte follows the sequence number. It has no public setter.
         /// </summary>

@@ -12,6 +12,16 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq
     [Serializable]
     public class TvpCommandReq : TvpIoProtocol
     {
+        // Written from its callers (the requests are built with their id and the size of what follows it and the sequence
+        // number, e.g. the PKI session activation's 50 bytes).
+        protected TvpCommandReq(TvpCommandReqId commandReqId, int payloadSize)
+            : base(TvpIoProtocolDataId.CommandReq, 2 + payloadSize)
+        {
+            m_commandReqId = new ByteField(this);
+            m_seqNo = new ByteField(this);
+            CommandReqId = commandReqId;
+        }
+
         /// <summary>
         /// These fields come after the header in this order: request id, then sequence number.
         /// </summary>

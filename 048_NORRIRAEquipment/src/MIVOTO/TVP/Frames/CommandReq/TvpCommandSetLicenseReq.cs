@@ -12,9 +12,29 @@ using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     [Serializable]
     public class TvpCommandSetLicenseReq : TvpCommandLicenseReq
     {
+        // Written from its caller (the two-argument constructor): the licence type, the function group and the licence key 2
+        // value, if any (guess: the generic set command; the length counts the function group and the value).
+        public TvpCommandSetLicenseReq(LicenseType licenseType, FunctionGroup functionGroup, byte[] lk2Value)
+            : base(TvpCommand.SetGeneric, (byte)(2 + 4 + (lk2Value == null ? 0 : lk2Value.Length)))
+        {
+            this.m_licenseType = new ByteField(this);
+            this.m_licenseLength = new ByteField(this);
+            this.m_functionGroup = new ByteArrayField(4, this);
+            this.m_lk2Value = new ByteArrayField(lk2Value == null ? 0 : lk2Value.Length, this);
+            LicenseType = licenseType;
+            LicenseLength = (byte)(4 + (lk2Value == null ? 0 : lk2Value.Length));
+            FunctionGroup = functionGroup;
+            if (lk2Value != null)
+            {
+                this.m_lk2Value.Value = lk2Value;
+            }
+        }
+
         private ByteField m_licenseType;
         private ByteField m_licenseLength;
         private ByteArrayField m_functionGroup;

@@ -6,6 +6,8 @@ using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq
 {
+    // NORRIRA.Equipment.Data (a namespace of 345) would hide NORRIRA.Core.Data here.
+    using Data = NORRIRA.Core.Data;
     /// <summary>
     /// Set Probe Mode TVP packet.
     /// </summary>
@@ -13,6 +15,16 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq
     [CLSCompliant(false)]
     public class TvpCommandSetProbeModeReq : TvpCommandReq
     {
+        // Written from its caller (the TvpProbeId constructor): the probe's number and its mode.
+        public TvpCommandSetProbeModeReq(UInt16 probeId, TvpProbeMode probeMode)
+            : base(TvpCommandReqId.SetProbeMode, 3)
+        {
+            this.m_probeId = new UShortField(this);
+            this.m_probeMode = new ByteField(this);
+            ProbeId = probeId;
+            ProbeMode = probeMode;
+        }
+
         private UShortField m_probeId;
         private ByteField m_probeMode;
 

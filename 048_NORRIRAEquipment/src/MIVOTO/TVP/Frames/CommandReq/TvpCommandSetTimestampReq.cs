@@ -14,6 +14,14 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.CommandReq
     [System.Serializable]
     public class TvpCommandSetTimestampReq : TvpCommandReq
     {
+        // Written from its caller (the parameterless constructor).
+        public TvpCommandSetTimestampReq(TvpTimestampFunctionTypes timeType)
+            : base(TvpCommandReqId.SetTimestamp, 1)
+        {
+            this.m_timeType = new ByteField(this);
+            TimeType = timeType;
+        }
+
         private ByteField m_timeType;
 
         #region Constructors

@@ -4,16 +4,7 @@ using NORRIRA.Equipment.MIVOTO.TVP.Enums;
 
 namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.TagAndValue
 {
-    /// <summary>
-    /// Used by frame filters when testing frame criterias.
-    /// </summary>
-    public interface IEvaluator
-    {
-        /// <summary>
-        /// True means the frame meets this evaluator's criterion.
-        /// </summary>
-        bool Pass(TagAndValueGenericFrame frame);
-    }
+    // IEvaluator stands in IEvaluator.cs; its repeat here is left out.
 
     /// <summary>
     /// Test point ids for the LTE physical layer. Values 0 to 138 fit in one byte, but the second

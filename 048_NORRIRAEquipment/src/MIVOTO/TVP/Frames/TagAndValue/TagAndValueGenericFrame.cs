@@ -2,9 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.MIVOTO.Tvp.Drivers.Framework;
-using NORRIRA.Framework.DebugMux;
-using NORRIRA.ServiceModel.DebugMux;
 
 
 
@@ -16,6 +13,22 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.Frames.TagAndValue
     [Serializable]
     public class TagAndValueGenericFrame : DataFrame
     {
+        // Written from its callers (the tag-and-value frame storage): an empty frame, whose test point the filter is asked about,
+        // and the frame of one test point's entries in a UDP frame (its three header bytes and its data). Guess: the status and
+        // sequencer loop count of the connection id are not kept.
+        public TagAndValueGenericFrame()
+            : base(0)
+        {
+        }
+
+        public TagAndValueGenericFrame(byte[] udpFrame, int offset, int length, short testPointId, byte status, byte sequencerLoopCount)
+            : base(new Core.Data(udpFrame, offset, length))
+        {
+            m_testPointId = Enum.IsDefined(typeof(PhyTestPointId), (int)testPointId) ? (PhyTestPointId)testPointId : PhyTestPointId.Unknown;
+            m_entries = 1;
+            m_frameTime = DateTime.UtcNow;
+        }
+
         private PhyTestPointId m_testPointId;
         private byte m_entries;
         private byte m_testPointLoggingFormat;

@@ -4,13 +4,15 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Runtime.Serialization;
 using NORRIRA.Equipment.Framework.Settings;
-using NORRIRA.Equipment.ZalleRa.Frames;
-using NORRIRA.Equipment.ZalleRa.Properties;
-using NORRIRA.Equipment.ZalleRa.Additions;
+using NORRIRA.Equipment.HiSilicon.Frames;
+using NORRIRA.Equipment.HiSilicon.Additions;
 using NORRIRA.Configuration;
 
 namespace NORRIRA.Equipment.ZalleRa.Settings
 {
+    // The HiSilicon driver's texts (the files' NORRIRA.Equipment.ZalleRa.Properties); inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide them.
+    using Resources = NORRIRA.Equipment.HiSilicon.Properties.Resources;
+
     /// <summary>
     /// 海思设备的配置设置
     /// </summary>

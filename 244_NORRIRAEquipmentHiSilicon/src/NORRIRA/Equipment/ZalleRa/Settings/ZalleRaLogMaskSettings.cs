@@ -2,10 +2,9 @@ using System.ComponentModel;
 using System.Configuration;
 
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.ZalleRa.Frames;
-using NORRIRA.Equipment.ZalleRa.ParameterRanges;
+using NORRIRA.Equipment.HiSilicon.Frames;
 using NORRIRA.ZalleRa.Shared;
-using NORRIRA.Equipment.ZalleRa.Additions;
+using NORRIRA.Equipment.HiSilicon.Additions;
 using System.Runtime.Serialization;
 using System;
 using System.Collections.ObjectModel;
@@ -17,7 +16,7 @@ namespace NORRIRA.Equipment.ZalleRa.Settings
     /// </summary>
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
-    public abstract class ZalleRaLogMaskSettings : PersistentSettingsBase
+    public abstract partial class ZalleRaLogMaskSettings : PersistentSettingsBase
     {
         /// <summary>
         /// 请求帧

@@ -226,18 +226,18 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
         {
         }
 
-        private static bool IsUmts(RadioTechnology radioTechnology)
+        private static bool IsUmts(NORRIRA.IdentityRepository.RadioTechnology radioTechnology)
         {
             switch (radioTechnology)
             {
-                case RadioTechnology.Umts:
-                case RadioTechnology.Fdd:
-                case RadioTechnology.Hspa:
+                case NORRIRA.IdentityRepository.RadioTechnology.Umts:
+                case NORRIRA.IdentityRepository.RadioTechnology.Fdd:
+                case NORRIRA.IdentityRepository.RadioTechnology.Hspa:
                     return true;
 
                 default:
                     // Tdd counts as UMTS as well.
-                    return radioTechnology == RadioTechnology.Tdd;
+                    return radioTechnology == NORRIRA.IdentityRepository.RadioTechnology.Tdd;
             }
         }
 

@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
 
             // The no-channel-ack type applies only to WCDMA setups that have not yet received
             // radio bearer setup complete.
-            if (context.SetupType == RadioTechnology.WCDMA && !context.UmtsContext.RadioBearerSetupCompleteReceived)
+            if (context.SetupType == NORRIRA.IdentityRepository.RadioTechnology.WCDMA && !context.UmtsContext.RadioBearerSetupCompleteReceived)
             {
                 blockType = CallBlockedType.WcdmaTransitionToVoiceWithoutCcChannelAck;
             }

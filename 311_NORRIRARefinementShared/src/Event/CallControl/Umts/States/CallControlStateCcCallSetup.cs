@@ -167,7 +167,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
             // Only applies when the service is not UTRAN. A missing, out-of-context or non-WCDMA
             // mode then ends setup as blocked.
             if (!context.UmtsContext.IsUtranService &&
-                (!InformationElement.IsNotNullAndInContext(ie) || ie.Value != ModeValue.WCDMA))
+                (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) || ie.Value != ModeValue.WCDMA))
             {
                 context.GenerateCallBlocked(ie, GetBlockType(context));
                 context.SetCurrentState(CallControlStateNull.Instance, ie);
@@ -202,7 +202,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
             // state of Null.
             base.OnCcStateChange(context, ie);
 
-            if (InformationElement.IsNotNullAndInContext(ie) && ie.Value == CallControlStateValue.Null)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) && ie.Value == CallControlStateValue.Null)
             {
                 context.GenerateCallBlocked(ie, this.GetBlockType(context));
                 context.SetCurrentState(CallControlStateNull.Instance, ie);

@@ -4,6 +4,7 @@ using NORRIRA.Refinement.Shared.Event.CallControl.Common;
 using NORRIRA.Refinement.Shared.Event.CallControl.Umts.States;
 using NORRIRA.Refinement.Utility.Event;
 using NORRIRA.Refinement.Utility.Event.CallControl;
+using CallDomainValue = NORRIRA.Business.CallDomainValue;
 
 namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
 {

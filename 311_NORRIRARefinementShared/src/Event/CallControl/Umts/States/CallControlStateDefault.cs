@@ -522,11 +522,11 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
 
             bool isBlockedCall = context.UmtsContext.UpdateRrcEstablishmentCause(msg);
 
-            if (msg.establishmentCause == EstablishmentCause.OriginatingConversationalCall ||
-                msg.establishmentCause == EstablishmentCause.TerminatingConversationalCall ||
-                msg.establishmentCause == EstablishmentCause.TerminatingCauseUnknown)
+            if (msg.establishmentCause == NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingConversationalCall ||
+                msg.establishmentCause == NORRIRA.Decoder.Messages.L3.EstablishmentCause.TerminatingConversationalCall ||
+                msg.establishmentCause == NORRIRA.Decoder.Messages.L3.EstablishmentCause.TerminatingCauseUnknown)
             {
-                CallDirection callDirection = msg.establishmentCause == EstablishmentCause.OriginatingConversationalCall ? CallDirection.MobileOriginating : CallDirection.MobileTerminating;
+                CallDirection callDirection = msg.establishmentCause == NORRIRA.Decoder.Messages.L3.EstablishmentCause.OriginatingConversationalCall ? CallDirection.MobileOriginating : CallDirection.MobileTerminating;
 
                 if (context.UmtsContext.V300 == 0)
                 {

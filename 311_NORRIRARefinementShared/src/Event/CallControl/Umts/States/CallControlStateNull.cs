@@ -199,14 +199,14 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
         /// </summary>
         /// <param name="radioTechnology">The radio technology.</param>
         /// <returns>If it's on UMTS or not.</returns>
-        private static bool IsUmts(RadioTechnology radioTechnology)
+        private static bool IsUmts(NORRIRA.IdentityRepository.RadioTechnology radioTechnology)
         {
             // HSDPA, HSUPA and HSPA count as UMTS; every other technology returns false.
             return
-                (RadioTechnology.Umts == radioTechnology)
-                || (RadioTechnology.Hsdpa == radioTechnology)
-                || (RadioTechnology.Hsupa == radioTechnology)
-                || (RadioTechnology.Hspa == radioTechnology);
+                (NORRIRA.IdentityRepository.RadioTechnology.Umts == radioTechnology)
+                || (NORRIRA.IdentityRepository.RadioTechnology.Hsdpa == radioTechnology)
+                || (NORRIRA.IdentityRepository.RadioTechnology.Hsupa == radioTechnology)
+                || (NORRIRA.IdentityRepository.RadioTechnology.Hspa == radioTechnology);
         }
         #endregion Private Functions
     }

@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
         {
             // Marks a WCDMA RRC setup. MT Call Confirmed then reports NoL1Synchronization if no
             // radio bearer setup complete follows.
-            context.SetupType = RadioTechnology.RrcWcdmaConnected;
+            context.SetupType = NORRIRA.IdentityRepository.RadioTechnology.RrcWcdmaConnected;
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Voip.States
         {
             if (ie.IsNotNullAndInContext() && ie.Value.HandoverType == IntersystemHandoverType.Hsi)
             {
-                ICallControlStateUmts nextState = ie.Value.TargetRadioTechnology == RadioTechnology.Gsm ? CallControlStateNull.Instance as ICallControlStateUmts : CallControlStateActive.Instance;
+                ICallControlStateUmts nextState = ie.Value.TargetRadioTechnology == NORRIRA.IdentityRepository.RadioTechnology.Gsm ? CallControlStateNull.Instance as ICallControlStateUmts : CallControlStateActive.Instance;
                 context.SetCurrentState(nextState, ie, false);
             }
         }

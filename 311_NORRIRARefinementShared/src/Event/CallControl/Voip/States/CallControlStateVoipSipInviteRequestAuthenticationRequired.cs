@@ -2,6 +2,7 @@ using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Refinement.Shared.Event.CallControl.Common;
 using NORRIRA.Refinement.Shared.Internal.Sip;
 using NORRIRA.Refinement.Utility.Event.CallControl;
+using CallDomainValue = NORRIRA.Business.CallDomainValue;
 
 namespace NORRIRA.Refinement.Shared.Event.CallControl.Voip.States
 {

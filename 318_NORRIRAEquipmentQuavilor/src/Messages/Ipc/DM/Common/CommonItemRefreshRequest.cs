@@ -18,6 +18,22 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Common
             SetupFields();
         }
 
+        // Written (the constructors that build the request to send stood nowhere, its SetupFields overloads did):
+        // the request for the items given, each with its status,
+        internal CommonItemRefreshRequest(byte msgSeq, IEnumerable<Enum.CommonDataOutCommandType> items)
+            : base(msgSeq, Enum.ControlCommandType.CommonItemRefreshRequest, SizeOfFields(items.Count()))
+        {
+            SetupFields(items);
+        }
+
+        // or for all items at once: the count byte says all on (0xFF) or all off (0x00), and no entries follow.
+        internal CommonItemRefreshRequest(byte msgSeq, Enum.NumberOfItemStatus status)
+            : base(msgSeq, Enum.ControlCommandType.CommonItemRefreshRequest, SizeOfFields(0))
+        {
+            SetupFields(status);
+            NumberOfItems = (byte)status;
+        }
+
         #region Internal Property(s)
 
         internal uint Timestamp

@@ -23,6 +23,22 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Edge
             SetupFields();
 		}
 
+        // Written (the constructors that build the request to send stood nowhere, its SetupFields overloads did):
+        // the request for the items given, each with its status,
+        internal EdgeItemRefreshRequest(byte msgSeq, IEnumerable<EdgeDataOutCommandType> items)
+            : base(msgSeq, ControlCommandType.EdgeItemRefreshRequest, SizeOfFields(items.Count()))
+        {
+            SetupFields(items);
+        }
+
+        // or for all items at once: the count byte says all on (0xFF) or all off (0x00), and no entries follow.
+        internal EdgeItemRefreshRequest(byte msgSeq, NumberOfItemStatus status)
+            : base(msgSeq, ControlCommandType.EdgeItemRefreshRequest, SizeOfFields(0))
+        {
+            SetupFields(status);
+            NumberOfItems = (byte)status;
+        }
+
         internal UInt32 Timestamp
         {
             get

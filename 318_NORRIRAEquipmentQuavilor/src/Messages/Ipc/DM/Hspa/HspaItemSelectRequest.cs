@@ -23,6 +23,22 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Hspa
             SetupFields();
         }
 
+        // Written (the constructors that build the request to send stood nowhere, its SetupFields overloads did):
+        // the request for the items given, each with its status,
+        internal HspaItemSelectRequest(byte msgSeq, IEnumerable<IHspaItem> items)
+            : base(msgSeq, ControlCommandType.HspaItemSelectRequest, SizeOfFields(items.Count()))
+        {
+            SetupFields(items);
+        }
+
+        // or for all items at once: the count byte says all on (0xFF) or all off (0x00), and no entries follow.
+        internal HspaItemSelectRequest(byte msgSeq, NumberOfItemStatus status)
+            : base(msgSeq, ControlCommandType.HspaItemSelectRequest, SizeOfFields(0))
+        {
+            SetupFields(status);
+            NumberOfItems = (byte)status;
+        }
+
         //This is assumed to be the phone's tick count as it is received from a request from the phone (not locally created)
         internal uint Timestamp
         {

@@ -22,6 +22,16 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.TcpIp
             SetupFields();
         }
 
+        // Written (the constructor that builds the request to send stood nowhere): the largest TCP/IP packet dumps the
+        // phone is to report, down and up link (0 for none).
+        internal TcpIpItemSelectRequest(byte msgSeq, ushort downlinkMaxDumpSize, ushort uplinkMaxDumpSize)
+            : base(msgSeq, Enum.ControlCommandType.TcpIpItemSelectRequest, SizeOfFields(0))
+        {
+            SetupFields(null);
+            DownlinkMaxDumpSize = downlinkMaxDumpSize;
+            UplinkMaxDumpSize = uplinkMaxDumpSize;
+        }
+
         /// <summary>
         /// The setters are private, so a parsed request cannot be changed from outside.
         /// </summary>

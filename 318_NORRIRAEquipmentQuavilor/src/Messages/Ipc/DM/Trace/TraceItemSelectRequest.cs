@@ -18,6 +18,22 @@ namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Trace
             SetupFields();
         }
 
+        // Written (the constructors that build the request to send stood nowhere, its SetupFields overloads did):
+        // the request for the items given, each with its status,
+        internal TraceItemSelectRequest(byte msgSeq, IEnumerable<ITraceItem> items)
+            : base(msgSeq, ControlCommandType.TraceItemSelectRequest, SizeOfFields(items.Count()))
+        {
+            SetupFields(items);
+        }
+
+        // or for all items at once: the count byte says all on (0xFF) or all off (0x00), and no entries follow.
+        internal TraceItemSelectRequest(byte msgSeq, NumberOfItemStatus status)
+            : base(msgSeq, ControlCommandType.TraceItemSelectRequest, SizeOfFields(0))
+        {
+            SetupFields(status);
+            NumberOfItems = (byte)status;
+        }
+
         internal uint Timestamp
         {
             get

@@ -5,15 +5,17 @@ using System.Configuration;
 using System.Runtime.Serialization;
 
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.ZalleRa.Additions;
-using NORRIRA.Equipment.ZalleRa.Enums;
-using NORRIRA.Equipment.ZalleRa.Frames;
-using NORRIRA.Equipment.ZalleRa.Properties;
-using NORRIRA.Equipment.ZalleRa.Settings;
+using NORRIRA.Equipment.HiSilicon.Additions;
+using NORRIRA.Equipment.HiSilicon.Enums;
+using NORRIRA.Equipment.HiSilicon.Frames;
+using NORRIRA.Equipment.HiSilicon.Settings;
 using NORRIRA.ZalleRa.Shared;
 
 namespace NORRIRA.Equipment.ZalleRa.Settings.Balong710
 {
+    // The HiSilicon driver's texts (the files' NORRIRA.Equipment.ZalleRa.Properties); inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide them.
+    using Resources = NORRIRA.Equipment.HiSilicon.Properties.Resources;
+
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class UserPlaneMessageSettings : LogCategorySettings

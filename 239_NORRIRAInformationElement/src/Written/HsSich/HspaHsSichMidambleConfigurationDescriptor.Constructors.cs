@@ -1,0 +1,22 @@
+// Written: the HS-SICH sibling of Written/Constructors/HspaHsScchMidambleConfigurationDescriptor.Constructors.cs, made from that file with HsScch read as HsSich; the element, its descriptor
+// and its composer stood nowhere (311 RefinementShared's HspaHsSichMidambleConfigurationComposer derives from the composer; 183 HiSilicon's
+// composer composes it).
+// Written: the constructors that the elements and descriptors of HspaHsSichMidambleConfigurationDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaHsSichMidambleConfigurationDescriptor
+    {
+        private HspaHsSichMidambleConfigurationDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

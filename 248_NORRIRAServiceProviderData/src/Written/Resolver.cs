@@ -1,0 +1,37 @@
+namespace NORRIRA.Refinement.Data
+{
+    using Microsoft.Practices.Unity;
+    using NORRIRA.Refinement.Composer;
+
+    /// <summary>
+    /// The composer resolver the data module registers: the composers registered in the container.
+    /// It belongs with 243's composers (namespace NORRIRA.Refinement.Data), which do not build yet;
+    /// move it there when 243 builds.
+    /// </summary>
+    public class Resolver : ComposerResolver
+    {
+        public Resolver(IUnityContainer container)
+            : base(container)
+        {
+        }
+    }
+}
+
+namespace NORRIRA.Refinement.Data.Legacy
+{
+    using Microsoft.Practices.Unity;
+    using NORRIRA.Refinement.Composer;
+
+    /// <summary>
+    /// The composer resolver the data module registers for the legacy data composers.
+    /// It belongs with 028's composers (namespace NORRIRA.Refinement.Data.Legacy), which do not build yet;
+    /// move it there when 028 builds.
+    /// </summary>
+    public class Resolver : ComposerResolver
+    {
+        public Resolver(IUnityContainer container)
+            : base(container)
+        {
+        }
+    }
+}
