@@ -6,7 +6,6 @@ using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.LG.Settings;
 using NORRIRA.Equipment.OnDevice;
-using NORRIRA.Equipment.Protocol.Nmea;
 using NORRIRA.Equipment.QualityMeasurement;
 using NORRIRA.Core;
 using NORRIRA.Domain;
@@ -21,8 +20,6 @@ using NORRIRA.Equipment.LG.Port;
 using Microsoft.Practices.Unity;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using NORRIRA.Configuration.ConfigSections;
-using NORRIRA.Equipment.QualityMeasurement.TOMS;
 using System.ComponentModel;
 
 namespace NORRIRA.Equipment.LG
@@ -31,7 +28,7 @@ namespace NORRIRA.Equipment.LG
     /// Provides a service provider for LG devices.
     /// </summary>
     [LicenseProvider(typeof(Domain.License.LicenseProvider))]
-    public class LG : Framework.Equipment
+    public partial class LG : Framework.Equipment
     {
         // Instance members
         private DataFactory dataFactory;

@@ -6,7 +6,7 @@ using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.LG
 {
-    internal class LGAtSupervisor : AtPortSupervisor<LG.AT.LgAtHandler, SerialPortLayer>
+    internal class LGAtSupervisor : AtPortSupervisor<AT.LgAtHandler, SerialPortLayer>
     {
         private Type m_atHandlerType;
         private IPortLayer m_portLayer;
@@ -14,13 +14,13 @@ namespace NORRIRA.Equipment.LG
         public LGAtSupervisor(PortName portName, PortRetainability portRetainability)
             : base(portName, portRetainability)
         {
-            m_atHandlerType = typeof(LG.AT.LgAtHandler);
+            m_atHandlerType = typeof(AT.LgAtHandler);
         }
 
         public LGAtSupervisor(IPortLayer portLayer)
             : base(null, PortRetainability.Retained)
         {
-            m_atHandlerType = typeof(LG.AT.LgAtHandler);
+            m_atHandlerType = typeof(AT.LgAtHandler);
             m_portLayer = portLayer;
         }
 
@@ -29,7 +29,7 @@ namespace NORRIRA.Equipment.LG
             get { return m_atHandlerType; }
             set
             {
-                if (typeof(LG.AT.LgAtHandler).IsAssignableFrom(value))
+                if (typeof(AT.LgAtHandler).IsAssignableFrom(value))
                 {
                     if (value != m_atHandlerType)
                     {
@@ -46,12 +46,12 @@ namespace NORRIRA.Equipment.LG
             }
         }
 
-        protected override LG.AT.LgAtHandler CreateAtHandler(IPortLayer portLayer)
+        protected override AT.LgAtHandler CreateAtHandler(IPortLayer portLayer)
         {
-            LG.AT.LgAtHandler lgAtHandler = null;
+            AT.LgAtHandler lgAtHandler = null;
             if (AtHandlerType != null)
             {
-                lgAtHandler = Activator.CreateInstance(AtHandlerType, portLayer) as LG.AT.LgAtHandler;
+                lgAtHandler = Activator.CreateInstance(AtHandlerType, portLayer) as AT.LgAtHandler;
             }
             if (lgAtHandler == null)
                 Tracer.Write(TraceCategory.RequestManager, TraceEventType.Error, "AtHandlerType set to a non handler",
@@ -85,7 +85,7 @@ namespace NORRIRA.Equipment.LG
             base.OnDispose(disposing);
         }
 
-        internal bool UseAtHandler<T>(TimeSpan timeout, Action<T> action) where T : LG.AT.LgAtHandler
+        internal bool UseAtHandler<T>(TimeSpan timeout, Action<T> action) where T : AT.LgAtHandler
         {
             AtHandlerType = typeof(T);
             return base.UseAtHandler(timeout, lgAtHandler =>
@@ -96,7 +96,7 @@ namespace NORRIRA.Equipment.LG
             });
         }
 
-        internal bool UseAtHandlerAsync<T>(TimeSpan timeout, Action<T> action) where T : LG.AT.LgAtHandler
+        internal bool UseAtHandlerAsync<T>(TimeSpan timeout, Action<T> action) where T : AT.LgAtHandler
         {
             AtHandlerType = typeof (T);
             return base.UseAtHandlerAsync(timeout, atHandler =>

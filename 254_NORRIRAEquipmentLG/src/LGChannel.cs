@@ -678,18 +678,18 @@ namespace NORRIRA.Equipment.LG
             return result;
         }
 
-        private void OnAtFrame(Equipment.AT.Frame frame)
+        private void OnAtFrame(NORRIRA.Equipment.AT.Frame frame)
         {
             if (this.InvokeRequired)
             {
-                this.BeginInvoke(new Action < Equipment.AT.Frame > (OnAtFrame), new object[] { frame });
+                this.BeginInvoke(new Action < NORRIRA.Equipment.AT.Frame > (OnAtFrame), new object[] { frame });
                 return;
             }
 
             if (frame != null)
             {
                 InternalReport internalReport = null;
-                if (frame.FrameId == Equipment.AT.FrameId.Response)
+                if (frame.FrameId == NORRIRA.Equipment.AT.FrameId.Response)
                 {
                     internalReport = new AtResponseReport(frame);
                 }

@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.LG
     /// Defines the channel end-point descriptor describing a channel offered by the LG Equipment.
     /// </summary>
     [Serializable]
-    public class LGChannelDescriptor : EquipmentChannelDescriptor
+    public partial class LGChannelDescriptor : EquipmentChannelDescriptor
     {
         /// <summary>
         /// This constant defines an invalid port number.
@@ -24,7 +24,7 @@ namespace NORRIRA.Equipment.LG
         /// <param name="ethernetAdapter">The ethernet adapter.</param>
         /// <param name="port"> The port.</param>
         internal LGChannelDescriptor(FriendlyName ethernetAdapter, int port)
-            : base(ChannelCategory.SingleModel, AT.Identity.LgEquipment)
+            : base(ChannelCategory.SingleModel, ProducerIdentity.LGAirInterface)
         {
             // initialize the Ethernet adapter
             EthernetAdapter = ethernetAdapter;
@@ -39,7 +39,7 @@ namespace NORRIRA.Equipment.LG
         /// <param name="gateway">The gateway address.</param>
         /// <param name="port">The port.</param>
         internal LGChannelDescriptor(IPAddress gateway, int port)
-            : base(ChannelCategory.SingleModel, AT.Identity.LgEquipment)
+            : base(ChannelCategory.SingleModel, ProducerIdentity.LGAirInterface)
         {
             // initialize the Gateway's IP address
             GatewayAddress = gateway;

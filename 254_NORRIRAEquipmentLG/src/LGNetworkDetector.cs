@@ -23,7 +23,7 @@ using NORRIRA.Equipment.LG.Interrogators;
 
 namespace NORRIRA.Equipment.LG
 {
-    public class LGNetworkDetector : PeriodicDetector
+    public partial class LGNetworkDetector : PeriodicDetector
     {
         private const int WaitForConnectTimeout = 3000; // ms
 

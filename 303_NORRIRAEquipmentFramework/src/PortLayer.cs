@@ -32,7 +32,11 @@ namespace NORRIRA.Equipment.Framework {
         }
 
         public bool Open() {
-            Close();
+            // Reopening closes the open stream first; a layer never opened is not closed (its derived layer's stream,
+            // which OnClose closes, may be the very stream it is about to open over: 254's NetworkPortLayer).
+            if(m_streamLayer != null) {
+                Close();
+            }
 
             if(!OnOpen()) {
                 return false;

@@ -63,25 +63,6 @@ namespace NORRIRA.Equipment.Nokia
         internal const string UnknownTestSystemResponseError = "The phone did not accept the test system command.";
     }
 
-    /// <summary>
-    /// The progress text the Nokia call sessions show for the phone's call state (written from their callers; it stood
-    /// nowhere).
-    /// </summary>
-    internal static class ExtendsCallState
-    {
-        public static string ShortDescription(this CallState value)
-        {
-            switch (value)
-            {
-                case CallState.Idle: return "No call";
-                case CallState.Active: return "Call connected";
-                case CallState.OriginatingCall: return "Dialling";
-                case CallState.IncomingCall: return "Incoming call";
-                default: return "Unknown call state";
-            }
-        }
-    }
-
     public partial class NokiaProtocolFrame
     {
         /// <summary>

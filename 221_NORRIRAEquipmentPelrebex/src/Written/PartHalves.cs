@@ -139,22 +139,4 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         {
         }
     }
-
-    /// <summary>
-    /// The text of a call state that the executers show as their progress.
-    /// </summary>
-    internal static class ExtendsCallState
-    {
-        public static string ShortDescription(this CallState value)
-        {
-            switch (value)
-            {
-                case CallState.Idle: return "Idle";
-                case CallState.Active: return "Call connected";
-                case CallState.OriginatingCall: return "Outgoing call";
-                case CallState.IncomingCall: return "Incoming call";
-                default: return "Unknown call state";
-            }
-        }
-    }
 }

@@ -129,27 +129,6 @@ namespace NORRIRA.Equipment.HiSilicon.Settings.Balong710
 
 namespace NORRIRA.Equipment.HiSilicon.Services
 {
-    using NORRIRA.Equipment.Framework;
-
-    /// <summary>The text of a call state that the executers show as their progress (as the other drivers').</summary>
-    internal static class ExtendsCallState
-    {
-        public static string ShortDescription(this CallState value)
-        {
-            switch (value)
-            {
-                case CallState.Idle: return "No call";
-                case CallState.Active: return "Call connected";
-                case CallState.OriginatingCall: return "Dialling";
-                case CallState.IncomingCall: return "Incoming call";
-                default: return value.ToString();
-            }
-        }
-    }
-}
-
-namespace NORRIRA.Equipment.HiSilicon.Services
-{
     using NORRIRA.Core.Synchronization;
     using NORRIRA.ServiceModel;
     using NORRIRA.Services.Settings;

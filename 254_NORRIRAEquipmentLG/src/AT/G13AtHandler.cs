@@ -9,7 +9,6 @@ using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.LG.Data;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.Settings;
@@ -20,7 +19,7 @@ namespace NORRIRA.Equipment.LG.AT
   /// <summary>
   /// This class contains AT specific to G13.
   /// </summary>
-  public class G13AtHandler : LgAtHandler
+  public partial class G13AtHandler : LgAtHandler
   {
     private const int TetheredStateIndex = 5;
     private const string NetworkConnectCommand = "%LCATT=0,0,1";

@@ -10,6 +10,8 @@ using NORRIRA.Equipment.Data;
 
 namespace NORRIRA.Equipment.LG.AT
 {
+    using Resources = NORRIRA.Equipment.LG.Properties.Resources;
+
     using System.Globalization;
     using System.Text.RegularExpressions;
 
@@ -24,7 +26,7 @@ namespace NORRIRA.Equipment.LG.AT
     /// that support AT commands
     /// Based on Ue3GppHandler and overrides the differences
     /// </summary>
-    public class LgAtHandler : Ue3GppHandler
+    public partial class LgAtHandler : Ue3GppHandler
     {
         #region Constants
         private const string PsAttachedString = "1";

@@ -115,7 +115,7 @@ namespace NORRIRA.Equipment.LG.Additions
             }
             else
             {
-                Tracer.Write(TraceCategory.Exception | TraceCategory.Parser, TraceEventType.Error, L.U("NORRIRA.Equipment.LG", "Unexpected technology lock: '{0}'"), (technology == null ? string.Empty : technology.Name.Term));
+                Tracer.Write(TraceCategory.Exception | TraceCategory.Parser, TraceEventType.Error, L.U("NORRIRA.Equipment.LG", "Unexpected technology lock: '{0}'"), (technology == null ? string.Empty : technology.Name.Content));
 
                 return false;
             }

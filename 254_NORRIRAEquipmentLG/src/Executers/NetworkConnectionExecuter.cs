@@ -21,7 +21,9 @@ using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
 
 namespace NORRIRA.Equipment.LG.Executers
 {
-    internal class NetworkConnectionExecuter : EthernetNetworkConnectExecuter
+    using Resources = NORRIRA.Equipment.LG.Properties.Resources;
+
+    internal partial class NetworkConnectionExecuter : EthernetNetworkConnectExecuter
     {
         public override Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults CanStart(NetworkConnectSettings settings)
         {
@@ -50,7 +52,7 @@ namespace NORRIRA.Equipment.LG.Executers
                     {
                         if (!AddIpToAdapter())
                         {
-                            sessionContext.ReportErrorAndThrow(Resources.NetworkConnectFailed);
+                            sessionContext.ReportErrorAndThrow(Resources.NetworkConnectFailed, null);
                         }
                         base.NdisConnect(sessionContext);
                     }

@@ -11,13 +11,14 @@ using NORRIRA.Equipment.LG.Port;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Core.Trace;
 using System.Timers;
+using IPort = NORRIRA.Equipment.LG.Port.IPort;
 
 namespace NORRIRA.Equipment.LG.Interrogators
 {
     /// <summary>
     /// The diagnostic on the device.
     /// </summary>
-    internal class DiagnosticInterrogator : IDisposableImpl
+    internal partial class DiagnosticInterrogator : IDisposableImpl
     {
         private IMessageIdentificationManager m_messageIdentificationManager;
         private IList<IMessageIdentifier> m_messageIdentifiers;

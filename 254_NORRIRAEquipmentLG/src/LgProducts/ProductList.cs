@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.LG.LgProducts
 {
+    using Resources = NORRIRA.Equipment.LG.Properties.Resources;
+
     using System;
     using System.Collections.Generic;
     using System.Linq;

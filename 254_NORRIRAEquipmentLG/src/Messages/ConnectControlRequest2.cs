@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.LG.Messages
     /// Connect control request.
     /// </summary>
     [Serializable]
-    class ConnectControlRequest2 : LgControlMessageBase
+    partial class ConnectControlRequest2 : LgControlMessageBase
     {
         private const int UserNameMaxLength = 32;
         private const int PasswordMaxLength = 32;

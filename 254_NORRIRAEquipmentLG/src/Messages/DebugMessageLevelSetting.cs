@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.LG.Messages
     /// Debug Message Level settings packet sent to control norrira debug message configurations.
     /// </summary>
     [Serializable]
-    class DebugMessageLevelSetting : LgControlMessageBase
+    partial class DebugMessageLevelSetting : LgControlMessageBase
     {
         /// <summary> Defines Log Code .</summary> 
         private static UInt16 LogCode = (UInt16)0x0005; 

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.LG.Messages
     /// Interface Connection Status.
     /// </summary>
     [Serializable]
-    class InterfaceConnectionStatus: LgControlMessageBase
+    partial class InterfaceConnectionStatus: LgControlMessageBase
     {
         /// <summary> Defines Log Code .</summary> 
         private static UInt16 LogCode = 0x100A;

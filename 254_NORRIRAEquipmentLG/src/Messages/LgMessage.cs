@@ -5,6 +5,8 @@ using NORRIRA.Equipment.LG.Messages.Enums;
 
 namespace NORRIRA.Equipment.LG.Messages
 {
+    using Data = NORRIRA.Core.Data;
+
     /// <summary>
     /// Defines the data sent and received on LG Channels.
     /// </summary>

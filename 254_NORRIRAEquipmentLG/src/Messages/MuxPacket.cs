@@ -10,7 +10,7 @@ namespace NORRIRA.Equipment.LG.Messages
     /// </summary>
     [Serializable]
     [CLSCompliant(false)]
-    public class MuxPacket : DataFrame
+    public partial class MuxPacket : DataFrame
     {
         internal const UInt32 StartFlag = 0xa512485a;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.LG.Messages
     /// UE Version Information
     /// </summary>
     [Serializable]
-    class UeVersionInformation : LgControlMessageBase
+    partial class UeVersionInformation : LgControlMessageBase
     {
         /// <summary> Defines Log Code .</summary>  
         private static UInt16 LogCode = 0x1000;       

@@ -9,6 +9,8 @@ using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.LG.Port
 {
+    using Data = NORRIRA.Core.Data;
+
     /// <summary>
     /// Represents a GCT TCP port layer.
     /// </summary>

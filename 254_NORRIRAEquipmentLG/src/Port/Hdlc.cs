@@ -10,7 +10,7 @@ namespace NORRIRA.Equipment.LG.Port
     /// <summary>
     /// Represents a HDLC implementation.
     /// </summary>
-    public class Hdlc
+    public partial class Hdlc
     {
         #region Enums
 

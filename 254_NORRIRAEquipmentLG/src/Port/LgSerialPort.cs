@@ -6,11 +6,12 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Framework;
 using Timer = System.Timers.Timer;
-using ELG.Properties;
 
 namespace NORRIRA.Equipment.LG.Port
 {
-    internal class LgSerialPort : IDisposableImpl, IPort
+    using Resources = NORRIRA.Equipment.LG.Properties.Resources;
+
+    internal partial class LgSerialPort : IDisposableImpl, IPort
 	{
         #region Constructors
 

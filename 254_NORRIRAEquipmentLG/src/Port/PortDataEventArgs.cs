@@ -3,6 +3,8 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.LG.Port
 {
+    using Data = NORRIRA.Core.Data;
+
     /// <summary>
     /// Represents port data event args.
     /// </summary>

@@ -203,7 +203,7 @@ namespace NORRIRA.Equipment.LG.Port
             {
                 if (message.Data.Count > 0)
                 {
-                    byte[] frame = Hdlc.BuildFrame(message);
+                    byte[] frame = Hdlc.BuildFrame(message).ToArray();
                     Core.Data data = new Core.Data(frame);
 
                     this.tcpPortLayer.Write(data.GetInternalData(), 0, data.Count);

@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.LG.Port
     /// <summary>
     /// TcpPortLayer is a class to enacapsulate TCP.
     /// </summary>
-    public abstract class TcpPortLayer : IDisposableImpl, ITcpPortLayer
+    public abstract partial class TcpPortLayer : IDisposableImpl, ITcpPortLayer
     {
         private TcpClient m_tcpClient;
         private NetworkPortLayer m_networkPortLayer;

@@ -30,6 +30,14 @@ namespace NORRIRA.Equipment.LG.Settings
 
         }
 
+        /// <summary>
+        /// A category's settings under the settings instance's identity (it stood nowhere; written as the other settings' are).
+        /// </summary>
+        protected LogMaskCategorySettings(string instanceIdentity)
+            : base(instanceIdentity)
+        {
+        }
+
         protected LogMaskCategorySettings(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {

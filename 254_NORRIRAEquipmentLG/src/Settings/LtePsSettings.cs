@@ -9,6 +9,8 @@ using NORRIRA.Equipment.LG.Properties;
 
 namespace NORRIRA.Equipment.LG.Settings
 {
+    using Resources = NORRIRA.Equipment.LG.Properties.Resources;
+
     /// <summary>
     ///     Settings for view Category.PS.
     /// </summary>

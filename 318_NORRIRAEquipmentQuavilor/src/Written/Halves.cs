@@ -69,24 +69,6 @@ namespace NORRIRA.Equipment.Quavilor
             m_channel = channel;
         }
     }
-
-    /// <summary>
-    /// The progress text the Quavilor call sessions show for the phone's call state.
-    /// </summary>
-    internal static class ExtendsCallState
-    {
-        public static string ShortDescription(this NORRIRA.Equipment.Framework.CallState value)
-        {
-            switch (value)
-            {
-                case NORRIRA.Equipment.Framework.CallState.Idle: return "No call";
-                case NORRIRA.Equipment.Framework.CallState.Active: return "Call connected";
-                case NORRIRA.Equipment.Framework.CallState.OriginatingCall: return "Dialling";
-                case NORRIRA.Equipment.Framework.CallState.IncomingCall: return "Incoming call";
-                default: return "Unknown call state";
-            }
-        }
-    }
 }
 
 namespace NORRIRA.Equipment.Quavilor.Additions

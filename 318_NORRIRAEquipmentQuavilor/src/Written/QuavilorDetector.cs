@@ -85,22 +85,5 @@ namespace NORRIRA.Equipment.Quavilor
                 Tracer.Write(TraceCategory.Debug, TraceEventType.Warning, "Quavilor AT detection failed: {0}", exception.Message);
             }
         }
-
-        // The phone's Android serial number: the adb device instance its device identity (device instance path) names,
-        // asked off the detector's thread. (As 254's AutoDetectorAdbExtensions, which is internal to the LG driver.)
-        private IEnumerator<ITask> UpdateAndroidSerialNumber(IAdbWrapper wrapper, EquipmentDescriptor equipmentDescriptor)
-        {
-            string serialNumber = null;
-            if (wrapper != null && !string.IsNullOrEmpty(equipmentDescriptor.DeviceIdentity))
-            {
-                yield return BackgroundWorkerRunner.RunAsync<EmptyValue>(
-                    empty => { serialNumber = wrapper.GetAdbDeviceInstance(equipmentDescriptor.DeviceIdentity); }).Receive();
-            }
-
-            if (!string.IsNullOrEmpty(serialNumber))
-            {
-                equipmentDescriptor.AndroidSerialNumber = serialNumber;
-            }
-        }
     }
 }

@@ -33,25 +33,6 @@ namespace NORRIRA.Equipment.Datang.LogBuilders
 namespace NORRIRA.Equipment.Datang
 {
     /// <summary>
-    /// The text of a call state that the executers show as their progress.
-    /// </summary>
-    internal static class ExtendsCallState
-    {
-        public static string ShortDescription(this CallState value)
-        {
-            switch (value)
-            {
-                case CallState.Idle: return "No call";
-                case CallState.Active: return "Call connected";
-                case CallState.OriginatingCall: return "Dialling";
-                case CallState.IncomingCall: return "Incoming call";
-                case CallState.Connecting: return "Connecting";
-                default: return "Unknown call state";
-            }
-        }
-    }
-
-    /// <summary>
     /// The trace category the AT handler writes its failures under: the diagnostic one.
     /// </summary>
     internal static class OtherTraceCategory

@@ -1,6 +1,4 @@
-using NORRIRA.Equipment.LG.Messages.Logcodes;
 using NORRIRA.Equipment.LG.Port;
-using NORRIRA.DataModel.Equipment;
 using Framework = NORRIRA.Equipment.Framework;
 using DataModel = NORRIRA.DataModel;
 using NORRIRA.DataModel;

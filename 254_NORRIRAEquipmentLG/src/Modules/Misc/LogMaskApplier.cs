@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 
 using NORRIRA.Configuration;
 using NORRIRA.Core;

@@ -8,6 +8,8 @@ namespace NORRIRA.Equipment.LG.Utility.Net
         Other = 1,
         Invalid,
         Dynamic,
-        Static
+        Static,
+        // The name the network connection executer gives a static entry.
+        StaticEntry = Static
     }
 }
