@@ -19,5 +19,6 @@ namespace NORRIRA.Business
         Unknown = None,
         CS = CircuitSwitched,
         CsVoice = CircuitSwitched,
+        VOIP = Voip,
     }
 }

@@ -228,6 +228,18 @@ namespace NORRIRA.Business
             return;
         }
 
+        /// <summary>
+        /// Written: the constructor from a status code that 311's MTSI composers call; it stood nowhere while its range
+        /// check (IsWithinRange) did. A code outside 100-699 gives an invalid response code (guess: rather than a throw).
+        /// </summary>
+        public SipResponseCode(int responseCode)
+        {
+            if (IsWithinRange(responseCode))
+            {
+                this.responseCode = responseCode;
+            }
+        }
+
         private SipResponseCode(SipResponseCode source)
         {
             if (source == null)

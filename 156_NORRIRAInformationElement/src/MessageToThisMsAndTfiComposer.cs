@@ -48,6 +48,12 @@ namespace NORRIRA.InformationElement
 
     #region Tfi downlink
 
+    // Written: the form 311's MessageToThisMsAndTfiComposer calls, with the TFI as an int (0-31).
+    protected void CreateTfiDownlinkIfChanged(UtcTime utcTime, int value)
+    {
+        CreateTfiDownlinkIfChanged(utcTime, (byte)value);
+    }
+
     protected void CreateTfiDownlinkIfChanged(UtcTime utcTime, byte value)
     {
       if ((null != LatestTfiDownlink) && LatestTfiDownlink.InContext)
@@ -83,6 +89,12 @@ namespace NORRIRA.InformationElement
     #endregion
 
     #region Tfi uplink
+
+    // Written: the form 311's MessageToThisMsAndTfiComposer calls, with the TFI as an int (0-31).
+    protected void CreateTfiUplinkIfChanged(UtcTime utcTime, int value)
+    {
+        CreateTfiUplinkIfChanged(utcTime, (byte)value);
+    }
 
     protected void CreateTfiUplinkIfChanged(UtcTime utcTime, byte value)
     {

@@ -2832,5 +2832,10 @@ namespace NORRIRA.IdentityRepository
         RoutingAreaUpdateType = 115172,
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         EpsCsFallbackAttempt = 115173,
+        // Written elements of 270 (twins of CdmaRlpTxFramesRetransmissionRate / CdmaRlpTxChannelBitrateConfiguration) for 311.
+        CdmaRlpErasureRate = 115174,
+        CdmaRlpRxChannelBitrateConfiguration = 115175,
+        // The name 311's EutranReselectionTimeAfterCsfbCallComposer gives the RrcEstablished element (alias).
+        EstablishedRrc = RrcEstablishedIdentity,
     }
 }

@@ -9431,6 +9431,8 @@ namespace NORRIRA.IdentityRepository
         // uses for the FTP configuration failure 106 has no message of, written for the on-device driver (036).
         OnDeviceHttpPostStartResponseFailure = 36361,
         OnDeviceHttpPostStopResponseFailure = 36364,
-        OnDeviceFtpGeneralResponseFailure = 106013
+        OnDeviceFtpGeneralResponseFailure = 106013,
+        // The name 311's EutranReselectionTimeAfterCsfbCallComposer gives the SIB 19 message (alias).
+        RrcSystemInformationBlock19 = RRCSystemInformationBlock19,
     }
 }

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.CdmaRfMode)]
-    public abstract class CdmaRlpRxChannelBitrateConfigurationComposer : InformationElement.CdmaRlpRxChannelBitrateConfigurationComposer
+    public abstract class CdmaRlpRxChannelBitrateConfigurationComposer : NORRIRA.InformationElement.CdmaRlpRxChannelBitrateConfigurationComposer
     {
         /// <summary>
         /// This property is virtual. An override replaces these receivers, so it should include the

@@ -50,6 +50,12 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
+        // Written: nothing made the list, so the first call threw.
+        public ChannelRequestList()
+        {
+            m_channelRequestList = new List<ChannelRequestData>();
+        }
+
         internal void RemoveCause(ushort cause)
         {
             // Walking backwards keeps RemoveAt from shifting entries that have not been visited

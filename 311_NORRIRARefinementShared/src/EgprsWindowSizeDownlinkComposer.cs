@@ -20,6 +20,16 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.TfiDownlink)]
     public abstract class EgprsWindowSizeDownlinkComposer : NORRIRA.InformationElement.EgprsWindowSizeDownlinkComposer
     {
+        // Written: the identities the receive tasks test, one per ComposerDependency attribute; they stood nowhere.
+        private readonly MessageIdentity idMessageImmediateAssignment = MessageIdentity.ImmediateAssignment;
+        private readonly MessageIdentity idMessagePacketTimeslotReconfigure = MessageIdentity.PacketTimeslotReconfigure;
+        private readonly MessageIdentity idMessagePacketDownlinkAssignment = MessageIdentity.PacketDownlinkAssignment;
+        private readonly InformationElementIdentity idIeTfiDownlink = InformationElementIdentity.TfiDownlink;
+        private readonly InformationElementIdentity idIeGsmCellChange = InformationElementIdentity.GsmCellChange;
+        private readonly InformationElementIdentity idIeMode = InformationElementIdentity.Mode;
+        private readonly InformationElementIdentity idIeEquipmentDisconnect = InformationElementIdentity.EquipmentDisconnect;
+        private readonly InformationElementIdentity idIeDeviceDoesNotNeedGprsL3Updating = InformationElementIdentity.DeviceDoesNotNeedGprsL3Updating;
+
         /// <summary>
         /// Latest DeviceDoesNotNeedGprsL3Updating IE received; null until the first one arrives. It
         /// is read only when a packet downlink assignment is handled.

@@ -2,6 +2,7 @@ namespace NORRIRA.Refinement.Shared
 {
     using System.Collections.Generic;
     using IdentityRepository;
+    using NORRIRA.DataModel;
     using NORRIRA.InformationElement;
     using Refinement.Composer;
     using Refinement.InformationElement;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
+using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;

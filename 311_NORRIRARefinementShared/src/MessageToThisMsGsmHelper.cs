@@ -640,6 +640,16 @@ internal class MessageToThisMsGsmHelper
 	private readonly EgprsPacketChannelRequestList egprsPacketChannelRequests;
 	private NORRIRA.InformationElement.TLLI currentTlli;
 
+	/// <summary>
+	/// Written: nothing set up the three request lists, so the first request recorded or checked threw.
+	/// </summary>
+	internal MessageToThisMsGsmHelper()
+		{
+		channelRequests = new ChannelRequestList();
+		packetReqInfoList = new PacketRequestList();
+		egprsPacketChannelRequests = new EgprsPacketChannelRequestList();
+		}
+
 	//Lookup tables that translates cause (TS 24.008 Table 10.5.139b/3GPP TS 24.008)
 	private static readonly Dictionary<byte, PacketChannelRequestCause> PacketChannelRequestCause8BitTable =
 		new Dictionary<byte, PacketChannelRequestCause>

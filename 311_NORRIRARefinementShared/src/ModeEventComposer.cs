@@ -83,12 +83,12 @@ namespace NORRIRA.Refinement.Shared
                             modeInformation = new ModeInformation(
                                     arfcn: LatestGsmArfcnBcch.Value,
                                     bsic: LatestGsmServingBsic.Value,
-                                    radioTechnology: LatestRadioTechnology.Value);
+                                    radioRadioTechnology: LatestRadioTechnology.Value);
                         }
                         else
                         {
                             modeInformation = new ModeInformation(
-                                radioTechnology: LatestRadioTechnology.Value);
+                                radioRadioTechnology: LatestRadioTechnology.Value);
                         }
 
                         switch (LatestMode.Value)

@@ -10,6 +10,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
+using PdchUtilizationStatistics = NORRIRA.Refinement.Utility.PdchUtilizationStatistics;
 
 namespace NORRIRA.Refinement.Shared
 {

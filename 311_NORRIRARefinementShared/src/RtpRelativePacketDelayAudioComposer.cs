@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Domain.Refinement;

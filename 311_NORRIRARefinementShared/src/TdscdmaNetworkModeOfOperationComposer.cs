@@ -17,6 +17,10 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class TdscdmaNetworkModeOfOperationComposer : NORRIRA.InformationElement.TdscdmaNetworkModeOfOperationComposer
     {
+        // Written: the identities the receive tasks test, one per ComposerDependency attribute; they stood nowhere.
+        private readonly MessageIdentity idMessage = MessageIdentity.RrcSystemInformationBlock1;
+        private readonly InformationElementIdentity idIeEquipmentDisconnect = InformationElementIdentity.EquipmentDisconnect;
+
         protected IComposerTask BaseComposerTask
         {
             get

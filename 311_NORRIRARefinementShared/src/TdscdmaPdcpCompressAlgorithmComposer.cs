@@ -1,3 +1,4 @@
+using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Domain;
 using NORRIRA.InformationElement;

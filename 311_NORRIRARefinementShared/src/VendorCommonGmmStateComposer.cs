@@ -13,6 +13,10 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.Mode)]
     public abstract class VendorCommonGmmStateComposer : NORRIRA.InformationElement.VendorCommonGmmStateComposer
     {
+        // Written: the identities the receive tasks test, one per ComposerDependency attribute; they stood nowhere.
+        private readonly InformationElementIdentity idIeEquipmentDisconnect = InformationElementIdentity.EquipmentDisconnect;
+        private readonly InformationElementIdentity idIeMode = InformationElementIdentity.Mode;
+
         /// <summary>
         /// Virtual so that derived composers can replace or extend this task set.
         /// </summary>

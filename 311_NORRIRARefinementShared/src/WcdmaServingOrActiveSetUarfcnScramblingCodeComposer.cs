@@ -83,9 +83,9 @@ namespace NORRIRA.Refinement.Shared
                         ComposerTaskBuilder.Receive<TransportChannelReconfiguration>(msg => msg.IsMessage(MessageIdentity.TransportChannelReconfiguration), OnTransportChannelReconfiguration),
                         ComposerTaskBuilder.Receive<TransportChannelReconfigurationComplete>(msg => msg.IsMessage(MessageIdentity.TransportChannelReconfigurationComplete), OnTransportChannelReconfigurationComplete),
                         ComposerTaskBuilder.Receive<TransportChannelReconfigurationFailure>(msg => msg.IsMessage(MessageIdentity.TransportChannelReconfigurationFailure), OnTransportChannelReconfigurationFailure),
-                        ComposerTaskBuilder.Receive<EquipmentDisconnect>(lastestInformationElement: ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), handleMessage: OnEquipmentDisconnect),
-                        ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(lastestInformationElement: ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), handleMessage: OnRadioTechnology),
-                        ComposerTaskBuilder.Receive<RrcState>(lastestInformationElement: ie => ie.IsInformationElement(InformationElementIdentity.RrcState), handleMessage: OnRrcState)
+                        ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
+                        ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                        ComposerTaskBuilder.Receive<RrcState>(ie => ie.IsInformationElement(InformationElementIdentity.RrcState), OnRrcState)
                     );
             }
         }
@@ -315,7 +315,7 @@ namespace NORRIRA.Refinement.Shared
             {
                 foreach (ScramblingCode scramblingCode in newScramblingCodeSet)
                 {
-                    newCells.Add(new WcdmaUarfcnScramblingCode(newUarfcn, carrierIndicator: 0, scramblingCode: scramblingCode));
+                    newCells.Add(new WcdmaUarfcnScramblingCode(newUarfcn, 0, scramblingCode));
                 }
             }
             else if (DomainInformationElement.IsNotNullAndInContext(LatestWcdmaServingOrActiveSetUarfcnScramblingCode))
@@ -372,7 +372,7 @@ namespace NORRIRA.Refinement.Shared
 
                 // The indicator follows the list position even when entries are skipped, so the
                 // primary carrier keeps 0.
-                newCells.Add(new WcdmaUarfcnScramblingCode(uarfcn.Item2, carrierIndicator: (byte)(i + 1), scramblingCode: scramblingCode.Item2));
+                newCells.Add(new WcdmaUarfcnScramblingCode(uarfcn.Item2, (byte)(i + 1), scramblingCode.Item2));
             }
 
             if (!primaryIsRetained)

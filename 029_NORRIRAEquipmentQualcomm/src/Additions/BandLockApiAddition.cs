@@ -21,6 +21,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
     using Request = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.DeviceManagementService.Request;
     using Response = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.DeviceManagementService.Response;
     using NetworkAccessService = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService;
+    using QmiResult = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.Result;
 
     [Serializable]
     public class BandLockApiAddition : QualcommChannelModule, IBandLock, IAddition

@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
 
     [Serializable]
-    internal class DtmfAdditionSession
+    internal partial class DtmfAdditionSession
         : BaseHandsetDialSession
     {
         #region Fields

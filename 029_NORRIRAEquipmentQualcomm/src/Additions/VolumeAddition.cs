@@ -19,11 +19,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.ServiceModel;
 	using NORRIRA.ServiceModel.Settings;
+	using NORRIRA.Domain.ServiceModel;
     using System.Collections.Generic;
     using NORRIRA.Core.Trace;
     
     [Serializable]
-    public class VolumeAddition : BaseHandsetKeySequence<ServiceSettings, SessionResult>, IVolume
+    public partial class VolumeAddition : BaseHandsetKeySequence<ServiceSettings, SessionResult>, IVolume
     {
         /// <summary>
         /// A lazily executed volume session.

@@ -8,7 +8,7 @@ using NORRIRA.Equipment.Qualcomm.Executers;
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
     [Serializable]
-    class VolumeAdditionSession : BaseHandsetKeySequenceSession<ServiceSettings, SessionResult>
+    partial class VolumeAdditionSession : BaseHandsetKeySequenceSession<ServiceSettings, SessionResult>
     {
         private WorkItem m_workItem;
 

@@ -75,6 +75,18 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
         }
 
         /// <summary>
+        /// Sends the SMS through the phone's AT port (the body stood nowhere; written as QualcommSwitchedSmsSendExecuter
+        /// does it in CDMA mode).
+        /// </summary>
+        public override SmsSendSessionResult Start(SessionContext<SmsSendSettings> sessionContext)
+        {
+            using (var helper = new QualcommAtCdmaSmsSendHelper(AtPortSupervisor, ReportErrorAndThrow, WriteCallback))
+            {
+                return helper.Start(sessionContext);
+            }
+        }
+
+        /// <summary>
         /// Makes the report error operation.
         /// </summary>
         /// <typeparam name="TSetting">The type of setting.</typeparam>

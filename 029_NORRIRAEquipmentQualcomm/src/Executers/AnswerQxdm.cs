@@ -2,7 +2,6 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 {
     using Common;
     using Core.Reflection;
-    using PhoneDispatcherMsgTypeEnum = NORRIRA.Equipment.Qualcomm.Common.Logs.PhoneDispatcherMsgTypeEnum;
 
     /// <summary>
     ///     Class representing the AnswerQxdm executer

@@ -20,6 +20,11 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
     {
         private const string ErrorText = "Error: ";
 
+        public PttEnableExecuterSession(SessionContext<PttEnableSettings> sessionContext, IEquipmentMonitor monitor, Synchronizer synchronizer, QualcommAtSupervisor atSupervisor, string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(sessionContext, monitor, synchronizer, atSupervisor, androidSerialNumber, adbWrapper)
+        {
+        }
+
         /// <summary>
         /// Starts this instance.
         /// </summary>

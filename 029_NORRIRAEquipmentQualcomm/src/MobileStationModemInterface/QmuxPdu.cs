@@ -43,6 +43,15 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
             }
         }
 
+        protected ServiceTransactionHeader(ServiceType serviceType, MessageType messageType, UInt16 transactionId, int size)
+            : base(serviceType, size + SizeOf)
+        {
+            controlFlags = new ByteField(this);
+            this.transactionId = new UShortField(this);
+            MessageType = messageType;
+            TransactionId = transactionId;
+        }
+
         protected ServiceTransactionHeader(ServiceType serviceType, byte[] value, int size)
             : base(serviceType, value, size)
         {
@@ -90,6 +99,12 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
 
         protected QmuxSdu(ServiceType serviceType, int size)
             : base(size)
+        {
+            ServiceType = serviceType;
+        }
+
+        protected QmuxSdu(ServiceType serviceType, byte[] value, int size)
+            : base(value, size)
         {
             ServiceType = serviceType;
         }

@@ -28,6 +28,18 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
             }
         }
 
+        protected ServiceMessage(ServiceType serviceType, MessageType messageType, ushort transactionId, ushort messageId, int size)
+            : base(serviceType, messageType, transactionId, size + UShortField.SizeOf + UShortField.SizeOf)
+        {
+            this.values = new Dictionary<byte, TypeLengthValue>();
+
+            this.messageId = new UShortField(this);
+            this.messageLength = new UShortField(this);
+
+            MessageId = messageId;
+            ServiceMessageLength = (ushort)size;
+        }
+
         protected ServiceMessage(ServiceType serviceType, byte[] value, int size)
             : base(serviceType, value, size)
         {

@@ -25,6 +25,11 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
 
         Uim = 0x0B,
 
-        Pbm = 0x0C
+        Pbm = 0x0C,
+
+        // The names the NetworkAccessService and DeviceManagementService messages use.
+        NetworkAccess = Nas,
+
+        DeviceManagementService = Dms
     }
 }

@@ -277,6 +277,12 @@ namespace NORRIRA.Refinement.Composer
             return InformationElement.IsNotNullAndInContext(ie);
         }
 
+        // Written: the validity twin of IsNotNullAndInContext that 311 RefinementShared's composers call as this.IsNotNullAndIsValid(ie).
+        protected bool IsNotNullAndIsValid(InformationElement ie)
+        {
+            return InformationElement.IsNotNullAndIsValid(ie);
+        }
+
         protected static bool TryCreateListFromDictionary<TKey, TValue>(IDictionary<TKey, TValue> dictionary, IEnumerable<TKey> keys, out List<TValue> result) where TValue : class
         {
             result = new List<TValue>();

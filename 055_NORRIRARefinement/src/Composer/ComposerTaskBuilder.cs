@@ -27,6 +27,12 @@ namespace NORRIRA.Refinement.Composer
 			return new ChoiceComposerTask(tasks);
 		}
 
+		// Written: the generic form 311 RefinementShared calls (Choice<IComposerTask>(...)).
+		public static IComposerTask Choice<T>(params T[] tasks) where T : IComposerTask
+		{
+			return new ChoiceComposerTask(System.Array.ConvertAll(tasks, t => (IComposerTask)t));
+		}
+
 		public static IComposerTask Multi(params IComposerTask[] tasks)
 		{
 			return new MultiComposerTask(tasks);

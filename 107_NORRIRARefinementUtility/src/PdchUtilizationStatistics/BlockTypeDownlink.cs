@@ -11,6 +11,11 @@ namespace NORRIRA.Refinement.Utility.PdchUtilizationStatistics
         /// </summary>
         Own,
         Other,
-        Control
+        Control,
+
+        // Written: the names 311's PdchUtilizationComposer (and 064's) reads these block types under.
+        OwnData = Own,
+        OtherData = Other,
+        ControlPdch = Control
     }
 }

@@ -25,6 +25,13 @@ namespace NORRIRA.Refinement.Shared.ActiveSet
         /// </summary>
         private bool timeToTrigger;
         private readonly IntervalTriggerOnSecondPulse intervalTrigger;
+
+        // Written: the constructor OnCreateDefault and the resolver call (as WcdmaActiveSetCellNameAndDistanceComposer's); it stood nowhere.
+        public HspaServingCellNameAndDistanceComposer(NORRIRA.Domain.CellFileHandler.ICellFileHandler cellFileHandler, NORRIRA.Domain.Components.IPositionManager positionManager)
+            : base(cellFileHandler, positionManager)
+        {
+            this.intervalTrigger = new IntervalTriggerOnSecondPulse();
+        }
         private HspaServingCellScramblingCode latestHspaServingCellScramblingCode;
         private HspaServingCellUarfcn latestHspaServingCellUarfcn;
 

@@ -139,13 +139,13 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
                 if (blockCount > 0)
                 {
                     this.totalTransmissions += blockCount;
-                    int? initial = ie.ToInt32(index: 1);
+                    int? initial = ie.ToInt32(key: 1);
                     if (initial != null)
                     {
                         this.initialTransmissions += (int)initial;
                     }
                     // Residual faults in decoding
-                    int? faults = ie.ToInt32(index: 0);
+                    int? faults = ie.ToInt32(key: 0);
                     if (faults != null)
                     {
                         this.residualFaults += (int)faults;

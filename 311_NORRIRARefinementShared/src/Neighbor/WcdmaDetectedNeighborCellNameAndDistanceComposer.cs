@@ -30,6 +30,13 @@ namespace NORRIRA.Refinement.Shared.Neighbor
         /// </summary>
         private bool timeToTrigger;
         private readonly IntervalTriggerOnSecondPulse intervalTrigger;
+
+        // Written: the constructor OnCreateDefault and the resolver call (as WcdmaActiveSetCellNameAndDistanceComposer's); it stood nowhere.
+        public WcdmaDetectedNeighborCellNameAndDistanceComposer(NORRIRA.Domain.CellFileHandler.ICellFileHandler cellFileHandler, NORRIRA.Domain.Components.IPositionManager positionManager)
+            : base(cellFileHandler, positionManager)
+        {
+            this.intervalTrigger = new IntervalTriggerOnSecondPulse();
+        }
         private WcdmaDetectedNeighborScramblingCode latestWcdmaDetectedNeighborScramblingCode;
         private WcdmaDetectedNeighborUarfcn latestWcdmaDetectedNeighborUarfcn;
 

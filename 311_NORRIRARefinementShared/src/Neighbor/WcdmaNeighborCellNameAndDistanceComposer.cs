@@ -32,6 +32,12 @@ namespace NORRIRA.Refinement.Shared.Neighbor
         private bool timeToTrigger = false;
         private readonly IntervalTriggerOnSecondPulse intervalTrigger = new IntervalTriggerOnSecondPulse();
 
+        // Written: the constructor OnCreateDefault and the resolver call (as WcdmaActiveSetCellNameAndDistanceComposer's); it stood nowhere.
+        public WcdmaNeighborCellNameAndDistanceComposer(NORRIRA.Domain.CellFileHandler.ICellFileHandler cellFileHandler, NORRIRA.Domain.Components.IPositionManager positionManager)
+            : base(cellFileHandler, positionManager)
+        {
+        }
+
         /// <summary>
         /// Null until first received. Both must be present and in context before any lookup is
         /// done.

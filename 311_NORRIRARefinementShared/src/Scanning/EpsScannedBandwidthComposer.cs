@@ -3,6 +3,7 @@ namespace NORRIRA.Refinement.Shared.Scanning
     using System.Collections.Generic;
     using System.Linq;
     using NORRIRA.Business;
+    using NORRIRA.DataModel;
     using NORRIRA.Domain;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;

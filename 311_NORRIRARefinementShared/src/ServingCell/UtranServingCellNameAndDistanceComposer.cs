@@ -21,6 +21,13 @@ namespace NORRIRA.Refinement.Shared.ServingCell
         /// </summary>
         private bool timeToTrigger;
         private readonly IntervalTriggerOnSecondPulse intervalTrigger;
+
+        // Written: the constructor OnCreateDefault and the resolver call (as WcdmaActiveSetCellNameAndDistanceComposer's); it stood nowhere.
+        public UtranServingCellNameAndDistanceComposer(NORRIRA.Domain.CellFileHandler.ICellFileHandler cellFileHandler, NORRIRA.Domain.Components.IPositionManager positionManager)
+            : base(cellFileHandler, positionManager)
+        {
+            this.intervalTrigger = new IntervalTriggerOnSecondPulse();
+        }
         private WcdmaServingCellScramblingCode latestWcdmaServingCellScramblingCode;
         private UtranServingCellUarfcn latestUtranServingCellUarfcn;
         private UtranServingCellRrcCellIdentity latestUtranServingCellRrcCellIdentity;

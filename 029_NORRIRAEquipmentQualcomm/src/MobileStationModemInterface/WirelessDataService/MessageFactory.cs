@@ -1,6 +1,5 @@
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataService
 {
-    using Message = NORRIRA.DataModel.Message;
     using System;
     using NORRIRA.Core.Trace;
     using WirelessDataResponse = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataService.Response;

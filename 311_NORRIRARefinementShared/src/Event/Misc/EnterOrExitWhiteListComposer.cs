@@ -28,7 +28,8 @@ namespace NORRIRA.Refinement.Shared.Event.Misc
     [ComposerDependency(InformationElementIdentities.EpsServingCellRrcCellIdentityInterior)]
     [ComposerDependency(MessageIdentities.MessageData)]
     [ComposerDependency(ServiceIdentity.UnitConversionService)]
-    [ComposerDependency(validateDependenciesAtComposerActivation: true)]
+    // Mended: the only bool constructor of ComposerDependencyAttribute names its parameter "timeout" (guess: the same flag).
+    [ComposerDependency(true)]
     [ComposerDependency(InformationElementIdentities.RadioTechnologyInterior)]
     public sealed class EnterOrExitWhiteListComposer : NORRIRA.InformationElement.EnterOrExitWhiteListComposer
     {

@@ -1,6 +1,5 @@
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataService.Indication
 {
-    using Message = NORRIRA.DataModel.Message;
     using System;
     using System.Diagnostics.CodeAnalysis;
 

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataService.Request
 {
-    using Message = NORRIRA.DataModel.Message;
 	[Serializable]
 	[SuppressMessage("Microsoft.Maintainability", "CA1501", Justification="This is the hierarchy")]
 	internal class ModifyProfileSettings : Message
