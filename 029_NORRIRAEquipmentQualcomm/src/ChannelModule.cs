@@ -336,7 +336,7 @@ namespace NORRIRA.Equipment.Qualcomm
         /// <param name="args">The arguments to be passed to the <paramref name="method"/>.</param>
         /// <exception cref="ArgumentNullException">Thrown if the Synchronizer is not set.</exception>
         [SuppressMessage("Microsoft.Design", "CA1021", Justification = "The users of this class should know how to use out parameter")]
-        protected void BeginDelayedInvoke(out WorkItem workItem, Delegate method, object[] args)
+        protected void BeginDelayedInvoke(out WorkItem workItem, Delegate method, params object[] args)
         {
             if (this.Synchronizer == null)
             {

@@ -40,6 +40,8 @@ namespace NORRIRA.DataModel
     // The name the LG driver (254) opens its AT port at.
     Baud_115200 = Baud115200,
     // The name the HiSilicon driver (244) opens its serial port at.
-    Kbps115pt2 = Baud115200
+    Kbps115pt2 = Baud115200,
+    // The name the Qualcomm driver (029) opens its serial port at.
+    BR_115200 = Baud115200
   };
 }

@@ -15,6 +15,11 @@ namespace NORRIRA.Configuration
         Multiple = 2,
 
         // The EMP/MIVOTO driver's (048) name for Multiple.
-        SelectMany = Multiple
+        SelectMany = Multiple,
+
+        // The Qualcomm driver's (029) names (guesses): Multiple, and a band lock that can only be released (no selection).
+        SelectMultiple = Multiple,
+        Release = None,
+        Unlocked = None
     }
 }

@@ -361,7 +361,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// <summary>
         /// Invalid call state
         /// </summary>
-        CSUndefined = 0xffffffff //invalid callstate
+        CSUndefined = 0xffffffff, //invalid callstate
+        // The Qualcomm driver's (029) name for an incoming call.
+        Incoming = IncomingCall
     }
     /// <summary>
     /// MS Call Types
@@ -387,7 +389,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// <summary>
         /// Default value before call is originated
         /// </summary>
-        Invalid = 0xffffffff                        // Invalid Call Type
+        Invalid = 0xffffffff,                       // Invalid Call Type
+        // The Qualcomm driver's (029) name for a circuit switched video call.
+        CircuitSwitchedVideo = VideoTelephony
     }
     /// <summary>
     /// MS Call States
@@ -565,7 +569,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         UserDataCongestionIndication = 0x43,
         ModifyIndication = 0x44,
         ModifyRequest = 0x45,
-        LineControl = 0x46
+        LineControl = 0x46,
+        // The Qualcomm driver's (029) names for the incoming and connected call events.
+        Incoming = ReceivedIncomingCall,
+        Connected = CallConnected
     }
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -577,7 +584,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         OfflineFactoryTestMode = 0x03,
         OnlineMode = 0x04,
         LowPowerMode = 0x05,
-        PowerOffMode = 0x06
+        PowerOffMode = 0x06,
+        // The Qualcomm driver's (029) names (guesses): offline is the offline digital mode, online the online mode.
+        Offline = OfflineDigitalMode,
+        Online = OnlineMode
     }
     /// <summary>
     /// RR states

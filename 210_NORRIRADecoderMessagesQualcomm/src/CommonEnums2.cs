@@ -555,6 +555,24 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         FyiNumOfParticipants              = 0xB2, //'bin '10110010
         AtxAccept                         = 0xB9, //'bin '10111001
         AtnRevoke                         = 0xC0, //'bin '11000000
+        // The Qualcomm driver's (029) PTT executers' names (guesses): the floor, call and status messages above under
+        // their names, else values of their own (the idle floor, the listening and talker data states).
+        RequestFloor                      = PttRequest,
+        ReleaseFloor                      = PttRelease,
+        GrantFloor                        = PtxGrant,
+        DenyFloor                         = PtxReject,
+        PTT_CALL_REQ                      = CallRequest,
+        PTT_CALL_STATUS_SUCCESS           = StatusSuccess,
+        PTT_CALL_STATUS_FAILURE           = StatusFailure,
+        CallStatusSuccess                 = StatusSuccess,
+        CallStatusFailure                 = StatusFailure,
+        PTT_CALL_END                      = EndUserExit,
+        PTT_CALL_END_OTHER                = EndSystemTerminate,
+        StatusACK                         = AckAccept,
+        ParticipantListAdded              = ListAckMembers,
+        Idle                              = 0xF0,
+        ListenForTalkburst                = 0xF1,
+        TalkerTempData                    = 0xF2,
     }
     public enum QChatRtpPayloadType
     {

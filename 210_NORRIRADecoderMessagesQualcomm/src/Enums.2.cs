@@ -318,6 +318,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		CallInProgress = 4,
 		
 		RecallResponseInPending = 5,
+		// The Qualcomm driver's (029) names (guesses): the idle state, and a call waiting (a value of its own).
+		DiagCallstateIdle = Idle,
+		Waiting = 6,
 	}
 	
 	/// <summary>
@@ -355,6 +358,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		VideoTelephonyLoopback = 12,
 		
 		Videoshare = 13,
+		// The Qualcomm driver's (029) name for a mobile (voice) call (a guess).
+		Mobile = Voice,
 	}
 	
 	/// <summary>
@@ -852,6 +857,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		OutOfMasterDirectorySpace = 24,
 		
 		OutOfFileBlockListSimilarToINodesSpace = 25,
+		// The Qualcomm driver's (029) names for a file that exists or does not.
+		NfsStatusExists = FileAlreadyExists,
+		NfsStatusNonExistant = FileDoesNotExist,
 	}
 	
 	/// <summary>

@@ -1278,6 +1278,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Phone will perform a network initiated reset.
         /// </summary>
         NetworkReset = 8,
+        // The Qualcomm driver's (029) names (guesses): the offline mode, and online as the mode that reports events.
+        ModeOffline = Offline,
+        EventMode = Online,
     }
     
     /// <summary>
@@ -1371,6 +1374,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Success
         /// </summary>
         Success = 1,
+        // The Qualcomm driver's (029) name: the preference changed (success).
+        CmSsReasonPrefChange = Success,
     }
     
     /// <summary>

@@ -14,6 +14,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [MessageAttribute(MessageIdentity.QualcommCMServingSystemEvent_ecio_io_sinr_9100086)]
     public class QualcommCMServingSystemEvent : QualcommCdmaLogrecordMessage
     {
+        // The identity of this message, as the Qualcomm driver (029) names it (its [Message] value).
+        public const MessageIdentity MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity.QualcommCMServingSystemEvent_ecio_io_sinr_9100086;
         protected static global::NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
         {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof (QualcommCMServingSystemEvent));

@@ -20,6 +20,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class QualcommCallEndCommonResponse  : QualcommDiagnosticsSubsystemResponseMessage
     {
+        // The identity of this message, as the Qualcomm driver (029) names it (its [Message] value).
+        public const MessageIdentity MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity.QualcommCallEndCommonResponse;
         protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, DataModel.Frame data, MessageIdentificationContext context)
         {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommCallEndCommonResponse));

@@ -19,6 +19,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[DisplayName( "Call Query Response" )]
 	public partial class QualcommCallQueryResponse : QualcommDiagnosticsSubsystemResponseMessage
 	{
+		// The identity of this message, as the Qualcomm driver (029) names it (its [Message] value).
+		public const NORRIRA.IdentityRepository.MessageIdentity MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity.QualcommCallQuery;
 	    // Written: the constructor that CreateMessage calls; it stood nowhere.
 	    protected QualcommCallQueryResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
 	    {

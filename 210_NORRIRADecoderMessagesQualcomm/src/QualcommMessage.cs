@@ -15,6 +15,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[ParentMessage(0, typeof(DecodedMessage))]
 	public class QualcommMessage : DecodedMessage
 	{
+		// The identities of the response messages the Qualcomm driver (029) waits for, under its names (each the
+		// [Message] value of the message class it names).
+		public const MessageIdentity CmStateFunctionalityQueryResponse = (MessageIdentity)0x43fb;
+		public const MessageIdentity ModeChangeResponseReceived = MessageIdentity.MODE_CHANGE_RESPONSE;
+		public const MessageIdentity NorriraPlmnGetResponseIdentity = MessageIdentity.QualcommNorriraPlmnGetResponse;
+		public const MessageIdentity NorriraPlmnSetResponseIdentity = (MessageIdentity)21807;
+
 		private byte norriraHeaderVersion;
 
 		private NORRIRA.Decoder.Messages.Qualcomm.RequestResponseIndicator requestResponse;

@@ -16,6 +16,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 [DisplayName("Mode Change")]
 public class QualcommModeChangeResponse: QualcommDiagnosticsResponseMessage
 {
+    // The identity of this message, as the Qualcomm driver (029) names it (its [Message] value).
+    public const MessageIdentity Id = MessageIdentity.MODE_CHANGE_RESPONSE;
     #region Fields
 
     private QualcommModeChange modeValue;

@@ -23,6 +23,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	public class QualcommEmbeddedFileSystemOperationResponse
 		: QualcommDiagnosticsResponseMessage
 	{
+		// The identity of this message, as the Qualcomm driver (029) names it (its [Message] value).
+		public const MessageIdentity Id = MessageIdentity.QualcommEmbeddedFileSystemOperationResponse;
 		#region Declarations
 
 		private EmbeddedFileSystemOperationRequestOperation m_operation;

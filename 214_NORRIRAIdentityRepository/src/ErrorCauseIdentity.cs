@@ -736,6 +736,20 @@ namespace NORRIRA.IdentityRepository
         UnknownDialError = DialFailure,
         ExpectedEventDidNotHappen = HangupTimeout,
         Eq_DeviceNotResponging = IdAtNoResponse,
-        Eqid_NetworkDevice_HiSilicon_Generic = Generic
+        Eqid_NetworkDevice_HiSilicon_Generic = Generic,
+        // The Qualcomm driver's (029) causes: its PTT causes and an unexpected answer under their names above, else
+        // causes of their own (guesses).
+        PttEnable = PttEnableFailure,
+        PttDisable = PttDisableFailure,
+        PttRequestFloor = PttRequestFloorFailure,
+        PttReleaseFloor = PttReleaseFloorFailure,
+        Unexpected = UnexpectedError,
+        CME = 0x0000848B,
+        CommandExecutionFailed = 0x0000848C,
+        InvalidResponse = 0x0000848D,
+        NetworkConnect_AtNotSupported = 0x0000848E,
+        ShellInteractiveFails = 0x0000848F,
+        Wireless = 0x00008490,
+        ErrorInRequest = 0x00008491
     }
 }

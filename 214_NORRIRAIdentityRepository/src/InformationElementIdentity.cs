@@ -2835,6 +2835,22 @@ namespace NORRIRA.IdentityRepository
         // Written elements of 270 (twins of CdmaRlpTxFramesRetransmissionRate / CdmaRlpTxChannelBitrateConfiguration) for 311.
         CdmaRlpErasureRate = 115174,
         CdmaRlpRxChannelBitrateConfiguration = 115175,
+        // Written elements whose composer bases 311 RefinementShared derives from; they stood nowhere (new numbers; guesses).
+        CdmaRfchRate = 115176,
+        CdmaRfchTrafficType = 115177,
+        EpsHighNodebTransmitAntennaPowerDifference = 115178,
+        GsmCarrierToInterferenceWorstTimeslot = 115179,
+        GsmRrRequestReference = 115180,
+        HspaCqiFeedbackCycle = 115181,
+        HspaMimoMultipleTransportBlockRate = 115182,
+        MissingGsmNeighbor = 115183,
+        MissingWcdmaNeighbor = 115184,
+        MissingWcdmaIntraFrequencyNeighbor = 115185,
+        MoreThan3StrongScs = 115186,
+        TdscdmaServingCarrierInterference = 115187,
+        WcdmaFingerSlot = 115188,
+        WcdmaFingerSlotPosition = 115189,
+        WcdmaFingerSlotByPosition = 115190,
         // The name 311's EutranReselectionTimeAfterCsfbCallComposer gives the RrcEstablished element (alias).
         EstablishedRrc = RrcEstablishedIdentity,
     }

@@ -1260,5 +1260,9 @@ namespace NORRIRA.IdentityRepository
         HiSiliconEvent = 65546,
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         WcdmaActiveSetCellNameAndDistanceComposer = 65547,
+        // The Qualcomm driver's (029) names for the producer of its air interface and modem channels (Qualcomm; guesses).
+        Qualcomm_ChannelProducer = Qualcomm,
+        AirInterfaceProducer = Qualcomm,
+        QualcommModem = Qualcomm,
     }
 }

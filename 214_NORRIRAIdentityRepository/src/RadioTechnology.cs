@@ -313,5 +313,13 @@ namespace NORRIRA.IdentityRepository
         EvDO1X = Evdo1X,
         HspaWcdma3G = Wcdma,
         MSM8960_LogMask1 = Lte,
+        // The Qualcomm driver's (029) names (guesses): no lock (automatic) as None, GPRS/EDGE as GSM, WCDMA air interface
+        // and calling as WCDMA, CDMA 1x voice as CDMA.
+        Automatic = None,
+        GPRS = Gsm,
+        EDGE = Gsm,
+        WcdmaAirInterface = Wcdma,
+        WcdmaCalling = Wcdma,
+        Cdma1xVoice = Cdma,
     }
 }

@@ -319,5 +319,15 @@ namespace NORRIRA.IdentityRepository
         HangupInstanceId = HangUp,
         NotDefined = None,
         User = 268435374,
+        // The Qualcomm driver's (029) names: its AT session, dial and video dial services under their names above, its
+        // handset emulation dials and the LTE (FDD/TDD) services its DPL log mask waits for (numbers of their own; guesses).
+        ATSession = AtService,
+        DialService = Dial,
+        VideoDialService = VideoDial,
+        DialCallHandsetEmulation = 268435375,
+        DialVideoCallHandsetEmulation = 268435376,
+        Lte = 268435377,
+        LteFdd = 268435378,
+        LteTdd = 268435379,
     }
 }

@@ -26,6 +26,8 @@ namespace NORRIRA.Equipment.AT
 		CommandFrameId = Command,
 		// The HiSilicon driver's (244) name for a command frame sent to the phone (its frame logger tells commands from
 		// responses by it).
-		Frame7BFromAt = Command
+		Frame7BFromAt = Command,
+		// The Qualcomm driver's (029) name for an AT command request frame.
+		AtCommandRequestFrame = Command
 	}
 }

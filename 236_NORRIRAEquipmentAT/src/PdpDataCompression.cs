@@ -22,7 +22,9 @@ namespace NORRIRA.Equipment.AT
 		Off = 0,
 		On,
 		V42Bis,
-		V44
+		V44,
+		// The Qualcomm driver's (029) name for compression on (a guess).
+		Volatile = On
 	}
 
 	public enum PdpHeaderCompression
@@ -72,7 +74,10 @@ namespace NORRIRA.Equipment.AT
 		// How the HiSilicon driver (244) holds its AT port: open for good when a port is named, else closed after use
 		// (another name for the values above; guesses).
 		StayOpen = AlwaysOpen,
-		ShouldClose = CloseOnRelease
+		ShouldClose = CloseOnRelease,
+		// The Qualcomm driver's (029) names: a port closed after use, opened and closed on demand (guesses).
+		ClosePort = CloseOnRelease,
+		OpenAndClosePortOnDemand = CloseOnRelease
 	}
 
 	public enum QualityOfServiceTrafficClass
@@ -99,6 +104,8 @@ namespace NORRIRA.Equipment.AT
 		SMSOnlyRoaming,
 		EmergencyOnly,
 		CSFB,
-		CSFBRoaming
+		CSFBRoaming,
+		// The Qualcomm driver's (029) name for registered in the home network.
+		HomeNetwork = Registered
 	}
 }

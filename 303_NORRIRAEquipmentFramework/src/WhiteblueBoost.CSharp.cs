@@ -57,7 +57,12 @@ namespace NORRIRA.Equipment.Framework
         // are states of their own (its executers tell them from dialling and an incoming call).
         Calling = Active,
         Dialed = 12,
-        AnswerRequest = 13
+        AnswerRequest = 13,
+        // The Qualcomm driver's (029) names (guesses): a call in conversation or established is Active, an originating
+        // call OriginatingCall.
+        Conversation = Active,
+        Established = Active,
+        Originating = OriginatingCall
     }
     
     public enum DetectMode
@@ -225,7 +230,11 @@ namespace NORRIRA.Equipment.Framework.InternalReports
         // still receiving (values of their own).
         None = Unspecified,
         LostTvpConnection = InternalError + 1,
-        SonimReceiving
+        SonimReceiving,
+        // The Qualcomm driver's (029) causes (guesses): a connection lost is a device communication error; a dial that
+        // reached its limit a cause of its own.
+        ConnectionLost = DeviceCommunicationError,
+        DialReachLimit = 12
     }
     public enum MasterSlave
     {

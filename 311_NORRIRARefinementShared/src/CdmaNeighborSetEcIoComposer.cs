@@ -119,7 +119,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // Only a valid value other than RadioTechnology1x ends the context. Null or invalid
             // values are still stored below.
-            if (ie.IsNotNullAndIsValid() && (ie.Value != RadioTechnology1x))
+            if (ie.IsNotNullAndIsValid() && (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Cdma1x))
             {
                 CreateOutOfContext(ie.UtcTime);
             }

@@ -53,7 +53,8 @@ namespace NORRIRA.Refinement.Shared
                 switch (ie.Value)
                 {
                     case global::NORRIRA.IdentityRepository.RadioTechnology.Cdma:
-                    case global::NORRIRA.IdentityRepository.RadioTechnology.Cdma2000:
+                    // Mended: 214 names Cdma2000 as Cdma, so its label repeated the one above.
+                    //case global::NORRIRA.IdentityRepository.RadioTechnology.Cdma2000:
                     case global::NORRIRA.IdentityRepository.RadioTechnology.Analog:
                         break;
                     // This only clears the output; no new phone state is produced here.

@@ -112,7 +112,8 @@ namespace NORRIRA.Refinement.Shared
                         break;
                     // For Cdma2000 the mode comes from the EV-DO AT state only; the phone state is
                     // not consulted.
-                    case global::NORRIRA.IdentityRepository.RadioTechnology.Cdma2000:
+                    // Mended: 214 names Cdma2000 as Cdma (the label above); this EV-DO branch is the Evdo technology (guess).
+                    case global::NORRIRA.IdentityRepository.RadioTechnology.Evdo:
                         rfMode = UpdateRfModeDuringEvdo();
                         break;
                     case global::NORRIRA.IdentityRepository.RadioTechnology.Analog:

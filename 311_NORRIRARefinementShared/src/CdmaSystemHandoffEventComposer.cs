@@ -129,7 +129,7 @@ namespace NORRIRA.Refinement.Shared
 				{
 					// The event carries the last RF channel seen. For example, if the last
 					// CdmaRfChannel was 283, the event carries 283.
-					CreateIdleHandoffToEvDo(ie.UtcTime, new SystemHandoffInformation(Refinement.Utility.SystemHandoffType.IdleHandoffToEvDo, new short?(LatestCdmaRfChannel.Value)));
+					CreateIdleHandoffToEvDo(ie.UtcTime, new SystemHandoffInformation(SystemHandoffType.IdleHandoffToEvDo, new short?(LatestCdmaRfChannel.Value)));
 				}
 			}
 		}
@@ -143,7 +143,7 @@ namespace NORRIRA.Refinement.Shared
 		{
 			if (InformationElementDomain.IsNotNullAndInContext(LatestCdmaPhoneState) && InformationElementDomain.IsNotNullAndInContext(LatestCdmaRfChannel) && InformationElementDomain.IsNotNullAndInContext(LatestRadioTechnology) && LatestRadioTechnology.Value == global::NORRIRA.IdentityRepository.RadioTechnology.Cdma2000_1xRtt && (LatestCdmaPhoneState.Value == CdmaPhoneStateValue.Idle || LatestCdmaPhoneState.Value == CdmaPhoneStateValue.Traffic))
 			{
-				CreateTrafficHandoffToCdma(time, new SystemHandoffInformation(Refinement.Utility.SystemHandoffType.TrafficHandoffToCdma, new short?(LatestCdmaRfChannel.Value)));
+				CreateTrafficHandoffToCdma(time, new SystemHandoffInformation(SystemHandoffType.TrafficHandoffToCdma, new short?(LatestCdmaRfChannel.Value)));
 			}
 		}
 	}

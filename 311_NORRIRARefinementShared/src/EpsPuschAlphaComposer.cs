@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Shared
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EpsServingCellIdentity>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EpsServingCellIdentity), OnEpsServingCellIdentity), 
-                    ComposerTaskBuilder.Receive<EpsSystemInformationBlock2>(ie => ie.IsMessage(NORRIRA.IdentityRepository.L3Eps.Identity.EpsSystemInformationBlock2), OnEpsSystemInformationBlock2));
+                    ComposerTaskBuilder.Receive<EpsSystemInformationBlock2>(ie => ie.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlock2), OnEpsSystemInformationBlock2));
             }
         }
 

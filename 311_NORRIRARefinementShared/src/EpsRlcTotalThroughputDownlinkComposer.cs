@@ -66,7 +66,7 @@ namespace NORRIRA.Refinement.Shared
                 {
                     if (through != null && through.IsValid == true)
                     {
-                        totalDataRate += through.ToDouble( DataModel.Units.Metric.Megabit).Value;
+                        totalDataRate += through.ToDouble( DataModel.Unit.MegabitPerSecond).Value;
                     }
                 }
             }
@@ -76,7 +76,7 @@ namespace NORRIRA.Refinement.Shared
                 return;
             }
 
-            Create(ie.UtcTime, new Business.Throughput( totalDataRate, DataModel.Units.Metric.Megabit));
+            Create(ie.UtcTime, new Business.Throughput( totalDataRate, DataModel.Unit.MegabitPerSecond));
         }
 
         private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)

@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // A valid technology equal to EvdoRevA ends the current context. The reset runs before
             // the stored technology is replaced.
-            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value == DefinedValue.EvdoRevA)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value == NORRIRA.IdentityRepository.RadioTechnology.EvdoRevA)
             {
                 CreateOutOfContext(ie.UtcTime);
             }

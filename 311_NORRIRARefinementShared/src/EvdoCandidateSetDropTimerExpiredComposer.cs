@@ -82,7 +82,7 @@ namespace NORRIRA.Refinement.Shared
         private void OnRadioTechnology(RadioTechnology ie)
         {
             // Null or invalid values do not end the context but are still stored as the latest.
-            if (ie.IsNotNullAndIsValid() && (ie.Value != RadioTechnology1x))
+            if (ie.IsNotNullAndIsValid() && (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Cdma1x))
             {
                 CreateOutOfContext(ie.UtcTime);
             }

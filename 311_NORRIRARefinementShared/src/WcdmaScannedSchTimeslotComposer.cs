@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Shared
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                                                                            OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Internal.WcdmaProtocolReport>(msg => msg.IsMessage(NORRIRA.Decoder.Messages.Internal.MessageIdentity.WcdmaProtocolReport),
+                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Internal.WcdmaProtocolReport>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.WcdmaProtocolReport),
                                                                                                     OnWcdmaProtocolReport));
             }
         }

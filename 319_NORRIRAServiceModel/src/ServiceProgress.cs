@@ -184,6 +184,19 @@ namespace NORRIRA.ServiceModel
 		// The HiSilicon driver's (244) names for the values above (guesses from the names).
 		Finished = Done,
 		FailedDialing = DialingFailed,
-		AT = SendAtCommand
+		AT = SendAtCommand,
+		// The Qualcomm driver's (029) names (guesses): another name for a progress above where one means the same, else
+		// a value of its own (an answer session already active).
+		Busy = Executing,
+		InitiatingCall = Dialing,
+		Dialed = Dialing,
+		DialSucceeded = Success,
+		Successful = Success,
+		HangUp = HangingUp,
+		ServiceError = Failed,
+		ProgressIBCall = OutgoingCall,
+		ProgressIBEstablished = Connected,
+		WaitForEstablished = WaitingForCall,
+		SessionAlreadyActive = 36
 	}
 }

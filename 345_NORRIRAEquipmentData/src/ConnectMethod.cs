@@ -44,5 +44,13 @@ namespace NORRIRA.Equipment.Data
         Connected = ConnectedNowByUs,
         Standard = ConnectedNowByUs,
         Initiated = WasAlreadyConnected,
+
+        // The Qualcomm driver's (029) names (guesses): an NDIS connect made first or found already, a connect skipped
+        // (none made), one made by a script that sets the context active, and an unknown one (values of their own).
+        FirstNdis = ConnectedNowByUs,
+        AlreadyNdis = WasAlreadyConnected,
+        Skipped = None,
+        SetActiveScript = 4,
+        Unknown = 5,
     }
 }

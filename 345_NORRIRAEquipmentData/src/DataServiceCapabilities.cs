@@ -36,5 +36,23 @@ namespace NORRIRA.Equipment.Data
         // The HiSilicon driver's (244) capabilities: data measured and logged (values of their own; guesses).
         MeasurementEnabled = 0x80,
         Logable = 0x100,
+        // The Qualcomm driver's (029) capabilities its product configurations give their data factories (values of their
+        // own; guesses), SMS as the message services and FTP as the IP services.
+        SmsService = Message,
+        ProtocolFtp = IP,
+        Base = 0x200,
+        Standard = 0x400,
+        Download = 0x800,
+        Upload = 0x1000,
+        DataUpload = 0x2000,
+        Evdo = 0x4000,
+        FourGUplink = 0x8000,
+        Ping = 0x10000,
+        SupportsGprs = 0x20000,
+        SupportsEGprs = 0x40000,
+        VersioningSupported = 0x80000,
+        ConfiguredDestinationFilenames = 0x100000,
+        AddFtpSessionCompleteNotification = 0x200000,
+        UsePbrForFTPEnd = 0x400000,
     }
 }

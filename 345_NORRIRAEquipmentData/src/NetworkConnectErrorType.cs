@@ -27,5 +27,13 @@ namespace NORRIRA.Equipment.Data
         // The LG driver's (254) causes: an error it cannot name (Unknown) and a connect the phone refused (as ServiceFailed).
         UnknownError = Unknown,
         ConnectionFailed = ServiceFailed,
+        // The Qualcomm driver's (029) causes: its NDIS connect error (the NDIS failure), and a CME error, a cancel, no AT
+        // port, an AT syntax error and an unexpected answer (values of their own; guesses).
+        NdisConnectError = NdisFailure,
+        CME = 0x8454,
+        Cancel = 0x8455,
+        NoAT = 0x8456,
+        Syntax = 0x8457,
+        Unexpected = 0x8458,
     }
 }

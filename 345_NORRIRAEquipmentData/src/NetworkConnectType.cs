@@ -40,5 +40,13 @@ namespace NORRIRA.Equipment.Data
         // their own; guesses).
         WwanHiSilicon = 12,
         AtPortForFileManage = 13,
+        // The Qualcomm driver's (029) types (guesses): Ethernet under its names, a GSM dial-up (RAS) connect, and its
+        // IP, on-device (ODM) and USB data channels (values of their own).
+        Ether = Ethernet,
+        EthernetCable = Ethernet,
+        Gsm = Ras,
+        IP = 14,
+        Odm = 15,
+        USB = 16,
     }
 }

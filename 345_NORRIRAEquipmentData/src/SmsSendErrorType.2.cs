@@ -9,5 +9,9 @@ namespace NORRIRA.Equipment.Data
         Timeout = 0x0001,
         EquipmentCommunicationFailure = 0x1000,
         SendSmsFailure = 0x2012,
+        // The Qualcomm driver's (029) causes (guesses): an AT command that failed (214's ATFailure, as the value is cast
+        // to an ErrorCauseIdentity), another cause (Unknown).
+        AtCommand = 0x6000,
+        Other = Unknown,
     }
 }

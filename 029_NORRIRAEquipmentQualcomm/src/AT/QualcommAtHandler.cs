@@ -180,6 +180,13 @@ namespace NORRIRA.Equipment.Qualcomm.AT
             return response;
         }
 
+        // The Sierra handler's form: the command's response at index 0, as this class's own commands ask for it (written
+        // from those callers).
+        protected ResponseFrame SendCommandGetResponse(String command)
+        {
+            return SendCommandGetResponse(command, 0);
+        }
+
         protected String SendCommandGetResponseBody(String command)
         {
             Debug.WriteLine("ENTERED QualcommAtHandler SendCommandGetResponseBody");

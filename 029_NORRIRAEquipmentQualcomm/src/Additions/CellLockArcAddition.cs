@@ -18,6 +18,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
+    using Band = NORRIRA.Business.Band;
     public class CellLockArcAddition : QualcommChannelModule, ICellLock
     {
         private List<Technology> m_technolgies = new List<Technology>();
@@ -402,7 +403,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
             if (EquipmentMonitor != null)
             {
-                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { QualcommMessageIdentity.NorriraGsmBandCtrlGetResponseID }, OnNewMessage);
+                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { (MessageIdentity)QualcommMessageIdentity.NorriraGsmBandCtrlGetResponseID }, OnNewMessage);
             }
             else
             {
@@ -437,7 +438,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             m_timer.Start();
             if (EquipmentMonitor != null)
             {
-                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { QualcommMessageIdentity.NorriraWcdmaCellCtrlGetResponseID }, OnNewMessage);
+                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { (MessageIdentity)QualcommMessageIdentity.NorriraWcdmaCellCtrlGetResponseID }, OnNewMessage);
             }
             else
             {
@@ -452,7 +453,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             m_timer.Start();
             if (EquipmentMonitor != null)
             {
-                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { QualcommMessageIdentity.NorriraWcdmaBandCtrlGetResponseID }, OnNewMessage);
+                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { (MessageIdentity)QualcommMessageIdentity.NorriraWcdmaBandCtrlGetResponseID }, OnNewMessage);
             }
             else
             {
@@ -520,7 +521,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
             if (EquipmentMonitor != null)
             {
-                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { QualcommMessageIdentity.NorriraWcdmaCellCtrlSetResponseID }, OnNewMessage);
+                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { (MessageIdentity)QualcommMessageIdentity.NorriraWcdmaCellCtrlSetResponseID }, OnNewMessage);
             }
             else
             {
@@ -561,7 +562,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 Done(true);
             }
 
-            else if (message.IsMessage(QualcommMessageIdentity.NorriraWcdmaCellCtrlGetResponseID))
+            else if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.NorriraWcdmaCellCtrlGetResponseID))
             {
                 QualcommNorriraWcdmaCellCtrlGetResponse cellCtrlGetResponseMsg = message as QualcommNorriraWcdmaCellCtrlGetResponse;
                 if (cellCtrlGetResponseMsg != null)
@@ -574,7 +575,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 }
                 Done(true);
             }
-            else if (message.IsMessage(QualcommMessageIdentity.NorriraGsmBandCtrlGetResponseID))
+            else if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.NorriraGsmBandCtrlGetResponseID))
             {
                 QualcommNorriraGsmBandCtrlGetResponse bandCtrlGetResponse = message as QualcommNorriraGsmBandCtrlGetResponse;
                 HandleQualcommNorriraGsmBandCtrlGetResponseMsg(bandCtrlGetResponse);
@@ -582,7 +583,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 Done(true);
             }
 
-            else if (message.IsMessage(QualcommMessageIdentity.NorriraWcdmaBandCtrlGetResponseID))
+            else if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.NorriraWcdmaBandCtrlGetResponseID))
             {
                 QualcommNorriraWcdmaBandCtrlGetResponse bandCtrlGetResponse = message as QualcommNorriraWcdmaBandCtrlGetResponse;
                 HandleQualcommNorriraWcdmaBandCtrlGetResponseMsg(bandCtrlGetResponse);
@@ -602,7 +603,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 Done(true);
             }
 
-            else if (message.IsMessage(QualcommMessageIdentity.NorriraWcdmaCellCtrlSetResponseID))
+            else if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.NorriraWcdmaCellCtrlSetResponseID))
             {
                 QualcommNorriraWcdmaCellCtrlSetResponse cellCtrlSetResponseMsg = message as QualcommNorriraWcdmaCellCtrlSetResponse;
                 if (cellCtrlSetResponseMsg != null)

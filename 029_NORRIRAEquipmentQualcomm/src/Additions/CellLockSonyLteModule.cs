@@ -1,4 +1,5 @@
 namespace NORRIRA.Equipment.Qualcomm.Additions {
+    using Band = NORRIRA.Business.Band;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;

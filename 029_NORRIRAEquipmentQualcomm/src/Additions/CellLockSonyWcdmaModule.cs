@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
+    using Band = NORRIRA.Business.Band;
     using System.Collections.Generic;
     using System.Threading;
 

@@ -158,7 +158,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             {
                 EquipmentMonitor.Subscribe(ChannelCategory.Controller, new List<MessageIdentity>
                 {
-                    QualcommMessageIdentity.QualcommNorriraWcdmaHspaCapabilityGetResponse   // CapMaskRes
+                    (MessageIdentity)QualcommMessageIdentity.QualcommNorriraWcdmaHspaCapabilityGetResponse   // CapMaskRes
                 }, OnNewMessage);
             }
             else
@@ -181,7 +181,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             {
                 EquipmentMonitor.Subscribe(ChannelCategory.Controller, new List<MessageIdentity>
                 {
-                    QualcommMessageIdentity.QualcommNorriraWcdmaHspaCapabilitySetResponse   // CapMaskRes
+                    (MessageIdentity)QualcommMessageIdentity.QualcommNorriraWcdmaHspaCapabilitySetResponse   // CapMaskRes
                 }, OnNewMessage);
             }
             else
@@ -209,7 +209,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         {
             NORRIRA.DataModel.Message message = arg as NORRIRA.DataModel.Message;
 
-            if (message.IsMessage(QualcommMessageIdentity.QualcommNorriraWcdmaHspaCapabilityGetResponse))
+            if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.QualcommNorriraWcdmaHspaCapabilityGetResponse))
             {
                 NORRIRA.Decoder.Messages.Qualcomm.QualcommNorriraWcdmaHspaCapabilityGetResponse hspaCapabilityGetResponse = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommNorriraWcdmaHspaCapabilityGetResponse;
                 HandleQualcommNorriraWcdmaHspaCapabilityGetResponseMsg(hspaCapabilityGetResponse);
@@ -219,7 +219,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             }
             else
             {
-                if (message.IsMessage(QualcommMessageIdentity.QualcommNorriraWcdmaHspaCapabilitySetResponse))
+                if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.QualcommNorriraWcdmaHspaCapabilitySetResponse))
                 {
                     NORRIRA.Decoder.Messages.Qualcomm.QualcommNorriraWcdmaHspaCapabilitySetResponse hspaCapabilitySetResponse;
                     hspaCapabilitySetResponse = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommNorriraWcdmaHspaCapabilitySetResponse;

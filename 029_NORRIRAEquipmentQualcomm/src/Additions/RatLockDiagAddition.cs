@@ -134,7 +134,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private bool TryToGetModePreference(IEnumerable<TechnologyDescriptor> technologies, out QualcommCmModePreference mode)
         {
-            mode = QualcommCmModePreference.CmModePrefAutomatic;
+            mode = QualcommCmModePreference.Automatic;
 
             var technologyList = technologies as IList<TechnologyDescriptor> 
                 ?? (technologies != null ? technologies.ToList(): null);
@@ -142,7 +142,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             if (technologyList == null || !technologyList.Any())
             {
                 Tracer.Write(TraceEventType.Information, "The technologies are empty");
-                mode = QualcommCmModePreference.CmModePrefAutomatic;
+                mode = QualcommCmModePreference.Automatic;
 
                 return true;
             }
@@ -181,29 +181,29 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         static RatLockDiagAddition()
         {
             var allCombinations = new Dictionary<QualcommCmModePreference, RadioTechnology>();
-            allCombinations.Add(QualcommCmModePreference.CmModePrefAutomatic, default(RadioTechnology));
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaOnly, RadioTechnology.Cdma);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefHdrOnly, RadioTechnology.EvDo);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefGsmOnly, RadioTechnology.Gsm);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefWcdmaOnly, RadioTechnology.Wcdma);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefLteOnly, RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefGsmWcdmaOnly, RadioTechnology.Gsm | RadioTechnology.Wcdma);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaHdrOnly, RadioTechnology.Cdma | RadioTechnology.EvDo);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaLteOnly, RadioTechnology.Cdma | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefHdrLteOnly, RadioTechnology.EvDo | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefGsmLte, RadioTechnology.Gsm | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefWcdmaLte, RadioTechnology.Wcdma | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaHdrLteOnly, RadioTechnology.Cdma | RadioTechnology.EvDo | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaGsmLte, RadioTechnology.Cdma | RadioTechnology.Gsm | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaWcdmaLte, RadioTechnology.Cdma | RadioTechnology.Wcdma | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefHdrGsmLte, RadioTechnology.EvDo | RadioTechnology.Gsm | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefHdrWcdmaLte, RadioTechnology.EvDo | RadioTechnology.Wcdma | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefGwl, RadioTechnology.Gsm | RadioTechnology.Wcdma | RadioTechnology.Lte);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaGsmWcdma, RadioTechnology.Cdma | RadioTechnology.Gsm | RadioTechnology.Wcdma);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaHdrGsmWcdma, RadioTechnology.Cdma | RadioTechnology.EvDo | RadioTechnology.Gsm | RadioTechnology.Wcdma);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaHdrGsm, RadioTechnology.Cdma | RadioTechnology.EvDo | RadioTechnology.Gsm);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaGsm, RadioTechnology.Cdma | RadioTechnology.Gsm);
-            allCombinations.Add(QualcommCmModePreference.CmModePrefCdmaHdrGsmWcdmaLte, RadioTechnology.Cdma | RadioTechnology.EvDo | RadioTechnology.Gsm | RadioTechnology.Wcdma | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.Automatic, default(RadioTechnology));
+            allCombinations.Add(QualcommCmModePreference.CdmaOnly, RadioTechnology.Cdma);
+            allCombinations.Add(QualcommCmModePreference.HdrOnly, RadioTechnology.EvDo);
+            allCombinations.Add(QualcommCmModePreference.GsmOnly, RadioTechnology.Gsm);
+            allCombinations.Add(QualcommCmModePreference.WcdmaOnly, RadioTechnology.Wcdma);
+            allCombinations.Add(QualcommCmModePreference.LteOnly, RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.GsmWcdmaOnly, RadioTechnology.Gsm | RadioTechnology.Wcdma);
+            allCombinations.Add(QualcommCmModePreference.CdmaHdrOnly, RadioTechnology.Cdma | RadioTechnology.EvDo);
+            allCombinations.Add(QualcommCmModePreference.CdmaLteOnly, RadioTechnology.Cdma | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.HdrLteOnly, RadioTechnology.EvDo | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.GsmLteOnly, RadioTechnology.Gsm | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.WcdmaLteOnly, RadioTechnology.Wcdma | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.CdmaHdrLteOnly, RadioTechnology.Cdma | RadioTechnology.EvDo | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.CdmaGsmLteOnly, RadioTechnology.Cdma | RadioTechnology.Gsm | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.CdmaWcdmaLteOnly, RadioTechnology.Cdma | RadioTechnology.Wcdma | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.HdrGsmLteOnly, RadioTechnology.EvDo | RadioTechnology.Gsm | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.HdrWcdmaLteOnly, RadioTechnology.EvDo | RadioTechnology.Wcdma | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.GsmWcdmaLteOnly, RadioTechnology.Gsm | RadioTechnology.Wcdma | RadioTechnology.Lte);
+            allCombinations.Add(QualcommCmModePreference.CdmaGsmWcdmaOnly, RadioTechnology.Cdma | RadioTechnology.Gsm | RadioTechnology.Wcdma);
+            allCombinations.Add(QualcommCmModePreference.CdmaHdrGsmWcdmaOnly, RadioTechnology.Cdma | RadioTechnology.EvDo | RadioTechnology.Gsm | RadioTechnology.Wcdma);
+            allCombinations.Add(QualcommCmModePreference.CdmaHdrGsmOnly, RadioTechnology.Cdma | RadioTechnology.EvDo | RadioTechnology.Gsm);
+            allCombinations.Add(QualcommCmModePreference.CdmaGsmOnly, RadioTechnology.Cdma | RadioTechnology.Gsm);
+            allCombinations.Add(QualcommCmModePreference.CdmaHdrGsmWcdmaLteOnly, RadioTechnology.Cdma | RadioTechnology.EvDo | RadioTechnology.Gsm | RadioTechnology.Wcdma | RadioTechnology.Lte);
             AllCombinations = allCombinations;
 
             RadioTechnologyMap = new Dictionary<RadioTechnology, TechnologyDescriptor>();

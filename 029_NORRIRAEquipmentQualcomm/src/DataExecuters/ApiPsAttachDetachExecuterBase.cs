@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.DataExecuters
 {
+    using Abort = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.Request.Abort;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
     using System;
     using System.Diagnostics.CodeAnalysis;

@@ -20,6 +20,8 @@ using SetSystemSelectionPreferenceResponse = NORRIRA.Equipment.Qualcomm.MobileSt
 
 namespace NORRIRA.Equipment.Qualcomm.DataExecuters
 {
+    using Result = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.Result;
+    using Abort = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.Request.Abort;
     using Resources = NORRIRA.Equipment.Qualcomm.Properties.Resources;
     internal abstract class ApiPsAttachDetachExecuterBaseVersion2<TSettings> : DataServiceExecuterBase<TSettings, SessionResult> where TSettings : IServiceSettingsSet
     {

@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         public void CreateService(IServiceFactory factory, List<ServiceIdentity> services)
         {
             factory.RegisterExecuter<IHangUpExecuter>(this);
-            services.Add(ServiceIdentities.HangUp);
+            services.Add(ServiceIdentity.HangUp);
         }
 
         public override SessionResult Start(SessionContext<HangUpSettingsParameters> sessionContext)
@@ -39,7 +39,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         }
 
         protected BaseHangUpExecuter(Identity channelIdentity):
-            base(channelIdentity, ServiceIdentities.HangUp)
+            base(channelIdentity, ServiceIdentity.HangUp)
         {
         }
 

@@ -70,7 +70,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
                 sessionContext.ThrowIfCancelledOrFailed();
                 if (result == false)
                 {
-                    sessionContext.ReportErrorAndThrow(new NORRIRA.Business.ErrorCause(ErrorCauseIdentities.HangUpFailed, String.Empty));
+                    sessionContext.ReportErrorAndThrow(new NORRIRA.Business.ErrorCause(ErrorCauseIdentity.HangUpFailed, String.Empty));
                 }
             }
             else

@@ -138,7 +138,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         /// <param name="message">The message.</param>
         private void OnNewMessage(Message message)
         {
-            if (message.IsMessage(QualcommMessageIdentity.Cm_Serving_System_Event))
+            if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.Cm_Serving_System_Event))
             {
                 QualcommCMServingSystemEvent servingSystemMessage = message as QualcommCMServingSystemEvent;
                 if (servingSystemMessage != null && servingSystemMessage.TryDecodeMessage())

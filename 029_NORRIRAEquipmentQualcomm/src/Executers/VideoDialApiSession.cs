@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.Executers
 {
+    using CallType = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.CallType;
     using System;
     using System.Globalization;
     using System.Workflow.ComponentModel;

@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.Qualcomm.Message
 
         private readonly Data internalRequest = new Data(4);
 
-        private static readonly Data InternalResponse = new Data(CmdCode, SubSysID, SubSysCmdCode[0], SubSysCmdCode[1]);
+        private static readonly Data InternalResponse = new Data(new byte[] { CmdCode, SubSysID, SubSysCmdCode[0], SubSysCmdCode[1] });
 
         public Data Request => internalRequest;
 

@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.Qualcomm.Message
         //0x4b 0xfc 0x03 0x04
         private readonly Data request = new Data(4);
 
-        private static readonly Data response = new Data(CmdCode, SubSysId, SubSysCmdCode[0], SubSysCmdCode[1]);
+        private static readonly Data response = new Data(new byte[] { CmdCode, SubSysId, SubSysCmdCode[0], SubSysCmdCode[1] });
 
         public Data Request => request;
         public Data Response => response;

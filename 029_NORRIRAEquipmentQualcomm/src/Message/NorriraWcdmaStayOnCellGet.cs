@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Qualcomm.Message
         private static readonly byte[] SubSysCmdCode = {0x0D, 0x03};
 
         private readonly Data request = new Data(4);
-        private static readonly Data response = new Data(CmdCode, SubSysId, SubSysCmdCode[0], SubSysCmdCode[1]);
+        private static readonly Data response = new Data(new byte[] { CmdCode, SubSysId, SubSysCmdCode[0], SubSysCmdCode[1] });
 
         public Data Request
         {

@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.Qualcomm.Message
 
         private static readonly byte[] SubSysCmdCode = {0x0C, 0x03};
         private readonly Data request;
-        private static readonly Data response = new Data(CmdCode, SubSysId, SubSysCmdCode[0], SubSysCmdCode[1]);
+        private static readonly Data response = new Data(new byte[] { CmdCode, SubSysId, SubSysCmdCode[0], SubSysCmdCode[1] });
 
         public Data Request
         {

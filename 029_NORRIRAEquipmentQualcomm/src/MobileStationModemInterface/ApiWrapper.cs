@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
 {
+    using IndicationRegister = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.Request.IndicationRegister;
     using System;
     using System.Security;
     using System.Threading;

@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.Qualcomm.Port
 {
+    using Causality = Microsoft.Ccr.Core.Causality;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -237,7 +237,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         }
         #endregion constructor
 
-        internal IEnumerable<ChannelModule> GetExecuters(Identity productIdentity, Identity channelIdentity, Creator creator)
+        internal IEnumerable<ChannelModule> GetExecuters(Identity productIdentity, Identity channelIdentity, Creator creator = null)
         {
             return GetExecuters(productIdentity, channelIdentity, null, creator);
         }

@@ -196,7 +196,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration {
 
         internal delegate IEnumerable<ChannelModule> Creator(Identity channelIdentity, Func<IApiWrapper> getApiWrapper = null, Creator fallbackCreator = null);
 
-        internal IEnumerable<ChannelModule> GetExecuters(Identity productIdentity, Identity channelIdentity, Creator creator) {
+        internal IEnumerable<ChannelModule> GetExecuters(Identity productIdentity, Identity channelIdentity, Creator creator = null) {
 			return GetExecuters(productIdentity, channelIdentity, null, creator);
         }
 

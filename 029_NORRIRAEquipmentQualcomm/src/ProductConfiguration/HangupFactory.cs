@@ -238,7 +238,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
                     };
         }
 
-        internal IEnumerable<ChannelModule> GetExecuters(Identity productIdentity, Identity channelIdentity, Creator creator)
+        internal IEnumerable<ChannelModule> GetExecuters(Identity productIdentity, Identity channelIdentity, Creator creator = null)
         {
             return GetExecuters(productIdentity, channelIdentity, null, creator);
         }

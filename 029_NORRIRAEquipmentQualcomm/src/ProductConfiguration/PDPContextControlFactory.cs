@@ -28,7 +28,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
 		}
 
 		[SuppressMessage("Microsoft.Reliability", "CA2000:Dispose objects before losing scope", Justification = "Disposed in AirInterfaceChannel")]
-		internal IChannelModule GetAddition(Identity productIdentity, Func<IApiWrapper> getApiWrapper, Creator creator)
+		internal IChannelModule GetAddition(Identity productIdentity, Func<IApiWrapper> getApiWrapper, Creator creator = null)
 		{
 			IChannelModule retAddition = null;
 			Creator localCreator;

@@ -77,7 +77,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
 			return GetExecuter(productIdentity, channelIdentity, null, creator);
 		}
 
-		internal IChannelModule GetExecuter(Identity productIdentity, Identity channelIdentity, Func<IApiWrapper> getApiWrapper, Creator creator)
+		internal IChannelModule GetExecuter(Identity productIdentity, Identity channelIdentity, Func<IApiWrapper> getApiWrapper, Creator creator = null)
 		{
 			Creator iCreator;
 			if (creatorDictionary.TryGetValue(productIdentity, out iCreator))

@@ -91,6 +91,8 @@ namespace NORRIRA.Refinement.Utility.Event.Handoff
         IdleHandoffToEVDo = HandoffIdleToEvdo,
         TrafficHandoffToAnalog = HandoffTrafficToAnalog,
         TrafficHandoffToCdma = 4,
+        // The name 311's CdmaSystemHandoffEventComposer uses.
+        IdleHandoffToEvDo = HandoffIdleToEvdo,
     }
 }
 

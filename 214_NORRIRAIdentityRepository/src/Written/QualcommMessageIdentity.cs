@@ -25,5 +25,13 @@ namespace NORRIRA.IdentityRepository
         LteLl1PbchDecodingResults = (int)MessageIdentity.QualcommLteLteLlPbchDecodingResults,
         GeneralizedSearcherQuickPagingChannelInfo = (int)MessageIdentity.Messsage27295,
         EvdoRevARMAC3PacketInformation = (int)MessageIdentity.Qualcomm1xEvdoRevARMac3PacketInfo,
+        // The names 029's additions and executers give (each the identity of the 210 message class it names).
+        Cm_Serving_System_Event = (int)MessageIdentity.QualcommCMServingSystemEvent_ecio_io_sinr_9100086,
+        NorriraGsmBandCtrlGetResponseID = (int)MessageIdentity.QualcommNorriraGsmBandCtrlGetResponse,
+        NorriraWcdmaBandCtrlGetResponseID = NorriraWcdmaBandCtrlGetResponse,
+        NorriraWcdmaCellCtrlGetResponseID = (int)MessageIdentity.QUALCOMM_NORRIRA_WCDMA_CELL_CTRL_GET_RESPONSE,
+        NorriraWcdmaCellCtrlSetResponseID = 21777,
+        QualcommNorriraWcdmaHspaCapabilityGetResponse = (int)MessageIdentity.QualComm_NORRIRA_WCDMA_HSPA_Capability_Get_Response_Decoder,
+        QualcommNorriraWcdmaHspaCapabilitySetResponse = 0x5523,
     }
 }

@@ -26,6 +26,14 @@ namespace NORRIRA.Domain.Addition
         // The HiSilicon driver's (244) names (guesses): no barring, barring the barred cells, and barring all.
         DoNotBar = Normal,
         Bar = OnlyCellsBarred,
-        ForibblyBar = AllCells
+        ForibblyBar = AllCells,
+        // The Qualcomm driver's (029) Sony cell barring options (values of their own; guesses) and an unknown option.
+        AllowCalls = 7,
+        AlwaysBarred = 8,
+        BarIfCamping = 9,
+        AllowRegistration = 10,
+        AllowIncomingCalls = 11,
+        AllowOutgoingCalls = 12,
+        Unknown = -1
     }
 }

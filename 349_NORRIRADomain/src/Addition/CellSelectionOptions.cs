@@ -31,6 +31,26 @@ namespace NORRIRA.Domain.Addition
         Packet = 0x20000,
         Result = 0x40000,
         SelectCell = 0x80000,
+        // The Qualcomm driver's (029) names of the options its Sony, ARC and NV item cell locks offer (guesses: the
+        // same options under their names where one means the same, else bits of their own, explicit).
+        AcquisitionControl = Control,
+        HandoverControl = DisableHandover,
+        IdleSetTimers = Idle,
+        LockIfDedicated = Dedicated,
+        SpecifcCodes = CodeOnly,
+        SpecificRange = ChannelRange,
+        SpecificCells = SelectCell,
+        Enabled = 0x100000,
+        LockExtraMobile = 0x200000,
+        LockOnActiveSet = 0x400000,
+        DoActiveSetSelection = 0x800000,
+        DoActiveSetComparison = 0x1000000,
+        WholeRange = 0x2000000,
+        Cells = 0x4000000,
+        All = 0x8000000,
+        Allow = 0x10000000,
+        Lock = 0x20000000,
+        BestServer = 0x40000000,
         // The HiSilicon driver's (244) names (guesses): a lock on a channel number, and the handover switch it offers
         // (explicit values, so DisableHandover stays the last value).
         ChannelNumber = ChannelOnly,

@@ -29,6 +29,18 @@ namespace NORRIRA.Domain.Addition
         // The HiSilicon driver's (244) cell lock names no lock as None.
         None = Off,
         // The HiSilicon driver's (244) LTE cell lock (a lock; guess).
-        Lte = Allow
+        Lte = Allow,
+        // The Qualcomm driver's (029) names (guesses): no lock on all cells, a lock on specific cells or on a channel,
+        // a white list (allow) and a black list (prevent), and its Sony GSM module's lower-case names.
+        All = Off,
+        Specific = Allow,
+        Channel = Arfcn,
+        FrequencyScan = Channels,
+        WhiteList = Allow,
+        BlackList = Prevent,
+        off = Off,
+        allow = Allow,
+        prevent = Prevent,
+        preventAndAllow = Allow | Prevent
     }
 }

@@ -16,6 +16,11 @@ namespace NORRIRA.Domain.Addition
         /// <summary>
         /// The radio off (airplane mode): minimum functionality. Browsable(false) keeps it out of the lists once.
         /// </summary>
-        [LocalizedDescription("EnumPhoneFunctionalityMinimum", typeof (Resources))] [Browsable(false)] Off = Minimum
+        [LocalizedDescription("EnumPhoneFunctionalityMinimum", typeof (Resources))] [Browsable(false)] Off = Minimum,
+        // The Qualcomm driver's (029) names (guesses): airplane mode / offline is the minimum, online / normal the full.
+        [Browsable(false)] AirplaneMode = Minimum,
+        [Browsable(false)] Offline = Minimum,
+        [Browsable(false)] Online = Full,
+        [Browsable(false)] Normal = Full
     }
 }

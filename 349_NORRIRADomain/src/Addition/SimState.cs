@@ -14,6 +14,10 @@ namespace NORRIRA.Domain.Addition
         // ready for use (unlocked).
         Busy = SimBusy,
         Blocked = 5,
-        Ready = Unlocked
+        Ready = Unlocked,
+        // The Qualcomm driver's (029) names: no SIM, a SIM that needs its PIN (locked) or its PUK (blocked).
+        NotInserted = SimNotInserted,
+        PinRequired = Locked,
+        PukRequired = Blocked
     }
 }

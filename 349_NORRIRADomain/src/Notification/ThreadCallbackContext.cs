@@ -34,5 +34,8 @@ namespace NORRIRA.Domain.Notification
 
         // The name the route reader manager subscribes with (the host's module notifications reach it as published).
         Host = PublisherThread,
+
+        // The Qualcomm driver's (029) name: any thread will do, so the publisher's own (no marshalling; a guess).
+        AnyThread = PublisherThread,
     }
 }

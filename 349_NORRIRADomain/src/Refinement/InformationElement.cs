@@ -368,6 +368,14 @@ namespace NORRIRA.Domain.Refinement
 		}
 
 		/// <summary>
+		/// The Nullable double of a key in the default unit (as 311's composers call it; the twin of ToInt32(int)).
+		/// </summary>
+		public Nullable<double> ToDouble(int key)
+		{
+			return ToDouble(key, DefaultUnit);
+		}
+
+		/// <summary>
 		/// Encapsulate the conversino of an information element into a Nullable double
 		/// </summary>
 		/// <returns>a nullable double</returns>

@@ -5,6 +5,8 @@ namespace NORRIRA.Decoder.Messages.L3
     /// </summary>
     public interface IFrequencyList
     {
+        // The channels (ARFCNs) the list names; every format holds them (311's dedicated channel composer reads them).
+        System.Collections.ObjectModel.ReadOnlyCollection<ushort> ChannelNumbers { get; }
     }
 
     /// <summary>
@@ -12,5 +14,9 @@ namespace NORRIRA.Decoder.Messages.L3
     /// </summary>
     public interface IFrequencyListContainer
     {
+        // The list in the bitmap 0 format, else in one of the others (311's dedicated channel composer reads them).
+        IeFrequencyList_Bitmap0 OptionalBitmap0 { get; }
+
+        IeFrequencyList_NotBitmap0 OptionalNotBitmap0 { get; }
     }
 }
