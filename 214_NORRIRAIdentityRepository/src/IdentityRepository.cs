@@ -222,7 +222,8 @@ namespace NORRIRA.IdentityRepository
 		{
 		}
 
-		private ProviderCompoundIdentity()
+		// Public: 311's call control composer makes its debug element with the empty identity (new ProviderCompoundIdentity()).
+		public ProviderCompoundIdentity()
 			: this(Identity.Empty, Identity.Empty)
 		{
 		}

@@ -82,6 +82,8 @@ namespace NORRIRA.IdentityRepository
         RADIO_TECHNOLOGY_CDMA = Cdma,
         RADIO_TECHNOLOGY_UMTS = Wcdma,
         RADIO_TECHNOLOGY_LTE = Lte,
+        // The name 311's EpsBearerMaximumBitrateUplinkComposer uses (through using static).
+        RadioTechnology_E_UTRAN = Lte,
         RADIO_TECHNOLOGY_WLAN = Wifi,
         // Licence tickets only, of technologies that nothing measures: bit 31, which no technology has, marks
         // them, and the number after it tells them apart. Tickets are compared whole, never by bit.

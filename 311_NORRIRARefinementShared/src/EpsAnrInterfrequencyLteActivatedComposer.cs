@@ -94,8 +94,8 @@ namespace NORRIRA.Refinement.Shared
 
         private void AddMeasurementIdentities(EpsRrcConnectionReconfiguration msg)
         {
-            var measIdsToAdd = msg.GetMeasIdsToAdd();
-            var measObjectsToAdd = msg.GetMeasObjectsToAdd();
+            var measIdsToAdd = NORRIRA.Refinement.Utility.EpsAnrHelperFunctions.GetMeasIdsToAdd(msg);
+            var measObjectsToAdd = NORRIRA.Refinement.Utility.EpsAnrHelperFunctions.GetMeasObjectsToAdd(msg);
 
             if (measIdsToAdd != null)
             {
@@ -158,7 +158,7 @@ namespace NORRIRA.Refinement.Shared
             // Ends the reading at most once per message, and only when a removed id is the one
             // last reported.
             bool outOfContext = false;
-            var measIdsToRemove = msg.GetMeasIdsToRemove();
+            var measIdsToRemove = NORRIRA.Refinement.Utility.EpsAnrHelperFunctions.GetMeasIdsToRemove(msg);
 
             if (measIdsToRemove != null)
             {

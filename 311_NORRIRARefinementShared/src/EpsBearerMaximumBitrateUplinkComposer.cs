@@ -138,7 +138,7 @@ namespace NORRIRA.Refinement.Shared
                 if (maximumBitRateForUplink > 0)
                 {
                     bitrate = maximumBitRateForUplink > 0
-                        ? new Throughput(maximumBitRateForUplink, Kilobitsps)
+                        ? new Throughput(maximumBitRateForUplink, Unit.KilobitPerSecond)
                         : Throughput.InvalidValue;
 
                     bearerIdToBitrate[bearerId] = bitrate;
@@ -169,7 +169,7 @@ namespace NORRIRA.Refinement.Shared
                 if (maximumBitRateForUplink > 0)
                 {
                     bitrate = maximumBitRateForUplink > 0
-                        ? new Throughput(maximumBitRateForUplink, Kilobitsps)
+                        ? new Throughput(maximumBitRateForUplink, Unit.KilobitPerSecond)
                         : Throughput.InvalidValue;
 
                     bearerIdToBitrate[bearerId] = bitrate;

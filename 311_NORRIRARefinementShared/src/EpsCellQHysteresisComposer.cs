@@ -109,8 +109,8 @@ namespace NORRIRA.Refinement.Shared
             {
                 // q_Hyst is a byte, so codes 16 to 255 can arrive. Any of these marks the value
                 // out of context rather than emitting a clamped or raw number.
-                if (((System.Collections.Generic.Dictionary<byte, byte>.KeyCollection)NORRIRA.Refinement.Shared.EpsCellQHysteresisComposer.valueLookup.Keys).Contains<byte>(msg.Sib3.q_Hyst))
-                    ((NORRIRA.Refinement.Shared.EpsCellQHysteresisComposer)this).CreateIfChanged(((NORRIRA.DataModel.Message)msg).UtcTime, NORRIRA.Refinement.Shared.EpsCellQHysteresisComposer.valueLookup[msg.Sib3.q_Hyst]);
+                if (((System.Collections.Generic.Dictionary<byte, byte>.KeyCollection)NORRIRA.Refinement.Shared.EpsCellQHysteresisComposer.valueLookup.Keys).Contains<byte>((byte)msg.Sib3.q_Hyst))
+                    ((NORRIRA.Refinement.Shared.EpsCellQHysteresisComposer)this).CreateIfChanged(((NORRIRA.DataModel.Message)msg).UtcTime, NORRIRA.Refinement.Shared.EpsCellQHysteresisComposer.valueLookup[(byte)msg.Sib3.q_Hyst]);
                 else
                     ((NORRIRA.Refinement.Shared.EpsCellQHysteresisComposer)this).CreateOutOfContext(((NORRIRA.DataModel.Message)msg).UtcTime);
             }

@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.Shared
 		{
 			if (msg.TryDecodeMessage())
 			{
-				NORRIRA.Decoder.Messages.L3.IeRRCConnectionSetup_r8_IEs r8 = msg.GetR8();
+				NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionSetup_r8_IEs r8 = msg.GetR8(); // Mended: the EPS message's own IE (L3 named the UMTS one).
 
 				if (r8 != null)
 				{

@@ -152,10 +152,10 @@ namespace NORRIRA.Refinement.Shared
             if (rach_ConfigCommon != null)
             {
                 // An index outside the table clears the value rather than publishing a guess.
-                if (valueLookup.Keys.Contains(rach_ConfigCommon.mac_ContentionResolutionTimer))
+                if (valueLookup.Keys.Contains((byte)rach_ConfigCommon.mac_ContentionResolutionTimer))
                 {
                     // For example, index 1 (sf16) publishes 16.
-                    CreateIfChanged(utcTime, valueLookup[rach_ConfigCommon.mac_ContentionResolutionTimer]);
+                    CreateIfChanged(utcTime, valueLookup[(byte)rach_ConfigCommon.mac_ContentionResolutionTimer]);
                 }
                 else
                 {

@@ -102,7 +102,7 @@ namespace NORRIRA.Refinement.Shared
             if (msg.TryDecodeMessage() && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && (this.LatestRadioTechnology.Value == (RadioTechnologyValue)8) && (EpsRrcState.IsInService(this.LatestEpsRrcState) && (msg.OptionalsystemInformation_r8 != null)))
             {
                 // Each SIB2 in the sequence is reported in turn. Entries with no SIB2 are skipped.
-                for (uint num = 0; num < msg.OptionalsystemInformation_r8._sequence_1_size; num++)
+                for (int num = 0; num < msg.OptionalsystemInformation_r8._sequence_1_size; num++)
                 {
                     if ((msg.OptionalsystemInformation_r8._sequence_1[num].OptionalchoiceInSequence != null) && ((msg.OptionalsystemInformation_r8._sequence_1[num].OptionalchoiceInSequence.OptionalNormalScope != null) && (msg.OptionalsystemInformation_r8._sequence_1[num].OptionalchoiceInSequence.OptionalNormalScope.Optionalsib2 != null)))
                     {

@@ -93,7 +93,7 @@ namespace NORRIRA.Refinement.Shared
 					startTime = null;
 				}
 				
-				pendingAttachType = msg.EpsAttachType.EpsAttachTypeValue;
+				pendingAttachType = (AttachType)msg.EpsAttachType.EpsAttachTypeValue; // Mended: the NAS value and AttachType share their numbers.
 				startTime = msg.CombinedMessageTime;
 			}
 		}

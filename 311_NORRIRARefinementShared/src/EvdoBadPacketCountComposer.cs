@@ -74,7 +74,7 @@ namespace NORRIRA.Refinement.Shared
             // Returns false when the channel list is null or out of context, or when the channel
             // is null or invalid. The list is searched only after both checks pass.
             if (LatestEvdoChannelNumber.IsNotNullAndInContext() && 
-                channelNo.IsNotNullAndIsValid() &&
+                CdmaChannelNumber.IsNotNullAndIsValid(channelNo) &&
                 LatestEvdoChannelNumber.Value.Contains(channelNo)) 
             { 
                 return true; 

@@ -307,8 +307,8 @@ namespace NORRIRA.Refinement.Shared
         void CreateGsmDebugInformationElement (UtcTime utcTime)
         {
 
-            if (NORRIRA.Refinement.Composer.Composer.IsDebugInformationKeyEnabled (DebugInformationKeyGsm.SpeechQualityStatistics)) {
-                NORRIRA.Business.DebugInformation debugInformation = new NORRIRA.Business.DebugInformation (DebugInformationKeyGsm.SpeechQualityStatistics, gsmSqiAlgorithm.ToString ());
+            if (NORRIRA.Refinement.Composer.Composer.IsDebugInformationKeyEnabled (DebugInformationKey.GsmSqiDebug)) {
+                NORRIRA.Business.DebugInformation debugInformation = new NORRIRA.Business.DebugInformation (DebugInformationKey.GsmSqiDebug, gsmSqiAlgorithm.ToString ());
                 NORRIRA.InformationElement.DebugInformation.Create (utcTime, new ProviderCompoundIdentity (default (Identity)), debugInformation);
             }
         }

@@ -41,6 +41,21 @@ namespace NORRIRA.Refinement.Shared
             return new WcdmaScannedCellTypeComposer();
         }
 
+        // Written: the pilot items (107) hold 080's WcdmaScanCellType, the element 107's ScannedChannelTypeValue; the
+        // two name the same types under other numbers, so the value is joined by name (the rest reads as Other).
+        private static NORRIRA.Refinement.Utility.ScannedChannelTypeValue ToScannedChannelType(NORRIRA.Business.WcdmaScanCellType cellType)
+        {
+            switch (cellType)
+            {
+                case NORRIRA.Business.WcdmaScanCellType.StrongestServing:
+                    return NORRIRA.Refinement.Utility.ScannedChannelTypeValue.StrongestServing;
+                case NORRIRA.Business.WcdmaScanCellType.NeighborToStrongest:
+                    return NORRIRA.Refinement.Utility.ScannedChannelTypeValue.NeighborToStrongest;
+                default:
+                    return NORRIRA.Refinement.Utility.ScannedChannelTypeValue.Other;
+            }
+        }
+
         private void OnWcdmaPilotScan(WcdmaPilotScan ie)
         {
             // Values from the previous scan are cleared first, so pilots missing from this scan
@@ -58,7 +73,7 @@ namespace NORRIRA.Refinement.Shared
                         {
                             var cellType = scannedPilot.Items[i].CellType;
                             // The loop indices are passed as they are, zero-based.
-                            this.AddValue(m, i, cellType);
+                            this.AddValue(m, i, ToScannedChannelType(cellType));
                         }
                     }
                 }

@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.Shared
                     {
                         for (int i  = 0; i < scan.Items.Count; i++)
                         {
-                                TimeOffsetSlotPosition timeoffsetslotpos = scan.Items[i].TimeOffsetSlotPosition;
+                                short timeoffsetslotpos = scan.Items[i].TimeOffsetSlotPosition; // Mended: the type stood under the property's name.
 
                                 AddValue(j, i, timeoffsetslotpos);
                             

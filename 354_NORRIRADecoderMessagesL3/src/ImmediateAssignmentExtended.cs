@@ -19,6 +19,10 @@ namespace NORRIRA.Decoder.Messages.L3
     [Obfuscation(Feature = "renaming", Exclude = true)]
     public partial class ImmediateAssignmentExtended : L3.RrMessage
     {
+        // Written (guess): the decoder-context key 311's GSM serving channel composer reads for the number of channel
+        // descriptions; no decoder sets it (number outside DecoderContextInformationUInt32's members), so the read gives its default.
+        public const int NumberOfChDescCreationKey = 0x1002;
+
 
         /// <summary>
         /// Identify message.

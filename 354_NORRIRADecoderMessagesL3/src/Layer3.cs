@@ -22,6 +22,10 @@ namespace NORRIRA.Decoder.Messages.L3
   [Serializable]
   public class ImmediateAssignment : RrMessage
   {
+    // Written (guess): the decoder-context key 311's GSM serving channel composer reads for an AMR codec; no decoder
+    // sets it (number outside DecoderContextInformationBoolean's members), so the read gives its default.
+    public const int IsAMRCodecCreationKey = 0x1001;
+
     #region • Called via reflection
 
     protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

@@ -44,6 +44,11 @@ namespace NORRIRA.Refinement.Shared.Neighbor
         private WcdmaNeighborUarfcnScramblingCode latestWcdmaNeighborUarfcnScramblingCode;
         private bool updateOnFinalCompose;
 
+        /// <summary>
+        /// Written (guess): set by the constructor, read by nothing in the files; marks a composer fed by scanners only.
+        /// </summary>
+        protected bool ReadScannersOnly { get; set; }
+
         protected WcdmaNeighborCpichTransmitPowerComposer()
         {
             ReadScannersOnly = true;

@@ -83,5 +83,13 @@ namespace NORRIRA.Refinement.Shared.Properties
                 return ResourceManager.GetString("StringSonAnrMeasurementsNotAvailableDisplayText", resourceCulture);
             }
         }
+        /// <summary>
+        ///   Looks up a localized string similar to Handover failure (Mobility from E-UTRAN command). (Written: guess.)
+        /// </summary>
+        internal static string HandoverFailureMobilityFromEutranCommand {
+            get {
+                return ResourceManager.GetString("HandoverFailureMobilityFromEutranCommand", resourceCulture);
+            }
+        }
     }
 }

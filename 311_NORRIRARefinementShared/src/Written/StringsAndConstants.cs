@@ -79,3 +79,19 @@ namespace NORRIRA.Refinement.Shared
         internal const string EcIo = "Ec/Io";
     }
 }
+
+namespace NORRIRA.Configuration
+{
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Written (guess): the two producers the GSM handover-failure state lets skip the missing-neighbour check. 214's
+    /// ProducerIdentity holds no member of these names and their numbers are not known: the values lie outside the
+    /// 16-bit producer range, so no decoded message matches them and the check is made for every producer.
+    /// </summary>
+    internal static class ProducerId
+    {
+        internal const ProducerIdentity Eltario2 = (ProducerIdentity)0x10002;
+        internal const ProducerIdentity Eltario11 = (ProducerIdentity)0x10011;
+    }
+}

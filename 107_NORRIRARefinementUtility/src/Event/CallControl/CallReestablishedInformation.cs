@@ -14,6 +14,13 @@ namespace NORRIRA.Refinement.Utility.Event.CallControl
         private CallDomainValue? callDomain;
         private int callIndex;
 
+        // Written (issue 24): the form 311's call control context makes it with.
+        public CallReestablishedInformation(CallDomainValue? callDomain, int callIndex)
+        {
+            this.CallDomain = callDomain;
+            this.CallIndex = callIndex;
+        }
+
         public CallReestablishedInformation(ComplexEventContract contract)
         {
             ComplexEventData data = contract.Data;

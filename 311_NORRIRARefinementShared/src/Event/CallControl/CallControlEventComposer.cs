@@ -492,9 +492,10 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
 
             // Information element
             informationElementHandlerFunctions.Add(
-                (int)NORRIRA.InformationElement.UmtsAbstractRadioChannelType.
+                (int)NORRIRA.IdentityRepository.InformationElementIdentity.
                     RrcStateIdentity, umtsEventGenerator.OnRrcState);
-            informationElementHandlerFunctions.Add((int)UmtsAbstractRadioChannelType.CcCallState,
+            // Mended: the identities stood under a type name that holds none; the call control state is the CallControlState element.
+            informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.CallControlState,
                                                   umtsEventGenerator.OnCallControlState);
             informationElementHandlerFunctions.Add((int)NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaActiveSetUarfcnDownlink,
                                                   umtsEventGenerator.OnWcdmaActiveSetUarfcnDownlink);

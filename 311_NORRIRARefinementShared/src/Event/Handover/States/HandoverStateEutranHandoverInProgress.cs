@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Shared.Event.Handover.States
 		{
 			context.EutranHandoverInformation = new EutranHandoverInfo(
 				context.EutranHandoverInformation,
-				Resources.HandoverFailureMobilityFromEutranCommand,
+				NORRIRA.Refinement.Shared.Properties.Resources.HandoverFailureMobilityFromEutranCommand,
 				new NORRIRA.Business.Duration(
 					input.UtcTime.Subtract(context.HandoverInitiatedTimestamp)
 				)
@@ -119,7 +119,7 @@ namespace NORRIRA.Refinement.Shared.Event.Handover.States
 			{
 				context.EutranHandoverInformation = new EutranHandoverInfo(
 					context.EutranHandoverInformation,
-					Resources.HandoverFailureMobilityFromEutranCommand);
+					NORRIRA.Refinement.Shared.Properties.Resources.HandoverFailureMobilityFromEutranCommand);
 				
 				if (context.EutranHandoverIsIntraFrequency)
 				{
