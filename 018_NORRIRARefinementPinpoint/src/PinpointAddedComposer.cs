@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Pinpoint
     [ComposerProducerIdentity(ProducerIdentity.DiscoveryPinpoint)]
     [ComposerDependency(MessageIdentity.New_Message_Format)]
     [ComposerDependency(MessageIdentity.PixelPinpoint)]
-    public class PinpointAddedComposer : InformationElement.PinpointAddedComposer
+    public class PinpointAddedComposer : NORRIRA.InformationElement.PinpointAddedComposer
     {
         /// <summary>
         /// The on activate.

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Pinpoint
     [ComposerProducerIdentity(ProducerIdentity.DiscoveryPinpoint)]
     [CLSCompliant(false)]
     [ComposerDependency(MessageIdentity.PixelPinpoint)]
-    public class PinpointComposer : InformationElement.PinpointComposer
+    public class PinpointComposer : NORRIRA.InformationElement.PinpointComposer
     {
         /// <summary>
         /// The image position reference repository.

@@ -681,6 +681,8 @@ namespace NORRIRA.IdentityRepository
         Unassigned = None,
         Undefined = None,
         PinpointAndroid = Pinpoint,
+        // 018's composers' name for the Pinpoint producer.
+        DiscoveryPinpoint = Pinpoint,
         // The NMEA equipment's name for the producer of the NMEA sentences its channels read.
         Jalnovex = NMEA,
         TravelPilotTelegram = TravelPilot,

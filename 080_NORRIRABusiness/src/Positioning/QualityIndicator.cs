@@ -58,6 +58,8 @@ namespace NORRIRA.Business.Positioning
         GpsWithCorrectionData = DifferentialGpsFix,
         PreciseGps = PpsFix,
         EstimatedMode = DeadReckoning,
-        Simulated = SimulationMode
+        Simulated = SimulationMode,
+        // 018's pinpoint quality composer's name for a position placed by hand (guess: matched by meaning).
+        Full = ManualInputMode
     }
 }
