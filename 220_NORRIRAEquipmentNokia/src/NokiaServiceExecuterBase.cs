@@ -116,7 +116,7 @@ namespace NORRIRA.Equipment.Nokia
                   new ValidationResult
                   (
                      Properties.Resources.DeviceStateNotAvailable,
-                     this, Additions.gnga8s.qfuvok("⾡⾆⾓⾆⾗⾿⾛⾁⾁⾛⾜⾕", 12274), null, null
+                     this, NORRIRA.Services.Data.gnga8s.qfuvok("⾡⾆⾓⾆⾗⾿⾛⾁⾁⾛⾜⾕", 12274), null, null
                   )
                );
             else if (!m_nokiaChannel.EquipmentMonitor.CanStartService(serviceIdentity))
@@ -125,7 +125,7 @@ namespace NORRIRA.Equipment.Nokia
                   new ValidationResult
                   (
                      Properties.Resources.EquipmentStateNotAllowed,
-                     this, Additions.gnga8s.qfuvok("\u0CCF೮\u0CE5ೢ೮೯", 3211), null, null
+                     this, NORRIRA.Services.Data.gnga8s.qfuvok("\u0CCF೮\u0CE5ೢ೮೯", 3211), null, null
                   )
                );
          }
@@ -135,7 +135,7 @@ namespace NORRIRA.Equipment.Nokia
                new ValidationResult
                (
                   Properties.Resources.DeviceNotActivated,
-                  this, Additions.gnga8s.qfuvok("⫯⫎⫕⫠⫂⫕⫈⫗⫀⫕⫄⫅", 10913), null, null
+                  this, NORRIRA.Services.Data.gnga8s.qfuvok("⫯⫎⫕⫠⫂⫕⫈⫗⫀⫕⫄⫅", 10913), null, null
                )
             );
 

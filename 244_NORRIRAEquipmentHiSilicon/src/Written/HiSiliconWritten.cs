@@ -84,21 +84,6 @@ namespace NORRIRA.ZalleRa.Shared
     }
 }
 
-namespace NORRIRA.Equipment.HiSilicon.Additions
-{
-    /// <summary>
-    /// The obfuscator's reader of hidden strings, as the Resources designers call it. It stood nowhere: it decodes
-    /// nothing and hands the hidden text on as it is (as 298's), so those resource keys carry the hidden text.
-    /// </summary>
-    internal static class StringDecoder
-    {
-        public static string Decode(string text, int key)
-        {
-            return text;
-        }
-    }
-}
-
 namespace NORRIRA.Equipment.HiSilicon
 {
     using NORRIRA.IdentityRepository;
