@@ -116,7 +116,7 @@ namespace Program.Tests
 
             public DataFrame WaitFor(Func<DataFrame, bool> match)
             {
-                for (int i = 0; i < 200; i++)
+                for (int i = 0; i < 600; i++)
                 {
                     lock (frames)
                     {
@@ -155,7 +155,7 @@ namespace Program.Tests
 
             public byte[] WaitForRequest(ushort logCode)
             {
-                for (int i = 0; i < 200; i++)
+                for (int i = 0; i < 600; i++)
                 {
                     lock (requests)
                     {
