@@ -108,5 +108,23 @@ namespace NORRIRA.InformationElement
         AES2 = 115,
         UMTS = 116,
         SNOW3G = 117,
+        // Names 183 (HiSilicon refinement) gives these values.
+        INACTIVE = No,
+        A50A51 = A51,
+        A50A52 = A52,
+        A50A5xC2 = 118,
+        A50A5xC5 = 119,
+        CipheringEEA1 = 120,
+        AllowCipheringEEA1_EEA2 = 121,
+        UNKNOWN = Unknown,
+        CIPH_A51 = CipherGprsGea1,
+        CIPH_A52 = CipherGprsGea2,
+        CIPH_A53 = CipherGprsGea3,
+        CIPH_A54 = CipherGprsGea4,
+        CIPH_A5141 = CipherGprsGea5,
+        NONE = CipherGprsNotUsed,
+        CIPH_EEA1 = 122,
+        CIPH_EEA2 = 123,
+        CIPH_UNKNOWN = Unknown,
     }
 }

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
     /// </summary>
     [Serializable()]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    public class IeTransportChannelDescr {
+    public partial class IeTransportChannelDescr {
 
         #region fields
 

@@ -18,5 +18,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
         SpeechGood = 4,
         SpeechBad = 5,
         RateZeroFrame = 6,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Sid = 7,
+        SidNotUsed = 8,
+        NoData = 9,
     }
 }

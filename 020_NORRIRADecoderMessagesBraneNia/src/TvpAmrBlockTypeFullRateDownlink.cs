@@ -30,5 +30,28 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         Ratscch = 9,
         
         Facch = 10,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        NoDataFullRateAmr = 11,
+        SpeechGoodFullRateAmr = 12,
+        SidFirstFullRateAmr = 13,
+        SpeechBadFullRateAmr = 14,
+        SidUpdateFullRateAmr = 15,
+        SidBadFullRateAmr = 16,
+        ErasureFullRateAmr = 17,
+        SidUr = 18,
+        SpeechDegradedFullRateAmr = 19,
+        OnsetFullRateAmr = 20,
+        SpeechMarker = 21,
+        SpeechGoodFR = 22,
+        SpeechDegradedFR = 23,
+        SpeechBadErrorFR = 24,
+        SpeechBadUncorrectableFR = 25,
+        FORBIDDEN = 26,
+        InvalidBoundaryFR = 27,
+        InvalidInterferenceFR = 28,
+        SpeechGoodSidFR = 29,
+        SpeechComFr = 30,
+        NotTransmitted = 31,
+        Reserved = 32,
     }
 }

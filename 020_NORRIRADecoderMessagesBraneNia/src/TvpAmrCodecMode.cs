@@ -36,5 +36,15 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         FullRate795BitPerSecond = 22,
         FullRate1020BitPerSecond = 23,
         Comfort = 24,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        noDataReceivedForFrame = 25,
+        Item475 = 26,
+        Item515 = 27,
+        Item590 = 28,
+        Item670 = 29,
+        Item740 = 30,
+        Item795 = 31,
+        Item1020 = 32,
+        Item1220 = 33,
     }
 }

@@ -18,5 +18,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         Spare = 3,
         
         Pdch = 4,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Amr = 5,
+        NonAmr = 6,
+        NonAmrSub = 7,
     }
 }

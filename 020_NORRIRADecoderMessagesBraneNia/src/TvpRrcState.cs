@@ -25,5 +25,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         // Named by 191's table of this enumeration from another version (numbers not known; guess: after the last).
         Disconnected = 7,
         Unknown = 8,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Connected = 9,
+        Initial = 10,
+        RRC_STATE_IDLE = 11,
+        IDLE = Idle,
+        NORRIRA_RRC_DEDICATED = 12,
+        CellPassive = Passive,
     }
 }

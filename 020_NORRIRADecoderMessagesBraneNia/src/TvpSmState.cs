@@ -13,6 +13,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 
         Requested,
 
-        Allocated
+        Allocated,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Active = 3,
+        ActivePending = 4,
+        Attached = 5,
+        RequestMsSup = 6,
+        ActivePdp = 7,
     }
 }

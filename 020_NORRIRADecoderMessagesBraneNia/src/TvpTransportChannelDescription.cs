@@ -18,7 +18,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 	[ParentMessage(422, typeof(TvpMessage))]
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public class TvpTransportChannelDescription : TvpMessage
+	public partial class TvpTransportChannelDescription : TvpMessage
 	{
 		internal List<IeTransportChannelDescr> m_optionalRrcTransportChannels;
 		private IeTransportChannelDescrTfcsDl m_optionalTfcsDlOption;

@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.Data.Legacy
 	[ComposerDependency(MessageIdentity.LWDP_Application_Report)]
 	[ComposerDependency(MessageIdentity.RAS_Action_Report)]
 	[ComposerDependency(MessageIdentity.NDIS_Action_Report)]
-	[ComposerProducerIdentity(ProducerIdentity.NORRIRARefinement)]
-	public class ApplicationLayerInformationComposer : InformationElement.ApplicationLayerInformationComposer
+	[ComposerProducerIdentity(ProducerIdentity.DataReport)]
+	public class ApplicationLayerInformationComposer : NORRIRA.InformationElement.ApplicationLayerInformationComposer
 	{
 		#region Methods
 		/// <summary>

@@ -1,11 +1,10 @@
 using System;
 using System.Workflow.ComponentModel;
+using Messages = NORRIRA.Decoder.Messages;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.InformationElement;
-using NORRIRA.Domain.Refinement.InformationElement.OutOfContext;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.InformationElement.Event;
@@ -17,7 +16,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Tracks one email retrieval session at a time. Received bytes and throughput are recorded
     /// only between a matching start report and the next end report.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NorriraUmtsDecoder)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
@@ -42,7 +41,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             // Only a decoded start report of type EmailRetrieval opens the session. A report of
             // any other type leaves the flag unchanged, so it does not close an open session
             // either.
-            if (msg.TryDecodeMessage() && msg.OptionalsessionType != null && msg.OptionalsessionType.SessionType == Messages.Data.SessionType.EmailRetrieval)
+            if (msg.TryDecodeMessage() && msg.OptionalsessionType != null && msg.OptionalsessionType.SessionType == Messages.SharedUtility.SessionType.EmailReceive)
             {
                 this.sessionActive = true;
             }

@@ -1,10 +1,9 @@
 using System;
 using System.Workflow.ComponentModel;
+using Messages = NORRIRA.Decoder.Messages;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.InformationElement;
-using NORRIRA.Domain.Refinement.InformationElement.OutOfContext;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
@@ -17,7 +16,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Same pattern as the receive composer, but for EmailSend sessions. It uses bytes sent and the
     /// uplink throughput fields.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NorriraUmtsDecoder)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
@@ -47,7 +46,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             // A start report of any other type, or one that fails to decode, leaves the current
             // flag unchanged.
             if (msg.TryDecodeMessage() && msg.OptionalsessionType != null)
-                if (msg.OptionalsessionType.SessionType== Messages.Data.SessionType.EmailSend)
+                if (msg.OptionalsessionType.SessionType== Messages.SharedUtility.SessionType.EmailSend)
                     this.m_sessionActive = true;
         }
         private void OnSessionEndReport(SessionEndReport msg)

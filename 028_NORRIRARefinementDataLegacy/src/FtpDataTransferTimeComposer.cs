@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     ComposerDependency(MessageIdentity.SessionStartReport),
     ComposerDependency(MessageIdentity.KpiEndReport),
     ComposerDependency(MessageIdentity.SessionEndReport),
-    ComposerProducerIdentity(ProducerIdentity.LegacyDataComposer)]
+    ComposerProducerIdentity(ProducerIdentity.DataReport)]
     public class FtpDataTransferTimeComposer : NORRIRA.InformationElement.FtpDataTransferTimeComposer
     {
         /// <summary>

@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     ComposerDependency(MessageIdentity.KpiEndReport),
     ComposerDependency(MessageIdentity.SessionEndReportIPv6),
     ComposerDependency(MessageIdentity.SessionErrorReport),
-    ComposerProducerIdentity(ProducerIdentity.LegacyDataComposer)]
+    ComposerProducerIdentity(ProducerIdentity.DataReport)]
     public class FtpDownloadDataInformationComposer : NORRIRA.InformationElement.FtpDownloadDataInformationComposer
     {
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Workflow.ComponentModel;
+using Messages = NORRIRA.Decoder.Messages;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.InformationElement;
@@ -16,7 +17,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// FtpInitiateDownload. Besides the reported throughput, it also derives one from transferred
     /// bits and measurement time.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NorriraUmtsDecoder)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
@@ -42,7 +43,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             if (msg.TryDecodeMessage() && msg.OptionalsessionType != null)
             {
                 // Either session type opens the session. Other types leave the flag as it is.
-                if (msg.OptionalsessionType.SessionType == Messages.Data.SessionType.TcpDataTransfer || msg.OptionalsessionType.SessionType == Messages.Data.SessionType.FtpInitiateDownload)
+                if (msg.OptionalsessionType.SessionType == Messages.SharedUtility.SessionType.FtpDownload || msg.OptionalsessionType.SessionType == Messages.SharedUtility.SessionType.SenderBasedFtpDownload)
                     this.sessionActive = true;
             }
 

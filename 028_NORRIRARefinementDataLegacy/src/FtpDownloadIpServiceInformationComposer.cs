@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 
     [
         ComposerDependency(MessageIdentity.ServiceAccessReport),
-        ComposerProducerIdentity(ProducerIdentity.TestTool),
+        ComposerProducerIdentity(ProducerIdentity.DataReport),
         ComposerDependency(MessageIdentity.SessionEndReport),
         ComposerDependency(MessageIdentity.SessionEndReport2),
         ComposerDependency(MessageIdentity.SessionStartReport),
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Data.Legacy
         ComposerDependency(MessageIdentity.KpiStartReport),
         ComposerDependency(MessageIdentity.KpiEndReport),
     ]
-    public class FtpDownloadIpServiceInformationComposer : InformationElement.FtpDownloadIpServiceInformationComposer
+    public class FtpDownloadIpServiceInformationComposer : NORRIRA.InformationElement.FtpDownloadIpServiceInformationComposer
     {
         /// <summary>
         /// Session start is only set while a service start is set, and service access only while

@@ -17,8 +17,8 @@ namespace NORRIRA.Refinement.Data.Legacy
 	[ComposerDependency(MessageIdentity.LWDP_Session_Start_Report)]
 	[ComposerDependency(MessageIdentity.LWDP_Session_End_Report)]
 	[ComposerDependency(MessageIdentity.LWDP_Session_Report)]
-	[ComposerProducerIdentity(ProducerIdentity.NORRIRARefinement)]
-	public class FtpDownloadTransferTimeComposer : InformationElement.FtpDownloadTransferTimeComposer
+	[ComposerProducerIdentity(ProducerIdentity.DataReport)]
+	public class FtpDownloadTransferTimeComposer : NORRIRA.InformationElement.FtpDownloadTransferTimeComposer
 	{
 		#region Methods
 		/// <summary>

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Emits FTP upload mean data rate values from session end reports. It does so only inside a
     /// session of type 1 or 23 that opened after a KPI start of type 1.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.IjcApplication)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.KpiStartReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.KpiEndReport)]

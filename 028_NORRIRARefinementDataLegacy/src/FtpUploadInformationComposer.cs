@@ -1,11 +1,11 @@
 using System;
 using System.Workflow.ComponentModel;
+using Messages = NORRIRA.Decoder.Messages;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Domain.Refinement.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 
@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Builds upload statistics for sessions that start as FtpUpload or FtpInitiateUpload. It
     /// mirrors the download composer, using bytes sent and the uplink fields.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NorriraUmtsDecoder)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             {
                 // Other session types leave the flag unchanged, so they neither open nor close a
                 // session.
-                if (msg.OptionalsessionType.SessionType== Messages.Data.SessionType.FtpUpload || msg.OptionalsessionType.SessionType == Messages.Data.SessionType.FtpInitiateUpload)
+                if (msg.OptionalsessionType.SessionType== Messages.SharedUtility.SessionType.FtpUpload || msg.OptionalsessionType.SessionType == Messages.SharedUtility.SessionType.SenderBasedFtpUpload)
                     this.sessionActive = true;
             }
         }

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Tracks one FTP upload attempt as a set of flags. A file KPI start opens it, and any decoded
     /// KPI end or an out-of-order event closes it.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Local)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency( MessageIdentity.KpiEndReport )]
     [ComposerDependency( MessageIdentity.KpiStartReport )]
     [ComposerDependency( InformationElementIdentity.FtpUploadIpServiceAccessFailure )]
@@ -152,7 +152,7 @@ namespace NORRIRA.Refinement.Data.Legacy
         {
             if( msg.TryDecodeMessage() == true
                 && msg.OptionalkpiType != null
-                && msg.OptionalkpiType.KpiType == NORRIRA.Decoder.Messages.Data.kpiType.File )
+                && msg.OptionalkpiType.KpiType == NORRIRA.Decoder.Messages.SharedUtility.KpiType.ServiceStart )
             {
                 // Discards any unfinished attempt before a new file KPI starts. Other KPI types
                 // leave the state as it is.
@@ -174,8 +174,8 @@ namespace NORRIRA.Refinement.Data.Legacy
             if( msg.TryDecodeMessage()
                 && msg.OptionalsessionType != null )
             {
-                if( msg.OptionalsessionType.SessionType == NORRIRA.Decoder.Messages.Data.sessionType.FileTransfer
-                    || msg.OptionalsessionType.SessionType == NORRIRA.Decoder.Messages.Data.sessionType.FtpUpload )
+                if( msg.OptionalsessionType.SessionType == NORRIRA.Decoder.Messages.SharedUtility.SessionType.SenderBasedFtpUpload
+                    || msg.OptionalsessionType.SessionType == NORRIRA.Decoder.Messages.SharedUtility.SessionType.FtpUpload )
                 {
                     if( m_serviceStartHasOccured && m_pdpContextRequestHasOccured )
                     {

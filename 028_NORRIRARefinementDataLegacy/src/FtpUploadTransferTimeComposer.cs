@@ -17,8 +17,8 @@ namespace NORRIRA.Refinement.Data.Legacy
 	[ComposerDependency(MessageIdentity.LWDP_Session_Start_Report)]
 	[ComposerDependency(MessageIdentity.LWDP_Session_End_Report)]
 	[ComposerDependency(MessageIdentity.LWDP_Session_Report)]
-	[ComposerProducerIdentity(ProducerIdentity.NORRIRARefinement)]
-	public class FtpUploadTransferTimeComposer : InformationElement.FtpUploadTransferTimeComposer
+	[ComposerProducerIdentity(ProducerIdentity.DataReport)]
+	public class FtpUploadTransferTimeComposer : NORRIRA.InformationElement.FtpUploadTransferTimeComposer
 	{
 		#region Methods
 		/// <summary>

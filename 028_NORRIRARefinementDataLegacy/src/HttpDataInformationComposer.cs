@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.Data.Legacy
 {
     [ComposerDependency( MessageIdentity.SessionInformationReport )]
-    [ComposerProducerIdentity(ProducerIdentity.Local)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency( MessageIdentity.KpiStartReport )]
     [ComposerDependency( MessageIdentity.KpiEndReport )]
     [ComposerDependency( MessageIdentity.ServiceAccessReport )]
@@ -58,7 +58,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             {
                 // Only session-type KPI starts open tracking. Other types leave current state
                 // unchanged.
-                if( msg.OptionalkpiType.KpiType == NORRIRA.Decoder.Messages.Data.kpiType.Session )
+                if( msg.OptionalkpiType.KpiType == NORRIRA.Decoder.Messages.SharedUtility.KpiType.Session )
                 {
                     ResetState();
                     serviceStartHasOccured = true;

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Legacy
 {
-    [ComposerProducerIdentity(ProducerIdentity.AgentGsm)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.ServiceStartedReport)]
     [ComposerDependency(MessageIdentity.ServiceStartReport)]

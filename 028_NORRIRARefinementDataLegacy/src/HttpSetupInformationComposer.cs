@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     [ComposerDependency(InformationElementIdentity.PdpContextActivationTime)]
     [ComposerDependency(MessageIdentity.KpiStart)]
     [ComposerDependency(MessageIdentity.KpiEnd)]
-    [ComposerProducerIdentity(ProducerIdentity.NorriraRefinement)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(InformationElementIdentity.HttpIPServiceSetupTime)]
     [ComposerDependency(InformationElementIdentity.PdpContextActivationFailure)]
     [ComposerDependency(InformationElementIdentity.HttpIPServiceAccessFailure)]

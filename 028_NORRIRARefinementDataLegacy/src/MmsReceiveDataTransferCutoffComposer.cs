@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     [ComposerDependency(MessageIdentity.KpiStart)]
     [ComposerDependency(MessageIdentity.KpiEnd)]
     [ComposerDependency(MessageIdentity.ServiceStatus)]
-    [ComposerProducerIdentity(ProducerIdentity.NorriraRefinement)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionError)]
     public class MmsReceiveDataTransferCutoffComposer : NORRIRA.InformationElement.MmsReceiveDataTransferCutoffComposer
     {

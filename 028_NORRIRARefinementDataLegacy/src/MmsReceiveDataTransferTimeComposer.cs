@@ -1,4 +1,3 @@
-using NORRIRA.Business.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -15,7 +14,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 	/// Times the download between two MMS status values of a service status report. It does so only
 	/// inside a window opened by a KPI start of type 4 and closed by any KPI end.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.Omni)]
+	[ComposerProducerIdentity(ProducerIdentity.DataReport)]
 	[ComposerDependency(MessageIdentity.MessageKpiStartReport)]
 	[ComposerDependency(MessageIdentity.MessageKpiEndReport)]
 	[ComposerDependency(MessageIdentity.MessageServiceStatusReport)]

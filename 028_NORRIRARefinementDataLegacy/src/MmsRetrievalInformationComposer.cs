@@ -1,5 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Business.Framework;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 	/// failures from session errors or PDP activation failures. Steps count only in order: KPI
 	/// start type 4, status 5, session start type 11, PDP time, WAP time, download time.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.Omni)]
+	[ComposerProducerIdentity(ProducerIdentity.DataReport)]
 	[ComposerDependency(InformationElementIdentity.PdpContextActivationTime)]
 	[ComposerDependency(InformationElementIdentity.PdpContextActivationFailure)]
 	[ComposerDependency(InformationElementIdentity.WapActivationTime)]

@@ -14,12 +14,12 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Reports a broken MMS transfer when a session error arrives after a Sending status and before
     /// a Done status, within a ServiceStart window.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Legacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.KpiStartReport)]
     [ComposerDependency(MessageIdentity.KpiEndReport)]
     [ComposerDependency(MessageIdentity.ServiceStatusReport)]
     [ComposerDependency(MessageIdentity.SessionErrorReport)]
-    public class MmsSendDataTransferCutoffComposer : InformationElement.MmsSendDataTransferCutoffComposer
+    public class MmsSendDataTransferCutoffComposer : NORRIRA.InformationElement.MmsSendDataTransferCutoffComposer
     {
         private bool serviceStartHasOccured;
         private bool sendingHasOccured;

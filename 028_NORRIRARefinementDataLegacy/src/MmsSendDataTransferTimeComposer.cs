@@ -17,11 +17,11 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Measures MMS sending time from the latest Sending status to the Done status, within a
     /// ServiceStart window.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Legacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.KpiStartReport)]
     [ComposerDependency(MessageIdentity.KpiEndReport)]
     [ComposerDependency(MessageIdentity.ServiceStatusReport)]
-    public class MmsSendDataTransferTimeComposer : InformationElement.MmsSendDataTransferTimeComposer
+    public class MmsSendDataTransferTimeComposer : NORRIRA.InformationElement.MmsSendDataTransferTimeComposer
     {
         private bool serviceStartHasOccured;
         private UtcTime startTime;

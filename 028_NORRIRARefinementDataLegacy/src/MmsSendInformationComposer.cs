@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 
     using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
-    [ComposerProducerIdentity(ProducerIdentity.Legacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
 
     [ComposerDependency(MessageIdentity.SessionErrorReport)]
     [ComposerDependency(InformationElementIdentity.MMS_SEND_DATATRANSFER_TIME)]
@@ -188,7 +188,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             {
                 // Only a service-start KPI opens a new attempt, and any earlier partial state is
                 // dropped first.
-                if (msg.OptionalkpiType.KpiType == (UInt32)KpiType.ServiceStart)
+                if (msg.OptionalkpiType.KpiType == (UInt32)NORRIRA.Decoder.Messages.SharedUtility.KpiType.ServiceStart)
                 {
                     ResetState();
                     serviceStartHasOccured = true;
@@ -210,7 +210,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             {
                 if (msg.OptionalsessionType != null)
                 {
-                    if (msg.OptionalsessionType.SessionType == (UInt32)SessionType.Mms)
+                    if (msg.OptionalsessionType.SessionType == (UInt32)NORRIRA.Decoder.Messages.SharedUtility.SessionType.MmsSend)
                     {
                         // A pending PDP failure becomes an MMS send failure at the MMS session
                         // start, unless a session error has already reported a failure.

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 
     using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
-    [ComposerProducerIdentity(ProducerIdentity.Legacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
 
     [ComposerDependency(MessageIdentity.RasActionReport)]
     [ComposerDependency(MessageIdentity.NdisActionReport)]

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 
     using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
-    [ComposerProducerIdentity(ProducerIdentity.Legacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.PingResponseReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
@@ -58,10 +58,10 @@ namespace NORRIRA.Refinement.Data.Legacy
                 if (msg.OptionalsessionType != null)
                 {
                     // IP Layer
-                    if (msg.OptionalsessionType.SessionType == (Int32)SessionType.IpLayer
+                    if (msg.OptionalsessionType.SessionType == (Int32)NORRIRA.Decoder.Messages.SharedUtility.SessionType.Ping
                         ||
                         // SCTP
-                        msg.OptionalsessionType.SessionType == (Int32)SessionType.Stcp)
+                        msg.OptionalsessionType.SessionType == (Int32)NORRIRA.Decoder.Messages.SharedUtility.SessionType.PingAndTraceroute)
                     {
                         // A new session drops the previous server. If this report carries no
                         // server name, serverName stays null and the pings of this session are

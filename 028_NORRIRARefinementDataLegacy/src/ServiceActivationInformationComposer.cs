@@ -15,11 +15,11 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Legacy
 {
-    [ComposerProducerIdentity(ProducerIdentity.ProtocolDecoders)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.IpTrafficSessionStartReport)]
     [ComposerDependency(MessageIdentity.IpTrafficSessionEndReport)]
     [SuppressMessage("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable", Justification = "The derrived class supports IDisposable.")]
-    public class ServiceActivationInformationComposer : InformationElement.ServiceActivationInformationComposer
+    public class ServiceActivationInformationComposer : NORRIRA.InformationElement.ServiceActivationInformationComposer
     {
         private SessionType activeSession;
 

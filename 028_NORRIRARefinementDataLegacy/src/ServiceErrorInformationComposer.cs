@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 
+using Messages = NORRIRA.Decoder.Messages;
 using NORRIRA.Business;
 
 using NORRIRA.Decoder.Framework;
@@ -8,6 +9,7 @@ using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.Data;
 using NORRIRA.Decoder.Text.Data.Tables;
+using SessionStartReport = NORRIRA.Decoder.Messages.Data.SessionStartReport;
 
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
@@ -22,13 +24,13 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// be recorded as the error of the matching service. RAS and NDIS errors don't depend on a
     /// session and always become network connect errors.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NorriraMobileTestReport)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.GsmRasErrorReport)]
     [ComposerDependency(MessageIdentity.GsmNdisErrorReport)]
     [ComposerDependency(MessageIdentity.GsmSessionErrorReport)]
     [ComposerDependency(MessageIdentity.GsmSessionStartReport)]
     [ComposerDependency(MessageIdentity.GsmSessionEndReport)]
-    public class ServiceErrorInformationComposer : InformationElement.ServiceErrorInformationComposer
+    public class ServiceErrorInformationComposer : NORRIRA.InformationElement.ServiceErrorInformationComposer
     {
         #region Overrides
 

@@ -13,7 +13,9 @@ namespace NORRIRA.Refinement.Data.Legacy
             Streaming,
             MmsSend,
             MmsReceive,
-            Ping
+            Ping,
+            // The name TransferTimesComposer compares an FTP start with (it takes the Http path); guess: the FTP download value.
+            Ftp = FtpDownload
         }
 
         private SessionTypeValue m_sessionType;

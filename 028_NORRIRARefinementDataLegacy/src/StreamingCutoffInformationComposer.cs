@@ -1,3 +1,4 @@
+using Messages = NORRIRA.Decoder.Messages;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -13,20 +14,20 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Marks a streaming cycle as cut off when a session error arrives after prebuffering: as a
     /// session cutoff before playback started, or as a reproduction cutoff during playback.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NorriraMobileTestReport)]
-    [ComposerDependency(MessageIdentity.GsmKpiStartReport)]
-    [ComposerDependency(MessageIdentity.GsmKpiEndReport)] 
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
+    [ComposerDependency(MessageIdentity.KpiStartReport)]
+    [ComposerDependency(MessageIdentity.KpiEndReport)] 
     [ComposerDependency(MessageIdentity.GsmServiceStatusReport)]
     [ComposerDependency(MessageIdentity.GsmSessionErrorReport)]
-    public class StreamingCutoffInformationComposer : InformationElement.StreamingCutoffInformationComposer
+    public class StreamingCutoffInformationComposer : NORRIRA.InformationElement.StreamingCutoffInformationComposer
     {
         #region Overrides
 
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<KpiStartReport>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.GsmKpiStartReport), OnKpiStartReport),
-                ComposerTaskBuilder.Receive<KpiEndReport>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.GsmKpiEndReport), OnKpiEndReport), 
+                ComposerTaskBuilder.Receive<KpiStartReport>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.KpiStartReport), OnKpiStartReport),
+                ComposerTaskBuilder.Receive<KpiEndReport>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.KpiEndReport), OnKpiEndReport), 
                 ComposerTaskBuilder.Receive<ServiceStatusReport>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.GsmServiceStatusReport), OnServiceStatusReport),
                 ComposerTaskBuilder.Receive<SessionErrorReport>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.GsmSessionErrorReport), OnSessionErrorReport)
                 );

@@ -10,11 +10,11 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Emits the streaming session duration from session reports. Reports count only between a
     /// streaming start report and the next end report.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Lte)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
-    public class StreamingDurationComposer : InformationElement.StreamingDurationComposer
+    public class StreamingDurationComposer : NORRIRA.InformationElement.StreamingDurationComposer
     {
         private bool activeSession;
 

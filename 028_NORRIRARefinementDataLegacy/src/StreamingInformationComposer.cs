@@ -11,11 +11,11 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Emits streaming bytes received, downlink throughput, video quality score and packet loss,
     /// only while a streaming session is open.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Lte)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
-    public class StreamingInformationComposer : InformationElement.StreamingInformationComposer
+    public class StreamingInformationComposer : NORRIRA.InformationElement.StreamingInformationComposer
     {
         private bool serviceStartHasOccured;
 

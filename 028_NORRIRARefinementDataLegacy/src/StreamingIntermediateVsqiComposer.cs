@@ -16,11 +16,11 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Records intermediate streaming quality scores, but only between a streaming session start
     /// and the next session end.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NorriraMobileTestReport)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.GsmSessionStartReport)]
     [ComposerDependency(MessageIdentity.GsmSessionEndReport)]
     [ComposerDependency(MessageIdentity.GsmSessionReport)]
-    public class StreamingIntermediateVsqiComposer : InformationElement.StreamingIntermediateVsqiComposer
+    public class StreamingIntermediateVsqiComposer : NORRIRA.InformationElement.StreamingIntermediateVsqiComposer
 	{
 		#region Overrides
 

@@ -15,9 +15,9 @@ namespace NORRIRA.Refinement.Data.Legacy {
     /// </summary>
     [ComposerDependency(MessageIdentity.NORRIRA_StreamingQualitySessionStart)]
     [ComposerDependency(MessageIdentity.NORRIRA_StreamingQualitySessionEnd)]
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_Production)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     public class StreamingQualityVsqiInformationComposer :
-        InformationElement.StreamingQualityVsqiInformationComposer {
+        NORRIRA.InformationElement.StreamingQualityVsqiInformationComposer {
 
         private Boolean sessionActive = false;
 

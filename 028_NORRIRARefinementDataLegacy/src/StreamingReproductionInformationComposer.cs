@@ -17,9 +17,9 @@ namespace NORRIRA.Refinement.Data.Legacy {
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_KpiMessageEnd)]
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_SessionErrorReport)]
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_ServiceStatusReport)]
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_Production)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     public class StreamingReproductionInformationComposer :
-        InformationElement.StreamingReproductionInformationComposer {
+        NORRIRA.InformationElement.StreamingReproductionInformationComposer {
 
         /// <summary>
         /// The steps run in order: KPI start, then status 3, then status 4. Each step is reached

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 	/// <summary>
 	/// Derives the Streaming State Information Element from legacy messages.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.Legacy)]
+	[ComposerProducerIdentity(ProducerIdentity.DataReport)]
 	[ComposerDependency(MessageIdentity.ServiceKde)]
 	[ComposerDependency(MessageIdentity.EndSessionReport)]
 	[ComposerDependency(MessageIdentity.ServiceStatusReport)]

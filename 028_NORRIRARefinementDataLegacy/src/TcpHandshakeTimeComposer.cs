@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 	/// <summary>
 	/// Derives the Tcp Handshake Time Information Element from legacy messages.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.Legacy)]
+	[ComposerProducerIdentity(ProducerIdentity.DataReport)]
 	[ComposerDependency(MessageIdentity.EndSessionReport)]
 	[ComposerDependency(MessageIdentity.ServiceStatusReport)]
 	public class TcpHandshakeTimeComposer : global::NORRIRA.InformationElement.TcpHandshakeTimeComposer

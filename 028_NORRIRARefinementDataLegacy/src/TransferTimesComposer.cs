@@ -12,11 +12,11 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Emits transfer times for email send, email receive and WAP, taken from the session duration
     /// in session reports.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Lte)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
-    public class TransferTimesComposer : InformationElement.TransferTimesComposer
+    public class TransferTimesComposer : NORRIRA.InformationElement.TransferTimesComposer
     {
         /// <summary>
         /// Null means no session is open. Only a start report with a recognised type sets it.

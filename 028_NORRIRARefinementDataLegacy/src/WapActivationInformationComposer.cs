@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 	/// <summary>
 	/// Derives the Wap Activation Information Element from legacy messages.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.Legacy)]
+	[ComposerProducerIdentity(ProducerIdentity.DataReport)]
 	[ComposerDependency(MessageIdentity.SessionErrorReport)]
 	[ComposerDependency(MessageIdentity.KpiStartReport)]
 	[ComposerDependency(MessageIdentity.KpiEndReport)]

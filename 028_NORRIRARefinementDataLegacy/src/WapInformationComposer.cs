@@ -11,11 +11,11 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// Emits WAP bytes received, current downlink throughput and mean downlink throughput, only
     /// while a WAP session is open.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Lte)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
-    public class WapInformationComposer : InformationElement.WapInformationComposer
+    public class WapInformationComposer : NORRIRA.InformationElement.WapInformationComposer
     {
         private bool sessionActive;
 

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// <summary>
     /// This class contains the implementation of WapPageDataInformationComposer.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Legacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionReport)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
     [ComposerDependency(MessageIdentity.SessionErrorReport)]

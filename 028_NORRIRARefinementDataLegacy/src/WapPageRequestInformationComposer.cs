@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// <summary>
     /// This class contains the implementation of WapPageRequestInformationComposer.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Legacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionErrorReport)]
     [ComposerDependency(MessageIdentity.KpiStartReport)]
     [ComposerDependency(MessageIdentity.KpiEndReport)]

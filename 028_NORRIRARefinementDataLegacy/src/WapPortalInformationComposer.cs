@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     /// </summary>
     [ComposerDependency(InformationElementIdentity.PdpContextActivationTime)]
     [ComposerDependency(MessageIdentity.SessionEndReport)]
-    [ComposerProducerIdentity(ProducerIdentity.UnknownLegacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.SessionErrorReport)]
     [ComposerDependency(InformationElementIdentity.PdpContextActivationFailure)]
     [ComposerDependency(MessageIdentity.KpiStartReport)]

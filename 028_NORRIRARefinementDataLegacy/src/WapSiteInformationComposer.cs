@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     [ComposerDependency(true)]
     [ComposerDependency(MessageIdentity.KpiStartReport)]
     [ComposerDependency(MessageIdentity.ServiceStatusReport)]
-    [ComposerProducerIdentity(ProducerIdentity.UnknownLegacy)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.KpiEndReport)]
     [ComposerDependency(MessageIdentity.SessionErrorReport)]
     public class WapSiteInformationComposer : NORRIRA.InformationElement.WapSiteInformationComposer

@@ -73,7 +73,19 @@ namespace NORRIRA.Decoder.Messages.NMEA
         /// <summary>
         /// Simulation Mode.
         /// </summary>
-        SimulationMode = 8
+        SimulationMode = 8,
+
+        // The names 363's NMEA position composers use for the values above (matched by meaning); DifferentialSBAS is the
+        // WAAS/EGNOS-corrected fix, 9 as in 080's QualityIndicator.Interpolated (guess).
+        Invalid = FixNotAvailable,
+        SPS = GpsFix,
+        DifferentialGPS = DifferentialGpsFix,
+        PPS = PpsFix,
+        FixedRTK = RealTimeKinematic,
+        FloatRTK = FloatRealTimeKinematic,
+        ManualInput = ManualInputMode,
+        Simulation = SimulationMode,
+        DifferentialSBAS = 9
     }
 
     /// <summary>
@@ -770,6 +782,11 @@ namespace NORRIRA.Decoder.Messages.NMEA
         /// <summary>
         /// Simulator.
         /// </summary>
-        Simulator = 'S'
+        Simulator = 'S',
+
+        // The names 363's NMEA position composers use for the values above (matched by meaning).
+        Unknown = None,
+        NoFix = NotValid,
+        Simulated = Simulator
     }
 }

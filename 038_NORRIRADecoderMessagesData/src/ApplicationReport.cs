@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Messages.Data
     [MessageAttribute(MessageIdentity.Application_Report)]
     [DisplayName("Application Report")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    public class ApplicationReport : DataMessage
+    public partial class ApplicationReport : DataMessage
     {
         private IeIpAddressV4 ipAddressV4;
         

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Data
 	[DisplayName("NDIS Action Report")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
-    public class NdisActionReport : DataMessage
+    public partial class NdisActionReport : DataMessage
     {
                            
         // FIELDS

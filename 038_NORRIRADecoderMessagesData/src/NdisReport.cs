@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Messages.Data
 	[DisplayName("NDIS Report")]
 	[Serializable]
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")	]
-	public class NdisReport : DataMessage
+	public partial class NdisReport : DataMessage
 	{
 		private IeIpAddressV4 optionalipAddressV4;
 		

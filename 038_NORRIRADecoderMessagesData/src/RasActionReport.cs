@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Messages.Data
 	[DisplayName("RAS Action Report")]
 	[Serializable]
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")	]
-	public class RasActionReport : DataMessage
+	public partial class RasActionReport : DataMessage
 	{
 		private IeRasAction optionalrasAction;
 		

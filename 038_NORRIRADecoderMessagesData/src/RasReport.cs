@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Data
 	[ParentMessage(160, typeof(DataMessage))]
 	[DisplayName("RAS Report")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public class RasReport : DataMessage
+	public partial class RasReport : DataMessage
 	{
 		#region Static identifier
 

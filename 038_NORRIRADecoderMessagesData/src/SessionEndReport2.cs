@@ -10,7 +10,8 @@ namespace NORRIRA.Decoder.Messages.Data;
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [System.ComponentModel.DisplayName("Session End Report 2")]
 [global::NORRIRA.Decoder.Framework.MessageIdentification.Message(global::NORRIRA.IdentityRepository.MessageIdentity.Logs_Http_SessionEndReport2)]
-[global::NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(global::NORRIRA.IdentityRepository.MessageIdentity.Logs_DataMessage, typeof(DataMessage))]
+// Its message type byte 0xB0 (identity 432 = 256 + 0xB0); an identity (Logs_DataMessage) stood here, which no byte matches.
+[global::NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(176, typeof(DataMessage))]
 public class SessionEndReport2 : DataMessage
 {
     #region Optional IEs

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Data
     [ParentMessage(164, typeof(DataMessage))]
     [Message(MessageIdentity.DataSessionReport)]
     [DisplayName("Session Report")]
-    public class SessionReport : DataMessage
+    public partial class SessionReport : DataMessage
     {
         private IeSessionDuration sessionDuration;
         private IeSessionAppBytesReceived sessionAppBytesReceived;

@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Messages.Data
 	[DisplayName("Session Start Report")]
 	[Serializable]
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")	]
-	public class SessionStartReport : DataMessage
+	public partial class SessionStartReport : DataMessage
 	{
 		private IeSessionInformation optionalsessionInformation;
 		

@@ -10,10 +10,11 @@ namespace NORRIRA.Decoder.Messages.Data
     
     [Serializable()]
     [MessageAttribute(MessageIdentity.SessionEndReport)]
-    [ParentMessageAttribute((int)MessageIdentity.DataMessage, typeof(DataMessage))]
+    // Its message type byte 0xA5 (identity 421 = 256 + 0xA5); the data message's own identity (256) stood here, which no byte matches.
+    [ParentMessageAttribute(165, typeof(DataMessage))]
     [System.ComponentModel.DisplayName("Session End Report")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    public class SessionEndReport : DataMessage
+    public partial class SessionEndReport : DataMessage
     {
         
         private IeDnsResolutionAvgTime dnsResolutionAvgTime;

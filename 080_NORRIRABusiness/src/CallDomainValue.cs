@@ -20,5 +20,10 @@ namespace NORRIRA.Business
         CS = CircuitSwitched,
         CsVoice = CircuitSwitched,
         VOIP = Voip,
+        // Names 183 (HiSilicon refinement) gives these values.
+        Packet = PacketSwitched,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        VoIP = Voip,
+        IpEnabled = 6,
     }
 }

@@ -46,5 +46,22 @@ namespace NORRIRA.Business
         EvdoTraffic = 264,
         EvdoInactive = 265,
         EvdoSuspend = 266,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        EVDO = 267,
+        CdmaEvdoSleep = 268,
+        NoService = 269,
+        Cdma_1x = 270,
+        Active = 271,
+        EvDoRev0 = 272,
+        UNKNOWN = 273,
+        HDR = 274,
+        Kevdo = 275,
+        Kcdma = 276,
+        CdmaRateSet1 = 277,
+        CdmaRate1xEvdoCdmaRateSet1 = 278,
+        CdmaRateSet2 = 279,
+        CdmaSleep = 280,
+        Standby = 281,
+        CallHold = 282,
     }
 }

@@ -28,5 +28,10 @@ namespace NORRIRA.Business
         Traffic = 15,
         TimingChange = 16,
         SystemAccess = 17,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Reset = 18,
+        NotAvailable = 19,
+        Unknown = UNKNOWN,
+        OutOfService = 20,
     }
 }

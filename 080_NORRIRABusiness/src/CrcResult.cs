@@ -10,5 +10,7 @@ namespace NORRIRA.Business
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         Fail = CrcFailure,
         Pass = CrcPass,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CrcFail = 2,
     }
 }

@@ -213,6 +213,8 @@ namespace NORRIRA.Business
                 case NORRIRA.DataModel.Unit.MBitPerSecond:
                 case NORRIRA.DataModel.Unit.GBitPerSecond:
                 case NORRIRA.DataModel.Unit.TBitPerSecond:
+                // Kilobytes per second: the rate the data reports give their throughputs in (028's composers).
+                case NORRIRA.DataModel.Unit.KiloBytePerSec:
                     supported = true;
                     break;
             }
@@ -232,6 +234,7 @@ namespace NORRIRA.Business
             factors.Add(NORRIRA.DataModel.Unit.MBitPerSecond, 1e6);
             factors.Add(NORRIRA.DataModel.Unit.GBitPerSecond, 1e9);
             factors.Add(NORRIRA.DataModel.Unit.TBitPerSecond, 1e12);
+            factors.Add(NORRIRA.DataModel.Unit.KiloBytePerSec, 8000);
             ConversionFactor = factors;
         }
     }

@@ -12,5 +12,8 @@ namespace NORRIRA.Business
         Uncorrelated = Low,
         OneCorrelated = Medium,
         FullyCorrelated = High,
+        // Names 183 (HiSilicon refinement) gives these values.
+        Unknown = 3,
+        Correlated = FullyCorrelated,
     }
 }

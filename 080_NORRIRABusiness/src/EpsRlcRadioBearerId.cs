@@ -45,6 +45,42 @@ namespace NORRIRA.Business
         /// <summary>
         /// Invalid is 255, outside the 0 to 36 bearer range.
         /// </summary>
-        Invalid = 255
+        Invalid = 255,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Undefined = 256,
+        Drb1 = DRB1,
+        Drb2 = DRB2,
+        Drb3 = DRB3,
+        Drb4 = DRB4,
+        Drb5 = DRB5,
+        Drb6 = DRB6,
+        Drb7 = DRB7,
+        Drb8 = DRB8,
+        Drb9 = DRB9,
+        Drb10 = DRB10,
+        Drb11 = DRB11,
+        Drb12 = DRB12,
+        Drb13 = DRB13,
+        Drb14 = DRB14,
+        Drb15 = DRB15,
+        Drb16 = DRB16,
+        Drb17 = DRB17,
+        Drb18 = DRB18,
+        Drb19 = DRB19,
+        Drb20 = DRB20,
+        Drb21 = DRB21,
+        Drb22 = DRB22,
+        Drb23 = DRB23,
+        Drb24 = DRB24,
+        Drb25 = DRB25,
+        Drb26 = DRB26,
+        Drb27 = DRB27,
+        Drb28 = DRB28,
+        Drb29 = DRB29,
+        Drb30 = DRB30,
+        Drb31 = DRB31,
+        Drb32 = DRB32,
+        Srb0 = SRB0,
+        Srb1 = SRB1,
     }
 }

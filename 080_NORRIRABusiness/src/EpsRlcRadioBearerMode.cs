@@ -11,5 +11,7 @@ namespace NORRIRA.Business
         Invalid = 255,
         // Names that information element part 270 uses (aliases; guesses).
         Unknown = Invalid,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        TransparentUnacknowledgedMode = 256,
     }
 }

@@ -7,6 +7,10 @@ namespace NORRIRA.Business
         /// </summary>
         Invalid = 0,
         Idle = 1,
-        Pending = 2
+        Pending = 2,
+        // Names 183 (HiSilicon refinement) gives these values.
+        Active = Pending,
+        Inactive = Idle,
+        Blocked = Invalid,
     }
 }

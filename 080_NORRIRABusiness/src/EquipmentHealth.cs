@@ -10,6 +10,11 @@ namespace NORRIRA.Business
         NeedsReactivate = 2,
         NeedsDeviceRestart = 3,
         NeedsApplicationRestart = 4,
-        NeedsComputerRestart = 5
+        NeedsComputerRestart = 5,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Warning = NeedsReactivate,
+        OperationalProblem = NeedsDeviceRestart,
+        // 064 RefinementEMP's name for a health that may be impaired (the first escalation, as Warning; guess).
+        PossiblyImpaired = NeedsReactivate,
     }
 }

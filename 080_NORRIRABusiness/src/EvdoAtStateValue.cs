@@ -25,5 +25,28 @@ namespace NORRIRA.Business
         Lost = 14,
         UNKNOWN = 15,
         ExchangingTraffic = 16,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        IsNotEvdoService = 17,
+        IsUpdatingEvdoService = 18,
+        EOSAcquisition = 19,
+        ConnectionEstablished = 20,
+        Fingerassignment = 21,
+        Trafficassigned = 22,
+        RouteUpdate = 23,
+        DormantIdle = 24,
+        ConnectionOpen = 25,
+        ATSTATE_OPEN = 26,
+        ATSTATE_CLOSING = 27,
+        EvdoMonitor = 28,
+        EvdoBestAcitivePN = 29,
+        EvdoTraffic = 30,
+        Session = 31,
+        OperationalSynchronization = 32,
+        PersonalMultiAccessChannel = 33,
+        OperationalTraffic = 34,
+        OperationalIdle = 35,
+        Tc = 36,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        InTraffic = 37,
     }
 }

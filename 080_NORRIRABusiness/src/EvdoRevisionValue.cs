@@ -22,5 +22,15 @@ namespace NORRIRA.Business
         RevB = 12,
         Rel0 = 13,
         CheckInternalDevices = 14,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Revision10 = 15,
+        Revision0B = 16,
+        EvdoRevA = 17,
+        Rev_B = RevB,
+        RELEASEA = 18,
+        RevisonA = 19,
+        RELEASE0 = 20,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        RelB = 21,
     }
 }

@@ -24,5 +24,11 @@ namespace NORRIRA.Business
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         InvalidState = Invalid,
         Disabled = 77,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        NotAvailable = 78,
+        IDLE = Idle,
+        Unknown = 79,
+        Reset = 80,
+        OutOfService = 81,
     }
 }

@@ -78,5 +78,14 @@ namespace NORRIRA.Business
         SpeechV2 = 289,
         SpeechFullRateOrHalfRateVersion1 = 290,
         SpeechFullRateOrHalfRateVersion2 = 291,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        SpeechV1WithoutDtxFR = 292,
+        SpeechV2WithoutDtxFR = 293,
+        SpeechV3WithoutDtxFR = 294,
+        SpeechV4WithoutDtxFR = 295,
+        SpeechV5WithoutDtxFR = 296,
+        SpeechV6WithoutDtxFR = 297,
+        SpeechFrSacch = 298,
+        SpeechFrAmrSacch = 299,
     }
 }

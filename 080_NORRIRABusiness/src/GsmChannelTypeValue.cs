@@ -59,5 +59,18 @@ namespace NORRIRA.Business
         TchFullRateChannelUplinkMuted = 275,
         TchFullRateChannelAMR = 276,
         TchFullRateChannelAMRUplinkMuted = 277,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        DataPacket = 278,
+        Pdtch = 279,
+        // Names 183 (HiSilicon refinement) gives these values.
+        AnyCcch = 280,
+        Sdcch4 = Sdcch4Sacchc4Cbchsdcch4,
+        Sdcch8 = Sdcch8Sacchc8Cbchsdcch8,
+        TchFull = TchF,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        GprsOrGsm0503Traffic = 281,
+        TrafficChannel = 282,
+        FullRateTrafficChannel = 283,
+        HalfRateTrafficChannel = 284,
     }
 }

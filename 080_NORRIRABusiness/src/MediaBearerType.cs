@@ -9,6 +9,17 @@ namespace NORRIRA.Business
         CS = 1,
         IP = 2,
         // The key AqmMosData answers for whatever the bearer (a value of its own; guess).
-        WbAmrSpeech = 3
+        WbAmrSpeech = 3,
+
+        // The PESQ refinement's (187) names for the bearers of its scores (guess: AMR speech and the voice channel on the
+        // circuit-switched bearer, the others on IP).
+        Amr = CS,
+        Voice = CS,
+        Hevc = IP,
+        DatagramIp = IP,
+        // The quality measurement refinement's (277) names (matched by meaning).
+        Unknown = Any,
+        CircuitSwitched = CS,
+        PacketSwitched = IP,
     }
 }

@@ -146,5 +146,36 @@ namespace NORRIRA.Business
         Busy = 110,
         HdrHybridMode = 111,
         Detached = 112,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        SEARCHING = Searching,
+        NOSERVICE = NoService,
+        LIMITED = 113,
+        PACKETIDLE = PacketIdle,
+        Inavtive = 114,
+        DEDICATED = Dedicated,
+        PACKETDEDICATED = 115,
+        Analyzing = 116,
+        NotCamping = 117,
+        PacketTransfer = GsmPacketTransfer,
+        Shutdown = 118,
+        NotConnected = 119,
+        InterSystem = 120,
+        Phone = 121,
+        // Names 183 (HiSilicon refinement) gives these values.
+        Voice = 122,
+        Common = 123,
+        GPRS = 124,
+        Connected = ConnectedMode,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Search = 125,
+        Undefined = ModeUndefined,
+        OffLine = OFFLINE,
+        Unknown = 126,
+        Online = 127,
+        WcdmaIdle = 128,
+        GsmCamped = 129,
+        // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
+        InIdle = IdleMode,
+        Hspa = 130,
     }
 }

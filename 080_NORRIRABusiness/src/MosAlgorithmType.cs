@@ -63,6 +63,13 @@ namespace NORRIRA.Business
         Nb = P863Narrowband,
         PesqITU_T_P_862 = Pesq,
         Polqa20NonIntrusive = Nonintrusive,
-        WhisqSwb_Internal = MosLqo + 1
+        WhisqSwb_Internal = MosLqo + 1,
+        // The quality measurement refinement's (277) names: P.862 (PESQ); POLQA as Polqa above (its narrowband score composers
+        // compare with Polqa); its POLQA wideband, OPOR and OPOP values of their own (guesses).
+        P862 = Pesq,
+        POLQA = Polqa,
+        OPOR = WhisqSwb_Internal + 1,
+        OPOP,
+        PolqaWideband,
     }
 }

@@ -27,6 +27,10 @@ namespace NORRIRA.Business
         IP = 4,
         PacketData = 5,
         Umts = 6,
-        WifiPairing = 7
+        WifiPairing = 7,
+        // The legacy data refinement's (028) names: a connection started by NDIS (value 1, as its comment says) and by
+        // RAS (dial-up over GSM); guesses.
+        IPv4 = Ndis,
+        GSM = Ras
     }
 }

@@ -8,7 +8,7 @@ namespace NORRIRA.Business
     /// Received Signal Strength
     /// </summary>
     [Serializable]
-    public sealed class ReceivedSignalStrength : BusinessEntity<ReceivedSignalStrength>, ICloneable<ReceivedSignalStrength>
+    public sealed partial class ReceivedSignalStrength : BusinessEntity<ReceivedSignalStrength>, ICloneable<ReceivedSignalStrength>
     {
         /// <summary>
         /// Defines the smallest legal value.

@@ -11,5 +11,7 @@ namespace NORRIRA.Business
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         NONROAMING = 3,
         ROAMING = Roaming,
+        // Names 183 (HiSilicon refinement) gives these values.
+        Home = HomeNetwork,
     }
 }

@@ -31,5 +31,18 @@ namespace NORRIRA.Business
         CellDchCellFach = 7,
         Disconnected = IdleMode,
         CONNECTED = Connected,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Fach = CellFach,
+        RrcConnectedCellDch = ConnectedCellDch,
+        CellFachState = CellFach,
+        Initial = 8,
+        // Names 183 (HiSilicon refinement) gives these values.
+        Dch = ConnectedCellDch,
+        GprsEgprsTransfer = 9,
+        PchUraCellPch = 10,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        ConnectedMode = Connected,
+        // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
+        URaPch = UraPch,
     }
 }

@@ -50,5 +50,11 @@ namespace NORRIRA.Business
         IpmbmsWB = 22,
         AmrNb = 23,
         AmrWb = 24,
+        // Names 183 (HiSilicon refinement) gives these values.
+        NotUsed = Unknown,
+        Amr126 = 25,
+        Amr212 = 26,
+        Amr244 = 27,
+        AmrWb1265 = 28,
     }
 }

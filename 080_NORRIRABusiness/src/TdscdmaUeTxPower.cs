@@ -67,6 +67,16 @@ namespace NORRIRA.Business
     }
 
     /// <summary>
+    /// Initializes a new instance of the <see cref="TdscdmaUeTxPower"/> class from a power in dBm, the only unit it takes
+    /// (written: the Datang refinement (134) makes it so; it stood nowhere).
+    /// </summary>
+    /// <param name="txPower">The tx power value in dBm.</param>
+    public TdscdmaUeTxPower(double txPower)
+      : this(txPower, Unit.Dbm)
+    {
+    }
+
+    /// <summary>
     /// Get the transmitter power value using the given unit.
     /// </summary>
     /// <param name="unit">The unit to use for output double value.</param>

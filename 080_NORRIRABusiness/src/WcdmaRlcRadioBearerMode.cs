@@ -15,5 +15,12 @@ namespace NORRIRA.Business
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         None = 4,
         InvalidValue = Invalid,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        NotAvailable = 5,
+        Transparent = TransparentMode,
+        UnacknowledgedModeRlc = 6,
+        AcknowledgedModeRlc = 7,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Acknowledged = AcknowledgedMode,
     }
 }

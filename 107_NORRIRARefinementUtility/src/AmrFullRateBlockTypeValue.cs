@@ -62,5 +62,15 @@ namespace NORRIRA.Refinement.Utility
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         SID_UPDATE = 11,
         SID_FIRST = 12,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        NO_DATA = 13,
+        SPEECH_MARKER = 14,
+        ONSET = 15,
+        SPEECH_BAD = 16,
+        ERASURE = 17,
+        SID_BAD = 18,
+        SPEECH_GOOD = 19,
+        SPEECH_DEGRADED = 20,
+        SID_UR = 21,
     }
 }

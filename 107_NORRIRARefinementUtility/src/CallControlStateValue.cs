@@ -100,5 +100,23 @@ namespace NORRIRA.Refinement.Utility
         CallPrecedenceProcessing = 36,
         ReestablishFromActive = 37,
         CALLCONTROL_ACTIVE = 38,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CircuitSwitchedCallInitiated = 39,
+        CircuitSwitchedCallConnected = 40,
+        CircuitSwitchedCallAborted = 41,
+        CircuitSwitchedCallIdle = 42,
+        // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
+        CC_CALL_RECEIVED = CallReceived,
+        CC_NULL = NullState,
+        CC_MM_CONN_PENDING = MmConnectionPending,
+        CC_CALL_INITIATED = Initiated,
+        CC_MO_CALL_PROCEEDING = MoCallProceeding,
+        CC_CALL_PRESENT = CallPresent,
+        CC_MT_CONFIRMED = MtCallConfirmed,
+        CC_CONNECT_REQ = ConnectRequest,
+        CC_ACTIVE = Active,
+        CC_DISC_REQ = DisconnectRequest,
+        CC_DISC_IND = DisconnectIndication,
+        CC_CALL_DELIVERED = CallDelivered,
     }
 }

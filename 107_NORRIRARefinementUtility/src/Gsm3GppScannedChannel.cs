@@ -31,6 +31,14 @@ namespace NORRIRA.Refinement.Utility {
             this.signalStrength = signalStrength;
         }
 
+        /// <summary>
+        /// A scanned channel known by its ARFCN and band only (written: 064's EMP GSM scan composer lists channels so
+        /// before their BSIC, C/I and signal strength are measured).
+        /// </summary>
+        public GsmScannedChannel(GsmArfcn arfcn, PairedBand band)
+            : this(arfcn, band, GsmBsic.InvalidValue, null, GsmSignalStrength.InvalidValue) {
+        }
+
         public override int GetHashCode() {
             return Arfcn.GetHashCode() ^ Band.GetHashCode();
         }

@@ -50,6 +50,12 @@ namespace NORRIRA.Refinement.Utility
             m_connectionMode = mode;
         }
 
+        // The one-address form the legacy data refinement's (028) network connect composer creates it with.
+        public NetworkConnectInformation(NetworkConnectMode mode, IPAddress ipAddress)
+            : this(mode, new List<IPAddress> { ipAddress })
+        {
+        }
+
         public NetworkConnectInformation(ComplexEventContract contract)
         {
             ipAddresses = new List<IPAddress>();

@@ -13,6 +13,12 @@ namespace NORRIRA.Refinement.Utility
             Reason = failureReason;
         }
 
+        // Written: the Qualcomm refinement (352) gives no failure reason for a SIP registration failure.
+        public PttRegistrationFailureInfo(PttRegistrationError error, Duration duration)
+            : this(error, duration, null)
+        {
+        }
+
         public PttRegistrationError Error { get; private set; }
 
         public PttFailureReason? Reason { get; private set; }

@@ -8,6 +8,11 @@ namespace NORRIRA.Refinement.Utility
     public static class BitFunctions
     {
         /// <summary>
+        /// The index of the highest bit of a byte (written: 064's MIVOTO AMR composers walk a byte's bits down from it).
+        /// </summary>
+        public const int HighBitIndexUInt8 = 7;
+
+        /// <summary>
         /// This method determins whether or not the bit at the specific location is set or not in the pattern passed in.
         /// </summary>
         /// <param name="bitPattern">The bit pattern to look in.</param>

@@ -96,5 +96,14 @@ namespace NORRIRA.DataModel
     // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
     Gsm_SqiMosCalculatorInternalState = 14,
     CallControlDetail = 15,
+    // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+    AmrBlocks = 16,
+    MessageMissing = 17,
+    Info = 18,
+    // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+    CodingSchemeTimeSlot = 19,
+    NorriraRefinement = 20,
+    // The key of the LG refinement's (175) RRC state composer's debug elements (a new number; guess).
+    RrcStateComposer = 21,
   }
 }

@@ -456,5 +456,40 @@ namespace NORRIRA.DataModel
     bitspersecond = BitsPerSecond,
     logarithmic_milliwatt_per_milliwatt = 1244,
     PowerRatio = 1245,
+    // Names that the data refinement composers (028, 243) use for the units above (guesses).
+    KiloBytePerSecond = KiloBytePerSec,
+    KBytePerSecond = KiloBytePerSec,
+    Kilobyte_per_Second = KiloBytePerSec,
+    bitps = BitPerSecond,
+    octet = Byte,
+    // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+    EcNoInDb = 1246,
+    ReceivedSignalCodePowerInDbm = 1247,
+    Bitrate_kbps = 1248,
+    Megabitpersecond = MegabitPerSecond,
+    decibel = Decibel,
+    Hspa_Uplink_kbps = 1249,
+    UnitDecibelMilliwatt = 1250,
+    // Names 183 (HiSilicon refinement) gives these values.
+    MilliSeconds = Milliseconds,
+    Asu = DecibelMilliWatt,
+    MilliwattPerSquareCentimeter = DecibelMilliWatt,
+    // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+    MilliBelPerMilliWatt = 1251,
+    KiloBitsPerSecond = KilobitsPerSecond,
+    OctetPerFrame = 1252,
+    Indefinite = 1253,
+    Bps = bps,
+    Reserved = 1254,
+    bitsPerSecond = BitsPerSecond,
+    DBM = dBm,
+    decibelMilliwatts = DecibelMilliwatts,
+    BitsPerSec = 1255,
+    MicroSeconds = Microseconds,
+    // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
+    dbm = dBm,
+    kbitPerSec = kbit_per_sec,
+    // Names 183 (HiSilicon refinement) gives these values.
+    TenTimesDecibel = Decibel,
 }
 }

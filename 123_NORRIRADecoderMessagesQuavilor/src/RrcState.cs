@@ -13,5 +13,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 		,Connected = 2 
 		,Disconnecting = 3 
 		,Disconnected = 4 
+		// The cell selection state that the Quavilor refinement (104) names beside idle (a guess: the next number).
+		,Selecting = 5
 	}
 }

@@ -516,7 +516,10 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// <summary>
         /// YES
         /// </summary>
-        Yes = 0x01
+        Yes = 0x01,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        OnDesiredBand = 2,
+        Locked = 3,
     }
 
     /// <summary>
@@ -534,7 +537,9 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// <summary>
         /// YES
         /// </summary>
-        Yes = 0x01
+        Yes = 0x01,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Locked = 2,
     }
 
     /// <summary>
@@ -562,7 +567,12 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// <summary>
         /// LTE
         /// </summary>
-        Lte = 0x03
+        Lte = 0x03,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Umts = 4,
+        WcdmaSingleFrequencyLock = 5,
+        LTE = Lte,
+        WCDMA = Wcdma,
     }
 
 

@@ -19,6 +19,9 @@ namespace NORRIRA.Decoder.Messages.Altair
     public class AltairRrcInitialCellSearchMessage
         : AltairTextTraceMessage
 	{
+		/// <summary>The identity of this message (as its [Message]); the Altair refinement's (033) composers depend on it.</summary>
+		public const MessageIdentity MessageId = (MessageIdentity) 56328;
+
         #region Static Fields
 
         private static System.Text.RegularExpressions.Regex regex;

@@ -26,6 +26,9 @@ namespace NORRIRA.Decoder.Messages.Altair
     [MessagePath("Mode Reports;Altair")]
     public class AltairRsrqAndRssiCellMeasurementMessage : AltairTextTraceMessage
     {
+        /// <summary>The identity of this message (as its [Message]); the Altair refinement's (033) composers depend on it.</summary>
+        public const MessageIdentity MessageId = MessageIdentity.AltairRsrqAndRssiCellMeasurement;
+
         private static Regex regex;
         private Int32 msgId;
         private Int32 tti;

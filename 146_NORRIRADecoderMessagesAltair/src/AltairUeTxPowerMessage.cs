@@ -27,6 +27,9 @@ namespace NORRIRA.Decoder.Messages.Altair
     [MessagePath("Mode Reports;Altair")]
     public class AltairUeTxPowerMessage : AltairTextTraceMessage
     {
+        /// <summary>The identity of this message (as its [Message]); the Altair refinement's (033) composers depend on it.</summary>
+        public const MessageIdentity MessageId = MessageIdentity.AltairUeTxPower;
+
         #region Fields
 
         private static readonly Regex regex;

@@ -24,5 +24,7 @@ namespace NORRIRA.InformationElement
         /// NCO is present in the system information. Enhanced measurement reporting also needed
         /// </summary>
         NetworkControl2 = 2,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        NetworkControlOrderIsNc2 = NetworkControl2,
     } // public enum NetworkControlOrderValue
 } // namespace NORRIRA.InformationElement

@@ -34,5 +34,10 @@ namespace NORRIRA.InformationElement
         /// GMM state is REGISTERED.DEREGISTER-PENDING.
         /// </summary>
         DeregistrationInitiated,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Null = 6,
+        RegisteredInitiated = 7,
+        DeregisteredInitiated = 8,
+        RoutingAreaUpdatingInitiated = 9,
     } // public enum TvpGmmStateValue
 } // namespace NORRIRA.InformationElement

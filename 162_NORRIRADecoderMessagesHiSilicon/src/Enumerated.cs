@@ -24,7 +24,11 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	{
 		Low,
 		Medium,
-		High
+		High,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Alnusd = 3,
+		Uncorr = Low,
+		Corr = High,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -69,7 +73,14 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		Bandwidth10,
 		Bandwidth15,
 		Bandwidth20,
-		Unknown = 255
+		Unknown = 255,
+		// Names 183 (HiSilicon refinement) gives these values.
+		getEutraBandwidthType6 = Bandwidth1p4,
+		getEutraBandwidthType15 = Bandwidth3,
+		getEutraBandwidthType25 = Bandwidth5,
+		getEutraBandwidthType50 = Bandwidth10,
+		getEutraBandwidthType75 = Bandwidth15,
+		getEutraBandwidthType100 = Bandwidth20,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -123,7 +134,12 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		TCH_F = 1,
 		TCH_H,
 		SDCCH_4,
-		SDCCH_8
+		SDCCH_8,
+		// Names 183 (HiSilicon refinement) gives these values.
+		TchF = TCH_F,
+		TchH = TCH_H,
+		Sdcch4 = SDCCH_4,
+		Sdcch8 = SDCCH_8,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -136,7 +152,15 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		A54,
 		A55,
 		A56,
-		A57
+		A57,
+		// Names 183 (HiSilicon refinement) gives these values.
+		CIPH_ALGO_CIPH_A50 = None,
+		CIPH_ALGO_CIPH_A51 = A51,
+		CIPH_ALGO_CIPH_A52 = A52,
+		CIPH_ALGO_CIPH_A53 = A53,
+		CIPH_ALGO_CIPH_A54 = A54,
+		CIPH_ALGO_CIPH_EEA1 = 8,
+		CIPH_ALGO_CIPH_EEA2 = 9,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -164,7 +188,17 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		ModeP10,
 		ModeP11,
 		ModeP20,
-		ModeP21
+		ModeP21,
+		// Names 183 (HiSilicon refinement) gives these values.
+		MODE_AUTO = 9,
+		MODE_DIABLED = 10,
+		MODE_IDLE = 11,
+		MODE_CONFIGURED = 12,
+		MODE_PUCCH = 13,
+		MODE_DL_SCHE = 14,
+		MODE_RA_MSG3_NEW_TRANSMISSION = 15,
+		MODE_RDLCCH_CQI = 16,
+		MODE_RA_CQI = 17,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -180,7 +214,9 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		Ri,
 		WCqi,
 		SCqi,
-		Other
+		Other,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Type1 = WCqi,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -228,14 +264,20 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	{
 		NonCdrx,
 		ShortCdrx,
-		LongCdrx
+		LongCdrx,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Long = LongCdrx,
+		Short = ShortCdrx,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public enum DschModulation
 	{
 		ModulationQpsk,
-		Modulation16Qam
+		Modulation16Qam,
+		// Names 183 (HiSilicon refinement) gives these values.
+		QPSK = ModulationQpsk,
+		SixteenQam = Modulation16Qam,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -304,7 +346,11 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	public enum GprsMode
 	{
 		PacketIdle = 1,
-		PacketTransfer
+		PacketTransfer,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Idle = PacketIdle,
+		Packet = PacketTransfer,
+		PCell = PacketTransfer,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -319,7 +365,9 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	public enum GsmMode
 	{
 		Idle = 1,
-		Dedicated
+		Dedicated,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Voice = Dedicated,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -391,7 +439,9 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	public enum InactivityTimerState
 	{
 		InactiveStatus,
-		ActiveStatus
+		ActiveStatus,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Running = ActiveStatus,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -414,7 +464,14 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	public enum IsCarrierValid
 	{
 		False,
-		True
+		True,
+		// Names 183 (HiSilicon refinement) gives these values.
+		CarrierValid = True,
+		Invalid = False,
+		IsValid = True,
+		Off = False,
+		Valid = True,
+		ValueValid = True,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -483,7 +540,14 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		EmmDeregisteredInitiated,
 		EmmTrackingAreaUpdatingInitiated,
 		EmmBUTT = 7,
-		EmmServiceRequestInitiated
+		EmmServiceRequestInitiated,
+		// Names 183 (HiSilicon refinement) gives these values.
+		EMM_MS_DEREG = EmmDeregistered,
+		EMM_MS_DEREG_INIT = EmmDeregisteredInitiated,
+		EMM_MS_REG = EmmRegistered,
+		EMM_MS_REG_INIT = EmmRegisteredInitiated,
+		EMM_MS_SER_INIT = EmmServiceRequestInitiated,
+		EMM_MS_TAU_INIT = EmmTrackingAreaUpdatingInitiated,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -579,7 +643,21 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		SuspendedNormalService = 48,
 		SuspendedGprsSuspension,
 		SuspendedWaitForSysInfo,
-		GmmStateButt
+		GmmStateButt,
+		// Names 183 (HiSilicon refinement) gives these values.
+		NullState = StateGmmNull,
+		DeregisteredState = Deregistered,
+		GmmRegisteredInitiatedState = RegisteredInitiated,
+		GmmRegisteredNormalServiceState = Registered,
+		GmmRegisteredUpdatingState = RoutingAreaUpdatingInitiated,
+		GmmDeregisteredInitiatedState = DeregisteredInitiated,
+		GmmDeregisteredPlmnSearchState = 52,
+		GmmRegisteredLimitedServiceState = 53,
+		GmmDeregisteredAttempt2RegisterState = 54,
+		GmmDeregisteredNoCellAvailableState = 55,
+		GmmDeregisteredNoImsiState = 56,
+		GmmDeregisteredPowerOffState = 57,
+		GmmDeregisteredFailedLa2ImsiFlag2TrueState = 58,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -660,7 +738,9 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	public enum OndurationTimerState
 	{
 		InactiveStatus,
-		ActiveStatus
+		ActiveStatus,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Running = ActiveStatus,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -780,7 +860,12 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		Mode10,
 		Mode11,
 		Mode20,
-		Mode21
+		Mode21,
+		// Names 183 (HiSilicon refinement) gives these values.
+		PUCCH_CQI = 4,
+		RRC_CONNECTION_SETUP_1ST = 5,
+		SIB2 = 6,
+		Unknown = 7,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -835,7 +920,16 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		GprsGea4,
 		GprsGea5,
 		GprsGea6,
-		GprsGea7
+		GprsGea7,
+		// Names 183 (HiSilicon refinement) gives these values.
+		NONE = GprsNotUsed,
+		CIPH_A51 = GprsGea1,
+		CIPH_A52 = GprsGea2,
+		CIPH_A53 = GprsGea3,
+		CIPH_A54 = GprsGea4,
+		CIPH_A5141 = GprsGea5,
+		CIPH_EEA1 = 8,
+		CIPH_EEA2 = 9,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -855,7 +949,9 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		Wcdma = 0L,
 		Gsm = 1L,
 		Lte = 3L,
-		Tdscdma = 4L
+		Tdscdma = 4L,
+		// Names 183 (HiSilicon refinement) gives these values.
+		GsmOrEgprs = Gsm,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -863,7 +959,11 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	{
 		UnidirectionUplink = 1,
 		UnidirectionDownlink,
-		Bidirection
+		Bidirection,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Uplink = UnidirectionUplink,
+		Downlink = UnidirectionDownlink,
+		DownlinkAndUplink = Bidirection,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -879,7 +979,11 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	{
 		AM,
 		UM,
-		TM
+		TM,
+		// Names 183 (HiSilicon refinement) gives these values.
+		RLC_AM_MD = AM,
+		RLC_UM_MD = UM,
+		RLC_TM_MD = TM,
 	}
 	[Serializable()]
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -952,6 +1056,10 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 		AcknowledgeMode,
 		UnacknowledgeMode,
 		TransparentMode,
-		Invalid
+		Invalid,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Am = AcknowledgeMode,
+		Um = UnacknowledgeMode,
+		Tm = TransparentMode,
 	}
 }

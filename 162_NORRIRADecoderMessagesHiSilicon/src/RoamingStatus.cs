@@ -17,6 +17,12 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 
 		Unknown = 4,
 
-		Roaming = 5
+		Roaming = 5,
+		// Names 183 (HiSilicon refinement) gives these values.
+		None = NotRegAndNotSearching,
+		Home = RegHplmn,
+		SearchingNetwork = NotRegButSearching,
+		RegisterDenied = RegDenied,
+		Visitor = Roaming,
 	} // RoamingStatus
 } // NORRIRA.Decoder.Messages.HiSilicon

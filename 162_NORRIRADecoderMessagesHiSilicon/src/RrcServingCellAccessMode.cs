@@ -11,6 +11,8 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 
 		Tdd = 1,
 
-		Undefined = 65535
+		Undefined = 65535,
+		// Names 183 (HiSilicon refinement) gives these values.
+		TDD = Tdd,
 	} // RrcServingCellAccessMode
 } // NORRIRA.Decoder.Messages.HiSilicon

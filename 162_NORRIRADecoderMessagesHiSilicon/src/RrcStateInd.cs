@@ -23,6 +23,15 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 
 		EUraPch = 7,
 
-		ECellPchWithHrnti = 8
+		ECellPchWithHrnti = 8,
+		// Names 183 (HiSilicon refinement) gives these values.
+		UeRrcIdle = Idle,
+		UeRrcCellFach = CellFach,
+		UeRrcCellDch = CellDch,
+		UeRrcCellPch = CellPch,
+		UeRrcUraPch = UraPch,
+		UeRrcCellFachReconf = ECellFach,
+		UeRrcGprsTransfer = 9,
+		UeRrcGprsSelect = 10,
 	} // RrcStateInd
 } // NORRIRA.Decoder.Messages.HiSilicon

@@ -26,6 +26,11 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 		/// <summary>
 		/// Unrecognized trigger
 		/// </summary>
-		Invalid = 2
+		Invalid = 2,
+		// Names 183 (HiSilicon refinement) gives these values.
+		ESTABLISHED = Connect,
+		IDLE = Idle,
+		RrcIdle = Idle,
+		None = Invalid,
 	} // RrcStatus
 } // NORRIRA.Decoder.Messages.HiSilicon

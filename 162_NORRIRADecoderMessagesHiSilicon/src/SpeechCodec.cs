@@ -43,6 +43,20 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 
 		H48 = 11,
 
-		WFS = 12
+		WFS = 12,
+		// Names 183 (HiSilicon refinement) gives these values.
+		NoCodecInUse = SignalingModeOnly,
+		Amr244 = 13,
+		Amr212 = 14,
+		Amr126 = 15,
+		Amrwb2385 = 16,
+		Amrwb1265 = 17,
+		UnknownCodec = 18,
+		Amrwb885 = 19,
+		UnknownCodec2 = 20,
+		UnknownCodec3 = 21,
+		UnknownCodec4 = 22,
+		UnknownCodec5 = 23,
+		UnknownCodec6 = 24,
 	} // SpeechCodec
 } // NORRIRA.Decoder.Messages.HiSilicon

@@ -22,6 +22,10 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 		/// <summary>
 		/// max sr counter is reached
 		/// </summary>
-		Invalid = 2
+		Invalid = 2,
+		// Names 183 (HiSilicon refinement) gives these values.
+		HasSr = SrPending,
+		NoSr = SrIdle,
+		InValid = Invalid,
 	} // SrStatus
 } // NORRIRA.Decoder.Messages.HiSilicon

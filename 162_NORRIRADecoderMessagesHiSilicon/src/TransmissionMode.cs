@@ -13,6 +13,14 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 		TransmissionMode5 = 4,
 		TransmissionMode6 = 5,
 		TransmissionMode7 = 6,
-		TransmissionMode8 = 7
+		TransmissionMode8 = 7,
+		// Names 183 (HiSilicon refinement) gives these values.
+		SinglePort = TransmissionMode1,
+		TxDiversity = TransmissionMode2,
+		OpenLoopSpatialMultiplexing = TransmissionMode3,
+		ClosedLoopSpatialMultiplexingMultipleLayers = TransmissionMode4,
+		MultiUserMimoMultipleLayers = TransmissionMode5,
+		ClosedLoopSpatialMultiplexingOneLayer = TransmissionMode6,
+		SingleLayerBeamforming = TransmissionMode7,
 	} // TransmissionMode
 } // NORRIRA.Decoder.Messages.HiSilicon

@@ -11,6 +11,10 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 
 		Tdd = 3,
 
-		Unknown = 255
+		Unknown = 255,
+		// Names 183 (HiSilicon refinement) gives these values.
+		Lte_FDD = Fdd,
+		Lte_TDD = Tdd,
+		TddLte = Tdd,
 	} // WorkModeFddTdd
 } // NORRIRA.Decoder.Messages.HiSilicon

@@ -19,6 +19,9 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
 		/// <summary>
 		/// RFC 3095
 		/// </summary>
-		RFC3095 = 1
+		RFC3095 = 1,
+		// Names 183 (HiSilicon refinement) gives these values.
+		RFC_2507 = RFC2507,
+		RFC_1144 = 2,
 	} // rfcTypeFlag
 } // NORRIRA.Decoder.Messages.HiSilicon

@@ -39,5 +39,28 @@ namespace NORRIRA.InformationElement
 		NONE = 15,
 		SEARCH = 16,
 		LockedInteractiveMessage = 17,
+		// Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+		NotOccurred = 18,
+		OccuredAndChanged = 19,
+		OccuredButNotChanged = 20,
+		None = NONE,
+		CC = 21,
+		OutOfService = 22,
+		OutOfSynchronization = 23,
+		CRSW = 24,
+		COF = 25,
+		DBO = 26,
+		BO = 27,
+		DFSWOSW = 28,
+		Normal = 29,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Set = 30,
+		Clear = 31,
+		BarredFlagSet = 32,
+		BarredFlagCleared = 33,
+		NoUserBandLock = 34,
+		Changed = 35,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Wcdma = 36,
 	}
 }

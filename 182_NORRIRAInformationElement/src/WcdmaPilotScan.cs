@@ -432,6 +432,13 @@ namespace NORRIRA.InformationElement
         CallTimeout = 16,
         MoCallAttempt = 17,
         Accept = 18,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Connected = 19,
+        Disconnected = 20,
+        MoSipSetup = 21,
+        MtSipSetup = 22,
+        MoAlert = 23,
+        MtAlert = 24,
     }
 
     public enum InternalVoiceCallEventType

@@ -363,7 +363,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// </summary>
         CSUndefined = 0xffffffff, //invalid callstate
         // The Qualcomm driver's (029) name for an incoming call.
-        Incoming = IncomingCall
+        Incoming = IncomingCall,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        NONE = 4294967296,
+        Connecting = 4294967297,
+        Inactive = 4294967298,
+        CM_CALL_EVENT_ORIG = 4294967299,
+        False = 4294967300,
     }
     /// <summary>
     /// MS Call Types
@@ -391,7 +397,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// </summary>
         Invalid = 0xffffffff,                       // Invalid Call Type
         // The Qualcomm driver's (029) name for a circuit switched video call.
-        CircuitSwitchedVideo = VideoTelephony
+        CircuitSwitchedVideo = VideoTelephony,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CircuitSwitchedVoice = 4294967296,
+        LegacyCircuitSwitchedData = 4294967297,
     }
     /// <summary>
     /// MS Call States
@@ -572,7 +581,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         LineControl = 0x46,
         // The Qualcomm driver's (029) names for the incoming and connected call events.
         Incoming = ReceivedIncomingCall,
-        Connected = CallConnected
+        Connected = CallConnected,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CmCallEventEnd = 71,
+        SetupRequest = 72,
+        ConnectionRequest = 73,
+        AbortRequest = 74,
+        CallEnded = 75,
     }
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -628,7 +643,19 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         RrXtoGsmReselAborted = 0x1D,
         RrNotUsed6 = 0x1E,
         RrXtoGsmRedir = 0x1F,
-        RrGsmtoXRedir = 0x20
+        RrGsmtoXRedir = 0x20,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Idle = 33,
+        ConnectionPending = 34,
+        Dedicated = 35,
+        DataTransfer = 36,
+        NoService = 37,
+        NoCellSelectedAnyKindOfServiceNotPossible = 38,
+        NormalServiceInProgress = 39,
+        PacketTransfer = 40,
+        DedicatedModeOrGsmTransfer = 41,
+        GsmProcedure = 42,
+        DedicatedMode = 43,
     }
     [Serializable]
     public enum QueryType
@@ -637,6 +664,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         SrvQuery = 1,
         NameQuery = 2,
         RevQuery = 3,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Query = 4,
     }
     /// <summary>
     /// Additional System Mode information to qcDiagDefs
@@ -704,7 +733,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         WiMax = 16,
         CdmaOrHdr = 17,
         PCSCDMA = 18,
-        AnalogHDRHybrid = 19
+        AnalogHDRHybrid = 19,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Off = 256,
     }
     internal enum QualcommBandClass
     {

@@ -280,7 +280,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     public enum RachProcedureType
     {
         ContentionFree = 0,
-        ContentionBased = 1
+        ContentionBased = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        RACH_PROCEDURE_CONTENTION_FREE = 2,
     }
     /// <summary>
     /// RACH result, version 1
@@ -292,7 +294,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         Success = 0,
         FailureAtMSG2 = 1,
         FailureAtMSG4 = 2,
-        Aborted = 3
+        Aborted = 3,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        RachSuccessTimingUnavailable = 4,
     }
     /// <summary>
     /// RACH result, version 2
@@ -499,7 +503,14 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         BandWidth5Mhz,
         BandWidth10Mhz,
         BandWidth15Mhz,
-        BandWidth20Mhz
+        BandWidth20Mhz,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        BandWidth1400KHz = 6,
+        BandWidth3000KHz = 7,
+        BandWidth5000KHz = 8,
+        BandWidth10000KHz = 9,
+        BandWidth15000KHz = 10,
+        BandWidth20000KHz = 11,
     }
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -573,11 +584,24 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         Idle                              = 0xF0,
         ListenForTalkburst                = 0xF1,
         TalkerTempData                    = 0xF2,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        ServicePrivateCallAlert = 243,
+        ServiceGroupCallAlert = 244,
+        ServiceAnnounce = 245,
+        ServiceAnnounceAlert = 246,
+        ServicePrivateCallGranted = 247,
+        ServiceGroupCallGranted = 248,
+        ServicePrivateCallRejected = 249,
+        ServiceGroupCallRejected = 250,
+        ChatOrigChanPriIndication = 251,
     }
     public enum QChatRtpPayloadType
     {
         None = 0x00,
         Evrc = 0x64,
         EvrcB = 0x65,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        AndroidSmvMedia = 102,
+        AndroidEvrcMedia = 103,
     }
 }

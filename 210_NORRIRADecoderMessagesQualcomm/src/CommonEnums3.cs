@@ -54,7 +54,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// MaxLimit comes right after VocStatusRevoked (31), so it is 32, one past the last action.
         /// A new action placed just above it would take 32 and move MaxLimit to 33.
         /// </summary>
-        MaxLimit
+        MaxLimit,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Stop = 33,
     };
     /// <summary>
     /// Used for QCHAT Log Items
@@ -68,7 +70,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// values to decode the same.
         /// </summary>
         Completed,                            // Tone Completed
-        Error                                 // Error
+        Error,                                 // Error
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Complete = 3,
+        Starting = 4,
     };
 
 }

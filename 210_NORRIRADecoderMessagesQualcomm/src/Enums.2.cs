@@ -55,6 +55,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		PowerupState = 11,
 		
 		NotApplicable = 14,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Track = 15,
+		Searcher_Tracking = 16,
+		CdmaTraffic = 17,
+		ON_DEMOD_TC = 18,
 	}
 	
 	/// <summary>
@@ -68,6 +73,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		ConfigurationNotPresent = 0,
 		
 		ConfigurationPresent = 1,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Configured = 2,
 	}
 	
 	/// <summary>
@@ -207,6 +214,14 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		ClosedLoopRank1Precoding = 6,
 		
 		SingleAntennaPortPort5 = 7,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		SinglePort = 8,
+		SinglePortCrs = 9,
+		Diversity = 10,
+		OpenLoopMultiplexing_2Layers = 11,
+		OpenLoopMultiplexing_4Layers = 12,
+		ClosedLoopMultiplexing = 13,
+		SingleLayerBF = 14,
 	}
 	
 	/// <summary>
@@ -245,6 +260,15 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		SingleAntennaPortPort7 = 8,
 		
 		DualLayerBeamForming78 = 9,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		CddLargeDelayClosedLoopSpatialMultiplexin = 10,
+		OnlyUeSpecificRsBasedBeamforming = 11,
+		ClosedLoopPrecoding = 12,
+		Unknown = 13,
+		SinglePort = 14,
+		SinglePortCrs = 15,
+		CddLargeDelayOpenLoopSpatialMultiplexing = 16,
+		CddSmallDelayClosedLoopSpatialMultiplexin = 17,
 	}
 	
 	/// <summary>
@@ -297,6 +321,16 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		TalkspurtNotEmptyTextToPlayNotFound = 6,
 		
 		TalkSpurtNotEmptyNextToPlayFound = 7,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		NotSent = 8,
+		Noop = 9,
+		Flushed = 10,
+		Success = 11,
+		NotEmpty = 12,
+		None = 13,
+		Underrun = 14,
+		Mute = 15,
+		PrimaryDequeued = 16,
 	}
 	
 	/// <summary>
@@ -373,6 +407,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		Rx = 0,
 		
 		Tx = 1,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		SENT = Tx,
 	}
 	
 	/// <summary>
@@ -428,6 +464,15 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		DciFormat2c = 9,
 		
 		DciFormat3 = 10,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Format0 = 11,
+		Format1 = 12,
+		Format1A = 13,
+		Format1B = 14,
+		Format1C = 15,
+		Format1D = 16,
+		Format2 = 17,
+		Format2A = 18,
 	}
 	
 	/// <summary>
@@ -875,6 +920,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		Deactivated = 1,
 		
 		Modifieed = 2,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		BearerDeactivated = 3,
 	}
 	
 	/// <summary>
@@ -921,6 +968,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		EmmRegisteredPlmnSearch = 4,
 		
 		EmmRegisteredLimitedService = 5,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		RrcDataIdle = 6,
 	}
 	
 	/// <summary>
@@ -989,6 +1038,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		Disabled = 0,
 		
 		Enabled = 1,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		EnabledEigth = Enabled,
+		Yes = Enabled,
+		True = Enabled,
+		On = Enabled,
 	}
 	
 	/// <summary>
@@ -1021,6 +1075,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		LTE = 2,
 		
 		TDSCDMA = 3,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Gsm = GSM,
+		Wcdma = WCDMA,
+		Lte = LTE,
+		Tdscdma = TDSCDMA,
 	}
 	
 	/// <summary>
@@ -1051,6 +1110,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		SixtyfourQam = 2,
 		
 		Reserved = 3,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		QPSK = Qpsk,
+		QAM16 = 4,
+		QAM64 = 5,
+		Modulation16Qam = 6,
+		ModulationQpsk = 7,
+		ModulationUndecoded = 8,
 	}
 	
 	/// <summary>
@@ -1106,6 +1172,15 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		Amr10p20 = 6,
 		
 		Amr12p20 = 7,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Rate0 = 8,
+		Rate1 = 9,
+		Rate2 = 10,
+		Rate3 = 11,
+		Rate4 = 12,
+		Rate5 = 13,
+		Rate6 = 14,
+		Rate7 = 15,
 	}
 	
 	/// <summary>
@@ -1133,6 +1208,16 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		AmrWb23p05 = 7,
 		
 		AmrWb23p85 = 8,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Rate0 = 9,
+		Rate1 = 10,
+		Rate2 = 11,
+		Rate3 = 12,
+		Rate4 = 13,
+		Rate5 = 14,
+		Rate6 = 15,
+		Rate7 = 16,
+		Rate8 = 17,
 	}
 	
 	/// <summary>
@@ -1160,6 +1245,15 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		Amr12p20 = 7,
 		
 		GsmFullRate13p0 = 256,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Rate0 = 257,
+		Rate1 = 258,
+		Rate2 = 259,
+		Rate3 = 260,
+		Rate4 = 261,
+		Rate5 = 262,
+		Rate6 = 263,
+		Rate7 = 264,
 	}
 	
 	/// <summary>
@@ -1242,6 +1336,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		/// RxNoData
 		/// </summary>
 		RxNoData = 7,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		NoData = 8,
+		Bfi = 9,
+		Good = 10,
 	}
 	
 	/// <summary>
@@ -1267,6 +1365,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		/// TxNoData (15,14,13)
 		/// </summary>
 		TxNoData = 3,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Good = 4,
 	}
 	
 	/// <summary>
@@ -1294,6 +1394,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		RxNoData = 7,
 		
 		RxOnSet = 8,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		NoData = 9,
+		Bfi = 10,
+		Good = 11,
 	}
 	
 	/// <summary>
@@ -1389,6 +1493,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		AmrSidBad = 1791,
 		
 		AmrNoData = 2047,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Blank = 2048,
+		NoData = 2049,
+		Erasure = 2050,
 	}
 	
 	/// <summary>
@@ -1431,6 +1539,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		/// Feedback for subband (TS 36.212 section 5.2.2.1)
 		/// </summary>
 		Subband = 1,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		MultiPmi = 2,
 	}
 	
 	/// <summary>
@@ -1543,6 +1653,19 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		/// Reserved indicator
 		/// </summary>
 		Reserved = 3,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		NoTransportBlockExists = 4,
+		DtxReceiver = 5,
+		Ack = 6,
+		Discontinuous_Transmission = 7,
+		CrcNoError = 8,
+		CrcError = 9,
+		NO_UE = 10,
+		ScchDecodedNotPdcchTarget = 11,
+		CrcFailure = 12,
+		Success = 13,
+		Failure = 14,
+		DtxSlot = 15,
 	}
 	
 	/// <summary>
@@ -1664,5 +1787,33 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		SipSessionOutgoingInfoOkEv = 37,
 		
 		SipSessionCallBeingForwardedEv = 38,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		Cancel = 39,
+		ReceivingCancel = 40,
+		ReceivingInvite = 41,
+		ReceivingAck = 42,
+		ReceivingPrack = 43,
+		SendingInvite = 44,
+		SendingAck = 45,
+		SendingPrack = 46,
+		LocalBye = 47,
+		RemoteBye = 48,
+		SendingBye = 49,
+		ReceivingBye = 50,
+		Background = 51,
+		BackgroundVideo = 52,
+		BackgroundInformational = 53,
+		BackgroundMessage = 54,
+		BackgroundOther = 55,
+		SendingProvisionalResponse = 56,
+		ReceivingProvisionalResponse = 57,
+		SendingInformational = 58,
+		ReceivingInformational = 59,
+		ReceivingOptions = 60,
+		SendingUpdate = 61,
+		ReceivingUpdate = 62,
+		SendingMessage = 63,
+		ReceivingMessage = 64,
+		Other = 65,
 	}
 }

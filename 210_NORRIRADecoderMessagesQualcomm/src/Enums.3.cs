@@ -604,6 +604,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// Bearer is being modified
         /// </summary>
         Modify = 3,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        EstablishRequest = 4,
+        Originated = 5,
+        EstablishAccepted = 6,
+        Deactivate = 7,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -802,6 +807,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// Ack
         /// </summary>
         Ack = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Success = 2,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -896,6 +903,16 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// EMM-INVALID-STATE
         /// </summary>
         EmmInvalidState = 7,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Deregistered = EmmDeregistered,
+        RegisteredInitiated = EmmRegisteredInitiated,
+        Registered = EmmRegistered,
+        SgsAssociated = 8,
+        TrackingAreaUpdatingInitiated = EmmTrackingAreaUpdatingInitiated,
+        DeregisteredInitiated = EmmDeregisteredInitiated,
+        NoCellAvailable = 9,
+        CellNotSuitable = 10,
+        ImsiUnknownLimitedScope = 11,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -1174,6 +1191,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// UM2
         /// </summary>
         UM2 = 2,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        AcknowledgedMode = AM,
+        UnacknowledgedMode = UM1,
+        TransparentMode = 3,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -1259,6 +1280,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// Transmission using 4 layer (Rank 4)
         /// </summary>
         Rank4 = 3,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        RANK_3 = Rank3,
+        RANK_0 = 4,
+        RANK_2 = Rank2,
+        RANK_1 = Rank1,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -1393,6 +1419,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// HSDPA reconfiguration
         /// </summary>
         HsReconfig = 2,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Reset = 3,
+        Stop = 4,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -1534,6 +1563,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// SIP options message from IMS software
         /// </summary>
         ImsSipOptions = 14,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        INVITE_Request = 15,
+        BYE_Request = 16,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -1790,6 +1822,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// Two transport blocks are enabled
         /// </summary>
         Two = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Zero = 2,
+        OneTransportBlock = 3,
+        TwoTransportBlocks = 4,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -2131,6 +2167,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// Present
         /// </summary>
         Present = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Item1 = 2,
+        Bit1 = 3,
+        On = 4,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -2238,6 +2278,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// Mode 2-1
         /// </summary>
         MODE_2_1 = 3,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Mode10 = MODE_1_0,
+        Mode11 = MODE_1_1,
+        Mode20 = MODE_2_0,
+        Mode21 = MODE_2_1,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -2594,6 +2639,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// QCHAT_INCALL_MEDIA_PSTARTED
         /// </summary>
         PlayoutStarted = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        MediaBegin = 2,
     }
 
     [Serializable()]
@@ -2608,6 +2655,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// QCHAT_INCALL_PTT_END
         /// </summary>
         End = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Request = 2,
     }
 
     [Serializable()]
@@ -2622,6 +2671,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// QCHAT_INIT_MEDIA_PSTARTED
         /// </summary>
         PlayoutStarted = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        None = 2,
     }
 
     [Serializable()]
@@ -2636,6 +2687,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// QCHAT_INIT_PTT_END
         /// </summary>
         End = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        On = 2,
+        Off = 3,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]

@@ -657,7 +657,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         Scell6 = 6,
 
         Scell7 = 7,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        ServingCell = 8,
+        Primary = 9,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -674,7 +676,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         LimitedRegionalService = 3,
 
         PowerSave = 4,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        LIMITED = 5,
+        LIMITED_REGIONAL = 6,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -1094,7 +1098,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Time Domain Duplexing
         /// </summary> 
         TDD = 1,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Tdd = TDD,
+        Fdd = FDD,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -1159,7 +1165,17 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         AMControl = 4,
 
         DLCTCH = 5,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        TDSCDMA_RB_MODE_UM = 6,
+        TDSCDMA_RB_MODE_AM = 7,
+        TDSCDMA_RB_MODE_RLC_RST = 8,
+        TDSCDMA_RB_MODE_TM = 9,
+        TDSCDMA_RB_MODE_PDATA = 10,
+        Ack_r4 = 11,
+        Ack = 12,
+        Unacknowledged = 13,
+        Inactive = 14,
+        Transparent = 15,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -1202,7 +1218,17 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         Cell_PCH = 4,
 
         URA_PCH = 5,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CELLDCH = Cell_DCH,
+        CELLFACH = Cell_FACH,
+        CELLPCH = Cell_PCH,
+        URAPCH = URA_PCH,
+        IDLE = 6,
+        No_Service = 7,
+        Idle = IDLE,
+        CELL_DCH = Cell_DCH,
+        CELL_FACH = Cell_FACH,
+        CELL_PCH = Cell_PCH,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -1279,7 +1305,18 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         InterFreqMonitoredSet = 1,
 
         InterFreqVirtualActiveSet = 5,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        ActiveSetOnFrequencyOfInterest = 6,
+        Neighbors = 7,
+        Remaining = 8,
+        AmAct = 9,
+        Undefined = 10,
+        NSetOnAnotherFrequency = 11,
+        ActiveSetOnAnotherFrequency = 12,
+        Old = 13,
+        Neighbor = 14,
+        SearchList = 15,
+        SearcherList = 16,
     }
 
     /// <summary>
@@ -1293,7 +1330,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         Multiplexing = 0,
 
         Bundling = 1,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        TddBundling = 2,
+        TddMultiplexing = 3,
     }
 
     /// <summary>
@@ -1355,7 +1394,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         Format3 = 0,
 
         Format3a = 1,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Format3A = Format3a,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -1459,7 +1499,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         Retx = 1,
 
         Dtx = 2,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Retransmission = 3,
+        NewTransmission = 4,
+        AdaptiveRetransmission = 5,
     }
 
     /// <summary>
@@ -1475,7 +1518,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         MonitoredNeighbor = 1,
 
         DetectedNeighbor = 2,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        MonitoredSetMember = 3,
+        ActiveSetMember = 4,
+        Serving = 5,
+        Current_Serving_Cell = 6,
     }
 
     /// <summary>
@@ -1566,7 +1613,15 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         Value0p9 = 6,
 
         Value1p0 = 7,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Alpha0 = 8,
+        Alpha0p4 = 9,
+        Alpha0p5 = 10,
+        Alpha0p6 = 11,
+        Alpha0p7 = 12,
+        Alpha0p8 = 13,
+        Alpha0p9 = 14,
+        Alpha1 = 15,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -1646,7 +1701,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         PSK8 = 1,
 
         QAM16 = 2,
-
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        B8PSK = 3,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

@@ -242,6 +242,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Invalid7
         /// </summary>
         Invalid7 = 7,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Pre = 8,
+        Post = 9,
     }
     
     /// <summary>
@@ -393,6 +396,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Aggregation level 8
         /// </summary>
         Agg8 = 3,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        _1 = 4,
+        _2 = 5,
+        _4 = 6,
+        _8 = 7,
     }
     
     /// <summary>
@@ -632,6 +640,14 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Transmission Mode Spare 2
         /// </summary>
         TxModeSpare2 = 9,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        TransmissionModeTxDiversity = 10,
+        TransmissionModeOlSpatialMultiplexing = 11,
+        TransmissionModeCsSpatialMultiplexing = 12,
+        TransmissionModeMultiUser = 13,
+        TransmissionModeClSingleRankPrecoding = 14,
+        TransmissionModeMultiLayerBeamformingPrecoding = 15,
+        TransmissionModeSingleAntennaPortZero = 16,
     }
     
     /// <summary>
@@ -765,6 +781,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Secondary Component Carrier
         /// </summary>
         SCC = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        PCell = PCC,
+        Unspecified = 2,
+        PrimaryCellPCell = PCC,
+        PrimaryCarrier = PCC,
     }
     
     /// <summary>
@@ -892,6 +913,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Changed from CDRX_OFF to CDRX_ON state
         /// </summary>
         CdrxOff2On = 13,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CdrxEnded = 14,
+        CdrxBegan = 15,
     }
     
     /// <summary>
@@ -1219,6 +1243,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// Undefined
         /// </summary>
         Undefined = 6,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        No_Call_Exists = 256,
     }
     
     /// <summary>
@@ -1281,6 +1307,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         // The Qualcomm driver's (029) names (guesses): the offline mode, and online as the mode that reports events.
         ModeOffline = Offline,
         EventMode = Online,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        LPM = 256,
     }
     
     /// <summary>
@@ -1410,5 +1438,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// H263 codec
         /// </summary>
         H263 = 4,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        AMR_NB = 5,
+        AMR_WB = AmrWb,
     }
 }

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[Serializable()]
 	[ParentMessage(4222, typeof(QualcommCdmaLogrecordMessage))] 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public class Qualcomm1xEvdoState : QualcommCdmaLogrecordMessage
+	public partial class Qualcomm1xEvdoState : QualcommCdmaLogrecordMessage
 	{
 		
 		private byte m_atState;

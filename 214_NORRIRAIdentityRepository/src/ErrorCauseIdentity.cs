@@ -750,6 +750,22 @@ namespace NORRIRA.IdentityRepository
         NetworkConnect_AtNotSupported = 0x0000848E,
         ShellInteractiveFails = 0x0000848F,
         Wireless = 0x00008490,
-        ErrorInRequest = 0x00008491
+        ErrorInRequest = 0x00008491,
+        // The legacy data refinement's (028) names for the data service failures above (guesses).
+        GsmRasFailure = RasFailure,
+        GsmNdisError = NdisFailure,
+        GsmFtpFailure = FtpFailure,
+        GsmHttpFailure = HttpFailure,
+        GsmWapFailure = WapFailure,
+        GsmMmsFailure = MmsFailure,
+        GsmStreamingFailure = StreamingFailure,
+        GsmEmailFailure = EmailFailure,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        IP = 33938,
+        MobileBroadband = 33939,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CallSetupFailure = 33940,
+        CallSetupFailureMo = 33941,
+        CallSetupFailureMt = 33942,
     }
 }

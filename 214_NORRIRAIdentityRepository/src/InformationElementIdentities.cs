@@ -56,5 +56,13 @@ namespace NORRIRA.IdentityRepository
         // 311: the TD-SCDMA neighbour CPI element (its descriptor's NeighborCpi); the CDMA/EV-DO RSSI scan (guess).
         public const InformationElementIdentity TdscdmaNeighborCpi = InformationElementIdentity.NeighborCpi;
         public const InformationElementIdentity ScanningCdmaEvdoRssiScanRssi = InformationElementIdentity.CdmaEvdoRssiScan;
+        // 363 (NMEA position): the mode indicator, the context Deactivate event (305's DeactivateDescriptor, 114794), and the
+        // element its fix validator reads beside the mode indicator, the fix indicator (guess: matched by use).
+        public const InformationElementIdentity ModeIndicatorInformationElementType = InformationElementIdentity.ModeIndicator;
+        public const InformationElementIdentity ContextDeactivateInformationElementType = InformationElementIdentity.Deactivate;
+        public const InformationElementIdentity DateTimeHighResolutionInformationElementType = InformationElementIdentity.FixIndicator;
+
+        // 064 (the MIVOTO target handover composer).
+        public const InformationElementIdentity TvpMphState = InformationElementIdentity.TvpMphState;
     }
 }

@@ -2853,5 +2853,10 @@ namespace NORRIRA.IdentityRepository
         WcdmaFingerSlotByPosition = 115190,
         // The name 311's EutranReselectionTimeAfterCsfbCallComposer gives the RrcEstablished element (alias).
         EstablishedRrc = RrcEstablishedIdentity,
+        // The names the Qualcomm refinement (352) compares elements with (its reserved block 121000-121999; no element of
+        // these stands in the tree).
+        VoipPlayQosDiagnosticsSp = 121000,
+        CodecMode = 121001,
+        VoipPlayQosSettings = 121002,
     }
 }

@@ -105,5 +105,23 @@ namespace NORRIRA.IdentityRepository
         public const MessageIdentity EpsUeCapabilityInformation = MessageIdentity.EpsUeCapabilityInformation;
         public const MessageIdentity MessageData = MessageIdentity.MessageData;
         public const MessageIdentity CdmaScannedSpectrum = MessageIdentity.CdmaScannedSpectrum;
+
+        // 363 (NMEA position refinement): the NMEA sentences its composers receive under these names (035's message classes).
+        public const MessageIdentity GpsFixDataMessageType = MessageIdentity.NMEA_GGA;
+        public const MessageIdentity GpsDopAndActiveSatellitesMessageType = MessageIdentity.NMEA_GSA;
+        public const MessageIdentity RecommendedMinimumSpecificGpsDataTransitMessageType = MessageIdentity.NMEA_RMC;
+        public const MessageIdentity GeographicPositionLatitudeLongitudeMessageType = MessageIdentity.GeographicPositionLatitudeLongitude;
+        public const MessageIdentity TrackMadeGoodAndGroundSpeedMessageType = MessageIdentity.NMEA_TrackMadeGoodGroundspeed;
+
+        // The names under which 064 Refinement's (MIVOTO) composers test 020's TVP messages: each is the identity of the
+        // message class it names (the finger delay and NORRIRA path searcher reports by the numbers 020 registers them under).
+        public const MessageIdentity SonyEricssonTvpFingerDelay = (MessageIdentity)20909;
+        public const MessageIdentity SonyEricssonTvpGprsTbfRpt = MessageIdentity.TvpGprsTbfRpt;
+        public const MessageIdentity SonyEricssonTvpPathSearcherNORRIRA = (MessageIdentity)20923;
+        public const MessageIdentity SonyEricssonTvpPathSearcherTEMSA2 = MessageIdentity.TvpPathSearcherTEMSA2;
+        public const MessageIdentity SonyEricssonTvpRrcMeasurementReport = MessageIdentity.TvpRrcMeasurementReport;
+        public const MessageIdentity TvpCommandAck = MessageIdentity.TvpCommandAck;
+        public const MessageIdentity TvpInternalCommonControlReportRsp = MessageIdentity.TvpInternalCommonControlReportRsp;
+        public const MessageIdentity TvpMphChannelReport = MessageIdentity.TvpMphChannelReport;
     }
 }

@@ -48,5 +48,23 @@ namespace NORRIRA.IdentityRepository
         public const ProducerIdentity Internal = ProducerIdentity.Internal;
         public const ProducerIdentity Producer65521 = ProducerIdentity.Producer65521;
         public const ProducerIdentity NorriraCalculation = ProducerIdentity.NorriraCalculation;
+
+        // 363's NMEA position composers' name for the producer of the NMEA sentences they read (guess: matched by use).
+        public const ProducerIdentity Norrira = ProducerIdentity.NMEA;
+
+        // 277's AqmEventComposer's name (Producers.Decoder) for the producer of the quality measurement messages (119's decoder).
+        public const ProducerIdentity Decoder = ProducerIdentity.AudioQuality;
+
+        // The producer of the Quavilor refinement's (104) composers: the producer of 123's Quavilor frames (a guess).
+        public const ProducerIdentity Quavilor_RefinementProducer = ProducerIdentity.QuavilorDiagnostic;
+
+        // The producer of the LG refinement's (175) composers: the producer of 148's LG frames (a guess).
+        public const ProducerIdentity Lg = ProducerIdentity.LGAirInterface;
+
+        // The producers that 064 Refinement's (MIVOTO) composers name through this class: the EMP/MIVOTO composers'
+        // producer (4083, as ProducerIdentity.Emp; guesses).
+        public const ProducerIdentity SonyEricssonBase = ProducerIdentity.Emp;
+        public const ProducerIdentity SpeechCodecControlComposer = ProducerIdentity.Emp;
+        public const ProducerIdentity TargetHandoverComposer = ProducerIdentity.Emp;
     }
 }

@@ -311,6 +311,8 @@ namespace NORRIRA.IdentityRepository
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         UTRAN_FDD = WcdmaFdd,
         E_UTRAN_FDD = LteFdd,
+        // 277's name (its quality measurement bearer override).
+        E_UTRA_FDD = LteFdd,
         // Names that 029 Equipment.Qualcomm's log mask settings license by (aliases; guesses).
         EvDO1X = Evdo1X,
         HspaWcdma3G = Wcdma,
@@ -323,5 +325,28 @@ namespace NORRIRA.IdentityRepository
         WcdmaAirInterface = Wcdma,
         WcdmaCalling = Wcdma,
         Cdma1xVoice = Cdma,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Edvo = 1073741825,
+        Cdma2000_1xEvDo_Rev_0 = 1073741826,
+        REVA = 1073741827,
+        CDMA1X = Cdma1X,
+        Cdma1xEvdo = 1073741828,
+        CDMA_EV_DO = CdmaEvdo,
+        RadioTechnologyTdScdma = RadioTechnologyTdscdma,
+        RadioTechnologyCdma1x = 1073741829,
+        EvdoRevisionB = 1073741830,
+        IxEvdo20 = 1073741831,
+        RadioConfigurationAnalog = 1073741832,
+        Utra = 1073741833,
+        Cdma2000_1xEvDo_Rev_A = 1073741834,
+        CdmaAnalog = 1073741835,
+        IsDO = 1073741836,
+        TdScdmaWcdma = 1073741837,
+        Technology1xRtt = 1073741838,
+        // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
+        FddWcdma = WcdmaFdd,
+        TdscdmaWcdma = TdScdmaWcdma,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        IsCdma800 = Cdma,
     }
 }

@@ -329,5 +329,8 @@ namespace NORRIRA.IdentityRepository
         Lte = 268435377,
         LteFdd = 268435378,
         LteTdd = 268435379,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        AtConnect = 268435380,
+        Identification = 268435381,
     }
 }

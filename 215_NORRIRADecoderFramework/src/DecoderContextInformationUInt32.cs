@@ -254,5 +254,10 @@ namespace NORRIRA.Decoder.Framework
 		Frequency = 71,
 		WcdmaL1Uarfcn = 72,
 		WcdmaL1Cpich = 73,
+		// Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+		OriginalARFCN = 74,
+		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+		LogCode = 75,
+		NrtPriority = 76,
 	}
 }

@@ -149,5 +149,9 @@ namespace NORRIRA.Decoder.Framework
 		ProtocolRevision = ProtocolRevisionInUse,
 		// 082's sparse AGC formatter reads the band class under this name.
 		BandClassT = BandClass,
+		// Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+		TransportBlockSize = 26,
+		TvpHsScchDataSequence = 27,
+		HspaSequenceNrWhenFirstActiveSetHsScchDecoded = 28,
 	}
 }

@@ -117,5 +117,8 @@ namespace NORRIRA.InformationElement
         Undefined = 0,
         Locked = 1,
         Variable = 2,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        NotLocked = 3,
+        Invalid = 4,
     }
 }

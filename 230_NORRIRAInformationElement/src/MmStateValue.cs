@@ -25,5 +25,11 @@ namespace NORRIRA.InformationElement
         RrConnectionAborted = 17,
         SuccessfulCombinedLocationUpdate = 20,
         CombinedRegInitiatedByGmm = 21,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Service_Limited = 22,
+        Service_Normal = 23,
+        Imsi_Detached = 24,
+        Imsi_Attached = 25,
+        Service_No_Imsi = 26,
     }
 }

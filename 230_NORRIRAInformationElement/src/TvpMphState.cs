@@ -30,7 +30,20 @@ namespace NORRIRA.InformationElement
         WaitForPassive = 0x12,
         Passive = 0x13,
         Off = 0x14,
-        None = 0xFF
+        None = 0xFF,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Idle = 256,
+        PlmnSearchNopref = 257,
+        MPH_TI = 258,
+        MPH_IDLE = 259,
+        WCDMA_NO_SERVICE = 260,
+        Invalid = 261,
+        Busy = 262,
+        NA = 263,
+        DedicatedIntersystemHandover = 264,
+        SignalingConnected = 265,
+        IDLE = Idle,
+        PagingResponse = 266,
     }
 
     public static class ExtendsTvpMphStateValue

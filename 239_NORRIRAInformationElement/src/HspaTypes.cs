@@ -6,7 +6,11 @@ namespace NORRIRA.InformationElement
     {
         TypeQpsk,
         Type16Qam,
-        Type64Qam
+        Type64Qam,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Qpsk = TypeQpsk,
+        Qam16 = 3,
+        Qam64 = 4,
     }
 
     public enum HspaTransportBlockSizeType

@@ -31,5 +31,7 @@ namespace NORRIRA.InformationElement
         /// Failure - Aborted, New procedure started and aborted this one.
         /// </summary>
         Aborted = 4,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        RachSuccess = 5,
     }
 }

@@ -16,5 +16,10 @@ namespace NORRIRA.InformationElement
         /// Contention based
         /// </summary>
         ContentionBased = 1,
+        // Names 183 (HiSilicon refinement) gives these values.
+        Msg1 = ContentionFree,
+        Random = ContentionBased,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Contention = 2,
     }
 }

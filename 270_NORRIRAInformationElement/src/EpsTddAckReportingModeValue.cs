@@ -14,5 +14,8 @@ namespace NORRIRA.InformationElement
         /// The bundling mode
         /// </summary>
         Bundling = 1,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        TddBundling = 2,
+        TddMultiplexing = 3,
     }
 }

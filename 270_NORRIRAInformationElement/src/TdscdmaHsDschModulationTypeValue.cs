@@ -14,5 +14,8 @@ namespace NORRIRA.InformationElement
         /// 16QAM modulation
         /// </summary>
         SixteenQuadratureAmplitudeModulation,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        QPSK = QuadraturePhaseShiftKeying,
+        QAM16 = SixteenQuadratureAmplitudeModulation,
     }
 }

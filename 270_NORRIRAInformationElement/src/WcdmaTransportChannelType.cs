@@ -65,5 +65,22 @@ namespace NORRIRA.InformationElement
         /// Unknown.
         /// </summary>
         Unknown = 255,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        AmrBit = 256,
+        AmrBitUplink = 257,
+        AmrBlockUplink = 258,
+        Edch = EDch,
+        Hsdsch = HsDsch,
+        Dch = 259,
+        RachFach = 260,
+        Undefined = 261,
+        Hsdpa = 262,
+        Eul = 263,
+        AmrBlockRbs = 264,
+        AmrBlockUe = 265,
+        AmrErasureUplink = 266,
+        RbsMixed = 267,
+        UeMixed = 268,
+        AmrBitRbs = 269,
     }
 }

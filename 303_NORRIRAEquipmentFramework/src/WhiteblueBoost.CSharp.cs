@@ -62,7 +62,10 @@ namespace NORRIRA.Equipment.Framework
         // call OriginatingCall.
         Conversation = Active,
         Established = Active,
-        Originating = OriginatingCall
+        Originating = OriginatingCall,
+        // More of the Qualcomm driver's (029) names (guesses): no call is Idle; a rejected call a state of its own.
+        Null = Idle,
+        Rejected = 14
     }
     
     public enum DetectMode

@@ -52,7 +52,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateFtpDownloadIpServiceSetupTime(
             UtcTime utcTime, Duration duration, KpiMethodValue method,
-            int sessionIdentity, bool isTimeBasedMeasurement)
+            int sessionIdentity = 0, bool isTimeBasedMeasurement = false)
         {
             var value = new IpServiceSetupTimeValue(
                 duration, method, sessionIdentity, isTimeBasedMeasurement);
@@ -109,7 +109,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateFtpDownloadIpServiceSetupTimeMethodA(
             UtcTime utcTime, Duration duration, KpiMethodValue method,
-            int sessionIdentity, bool isTimeBasedMeasurement)
+            int sessionIdentity = 0, bool isTimeBasedMeasurement = false)
         {
             var value = new IpServiceSetupTimeValue(
                 duration, method, sessionIdentity, isTimeBasedMeasurement);
@@ -165,7 +165,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateFtpDownloadIpServiceSetupTimeMethodB(
             UtcTime utcTime, Duration duration, KpiMethodValue method,
-            int sessionIdentity, bool isTimeBasedMeasurement)
+            int sessionIdentity = 0, bool isTimeBasedMeasurement = false)
         {
             var value = new IpServiceSetupTimeValue(
                 duration, method, sessionIdentity, isTimeBasedMeasurement);

@@ -71,7 +71,7 @@ namespace NORRIRA.InformationElement
         /// <param name="isTimeBasedMeasurement">
         /// Is this a timed HTTP IP Service measurement.
         /// </param>
-        protected void CreateHttpIpServiceSetupTime(UtcTime utcTime, Duration value, KpiMethodValue method, int sessionIdentity, bool isTimeBasedMeasurement)
+        protected void CreateHttpIpServiceSetupTime(UtcTime utcTime, Duration value, KpiMethodValue method, int sessionIdentity = 0, bool isTimeBasedMeasurement = false)
         {
             this.LatestHttpIpServiceSetupTime = new HttpIPServiceSetupTime(utcTime, this.ProviderInstanceIdentity, new IpServiceSetupTimeValue(value, method, sessionIdentity, isTimeBasedMeasurement));
 
@@ -112,7 +112,7 @@ namespace NORRIRA.InformationElement
         /// <param name="isTimeBasedMeasurement">
         /// Is this a timed HTTP IP Service measurement.
         /// </param>
-        protected void CreateHttpIpServiceSetupTimeMethodA(UtcTime utcTime, Duration value, KpiMethodValue method, int sessionIdentity, bool isTimeBasedMeasurement)
+        protected void CreateHttpIpServiceSetupTimeMethodA(UtcTime utcTime, Duration value, KpiMethodValue method, int sessionIdentity = 0, bool isTimeBasedMeasurement = false)
         {
             this.LatestHttpIpServiceSetupTimeMethodA = new HttpIPServiceSetupTimeMethodA(utcTime, this.ProviderInstanceIdentity, new IpServiceSetupTimeValue(value, method, sessionIdentity, isTimeBasedMeasurement));
 
@@ -157,7 +157,7 @@ namespace NORRIRA.InformationElement
         /// <param name="isTimeBasedMeasurement">
         /// Is this a timed HTTP IP Service measurement.
         /// </param>
-        protected void CreateHttpIpServiceSetupTimeMethodB(UtcTime utcTime, Duration value, KpiMethodValue method, int sessionIdentity, bool isTimeBasedMeasurement)
+        protected void CreateHttpIpServiceSetupTimeMethodB(UtcTime utcTime, Duration value, KpiMethodValue method, int sessionIdentity = 0, bool isTimeBasedMeasurement = false)
         {
             this.LatestHttpIpServiceSetupTimeMethodB = new HttpIPServiceSetupTimeMethodB(utcTime, this.ProviderInstanceIdentity, new IpServiceSetupTimeValue(value, method, sessionIdentity, isTimeBasedMeasurement));
 

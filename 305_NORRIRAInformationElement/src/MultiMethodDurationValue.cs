@@ -35,7 +35,7 @@ namespace NORRIRA.InformationElement
         /// may be set to 0.</param>
         /// <param name="isTimeBasedMeasurement">Indicates whether measurements
         /// were time based or not.</param>
-        public MultiMethodDurationValue(Duration durationMethodA, Duration durationMethodB, int sessionIdentity, bool isTimeBasedMeasurement)
+        public MultiMethodDurationValue(Duration durationMethodA, Duration durationMethodB, int sessionIdentity = 0, bool isTimeBasedMeasurement = false)
         {
             this.durationMethodA = durationMethodA ?? Duration.InvalidValue;
             this.durationMethodB = durationMethodB ?? Duration.InvalidValue;

@@ -30,7 +30,7 @@ namespace NORRIRA.InformationElement
         /// <param name="sessionIdentity">Secondary identity of the session, may be set to 0.</param>
         /// <param name="isTimeBasedMeasurement">Indicates whether measurements
         /// were time based or not.</param>
-        public MultiMethodThroughputValue(Throughput throughputMethodA, Throughput throughputMethodB, int sessionIdentity, bool isTimeBasedMeasurement)
+        public MultiMethodThroughputValue(Throughput throughputMethodA, Throughput throughputMethodB, int sessionIdentity = 0, bool isTimeBasedMeasurement = false)
         {
             this.throughputMethodA = throughputMethodA ?? Throughput.InvalidValue;
             this.throughputMethodB = throughputMethodB ?? Throughput.InvalidValue;

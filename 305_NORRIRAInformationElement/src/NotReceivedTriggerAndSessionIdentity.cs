@@ -15,8 +15,8 @@ namespace NORRIRA.InformationElement
 		readonly int sessionIdentity;
 		readonly bool isTimeBasedMeasurement;
 
-		public NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger notReceivedTrigger,int sessionIdentity,
-		                                            bool isTimeBasedMeasurement){
+		public NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger notReceivedTrigger=NotReceivedTrigger.None,int sessionIdentity=0,
+		                                            bool isTimeBasedMeasurement=false){
 			this.notReceivedTrigger=notReceivedTrigger;
 			this.sessionIdentity=sessionIdentity;
 			this.isTimeBasedMeasurement=isTimeBasedMeasurement;

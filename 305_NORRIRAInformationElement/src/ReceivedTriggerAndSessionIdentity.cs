@@ -61,8 +61,8 @@ namespace NORRIRA.InformationElement
 		readonly int sessionIdentity;
 		readonly bool isTimeBasedMeasurement;
 
-		public ReceivedTriggerAndSessionIdentity(ReceivedTrigger receivedTrigger,int sessionIdentity,
-		                                         bool isTimeBasedMeasurement){
+		public ReceivedTriggerAndSessionIdentity(ReceivedTrigger receivedTrigger,int sessionIdentity=0,
+		                                         bool isTimeBasedMeasurement=false){
 			this.receivedTrigger=receivedTrigger;
 			this.sessionIdentity=sessionIdentity;
 			this.isTimeBasedMeasurement=isTimeBasedMeasurement;

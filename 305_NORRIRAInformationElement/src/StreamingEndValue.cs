@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
                 () => string.Compare(LimitationCause, other.LimitationCause, StringComparison.Ordinal));
         }
 
-        public StreamingEndValue(ServiceStatus serviceStatus, int sessionIdentity, FileSize fileSize, string limitation, string limitationCause)
+        public StreamingEndValue(ServiceStatus serviceStatus, int sessionIdentity, FileSize fileSize, string limitation = null, string limitationCause = null)
         {
             this.serviceStatus = serviceStatus;
             this.sessionIdentity = sessionIdentity;

@@ -40,6 +40,12 @@ namespace NORRIRA.Refinement.Shared
             private set;
         }
 
+        // Written for the Qualcomm refinement (352), whose composer reads and makes its values in this unit.
+        protected EvdoPerSpecification Specification
+        {
+            get { return EvdoPerSpecification.Instance; }
+        }
+
         /// <summary>
         /// A null or out-of-context element marks derived values out of context at its time. The
         /// element is stored either way, so LatestEvdoPerInst can hold one that is out of context.

@@ -304,6 +304,14 @@ namespace NORRIRA.Refinement.Shared
         {
             fallbackRrcStateValue = null;
         }
+
+        /// <summary>
+        /// Drops the fallback RRC state (written: 064's MIVOTO composer resets on activation).
+        /// </summary>
+        protected void Reset()
+        {
+            ResetFallbackRrcState();
+        }
         
         private void OnRrcProcedureFailure(IIdentifiable iid)
         {

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.Data.Legacy.Event
 {
     // Event Composer
-    [ComposerProducerIdentity(ProducerIdentity.IjcApplication)] 
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)] 
     [ComposerDependency(MessageIdentity.KpiStartReport)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadIPServiceSetupTime)]
     [ComposerDependency(MessageIdentity.SessionStartReport)]

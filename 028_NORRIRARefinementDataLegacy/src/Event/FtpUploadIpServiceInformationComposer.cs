@@ -9,16 +9,16 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Legacy.Event
 {
-    [ComposerDependency(419, IdentityTypes.MessageType)]
-    [ComposerDependency(114767, IdentityTypes.InformationElement)]
-    [ComposerDependency(421, IdentityTypes.MessageType)]
-    [ComposerDependency(426, IdentityTypes.MessageType)]
-    [ComposerDependency(429, IdentityTypes.MessageType)]
-    [ComposerDependency(430, IdentityTypes.MessageType)]
-    [ComposerDependency(431, IdentityTypes.MessageType)]
-    [ComposerDependency(432, IdentityTypes.MessageType)]
-    [ComposerProducerIdentity(IdentityTypes.ProducerId, 12288)]
-    public class FtpUploadIpServiceInformationComposer : InformationElement.FtpUploadIpServiceInformationComposer
+    [ComposerDependency((MessageIdentity)419)]
+    [ComposerDependency((InformationElementIdentity)114767)]
+    [ComposerDependency((MessageIdentity)421)]
+    [ComposerDependency((MessageIdentity)426)]
+    [ComposerDependency((MessageIdentity)429)]
+    [ComposerDependency((MessageIdentity)430)]
+    [ComposerDependency((MessageIdentity)431)]
+    [ComposerDependency((MessageIdentity)432)]
+    [ComposerProducerIdentity((ProducerIdentity)12288)]
+    public class FtpUploadIpServiceInformationComposer : NORRIRA.InformationElement.FtpUploadIpServiceInformationComposer
     {
         /// <summary>
         /// Flags are set in order: service start, then session start, then service access.
@@ -30,14 +30,14 @@ namespace NORRIRA.Refinement.Data.Legacy.Event
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<PdpContextActivationTime>(ie => ie.IsInformationElement(114767), OnPdpContextActivationTime),
-                ComposerTaskBuilder.Receive<KpiStartReport>(msg => msg.IsMessage(429), OnKpiStartReport),
-                ComposerTaskBuilder.Receive<KpiEndReport>(msg => msg.IsMessage(430), OnKpiEndReport),
-                ComposerTaskBuilder.Receive<ServiceAccessReport>(msg => msg.IsMessage(431), OnServiceAccessReport),
-                ComposerTaskBuilder.Receive<SessionStartReport>(msg => msg.IsMessage(419), OnSessionStartReport),
-                ComposerTaskBuilder.Receive<SessionErrorReport>(msg => msg.IsMessage(426), OnSessionErrorReport),
-                ComposerTaskBuilder.Receive<SessionEndReport>(msg => msg.IsMessage(421), OnSessionEndReport),
-                ComposerTaskBuilder.Receive<SessionEndReport2>(msg => msg.IsMessage(432), OnSessionEndReport2));
+                ComposerTaskBuilder.Receive<PdpContextActivationTime>(ie => ie.IsInformationElement((InformationElementIdentity)114767), OnPdpContextActivationTime),
+                ComposerTaskBuilder.Receive<KpiStartReport>(msg => msg.IsMessage((MessageIdentity)429), OnKpiStartReport),
+                ComposerTaskBuilder.Receive<KpiEndReport>(msg => msg.IsMessage((MessageIdentity)430), OnKpiEndReport),
+                ComposerTaskBuilder.Receive<ServiceAccessReport>(msg => msg.IsMessage((MessageIdentity)431), OnServiceAccessReport),
+                ComposerTaskBuilder.Receive<SessionStartReport>(msg => msg.IsMessage((MessageIdentity)419), OnSessionStartReport),
+                ComposerTaskBuilder.Receive<SessionErrorReport>(msg => msg.IsMessage((MessageIdentity)426), OnSessionErrorReport),
+                ComposerTaskBuilder.Receive<SessionEndReport>(msg => msg.IsMessage((MessageIdentity)421), OnSessionEndReport),
+                ComposerTaskBuilder.Receive<SessionEndReport2>(msg => msg.IsMessage((MessageIdentity)432), OnSessionEndReport2));
         }
 
         protected override IComposer OnCreateDefault()

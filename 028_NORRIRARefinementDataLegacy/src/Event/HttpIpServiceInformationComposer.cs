@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Legacy.Event
 {
-    [ComposerProducerIdentity(ProducerIdentity.AgentGsm)]
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
     [ComposerDependency(MessageIdentity.ServiceStartedReport)]
     [ComposerDependency(MessageIdentity.ServiceStartReport)]
     [ComposerDependency(MessageIdentity.ServiceAccessReport)]

@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Data.Legacy.Event {
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_KpiMessageStart)]
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_KpiMessageEnd)]
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_ServiceStatusReport)]
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_Production)]
-    public class StreamingServiceAccessTimeComposer : InformationElement.StreamingServiceAccessTimeComposer {
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
+    public class StreamingServiceAccessTimeComposer : NORRIRA.InformationElement.StreamingServiceAccessTimeComposer {
 
         /// <summary>
         /// Holds the time of the last status 1 in the current measurement, and is null until then.

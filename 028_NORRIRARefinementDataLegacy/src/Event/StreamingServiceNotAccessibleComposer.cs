@@ -15,8 +15,8 @@ namespace NORRIRA.Refinement.Data.Legacy.Event {
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_KpiMessageEnd)]
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_SessionErrorReport)]
     [ComposerDependency(MessageIdentity.NORRIRA_Streamingm_ServiceStatusReport)]
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_Production)]
-    public class StreamingServiceNotAccessibleComposer : InformationElement.StreamingServiceNotAccessibleComposer {
+    [ComposerProducerIdentity(ProducerIdentity.DataReport)]
+    public class StreamingServiceNotAccessibleComposer : NORRIRA.InformationElement.StreamingServiceNotAccessibleComposer {
 
         /// <summary>
         /// The event needs a qualifying KPI start, then status 1, then a session error before any

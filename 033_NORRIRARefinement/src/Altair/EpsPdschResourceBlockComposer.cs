@@ -19,7 +19,8 @@ namespace NORRIRA.Refinement.Altair
     /// Produces information element representing estimated numer of resources blocks used on physical downlink shared channel.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Altair)]
-    [ComposerDependency(MessageIdentity.AltairDlSchedulingPart2, InformationElementIdentity.EpsServingCellDownlinkBandwidth)]
+    [ComposerDependency(MessageIdentity.AltairDlSchedulingPart2)]
+    [ComposerDependency(InformationElementIdentity.EpsServingCellDownlinkBandwidth)]
     public class EpsPdschResourceBlockComposer : NORRIRA.Refinement.Shared.EpsPdschResourceBlocksComposer
     {
         private EpsServingCellDownlinkBandwidth latestEpsServingCellDownlinkBandwidth;

@@ -19,7 +19,8 @@ namespace NORRIRA.Refinement.Altair
     /// Produces information element representing estimated numer of resources blocks used on physical uplink shared channel.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Altair)]
-    [ComposerDependency(MessageIdentity.AltairUlSchedulingInfo, InformationElementIdentity.EpsServingCellDownlinkBandwidth)]
+    [ComposerDependency(MessageIdentity.AltairUlSchedulingInfo)]
+    [ComposerDependency(InformationElementIdentity.EpsServingCellDownlinkBandwidth)]
     public class EpsPuschResourceBlocksComposer : NORRIRA.Refinement.Shared.EpsPuschResourceBlocksComposer
     {
         private EpsServingCellDownlinkBandwidth latestEpsServingCellDownlinkBandwidth;

@@ -38,7 +38,7 @@ namespace NORRIRA.Refinement.Altair
 
 			// RSRP is reported only while a serving cell identity is known and in context.
 			// Otherwise the reading is discarded.
-			if (InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
+			if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
 			{
 				// Readings for any physical cell id other than the serving cell's primary one are
 				// ignored.

@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.Altair
 
 			// Without a known, in-context serving cell identity, the RSRQ cannot be attributed to
 			// a cell. It is dropped, not buffered.
-			if (InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
+			if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
 			{
 				// The message can carry another cell's measurement. Only the one matching the
 				// serving cell's primary physical cell id is reported.

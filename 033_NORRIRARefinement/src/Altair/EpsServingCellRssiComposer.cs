@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.Altair
 
 			// RSSI is only attributable when the serving cell identity is known and in context.
 			// Otherwise the reading is dropped.
-			if (InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
+			if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
 			{
 				// This message shares its source with the RSRQ composer. Only the serving cell's
 				// primary physical cell id yields an RSSI, in dBm.

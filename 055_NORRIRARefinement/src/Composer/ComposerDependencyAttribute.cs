@@ -38,6 +38,23 @@ namespace NORRIRA.Refinement.Composer
         }
 
         /// <summary>
+        /// The dependency on a message or element named with its class too (written: the Qualcomm refinement (352) names
+        /// its TD-SCDMA dependencies so; the class adds nothing to the identity).
+        /// </summary>
+        public ComposerDependencyAttribute(Type type, MessageIdentity messageIdentity)
+            : this(messageIdentity)
+        {
+        }
+
+        /// <summary>
+        /// The dependency on an element named with its class too (written, as the message form above).
+        /// </summary>
+        public ComposerDependencyAttribute(Type type, InformationElementIdentity informationElementIdentity)
+            : this(informationElementIdentity)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the ComposerDependencyAttribute.
         /// </summary>
         /// <param name="serviceIdentity">The service identity that this IComposer

@@ -477,5 +477,10 @@ namespace NORRIRA.Refinement.InformationElement
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         ScanningCount = 431,
         WcdmaUarfcn = WCDMA_UARFCN,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        HspaDschCarrierDimension = 432,
+        HspaDschStreamDimension = 433,
+        EpsRlcRadioBearerIdUplinkDimension = 434,
+        HspaDschHarqProcessDimension = 435,
     }
 }

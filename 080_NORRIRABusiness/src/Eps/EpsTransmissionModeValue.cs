@@ -25,5 +25,19 @@ namespace NORRIRA.Business.Eps
         Tm7 = 16,
         Tm8 = 17,
         Tm9 = 18,
+        // Names 183 (HiSilicon refinement) gives these values.
+        SinglePort0 = TransmissionMode1,
+        TxDiversity = TransmissionMode2,
+        OpenLoopSpatialMultiplexing = TransmissionMode3,
+        ClosedLoopSpatialMultiplexing = TransmissionMode4,
+        MultiUserMimoMultipleLayer = TransmissionMode5,
+        ClosedLoopSpatialMultiplexing1Layer = TransmissionMode6,
+        SingleLayerBeamforming7 = TransmissionMode7,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        TransmitDiversity = 19,
+        MultiUserMimo = 20,
+        ClosedLoopRankOnePrecoding = 21,
+        BeamForming = 22,
+        SingleAntennaPortZero = 23,
     }
 }

@@ -15,6 +15,15 @@ namespace NORRIRA.Business.Eps
         ClosedLoopRankOnePrecoding = 6,
         SingleAntennaPort5 = 7,
         SingleAntennaPort7 = 8,
-        DualLayerBeamformingPort78 = 9
+        DualLayerBeamformingPort78 = 9,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CddSmallDelayClosedLoopSpatialMultiplexin = 10,
+        CddLargeDelayClosedLoopSpatialMultiplexin = 11,
+        OnlyUeSpecificRsBasedBeamforming = 12,
+        SinglePort = 13,
+        SinglePortCrs = 14,
+        CddLargeDelayOpenLoopSpatialMultiplexing = 15,
+        ClosedLoopPrecoding = 16,
+        Unknown = 17,
     }
 }

@@ -18,5 +18,10 @@ namespace NORRIRA.Business.Positioning
         /// The fix indicator is representing a three-dimensional fix.
         /// </summary>
         ThreeDimensional = 2,
+
+        // The names 363's NMEA position composers use for the values above.
+        NoFix = None,
+        Fix2D = TwoDimensional,
+        Fix3D = ThreeDimensional,
     }
 }

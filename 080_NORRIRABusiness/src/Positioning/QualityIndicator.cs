@@ -60,6 +60,14 @@ namespace NORRIRA.Business.Positioning
         EstimatedMode = DeadReckoning,
         Simulated = SimulationMode,
         // 018's pinpoint quality composer's name for a position placed by hand (guess: matched by meaning).
-        Full = ManualInputMode
+        Full = ManualInputMode,
+        // The names 363's NMEA quality composer maps 035's GGA indicators to (matched by meaning; DifferentialSBAS, the
+        // WAAS/EGNOS-corrected fix, is 9 as the comment above says).
+        SPS = GpsFix,
+        DifferentialGPS = DifferentialGpsFix,
+        PPS = PpsFix,
+        FixedRTK = RealTimeKinematic,
+        RTKFloat = FloatRealTimeKinematic,
+        DifferentialSBAS = Interpolated
     }
 }

@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Utility.GsmCarrierToInterference
             Length = 0;
         }
 
-        public int Length { get { return m_length; } private set { m_length = value; } }
+        public int Length { get { return m_length; } set { m_length = value; } } // set public: 064's EMP C/I composer marks a timeslot's buffer full
 
         public bool IsBufferFull { get { return Length == MaxNumberOfBurstsStored; } }
 

@@ -16,6 +16,11 @@ namespace NORRIRA.Refinement.Utility.PdchUtilizationStatistics
         // Written: the names 311's PdchUtilizationComposer (and 064's) reads these block types under.
         OwnData = Own,
         OtherData = Other,
-        ControlPdch = Control
+        ControlPdch = Control,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        NonPdchBlock = 4,
+        OwnDataPdchBlock = 5,
+        OtherDataPdchBlock = 6,
+        UnknownPdchBlock = 7,
     }
 }

@@ -11,6 +11,9 @@ namespace NORRIRA.Refinement.Utility.PdchUtilizationStatistics
         Forbidden,
         Free,
         Data,
-        Control
+        Control,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        OwnData = 4,
+        FreeData = 5,
     }
 }

@@ -23,6 +23,11 @@ namespace NORRIRA.Refinement.Utility.PdchUtilizationStatistics
         Mcs6,
         Mcs7,
         Mcs8,
-        Mcs9
+        Mcs9,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CS1 = Cs1,
+        CS2 = Cs2,
+        CS3 = Cs3,
+        CS4 = Cs4,
     }
 }

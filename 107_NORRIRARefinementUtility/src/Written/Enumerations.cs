@@ -238,6 +238,9 @@ namespace NORRIRA.Refinement.Utility
     {
         LongDrx,
         ShortDrx,
+        // Names 183 (HiSilicon refinement) gives these values.
+        Long = LongDrx,
+        Short = ShortDrx,
     }
 
     public enum EvDoAccessFailureInformation
@@ -273,6 +276,9 @@ namespace NORRIRA.Refinement.Utility
         Inactive,
         Open,
         Closing,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Idle = 3,
+        Connected = 4,
     }
 
     public enum EvdoOverheadMessageStateValue
@@ -283,6 +289,13 @@ namespace NORRIRA.Refinement.Utility
         Sleep,
         WaitforLink,
         FrequencyChangeInProgress,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        NetworkLost = 6,
+        NotAcquired = 7,
+        Updated = 8,
+        Updating = 9,
+        UpdateFailure = 10,
+        Value5 = 11,
     }
 
     public enum EvdoRouteUpdateStateValue
@@ -292,6 +305,12 @@ namespace NORRIRA.Refinement.Utility
         Connected,
         ConnectionSetup,
         SynchronizeConnectionSetup,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        CdmaHandoffTrafficResourceControl = 5,
+        Active = 6,
+        ConnectionSetupRegistration = 7,
+        ReducedActiveSet = 8,
+        ChannelAssignmentTca = 9,
     }
 
     public enum FrameSizeValue
@@ -306,6 +325,11 @@ namespace NORRIRA.Refinement.Utility
     {
         None,
         EightHalf,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        blocks2and4 = 2,
+        Encapsulated = 3,
+        NonInterleaved = 4,
+        NotKnown = 5,
     }
 
     /// <summary>The neighbour list values that changed (GsmNeighborCellList); Arfcn is named by the GSM neighbour composer.</summary>
@@ -364,6 +388,8 @@ namespace NORRIRA.Refinement.Utility
         UtranInterFrequencyHandover,
         UtranInterFrequencyHandoverFailure,
         VccHandoverFromEutran,
+        // 277's name for a handover type it does not know (its lookup's fallback).
+        unknown = None,
     }
 
     public enum HspaDschStatus
@@ -372,12 +398,23 @@ namespace NORRIRA.Refinement.Utility
         Absent,
         CrcFail,
         CrcPass,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Ack = 4,
+        Nack = 5,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        NotCompleted = 6,
+        CrcNoError = 7,
+        CrcError = 8,
     }
 
     public enum HspaMimoConfiguration
     {
         MimoNone,
         MimoDualBlock,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        NotMimo = 2,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        None = 3,
     }
 
     public enum KpiMethodValue
@@ -386,6 +423,13 @@ namespace NORRIRA.Refinement.Utility
         MethodB,
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         Failure = 2,
+        // The data refinement composers' (028) names: the method A value they emit first and the method B value beside it
+        // (guesses from the order of their calls).
+        OnlyMethodA = MethodA,
+        OnlyMethodB = MethodB,
+        MethodBRetry = MethodB,
+        InterruptionTime = MethodA,
+        PostInterruptionTime = MethodB,
     }
 
     public enum LteProtocolVersion
@@ -400,6 +444,14 @@ namespace NORRIRA.Refinement.Utility
         ModulationQpsk,
         Modulation16Qam,
         Modulation64Qam,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = 3,
+        QPSK = 4,
+        QAM64 = 5,
+        QAM16 = 6,
+        Qpsk = QPSK,
+        Qam16 = QAM16,
+        Qam64 = QAM64,
     }
 
     public enum PttEndCause
@@ -407,6 +459,9 @@ namespace NORRIRA.Refinement.Utility
         Unknown,
         OriginatorTerminated,
         ServerTerminated,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        GrantPrivate = 3,
+        GrantGroup = 4,
     }
 
     public enum PttFailureReason
@@ -449,6 +504,10 @@ namespace NORRIRA.Refinement.Utility
         SipRegistrationError,
         ServerRejected,
         ClientRejected,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Sip = 3,
+        Server = 4,
+        Client = 5,
     }
 
     public enum PttStartCause
@@ -456,6 +515,11 @@ namespace NORRIRA.Refinement.Utility
         Unknown,
         Alert,
         AnswerCall,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        AlertPrivate = 3,
+        AlertGroup = 4,
+        Announcement = 5,
+        AnnouncementAlert = 6,
     }
 
     public enum ScannedChannelTypeValue
@@ -502,6 +566,8 @@ namespace NORRIRA.Refinement.Utility
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         NoData = 3,
         Fr_Sid = 4,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Sid = 5,
     }
 
     public enum TdscdmaRadioBearerModeValue
@@ -509,6 +575,16 @@ namespace NORRIRA.Refinement.Utility
         AmMode,
         UmMode,
         TmMode,
+        // Names 183 (HiSilicon refinement) gives these values.
+        AcknowledgedMode = AmMode,
+        UnacknowledgedMode = UmMode,
+        Transparent = TmMode,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Ack = 3,
+        TransparentMode = Transparent,
+        DataOnly = 4,
+        On = 5,
+        Off = 6,
     }
 
     /// <summary>The kind of a WCDMA neighbour; the members are those the refinement parts name.</summary>
@@ -539,11 +615,16 @@ namespace NORRIRA.Refinement.Utility
         APartyBPartyRelease,
         BPartyAPartyRelease,
         BPartyBPartyRelease,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        RegularStop = 5,
     }
 
     public enum VoipStartCause
     {
         CallOriginated,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        MoCall = 1,
+        MtCall = 2,
     }
 
     /// <summary>The client that ran a VoIP call; the members are those the refinement parts name.</summary>
@@ -568,6 +649,10 @@ namespace NORRIRA.Refinement.Utility
         Aich,
         Pccpch,
         S4,
+        // Names that 064 Refinement (EMP/MIVOTO) uses (aliases of the member they name, else new numbers; guesses).
+        Active = 8,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        ASSIGNED_FINGER = 9,
     }
 
     public enum WcdmaRadioLinkType

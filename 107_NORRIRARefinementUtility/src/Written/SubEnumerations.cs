@@ -77,6 +77,11 @@ namespace NORRIRA.Refinement.Utility.Event.Handoff
         BandChanged,
         ChannelChanged,
         ActiveSetChanged,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Pilot = 3,
+        ActiveSet = 4,
+        BandClass = 5,
+        Unknown = 6,
     }
 
     public enum SystemHandoffType
@@ -93,6 +98,10 @@ namespace NORRIRA.Refinement.Utility.Event.Handoff
         TrafficHandoffToCdma = 4,
         // The name 311's CdmaSystemHandoffEventComposer uses.
         IdleHandoffToEvDo = HandoffIdleToEvdo,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        IsTrafficHandoffToAnalog = 5,
+        IsIdleHandoffToAnalog = 6,
+        IsIdleHandoffToCdma = 7,
     }
 }
 
@@ -103,6 +112,9 @@ namespace NORRIRA.Refinement.Utility.Event.Misc
         None,
         TCAMessage,
         ACAckMessage,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Idle = 3,
+        Traffic = 4,
     }
 }
 

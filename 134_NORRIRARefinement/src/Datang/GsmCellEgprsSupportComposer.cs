@@ -1,4 +1,3 @@
-using NORRIRA.DataModel.LowLevelComposition;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.General;

@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.LowLevelComposition;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Datang;
 using NORRIRA.Domain.Refinement;

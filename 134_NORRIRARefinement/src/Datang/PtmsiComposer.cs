@@ -1,5 +1,4 @@
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.LowLevelComposition;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Datang;
 using NORRIRA.Domain.Refinement;

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Datang
     /// </summary>
     [ComposerDependency(MessageIdentity.DATANG_RLC_GPRS_THROUGHPUT)]
     [ComposerProducerIdentity(ProducerIdentity.DATANG_ANALYZER_DECODER)]
-    public class RlcBlockErrorRateComposer : InformationElement.RlcBlockErrorRateComposer
+    public class RlcBlockErrorRateComposer : NORRIRA.InformationElement.RlcBlockErrorRateComposer
     {
         public RlcBlockErrorRateComposer()
         {

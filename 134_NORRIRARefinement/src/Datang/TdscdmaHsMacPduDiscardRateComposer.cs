@@ -5,10 +5,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Domain.Service;
-using NORRIRA.Identity;
 using NORRIRA.IdentityRepository;
-using GlobalPositioningSystemData = NORRIRA.Refinement.Shared.GlobalPositioningSystemData;
 
 using NORRIRA.Decoder.Messages.Datang;
 
@@ -66,7 +63,7 @@ namespace NORRIRA.Refinement.Datang
 
                     float result = (float)nofPduDisc / (float)nofPduRecv;
 
-                    base.Create(msg.UtcTime, new PercentageValue(result, Unit.Unit));
+                    base.Create(msg.UtcTime, new PercentageValue(result, Unit.Unity));
                 }
                 else
                 {

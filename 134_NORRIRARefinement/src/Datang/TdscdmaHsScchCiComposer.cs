@@ -2,8 +2,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Domain.Service;
-using NORRIRA.Identity;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.Decoder.Messages.Datang;

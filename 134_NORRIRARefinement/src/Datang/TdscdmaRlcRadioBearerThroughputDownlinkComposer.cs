@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Datang;
-using NORRIRA.Decoder.Messages.Datang.IeRlcParameter;
+using static NORRIRA.Decoder.Messages.Datang.IeRlcParameter;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Shared;
 using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Datang;
-using NORRIRA.Decoder.Messages.Datang.IeRlcParameter;
+using static NORRIRA.Decoder.Messages.Datang.IeRlcParameter;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;

@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Datang
     using Decoder.Messages.Datang;
     using Decoder.Framework.MessageIdentification;
     using Shared;
-    using InformationElement;
-    using InformationElement.UeState;
+    using NORRIRA.InformationElement;
+    using NORRIRA.InformationElement.UeState;
 
     [ComposerDependency(InformationElementIdentity.InternalUarfcnCheck)]
     [ComposerDependency(MessageIdentity.DatangDedicatedChannelConfiguration)]

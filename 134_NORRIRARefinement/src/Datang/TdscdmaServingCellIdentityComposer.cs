@@ -7,10 +7,9 @@ namespace NORRIRA.Refinement.Datang
     using Business;
     using Composer;
     using DataModel;
-    using Utility.Refinement;
     using Decoder.Messages.Datang;
     using Shared;
-    using InformationElement;
+    using NORRIRA.InformationElement;
     using Decoder.Framework.MessageIdentification;
 
     [ComposerDependency(MessageIdentity.DatangServingAndNeighborParameters)]

@@ -3,7 +3,6 @@ using NORRIRA.Business;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Datang;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Decoder.MessageIdentification;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;

@@ -1,7 +1,7 @@
 using System;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Datang;
-using NORRIRA.Decoder.Messages.Datang.IeBler;
+using static NORRIRA.Decoder.Messages.Datang.IeBler;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;

@@ -1,4 +1,3 @@
-using NORRIRA.Business.Uea1;
 using NORRIRA.Decoder.Messages.Norvelio;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
@@ -27,7 +26,7 @@ namespace NORRIRA.Refinement.Norvelio
                     OnNorvelioUeIdsMessage));
         }
 
-        protected override IComposer OnCreateDefault()
+        protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
         {
             return new ImeiComposer();
         }

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Norvelio
 		
 		protected override IComposerTask OnActivate()
 		{
-			return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.NorvelioTdscdmaCurrentChannelParametersV1), OnNorvelioTdscdmaCurrentChannelParametersMessage), BaseComposerTask);
+			return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NorvelioTdscdmaCurrentChannelParameters>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.NorvelioTdscdmaCurrentChannelParametersV1), OnNorvelioTdscdmaCurrentChannelParametersMessage), BaseComposerTask);
 		}
 		
 		protected override IComposer OnCreateDefault()

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Norvelio
 		
 		protected override IComposerTask OnActivate()
 		{
-			return ComposerTaskBuilder.Choice(BaseComposerTask, ComposerTaskBuilder.Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.TdsCdmaDpchIscpV1), OnNorvelioDedicatedChannelConfigurationMessage));
+			return ComposerTaskBuilder.Choice(BaseComposerTask, ComposerTaskBuilder.Receive<NorvelioDedicatedChannelConfiguration>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.TdsCdmaDpchIscpV1), OnNorvelioDedicatedChannelConfigurationMessage));
 		}
 
 		protected override IComposer OnCreateDefault()

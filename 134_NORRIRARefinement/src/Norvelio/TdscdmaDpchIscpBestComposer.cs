@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Norvelio
 		{
 			return ComposerTaskBuilder.Choice(
 				BaseComposerTask,
-				ComposerTaskBuilder.Receive(
+				ComposerTaskBuilder.Receive<NorvelioDedicatedChannelConfiguration>(
 					(IIdentifiable msg) => msg.IsMessage(MessageIdentity.TdsCdmaDpchIscpV1),
 					OnNorvelioDedicatedChannelConfigurationMessage
 				)

@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Norvelio
 		{
 			return ComposerTaskBuilder.Choice(
 				BaseComposerTask,
-				ComposerTaskBuilder.Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.NorvelioRandAccessInfo), OnNorvelioRandAccessInfoMessage)
+				ComposerTaskBuilder.Receive<NorvelioRandAccessInfo>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.NorvelioRandAccessInfo), OnNorvelioRandAccessInfoMessage)
 			);
 		}
 

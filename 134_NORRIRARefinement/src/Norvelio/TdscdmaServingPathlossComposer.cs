@@ -35,8 +35,8 @@ namespace NORRIRA.Refinement.Norvelio
 		{
 			return ComposerTaskBuilder.Choice(
 				BaseComposerTask,
-				ComposerTaskBuilder.Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.NorvelioServingAndNeighborParameters), OnNorvelioServingAndNeighborParametersMessage),
-				ComposerTaskBuilder.Receive((IIdentifiable ie) => ie.IsInformationElement(InformationElementIdentity.InternalUarfcnCheck), OnInternalUarfcnCheck)
+				ComposerTaskBuilder.Receive<NorvelioServingAndNeighborParameters>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.NorvelioServingAndNeighborParameters), OnNorvelioServingAndNeighborParametersMessage),
+				ComposerTaskBuilder.Receive<InternalUarfcnCheck>((IIdentifiable ie) => ie.IsInformationElement(InformationElementIdentity.InternalUarfcnCheck), OnInternalUarfcnCheck)
 			);
 		}
 		

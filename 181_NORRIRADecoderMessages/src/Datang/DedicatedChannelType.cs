@@ -11,6 +11,9 @@ namespace NORRIRA.Decoder.Messages.Datang
         TCH,
         SDCCH,
         PDCH,
-        Invalid = 255
+        Invalid = 255,
+        // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
+        SDCCH45 = 256,
+        UplinkTBF = 257,
     }
 }

@@ -19,6 +19,9 @@ namespace NORRIRA.Decoder.Messages.Datang
         ConnectionIdleSuspended = 1,
         WaitForRACHAllocation = 2,
         Active = 3,
-        WaitForAccessFailureReport = 4
+        WaitForAccessFailureReport = 4,
+        // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
+        RrcIdle = Idle,
+        URaPch = UraPch,
     }
 }

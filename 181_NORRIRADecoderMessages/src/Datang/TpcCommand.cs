@@ -9,6 +9,11 @@ namespace NORRIRA.Decoder.Messages.Datang
     public enum TpcCommand
     {
         Down,
-        Up = 3
+        Up = 3,
+        // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
+        tpcDynamicDown = Down,
+        tpcDynamicUp = Up,
+        Decrease1 = Down,
+        Increase1 = Up,
     }
 }

@@ -22,6 +22,18 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
         Rx = Pjsip,
         Output = MeltaFen,
         // The on-device driver's (036) name for the on-device media source.
-        WirelessMediaSource = ODM
+        WirelessMediaSource = ODM,
+        // The sources the quality measurement refinement (277) maps (Unknown as Invalid; the others values of their own).
+        Unknown = Invalid,
+        PhoneA = 12,
+        PhoneB = 13,
+        SSLink1 = 14,
+        SSLink2 = 15,
+        SounderLink1 = 16,
+        SounderLink2 = 17,
+        SounderLink3 = 18,
+        Android = 19,
+        IPhone = 20,
+        HSL3 = 21
     }
 }

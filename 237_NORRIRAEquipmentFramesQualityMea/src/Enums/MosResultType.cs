@@ -33,6 +33,9 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
         Undefined = Invalid,
         Noise = 17,
         Inconclusive = 18,
-        Dropped = 19
+        Dropped = 19,
+        // The quality measurement refinement's (277) names for a valid (sequence/audio) score (guess).
+        SeqResult = Ok,
+        Audio = Ok
     }
 }

@@ -16,22 +16,3 @@ namespace NORRIRA.Refinement.Data
         }
     }
 }
-
-namespace NORRIRA.Refinement.Data.Legacy
-{
-    using Microsoft.Practices.Unity;
-    using NORRIRA.Refinement.Composer;
-
-    /// <summary>
-    /// The composer resolver the data module registers for the legacy data composers.
-    /// It belongs with 028's composers (namespace NORRIRA.Refinement.Data.Legacy), which do not build yet;
-    /// move it there when 028 builds.
-    /// </summary>
-    public class Resolver : ComposerResolver
-    {
-        public Resolver(IUnityContainer container)
-            : base(container)
-        {
-        }
-    }
-}

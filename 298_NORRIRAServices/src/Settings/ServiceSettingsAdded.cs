@@ -157,6 +157,38 @@ namespace NORRIRA.Services.Settings
             get { return this; }
         }
 
+        // The Qualcomm driver's (029) NDIS connect executers read these parameters as NetworkConnectParameters: the
+        // same values (an IP address text that does not parse is none; the PDP type is IPv4).
+        public static implicit operator NORRIRA.Services.NetworkConnectParameters(NetworkConnectSettings settings)
+        {
+            if (settings == null)
+            {
+                return null;
+            }
+
+            return new NORRIRA.Services.NetworkConnectParameters(
+                settings.Mode,
+                settings.UmtsApn,
+                new NORRIRA.Business.PhoneNumber(settings.RasPhoneNumber ?? string.Empty),
+                settings.NdisCid,
+                settings.UserName,
+                settings.Password,
+                ParseAddress(settings.LocalIPAddress),
+                ParseAddress(settings.PrimaryDns),
+                ParseAddress(settings.SecondaryDns),
+                settings.UseHeaderCompression,
+                settings.UseDataCompression,
+                NORRIRA.Services.ProtocolType.Ipv4,
+                settings.RasRemoteDefaultGateway,
+                settings.SucceedIfAlreadyConnected);
+        }
+
+        private static System.Net.IPAddress ParseAddress(string text)
+        {
+            System.Net.IPAddress address;
+            return System.Net.IPAddress.TryParse(text, out address) ? address : null;
+        }
+
         [UserScopedSetting]
         [DefaultSettingValue("False")]
         public bool UseDataCompression

@@ -17,6 +17,10 @@ namespace NORRIRA.Services.SettingsModel
     /// </summary>
     public partial class DialSettings : BaseServiceSettings<DialSettingsParameters>
     {
+        // The label of the parameter set the Qualcomm driver's (029) video dial by handset emulation makes its dial
+        // parameters in (guess: its name stood nowhere).
+        public const string ParameterSetVideoName = "Video";
+
         protected override void OnSettingsInitialize(
             SettingsParametersMetadataProvider<DialSettingsParameters> provider)
         {

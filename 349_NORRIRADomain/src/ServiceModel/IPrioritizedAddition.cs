@@ -62,5 +62,10 @@ namespace NORRIRA.Domain.ServiceModel
         MustHaveDesired = Highest,
         // The EMP/MIVOTO phone driver's (048) priority for an addition applied at once (guess: as Highest).
         Immediate = Highest,
+        // The Qualcomm driver's (029) priorities (guesses): an addition answering at once through the modem API (DTMF)
+        // as Highest; a handset-emulation volume addition and an on-device one as Lowest.
+        Asynchronous = Highest,
+        NoneToIdle = Lowest,
+        OnDeviceMinimum = Lowest,
     }
 }

@@ -44,5 +44,8 @@ namespace NORRIRA.Domain.ServiceModel
         Failed = 15,
         Active = 16,
         Started = 17,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Finish = 18,
+        Execute = 19,
     }
 }

@@ -58,6 +58,8 @@ namespace NORRIRA.Domain.ServiceModel
         ProcessResult,
         ReleaseProcessResource,
         NotSet = None,
+        // The name the data refinement composers (028) give a service that completed (guess).
+        Successful = Executed,
         Undefined = None,
         Unknown = None,
         // The result names service control reads.
@@ -71,6 +73,9 @@ namespace NORRIRA.Domain.ServiceModel
         // The status the equipment navigator (075) gives a session whose task failed (a guess: an error).
         Aborted = Error,
         // The name 150's pinpoint service reads a started service's success by.
-        Success = Executed
+        Success = Executed,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        FailWithErrorCause = 19,
+        Failure = 20,
     }
 }

@@ -5,7 +5,6 @@ using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;
 using NORRIRA.Business.Eps;
 using NORRIRA.Decoder.Messages.Altair;
-using NORRIRA.Decoder.Messages.Altair.LowLevelData;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;

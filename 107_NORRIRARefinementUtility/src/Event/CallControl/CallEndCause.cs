@@ -25,5 +25,7 @@ namespace NORRIRA.Refinement.Utility.Event.CallControl
         VoipRequestCancelledByNetwork = 13,
         MoCancel = 14,
         MtCancel = 15,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        Normal = 16,
     }
 }

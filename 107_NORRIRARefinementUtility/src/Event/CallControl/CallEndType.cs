@@ -42,5 +42,7 @@ namespace NORRIRA.Refinement.Utility.Event.CallControl
         RequestedByUserForCircuitSwitched = 10,
         RrcConnectionRelease = 11,
         Local = 12,
+        // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
+        MobileDisconnect = 13,
     }
 }

@@ -1,6 +1,5 @@
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Business.Uea1;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages.Norvelio;
 using NORRIRA.DataModel;
@@ -33,7 +32,7 @@ namespace NORRIRA.Refinement.Norvelio.Internal
                     );
         }
 
-        protected override IComposer OnCreateDefault()
+        protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
         {
             return new InternalIntersystemTdscdmaNeighborUarfcnCellParameterIdComposer();
         }

@@ -1,0 +1,155 @@
+namespace NORRIRA.Refinement.Datang
+{
+    using Microsoft.Practices.Unity;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.Composer;
+
+    /// <summary>
+    /// The composer resolver of the Datang (TD-SCDMA/GSM phone) composers of this part, registered in a container of their own. It stood nowhere; written from 055's
+    /// ComposerResolver as the other vendors' resolvers (018, 180), under the name a service provider module registers
+    /// (NORRIRA.Refinement.&lt;Vendor&gt;.Resolver as IComposerResolver). No module in the tree registers it: the
+    /// Datang service provider module (which would register 181's decoders, 344's texts, 347's detector and this)
+    /// stands nowhere.
+    /// </summary>
+    public class Resolver : ComposerResolver
+    {
+        public Resolver(IUnityContainer container)
+            : base(container.CreateChildContainer())
+        {
+            RegisterType<IComposer, CallControlStateComposer>("CallControlState");
+            RegisterType<IComposer, CellRntiComposer>("CellRnti");
+            RegisterType<IComposer, CodingSchemeComposer>("CodingScheme");
+            RegisterType<IComposer, EgprsBitErrorProbabilityMeanComposer>("EgprsBitErrorProbabilityMean");
+            RegisterType<IComposer, EgprsBitErrorProbabilityVarianceComposer>("EgprsBitErrorProbabilityVariance");
+            RegisterType<IComposer, EgprsLinkQualityControlUplinkComposer>("EgprsLinkQualityControlUplink");
+            RegisterType<IComposer, EgprsWindowSizeDownlinkComposer>("EgprsWindowSizeDownlink");
+            RegisterType<IComposer, EgprsWindowSizeUplinkComposer>("EgprsWindowSizeUplink");
+            RegisterType<IComposer, GsmArfcnBcchComposer>("GsmArfcnBcch");
+            RegisterType<IComposer, GsmCellEgprsSupportComposer>("GsmCellEgprsSupport");
+            RegisterType<IComposer, GsmCellGprsSupportComposer>("GsmCellGprsSupport");
+            RegisterType<IComposer, GsmEstablishmentCauseComposer>("GsmEstablishmentCause");
+            RegisterType<IComposer, GsmNeighborComposer>("GsmNeighbor");
+            RegisterType<IComposer, GsmServingBsicComposer>("GsmServingBsic");
+            RegisterType<IComposer, GsmServingChannelComposer>("GsmServingChannel");
+            RegisterType<IComposer, GsmTimeslotUsedComposer>("GsmTimeslotUsed");
+            RegisterType<IComposer, HrntiComposer>("Hrnti");
+            RegisterType<IComposer, Hs16QamRateComposer>("Hs16QamRate");
+            RegisterType<IComposer, HsAckRateComposer>("HsAckRate");
+            RegisterType<IComposer, HsCqiAverageComposer>("HsCqiAverage");
+            RegisterType<IComposer, HsCqiMaxComposer>("HsCqiMax");
+            RegisterType<IComposer, HsCqiMinComposer>("HsCqiMin");
+            RegisterType<IComposer, HsDschBlerComposer>("HsDschBler");
+            RegisterType<IComposer, HsDschRetransmissionRateComposer>("HsDschRetransmissionRate");
+            RegisterType<IComposer, HsMacPduReceiveRateComposer>("HsMacPduReceiveRate");
+            RegisterType<IComposer, HsNackRateComposer>("HsNackRate");
+            RegisterType<IComposer, HsPdschNumberOfCodesComposer>("HsPdschNumberOfCodes");
+            RegisterType<IComposer, HsQpskRateComposer>("HsQpskRate");
+            RegisterType<IComposer, HsTransportBlockCountCurrComposer>("HsTransportBlockCountCurr");
+            RegisterType<IComposer, HsTransportBlockSizeComposer>("HsTransportBlockSize");
+            RegisterType<IComposer, IntersystemGsmNeighborComposer>("IntersystemGsmNeighbor");
+            RegisterType<IComposer, MacModeDownlinkComposer>("MacModeDownlink");
+            RegisterType<IComposer, MacModeUplinkComposer>("MacModeUplink");
+            RegisterType<IComposer, MessageToThisMsAndTfiComposer>("MessageToThisMsAndTfi");
+            RegisterType<IComposer, PdpAccessPointNameComposer>("PdpAccessPointName");
+            RegisterType<IComposer, PdpAddressIpVersion4Composer>("PdpAddressIpVersion4");
+            RegisterType<IComposer, PdpAddressIpVersion6Composer>("PdpAddressIpVersion6");
+            RegisterType<IComposer, PdpAssociatedNsapiComposer>("PdpAssociatedNsapi");
+            RegisterType<IComposer, PdpLlcSapiComposer>("PdpLlcSapi");
+            RegisterType<IComposer, PdpQualityOfServiceComposer>("PdpQualityOfService");
+            RegisterType<IComposer, PtmsiComposer>("Ptmsi");
+            RegisterType<IComposer, RlcBlockErrorRateComposer>("RlcBlockErrorRate");
+            RegisterType<IComposer, RlcThroughputDownlinkComposer>("RlcThroughputDownlink");
+            RegisterType<IComposer, RlcThroughputUplinkComposer>("RlcThroughputUplink");
+            RegisterType<IComposer, ServingRoutingAreaCodeComposer>("ServingRoutingAreaCode");
+            RegisterType<IComposer, TLLIComposer>("TLLI");
+            RegisterType<IComposer, TdscdmaDpchCiAverageComposer>("TdscdmaDpchCiAverage");
+            RegisterType<IComposer, TdscdmaDpchCiBestComposer>("TdscdmaDpchCiBest");
+            RegisterType<IComposer, TdscdmaDpchCiWorstComposer>("TdscdmaDpchCiWorst");
+            RegisterType<IComposer, TdscdmaDpchRscpAverageComposer>("TdscdmaDpchRscpAverage");
+            RegisterType<IComposer, TdscdmaDpchRscpBestComposer>("TdscdmaDpchRscpBest");
+            RegisterType<IComposer, TdscdmaDpchRscpWorstComposer>("TdscdmaDpchRscpWorst");
+            RegisterType<IComposer, TdscdmaHsAssociatedDpchCiComposer>("TdscdmaHsAssociatedDpchCi");
+            RegisterType<IComposer, TdscdmaHsAssociatedDpchIscpComposer>("TdscdmaHsAssociatedDpchIscp");
+            RegisterType<IComposer, TdscdmaHsAssociatedDpchRscpComposer>("TdscdmaHsAssociatedDpchRscp");
+            RegisterType<IComposer, TdscdmaHsAssociatedDpchSirComposer>("TdscdmaHsAssociatedDpchSir");
+            RegisterType<IComposer, TdscdmaHsMacPduAverageSizeComposer>("TdscdmaHsMacPduAverageSize");
+            RegisterType<IComposer, TdscdmaHsMacPduDiscardRateComposer>("TdscdmaHsMacPduDiscardRate");
+            RegisterType<IComposer, TdscdmaHsPdschCiAverageComposer>("TdscdmaHsPdschCiAverage");
+            RegisterType<IComposer, TdscdmaHsPdschCiBestComposer>("TdscdmaHsPdschCiBest");
+            RegisterType<IComposer, TdscdmaHsPdschCiWorstComposer>("TdscdmaHsPdschCiWorst");
+            RegisterType<IComposer, TdscdmaHsPdschSirComposer>("TdscdmaHsPdschSir");
+            RegisterType<IComposer, TdscdmaHsPdschTimeslotCountComposer>("TdscdmaHsPdschTimeslotCount");
+            RegisterType<IComposer, TdscdmaHsScchCiComposer>("TdscdmaHsScchCi");
+            RegisterType<IComposer, TdscdmaHsScchIscpComposer>("TdscdmaHsScchIscp");
+            RegisterType<IComposer, TdscdmaHsScchRscpComposer>("TdscdmaHsScchRscp");
+            RegisterType<IComposer, TdscdmaHsScchSirComposer>("TdscdmaHsScchSir");
+            RegisterType<IComposer, TdscdmaHsSessionComposer>("TdscdmaHsSession");
+            RegisterType<IComposer, TdscdmaNeighborCarrierRssiComposer>("TdscdmaNeighborCarrierRssi");
+            RegisterType<IComposer, TdscdmaNeighborCpiComposer>("TdscdmaNeighborCpi");
+            RegisterType<IComposer, TdscdmaNeighborPathlossComposer>("TdscdmaNeighborPathloss");
+            RegisterType<IComposer, TdscdmaNeighborPccpchRscpComposer>("TdscdmaNeighborPccpchRscp");
+            RegisterType<IComposer, TdscdmaNeighborUarfcnComposer>("TdscdmaNeighborUarfcn");
+            RegisterType<IComposer, TdscdmaPhysicalChannelDirectionComposer>("TdscdmaPhysicalChannelDirection");
+            RegisterType<IComposer, TdscdmaPhysicalChannelIdentityComposer>("TdscdmaPhysicalChannelIdentity");
+            RegisterType<IComposer, TdscdmaPhysicalChannelRepetitionPeriodDownlinkComposer>("TdscdmaPhysicalChannelRepetitionPeriodDownlink");
+            RegisterType<IComposer, TdscdmaPhysicalChannelRepetitionPeriodUplinkComposer>("TdscdmaPhysicalChannelRepetitionPeriodUplink");
+            RegisterType<IComposer, TdscdmaPhysicalChannelTimeslotComposer>("TdscdmaPhysicalChannelTimeslot");
+            RegisterType<IComposer, TdscdmaRlcRadioBearerThroughputDownlinkComposer>("TdscdmaRlcRadioBearerThroughputDownlink");
+            RegisterType<IComposer, TdscdmaRlcRadioBearerThroughputUplinkComposer>("TdscdmaRlcRadioBearerThroughputUplink");
+            RegisterType<IComposer, TdscdmaRlcUplinkRetransmissionRatioComposer>("TdscdmaRlcUplinkRetransmissionRatio");
+            RegisterType<IComposer, TdscdmaServingCarrierInterferenceComposer>("TdscdmaServingCarrierInterference");
+            RegisterType<IComposer, TdscdmaServingCellIdentityComposer>("TdscdmaServingCellIdentity");
+            RegisterType<IComposer, TdscdmaServingCellParameterIdComposer>("TdscdmaServingCellParameterId");
+            RegisterType<IComposer, TdscdmaServingCurrentUarfcnComposer>("TdscdmaServingCurrentUarfcn");
+            RegisterType<IComposer, TdscdmaServingDtxComposer>("TdscdmaServingDtx");
+            RegisterType<IComposer, TdscdmaServingPccPchSirComposer>("TdscdmaServingPccPchSir");
+            RegisterType<IComposer, TdscdmaServingPccpchEcNoComposer>("TdscdmaServingPccpchEcNo");
+            RegisterType<IComposer, TdscdmaServingPccpchRscpComposer>("TdscdmaServingPccpchRscp");
+            RegisterType<IComposer, TdscdmaServingPrimaryUarfcnComposer>("TdscdmaServingPrimaryUarfcn");
+            RegisterType<IComposer, TdscdmaServingQHysteresComposer>("TdscdmaServingQHysteres");
+            RegisterType<IComposer, TdscdmaServingQrxLevelMinimumComposer>("TdscdmaServingQrxLevelMinimum");
+            RegisterType<IComposer, TdscdmaServingSIntersearchThresholdComposer>("TdscdmaServingSIntersearchThreshold");
+            RegisterType<IComposer, TdscdmaServingSIntrasearchThresholdComposer>("TdscdmaServingSIntrasearchThreshold");
+            RegisterType<IComposer, TdscdmaServingTReselectionsComposer>("TdscdmaServingTReselections");
+            RegisterType<IComposer, TdscdmaT3212Composer>("TdscdmaT3212");
+            RegisterType<IComposer, TdscdmaTimeslotCodeCountHsPdschComposer>("TdscdmaTimeslotCodeCountHsPdsch");
+            RegisterType<IComposer, TdscdmaTimeslotCountDownlinkComposer>("TdscdmaTimeslotCountDownlink");
+            RegisterType<IComposer, TdscdmaTimeslotCountUplinkComposer>("TdscdmaTimeslotCountUplink");
+            RegisterType<IComposer, TdscdmaTimeslotDirectionComposer>("TdscdmaTimeslotDirection");
+            RegisterType<IComposer, TdscdmaTimeslotDpchRscpComposer>("TdscdmaTimeslotDpchRscp");
+            RegisterType<IComposer, TdscdmaTimeslotDpchRscpSummaryComposer>("TdscdmaTimeslotDpchRscpSummary");
+            RegisterType<IComposer, TdscdmaTimeslotHsPdschCiComposer>("TdscdmaTimeslotHsPdschCi");
+            RegisterType<IComposer, TdscdmaTimeslotHsPdschIscpComposer>("TdscdmaTimeslotHsPdschIscp");
+            RegisterType<IComposer, TdscdmaTimeslotHsPdschRscpComposer>("TdscdmaTimeslotHsPdschRscp");
+            RegisterType<IComposer, TdscdmaTimeslotIscpComposer>("TdscdmaTimeslotIscp");
+            RegisterType<IComposer, TdscdmaTimeslotNumberComposer>("TdscdmaTimeslotNumber");
+            RegisterType<IComposer, TdscdmaTimingAdvanceComposer>("TdscdmaTimingAdvance");
+            RegisterType<IComposer, TdscdmaTransportChannelBlerDownlinkComposer>("TdscdmaTransportChannelBlerDownlink");
+            RegisterType<IComposer, TdscdmaTransportChannelBlerTotalDownlinkComposer>("TdscdmaTransportChannelBlerTotalDownlink");
+            RegisterType<IComposer, TdscdmaTransportChannelCountUplinkComposer>("TdscdmaTransportChannelCountUplink");
+            RegisterType<IComposer, TdscdmaTransportChannelIdentityDownlinkComposer>("TdscdmaTransportChannelIdentityDownlink");
+            RegisterType<IComposer, TdscdmaTxPowerControlDownlinkComposer>("TdscdmaTxPowerControlDownlink");
+            RegisterType<IComposer, TdscdmaUeTxPowerComposer>("TdscdmaUeTxPower");
+            RegisterType<IComposer, TdscdmaUpPchTxPowerComposer>("TdscdmaUpPchTxPower");
+            RegisterType<IComposer, TmsiComposer>("Tmsi");
+            RegisterType<IComposer, UeHsCategoryComposer>("UeHsCategory");
+            RegisterType<IComposer, UtranRntiComposer>("UtranRnti");
+            RegisterType<IComposer, GprsChannel.GrrStateComposer>("GrrState");
+            RegisterType<IComposer, Internal.InternalUmtsServingCellPlmnComposer>("InternalUmtsServingCellPlmn");
+            RegisterType<IComposer, IntersystemNeighbor.IntersystemTdscdmaNeighborCellParameterIdComposer>("IntersystemTdscdmaNeighborCellParameterId");
+            RegisterType<IComposer, IntersystemNeighbor.IntersystemTdscdmaNeighborRscpComposer>("IntersystemTdscdmaNeighborRscp");
+            RegisterType<IComposer, IntersystemNeighbor.IntersystemTdscdmaNeighborUarfcnComposer>("IntersystemTdscdmaNeighborUarfcn");
+            RegisterType<IComposer, LowLevelData.TdscdmaPhysicalChannelCodeNumberComposer>("TdscdmaPhysicalChannelCodeNumber");
+            RegisterType<IComposer, LowLevelData.TdscdmaPhysicalChannelSpreadingFactorComposer>("TdscdmaPhysicalChannelSpreadingFactor");
+            RegisterType<IComposer, LowLevelData.TdscdmaTimeslotCodeCountComposer>("TdscdmaTimeslotCodeCount");
+            RegisterType<IComposer, LowLevelData.TdscdmaTimeslotCodeSpreadingFactorComposer>("TdscdmaTimeslotCodeSpreadingFactor");
+            RegisterType<IComposer, RadioMeasurement.TdscdmaTimeslotDpchCiComposer>("TdscdmaTimeslotDpchCi");
+            RegisterType<IComposer, RadioMeasurement.TimingAdvanceComposer>("TimingAdvance");
+            RegisterType<IComposer, ServingChannel.FrequencyBandComposer>("FrequencyBand");
+            RegisterType<IComposer, ServingChannel.GsmTimeslotComposer>("GsmTimeslot");
+            RegisterType<IComposer, ServingChannel.ServingLocationAreaCodeComposer>("ServingLocationAreaCode");
+            RegisterType<IComposer, ServingChannel.SpeechCodecComposer>("SpeechCodec");
+            RegisterType<IComposer, UeState.ModeComposer>("Mode");
+        }
+    }
+}

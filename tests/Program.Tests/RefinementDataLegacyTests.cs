@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using Xunit;
+
+namespace Program.Tests
+{
+    // The legacy data refinement (028): a data application report decoded by 038 is composed by 028's composers, through
+    // the composer resolver that the data module (248) registers, into the network connect event and the local IP address.
+    // (The elements with units, as the application layer byte counts, need WPF's PresentationCore for their descriptors
+    // and are not composed under Mono.)
+    public class RefinementDataLegacyTests
+    {
+        [Fact]
+        public void DataModuleLegacyResolverComposesADecodedApplicationReport()
+        {
+            // The composers take their generation from the application's configuration (see RefinementSharedTests):
+            // every composer the resolver registers is named there.
+            IEnumerable<string> composers = typeof(NORRIRA.Refinement.Data.Legacy.Resolver).Assembly.GetTypes()
+                .Where(t => typeof(IComposer).IsAssignableFrom(t) && !t.IsAbstract)
+                .Select(t => "      <add name=\"" + t.FullName + "\" generation=\"1\" />");
+            string config = Path.Combine(Path.GetTempPath(), "RefinementDataLegacyTests-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, @"<?xml version=""1.0"" encoding=""utf-8""?>
+<configuration>
+  <configSections>
+    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
+  </configSections>
+  <composerGenerationConfiguration>
+    <composers>
+" + string.Join(Environment.NewLine, composers) + @"
+    </composers>
+  </composerGenerationConfiguration>
+</configuration>");
+            AppDomain domain = AppDomain.CreateDomain("RefinementDataLegacyTests", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = config,
+            });
+            try
+            {
+                domain.DoCallBack(ComposeInThisDomain);
+                string composed = (string)domain.GetData("Composed");
+                Assert.Contains("EventNetworkConnect=Mode: Ndis, IP Address: 10.0.0.7", composed);
+                Assert.Contains("LocalIPAddress=10.0.0.7", composed);
+            }
+            finally
+            {
+                File.Delete(config);
+            }
+        }
+
+        private static void ComposeInThisDomain()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            // The data module registers the data decoders and both data composer resolvers ("Data" and "Legacy").
+            new NORRIRA.ServiceProvider.Data.Module().InitModule(container);
+
+            // A data report (038's DataMessage): message type 0xA2 (Application Report), then its element 16 (the IPv4
+            // address 10.0.0.7). With no RAS or NDIS start before it, the connection is taken as NDIS.
+            byte[] bytes = { 0xA2, 16, 10, 0, 0, 7 };
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.DataReport, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+            Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.DataReport)
+                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+
+            var composed = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.DataReport);
+            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
+            refinement.Compose(new ComposerGroupContainer(message));
+            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
+        }
+    }
+}
