@@ -14,5 +14,15 @@ namespace NORRIRA.Decoder.Messages.Nokia
         CellFach                   = 0x04,
         CellPch                    = 0x05,
         UraPch                     = 0x06,
+        // Names that 249 RefinementNokia uses (aliases of the member they name, else new numbers; guesses).
+        Invalid = 7,
+        Paging = 8,
+        Idle = 9,
+        Dch = CellDch,
+        Fach = CellFach,
+        None = 10,
+        Idle1 = 11,
+        Idle2 = 12,
+        Unknown = 13,
     }
 }

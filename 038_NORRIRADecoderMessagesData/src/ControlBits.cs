@@ -32,6 +32,9 @@ public enum ControlBits : int
    PROT = 0x100,
    POST = 0x200,
    EXEC = 0x400,
-   BOTH = 0x800
+   BOTH = 0x800,
+   // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+   FlagSyn = SYN,
+   FlagAck = ACK,
 }
 }

@@ -176,7 +176,55 @@ namespace NORRIRA.Decoder.Messages.Data
 		SmsSendReceive = 0x77,
 		StreamingUser = 0x78,
 		WapWap2 = 0x79,
-		Youku = 0x7A
+		Youku = 0x7A,
+		// Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+		Wap = WapCO,
+		WapSolsarenHttp = WapHttp,
+		DataDownload = 149,
+		DataUpload = 150,
+		Voip = 148,
+		VideoUpload = 147,
+		VideoDownload = 146,
+		WapSolsarenHttps = 133,
+		WapConnectlessSolsarenHttps = 134,
+		ConnectionOrientatedSolsarenHttps = 135,
+		WcdmaPacketSwitchedService = 136,
+		HSDSCSFTP = FtpDownloadData,
+		LTEDataService = 137,
+		HTTP = Http,
+		Youtube = 140,
+		SPDY = 138,
+		ConnectionlessWap = WapCL,
+		HTTP2 = 139,
+		HttpsRequest = Https,
+		HttpAnyRequest = 142,
+		HttpGetRequest = HttpGet,
+		HttpHttpsRedirect = 143,
+		HttpPostRequest = HttpPost,
+		Download = FtpDownloadControl,
+		Upload = FtpUploadControl,
+		FtpControl = Ftp,
+		HttpGetObjectDownload = 141,
+		HTTPFileUpload = 145,
+		HttpPostUp = HttpPost,
+		FtpFileUpload = 144,
+		MMS_TCPIP = MmsSendCO,
+		VoLteMmtelCommunication = 131,
+		FtpServer = FtpUploadControl,
+		FtpClient = FtpDownloadControl,
+		FtpClientServer = 132,
+		NONE = None,
+		WapConnectlessSolsarenHttp = WapCL,
+		PingICMP = Ping,
+		FTP = Ftp,
+		FTP_ABORT = 128,
+		WAP_CONNECTIONLESS = WapCL,
+		MMS = Mms,
+		ICMP = Ping,
+		TCP = TcpControl,
+		WAPS = 129,
+		WAP = WapCO,
+		PPP = 130,
 	}
 
     #endregion
@@ -196,7 +244,9 @@ namespace NORRIRA.Decoder.Messages.Data
 		// Other names of the two directions that the data-service equipment (345) gives them.
 		Incoming = Downlink,
 		Received = Downlink,
-		Outgoing = Uplink
+		Outgoing = Uplink,
+		// Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+		MobileToServer = Uplink,
 	}
 
     #endregion
@@ -298,7 +348,9 @@ namespace NORRIRA.Decoder.Messages.Data
 		HANDLE_WTLS_RESUME_RESULT,
 		HANDLE_WTLS_RESUMING,
 		HANDLE_WTLS_SUSPEND_RESULT,
-		HANDLE_LINUX_RESUME_ERROR_RESULT
+		HANDLE_LINUX_RESUME_ERROR_RESULT,
+		// Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+		SolsarenStatusOk = OkSuccess,
 	}
 
 	[Serializable]

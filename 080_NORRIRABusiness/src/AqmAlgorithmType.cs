@@ -24,5 +24,7 @@ namespace NORRIRA.Business
         POLQA = PolqaNb,
         OPORDI = 5,
         OPOPDI = 6,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        OPinionModelPolqa = 7,
     }
 }

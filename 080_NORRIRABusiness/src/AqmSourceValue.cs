@@ -36,5 +36,9 @@ namespace NORRIRA.Business
         Android = 23,
         IPhone = 24,
         HSL3 = 25,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Unspecified = Unknown,
+        FusionClient = 26,
+        PassiveTest = 27,
     }
 }

@@ -146,6 +146,8 @@ namespace NORRIRA.Business
         // The on-device driver's (036) names for the values above (guesses from the names).
         AAC = Aac,
         HE = MPEG4HEAAC,
-        MPEG = MPEGL3
+        MPEG = MPEGL3,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        None = Unknown,
     }
 }

@@ -25,5 +25,7 @@ namespace NORRIRA.Business
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         VoIP = Voip,
         IpEnabled = 6,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        PS = PacketSwitched,
     }
 }

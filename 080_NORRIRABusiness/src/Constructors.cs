@@ -21,6 +21,12 @@ namespace NORRIRA.Business
             : this(ecNo, NORRIRA.DataModel.Unit.EcNo)
         {
         }
+
+        /// <summary>The value in its own unit (written: the Rendalor refinement (135) reads it so; it stood nowhere).</summary>
+        public double? ToDouble()
+        {
+            return this.ToDouble(NORRIRA.DataModel.Unit.EcNo);
+        }
     }
 
     public sealed partial class ReceivedSignalStrength

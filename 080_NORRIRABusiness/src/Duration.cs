@@ -185,6 +185,14 @@ namespace NORRIRA.Business
 		}
 
 		/// <summary>
+		/// Converts a time span to a duration (243's data composers pass the time between two reports as a duration).
+		/// </summary>
+		public static implicit operator Duration(TimeSpan timeSpan)
+		{
+			return new Duration(timeSpan);
+		}
+
+		/// <summary>
 		/// Implements the operator +.
 		/// </summary>
 		/// <param name="left">The left.</param>

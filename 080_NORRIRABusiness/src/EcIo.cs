@@ -60,6 +60,14 @@ namespace NORRIRA.Business
     }
 
     /// <summary>
+    /// An Ec/Io in dB, its only unit (written: the Rendalor refinement (135) makes it so; it stood nowhere).
+    /// </summary>
+    public EcIo(double ecIo)
+      : this(ecIo, Unit.Db)
+    {
+    }
+
+    /// <summary>
     /// Initializes a new instance of the <see cref="EcIo"/> class.
     /// </summary>
     /// <param name="ecIo">The EcIo value.</param>

@@ -77,5 +77,12 @@ namespace NORRIRA.Business
         TenMhz = TenMHz,
         FifteenMhz = FifteenMHz,
         TwentyMhz = TwentyMHz,
+        // Names the Melvovo refinement (324) gives these values.
+        Bw1Dot4Mhz = Bandwidth1p4MHz,
+        Bw3Mhz = Bandwidth3MHz,
+        Bw5Mhz = Bandwidth5MHz,
+        Bw10Mhz = Bandwidth10MHz,
+        Bw15Mhz = Bandwidth15MHz,
+        Bw20Mhz = Bandwidth20MHz,
     }
 }

@@ -22,5 +22,7 @@ namespace NORRIRA.Business
         Cch = 2,
         EpsRrcIdle = Idle,
         EpsRrcConnected = Connected,
+        // The name the Melvovo refinement (324) gives the connected state (alias; guess).
+        ConnectedInactive = Connected,
     }
 }

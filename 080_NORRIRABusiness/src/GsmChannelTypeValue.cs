@@ -72,5 +72,18 @@ namespace NORRIRA.Business
         TrafficChannel = 282,
         FullRateTrafficChannel = 283,
         HalfRateTrafficChannel = 284,
+        // Names that 249 RefinementNokia uses (aliases of the member they name, else new numbers; guesses).
+        TCH = 285,
+        PCH = 286,
+        OFF = 287,
+        OtherVerboseDebugInfo = 288,
+        Sdcch = 289,
+        Other = 290,
+        NA = 291,
+        OtherDebugInfo = 292,
+        Broadcast = 293,
+        Tch = TCH,
+        Pch = PCH,
+        Agch = 294,
     }
 }

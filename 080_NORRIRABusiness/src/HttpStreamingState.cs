@@ -33,6 +33,24 @@ namespace NORRIRA.Business
         RebufferingSucceed = 20,
         Starting = 21,
         Stopped = 22,
-        StreamingOk = 23
+        StreamingOk = 23,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        StreamingVideoReq = VideoRequest,
+        VideoEnd = VideoTransferEnd,
+        ReproductionStarted = VideoPlayStart,
+        StreamingReq = PlayerRequest,
+        Tr069ConnectionOk = 24,
+        MediaTransferStarted = VideoTransferStart,
+        Undefined = None,
+        VideoPlay = VideoPlayStart,
+        PlaybackPausedIdle = 25,
+        IPAccess = 26,
+        Transferring = 27,
+        TransferringDone = 28,
+        TransferringOngoing = 29,
+        ContentEncoding = 30,
+        StreamingVideo = 31,
+        StreamingVideoPlayStartFailed = 32,
+        HttpSocketEventConnect = 33,
     }
 }

@@ -21,5 +21,7 @@ namespace NORRIRA.Business
         Unknown = Any,
         CircuitSwitched = CS,
         PacketSwitched = IP,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Voip = IP,
     }
 }

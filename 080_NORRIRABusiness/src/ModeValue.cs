@@ -177,5 +177,18 @@ namespace NORRIRA.Business
         // Names that the Datang/Norvelio refinement (134) uses (aliases of the member they name, else new numbers; guesses).
         InIdle = IdleMode,
         Hspa = 130,
+        // Names that 249 RefinementNokia uses (aliases of the member they name, else new numbers; guesses).
+        NonTransmitMode = 131,
+        PacketTransferMode = GsmPacketTransfer,
+        Servicing = 132,
+        GsmPacketIdle = PacketIdle,
+        Amr = GsmAmr,
+        Fr = 133,
+        AmrFr = 134,
+        NA = 135,
+        Sync = 136,
+        Camped = GsmCamped,
+        PacketPaging = 137,
+        PacketIdleMode = PacketIdle,
     }
 }

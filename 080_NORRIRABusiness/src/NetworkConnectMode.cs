@@ -31,6 +31,8 @@ namespace NORRIRA.Business
         // The legacy data refinement's (028) names: a connection started by NDIS (value 1, as its comment says) and by
         // RAS (dial-up over GSM); guesses.
         IPv4 = Ndis,
-        GSM = Ras
+        GSM = Ras,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Manual = 8,
     }
 }

@@ -56,5 +56,8 @@ namespace NORRIRA.Business
         Amr212 = 26,
         Amr244 = 27,
         AmrWb1265 = 28,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Amr = AmrNb,
+        Wb = AmrWb,
     }
 }

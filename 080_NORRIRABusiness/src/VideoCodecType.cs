@@ -72,6 +72,8 @@ namespace NORRIRA.Business
         // The on-device driver's (036) names for the values above (guesses from the names); VP9 takes a value of its own.
         VP8 = Vp8,
         Sorenson_H263 = H263,
-        VP9 = 18
+        VP9 = 18,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        None = Unknown,
     }
 }

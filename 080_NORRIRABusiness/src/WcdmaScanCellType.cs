@@ -15,5 +15,7 @@ namespace NORRIRA.Business
         Defined = 4,
         Undefined = 5,
         Serving = 6,
+        // The Rendalor refinement's (135) type of a cell its pilot scan measured (a value of its own).
+        Pilot = 7,
     }
 }

@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Equipment.ProducerMapping;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.InformationElement.ServingChannel;
@@ -71,11 +70,11 @@ namespace NORRIRA.Refinement.Quavilor
         {
             CodingScheme codingScheme = null;
 
-            if ((msg.RxMcs != RxMcs.NoServingCell) && (msg.RxMcs != RxMcs.NotAssigned))
+            if ((msg.RxMcs != RxMcs.Invalid) && (msg.RxMcs != RxMcs.NotApplicable))
             {
                 codingScheme = new CodingScheme((byte)msg.RxMcs, true);
             }
-            else if ((msg.RxCs != RxCs.NoServingCell) && (msg.RxCs != RxCs.NotAssigned))
+            else if ((msg.RxCs != RxCs.Invalid) && (msg.RxCs != RxCs.NotApplicable))
             {
                 codingScheme = new CodingScheme((byte)msg.RxCs, false);
             }
@@ -109,11 +108,11 @@ namespace NORRIRA.Refinement.Quavilor
         {
             CodingScheme codingScheme = null;
 
-            if ((msg.TxMcs != TxMcs.NoServingCell) && (msg.TxMcs != TxMcs.NotAssigned))
+            if ((msg.TxMcs != TxMcs.Invalid) && (msg.TxMcs != TxMcs.NotApplicable))
             {
                 codingScheme = new CodingScheme((byte)msg.TxMcs, true);
             }
-            else if ((msg.TxCs != TxCs.NoServingCell) && (msg.TxCs != TxCs.NotAssigned))
+            else if ((msg.TxCs != TxCs.Invalid) && (msg.TxCs != TxCs.NotApplicable))
             {
                 codingScheme = new CodingScheme((byte)msg.TxCs, false);
             }

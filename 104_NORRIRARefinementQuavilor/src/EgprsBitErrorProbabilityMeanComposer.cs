@@ -8,8 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Information.Rule;
-using NORRIRA.Refinement.Information.Condition.Logical;
 
 namespace NORRIRA.Refinement.Quavilor
 {
@@ -103,7 +101,7 @@ namespace NORRIRA.Refinement.Quavilor
             {
                 // Psk and Gmsk carry separate means. Any other modulation value yields neither a
                 // value nor an out-of-context event.
-                if (m_latestModulationDownlink.Value == ModulationValue.Psk)
+                if (m_latestModulationDownlink.Value == ModulationValue.EightPhaseShiftKeying)
                 {
                     UpdateBepMean(msg.UtcTime, msg.PskMeanBep);      
                 }

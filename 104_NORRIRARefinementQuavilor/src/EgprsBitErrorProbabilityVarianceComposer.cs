@@ -8,8 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Information.Rule;
-using NORRIRA.Refinement.Information.Condition.Logical;
 
 namespace NORRIRA.Refinement.Quavilor
 {
@@ -101,7 +99,7 @@ namespace NORRIRA.Refinement.Quavilor
             {
                 // Psk and Gmsk use their own variance fields. A modulation that is neither
                 // produces no value and no out-of-context event.
-                if (m_latestModulationDownlink.Value == ModulationValue.Psk)
+                if (m_latestModulationDownlink.Value == ModulationValue.EightPhaseShiftKeying)
                 {
                     UpdateBepVariance(msg.UtcTime, msg.PskCvBep);
                 }

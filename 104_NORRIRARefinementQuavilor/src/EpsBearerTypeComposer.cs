@@ -2,7 +2,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Refinement.Domain;
 
 
 namespace NORRIRA.Refinement.Quavilor

@@ -36,7 +36,7 @@ namespace NORRIRA.Refinement.Quavilor
         {
             if (InformationElement.IsNotNullAndInContext(ie))
             {
-                this.CreateIfChanged(ie.UtcTime, EpsDuplexMode.Fdd);
+                this.CreateIfChanged(ie.UtcTime, Business.EpsDuplexMode.Fdd);
             }
             else
             {

@@ -22,12 +22,12 @@ namespace NORRIRA.Refinement.Quavilor
         private static readonly Dictionary<EmmState, EpsMmStateValue> LookupTable =
         new Dictionary<EmmState, EpsMmStateValue>
         {
-            { EmmState.NullState, EpsMmStateValue.Null },
-            { EmmState.Registered, EpsMmStateValue.CloselyRegistered },
-            { EmmState.Deregistered, EpsMmStateValue.CloselyDeregistered },
-            { EmmState.RegistrationInitiated, EpsMmStateValue.RegistrationInitiated },
-            { EmmState.TrackingAreaUpdateInitiated, EpsMmStateValue.TrackingAreaUpdateInitiated },
-            { EmmState.DeregistrationInitiated, EpsMmStateValue.DeregistrationInitiated }
+            { EmmState.Null, EpsMmStateValue.Null },
+            { EmmState.Registered, EpsMmStateValue.Registered },
+            { EmmState.Deregistered, EpsMmStateValue.Deregistered },
+            { EmmState.RegisteredInitiated, EpsMmStateValue.RegisteredInitiated },
+            { EmmState.TauInitiated, EpsMmStateValue.TrackingAreaUpdateInitiated },
+            { EmmState.DeregisteredInitiated, EpsMmStateValue.DeregisteredInitiated }
         };
 
         /// <inheritdoc />
@@ -51,7 +51,7 @@ namespace NORRIRA.Refinement.Quavilor
             // A message that fails to decode is ignored and changes nothing.
             if (msg.TryDecodeMessage())
             {
-                // EmmState.Null is distinct from EmmState.NullState. Null takes the element out of
+                // EmmState.Null is distinct from EmmState.Null. Null takes the element out of
                 // context, while NullState is mapped through the table to EpsMmStateValue.Null.
                 if (msg.EmmState == EmmState.Null)
                 {

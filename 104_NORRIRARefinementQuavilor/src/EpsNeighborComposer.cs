@@ -5,13 +5,12 @@ using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Quavilor.MessageIdentification;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility.EpsNeighbor;
 
 namespace NORRIRA.Refinement.Quavilor
 {
-    [ComposerProducerIdentity(ProducerIdentities.Quavilor_RefinementProducer)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Quavilor_RefinementProducer)]
     [ComposerDependency(MessageIdentities.QUAVILOR_COMMON_CellInformation)]
     [ComposerDependency(MessageIdentities.QUAVILOR_LPHY_NCell_Info_Rsp)]
     public class EpsNeighborComposer : Shared.EpsNeighborComposer
@@ -154,7 +153,7 @@ namespace NORRIRA.Refinement.Quavilor
                 {
                     // Non-LTE entries are dropped. Here RSSI, RSRP and RSRQ are used without the
                     // scaling the cell-information message needs.
-                    if (neighbor.RatType == LteRatType.Lte)
+                    if (neighbor.RatType == LteRatType.Eutra)
                     {
                         EpsNeighbor epsNeighbor = new EpsNeighbor(
                             (int)neighbor.CellId,

@@ -1,6 +1,5 @@
 using NORRIRA.Refinement;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.Domain.Refinement;

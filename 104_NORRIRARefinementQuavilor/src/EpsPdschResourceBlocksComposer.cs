@@ -67,27 +67,27 @@ namespace NORRIRA.Refinement.Quavilor
                     // and 20 MHz gives 100. Any other value leaves the cap at 0.
                     switch (bandwidth)
                     {
-                        case EpsBandwidth.Bw1_4Mhz:
+                        case EpsBandwidth.Bandwidth1p4MHz:
                             maxNumberOfAllocatedPrbs = 6;
                             break;
 
-                        case EpsBandwidth.Bw3Mhz:
+                        case EpsBandwidth.Bandwidth3MHz:
                             maxNumberOfAllocatedPrbs = 15;
                             break;
 
-                        case EpsBandwidth.Bw5Mhz:
+                        case EpsBandwidth.Bandwidth5MHz:
                             maxNumberOfAllocatedPrbs = 0x19;
                             break;
 
-                        case EpsBandwidth.Bw10Mhz:
+                        case EpsBandwidth.Bandwidth10MHz:
                             maxNumberOfAllocatedPrbs = 50;
                             break;
 
-                        case EpsBandwidth.Bw15Mhz:
+                        case EpsBandwidth.Bandwidth15MHz:
                             maxNumberOfAllocatedPrbs = 75;
                             break;
 
-                        case EpsBandwidth.Bw20Mhz:
+                        case EpsBandwidth.Bandwidth20MHz:
                             maxNumberOfAllocatedPrbs = 100;
                             break;
                     }

@@ -6,10 +6,8 @@ namespace NORRIRA.Refinement.Quavilor
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.InformationElement;
 	using NORRIRA.Refinement.Composer;
-	using NORRIRA.Decoder.Const;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Messages.L3;
-	using NORRIRA.Decoder.Messages.LLD.V1.Const;
 	using NORRIRA.Decoder.Messages.Quavilor;
 	using NORRIRA.Refinement.Utility;
 	using NORRIRA.Refinement.Shared;

@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.Quavilor
 				base.LatestEpsRrcState.Value == EpsRrcStateValue.Connected)
 			{
 				// The message reports the rate in kbit/s, and it is passed on without conversion.
-				Throughput throughput = new Throughput((double)msg.UlThroughput, NORRIRA.DataModel.Unit.KiloBitsPerSecond);
+				Throughput throughput = new Throughput((double)msg.UlThroughput, NORRIRA.DataModel.Unit.KilobitsPerSecond);
 				base.Create(msg.UtcTime, throughput);
 			}
 		}

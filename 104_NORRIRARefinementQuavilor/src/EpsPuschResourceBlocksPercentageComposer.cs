@@ -6,7 +6,6 @@ namespace NORRIRA.Refinement.Quavilor
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.InformationElement;
 	using NORRIRA.Refinement.Composer;
-	using NORRIRA.Decoder.Const;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.Quavilor;
@@ -70,22 +69,22 @@ namespace NORRIRA.Refinement.Quavilor
 								// listed here leaves total at 0.
 								switch (bandwidth)
 								{
-										case EpsBandwidth.Bandwidth1400kHz:
+										case EpsBandwidth.Bandwidth1p4MHz:
 											total = 6;
 											break;
-										case EpsBandwidth.Bandwidth3000kHz:
+										case EpsBandwidth.Bandwidth3MHz:
 											total = 15;
 											break;
-										case EpsBandwidth.Bandwidth5000kHz:
+										case EpsBandwidth.Bandwidth5MHz:
 											total = 25;
 											break;
-										case EpsBandwidth.Bandwidth10000kHz:
+										case EpsBandwidth.Bandwidth10MHz:
 											total = 50;
 											break;
-										case EpsBandwidth.Bandwidth15000kHz:
+										case EpsBandwidth.Bandwidth15MHz:
 											total = 75;
 											break;
-										case EpsBandwidth.Bandwidth20000kHz:
+										case EpsBandwidth.Bandwidth20MHz:
 											total = 100;
 											break;
 								}

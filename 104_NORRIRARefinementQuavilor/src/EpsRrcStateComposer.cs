@@ -44,13 +44,13 @@ namespace NORRIRA.Refinement.Quavilor
                 // out of the switch and puts the element out of context.
                 switch (msg.RrcState)
                 {
-                    case RrcState.connected:
-                        this.CreateIfChanged(msg.UtcTime, Business.EpsRrcStateValue.DedicatedIdle);
+                    case RrcState.Connected:
+                        this.CreateIfChanged(msg.UtcTime, Business.EpsRrcStateValue.Connected);
                         return;
 
-                    case RrcState.idle:
-                    case RrcState.selecting:
-                        this.CreateIfChanged(msg.UtcTime, Business.EpsRrcStateValue.IdleNotCamped);
+                    case RrcState.Idle:
+                    case RrcState.Selecting:
+                        this.CreateIfChanged(msg.UtcTime, Business.EpsRrcStateValue.Idle);
                         return;
                 }
 

@@ -3,13 +3,12 @@ using NORRIRA.Refinement.Quavilor;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.Domain;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Quavilor;
-using NORRIRA.Refinement.InformationElement;
+    using Band = NORRIRA.Business.Band;
 
 
 namespace NORRIRA.Refinement.Quavilor
@@ -87,7 +86,7 @@ namespace NORRIRA.Refinement.Quavilor
                 // nothing is emitted, even if a later source could have produced an EARFCN.
                 if (m_latestFrequencyBand.IsNotNullAndIsValid() && m_latestRxFrequency > 0)
                 {
-                    Frequency rxFrequency = new Frequency(m_latestRxFrequency, Unit.MEGAHERTZ);
+                    Frequency rxFrequency = new Frequency(m_latestRxFrequency, Unit.Megahertz);
 
                     if (Lte.TryGetEarfcn((Band)m_latestFrequencyBand.Value, rxFrequency, out earfcn))
                     {
@@ -105,7 +104,7 @@ namespace NORRIRA.Refinement.Quavilor
                 {
                     //Checks if EARFCN fits last reported band.
 
-                    Frequency rxFrequency = new Frequency(m_latestRxFrequency, Unit.MEGAHERTZ);
+                    Frequency rxFrequency = new Frequency(m_latestRxFrequency, Unit.Megahertz);
 
                     // An RX frequency whose EARFCN maps back to a different band is discarded.
                     if (Lte.TryGetEarfcn(m_lastReportedBand, rxFrequency, out earfcn) && Lte.TryGetBand(earfcn, out band))

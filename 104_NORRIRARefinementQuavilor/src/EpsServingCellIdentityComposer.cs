@@ -1,6 +1,5 @@
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Quavilor;
-using NORRIRA.Refinement.Domain;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
@@ -63,7 +62,7 @@ namespace NORRIRA.Refinement.Quavilor
                {
                    update = true;
                }
-               else if (unchanged == false && LatestMode != null && LatestMode.IsValid() && LatestMode.Value != ModeValue.NO_SERVICE && msg.ServingCellInfo.Rsrp_xMinus100 != 0)
+               else if (unchanged == false && LatestMode != null && LatestMode.IsValid() && LatestMode.Value != ModeValue.NoService && msg.ServingCellInfo.Rsrp_xMinus100 != 0)
                {
                    //Decoded Value could be influenced during regain of service
                    update = true;

@@ -3,7 +3,6 @@ using NORRIRA.Refinement.Quavilor;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.Domain;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Quavilor;

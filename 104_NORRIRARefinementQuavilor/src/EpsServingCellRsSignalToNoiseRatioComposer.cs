@@ -2,7 +2,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Quavilor;
-using NORRIRA.Domain.Inventory;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;

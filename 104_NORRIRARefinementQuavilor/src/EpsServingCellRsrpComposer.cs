@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.RadioMeasurement;
 using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.Quavilor

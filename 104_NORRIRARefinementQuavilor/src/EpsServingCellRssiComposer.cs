@@ -1,7 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Quavilor;
-using NORRIRA.Domain.Geometry;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;

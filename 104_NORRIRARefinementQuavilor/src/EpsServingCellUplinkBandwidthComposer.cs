@@ -1,6 +1,7 @@
 using System;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Quavilor;
+    using LteBandwidth = NORRIRA.Decoder.Messages.Quavilor.LteBandwidth;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
@@ -84,18 +85,18 @@ namespace NORRIRA.Refinement.Quavilor
         {
             switch (value)
             {
-                case LteBandwidth.B1p4MHz:
-                    return EpsBandwidth.B1p4MHz;
-                case LteBandwidth.B3MHz:
-                    return EpsBandwidth.B3MHz;
-                case LteBandwidth.B5MHz:
-                    return EpsBandwidth.B5MHz;
-                case LteBandwidth.B10MHz:
-                    return EpsBandwidth.B10MHz;
-                case LteBandwidth.B15MHz:
-                    return EpsBandwidth.B15MHz;
-                case LteBandwidth.B20MHz:
-                    return EpsBandwidth.B20MHz;
+                case LteBandwidth.MHz1_4:
+                    return EpsBandwidth.Bandwidth1p4MHz;
+                case LteBandwidth.MHz3:
+                    return EpsBandwidth.Bandwidth3MHz;
+                case LteBandwidth.MHz5:
+                    return EpsBandwidth.Bandwidth5MHz;
+                case LteBandwidth.MHz10:
+                    return EpsBandwidth.Bandwidth10MHz;
+                case LteBandwidth.MHz15:
+                    return EpsBandwidth.Bandwidth15MHz;
+                case LteBandwidth.MHz20:
+                    return EpsBandwidth.Bandwidth20MHz;
                 default:
                     return null;
             }

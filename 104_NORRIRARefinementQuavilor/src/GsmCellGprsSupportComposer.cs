@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Equipment.ProducerMapping;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.InformationElement.ServingChannel;

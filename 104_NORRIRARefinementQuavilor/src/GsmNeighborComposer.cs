@@ -102,7 +102,7 @@ namespace NORRIRA.Refinement.Quavilor
                 {
                     Arfcn = new GsmArfcn((short)neighbor.Arfcn),
                     Bsic = new GsmBsic(neighbor.Bsic.Ncc, neighbor.Bsic.Bcc),
-                    SignalStrength = new GsmSignalStrength((short)neighbor.Rxlev, Unit.XDot100)
+                    SignalStrength = new GsmSignalStrength((short)neighbor.Rxlev, Unit.Dbm)
                 };
         }
 
@@ -119,7 +119,7 @@ namespace NORRIRA.Refinement.Quavilor
                     {
                         update = true;
 
-                        CellList.UpdateSignalStrengthByArfcn(new GsmSignalStrength((short)neighbor.RxLev, Unit.XDot100), new GsmArfcn((short)neighbor.Arfcn));
+                        CellList.UpdateSignalStrengthByArfcn(new GsmSignalStrength((short)neighbor.RxLev, Unit.Dbm), new GsmArfcn((short)neighbor.Arfcn));
                     }
                 }
                 if (update == true)

@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Quavilor
 		/// <summary>
 		/// Returns this derived type so that new instances keep the Quavilor handlers.
 		/// </summary>
-		protected override IComposer OnCreateDefault()
+		protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
         {
              return new GsmServingMeasurementComposer();
         }
@@ -92,18 +92,18 @@ namespace NORRIRA.Refinement.Quavilor
                 // RxLev fill the sub value, and the full value is then left unchanged.
                 if (msg.ServingCellMeasurement.RxLevFull != 0 || msg.ServingCellMeasurement.RxLevSub != 0)
                 {
-                    this.UpdateServingSignalStrengthFull(new GsmSignalStrength(msg.ServingCellMeasurement.RxLevFull, Unit.Percent));
-                    this.UpdateServingSignalStrengthSub(new GsmSignalStrength(msg.ServingCellMeasurement.RxLevSub, Unit.Percent));
+                    this.UpdateServingSignalStrengthFull(new GsmSignalStrength((short)msg.ServingCellMeasurement.RxLevFull, Unit.Percent));
+                    this.UpdateServingSignalStrengthSub(new GsmSignalStrength((short)msg.ServingCellMeasurement.RxLevSub, Unit.Percent));
                 }
                 else if (msg.ServingCellMeasurement.RxLev != 0)
                 {
-                    this.UpdateServingSignalStrengthSub(new GsmSignalStrength(msg.ServingCellMeasurement.RxLev, Unit.Percent));
+                    this.UpdateServingSignalStrengthSub(new GsmSignalStrength((short)msg.ServingCellMeasurement.RxLev, Unit.Percent));
                 }
                 
                 // Quality is reported on every decoded message, with no absence check like the one
                 // on the levels.
-                this.CreateGsmServingRxQualityFull(msg.UtcTime, new GsmRxQuality(msg.ServingCellMeasurement.RxQualFull));
-                this.CreateGsmServingRxQualitySub(msg.UtcTime, new GsmRxQuality(msg.ServingCellMeasurement.RxQualSub));
+                this.CreateGsmServingRxQualityFull(msg.UtcTime, new GsmRxQuality((byte)msg.ServingCellMeasurement.RxQualFull));
+                this.CreateGsmServingRxQualitySub(msg.UtcTime, new GsmRxQuality((byte)msg.ServingCellMeasurement.RxQualSub));
             }
         }
     }

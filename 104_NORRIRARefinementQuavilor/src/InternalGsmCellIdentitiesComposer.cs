@@ -5,8 +5,6 @@ using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Information.Rule;
-using NORRIRA.Refinement.Information.Condition.Logical;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.L3;
 

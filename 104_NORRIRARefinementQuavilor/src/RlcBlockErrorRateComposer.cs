@@ -5,7 +5,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Quavilor.MessageIdentification;
 
 namespace NORRIRA.Refinement.Quavilor
 {
@@ -14,7 +13,7 @@ namespace NORRIRA.Refinement.Quavilor
     /// task.
     /// </summary>
     [ComposerDependency(MessageIdentities.Quavilor_EDGE_RlcInfo)]
-    [ComposerProducerIdentity(ProducerIdentities.Quavilor_RefinementProducer)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Quavilor_RefinementProducer)]
     public class RlcBlockErrorRateComposer : Shared.RlcBlockErrorRateComposer
     {
         protected override IComposerTask OnActivate()

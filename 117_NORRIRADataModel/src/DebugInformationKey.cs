@@ -105,5 +105,7 @@ namespace NORRIRA.DataModel
     NorriraRefinement = 20,
     // The key of the LG refinement's (175) RRC state composer's debug elements (a new number; guess).
     RrcStateComposer = 21,
+    // The Rendalor refinement's (135) key of its pilot scan composer's debug elements (guess: its pilot scan debug key).
+    WcdmaConfiguration = WcdmaPilotScanRendalorDebug,
   }
 }

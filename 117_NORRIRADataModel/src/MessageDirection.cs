@@ -47,5 +47,12 @@ namespace NORRIRA.DataModel
     TerminatedMobile = Downlink,
     OriginatedMobile = Uplink,
     Reply = Downlink,
+    // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+    MobileReceive = Downlink,
+    Receive = Downlink,
+    AtoB = Uplink,
+    BtoA = Downlink,
+    Terminating = MobileTerminating,
+    Originating = MobileOriginating,
   }
 }

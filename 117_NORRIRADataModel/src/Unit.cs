@@ -491,5 +491,21 @@ namespace NORRIRA.DataModel
     kbitPerSec = kbit_per_sec,
     // Names 183 (HiSilicon refinement) gives these values.
     TenTimesDecibel = Decibel,
+    // Names that 249 RefinementNokia uses (aliases of the member they name, else new numbers; guesses).
+    BytesPerSec = 1256,
+    dText = 1257,
+    // Names the Melvovo refinement (324) gives these values.
+    kBit_Div_s = KilobitPerSecond,
+    KBitsPerSec = KilobitPerSecond,
+    // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+    ppn = Percent,
+    KibiByte = Kibibyte,
+    s = Second,
+    Kiloni = KilobitPerSecond,
+    kB = Kilobyte,
+    MSec = mSec,
+    millisecond = Millisecond,
+    kbitPerSecond = KBitPerSecond,
+    FileSizeKiloBytes = Kilobyte,
 }
 }

@@ -19,7 +19,10 @@ namespace NORRIRA.Equipment.Frames.Data
         SessionCompletedMos,
         ServerError,
         Failed,
-        Dropped
+        Dropped,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        SessionCompletionTimeout = 15,
+        HangupTimeout = HangUpTimeout,
     }
 
     public enum NetworkConnectStatus
@@ -33,7 +36,9 @@ namespace NORRIRA.Equipment.Frames.Data
         Failure = Failed,
         Success = Connected,
         Completed = Connected,
-        Existing = AlreadyConnected
+        Existing = AlreadyConnected,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Disconnected = 4,
     }
 
     public enum PingStatusType
@@ -55,7 +60,22 @@ namespace NORRIRA.Equipment.Frames.Data
         Reproducing,
         Rebuffering,
         Done,
-        Error
+        Error,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        ReproductionStarted = Reproducing,
+        StreamingPreBuffering = Prebuffering,
+        Building = Connecting,
+        PlayingRunning = Reproducing,
+        Unknown = None,
+        Called = 11,
+        Dialing = 12,
+        SerpSaid = 13,
+        SerpAnswered = 14,
+        Connected = 15,
+        FirstPacket = 16,
+        ServiceRejected = 17,
+        Disconnected = 18,
+        PlayingBackSelected = 19,
     }
 
     [Flags]

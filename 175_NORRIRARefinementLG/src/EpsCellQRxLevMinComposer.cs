@@ -1,4 +1,5 @@
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -14,7 +15,7 @@ namespace NORRIRA.Refinement.LG
     [ComposerProducerIdentity(ProducerIdentity.LgCom)]
     public class EpsCellQRxLevMinComposer : Shared.EpsCellQRxLevMinComposer
     {
-        protected override Composer.IComposerTask OnActivate()
+        protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
             return BaseComposerTask;
         }

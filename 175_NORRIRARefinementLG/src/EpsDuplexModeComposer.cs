@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.LG
         {
             if (msg.TryDecodeMessage())
             {
-                CreateIfChanged(msg.UtcTime, EpsDuplexMode.FDD);
+                CreateIfChanged(msg.UtcTime, EpsDuplexMode.Fdd);
             }
         }
 
@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.LG
         {
             if (msg.TryDecodeMessage())
             {
-                CreateIfChanged(msg.UtcTime, EpsDuplexMode.FDD);
+                CreateIfChanged(msg.UtcTime, EpsDuplexMode.Fdd);
             }
         }
     }

@@ -1,13 +1,11 @@
 namespace NORRIRA.Refinement.LG
 {
-    using Business.Lte;
     using DataModel;
     using Decoder.Messages.LG;
     using IdentityRepository;
 
     using Composer;
     using Domain.Refinement;
-    using Utility;
 
     /// <summary>
     /// Feeds MAC downlink PDU reports from the LG adapter into the shared handover interruption
@@ -19,7 +17,7 @@ namespace NORRIRA.Refinement.LG
     {
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacDownlinkPdu), OnLteMacDownlinkPduMessage),
+            return ComposerTaskBuilder.Choice(Receive<LGLteMacDownlinkPdu>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacDownlinkPdu), OnLteMacDownlinkPduMessage),
                 SharedComposerTask);
         }
 

@@ -6,7 +6,6 @@ namespace NORRIRA.Refinement.LG
     using IdentityRepository;
 
     using Composer;
-    using Utility;
 
     /// <summary>
     /// Downlink MAC throughput from LG throughput reports; MAC state reports only mark the series
@@ -19,11 +18,11 @@ namespace NORRIRA.Refinement.LG
     {
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacThroughput), OnLGLteMacThroughputMessage),
-                Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacState), OnLGLteMacStateMessage), BaseComposerTask);
+            return ComposerTaskBuilder.Choice(Receive<LGLteMacThroughput>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacThroughput), OnLGLteMacThroughputMessage),
+                Receive<LGLteMacState>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacState), OnLGLteMacStateMessage), BaseComposerTask);
         }
 
-        protected override IComposer OnCreateDefault()
+        protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
         {
             return new EpsMacThroughputDownlinkComposer();
         }
@@ -51,7 +50,7 @@ namespace NORRIRA.Refinement.LG
             }
             // Only an Active downlink MAC state creates an out-of-context sample; any other state
             // leaves the series untouched.
-            if (msg.MacDlState != MacDlState.Active)
+            if (msg.MacDlState != MacDlState.CONFIGURED)
             {
                 return;
             }

@@ -6,7 +6,6 @@ namespace NORRIRA.Refinement.LG
     using IdentityRepository;
 
     using Composer;
-    using Utility;
 
     /// <summary>
     /// Uplink counterpart of the downlink MAC throughput composer, reading the uplink byte count
@@ -19,11 +18,11 @@ namespace NORRIRA.Refinement.LG
     {
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacThroughput), OnLGLteMacThroughputMessage),
-                Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacState), OnLGLteMacStateMessage), BaseComposerTask);
+            return ComposerTaskBuilder.Choice(Receive<LGLteMacThroughput>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacThroughput), OnLGLteMacThroughputMessage),
+                Receive<LGLteMacState>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacState), OnLGLteMacStateMessage), BaseComposerTask);
         }
 
-        protected override IComposer OnCreateDefault()
+        protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
         {
             return new EpsMacThroughputUplinkComposer();
         }
@@ -49,7 +48,7 @@ namespace NORRIRA.Refinement.LG
                 return;
             }
             // Only an Active uplink MAC state creates an out-of-context sample.
-            if (msg.DorbeTraState != DorbeTraState.Active)
+            if (msg.DorbeTraState != DorbeTraState.READY_TO_SCHED)
             {
                 return;
             }

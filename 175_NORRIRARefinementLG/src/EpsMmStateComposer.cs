@@ -6,7 +6,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composition;
 
 namespace NORRIRA.Refinement.LG {
     [ComposerDependency(MessageIdentity.LGLteNasStateR4)]

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.LG
     /// events.
     /// </summary>
     [ComposerDependency(MessageIdentities.LG.LteNasSignalingFailureIdentity)]
-    [ComposerProducerIdentity(ProducerIdentities.Lg)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Lg)]
     public class EpsNasSignalingFailureComposer
         : NORRIRA.InformationElement.EpsNasSignalingFailureComposer
     {

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.LG
 {
     [ComposerDependency(MessageIdentities.LG.LteNasSignalingFailureIdentity)]
-    [ComposerProducerIdentity(ProducerIdentities.Lg)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Lg)]
     public class EpsNasTimerExpiryComposer
         : NORRIRA.InformationElement.EpsNasTimerExpiryComposer
     {

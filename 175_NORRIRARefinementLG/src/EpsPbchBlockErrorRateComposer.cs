@@ -5,7 +5,7 @@ namespace NORRIRA.Refinement.LG
     using IdentityRepository;
 
     using Composer;
-    using Utility;
+    using Refinement.Utility;
 
     /// <summary>
     /// PBCH block error rate from LG transport block counts.
@@ -16,11 +16,11 @@ namespace NORRIRA.Refinement.LG
     {
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteL1PbchBler), OnLGLteL1PbchBlerMessage),
+            return ComposerTaskBuilder.Choice(Receive<LGLteL1PbchBler>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteL1PbchBler), OnLGLteL1PbchBlerMessage),
                 BaseComposerTask);
         }
 
-        protected override IComposer OnCreateDefault()
+        protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
         {
             return new EpsPbchBlockErrorRateComposer();
         }
@@ -40,7 +40,7 @@ namespace NORRIRA.Refinement.LG
             if (totalTransportBlockCount > 0 && errorTransportBlockCount <= totalTransportBlockCount)
             {
                 // Error ratio scaled by 100: 12 errors in 400 blocks gives 3.0.
-                Create(msg.UtcTime, new PercentageValue(100 * (double)errorTransportBlockCount / totalTransportBlockCount, Unit.Permille));
+                Create(msg.UtcTime, new PercentageValue(100 * (double)errorTransportBlockCount / totalTransportBlockCount, Unit.Percent));
             }
             else
             {

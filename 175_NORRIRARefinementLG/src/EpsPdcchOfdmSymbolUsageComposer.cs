@@ -4,12 +4,11 @@ namespace NORRIRA.Refinement.LG
     using DataModel;
     using Decoder.Messages.LG;
     using IdentityRepository;
-    using Refinement.Information;
     using System.Collections.Generic;
 
     using Composer;
+    using Refinement.Utility;
     using Domain.Refinement;
-    using Utility;
 
     /// <summary>
     /// Turns LG CFI statistics into four shares, one per PDCCH symbol length from 1 to 4.
@@ -20,7 +19,7 @@ namespace NORRIRA.Refinement.LG
     {        
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteL1CfiInformation), OnLGLteL1CfiInformationMessage),
+            return ComposerTaskBuilder.Choice(Receive<LGLteL1CfiInformation>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteL1CfiInformation), OnLGLteL1CfiInformationMessage),
                 SharedComposerTask);
         }
 

@@ -8,7 +8,6 @@ namespace NORRIRA.Refinement.LG
 
     using Composer;
     using InformationElement;
-    using Refinement.Information;
 
     /// <summary>
     /// Keeps one downlink PDCP throughput entry per radio bearer id and updates it from each LG
@@ -20,11 +19,11 @@ namespace NORRIRA.Refinement.LG
     {
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLtePdcpDlThroughput), OnLGLtePdcpDownlinkThroughputMessage), 
+            return ComposerTaskBuilder.Choice(Receive<LGLtePdcpDownlinkThroughput>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLtePdcpDlThroughput), OnLGLtePdcpDownlinkThroughputMessage), 
                 BaseComposerTask);
         }
 
-        protected override IComposer OnCreateDefault()
+        protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
         {
             return new EpsPdcpRadioBearerThroughputDownlinkComposer();
         }
@@ -38,7 +37,7 @@ namespace NORRIRA.Refinement.LG
 
             // Reports outside valid LTE or outside RRC in-service are dropped without changing the
             // stored value.
-            if (!LatestRadioTechnology.IsNotNullAndIsValid() || LatestRadioTechnology.Value != IdentityRepository.RadioTechnology.Lte || !EpsRrcState.IsInService(LatestEpsRrcState))
+            if (!LatestRadioTechnology.IsNotNullAndIsValid() || LatestRadioTechnology.Value != IdentityRepository.RadioTechnology.Lte || !NORRIRA.InformationElement.EpsRrcState.IsInService(LatestEpsRrcState))
             {
                 return;
             }
@@ -48,7 +47,7 @@ namespace NORRIRA.Refinement.LG
             // out of context, the map starts empty.
             if (LatestEpsPdcpRadioBearerThroughputDownlink.IsNotNullAndInContext())
             {
-                dataValue = LatestEpsPdcpRadioBearerThroughputDownlink.Value.CloneDictionary();
+                dataValue = CloneHelper.CloneDictionary(LatestEpsPdcpRadioBearerThroughputDownlink.Value);
             }
             else
             {

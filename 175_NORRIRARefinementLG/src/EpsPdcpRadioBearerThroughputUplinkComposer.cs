@@ -8,7 +8,6 @@ namespace NORRIRA.Refinement.LG
 
     using Composer;
     using InformationElement;
-    using Refinement.Information;
 
     /// <summary>
     /// Uplink counterpart of the PDCP downlink composer, keyed by radio bearer id.
@@ -19,11 +18,11 @@ namespace NORRIRA.Refinement.LG
     {
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLtePdcpUlThroughput), OnLGLtePdcpUplinkThroughputMessage),
+            return ComposerTaskBuilder.Choice(Receive<LGLtePdcpUplinkThroughput>((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLtePdcpUlThroughput), OnLGLtePdcpUplinkThroughputMessage),
                 BaseComposerTask);
         }
 
-        protected override IComposer
+        protected override NORRIRA.Domain.Refinement.IComposer
             OnCreateDefault()
         {
             return new EpsPdcpRadioBearerThroughputUplinkComposer();
@@ -36,7 +35,7 @@ namespace NORRIRA.Refinement.LG
                 return;
             }
             // Reports are dropped unless the technology is valid LTE and RRC is in service.
-            if (!LatestRadioTechnology.IsNotNullAndIsValid() || LatestRadioTechnology.Value != IdentityRepository.RadioTechnology.Lte || !EpsRrcState.IsInService(LatestEpsRrcState))
+            if (!LatestRadioTechnology.IsNotNullAndIsValid() || LatestRadioTechnology.Value != IdentityRepository.RadioTechnology.Lte || !NORRIRA.InformationElement.EpsRrcState.IsInService(LatestEpsRrcState))
             {
                 return;
             }
@@ -46,7 +45,7 @@ namespace NORRIRA.Refinement.LG
             // previous throughput.
             if (LatestEpsPdcpRadioBearerThroughputUplink.IsNotNullAndInContext())
             {
-                dataValue = LatestEpsPdcpRadioBearerThroughputUplink.Value.CloneDictionary();
+                dataValue = CloneHelper.CloneDictionary(LatestEpsPdcpRadioBearerThroughputUplink.Value);
             }
             else
             { 

@@ -1,7 +1,6 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement.Event;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Outcome;
 
 namespace NORRIRA.Refinement.LG
 {

@@ -5,7 +5,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using DecodedMessage = NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage;
-using LGLteL1CqiInformation = NORRIRA.Decoder.Messages.LG.LGLteL1CqiInformation;
 using LGLteL1PdschBler = NORRIRA.Decoder.Messages.LG.LGLteL1PdschBler;
 
 namespace NORRIRA.Refinement.LG

@@ -12,7 +12,6 @@ namespace NORRIRA.Refinement.LG
 {
     using DecodedMessage = NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage;
     using LGLteL1DlGrantUlAckNackStatusImproved = NORRIRA.Decoder.Messages.LG.LGLteL1DlGrantUlAckNackStatusImproved;
-    using LGLteL1CqiInformation = NORRIRA.Decoder.Messages.LG.LGLteL1CqiInformation;
     using NORRIRA.Refinement.Shared;
 
     /// <seealso cref="NORRIRA.Refinement.Shared.EpsPdschModulationCodingSchemeComposer"/>
@@ -41,7 +40,7 @@ namespace NORRIRA.Refinement.LG
         private void OnLGLteL1DlGrantUlAckNackStatusImproved(LGLteL1DlGrantUlAckNackStatusImproved msg)
         {
             if (this.LatestEpsRrcState.IsNotNullAndInContext() &&
-                this.LatestEpsRrcState.Value == EpsRrcStateValue.RrcEstablished &&
+                this.LatestEpsRrcState.Value == EpsRrcStateValue.Connected &&
                 msg.TryDecodeMessage())
             {
                 // One counter per MCS index 0 to 31. Values above 31 are dropped rather than

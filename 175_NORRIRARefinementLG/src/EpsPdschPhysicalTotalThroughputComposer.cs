@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.LG
 
             if (msg.TryDecodeMessage() &&
                this.LatestEpsRrcState.IsNotNullAndInContext() &&
-               this.LatestEpsRrcState.Value == EpsRrcStateValue.RrcEstablished)
+               this.LatestEpsRrcState.Value == EpsRrcStateValue.Connected)
             {
                 // Calculate the total throughput based on the sum of CW0 and CW1
                 // throughput.
@@ -69,7 +69,7 @@ namespace NORRIRA.Refinement.LG
         {
             // Any L1 main state other than TrafficActive ends the value, even while throughput
             // messages keep arriving.
-            if (msg.TryDecodeMessage() && msg.MainState != NORRIRA.Decoder.Messages.LG.L1MainState.TrafficActive)
+            if (msg.TryDecodeMessage() && msg.MainState != NORRIRA.Decoder.Messages.LG.L1MainState.InCall)
             {
                 this.CreateOutOfContext(msg.UtcTime);
             }

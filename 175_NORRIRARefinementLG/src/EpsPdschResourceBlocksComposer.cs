@@ -6,7 +6,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Outcome;
 
 namespace NORRIRA.Refinement.LG
 {
@@ -27,12 +26,12 @@ namespace NORRIRA.Refinement.LG
 
 		static readonly Dictionary<EpsBandwidth?, UInt32> BandwidthRbgSize = new Dictionary<EpsBandwidth?, UInt32>()
 		{
-			{EpsBandwidth.Bw1p4MHz,	1},			
-			{EpsBandwidth.Bw3MHz,	2},
-			{EpsBandwidth.Bw5MHz,	2},
-			{EpsBandwidth.Bw10MHz,	3},
-			{EpsBandwidth.Bw15MHz,	4},
-			{EpsBandwidth.Bw20MHz,	4},						
+			{EpsBandwidth.Bandwidth1p4MHz,	1},			
+			{EpsBandwidth.Bandwidth3MHz,	2},
+			{EpsBandwidth.Bandwidth5MHz,	2},
+			{EpsBandwidth.Bandwidth10MHz,	3},
+			{EpsBandwidth.Bandwidth15MHz,	4},
+			{EpsBandwidth.Bandwidth20MHz,	4},						
 		};
 
 		protected override IComposerTask OnActivate()
@@ -84,7 +83,7 @@ namespace NORRIRA.Refinement.LG
 		{
 			// Any state other than connected puts the output out of context; undecodable messages
 			// are ignored.
-			if (!msg.TryDecodeMessage() || msg.MainState == L1MainState.L1Connected)
+			if (!msg.TryDecodeMessage() || msg.MainState == L1MainState.Connected)
 			{
 				return;
 			}
@@ -120,7 +119,7 @@ namespace NORRIRA.Refinement.LG
 				if (msg.DlGrant[i].ResourceBlockAssignment == uint.MaxValue)
 					continue;
 
-				if (msg.DlGrant[i].RntiType != RntiType.K_C)
+				if (msg.DlGrant[i].RntiType != RntiType.CRnti)
 					continue;
 
 				var format = msg.DlGrant[i].DciFormat;
@@ -130,7 +129,7 @@ namespace NORRIRA.Refinement.LG
 					continue;
 
 				// Type 0 assignment (Resource assignment: Resource Block Group (RBG) based allocation), always used for 1.4 MHz
-				if (bandwidth == EpsBandwidth.Bw1p4MHz || msg.DlGrant[i].RaHeader == 0)
+				if (bandwidth == EpsBandwidth.Bandwidth1p4MHz || msg.DlGrant[i].RaHeader == 0)
 				{
 					totalNumberOfRbg += GetNoOfAllocatedResorceBlocksType0(msg.DlGrant[i].ResourceBlockAssignment, out numberOfRbsFromBandwidth);
 				}
@@ -184,7 +183,7 @@ namespace NORRIRA.Refinement.LG
 
 			switch (value.Value)
 			{
-				case EpsBandwidth.Bw1p4MHz:
+				case EpsBandwidth.Bandwidth1p4MHz:
 				{
 					for (var i = 0; i < 6; i++)
 					{
@@ -193,7 +192,7 @@ namespace NORRIRA.Refinement.LG
 					numberOfRbsFromBandwidth = 6;
 					return noOfRbs;
 				}
-				case EpsBandwidth.Bw3MHz:
+				case EpsBandwidth.Bandwidth3MHz:
 				{
 					for (var i = 0; i < 7; i++)
 					{
@@ -203,7 +202,7 @@ namespace NORRIRA.Refinement.LG
 					numberOfRbsFromBandwidth = 15;
 					return noOfRbs;
 				}
-				case EpsBandwidth.Bw5MHz:
+				case EpsBandwidth.Bandwidth5MHz:
 				{
 					for (var i = 0; i < 12; i++)
 					{
@@ -213,7 +212,7 @@ namespace NORRIRA.Refinement.LG
 					numberOfRbsFromBandwidth = 25;
 					return noOfRbs;
 				}
-				case EpsBandwidth.Bw10MHz:
+				case EpsBandwidth.Bandwidth10MHz:
 				{
 					for (var i = 0; i < 16; i++)
 					{
@@ -223,7 +222,7 @@ namespace NORRIRA.Refinement.LG
 					numberOfRbsFromBandwidth = 50;
 					return noOfRbs;
 				}
-				case EpsBandwidth.Bw15MHz:
+				case EpsBandwidth.Bandwidth15MHz:
 				{
 					for (var i = 0; i < 18; i++)
 					{
@@ -233,7 +232,7 @@ namespace NORRIRA.Refinement.LG
 					numberOfRbsFromBandwidth = 75;
 					return noOfRbs;
 				}
-				case EpsBandwidth.Bw20MHz:
+				case EpsBandwidth.Bandwidth20MHz:
 				{
 					for (var i = 0; i < 25; i++)
 					{

@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.LG
             // Only continue to decode if we are in connected state
             if (
                 NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsRrcState)
-                && this.LatestEpsRrcState.Value == EpsRrcStateValue.CONNECTED)
+                && this.LatestEpsRrcState.Value == EpsRrcStateValue.Connected)
             {
                 // A message that fails to decode produces nothing, so the last reported value
                 // stays.
@@ -53,7 +53,7 @@ namespace NORRIRA.Refinement.LG
                         // grant that meets neither condition is skipped.
                         if (
                             grantinfo.ResourceBlockAssignment == 65535
-                            || grantinfo.RntiType == RntiType2.CRNTI)
+                            || grantinfo.RntiType == RntiType2.CRnti)
                         {
                             byte mcs = grantinfo.Mcs;
                             // Values above 31 have no slot in the 32-entry array and are dropped.

@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.LG
             if (
                 msg.TryDecodeMessage()
                 && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsRrcState)
-                && this.LatestEpsRrcState.Value == EpsRrcStateValue.CONNECTED)
+                && this.LatestEpsRrcState.Value == EpsRrcStateValue.Connected)
             {
                 // New and retransmitted bits are summed, and the total is reported directly as
                 // bits per second. For example, 6000 new plus 1000 retransmitted bits gives 7000
@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.LG
         private void OnLGLteL1StatusInformation(LGLteL1StatusInformation msg)
         {
             // Detect when leaving UEs leaves EPS RRC state CONNECTED and set PUSCH Physical Throughput to Out Of Context
-            if (msg.TryDecodeMessage() && msg.MainState != L1MainState.L1M_CONNECTED)
+            if (msg.TryDecodeMessage() && msg.MainState != L1MainState.Connected)
             {
                 // Sent for every decoded status message whose main state is not L1M_CONNECTED, so
                 // it repeats for as long as that state lasts.

@@ -36,12 +36,12 @@ namespace NORRIRA.Refinement.LG
 		/// </summary>
 		private readonly Dictionary<EpsBandwidth?, uint> bandwidthToNoOfRbs = new Dictionary<EpsBandwidth?, uint>
                                                                              {
-                                                                                 { EpsBandwidth.MHz_1_4, 6 },
-                                                                                 { EpsBandwidth.MHz_3, 15 },
-                                                                                 { EpsBandwidth.MHz_5, 25 },
-                                                                                 { EpsBandwidth.MHz_10, 50 },
-                                                                                 { EpsBandwidth.MHz_15, 75 },
-                                                                                 { EpsBandwidth.MHz_20, 100 }
+                                                                                 { EpsBandwidth.Bandwidth1p4MHz, 6 },
+                                                                                 { EpsBandwidth.Bandwidth3MHz, 15 },
+                                                                                 { EpsBandwidth.Bandwidth5MHz, 25 },
+                                                                                 { EpsBandwidth.Bandwidth10MHz, 50 },
+                                                                                 { EpsBandwidth.Bandwidth15MHz, 75 },
+                                                                                 { EpsBandwidth.Bandwidth20MHz, 100 }
                                                                              };
 		/// <summary>
 		/// Maps each RIV to candidate [length, start + 1] pairs for the current bandwidth. It is
@@ -87,7 +87,7 @@ namespace NORRIRA.Refinement.LG
 					// Grants with assignment 65535, or with an RNTI type other than C-RNTI, add
 					// nothing to the sum.
 					var rbs =
-						msg.UlGrantInfo.Where(grantinfo => grantinfo.ResourceBlockAssignment != 65535 && grantinfo.RntiType == RntiType2.C_RNTI).
+						msg.UlGrantInfo.Where(grantinfo => grantinfo.ResourceBlockAssignment != 65535 && grantinfo.RntiType == RntiType2.CRnti).
 							Aggregate(0, (current, grantinfo) => (int)(current + GetScheduledResourceBlocks(numberOfRbsFromBandwidth, grantinfo.ResourceBlockAssignment)));
 
 					// Math.Round rounds halves to even, so a sum of 250 gives 2 and 350 gives 4.
@@ -121,7 +121,7 @@ namespace NORRIRA.Refinement.LG
         private void OnLgLteL1StatusInformation(LGLteL1StatusInformation msg)
         {
             // Any decoded main state other than connected mode S0 marks the count out of context.
-            if (msg.TryDecodeMessage() && msg.MainState != L1MainState.L1_CONNECTED_MODE_S0)
+            if (msg.TryDecodeMessage() && msg.MainState != L1MainState.Connected)
             {
 			    base.CreateOutOfContext(msg.UtcTime);
             }

@@ -30,12 +30,12 @@ namespace NORRIRA.Refinement.LG
         /// </summary>
         private readonly Dictionary<EpsBandwidth?, uint> bandwidthToNoOfRbs = new Dictionary<EpsBandwidth?, uint>
         {
-            { EpsBandwidth.EPS_BW_1_25_MHZ, 6 },
-            { EpsBandwidth.EPS_BW_3_MHZ, 15 },
-            { EpsBandwidth.EPS_BW_5_MHZ, 25 },
-            { EpsBandwidth.EPS_BW_10_MHZ, 50 },
-            { EpsBandwidth.EPS_BW_15_MHZ, 75 },
-            { EpsBandwidth.EPS_BW_20_MHZ, 100 }
+            { EpsBandwidth.Bandwidth1p4MHz, 6 },
+            { EpsBandwidth.Bandwidth3MHz, 15 },
+            { EpsBandwidth.Bandwidth5MHz, 25 },
+            { EpsBandwidth.Bandwidth10MHz, 50 },
+            { EpsBandwidth.Bandwidth15MHz, 75 },
+            { EpsBandwidth.Bandwidth20MHz, 100 }
         };
 
         // LG records the received RIV value in "Resource Block Assignment" which is a 24 bit value in the DCI format 0
@@ -86,7 +86,7 @@ namespace NORRIRA.Refinement.LG
                         .Where(
                             grantinfo =>
                             grantinfo.ResourceBlockAssignment != 65535
-                            && grantinfo.RntiType == RntiType2.CRNTI)
+                            && grantinfo.RntiType == RntiType2.CRnti)
                         .Aggregate(0u, (uint current, IeUlGrantInfoItem grantinfo) => current + this.GetScheduledResourceBlocks(noOfRbsFromBandwidth, grantinfo.ResourceBlockAssignment));
 
                     // The two factors of 100 cancel, so this is scheduled/nRb: 25 blocks at 10 MHz
@@ -114,7 +114,7 @@ namespace NORRIRA.Refinement.LG
 
         private void OnLGLteL1StatusInformation(LGLteL1StatusInformation msg)
         {
-            if (msg.TryDecodeMessage() && msg.MainState != L1MainState.L1M_CONNECTED)
+            if (msg.TryDecodeMessage() && msg.MainState != L1MainState.Connected)
             {
                 base.CreateOutOfContext(msg.UtcTime);
             }

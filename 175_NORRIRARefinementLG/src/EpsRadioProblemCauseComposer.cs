@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.LG
     /// Shares its input message with EpsRrcTimerExpiryComposer, which only picks out some of these
     /// causes.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Lg)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Lg)]
     [ComposerDependency(MessageIdentities.LG.LteRadioProblemCauseIdentity)]
     public class EpsRadioProblemCauseComposer
         : NORRIRA.InformationElement.EpsRadioProblemCauseComposer

@@ -2,17 +2,11 @@ namespace NORRIRA.Refinement.LG
 {
     using System.Collections.Generic;
     using System.Text;
-    using Micro.NServiceBus;
     using Microsoft.Practices.Unity;
-    using FrameworkLG = NORRIRA.Decoder.Framework.MessageIdentification.LG;
-    using FrameworkIp = NORRIRA.Decoder.Framework.MessageIdentification.Ip;
     using Refinement = NORRIRA.Domain.Refinement;
     using Internal = NORRIRA.InformationElement.Internal;
-    using Peripheral = NORRIRA.InformationElement.Peripheral;
     using NORRIRA.Decoder.Messages.LG;
     using NORRIRA.Business;
-    using NORRIRA.GenericEvent;
-    using NORRIRA.Refinement.Interface;
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Domain;
@@ -20,7 +14,6 @@ namespace NORRIRA.Refinement.LG
     using NORRIRA.IdentityRepository;
     using IRepository = NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using Scamp.Framework;
     using NORRIRA.InformationElement.Event;
     using LowLevelData = NORRIRA.InformationElement.LowLevelData;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
+using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.LG;
 using NORRIRA.Domain.Refinement;

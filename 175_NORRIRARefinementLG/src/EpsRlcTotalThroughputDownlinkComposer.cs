@@ -1,4 +1,5 @@
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 

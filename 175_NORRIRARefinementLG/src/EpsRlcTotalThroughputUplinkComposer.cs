@@ -1,4 +1,5 @@
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.LG

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.LG
     /// just the timer ones.
     /// </summary>
     [ComposerDependency(MessageIdentities.LG.LteRadioProblemCauseIdentity)]
-    [ComposerProducerIdentity(ProducerIdentities.Lg)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Lg)]
     public class EpsRrcTimerExpiryComposer
         : NORRIRA.InformationElement.EpsRrcTimerExpiryComposer
     {

@@ -105,7 +105,7 @@ namespace NORRIRA.Refinement.LG
                     {
                         // Only serving-cell entries lead to output, but the frequency used is the
                         // list's current downlink frequency, not a value from the entry.
-                        if(intra.IntraCellType == CellType.ServingCellTransmission && m_latestFrequencyBand.IsNotNullAndInContext())
+                        if(intra.IntraCellType == CellType.Serving && m_latestFrequencyBand.IsNotNullAndInContext())
                         {
                             // Uses the same 100 Hz scaling as the serving cell information
                             // message.

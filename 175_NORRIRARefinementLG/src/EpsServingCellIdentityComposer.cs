@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.LG;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composition;
 using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.LG {
@@ -33,7 +32,7 @@ namespace NORRIRA.Refinement.LG {
 
         private void OnLGLteCellReselection(LGLteCellReselection msg) {
             if (msg.TryDecodeMessage()) {
-                CreateIfChanged(msg.UtcTime, msg.NewPhysicalCellId);
+                CreateIfChanged(msg.UtcTime, (int)msg.NewPhysicalCellId);
             }
         }
 
@@ -54,7 +53,7 @@ namespace NORRIRA.Refinement.LG {
         private void OnLGLteHandoverHistory(LGLteHandoverHistory msg) {
             // Only a completed reconfiguration moves the serving cell; any other handover result
             // leaves it unchanged.
-            if (msg.TryDecodeMessage() && msg.Result == HandoverResult.ReconfigurationCompleted) {
+            if (msg.TryDecodeMessage() && msg.Result == HandoverResult.SUCCESS) {
                 CreateIfChanged(msg.UtcTime, msg.TargetCellPhysicalIdentity);
             }
         }

@@ -38,9 +38,9 @@ namespace NORRIRA.Refinement.LG {
 					// Only serving-cell entries create a value and neighbour entries are skipped.
 					// If several serving entries are listed, each one creates a value in list
 					// order.
-					if ( item.IntraCellType != CellType.Serv )
+					if ( item.IntraCellType != CellType.Serving )
 						continue;
-					Create( msg.UtcTime, new ReceivedSignalStrength( item.Rssi, Unit.decibelMilliWatts ) );
+					Create( msg.UtcTime, new ReceivedSignalStrength( item.Rssi, Unit.Dbm ) );
 				}
 			}
 		}

@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Messages.LG;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composition;
 using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.LG {
@@ -34,9 +33,9 @@ namespace NORRIRA.Refinement.LG {
         /// </summary>
         private void OnLgLteServingCellInformation(LGLteServingCellInformation msg) {
             if (msg.TryDecodeMessage()) {
-                var rrcCellIdentity = new RrcCellIdentity(msg.GlobalCellId);
+                var rrcCellIdentity = new RrcCellIdentity((int)msg.GlobalCellId);
                 if (rrcCellIdentity.IsValid) {
-                    UpdateValue(new RrcCellIdentity(msg.GlobalCellId));
+                    UpdateValue(new RrcCellIdentity((int)msg.GlobalCellId));
                 }
             }
         }

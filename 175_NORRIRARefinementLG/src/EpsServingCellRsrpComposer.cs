@@ -52,7 +52,7 @@ namespace NORRIRA.Refinement.LG
                     {
                         // Only the first serving-cell entry is reported; the break keeps a second
                         // entry in the same message from adding another sample.
-                        if (intra.IntraCellType == CellType.ServingCellTransmission)
+                        if (intra.IntraCellType == CellType.Serving)
                         {
                             Create(msg.UtcTime, new EpsRsrp(intra.Rsrp));
                             break;

@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.LG
                     {
                         // Only the first serving-cell entry yields a value; the break keeps one
                         // sample per message.
-                        if (intra.IntraCellType == CellType.ServingCellTransmission)
+                        if (intra.IntraCellType == CellType.Serving)
                         {
                             Create(msg.UtcTime, new EpsRsrq(intra.Rsrq));
                             break;

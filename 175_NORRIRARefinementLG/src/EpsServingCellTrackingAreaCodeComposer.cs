@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.LG;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composition;
 using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.LG {
@@ -32,7 +31,7 @@ namespace NORRIRA.Refinement.LG {
         private void OnLGLteNasSystemInformationCurrentCell(LGLteNasSystemInformationCurrentCell msg) {
             if (msg.TryDecodeMessage()) {
                 if (IsLte()) {
-                    UpdateValue(msg.Tac);
+                    UpdateValue((int)msg.Tac);
                 }
             }
         }
@@ -44,7 +43,7 @@ namespace NORRIRA.Refinement.LG {
         private void OnLGLteServingCellInformation(LGLteServingCellInformation msg) {
             if (msg.TryDecodeMessage()) {
                 if (IsLte()) {
-                    UpdateValue(msg.Tac);
+                    UpdateValue((int)msg.Tac);
                 }
             }
         }

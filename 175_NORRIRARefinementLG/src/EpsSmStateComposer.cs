@@ -6,7 +6,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composition;
 
 namespace NORRIRA.Refinement.LG {
     [ComposerDependency(MessageIdentity.LGLteEsmInstanceInformationR3)]
@@ -18,8 +17,8 @@ namespace NORRIRA.Refinement.LG {
         /// </summary>
         private static readonly Dictionary<EsmState, EpsSmStateValue> LookUpTable =
             new Dictionary<EsmState, EpsSmStateValue> {
-                {EsmState.EpsBearerContextActive, EpsSmStateValue.AnyBearerActive},
-                {EsmState.Initial, EpsSmStateValue.NoBearersActive}
+                {EsmState.ACTIVE, EpsSmStateValue.Active},
+                {EsmState.DEACTIVE, EpsSmStateValue.Inactive}
             };
 
         /// <summary>
@@ -64,7 +63,7 @@ namespace NORRIRA.Refinement.LG {
         private void OnLGLteEsmInstanceInformationR3Message(LGLteEsmInstanceInformationR3 msg) {
             if (msg.TryDecodeMessage() && IsLte(LatestRadioTechnology) && EpsRrcState.IsInService(LatestEpsRrcState)) {
                 EpsSmStateValue epsSmStateValue;
-                if (msg.EpsType == EpsType.PdnContext) {
+                if (msg.EpsType == EpsType.DEFAULT_BEARER) {
                     if (LookUpTable.TryGetValue(msg.EsmState, out epsSmStateValue)) {
                         stateValues[msg.EpsId] = epsSmStateValue;
                         CreateFromDictionary(msg.UtcTime, stateValues);

@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.LG
         {
             // Unlike the per-channel composers, this one checks the RRC state before decoding.
             // Outside LTE the message is not decoded and nothing is created.
-            if ( NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext( LatestEpsRrcState ) && LatestEpsRrcState.Value == Business.EpsRrcStateValue.OnLte )
+            if ( NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext( LatestEpsRrcState ) && LatestEpsRrcState.Value == Business.EpsRrcStateValue.Connected )
             {
                 if ( msg.TryDecodeMessage() )
                 {
@@ -55,9 +55,9 @@ namespace NORRIRA.Refinement.LG
                             if ( item.OptionalData.TxPower_dBmx10 == InvalidTxPower )
                                 continue;
                             // Only considder PUSCH and PUCC/S RS for averate uplink TX power                            
-                            if (item.ChannelType == L1ChannelType.PUCCH 
-                                || item.ChannelType == L1ChannelType.PUSCH 
-                                || item.ChannelType == L1ChannelType.SRS )
+                            if (item.ChannelType == L1ChannelType.Pucch 
+                                || item.ChannelType == L1ChannelType.Pusch 
+                                || item.ChannelType == L1ChannelType.Srs )
                             {
                                 // Tenths of a dBm become milliwatts. For example, -50 becomes -5
                                 // dBm, about 0.316 mW.

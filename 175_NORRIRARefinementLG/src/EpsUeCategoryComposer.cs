@@ -6,7 +6,7 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.LG
 {
-    [ComposerProducerIdentity(ProducerIdentities.Lg)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Lg)]
     public class EpsUeCategoryComposer
         : Shared.EpsUeCategoryComposer
     {

@@ -63,7 +63,7 @@ namespace NORRIRA.Refinement.LG
             if ( msg.TryDecodeMessage() )
             {
                 // If the RRC state is not on LTE, nothing is created and the previous value stays.
-                if ( NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext( LatestEpsRrcState ) && LatestEpsRrcState.Value == Business.EpsRrcStateValue.OnLte )
+                if ( NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext( LatestEpsRrcState ) && LatestEpsRrcState.Value == Business.EpsRrcStateValue.Connected )
                 {
                     if ( msg.TryDecodeMessage() )
                     {
@@ -77,7 +77,7 @@ namespace NORRIRA.Refinement.LG
                             {
                                 if ( item.OptionalData.TxPower_dBmx10 == InvalidTxPower )
                                     continue;
-                                if ( item.ChannelType == L1ChannelType.PUCCH )
+                                if ( item.ChannelType == L1ChannelType.Pucch )
                                 {
                                     // Raw values are in tenths of a dBm and are converted to
                                     // milliwatts, so the mean is taken over power rather than

@@ -65,7 +65,7 @@ namespace NORRIRA.Refinement.LG
             if ( msg.TryDecodeMessage() )
             {
                 // If the RRC state is not on LTE, nothing is created and the previous value stays.
-                if ( NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext( LatestEpsRrcState ) && LatestEpsRrcState.Value == Business.EpsRrcStateValue.OnLte )
+                if ( NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext( LatestEpsRrcState ) && LatestEpsRrcState.Value == Business.EpsRrcStateValue.Connected )
                 {
                     if ( msg.TryDecodeMessage() )
                     {
@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.LG
                             {
                                 if ( item.OptionalData.TxPower_dBmx10 == InvalidTxPower )
                                     continue;
-                                if ( item.ChannelType == L1ChannelType.PUSCH )
+                                if ( item.ChannelType == L1ChannelType.Pusch )
                                 {
                                     // Raw values are in tenths of a dBm and are converted to
                                     // milliwatts before summing. For example, 230 becomes 23 dBm,

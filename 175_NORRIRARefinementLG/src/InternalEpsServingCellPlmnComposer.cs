@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.LG
     /// the two in step.
     /// </summary>
     [ComposerDependency(MessageIdentities.LG.LteNasSystemInformationCurrentCellIdentity)]
-    [ComposerProducerIdentity(ProducerIdentities.Lg)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Lg)]
     [ComposerDependency(MessageIdentities.LG.LteServingCellInformationIdentity)]
     public class InternalEpsServingCellPlmnComposer
         : Shared.InternalEpsServingCellPlmnComposer

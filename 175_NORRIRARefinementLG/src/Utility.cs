@@ -3,7 +3,6 @@ namespace NORRIRA.Refinement.LG
     using D = NORRIRA.Decoder.Messages.LG;
     using B = NORRIRA.Business;
     using DM = NORRIRA.DataModel;
-    using DMU = NORRIRA.DataModel.Units;
     using ID = NORRIRA.IdentityRepository;
     using RI = NORRIRA.Refinement;
     using RU = NORRIRA.Refinement.Utility;
@@ -12,18 +11,18 @@ namespace NORRIRA.Refinement.LG
     {
         internal static B.EpsRlcRadioBearerMode ConvertRlcMode(D.RlcMode rlcMode)
         {
-            var mode = B.EpsRlcRadioBearerMode.Undefined;
-            if (rlcMode == D.RlcMode.TM)
+            var mode = B.EpsRlcRadioBearerMode.Unknown;
+            if (rlcMode == D.RlcMode.TransparentMode)
             {
-                mode = B.EpsRlcRadioBearerMode.TM;
+                mode = B.EpsRlcRadioBearerMode.TransparentMode;
             }
-            else if (rlcMode == D.RlcMode.UM)
+            else if (rlcMode == D.RlcMode.UnacknowledgedMode)
             {
-                mode = B.EpsRlcRadioBearerMode.UM;
+                mode = B.EpsRlcRadioBearerMode.UnacknowledgedMode;
             }
-            else if (rlcMode == D.RlcMode.AM)
+            else if (rlcMode == D.RlcMode.AcknowledgedMode)
             {
-                mode = B.EpsRlcRadioBearerMode.AM;
+                mode = B.EpsRlcRadioBearerMode.AcknowledgedMode;
             }
 
             return mode;

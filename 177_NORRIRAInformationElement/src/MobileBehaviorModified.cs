@@ -62,5 +62,7 @@ namespace NORRIRA.InformationElement
 		Changed = 35,
 		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
 		Wcdma = 36,
+		// Names that 249 RefinementNokia uses (aliases of the member they name, else new numbers; guesses).
+		BarredCellsIgnored = 37,
 	}
 }

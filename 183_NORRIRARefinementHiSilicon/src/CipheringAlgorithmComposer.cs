@@ -14,18 +14,18 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Two messages feed the same ciphering value. Whichever arrives last decides what is reported.
     /// </summary>
     [ComposerProducerIdentityAttribute( ProducerIdentity.HiSilicon )]
-    [ComposerDependencyAttribute( HiSiliconMessageIdentity.GMM_CHANNEL_PARAMETER_IND )]
-    [ComposerDependencyAttribute( HiSiliconMessageIdentity.PS_CIPHERING_CHANNEL_PARAMETER_IND )]
+    [ComposerDependencyAttribute( MessageIdentity.HiSilicon_ChannelParameterIndGsm )]
+    [ComposerDependencyAttribute( MessageIdentity.HiSiliconChannelParameterPSCipheringInd )]
     public class CipheringAlgorithmComposer : NORRIRA.Refinement.Shared.CipheringAlgorithmComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconChannelParameterInd>(
-                    (msg) => msg.IsMessage(HiSiliconMessageIdentity.GMM_CHANNEL_PARAMETER_IND),
+                    (msg) => msg.IsMessage(MessageIdentity.HiSilicon_ChannelParameterIndGsm),
                     OnHiSiliconChannelParameterInd ),
                 ComposerTaskBuilder.Receive<HiSiliconChannelParameterPSCipheringInd>(
-                    (msg) => msg.IsMessage(HiSiliconMessageIdentity.PS_CIPHERING_CHANNEL_PARAMETER_IND),
+                    (msg) => msg.IsMessage(MessageIdentity.HiSiliconChannelParameterPSCipheringInd),
                     OnHiSiliconChannelParameterPSCipheringInd ),
                 BaseComposerTask );
         }

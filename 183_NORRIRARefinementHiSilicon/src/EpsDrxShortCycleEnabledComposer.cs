@@ -1,13 +1,6 @@
-using NORRIRA.Business.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.ActiveSet.Refinement;
-using NORRIRA.Domain.IdentityRepository;
-using NORRIRA.Domain.Measurements;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -17,9 +10,9 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Chipset-specific variant of the shared short DRX cycle composer. Both DRX information
     /// messages declared below feed the same reading, so either one can update it.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
-    [ComposerDependency(MessageIdentity.HiSiliconLteUeDrxInformation)]
-    [ComposerDependency(MessageIdentity.HiSiliconLteUeDrxInformationConfirmation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUeDrxInformation)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUeDrxInformationConfirmation)]
     public class EpsDrxShortCycleEnabledComposer : Shared.EpsDrxShortCycleEnabledComposer
     {
         #region IComposer members
@@ -32,9 +25,9 @@ namespace NORRIRA.Refinement.HiSilicon
             // The inherited BaseComposerTask stays in the choice, so the shared handling is kept
             // alongside the two receivers added here.
             return ComposerTaskBuilder.Choice(BaseComposerTask, 
-                                              ComposerTaskBuilder.Receive<HiSiliconLteUeDrxInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconLteUeDrxInformation),
+                                              ComposerTaskBuilder.Receive<HiSiliconLteUeDrxInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUeDrxInformation),
                                                                                           OnLteUeDrxInformation),
-                                              ComposerTaskBuilder.Receive<HiSiliconLteUeDrxInformationConfirmation>(msg => msg.IsMessage(MessageIdentity.HiSiliconLteUeDrxInformationConfirmation),
+                                              ComposerTaskBuilder.Receive<HiSiliconLteUeDrxInformationConfirmation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUeDrxInformationConfirmation),
                                                                                           OnHiSiliconLteUeDrxInformationConfirmation));
 
         }

@@ -1,6 +1,5 @@
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -9,15 +8,15 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Derives MAC Downlink HandoverFirstUplinkGrantTime (EPS) data from Uu messages.
     /// </summary>
-    [ComposerDependency(HiSiliconMessageIdentities.L2HoMacRxFirstUlGrant)]
-    [ComposerProducerIdentity(HiSiliconProducerIdentities.HiSiliconDecoderProducerIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoMacRxFirstUlgrant)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsMacDownlinkHandoverFirstUplinkGrantTimeComposer : Shared.EpsMacDownlinkHandoverFirstUplinkGrantTimeComposer
     {            
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconL2HoMacRxFirstUlgrant>(
-                    msg => msg.IsMessage(HiSiliconMessageIdentities.L2HoMacRxFirstUlGrant), OnHiSiliconL2HoMacRxFirstUplinkGrant),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoMacRxFirstUlgrant), OnHiSiliconL2HoMacRxFirstUplinkGrant),
                SharedComposerTask);
         }
 

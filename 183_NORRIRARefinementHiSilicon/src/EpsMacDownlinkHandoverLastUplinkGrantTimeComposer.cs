@@ -1,6 +1,5 @@
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -9,15 +8,15 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Derives MAC Downlink HandoverLastUplinkGrantTime (EPS) data from Uu messages.
     /// </summary>
-    [ComposerDependency(HiSiliconMessageIdentities.L2HoMacRxLastUlGrant)]
-    [ComposerProducerIdentity(HiSiliconProducerIdentities.HiSiliconDecoderProducerIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HisiliconLteRel8L2HtsMacRecUlgrantInfoIdentification)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsMacDownlinkHandoverLastUplinkGrantTimeComposer : Shared.EpsMacDownlinkHandoverLastUplinkGrantTimeComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconL2HoMacRxLastUlgrant>(
-                    msg => msg.IsMessage(HiSiliconMessageIdentities.L2HoMacRxLastUlGrant), OnHiSiliconL2HoMacLastUlgrant),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HisiliconLteRel8L2HtsMacRecUlgrantInfoIdentification), OnHiSiliconL2HoMacLastUlgrant),
                SharedComposerTask);
         }
 

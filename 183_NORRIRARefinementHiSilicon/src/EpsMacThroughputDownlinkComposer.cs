@@ -8,9 +8,9 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Derives MAC Throughput Downlink (EPS) data from Uu interface messages.
     /// </summary>
-    [ComposerDependency(HiSiliconMessageIdentities.UeLayer2Throughput)]
-    [ComposerDependency(HiSiliconMessageIdentities.UeLayer2ThroughputCa)]
-    [ComposerProducerIdentity(HiSiliconProducerIdentities.HiSiliconDecoderProducerIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeLayer2Throughput)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUeLayer2ThroughputCa)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsMacThroughputDownlinkComposer : Shared.EpsMacThroughputDownlinkComposer
     {
         /// <summary>
@@ -21,9 +21,9 @@ namespace NORRIRA.Refinement.HiSilicon
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconUeLayer2Throughput>(
-                    msg => msg.IsMessage(HiSiliconMessageIdentities.UeLayer2Throughput), OnHiSiliconUeLayer2Throughput),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeLayer2Throughput), OnHiSiliconUeLayer2Throughput),
                 ComposerTaskBuilder.Receive<HiSiliconUeLayer2ThroughputCa>(
-                    msg => msg.IsMessage(HiSiliconMessageIdentities.UeLayer2ThroughputCa), OnHiSiliconUeLayer2ThroughputCa),                                                 
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUeLayer2ThroughputCa), OnHiSiliconUeLayer2ThroughputCa),                                                 
                BaseComposerTask);
         }
 

@@ -49,7 +49,7 @@ namespace NORRIRA.Refinement.HiSilicon
             // A message that fails to decode gives no throughput sample and no placeholder value.
             if (msg.TryDecodeMessage())
             {
-                Create(msg.UtcTime, new Throughput(msg.MacUplinkThroughput, EpsMacThroughputUplink.ThroughputUnit));
+                Create(msg.UtcTime, new Throughput(msg.MacUplinkThroughput, NORRIRA.InformationElement.EpsMacThroughputUplink.ThroughputUnit));
             }
         }
 
@@ -66,7 +66,7 @@ namespace NORRIRA.Refinement.HiSilicon
 
             // With carrier aggregation the uplink MAC rate is read from the Layer2ThroughputCa
             // element, in the same unit as the non-aggregated message.
-            Create(msg.UtcTime, new Throughput(msg.Layer2ThroughputCa.MacUplinkThroughput, EpsMacThroughputUplink.ThroughputUnit));
+            Create(msg.UtcTime, new Throughput(msg.Layer2ThroughputCa.MacUplinkThroughput, NORRIRA.InformationElement.EpsMacThroughputUplink.ThroughputUnit));
         }
     }
 }

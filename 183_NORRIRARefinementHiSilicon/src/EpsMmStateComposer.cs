@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Eps Mm State Composer for HiSilicon
     /// </summary>
-    [ComposerProducerIdentity( ProducerIdentity.HISILICON )]
+    [ComposerProducerIdentity( ProducerIdentity.HiSilicon )]
     [ComposerDependency( MessageIdentity.HiSiliconLteDtCmdIdSysUeNasEmmStateQuery )]
     [ComposerDependency( MessageIdentity.HiSiliconLteDtCmdIdSysUeNasEmmStateConfirmation )]
     public class EpsMmStateComposer : NORRIRA.Refinement.Shared.EpsMmStateComposer

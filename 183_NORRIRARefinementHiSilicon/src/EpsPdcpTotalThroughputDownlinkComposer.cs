@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSilicon_UELayer2Throughput)]
     [ComposerDependency(MessageIdentity.HiSilicon_UELayer2Throughput_CA)]
-    [ComposerProducerIdentity(ProducerIdentity.FirstProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsPdcpTotalThroughputDownlinkComposer : Shared.EpsPdcpTotalThroughputDownlinkComposer
     {
         #region Overridden Methods

@@ -7,12 +7,10 @@ namespace NORRIRA.Refinement.HiSilicon
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.HiSilicon.Shared;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    using AccessType = NORRIRA.Domain.Refinement.AccessType;
 
     #endregion
 
@@ -22,7 +20,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSilicon_UELayer2Throughput)]
     [ComposerDependency(MessageIdentity.HiSilicon_UELayer2Throughput_CA)]
-    [ComposerProducerIdentity(ProducerIdentity.FirstProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsPdcpTotalThroughputUplinkComposer : Shared.EpsPdcpTotalThroughputUplinkComposer
     {
         #region Overridden Methods

@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using Shared = NORRIRA.Refinement.Shared;
@@ -10,7 +9,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Produces <see cref="EpsPdschTtiAllocationCount"/> information elements.
     /// </summary>
-    [ComposerProducerIdentity( Shared.ProducerIdentity.HiSilicon )]
+    [ComposerProducerIdentity( NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon )]
     [ComposerDependency( MessageIdentity.HiSiliconLtePdcchDLGrantInformation )]
     [ComposerDependency( MessageIdentity.HiSiliconLtePdcchDLGrantInformationCa )]
     [ComposerDependency( MessageIdentity.HiSiliconLtePdschTransmissionModeInformation )]

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Reports the wideband precoding matrix indicator from aperiodic CQI reports and from the
     /// separate rank 1 and rank 2 PMI messages.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconModem)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconLteAperiodicCqiInformation)]
     [ComposerDependency(MessageIdentity.HiSiliconR2WbPmiInformation)]
     [ComposerDependency(MessageIdentity.HiSiliconR1WbPmiInformation)]

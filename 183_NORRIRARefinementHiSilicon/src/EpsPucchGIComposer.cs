@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Reports the PUCCH power control value taken from the uplink power control message.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconModem)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconLteUplinkPowerControlInformation)]
     public class EpsPucchGIComposer : Shared.EpsPucchGIComposer
     {

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// consolidating the EPS PUSCH Modulation Coding Scheme value.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
-    [ComposerDependency(MessageIdentity.HiSilicon.LteUlScheduleStatisticInformation)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteUlScheduleStatisticInformation)]
     public class EpsPuschModulationCodingSchemeComposer : Shared.EpsPuschModulationCodingSchemeComposer
     {
         #region Composer Structure
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.HiSilicon
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconLteUlScheduleStatisticInformation>(msg
-                => msg.IsMessage(MessageIdentity.HiSilicon.LteUlScheduleStatisticInformation),
+                => msg.IsMessage(MessageIdentity.HiSiliconLteUlScheduleStatisticInformation),
                 OnHiSiliconLteUlScheduleStatisticInformation), BaseComposerTask);
         }
 

@@ -10,14 +10,14 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Reports the initial preamble power from the RA info message. The current power comes from
     /// EpsRachCurrentTxPowerComposer instead.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO)]
-    [ComposerProducerIdentity(ProducerIdentities.NORRIRA.PHONE_FOR_TERMINALS_AND_DIVER_SOLUTIONS)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsRachInitialTxPowerComposer : NORRIRA.Refinement.Shared.EpsRachInitialTxPowerComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO), OnHiSiliconLteDtCmdIdUeRaInfo),
+                ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo), OnHiSiliconLteDtCmdIdUeRaInfo),
                 BaseComposerTask);
         }
 

@@ -10,14 +10,14 @@ namespace NORRIRA.Refinement.HiSilicon
     /// The maximum preamble count is taken from RaPreamble in the RA info message and cast to int
     /// for the shared base.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO)]
-    [ComposerProducerIdentity(ProducerIdentities.NORRIRA.PHONE_FOR_TERMINALS_AND_DIVER_SOLUTIONS)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsRachMaxPreamblesComposer : NORRIRA.Refinement.Shared.EpsRachMaxPreamblesComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO), OnHiSiliconLteDtCmdIdUeRaInfo),
+                ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo), OnHiSiliconLteDtCmdIdUeRaInfo),
                 BaseComposerTask);
         }
 

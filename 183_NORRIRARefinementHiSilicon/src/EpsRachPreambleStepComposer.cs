@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// consolidating the step value used in the RACH sequence.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
-    [ComposerDependency(MessageIdentity.HiSilicon.LteDtCmdIdUeRaInfo)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo)]
     public class EpsRachPreambleStepComposer : Shared.EpsRachPreambleStepComposer
     {
         #region Composer Structure
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.HiSilicon
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg
-                    => msg.IsMessage(MessageIdentity.HiSilicon.LteDtCmdIdUeRaInfo), OnHiSiliconLteDtCmdIdUeRaInfo),
+                    => msg.IsMessage(MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo), OnHiSiliconLteDtCmdIdUeRaInfo),
                 BaseComposerTask);
         }
 

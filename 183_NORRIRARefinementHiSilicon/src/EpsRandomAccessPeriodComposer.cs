@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(delegate(IIdentifiable msg)
                 {
-                    return msg.IsMessage(Decoder.Messages.MessageIdentity.HiSiliconLteDtRaInformation);
+                    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtRaInformation);
                 },
                 this.OnHiSiliconLteDtCmdIdUeRaInfo),
                 this.SharedComposerTask);

@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.HiSilicon
     /// consolidating the EPS RankIndication value.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
-    [ComposerDependency(MessageIdentity.HiSilicon.AperiodicCqiInformation)]
-    [ComposerDependency(MessageIdentity.HiSilicon.PeriodicCqiInformation)]
-    [ComposerDependency(MessageIdentity.HiSilicon.RiInformation)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteAperiodicCqiInformation)]
+    [ComposerDependency(MessageIdentity.HisiLtePeriodicCqiInformation)]
+    [ComposerDependency(MessageIdentity.RiInformation)]
     public class EpsRankIndicationComposer : Shared.EpsRankIndicationComposer
     {
         #region Composer Structure
@@ -27,13 +27,13 @@ namespace NORRIRA.Refinement.HiSilicon
             // handled last.
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconLteAperiodicCqiInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.AperiodicCqiInformation),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconLteAperiodicCqiInformation),
                     OnHiSiliconLteAperiodicCqiInformation),
                 ComposerTaskBuilder.Receive<HiSiliconLtePeriodicCqiInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.PeriodicCqiInformation),
+                    msg => msg.IsMessage(MessageIdentity.HisiLtePeriodicCqiInformation),
                     OnHiSiliconLtePeriodicCqiInformation),
                 ComposerTaskBuilder.Receive<RiInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.RiInformation),
+                    msg => msg.IsMessage(MessageIdentity.RiInformation),
                     OnRiInformation),
                 SharedComposerTask);
         }

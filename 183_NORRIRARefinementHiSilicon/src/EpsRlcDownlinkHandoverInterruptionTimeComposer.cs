@@ -2,7 +2,6 @@ using System;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using SharedComposers = NORRIRA.Refinement.Shared;
@@ -13,9 +12,9 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Measures the downlink RLC gap across a handover as the time between the last PDU before it
     /// and the first PDU after it.
     /// </summary>
-    [ComposerDependency(HiSiliconMessages.HiSiliconL2HoRlcRxLastPduMessageId)]
-    [ComposerProducerIdentity(HiSiliconProducer.HiSilicon)]
-    [ComposerDependency(HiSiliconMessages.HiSiliconL2HoRlcRxFirstPduMessageId)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoRlcRxLastPdu)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.CIDHiSiliconL2HoRlcRxFirstPdu)]
     public class EpsRlcDownlinkHandoverInterruptionTimeComposer : SharedComposers.EpsRlcDownlinkHandoverInterruptionTimeComposer
     {
         /// <summary>
@@ -27,8 +26,8 @@ namespace NORRIRA.Refinement.HiSilicon
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconL2HoRlcRxLastPdu>(msg => msg.IsMessage(HiSiliconMessages.HiSiliconL2HoRlcRxLastPduMessageId), OnHiSiliconL2HoRlcRxLastPdu),
-                ComposerTaskBuilder.Receive<HiSiliconL2HoRlcRxFirstPdu>(msg => msg.IsMessage(HiSiliconMessages.HiSiliconL2HoRlcRxFirstPduMessageId), OnHiSiliconL2HoRlcRxFirstPdu),
+                ComposerTaskBuilder.Receive<HiSiliconL2HoRlcRxLastPdu>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoRlcRxLastPdu), OnHiSiliconL2HoRlcRxLastPdu),
+                ComposerTaskBuilder.Receive<HiSiliconL2HoRlcRxFirstPdu>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.CIDHiSiliconL2HoRlcRxFirstPdu), OnHiSiliconL2HoRlcRxFirstPdu),
                 SharedComposerTask
             );
         }

@@ -11,14 +11,14 @@ namespace NORRIRA.Refinement.HiSilicon
     using System.Collections.Generic;
     using NORRIRA.Business;
 
-    [ComposerProducerIdentity(HiSiliconProducer.HiSilicon)]
-    [ComposerDependency(HiSiliconMessages.EpsRlcActiveTransferChannelsMessageId)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeRbInfoVersion2)]
     public class EpsRlcRadioBearerIdDownlinkComposer : SharedComposers.EpsRlcRadioBearerIdDownlinkComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeRbInfoVersion2>(msg => msg.IsMessage(HiSiliconMessages.EpsRlcActiveTransferChannelsMessageId), OnHiSiliconUeRbInfoVersion2),
+                ComposerTaskBuilder.Receive<HiSiliconUeRbInfoVersion2>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeRbInfoVersion2), OnHiSiliconUeRbInfoVersion2),
                 this.BaseComposerTask
             );
         }

@@ -13,16 +13,16 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Reports total downlink RLC throughput from either the plain or the carrier-aggregation layer
     /// 2 throughput message.
     /// </summary>
-    [ComposerDependency(HiSiliconMessages.HiSiliconUeLayer2ThroughputCaMessageId)]
-    [ComposerProducerIdentity(HiSiliconProducer.HiSilicon)]
-    [ComposerDependency(HiSiliconMessages.HiSiliconUeLayer2ThroughputMessageId)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUeLayer2ThroughputCa)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeLayer2Throughput)]
     public class EpsRlcTotalThroughputDownlinkComposer : SharedComposers.EpsRlcTotalThroughputDownlinkComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeLayer2Throughput>(msg => msg.IsMessage(HiSiliconMessages.HiSiliconUeLayer2ThroughputMessageId), OnHiSiliconUeLayer2Throughput),
-                ComposerTaskBuilder.Receive<HiSiliconUeLayer2ThroughputCa>(msg => msg.IsMessage(HiSiliconMessages.HiSiliconUeLayer2ThroughputCaMessageId), OnHiSiliconUeLayer2ThroughputCa),
+                ComposerTaskBuilder.Receive<HiSiliconUeLayer2Throughput>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeLayer2Throughput), OnHiSiliconUeLayer2Throughput),
+                ComposerTaskBuilder.Receive<HiSiliconUeLayer2ThroughputCa>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUeLayer2ThroughputCa), OnHiSiliconUeLayer2ThroughputCa),
                 this.VendorWithOnlyTotalThroughputComposerTask
             );
         }

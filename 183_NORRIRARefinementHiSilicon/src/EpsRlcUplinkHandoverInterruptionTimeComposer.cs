@@ -3,7 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Eps Rrc State Composer is the Composer for RRC State for HiSilicon
     /// </summary>
-    [ComposerProducerIdentity( ProducerIdentity.HISILICON )]
+    [ComposerProducerIdentity( ProducerIdentity.HiSilicon )]
     [ComposerDependency( MessageIdentity.HiSiliconLteRrcProtocolStateVersion1 )]
     [ComposerDependency( MessageIdentity.HiSiliconLteRrcProtocolStateVersion2 )]
     [ComposerDependency( MessageIdentity.HiSiliconLteRrcProtocolStateVersion2Confirmation )]

@@ -9,8 +9,8 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Takes the tracking area code from the NAS status message. The shared task stays in the
     /// choice beside it.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.BaseLine)]
-    [ComposerDependency(65308)] // HiSiliconInterlayerNasStatus
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65308)] // HiSiliconInterlayerNasStatus
     public class EpsServingCellTrackingAreaCodeComposer : NORRIRA.Refinement.Shared.EpsServingCellTrackingAreaCodeComposer
     {
         protected override IComposerTask OnActivate()

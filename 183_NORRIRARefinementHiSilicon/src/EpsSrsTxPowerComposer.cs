@@ -9,11 +9,10 @@ namespace NORRIRA.Refinement.HiSilicon
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Testability")]
-    [ComposerDependency(MessageTypeConstants.HiSiliconLteUplinkPowerControlInformation)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUplinkPowerControlInformation)]
     public class EpsSrsTxPowerComposer : NORRIRA.Refinement.Shared.EpsSrsTxPowerComposer
     {
         #region Constructors [C#]
@@ -36,7 +35,7 @@ namespace NORRIRA.Refinement.HiSilicon
             IComposerTask[] thisArray94 = new IComposerTask[2];
             thisArray94[0] = ComposerTaskBuilder.Receive<HiSiliconLteUplinkPowerControlInformation>(delegate(IIdentifiable msg)
             		{
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconLteUplinkPowerControlInformation);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUplinkPowerControlInformation);
             		}, new ComposerHandler<HiSiliconLteUplinkPowerControlInformation>(OnHiSiliconLteUplinkPowerControlInformation));
             thisArray94[1] = this.SharedComposerTask;
             return ComposerTaskBuilder.Choice(thisArray94);

@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.HiSilicon
 
                 if (dlUlConfiguration != null)
                 {
-                    base.CreateIfChanged(msg.UtcTime, dlUlConfiguration.Value);
+                    base.CreateIfChanged(msg.UtcTime, (byte)dlUlConfiguration.Value);
                 }
             }
         }

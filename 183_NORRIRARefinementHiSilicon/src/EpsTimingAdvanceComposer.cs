@@ -9,15 +9,14 @@ namespace NORRIRA.Refinement.HiSilicon
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
     /// <summary>
     /// Both message identities checked in OnActivate are declared here.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Testability")]
-    [ComposerDependency(MessageTypeConstants.HiSiliconLteTimingAdvanceInformation)]
-    [ComposerDependency(MessageTypeConstants.HiSiliconLteMeasurementInformationTasCa)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteTimingAdvanceInformation)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteTimingAdvanceInformationCa)]
     public class EpsTimingAdvanceComposer : NORRIRA.Refinement.Shared.EpsTimingAdvanceComposer
     {
         #region Constructors [C#]
@@ -35,14 +34,14 @@ namespace NORRIRA.Refinement.HiSilicon
         {
             IComposerTask[] thisArray93 = new IComposerTask[3]{ComposerTaskBuilder.Receive<HiSiliconLteTimingAdvanceInformation>(delegate(IIdentifiable msg)
             		{
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconLteTimingAdvanceInformation);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteTimingAdvanceInformation);
             		}, new ComposerHandler<HiSiliconLteTimingAdvanceInformation>(OnHiSiliconLteTimingAdvanceInformation)), 
             		ComposerTaskBuilder.Receive<HiSiliconLteTimingAdvanceInformationCa>(delegate(IIdentifiable msg)
             		{
             		    // The carrier-aggregation handler is selected by the
             		    // HiSiliconLteMeasurementInformationTasCa identity, the same constant
             		    // declared in the attributes, so the two must be changed together.
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconLteMeasurementInformationTasCa);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteTimingAdvanceInformationCa);
             		}, new ComposerHandler<HiSiliconLteTimingAdvanceInformationCa>(OnHiSiliconLteTimingAdvanceInformationCa)), 
             		this.BaseComposerTask};
             return ComposerTaskBuilder.Choice(thisArray93);

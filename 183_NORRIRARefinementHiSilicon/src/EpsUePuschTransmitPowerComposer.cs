@@ -9,11 +9,10 @@ namespace NORRIRA.Refinement.HiSilicon
     using NORRIRA.Business;
     using NORRIRA.Domain.Refinement;
     using System.Diagnostics.CodeAnalysis;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Testability")]
-    [ComposerDependency(MessageTypeConstants.HiSiliconLteUplinkPowerControlInformation)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUplinkPowerControlInformation)]
     public class EpsUePuschTransmitPowerComposer : NORRIRA.Refinement.Shared.EpsUePuschTransmitPowerComposer
     {
         #region Constructors [C#]
@@ -35,7 +34,7 @@ namespace NORRIRA.Refinement.HiSilicon
             IComposerTask[] thisArray91 = new IComposerTask[2]
             	{ComposerTaskBuilder.Receive<HiSiliconLteUplinkPowerControlInformation>(delegate(IIdentifiable msg)
             		{
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconLteUplinkPowerControlInformation);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUplinkPowerControlInformation);
             		}, new ComposerHandler<HiSiliconLteUplinkPowerControlInformation>(OnHiSiliconLteUplinkPowerControlInformation)), this.SharedComposerTask};
             return ComposerTaskBuilder.Choice(thisArray91);
         }

@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// resets the output.
     /// </summary>
     [ComposerProducerIdentityAttribute( ProducerIdentity.HiSilicon )]
-    [ComposerDependencyAttribute( HiSiliconMessageIdentity.GSM_CELL_INFORMATION_INDICATION )]
+    [ComposerDependencyAttribute( MessageIdentity.HiSiliconGSMCarrierInterferenceInfo )]
     [ComposerDependencyAttribute( InformationElementIdentity.Mode )]
     public class GsmCarrierToInterferenceComposer : NORRIRA.Refinement.Shared.GsmCarrierToInterferenceComposer
     {
@@ -39,14 +39,14 @@ namespace NORRIRA.Refinement.HiSilicon
             return
                 ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<HiSilicon.HiSiliconGSMCarrierInterferenceInfo>(
-                        (msg) => msg.IsMessage(HiSiliconMessageIdentity.GSM_CELL_INFORMATION_INDICATION),
+                        (msg) => msg.IsMessage(MessageIdentity.HiSiliconGSMCarrierInterferenceInfo),
                         OnHiSiliconGSMCarrierInterferenceInfo ),
                     ComposerTaskBuilder.Receive<InformationElement.GsmTimeslot>(
-                        ( ie ) => ie.IsInformationElement(GsmIdentity.GSMTimeslot ),
+                        ( ie ) => ie.IsInformationElement(InformationElementIdentity.GsmTimeslot ),
                         ( ie ) => { this.latestGsmTimeslot = ie; } ),
                     // Subscribe to mode to clear on change.
                     ComposerTaskBuilder.Receive< InformationElement.Mode>(
-                        ( ie ) => ie.IsInformationElement( TechnologyDependentInformationElementIdentity.Mode ),
+                        ( ie ) => ie.IsInformationElement( InformationElementIdentity.Mode ),
                         HandleMode ),
                     this.BaseComposerTask ); // Base
         }

@@ -1,10 +1,5 @@
-using NORRIRA.Business.Logging;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.IdentityRepository;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -14,7 +9,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Adds no handler of its own. The attribute registers the shared behaviour under this producer
     /// identity.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class GsmCellReselectionTempOffsetComposer : Shared.GsmCellReselectionTempOffsetComposer
     {
         #region IComposer members

@@ -1,13 +1,10 @@
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Builder;
-using NORRIRA.Refinement.Utility.Composer;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Refinement.HiSilicon.RadioMeasurement;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Refinement;
-using NORRIRA.Domain.Refinement.InformationElement;
 
 namespace NORRIRA.Refinement.HiSilicon
 {

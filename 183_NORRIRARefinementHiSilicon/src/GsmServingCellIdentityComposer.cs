@@ -12,9 +12,9 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// This class implements the GSM Serving Cell Identity Composer for the HiSilicon ProducerIdentity
     /// </summary>
-    [ComposerProducerIdentity( ProducerIdentity.HISILICON )]
+    [ComposerProducerIdentity( ProducerIdentity.HiSilicon )]
     [ComposerDependency( MessageIdentity.HiSiliconGuCellParamInd )]
-    public class GsmServingCellIdentityComposer : InformationElement.GsmServingCellIdentityComposer
+    public class GsmServingCellIdentityComposer : NORRIRA.InformationElement.GsmServingCellIdentityComposer
     {
         /// <summary>
         /// The cell parameter indication is the only input; no inherited task is added to the

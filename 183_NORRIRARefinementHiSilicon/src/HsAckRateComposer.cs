@@ -3,9 +3,7 @@ namespace NORRIRA.Refinement.HiSilicon {
 	using NORRIRA.Refinement.InformationElement;
 	using NORRIRA.Refinement.Utility;
 	using UnitLib=NORRIRA.DataModel;
-	using ContextMessage=NORRIRA.Decoder.Messages.L3.ContextMessage;
 	using DecoderHiSiliconMessage=NORRIRA.Decoder.Messages.HiSilicon.HiSiliconMessage;
-	using CommonMessage=NORRIRA.Decoder.Messages.Common.CommonMessage;
 	using NORRIRA.InformationElement;
 	using InformationElementLib=NORRIRA.InformationElement;
 	using Decoder.Messages.HiSilicon;

@@ -1,5 +1,4 @@
 namespace NORRIRA.Refinement.HiSilicon {
-	using ContextMessage = NORRIRA.Decoder.Messages.L3.ContextMessage;
 	using NORRIRA.Decoder.Messages.HiSilicon;
 	using NORRIRA.Refinement.Composer;
 	using IdentityRepository;

@@ -8,15 +8,15 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Reports the HSDPA transport block size as a one-element list.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSiliconUeTdsHsdpaDecodingInformation)]
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class HsTransportBlockSizeComposer : Shared.HsTransportBlockSizeComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice( 
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDecodingInformation>(msg => msg.IsMessage(MessageIdentities.HiSiliconUeTdsHsdpaDecodingInformation), OnHiSiliconUeTdsHsdpaDecodingInformation));
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDecodingInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation), OnHiSiliconUeTdsHsdpaDecodingInformation));
         }
 
         protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()

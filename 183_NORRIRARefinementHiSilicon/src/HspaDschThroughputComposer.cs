@@ -14,14 +14,14 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Handles HSDPA link statistics only for WCDMA, reporting per-carrier downlink throughput.
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSiliconGU_HSDPA_LINK_STATISTICS_IND)]
-    [ComposerProducerIdentity(ProducerIdentity.CallProcessor_HIGH)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class HspaDschThroughputComposer : Shared.HspaDschThroughputComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<HiSiliconGuHsdpaLinkStatisticsInd>(id: msg => msg.IsMessage(MessageIdentity.HiSiliconGU_HSDPA_LINK_STATISTICS_IND),
+                ComposerTaskBuilder.Receive<HiSiliconGuHsdpaLinkStatisticsInd>(msg => msg.IsMessage(MessageIdentity.HiSiliconGU_HSDPA_LINK_STATISTICS_IND),
                     handler: OnHiSiliconGuHsdpaLinkStatisticsInd));
         }
 

@@ -9,14 +9,14 @@ using NORRIRA.Refinement.Shared;
 namespace NORRIRA.Refinement.HiSilicon
 {
     [ComposerDependency(MessageIdentity.HiSiliconGU_HSDPA_DECODING_STATISTICS_IND)]
-    [ComposerProducerIdentity(ProducerIdentity.CallProcessor_HIGH)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class HspaHsScchDecodeSuccessRateComposer : Shared.HspaHsScchDecodeSuccessRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<HiSiliconGuHsdpaDecodingStatisticsInd>(id: msg => msg.IsMessage(MessageIdentity.HiSiliconGU_HSDPA_DECODING_STATISTICS_IND),
+                ComposerTaskBuilder.Receive<HiSiliconGuHsdpaDecodingStatisticsInd>(msg => msg.IsMessage(MessageIdentity.HiSiliconGU_HSDPA_DECODING_STATISTICS_IND),
                     handler: OnHiSiliconGuHsdpaDecodingStatisticsInd));
         }
 
@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.HiSilicon
                                 // A zero attempt count gives no usable success rate, so the
                                 // interval goes out of context instead.
                                 if (msg.HsdpaDecodingStatistics[0].AttemptFrm > 0)
-                                    Create(utc: msg.UtcTime, mainCarrierAttempts: (int)msg.HsdpaDecodingStatistics[0].AttemptFrm, mainCarrierSuccess: (int)msg.HsdpaDecodingStatistics[0].SuccessFrm, secondaryCarrierAttempts: null, secondaryCarrierSuccess: null);
+                                    Create(utcTime: msg.UtcTime, carrier0AttemptCount: (int)msg.HsdpaDecodingStatistics[0].AttemptFrm, carrier0ValidCount: (int)msg.HsdpaDecodingStatistics[0].SuccessFrm, carrier1AttemptCount: null, carrier1ValidCount: null);
                                 else
                                     CreateOutOfContext(msg.UtcTime);
                             }
@@ -63,11 +63,11 @@ namespace NORRIRA.Refinement.HiSilicon
                                 // reported.
                                 if (msg.HsdpaDecodingStatistics[0].AttemptFrm > 0 && msg.HsdpaDecodingStatistics[1].AttemptFrm > 0)
                                 {
-                                    Create(utc: msg.UtcTime,
-                                        mainCarrierAttempts: (int)msg.HsdpaDecodingStatistics[0].AttemptFrm,
-                                        mainCarrierSuccess: (int)msg.HsdpaDecodingStatistics[0].SuccessFrm,
-                                        secondaryCarrierAttempts: (int)msg.HsdpaDecodingStatistics[1].AttemptFrm,
-                                        secondaryCarrierSuccess: (int)msg.HsdpaDecodingStatistics[1].SuccessFrm);
+                                    Create(utcTime: msg.UtcTime,
+                                        carrier0AttemptCount: (int)msg.HsdpaDecodingStatistics[0].AttemptFrm,
+                                        carrier0ValidCount: (int)msg.HsdpaDecodingStatistics[0].SuccessFrm,
+                                        carrier1AttemptCount: (int)msg.HsdpaDecodingStatistics[1].AttemptFrm,
+                                        carrier1ValidCount: (int)msg.HsdpaDecodingStatistics[1].SuccessFrm);
                                 }
                                 else
                                     CreateOutOfContext(msg.UtcTime);

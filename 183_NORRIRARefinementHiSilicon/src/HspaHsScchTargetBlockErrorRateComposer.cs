@@ -1,8 +1,6 @@
 namespace NORRIRA.Refinement.HiSilicon
 {
-    using NORRIRA.Decoder.HiSilicon.Messages;
     using NORRIRA.Decoder.Messages.HiSilicon;
-    using NORRIRA.IdentityRepository.Vendor.HiSilicon;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
     using MessageId = NORRIRA.IdentityRepository.MessageIdentity;
@@ -10,8 +8,8 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Composes an Hspa Hs Scch Target Block Error Rate InfoItem.
     /// </summary>
-    [ComposerProducerIdentity(HiSiliconIdentity.Producer)]
-    [ComposerDependency(HiSiliconIdentity.Message.HiSiliconInterlayerTdsHspdschConfigReqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsHspdschConfigReqInformation)]
     public class HspaHsScchTargetBlockErrorRateComposer : NORRIRA.Refinement.Shared.HspaHsScchTargetBlockErrorRateComposer
     {
         protected override IComposerTask OnActivate()
@@ -20,7 +18,7 @@ namespace NORRIRA.Refinement.HiSilicon
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsHspdschConfigReqInformation>(
-                    msg => msg.IsMessage(HiSiliconIdentity.Message.HiSiliconInterlayerTdsHspdschConfigReqInformation),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsHspdschConfigReqInformation),
                     OnHiSiliconInterlayerTdsHspdschConfigReqInformation));
         }
 

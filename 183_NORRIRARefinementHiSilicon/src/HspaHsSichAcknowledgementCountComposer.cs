@@ -1,8 +1,6 @@
 namespace NORRIRA.Refinement.HiSilicon
 {
-    using NORRIRA.Decoder.HiSilicon.Messages;
     using NORRIRA.Decoder.Messages.HiSilicon;
-    using NORRIRA.IdentityRepository.Vendor.HiSilicon;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
     using MessageId = NORRIRA.IdentityRepository.MessageIdentity;
@@ -10,8 +8,8 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Composes an Hspa Hs Sich Acknowledgement Count InfoItem.
     /// </summary>
-    [ComposerProducerIdentity(HiSiliconIdentity.Producer)]
-    [ComposerDependencyAttribute(HiSiliconIdentity.Message.HiSiliconUeTdsHsdpaDlHarqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
     public class HspaHsSichAcknowledgementCountComposer : NORRIRA.Refinement.Shared.HspaHsSichAcknowledgementCountComposer
     {
         /// <summary>
@@ -21,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(HiSiliconIdentity.Message.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
                 this.SharedComposerTask);
         }
 

@@ -1,8 +1,6 @@
 namespace NORRIRA.Refinement.HiSilicon
 {
-    using NORRIRA.Decoder.HiSilicon.Messages;
     using NORRIRA.Decoder.Messages.HiSilicon;
-    using NORRIRA.IdentityRepository.Vendor.HiSilicon;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
     using MessageId = NORRIRA.IdentityRepository.MessageIdentity;
@@ -10,8 +8,8 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Composes an Hspa Hs Sich Count InfoItem.
     /// </summary>
-    [ComposerProducerIdentity(HiSiliconIdentity.Producer)]
-    [ComposerDependencyAttribute(HiSiliconIdentity.Message.HiSiliconUeTdsLTwoHsdpaInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsLTwoHsdpaInformation)]
     public class HspaHsSichCountComposer : NORRIRA.Refinement.Shared.HspaHsSichCountComposer
     {
         /// <summary>
@@ -21,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsLTwoHsdpaInformation>(msg => msg.IsMessage(HiSiliconIdentity.Message.HiSiliconUeTdsLTwoHsdpaInformation), OnHiSiliconUeTdsLTwoHsdpaInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsLTwoHsdpaInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsLTwoHsdpaInformation), OnHiSiliconUeTdsLTwoHsdpaInformation),
                 this.SharedComposerTask);
         }
 
@@ -48,7 +46,7 @@ namespace NORRIRA.Refinement.HiSilicon
             }
 
             // HISICHCnt is published only when it differs from the last value.
-            this.CreateIfChanged(msg.UtcTime, msg.HISICHCnt);
+            this.CreateIfChanged(msg.UtcTime, (int)msg.HISICHCnt);
         }
     }
 }

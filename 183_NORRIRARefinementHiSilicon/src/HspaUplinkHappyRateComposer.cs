@@ -10,14 +10,14 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.HiSilicon
 {
     [ComposerDependency(MessageIdentity.HiSiliconGU_HSUPA_LINK_QUALITY_STATISTICS_IND)]
-    [ComposerProducerIdentity(ProducerIdentity.CallProcessor_HIGH)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class HspaUplinkHappyRateComposer : Shared.HspaUplinkHappyRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<HiSiliconGuHsupaLinkQualityStatisticsInd>(id: msg => msg.IsMessage(MessageIdentity.HiSiliconGU_HSUPA_LINK_QUALITY_STATISTICS_IND),
+                ComposerTaskBuilder.Receive<HiSiliconGuHsupaLinkQualityStatisticsInd>(msg => msg.IsMessage(MessageIdentity.HiSiliconGU_HSUPA_LINK_QUALITY_STATISTICS_IND),
                     handler: OnHiSiliconGuHsupaLinkQualityStatisticsInd));
         }
 

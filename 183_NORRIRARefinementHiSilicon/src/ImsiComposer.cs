@@ -14,15 +14,15 @@ namespace NORRIRA.Refinement.HiSilicon
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSiliconCDMA_UE_IMSI_INDICATION)]
     [ComposerDependency(MessageIdentity.HiSiliconCDMA_UE_IMSI_CONFIRMATION)]
-    [ComposerProducerIdentity(ProducerIdentity.CallProcessor_HIGH)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class ImsiComposer : Shared.ImsiComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeImsiConfirmation>(id: msg => (msg.IsMessage(MessageIdentity.HiSiliconCDMA_UE_IMSI_CONFIRMATION)),
+                ComposerTaskBuilder.Receive<HiSiliconUeImsiConfirmation>(msg => (msg.IsMessage(MessageIdentity.HiSiliconCDMA_UE_IMSI_CONFIRMATION)),
                                      handler: OnHiSiliconUeImsiConfirmationMessage),
-                ComposerTaskBuilder.Receive<HiSiliconUeImsiInd>(id: msg => (msg.IsMessage(MessageIdentity.HiSiliconCDMA_UE_IMSI_INDICATION)),
+                ComposerTaskBuilder.Receive<HiSiliconUeImsiInd>(msg => (msg.IsMessage(MessageIdentity.HiSiliconCDMA_UE_IMSI_INDICATION)),
                                      handler: OnHiSiliconUeImsiIndMessage),
                 BaseComposerTask);
         }

@@ -12,15 +12,15 @@ namespace NORRIRA.Refinement.HiSilicon
 {
     [ComposerDependency(MessageIdentity.HiSiliconGU_MM_STATE_IND)]
     [ComposerDependency(MessageIdentity.HiSiliconGU_ACTIVE_CELL)]
-    [ComposerProducerIdentity(ProducerIdentity.CallProcessor_HIGH)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class InternalGsmCellIdentitiesComposer : Shared.InternalGsmCellIdentitiesComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconGuMmStateInd>(id: msg => msg.IsMessage(MessageIdentity.HiSiliconGU_MM_STATE_IND),
+                ComposerTaskBuilder.Receive<HiSiliconGuMmStateInd>(msg => msg.IsMessage(MessageIdentity.HiSiliconGU_MM_STATE_IND),
                     handler: OnHiSiliconGuMmStateInd),
-                ComposerTaskBuilder.Receive<HiSiliconGuCellParamInd>(id: msg => (msg.IsMessage(MessageIdentity.HiSiliconGU_ACTIVE_CELL)),
+                ComposerTaskBuilder.Receive<HiSiliconGuCellParamInd>(msg => (msg.IsMessage(MessageIdentity.HiSiliconGU_ACTIVE_CELL)),
                     handler: OnHiSiliconGuCellParamInd),
                 BaseComposerTask);
         }

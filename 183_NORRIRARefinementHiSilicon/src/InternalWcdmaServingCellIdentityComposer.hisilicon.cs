@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.HiSilicon
 	/// Feeds the shared WCDMA serving-cell identity logic with location area codes taken from
 	/// HiSilicon MM state indications.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.BuddyHiSiliconFirstLayer)]
+	[ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
 	[ComposerDependency(MessageIdentity.HiSiliconMmStateInd)]
 	public class InternalWcdmaServingCellIdentityComposer : global::NORRIRA.Refinement.Shared.Internal.InternalWcdmaServingCellIdentityComposer
 	{

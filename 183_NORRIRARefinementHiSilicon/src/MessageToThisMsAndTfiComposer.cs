@@ -2,7 +2,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Gsm.Gmm;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.HiSilicon

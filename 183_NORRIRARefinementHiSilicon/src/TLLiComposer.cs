@@ -1,8 +1,5 @@
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
-using NORRIRA.Domain.IdentityRepository;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -12,8 +9,8 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Chipset-specific logical link identifier composer. Its only input is the GPRS TTF status
     /// indication.
     /// </summary>
-    [ComposerDependency(MessageIdentity.HiSiliconGPRSStatusTTFInd)]
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.GPRSStatusTTFInd)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TLLiComposer : Shared.TLLIComposer
     {
         #region IComposer members
@@ -25,7 +22,7 @@ namespace NORRIRA.Refinement.HiSilicon
         {
             // No BaseComposerTask is offered here, unlike most composers in this set. This
             // receiver is the only choice.
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconGPRSStatusTTFInd>(msg => msg.IsMessage(MessageIdentity.HiSiliconGPRSStatusTTFInd),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconGPRSStatusTTFInd>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.GPRSStatusTTFInd),
                                                                                           OnHiSiliconGprsStatusTtfInd));
         }
 

@@ -1,8 +1,6 @@
 namespace NORRIRA.Refinement.HiSilicon
 {
-    using NORRIRA.Decoder.HiSilicon.Messages;
     using NORRIRA.Decoder.Messages.HiSilicon;
-    using NORRIRA.IdentityRepository.Vendor.HiSilicon;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
     using MessageId = NORRIRA.IdentityRepository.MessageIdentity;
@@ -10,8 +8,8 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Composes Tdscdma Incorrect Pdu Number InfoItems.
     /// </summary>
-    [ComposerProducerIdentity(HiSiliconIdentity.Producer)]
-    [ComposerDependency(HiSiliconIdentity.Message.HiSiliconUeTdsLTwoHsdpaInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsLTwoHsdpaInformation)]
     public class TdscdmaErrorPduNumberComposer : NORRIRA.Refinement.Shared.TdscdmaErrorPduNumberComposer
     {
         protected override IComposerTask OnActivate()
@@ -19,7 +17,7 @@ namespace NORRIRA.Refinement.HiSilicon
             // Pairs the HiSilicon L2 HSDPA information handler with the shared task from the base
             // class, so either source can feed this item.
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsLTwoHsdpaInformation>(msg => msg.IsMessage(HiSiliconIdentity.Message.HiSiliconUeTdsLTwoHsdpaInformation), OnHiSiliconUeTdsLTwoHsdpaInformation), 
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsLTwoHsdpaInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsLTwoHsdpaInformation), OnHiSiliconUeTdsLTwoHsdpaInformation), 
                 this.SharedComposerTask);
         }
 
@@ -40,7 +38,7 @@ namespace NORRIRA.Refinement.HiSilicon
             if (msg.TryDecodeMessage())
             {
                 // ErrorCnt is published only when it differs from the last value.
-                this.CreateIfChanged(msg.UtcTime, msg.ErrorCnt);
+                this.CreateIfChanged(msg.UtcTime, (int)msg.ErrorCnt);
             }
             else
             {

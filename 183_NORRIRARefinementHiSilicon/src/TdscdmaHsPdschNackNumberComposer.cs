@@ -7,7 +7,6 @@ using NORRIRA.InformationElement.ActiveSet;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Shared.Composer;
 
 namespace NORRIRA.Refinement.HiSilicon
 {
@@ -15,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Publishes the HS-PDSCH NACK number, taken from the total CRC-error count of the HARQ
     /// message.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAHiSiliconParser)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
     public class TdscdmaHsPdschNackNumberComposer : Shared.TdscdmaHsPdschNackNumberComposer
     {

@@ -1,9 +1,7 @@
 namespace NORRIRA.Refinement.HiSilicon
 {
     using NORRIRA.Business;
-    using NORRIRA.Decoder.HiSilicon.Messages;
     using NORRIRA.Decoder.Messages.HiSilicon;
-    using NORRIRA.IdentityRepository.Vendor.HiSilicon;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
     using MessageId = NORRIRA.IdentityRepository.MessageIdentity;
@@ -12,8 +10,8 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Composes Hs Dsch Throughput InfoItems.
     /// </summary>
-    [ComposerProducerIdentity(HiSiliconIdentity.Producer)]
-    [ComposerDependency(HiSiliconIdentity.Message.HiSiliconUeTdsThroughput)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.CIDHiSiliconUeTdsThroughput)]
     public class TdscdmaHsdschThroughputComposer : NORRIRA.Refinement.Shared.TdscdmaHsdschThroughputComposer
     {
         protected override IComposerTask OnActivate()
@@ -21,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon
             // Pairs the HiSilicon throughput handler with the base task for vendors that report
             // only total throughput.
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsThroughput>(msg => msg.IsMessage(HiSiliconIdentity.Message.HiSiliconUeTdsThroughput), OnHiSiliconUeTdsThroughput),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsThroughput>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.CIDHiSiliconUeTdsThroughput), OnHiSiliconUeTdsThroughput),
                 this.VendorWithOnlyTotalThroughputComposerTask);
         }
 

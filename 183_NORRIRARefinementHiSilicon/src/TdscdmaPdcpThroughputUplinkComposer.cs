@@ -4,15 +4,11 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Shared.Composer;
-using NORRIRA.Utility;
 using NORRIRA.Refinement.HiSilicon;
 using NORRIRA.Refinement.HiSilicon.LowLevelData;
-using NORRIRA.Refinement.HiSilicon.Parser;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain;
@@ -23,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Publishes PDCP uplink throughput from the vendor throughput message. Other input goes to the
     /// shared total-throughput task.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAHiSiliconParser)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsThroughput)]
     public class TdscdmaPdcpThroughputUplinkComposer : Shared.TdscdmaPdcpThroughputUplinkComposer
     {

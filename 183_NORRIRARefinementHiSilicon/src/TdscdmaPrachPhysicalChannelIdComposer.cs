@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.HiSilicon
                 ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsPRachSendReqInformation>(
                     delegate(DataModel.IIdentifiable msg)
                     {
-                        return msg.IsMessage(Decoder.Messages.MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation);
                     },
                     this.OnHiSiliconInterlayerTdsPRachSendReqInformation),
                 this.SharedComposerTask);

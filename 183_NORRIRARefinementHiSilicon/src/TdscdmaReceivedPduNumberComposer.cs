@@ -12,14 +12,14 @@ namespace NORRIRA.Refinement.HiSilicon
     /// CPHY_MEASUREMENT_CONFIG and leaves everything else to the shared task.
     /// </summary>
     [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
-    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.HiSiliconMessageIdentity.CPHY_MEASUREMENT_CONFIG)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsLTwoHsdpaInformation)]
     public class TdscdmaReceivedPduNumberComposer : NORRIRA.Refinement.Shared.TdscdmaReceivedPduNumberComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSilicon.HiSiliconUeTdsLTwoHsdpaInformation >(
-                    (msg) => msg.IsMessage(HiSiliconMessageIdentity.CPHY_MEASUREMENT_CONFIG),
+                    (msg) => msg.IsMessage(MessageIdentity.HiSiliconUeTdsLTwoHsdpaInformation),
                     OnHiSiliconUeTdsLTwoHsdpaInformation),
 
                 SharedComposerTask );

@@ -8,13 +8,12 @@ namespace NORRIRA.Refinement.HiSilicon
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Business;
     using NORRIRA.Domain.Refinement;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
     /// <summary>
     /// The single message identity checked in OnActivate is declared here.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
-    [ComposerDependency(MessageTypeConstants.HiSiliconUePccpPchMeasurementInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUePccpPchMeasurementInformation)]
     public class TdscdmaServingPccPchSirComposer : NORRIRA.Refinement.Shared.TdscdmaServingPccPchSirComposer
     {
         #region Constructors [C#]
@@ -34,7 +33,7 @@ namespace NORRIRA.Refinement.HiSilicon
             IComposerTask[] thisArray96 = new IComposerTask[2]
             	{ComposerTaskBuilder.Receive<HiSiliconUePccpPchMeasurementInformation>(delegate(IIdentifiable msg)
             		{
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconUePccpPchMeasurementInformation);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUePccpPchMeasurementInformation);
             		}, new ComposerHandler<HiSiliconUePccpPchMeasurementInformation>(OnHiSiliconUePccpPchMeasurementInformation)), base.BaseComposerTask};
             return ComposerTaskBuilder.Choice(thisArray96);
         }

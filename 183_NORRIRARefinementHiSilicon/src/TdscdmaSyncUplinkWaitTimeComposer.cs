@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.HiSilicon
 {
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconRefinementService)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
     public class TdscdmaSyncUplinkWaitTimeComposer : global::NORRIRA.Refinement.Shared.TdscdmaSyncUplinkWaitTimeComposer
     {
@@ -31,8 +31,9 @@ namespace NORRIRA.Refinement.HiSilicon
             // Three cases produce an out-of-context entry instead of a value: a failed decode, a
             // missing SyncUlCtrlInfo, or a wt of 0xFFFF (65535). The null check must come before
             // wt is read.
-            if (msg.TryDecodeMessage() && msg.SyncUlCtrlInfo != null && msg.SyncUlCtrlInfo.wt != 0xFFFF)
-                Create(msg.UtcTime, msg.SyncUlCtrlInfo.wt);
+            // Guess: 162's IeSyncUlInfo holds the wait time (wt) as SyncUlParameter, the field after the power level.
+            if (msg.TryDecodeMessage() && msg.SyncUlCtrlInfo != null && msg.SyncUlCtrlInfo.SyncUlParameter != 0xFFFF)
+                Create(msg.UtcTime, msg.SyncUlCtrlInfo.SyncUlParameter);
             else
                 CreateOutOfContext(msg.UtcTime);
         }

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Emits the TD-SCDMA timing advance taken from the uplink sync control info of PRACH send
     /// requests.
     /// </summary>
-    [ComposerDependencyAttribute(MessageIdentity.HiSilicon.InterlayerTdsPRachSendReqInformation)]
+    [ComposerDependencyAttribute(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
     [ComposerProducerIdentityAttribute(ProducerIdentity.HiSilicon)]
     public class TdscdmaTimingAdvanceComposer : Shared.TdscdmaTimingAdvanceComposer
     {
@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsPRachSendReqInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.InterlayerTdsPRachSendReqInformation), OnHiSiliconInterlayerTdsPRachSendReqInformation),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation), OnHiSiliconInterlayerTdsPRachSendReqInformation),
                 BaseComposerTask);
         }
 

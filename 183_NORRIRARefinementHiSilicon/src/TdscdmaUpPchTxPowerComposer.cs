@@ -11,14 +11,14 @@ namespace NORRIRA.Refinement.HiSilicon
     /// Emits the UpPCH transmit power taken from the power level in PRACH send requests.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.HiSilicon)]
-    [ComposerDependencyAttribute(MessageIdentity.HiSilicon.InterlayerTdsPRachSendReqInformation)]
+    [ComposerDependencyAttribute(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
     public class TdscdmaUpPchTxPowerComposer : Shared.TdscdmaUpPchTxPowerComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(BaseComposerTask,
                 ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsPRachSendReqInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.InterlayerTdsPRachSendReqInformation),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation),
                     OnHiSiliconInterlayerTdsPRachSendReqInformation));
         }
 

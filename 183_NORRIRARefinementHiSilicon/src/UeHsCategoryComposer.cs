@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.HiSilicon
     /// <summary>
     /// Composer class for UE HS Category for HiSilicon
     /// </summary>
-    [ComposerProducerIdentity( ProducerIdentity.HISILICON )]
+    [ComposerProducerIdentity( ProducerIdentity.HiSilicon )]
     [ComposerDependency( MessageIdentity.HiSiliconInterlayerTdsHspdschConfigReqInformation )]
     public class UeHsCategoryComposer : Shared.UeHsCategoryComposer
     {

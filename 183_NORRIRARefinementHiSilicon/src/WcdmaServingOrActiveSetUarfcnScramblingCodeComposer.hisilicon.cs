@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.HiSilicon
 	/// Publishes the UARFCN and scrambling code of the WCDMA cells reported in the active-cell
 	/// array.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.BuddyHiSiliconFirstLayer)]
+	[ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
 	[ComposerDependency(MessageIdentity.HiSiliconWasServingAndActiveNeighboringCellsInd)]
 	public class WcdmaServingOrActiveSetUarfcnScramblingCodeComposer : Shared.WcdmaServingOrActiveSetUarfcnScramblingCodeComposer
 	{

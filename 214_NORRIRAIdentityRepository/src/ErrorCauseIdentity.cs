@@ -767,5 +767,21 @@ namespace NORRIRA.IdentityRepository
         CallSetupFailure = 33940,
         CallSetupFailureMo = 33941,
         CallSetupFailureMt = 33942,
+        // Names that 243 RefinementData uses for the service failures above (aliases; the two lost-connection causes,
+        // which the network connection lost composer tells apart by their text, and the VoIP session setup failure
+        // take the connection and call setup failures; guesses).
+        BandwidthError = NetworkBandwidthError,
+        EmailError = EmailFailure,
+        FtpError = FtpFailure,
+        HttpError = HttpFailure,
+        MmsError = MmsFailure,
+        PingError = PingFailure,
+        SocialNetworkError = SocialNetworkFailure,
+        StreamingError = StreamingFailure,
+        TraceRouteError = TraceRouteFailure,
+        WapError = WapFailure,
+        CONNECTION_LOST_AUTO = ConnectionFailure,
+        CONNECTION_LOST_MANUAL = ConnectionFailure,
+        SessionSetupFailure = CallSetupFailure,
     }
 }

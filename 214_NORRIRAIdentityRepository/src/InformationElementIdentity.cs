@@ -2858,5 +2858,14 @@ namespace NORRIRA.IdentityRepository
         VoipPlayQosDiagnosticsSp = 121000,
         CodecMode = 121001,
         VoipPlayQosSettings = 121002,
+        // The names the Nokia refinement (249) asks the Nokia FTD data fail lists about (its reserved block 129000-129999;
+        // no element of these stands in the tree).
+        Nokia_Uplink_Data_Activity = 129000,
+        Nokia_Downlink_Data_Activity = 129001,
+        // The TCP handshake and HTTP events that 243 RefinementData composes (305 Written/For243): the first SYN/ACK under
+        // its name above, the first HTTP POST and the received FIN/ACK under numbers of 243's block (guesses).
+        FirstSynAck = FIRST_SYN_ACK,
+        FirstHttpPost = 131000,
+        ReceivedFinAck = 131001,
     }
 }

@@ -332,5 +332,12 @@ namespace NORRIRA.IdentityRepository
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         AtConnect = 268435380,
         Identification = 268435381,
+        // Names that 243 RefinementData uses that no service above stands for: the HTTPS and TCP data services its data
+        // service type converter and TCP transfer composers name (values of their own, 0x2430 on; guesses).
+        Https = 0x2430,
+        Tcp = 0x2431,
+        // The packet switched data services the TCP packet loss composer tells apart (HSPA, EPS bearer).
+        HSPAPacketSwitched = 0x2432,
+        EPSBearerService = 0x2433,
     }
 }

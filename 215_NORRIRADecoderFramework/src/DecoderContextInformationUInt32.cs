@@ -259,5 +259,11 @@ namespace NORRIRA.Decoder.Framework
 		// Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
 		LogCode = 75,
 		NrtPriority = 76,
+		// Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+		AmrSpeechCodec = 77,
+		UdpPacketLength = 78,
+		RTP_SourcePort = 79,
+		RTP_DestinationPort = 80,
+		RTP_PayloadLenght = 81,
 	}
 }

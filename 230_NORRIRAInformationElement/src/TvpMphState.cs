@@ -44,6 +44,8 @@ namespace NORRIRA.InformationElement
         SignalingConnected = 265,
         IDLE = Idle,
         PagingResponse = 266,
+        // Names that 249 RefinementNokia uses (aliases of the member they name, else new numbers; guesses).
+        WaitingForDataData = 267,
     }
 
     public static class ExtendsTvpMphStateValue

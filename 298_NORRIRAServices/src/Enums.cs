@@ -242,7 +242,14 @@ namespace NORRIRA.Services
         // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
         SolsarenOverTcp = CO,
         SolsarenOverUdp = CL,
-        GatewayHttpSolsaren = WpHttp
+        GatewayHttpSolsaren = WpHttp,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Http = WpHttp,
+        ConnectionOriented = CO,
+        Connectionless = CL,
+        ConnectionLess = CL,
+        Connection = CO,
+        Secured = 3,
     }
 
     namespace Data

@@ -107,7 +107,9 @@ namespace NORRIRA.Services
         Uplink = Send,
         Bidirectional = FullDuplex,
         UploadAndDownload = FullDuplex,
-        All = FullDuplex
+        All = FullDuplex,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        UplinkAndDownlink = UploadAndDownload,
     }
 
     [TypeConverter(typeof(EnumDescriptionConverter))]

@@ -413,7 +413,10 @@ namespace NORRIRA.Services
         /// <summary>
         /// Another name of Send (the data-service equipment, 345, names it so).
         /// </summary>
-        Upload = Send
+        Upload = Send,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Both = FullDuplex,
+        Bidirectional = FullDuplex,
     }
 
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]

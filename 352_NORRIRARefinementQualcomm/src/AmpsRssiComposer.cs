@@ -1,12 +1,10 @@
 using NORRIRA.Business;
-using NORRIRA.Core.Services;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Selectors;
 using NORRIRA.Refinement.Shared;
 using ActiveSet = NORRIRA.Refinement.Qualcomm.ActiveSet;
 

@@ -7,7 +7,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Selectors;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -16,10 +15,10 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// </summary>
 
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm1xEvDOMessagingInterface)]
-	[ComposerDependency(MessageIdentity.QualcommStatusSnapshot)]
+	[ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
 	[ComposerDependency(MessageIdentity.QualcommStatus)]
 	[ComposerDependency(MessageIdentity.QualcommAnalogVoiceChannel)]
-	[ComposerDependency(MessageIdentity.QualcommIS2000Status)]
+	[ComposerDependency(MessageIdentity.QualcommIS2000StatusResponse)]
 	public class AmpsTxPowerLevelComposer : NORRIRA.Refinement.Shared.AmpsTxPowerLevelComposer
 	{
 		/// <summary>
@@ -38,9 +37,9 @@ namespace NORRIRA.Refinement.Qualcomm
 		protected override IComposerTask OnActivate()
 		{			
 			return ComposerTaskBuilder.Choice(
-									ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshot), OnQualcommStatusSnapshotResponse),
+									ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), OnQualcommStatusSnapshotResponse),
 									ComposerTaskBuilder.Receive<QualcommStatusResponse>(msg => msg.IsMessage(MessageIdentity.QualcommStatus), OnQualcommStatusResponse),
-									ComposerTaskBuilder.Receive<QualcommIS2000StatusResponse>(msg => msg.IsMessage(MessageIdentity.QualcommIS2000Status), OnQualcommIS2000StatusResponse),
+									ComposerTaskBuilder.Receive<QualcommIS2000StatusResponse>(msg => msg.IsMessage(MessageIdentity.QualcommIS2000StatusResponse), OnQualcommIS2000StatusResponse),
 									ComposerTaskBuilder.Receive<QualcommAnalogVoiceChannel>(msg => msg.IsMessage(MessageIdentity.QualcommAnalogVoiceChannel), OnQualcommAnalogVoiceChannel),
 									base.BaseComposerTask);
 		}

@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMulticarrierPilotSets)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
     [ComposerDependency(MessageIdentity.QualcommPilotSetsResponse)]
     [ComposerDependency(InformationElementIdentity.EvdoAtState)]
     public class CdmaActiveSetEcIoComposer : Refinement.Shared.CdmaActiveSetEcIoComposer
@@ -54,7 +54,7 @@ namespace NORRIRA.Refinement.Qualcomm
                     OnQualcommPilotSetsResponse),
 
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2),
+                    msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
                     OnQualcomm1xEvdoPilotSetsVer2),
 
                 SharedComposerTask);
@@ -72,16 +72,16 @@ namespace NORRIRA.Refinement.Qualcomm
         /// </summary>
         private void OnQualcomm1xEvdoMulticarrierPilotSets(Qualcomm1xEvdoMulticarrierPilotSets msg)
         {
-            if (!InformationElement.IsNotNullAndInContext(LatestRadioTechnology) ||
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestRadioTechnology) ||
                 LatestRadioTechnology.Value != IdentityRepository.RadioTechnology.Cdma1xEvdo ||
-                !InformationElement.IsNotNullAndIsValid(LatestEvdoRevision) ||
+                !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestEvdoRevision) ||
                 LatestEvdoRevision.Value != EvdoRevisionValue.EvdoRevA)
             {
                 return;
             }
 
             if (!msg.TryDecodeMessage() ||
-                !InformationElement.IsNotNullAndInContext(LatestInternalCdmaActiveSetChannelPilotPn))
+                !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestInternalCdmaActiveSetChannelPilotPn))
             {
                 return;
             }
@@ -94,8 +94,8 @@ namespace NORRIRA.Refinement.Qualcomm
                 foreach (var item in msg.OptionalActiveSetInfo)
                 {
                     var key = new CdmaChannelPilotPn(
-                        new CdmaChannelNumber(item.ActiveChannel.Channel),
-                        new CdmaPilotPn(item.PnOffset));
+                        new CdmaChannelNumber((short)item.ActiveChannel.Channel),
+                        new CdmaPilotPn((short)item.PnOffset));
 
                     // dB_x10000 is in 1/10000 dB, for example -75000 becomes -7.5 dB.
                     result[key] = new EcIo(item.TotalEnergy.dB_x10000 / 10000d, Unit.Decibel);
@@ -115,9 +115,9 @@ namespace NORRIRA.Refinement.Qualcomm
         /// </summary>
         private void OnQualcommPilotSetsResponse(QualcommPilotSetsResponse msg)
         {
-            if (InformationElement.IsNotNullAndIsValid(LatestEvdoRevision) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestEvdoRevision) &&
                 LatestEvdoRevision.Value == EvdoRevisionValue.EvdoRevA ||
-                !InformationElement.IsNotNullAndIsValid(LatestRadioTechnology) ||
+                !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestRadioTechnology) ||
                 LatestRadioTechnology.Value != IdentityRepository.RadioTechnology.Cdma1X)
             {
                 return;
@@ -126,7 +126,7 @@ namespace NORRIRA.Refinement.Qualcomm
             // Unlike the EV-DO handlers, a decode failure or no known active set here clears the
             // value by marking it out of context.
             if (!msg.TryDecodeMessage() ||
-                !InformationElement.IsNotNullAndInContext(LatestInternalCdmaActiveSetChannelPilotPn))
+                !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestInternalCdmaActiveSetChannelPilotPn))
             {
                 CreateOutOfContext(msg.UtcTime);
                 return;
@@ -166,13 +166,13 @@ namespace NORRIRA.Refinement.Qualcomm
         /// </summary>
         private void OnQualcomm1xEvdoPilotSetsVer2(Qualcomm1xEvdoPilotSetsVer2 msg)
         {
-            if (!InformationElement.IsNotNullAndInContext(LatestRadioTechnology) ||
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestRadioTechnology) ||
                 LatestRadioTechnology.Value != IdentityRepository.RadioTechnology.Cdma1xEvdo)
             {
                 return;
             }
 
-            if (!InformationElement.IsNotNullAndInContext(LatestEvdoRevision))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEvdoRevision))
             {
                 return;
             }
@@ -184,8 +184,8 @@ namespace NORRIRA.Refinement.Qualcomm
             }
 
             if (!msg.TryDecodeMessage() ||
-                !InformationElement.IsNotNullAndInContext(LatestEvdoAtState) ||
-                !InformationElement.IsNotNullAndInContext(LatestInternalCdmaActiveSetChannelPilotPn) ||
+                !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEvdoAtState) ||
+                !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestInternalCdmaActiveSetChannelPilotPn) ||
                 LatestInternalCdmaActiveSetChannelPilotPn.Value.Count <= 0)
             {
                 return;

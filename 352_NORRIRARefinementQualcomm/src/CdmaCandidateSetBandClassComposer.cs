@@ -19,10 +19,10 @@ namespace NORRIRA.Refinement.Qualcomm
     /// the multicarrier message and other revisions from the Ver2 message.
     /// </summary>
     [ComposerDependency(MessageIdentity.QualcommPilotSetsResponse)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMulticarrierPilotSets)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
     public class CdmaCandidateSetBandClassComposer : Refinement.Shared.CdmaCandidateSetBandClassComposer
     {
         protected override IComposerTask OnActivate()
@@ -32,13 +32,13 @@ namespace NORRIRA.Refinement.Qualcomm
                     msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMulticarrierPilotSets),
                     this.OnQualcomm1xEvdoMulticarrierPilotSets),
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2),
+                    msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
                     this.OnQualcomm1xEvdoPilotSetsVer2),
                 ComposerTaskBuilder.Receive<QualcommPilotSetsResponse>(
                     msg => msg.IsMessage(MessageIdentity.QualcommPilotSetsResponse),
                     this.OnQualcommPilotSetsResponse),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                     this.OnQualcommStatusSnapshotResponse),
                 this.BaseComposerTask);
         }
@@ -52,7 +52,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // This handler takes only Rev B and the Ver2 handler skips Rev B, so the two never
             // both report for the same revision.
-            if (!InformationElement.IsNotNullAndIsValid(this.LatestEvdoRevision)
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestEvdoRevision)
                 || this.LatestEvdoRevision.Value != EvdoRevisionValue.RevisionB)
             {
                 return;
@@ -65,7 +65,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // Unlike the Ver2 handler, a missing internal candidate set leaves the value unchanged
             // here instead of clearing it.
-            if (!InformationElement.IsNotNullAndInContext(this.LatestInternalCdmaCandidateSetChannelPilotPn))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestInternalCdmaCandidateSetChannelPilotPn))
             {
                 return;
             }
@@ -99,14 +99,14 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // This runs before the revision check, so an empty or missing internal candidate set
             // clears the value for every revision.
-            if (!InformationElement.IsNotNullAndInContext(this.LatestInternalCdmaCandidateSetChannelPilotPn)
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestInternalCdmaCandidateSetChannelPilotPn)
                 || this.LatestInternalCdmaCandidateSetChannelPilotPn.Value.Count <= 0)
             {
                 CreateOutOfContext(msg.UtcTime);
                 return;
             }
 
-            if (!InformationElement.IsNotNullAndIsValid(this.LatestEvdoRevision) || this.LatestEvdoRevision.Value == EvdoRevisionValue.RevisionB)
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestEvdoRevision) || this.LatestEvdoRevision.Value == EvdoRevisionValue.RevisionB)
             {
                 return;
             }
@@ -146,14 +146,14 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             short? channel = this.LatestInternalCdmaCandidateSetChannelPilotPn.Value[0].ChannelNumber.Value;
             int bandClass = msg.Channel.Channel;
-            return channel != bandClass || (InformationElement.IsNotNullAndInContext(this.LatestInternalCdmaCandidateSetChannelPilotPn) && this.LatestInternalCdmaCandidateSetChannelPilotPn.Value.Count > 0);
+            return channel != bandClass || (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestInternalCdmaCandidateSetChannelPilotPn) && this.LatestInternalCdmaCandidateSetChannelPilotPn.Value.Count > 0);
         }
 
         private void OnQualcommPilotSetsResponse(QualcommPilotSetsResponse msg)
         {
             // This runs before decoding, so on LTE the value is cleared even when the message
             // cannot be decoded.
-            if (InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == RadioTechnology.Lte)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == RadioTechnology.Lte)
             {
                 CreateOutOfContext(msg.UtcTime);
                 return;
@@ -172,7 +172,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 return;
             }
 
-            if (!InformationElement.IsNotNullAndInContext(this.LatestInternalCdmaCandidateSetChannelPilotPn)
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestInternalCdmaCandidateSetChannelPilotPn)
                 || this.LatestInternalCdmaCandidateSetChannelPilotPn.Value.Count <= 0)
             {
                 return;
@@ -180,7 +180,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // This depends on EvdoAtStateValue ordering: Access and every state after it leave the
             // value unchanged.
-            if (InformationElement.IsNotNullAndIsValid(this.LatestEvdoAtState) && this.LatestEvdoAtState.Value >= EvdoAtStateValue.Access)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestEvdoAtState) && this.LatestEvdoAtState.Value >= EvdoAtStateValue.Access)
             {
                 return;
             }
@@ -194,19 +194,19 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // The key channel and the band class come from the latest RF channel and band class,
             // not from the message, so both must be in context.
-            if (!InformationElement.IsNotNullAndInContext(this.LatestCdmaRfChannel))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaRfChannel))
             {
                 return;
             }
 
-            if (!InformationElement.IsNotNullAndInContext(this.LatestCdmaRfBandClass))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaRfBandClass))
             {
                 return;
             }
 
             // A lone pilot with PN 0 is cleared only in Idle or NoService. In other phone states
             // it is still reported as a one-entry set.
-            if (InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState)
                 && optionalContents != null
                 && optionalContents.OptionalCandidatePilots.Count == 1
                 && optionalContents.OptionalCandidatePilots[0].PILOT_PN == 0)
@@ -239,14 +239,14 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // If the radio technology is unknown, or anything other than CDMA 1X, the snapshot
             // changes nothing.
-            if (!InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology))
             {
                 return;
             }
 
             if (this.LatestRadioTechnology.Value == RadioTechnology.Cdma1X)
             {
-                if (!InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState))
+                if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState))
                 {
                     return;
                 }

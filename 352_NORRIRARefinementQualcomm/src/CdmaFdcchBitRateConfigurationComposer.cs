@@ -4,18 +4,17 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
-using FdkCdmaFdcchBitrateConfiguration = NORRIRA.Decoder.Messages.Internal.CdmaFdcchBitrateConfiguration;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageItemIteration;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
 
 #endregion
 
 namespace NORRIRA.Refinement.Qualcomm
 {
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependency(QualcommIdentitiesEx.QualcommRlpRxFrames)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommRlpRxFrames)]
 	public class CdmaFdcchBitrateConfigurationComposer : Shared.CdmaFdcchBitrateConfigurationComposer
 	{
 		/// <summary>
@@ -38,8 +37,8 @@ namespace NORRIRA.Refinement.Qualcomm
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice
-				(ComposerTaskBuilder.Receive(
-					msg => msg.IsMessage(QualcommIdentitiesEx.QualcommRlpRxFrames),
+				(ComposerTaskBuilder.Receive<QualcommRlpRxFrames>(
+					msg => msg.IsMessage(MessageIdentity.QualcommRlpRxFrames),
 					OnQualcommRlpRxFrames),
 				BaseComposerTask);
 		}

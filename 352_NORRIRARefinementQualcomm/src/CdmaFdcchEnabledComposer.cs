@@ -8,19 +8,14 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
-using NORRIRA.Refinement.Qualcomm.Utility.LogEvent;
-using NORRIRA.Refinement.Qualcomm.InformationElement;
-using NORRIRA.Refinement.Qualcomm.InformationElementFactory;
-using NORRIRA.Refinement.Qualcomm.Business;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using InformationElements = NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerProducerIdentityAttribute(ProducerDefinition.ProducerQualcCdmaEngine)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     [ComposerDependencyAttribute(InformationElementIdentity.CdmaFdcchRadioConfiguration)]
     public class CdmaFdcchEnabledComposer : Shared.CdmaFdcchEnabledComposer
     {

@@ -1,21 +1,20 @@
 #region using directives
 
-using FdkCdmaFdcchFrameLength = NORRIRA.Decoder.Messages.Internal.CdmaFdcchFrameLength;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Decoder.Framework.MessageItemIteration;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
 
 #endregion
 
 namespace NORRIRA.Refinement.Qualcomm
 {
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependency(QualcommIdentitiesEx.QualcommRlpRxFrames)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommRlpRxFrames)]
 	public class CdmaFdcchFrameLengthComposer : Shared.CdmaFdcchFrameLengthComposer
 	{
 		/// <summary>
@@ -39,8 +38,8 @@ namespace NORRIRA.Refinement.Qualcomm
 		{
 			// The base task is not part of this choice, so only RLP RX frames are handled.
 			return ComposerTaskBuilder.Choice
-				(ComposerTaskBuilder.Receive(
-					msg => msg.IsMessage(QualcommIdentitiesEx.QualcommRlpRxFrames),
+				(ComposerTaskBuilder.Receive<QualcommRlpRxFrames>(
+					msg => msg.IsMessage(MessageIdentity.QualcommRlpRxFrames),
 					OnQualcommRlpRxFrames));
 		}
 

@@ -8,21 +8,16 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
-using NORRIRA.Refinement.Qualcomm.Utility.LogEvent;
-using NORRIRA.Refinement.Qualcomm.InformationElement;
-using NORRIRA.Refinement.Qualcomm.InformationElementFactory;
-using NORRIRA.Refinement.Qualcomm.Business;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using InformationElements = NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependencyAttribute(LogMessage.QualcommServiceConfiguration)]
-    [ComposerDependencyAttribute(LogMessage.QualcommStatusSnapshotResponse)]
-    [ComposerProducerIdentityAttribute(ProducerDefinition.ProducerQualcCdmaEngine)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommServiceConfiguration)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class CdmaFdcchFrameSizeComposer : Shared.CdmaFdcchFrameSizeComposer
     {
         /// <summary>
@@ -57,7 +52,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<QualcommServiceConfiguration>
                     (delegate(IIdentifiable msg) 
                     {
-                        return msg.IsMessage(LogMessage.QualcommServiceConfiguration);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommServiceConfiguration);
                     },
                     delegate(QualcommServiceConfiguration msg) 
                     {
@@ -67,7 +62,7 @@ namespace NORRIRA.Refinement.Qualcomm
             ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>
                     (delegate(IIdentifiable msg) 
                     {
-                        return msg.IsMessage(LogMessage.QualcommStatusSnapshotResponse);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_STATUS_SNAPSHOT);
                     },
                     delegate(QualcommStatusSnapshotResponse msg) 
                     {

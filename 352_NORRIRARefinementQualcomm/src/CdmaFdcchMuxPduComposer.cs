@@ -8,12 +8,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
-using NORRIRA.Refinement.Qualcomm.Utility.LogEvent;
-using NORRIRA.Refinement.Qualcomm.InformationElement;
-using NORRIRA.Refinement.Qualcomm.InformationElementFactory;
-using NORRIRA.Refinement.Qualcomm.Business;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using InformationElements = NORRIRA.InformationElement;
@@ -21,8 +16,8 @@ using SharedUtility = NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(LogMessage.CdmaFdcchMuxPdu)]
-    [ComposerProducerIdentityAttribute(ProducerDefinition.ProducerQualcCdmaEngine)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommRlpRxFrames)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class CdmaFdcchMuxPduComposer : Shared.CdmaFDcchMuxPduComposer
     {
         /// <summary>
@@ -41,7 +36,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<QualcommRlpRxFrames>
                     (delegate(IIdentifiable msg) 
                     {
-                        return msg.IsMessage(LogMessage.CdmaFdcchMuxPdu);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommRlpRxFrames);
                     },
                     delegate(QualcommRlpRxFrames msg) 
                     {

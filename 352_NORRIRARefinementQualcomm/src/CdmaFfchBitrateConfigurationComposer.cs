@@ -8,12 +8,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
-using NORRIRA.Refinement.Qualcomm.Utility.LogEvent;
-using NORRIRA.Refinement.Qualcomm.InformationElement;
-using NORRIRA.Refinement.Qualcomm.InformationElementFactory;
-using NORRIRA.Refinement.Qualcomm.Business;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using InformationElements = NORRIRA.InformationElement;
@@ -21,8 +16,8 @@ using SharedUtility = NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerProducerIdentityAttribute(ProducerDefinition.ProducerQualcCdmaEngine)]
-    [ComposerDependencyAttribute(LogMessage.CdmaFdcchMuxPdu)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommRlpRxFrames)]
     public class CdmaFfchBitrateConfigurationComposer : Shared.CdmaFfchBitrateConfigurationComposer
     {
         /// <summary>
@@ -57,7 +52,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<QualcommRlpRxFrames>
                     (delegate(IIdentifiable msg) 
                     {
-                        return msg.IsMessage(LogMessage.CdmaFdcchMuxPdu);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommRlpRxFrames);
                     },
                     delegate(QualcommRlpRxFrames msg) 
                     {

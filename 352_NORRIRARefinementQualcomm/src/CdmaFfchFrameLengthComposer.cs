@@ -8,20 +8,15 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
-using NORRIRA.Refinement.Qualcomm.Utility.LogEvent;
-using NORRIRA.Refinement.Qualcomm.InformationElement;
-using NORRIRA.Refinement.Qualcomm.InformationElementFactory;
-using NORRIRA.Refinement.Qualcomm.Business;
 using NORRIRA.Refinement.Shared;
 using InformationElements = NORRIRA.InformationElement;
 using SharedUtility = NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependencyAttribute(LogMessage.CdmaFdcchMuxPdu)]
-    [ComposerProducerIdentityAttribute(ProducerDefinition.ProducerQualcCdmaEngine)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommRlpRxFrames)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class CdmaFfchFrameLengthComposer : Shared.CdmaFfchFrameLengthComposer
     {
         /// <summary>
@@ -56,7 +51,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<QualcommRlpRxFrames>
                     (delegate(IIdentifiable msg) 
                     {
-                        return msg.IsMessage(LogMessage.CdmaFdcchMuxPdu);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommRlpRxFrames);
                     },
                     delegate(QualcommRlpRxFrames msg) 
                     {

@@ -8,20 +8,15 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
-using NORRIRA.Refinement.Qualcomm.Utility.LogEvent;
-using NORRIRA.Refinement.Qualcomm.InformationElement;
-using NORRIRA.Refinement.Qualcomm.InformationElementFactory;
-using NORRIRA.Refinement.Qualcomm.Business;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using InformationElements = NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependencyAttribute(LogMessage.QualcommServiceConfiguration)]
-    [ComposerProducerIdentityAttribute(ProducerDefinition.ProducerQualcCdmaEngine)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommServiceConfiguration)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class CdmaFfchRadioConfigurationComposer : Shared.CdmaFfchRadioConfigurationComposer
     {
         /// <summary>
@@ -56,7 +51,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<QualcommServiceConfiguration>
                     (delegate(IIdentifiable msg) 
                     {
-                        return msg.IsMessage(LogMessage.QualcommServiceConfiguration);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommServiceConfiguration);
                     },
                     delegate(QualcommServiceConfiguration msg)
                     {

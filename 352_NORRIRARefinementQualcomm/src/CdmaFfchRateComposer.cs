@@ -9,8 +9,8 @@ using NORRIRA.Refinement.Shared;
 namespace NORRIRA.Refinement.Qualcomm
 { 
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
-    [ComposerDependency(MessageIdentity.QualcommService_Configuration_Response_Log)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
+    [ComposerDependency(MessageIdentity.QualcommServiceConfiguration)]
     public class CdmaFfchRateComposer : Shared.CdmaFfchRateComposer
     {
         /// <summary>
@@ -28,10 +28,10 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommServiceConfiguration>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommService_Configuration_Response_Log),
+                    msg => msg.IsMessage(MessageIdentity.QualcommServiceConfiguration),
                     OnQualcommServiceConfiguration),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse), 
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), 
                     OnQualcommStatusSnapshotResponse),                
                 BaseComposerTask
                 );

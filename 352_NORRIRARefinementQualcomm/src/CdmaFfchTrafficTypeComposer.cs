@@ -8,12 +8,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm;
-using NORRIRA.Refinement.Qualcomm.Business;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
-using NORRIRA.Refinement.Qualcomm.Utility.LogEvent;
-using NORRIRA.Refinement.Qualcomm.InformationElement;
-using NORRIRA.Refinement.Qualcomm.InformationElementFactory;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using InformationElements = NORRIRA.InformationElement;
@@ -21,9 +16,9 @@ using SharedUtility = NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependencyAttribute(LogMessage.QualcommServiceConfiguration)]
-    [ComposerProducerIdentityAttribute(ProducerDefinition.ProducerQualcCdmaEngine)]
-    [ComposerDependencyAttribute(LogMessage.QualcommStatusSnapshotResponse)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommServiceConfiguration)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     public class CdmaFFchTrafficTypeComposer : Shared.CdmaFFchTrafficTypeComposer
     {
         /// <summary>
@@ -58,7 +53,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<QualcommServiceConfiguration>
                     (delegate(IIdentifiable msg) 
                     {
-                        return msg.IsMessage(LogMessage.QualcommServiceConfiguration);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommServiceConfiguration);
                     },
                     delegate(QualcommServiceConfiguration msg) 
                     {
@@ -68,7 +63,7 @@ namespace NORRIRA.Refinement.Qualcomm
             ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>
                     (delegate(IIdentifiable msg) 
                     {
-                        return msg.IsMessage(LogMessage.QualcommStatusSnapshotResponse);
+                        return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_STATUS_SNAPSHOT);
                     },
                     delegate(QualcommStatusSnapshotResponse msg) 
                     {

@@ -16,9 +16,9 @@ namespace NORRIRA.Refinement.Qualcomm
     /// report types. Each list holds one delay per accepted finger, measured from the earliest
     /// accepted finger in the same report.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommReportingTypeEvDoFingerVer2)]
-    [ComposerDependency(MessageIdentity.QualcommSearcherFingerObsolete)]
-    [ComposerDependency(MessageIdentity.QualcommSearcherFingerVer2Obsolete)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerObsolete)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherFingerStatus)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommProducer)]
@@ -46,16 +46,16 @@ namespace NORRIRA.Refinement.Qualcomm
             (
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>
                 (
-                    msg => msg.IsMessage(MessageIdentity.QualcommReportingTypeEvDoFingerVer2), 
+                    msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2), 
                     OnQualcomm1xEvdoFingerVer2
                 ),
                 ComposerTaskBuilder.Receive<QualcommSearcherAndFingerObsolete>
                 (
-                    msg => msg.IsMessage(MessageIdentity.QualcommSearcherFingerObsolete), OnQualcommSearcherAndFingerObsolete
+                    msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerObsolete), OnQualcommSearcherAndFingerObsolete
                 ),
                 ComposerTaskBuilder.Receive<QualcommSearcherAndFingerVer2Obsolete>
                 (
-                    msg => msg.IsMessage(MessageIdentity.QualcommSearcherFingerVer2Obsolete), OnQualcommSearcherAndFingerVer2Obsolete
+                    msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete), OnQualcommSearcherAndFingerVer2Obsolete
                 ),
                 ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherFingerStatus>
                 (
@@ -144,18 +144,18 @@ namespace NORRIRA.Refinement.Qualcomm
             // is created, not even an out-of-context element.
             if 
             (
-                InformationElement.IsNotNullAndIsValid(base.LatestRadioTechnology) && (this.LatestRadioTechnology.Value == RadioTechnology.IxEvdo20) && msg.TryDecodeMessage()
+                NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestRadioTechnology) && (this.LatestRadioTechnology.Value == RadioTechnology.IxEvdo20) && msg.TryDecodeMessage()
             )
             {
                 // Creating the out-of-context element does not return here, so when pilot PN
                 // information is in context a finger list is still created for the same time
                 // below.
-                if (InformationElement.IsNotNullAndInContext(base.LatestCdmaSearcherState) && (this.LatestCdmaSearcherState.Value != CdmaSearcherStateValue.Reset))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaSearcherState) && (this.LatestCdmaSearcherState.Value != CdmaSearcherStateValue.Reset))
                 {
                     base.CreateOutOfContext(msg.UtcTime);
                 }
 
-                if (InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn))
                 {
                     var dFingersValueOffset = new List<double>();
 
@@ -200,7 +200,7 @@ namespace NORRIRA.Refinement.Qualcomm
             // latest radio technology.
             if (msg.TryDecodeMessage())
             {
-                if (InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn))
                 {
                     this.OnSearcherAndFingerContents(msg.contents, msg.UtcTime);
                 }
@@ -221,7 +221,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
             if (msg.TryDecodeMessage())
             {
-                if (InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn))
                 {
                     this.OnSearcherAndFingerContents(msg.contents, msg.UtcTime);
                 }
@@ -242,16 +242,16 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // Mirror of the EV-DO handler: this report only counts while the radio technology is
             // Cdma, and it is the EV-DO searcher that must be in Reset.
-            if (InformationElement.IsNotNullAndIsValid(base.LatestRadioTechnology) && (this.LatestRadioTechnology.Value == RadioTechnology.Cdma) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestRadioTechnology) && (this.LatestRadioTechnology.Value == RadioTechnology.Cdma) && msg.TryDecodeMessage())
             {
-                if (InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState) == true && (this.LatestEvdoSearcherState.Value != EvdoSearcherStateValue.Reset))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState) == true && (this.LatestEvdoSearcherState.Value != EvdoSearcherStateValue.Reset))
                 {
                     this.CreateOutOfContext(msg.UtcTime);
                 }
 
                 if
                 (
-                    InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn)
+                    NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn)
                 )
                 {
                     var dFingersValue = new List<double>();
@@ -283,10 +283,10 @@ namespace NORRIRA.Refinement.Qualcomm
                 return;
             }
 
-            if (InformationElement.IsNotNullAndIsValid(base.LatestRadioTechnology) && (this.LatestRadioTechnology.Value == RadioTechnology.Cdma) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestRadioTechnology) && (this.LatestRadioTechnology.Value == RadioTechnology.Cdma) && msg.TryDecodeMessage())
             {
                 // Evdo State available and in context
-                if (InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState))
                 {
                     // Ev-Do State not in Reset
                     if (this.LatestEvdoSearcherState.Value != EvdoSearcherStateValue.Reset)
@@ -297,7 +297,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
                 if
                 (
-                    InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn)
+                    NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaFingerPilotPn)
                 )
                 {
                     var dFingersValue = new List<double>();
@@ -322,7 +322,7 @@ namespace NORRIRA.Refinement.Qualcomm
         private void OnSearcherAndFingerContents(IeSearcherAndFinger_Contents sfcontents, UtcTime utcTime)
         {
             // the context validation
-            if (InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState) && (this.LatestEvdoSearcherState.Value != EvdoSearcherStateValue.Reset))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState) && (this.LatestEvdoSearcherState.Value != EvdoSearcherStateValue.Reset))
             {
                 this.CreateOutOfContext(utcTime);
             }

@@ -4,15 +4,12 @@ namespace NORRIRA.Refinement.Qualcomm
     using Decoder.Messages.Qualcomm;
     using DataModel;
     using Domain.Refinement;
-    using Domain.Refinement.DomainModel;
     using IdentityRepository;
     using InformationElement;
-    using Message;
     using Refinement.InformationElement;
     using Business;
     using System;
     using System.Collections.Generic;
-    using Math;
     using Domain;
 
 
@@ -21,9 +18,9 @@ namespace NORRIRA.Refinement.Qualcomm
     /// searcher/finger log messages.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.CdmaFingerDeltaComposer)]
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoFinger)]
-    [ComposerDependency(MessageIdentity.QualcommSearcherAndFinger)]
-    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerVer2)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerObsolete)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherFingerStatus)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus)]
 
@@ -42,9 +39,9 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
 
-                    ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoFinger), OnQualcomm1xEvdoFingerVer2),
-                    ComposerTaskBuilder.Receive<QualcommSearcherAndFingerObsolete>(msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFinger), OnQualcommSearcherAndFingerObsolete),
-                    ComposerTaskBuilder.Receive<QualcommSearcherAndFingerVer2Obsolete>(msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerVer2), OnQualcommSearcherAndFingerVer2Obsolete),
+                    ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2), OnQualcomm1xEvdoFingerVer2),
+                    ComposerTaskBuilder.Receive<QualcommSearcherAndFingerObsolete>(msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerObsolete), OnQualcommSearcherAndFingerObsolete),
+                    ComposerTaskBuilder.Receive<QualcommSearcherAndFingerVer2Obsolete>(msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete), OnQualcommSearcherAndFingerVer2Obsolete),
                     ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherFingerStatus>(msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherFingerStatus), OnQualcommGeneralizedSearcherFingerStatus),
                     ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherGeneralStatus>(msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus), OnQualcommGeneralizedSearcherGeneralStatus),
 

@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherFingerStatus)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvDoFingerVer2)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
     public class CdmaFingerPilotPnComposer : Shared.CdmaFingerPilotPnComposer
     {
         /// <summary>
@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<QualcommSearcherAndFingerVer2Obsolete>(msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete), OnQualcommSearcherAndFingerVer2Obsolete),
                 ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherFingerStatus>(msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherFingerStatus), OnQualcommGeneralizedSearcherFingerStatus),
                 ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherGeneralStatus>(msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus), OnQualcommGeneralizedSearcherGeneralStatus),
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvDoFingerVer2), OnQualcomm1xEvdoFingerVer2),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2), OnQualcomm1xEvdoFingerVer2),
                 ComposerTaskBuilder.Receive<QualcommDensePackSearcherLogrecordObsolete>(msg => msg.IsMessage(MessageIdentity.QualcommDensePackSearcherLogrecordObsolete), OnQualcommDensePackSearcherLogrecordObsolete),
                 ComposerTaskBuilder.Receive<QualcommSearcherInfo2Obsolete>(msg => msg.IsMessage(MessageIdentity.QualcommSearcherInfo2Obsolete), OnQualcommSearcherInfo2Obsolete),
                 base.BaseComposerTask

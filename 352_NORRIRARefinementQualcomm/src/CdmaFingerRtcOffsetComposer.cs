@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Reports the RTC offset of each EV-DO finger that carries VALID.
     /// </summary>
     [ComposerProducerIdentity((ProducerIdentity)4082)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoFingerVer2)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
     public class CdmaFingerRtcOffsetComposer : Shared.CdmaFingerRtcOffsetComposer
     {
         public CdmaFingerRtcOffsetComposer()
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoFingerVer2),
+                    msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2),
                     OnQualcomm1xEvdoFingerVer2),
 
                 this.BaseComposerTask);
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // Unlike the status composer, this composer checks no pilot PN or searcher state. The
             // message is decoded only after the radio technology check passes.
-            if (!(InformationElement.IsNotNullAndIsValid(
+            if (!(NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(
                      this.LatestRadioTechnology)
                    && (this.LatestRadioTechnology.Value == (RadioTechnology)0x100)
                    && msg.TryDecodeMessage()))

@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm
     [ComposerProducerIdentity((ProducerIdentity)4082)]
     [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoFingerVer2)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
     [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerObsolete)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherFingerStatus)]
     public class CdmaFingerStatusComposer : Shared.CdmaFingerStatusComposer
@@ -46,7 +46,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoFingerVer2),
+                    msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2),
                     OnQualcomm1xEvdoFingerVer2),
 
 
@@ -102,21 +102,21 @@ namespace NORRIRA.Refinement.Qualcomm
             }
             // The && order means the message is decoded only when the latest radio technology is
             // valid and equal to this value.
-            if ((InformationElement.IsNotNullAndIsValid(
+            if ((NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(
                      this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == (RadioTechnology)0x100)
                 && msg.TryDecodeMessage())
             {
 
                 // An in-service CDMA searcher emits an out-of-context value first. Processing
                 // still continues and may emit a real value for the same time.
-                if (InformationElement.IsNotNullAndInContext(this.LatestCdmaSearcherState)
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaSearcherState)
                     && (this.LatestCdmaSearcherState.Value != CdmaSearcherStateValue.OutOfService))
                 {
                     this.CreateOutOfContext(msg.UtcTime);
                 }
 
                 // Without an in-context pilot PN, only an out-of-context value is produced.
-                if (!InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
+                if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
                 {
                     this.CreateOutOfContext(msg.UtcTime);
                     return;
@@ -156,7 +156,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 return;
             }
             
-            if (!InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
             {
                 this.CreateOutOfContext(msg.UtcTime);
                 return;
@@ -178,7 +178,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 return;
             }
 
-            if (!InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
             {
                 this.CreateOutOfContext(msg.UtcTime);
                 return;
@@ -195,7 +195,7 @@ namespace NORRIRA.Refinement.Qualcomm
             }
             // Generalized messages are handled only when the latest radio technology is valid and
             // LTE. Otherwise nothing is emitted and the message is not decoded.
-            if (!(InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology)
+            if (!(NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology)
                   && (this.LatestRadioTechnology.Value == RadioTechnology.LTE)
                   && msg.TryDecodeMessage()))
             {
@@ -204,13 +204,13 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // This path checks the EV-DO searcher state, not the CDMA one, before the pilot PN
             // check.
-            if (InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState)
                 && (this.LatestEvdoSearcherState.Value != EvdoSearcherStateValue.OutOfService))
             {
                 this.CreateOutOfContext(msg.UtcTime);
             }
 
-            if (!InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
             {
                 this.CreateOutOfContext(msg.UtcTime);
                 return;
@@ -232,20 +232,20 @@ namespace NORRIRA.Refinement.Qualcomm
             {
                 return;
             }
-            if (!(InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology)
+            if (!(NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology)
                   && (this.LatestRadioTechnology.Value == RadioTechnology.LTE)
                   && msg.TryDecodeMessage()))
             {
                 return;
             }
             
-            if (InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState)
                 && (this.LatestEvdoSearcherState.Value != EvdoSearcherStateValue.OutOfService))
             {
                 this.CreateOutOfContext(msg.UtcTime);
             }
 
-            if (!InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
             {
                 this.CreateOutOfContext(msg.UtcTime);
                 return;
@@ -267,7 +267,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // This runs before the null check, so an out-of-context value can be emitted even when
             // there are no contents.
-            if (InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEvdoSearcherState)
                 && (this.LatestEvdoSearcherState.Value != EvdoSearcherStateValue.OutOfService))
             {
                 this.CreateOutOfContext(utcTime);

@@ -12,14 +12,14 @@ namespace NORRIRA.Refinement.Qualcomm
     /// control message, giving at most one value per message.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm.Fundamental.FastForwardPowerControl)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_QualcommFastForwardPowerControl)]
     public class CdmaFpcFDcchSetpointAverageComposer : Shared.CdmaFpcFDcchSetpointAverageComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommFastForwardPowerControl>(
-                msg => msg.IsMessage(MessageIdentity.Qualcomm.Fundamental.FastForwardPowerControl),
+                msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_QualcommFastForwardPowerControl),
                     OnQualcommFastForwardPowerControl),
                  BaseComposerTask
             );

@@ -12,14 +12,14 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Protocol based
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm.Markov.MarkovStatistics)]
+    [ComposerDependency(MessageIdentity.QualcommMarkov)]
     public class CdmaFrameErasureRateTotalComposer : Shared.CdmaFrameErasureRateTotalComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommMarkovStatistics>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm.Markov.MarkovStatistics),
+                    msg => msg.IsMessage(MessageIdentity.QualcommMarkov),
                     OnQualcommMarkovStatistics
             ));
         }

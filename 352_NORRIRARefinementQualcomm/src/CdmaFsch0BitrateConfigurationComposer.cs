@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.Refinement.Qualcomm.ActiveSet;
 	
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm_RlpRxFrames)]
+    [ComposerDependency(MessageIdentity.QualcommRlpRxFrames)]
 	public class CdmaFsch0BitrateConfigurationComposer : NORRIRA.Refinement.Shared.CdmaFsch0BitrateConfigurationComposer
 	{
         private const int MinThroughputValue = 0;
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice( new [] 
             {     
                 ComposerTaskBuilder.Receive<QualcommRlpRxFrames>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_RlpRxFrames ), 
+                    msg => msg.IsMessage( MessageIdentity.QualcommRlpRxFrames ), 
                     OnQualcommRlpRxFrames ),        
                 BaseComposerTask});
 		}

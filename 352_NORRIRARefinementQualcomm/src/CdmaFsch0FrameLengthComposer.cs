@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using Refinement;
     using Shared;
 
-    [ComposerDependency(MessageIdentity.QUALCOMM_EVENT_RLP_RX_FRAMES), ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
+    [ComposerDependency(MessageIdentity.QualcommRlpRxFrames), ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class CdmaFsch0FrameLengthComposer : NORRIRA.Refinement.Shared.CdmaFsch0FrameLengthComposer
     {
         private const double MinFrameLengthValue = 0.0;
@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpRxFrames>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_EVENT_RLP_RX_FRAMES), new ComposerHandler<QualcommRlpRxFrames>(this.OnQualcommRlpRxFrames)), base.BaseComposerTask });
+            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpRxFrames>(msg => msg.IsMessage(MessageIdentity.QualcommRlpRxFrames), new ComposerHandler<QualcommRlpRxFrames>(this.OnQualcommRlpRxFrames)), base.BaseComposerTask });
         }
 
         protected override IComposer OnCreateDefault()

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.Refinement.Utility;
 
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm_RlpRxFrames)]
+    [ComposerDependency(MessageIdentity.QualcommRlpRxFrames)]
     public class CdmaFsch0MuxPduComposer : NORRIRA.Refinement.Shared.CdmaFsch0MuxPduComposer
     {
         public CdmaFsch0MuxPduComposer()
@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(new[] {
                 ComposerTaskBuilder.Receive<QualcommRlpRxFrames>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_RlpRxFrames ), 
+                    msg => msg.IsMessage( MessageIdentity.QualcommRlpRxFrames ), 
                     OnQualcommRlpRxFrames ),        
                 BaseComposerTask});
         }

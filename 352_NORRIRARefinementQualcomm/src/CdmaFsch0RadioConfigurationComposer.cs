@@ -7,8 +7,8 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.Refinement.Composer;
 
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm_StatusSnapshotResponse)]    // required for some phones where ServiceConfiguration always shows supplementary channel
-    [ComposerDependency(MessageIdentity.Qualcomm_ServiceConfiguration)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]    // required for some phones where ServiceConfiguration always shows supplementary channel
+    [ComposerDependency(MessageIdentity.QualcommServiceConfiguration)]
     public class CdmaFsch0RadioConfigurationComposer : NORRIRA.Refinement.Shared.CdmaFsch0RadioConfigurationComposer
     {
         private const byte MinValueRadioConfiguration = 1;
@@ -24,10 +24,10 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(new[] {
                 ComposerTaskBuilder.Receive<QualcommServiceConfiguration>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_ServiceConfiguration ),
+                    msg => msg.IsMessage( MessageIdentity.QualcommServiceConfiguration ),
                     OnQualcommServiceConfiguration ),   
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_StatusSnapshotResponse ),
+                    msg => msg.IsMessage( MessageIdentity.Qualcomm_STATUS_SNAPSHOT ),
                     OnQualcommStatusSnapshotResponse ),
                 BaseComposerTask});
         }

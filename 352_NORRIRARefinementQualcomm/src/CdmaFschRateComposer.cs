@@ -8,8 +8,8 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.Refinement.Composer;
     
     [ComposerProducerIdentity( ProducerIdentity.Qualcomm )]
-    [ComposerDependency( MessageIdentity.Qualcomm_ServiceConfigurationVer2 )]
-    [ComposerDependency( MessageIdentity.Qualcomm_StatusSnapshotResponse )]
+    [ComposerDependency( MessageIdentity.QualcommServiceConfigurationVer2 )]
+    [ComposerDependency( MessageIdentity.Qualcomm_STATUS_SNAPSHOT )]
     public class CdmaFschRateComposer : NORRIRA.Refinement.Shared.CdmaFschRateComposer
     {
         public CdmaFschRateComposer()
@@ -22,10 +22,10 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(new[] {
                 ComposerTaskBuilder.Receive<QualcommServiceConfigurationVer2>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_ServiceConfigurationVer2 ),
+                    msg => msg.IsMessage( MessageIdentity.QualcommServiceConfigurationVer2 ),
                     OnQualcommServiceConfigurationVer2 ),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_StatusSnapshotResponse ),
+                    msg => msg.IsMessage( MessageIdentity.Qualcomm_STATUS_SNAPSHOT ),
                     OnQualcommStatusSnapshotResponse ),   
                 BaseComposerTask});
         }

@@ -10,6 +10,7 @@ using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Utility.Event.Handoff;
 namespace NORRIRA.Refinement.Qualcomm
 {
   //<Composer dependency(Message,Qualcomm1xEvdoPilotSetsVer2)/>
@@ -134,7 +135,7 @@ namespace NORRIRA.Refinement.Qualcomm
       {
         case (HardHandoffType)2:
           // Only the channel is reported; -1 is passed for pilot and band class.
-          this.Create(utcTime, new Utility.Event.Handoff.HardHandoffInformation(handoffType, ((InformationElement<NORRIRA.InformationElement.RadioTechnology, IdentityRepository.RadioTechnology>) this.LatestRadioTechnology).Value, new CdmaPilotPn((short) -1), ((InformationElement<InternalCdmaActiveSetChannelPilotPn, ReadOnlyCollection<CdmaChannelPilotPn>>) this.LatestActiveSetChannelPilotPn).Value[0].ChannelNumber, -1));
+          this.Create(utcTime, new NORRIRA.Refinement.Utility.Event.Handoff.HardHandoffInformation(handoffType, ((InformationElement<NORRIRA.InformationElement.RadioTechnology, IdentityRepository.RadioTechnology>) this.LatestRadioTechnology).Value, new CdmaPilotPn((short) -1), ((InformationElement<InternalCdmaActiveSetChannelPilotPn, ReadOnlyCollection<CdmaChannelPilotPn>>) this.LatestActiveSetChannelPilotPn).Value[0].ChannelNumber, -1));
           break;
         case (HardHandoffType)1:
           int num = -1;
@@ -146,11 +147,11 @@ namespace NORRIRA.Refinement.Qualcomm
             if (nullable.HasValue)
               num = (int) nullable.Value;
           }
-          this.Create(utcTime, new Utility.Event.Handoff.HardHandoffInformation(handoffType, ((InformationElement<NORRIRA.InformationElement.RadioTechnology, IdentityRepository.RadioTechnology>) this.LatestRadioTechnology).Value, ((InformationElement<InternalCdmaActiveSetChannelPilotPn, ReadOnlyCollection<CdmaChannelPilotPn>>) this.LatestActiveSetChannelPilotPn).Value[0].PilotPn, ((InformationElement<InternalCdmaActiveSetChannelPilotPn, ReadOnlyCollection<CdmaChannelPilotPn>>) this.LatestActiveSetChannelPilotPn).Value[0].ChannelNumber, num));
+          this.Create(utcTime, new NORRIRA.Refinement.Utility.Event.Handoff.HardHandoffInformation(handoffType, ((InformationElement<NORRIRA.InformationElement.RadioTechnology, IdentityRepository.RadioTechnology>) this.LatestRadioTechnology).Value, ((InformationElement<InternalCdmaActiveSetChannelPilotPn, ReadOnlyCollection<CdmaChannelPilotPn>>) this.LatestActiveSetChannelPilotPn).Value[0].PilotPn, ((InformationElement<InternalCdmaActiveSetChannelPilotPn, ReadOnlyCollection<CdmaChannelPilotPn>>) this.LatestActiveSetChannelPilotPn).Value[0].ChannelNumber, num));
           break;
         case (HardHandoffType)3:
           // Pilot, channel and band class are all passed as -1.
-          this.Create(utcTime, new Utility.Event.Handoff.HardHandoffInformation(handoffType, ((InformationElement<NORRIRA.InformationElement.RadioTechnology, IdentityRepository.RadioTechnology>) this.LatestRadioTechnology).Value, new CdmaPilotPn((short) -1), new Business.CdmaChannelNumber((short) -1), -1));
+          this.Create(utcTime, new NORRIRA.Refinement.Utility.Event.Handoff.HardHandoffInformation(handoffType, ((InformationElement<NORRIRA.InformationElement.RadioTechnology, IdentityRepository.RadioTechnology>) this.LatestRadioTechnology).Value, new CdmaPilotPn((short) -1), new Business.CdmaChannelNumber((short) -1), -1));
           break;
       }
     }

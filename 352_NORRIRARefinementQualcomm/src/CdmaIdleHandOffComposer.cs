@@ -9,7 +9,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.Handoff;
-using NORRIRA.Refinement.Utility.General;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Utility.CdmaScanning;
 
@@ -21,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm1xEvdoInformation)]
     [ComposerDependency(MessageIdentity.QualcommPilotSetsResponse)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
     public class CdmaIdleHandOffComposer : global::NORRIRA.Refinement.Shared.CdmaIdleHandOffComposer
     {
         /// <summary>
@@ -40,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm
                     ),
                     ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>
                     (
-                        msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2),
+                        msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
                         OnQualcomm1xEvdoPilotSetsVer2
                     ),
                 BaseComposerTask

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
     using NORRIRA.Business;
 
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class CdmaMobileCountryIdentityNumberComposer : Shared.CdmaMobileCountryIdentityNumberComposer
     {
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.Qualcomm
             var composerTask =
                 ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                        msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                         OnQualcommStatusSnapshotResponse),
                     this.SharedComposerTask);
             return composerTask;

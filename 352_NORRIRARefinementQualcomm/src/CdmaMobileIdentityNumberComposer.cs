@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Qualcomm
     /// <summary>
     /// Composer for CDMA Mobile Station ID
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
-    [ComposerDependency(MessageIdentity.QualcommStatusResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
+    [ComposerDependency(MessageIdentity.QualcommStatus)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class CdmaMobileIdentityNumberComposer : Shared.CdmaMobileIdentityNumberComposer
     {
@@ -38,10 +38,10 @@ namespace NORRIRA.Refinement.Qualcomm
             // Handles both status message types and keeps the base class task among the choices.
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommStatusResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusResponse),
+                    msg => msg.IsMessage(MessageIdentity.QualcommStatus),
                     OnQualcommStatusResponse),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                     OnQualcommStatusSnapshotResponse),
                 BaseComposerTask);
         }

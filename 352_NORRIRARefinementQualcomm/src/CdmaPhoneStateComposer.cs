@@ -6,6 +6,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
+using static NORRIRA.Refinement.Qualcomm.QualcommSubsystemPhoneState;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -24,8 +25,8 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice
                 (
-                        ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommPhoneStateResponse), OnQualcommPhoneStateResponse),
-                        ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommSubsystemPhoneStateResponse), OnQualcommSubsystemPhoneStateResponse),
+                        ComposerTaskBuilder.Receive<QualcommPhoneStateResponse>(msg => msg.IsMessage(MessageIdentity.QualcommPhoneStateResponse), OnQualcommPhoneStateResponse),
+                        ComposerTaskBuilder.Receive<QualcommSubsystemPhoneStateResponse>(msg => msg.IsMessage(MessageIdentity.QualcommSubsystemPhoneStateResponse), OnQualcommSubsystemPhoneStateResponse),
                         BaseComposerTask
                 );
         }

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm
 	#region Attribute definitions
 
 	// Only the general version number response feeds this composer; the base task covers the rest.
-	[ComposerDependency(MessageIdentity.Qualcomm_Response_GeneralVersionNumber),
+	[ComposerDependency(MessageIdentity.QualcommGeneralVersionNumberResponse),
 	ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 
 	#endregion
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommGeneralVersionNumberResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Response_GeneralVersionNumber),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommGeneralVersionNumberResponse>(msg => msg.IsMessage(MessageIdentity.QualcommGeneralVersionNumberResponse),
                 OnQualcommGeneralVersionNumberResponse), base.BaseComposerTask);
         }
 

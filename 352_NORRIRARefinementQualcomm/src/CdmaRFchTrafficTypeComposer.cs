@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.QualcommServiceConfiguration)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     public class CdmaRFchTrafficTypeComposer : NORRIRA.Refinement.Shared.CdmaRFchTrafficTypeComposer
     {
         private const int MinValueTypeTrafficType = 0;
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Qualcomm
                                 msg => msg.IsMessage(MessageIdentity.QualcommServiceConfiguration),
                                 OnQualcommServiceConfiguration),
                         ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                               msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                               msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                                OnQualcommStatusSnapshotResponse),
                    this.BaseComposerTask);
         }

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.Refinement.Composer;
     
     [ComposerProducerIdentity( ProducerIdentity.Qualcomm )]
-    [ComposerDependency( MessageIdentity.Qualcomm_RlpTxFrames )]
+    [ComposerDependency( MessageIdentity.QualcommRlpTxFrames )]
     public class CdmaRdcchBitrateComposer : NORRIRA.Refinement.Shared.CdmaRdcchBitrateComposer
     {
         private const double MinValueThroughput = 0;
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice( new [] 
             {     
                 ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_RlpTxFrames ), 
+                    msg => msg.IsMessage( MessageIdentity.QualcommRlpTxFrames ), 
                     OnQualcommRlpTxFrames ),        
                 BaseComposerTask});
         }

@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnCdmaRdcchRadioConfiguration(CdmaRdcchRadioConfiguration ie)
         {
-            if (InformationElement.IsNotNullAndInContext(ie))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
             {
                 if (ie.Value == 0)
                 {

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using Refinement;
     using Shared;
 
-    [ComposerDependency(MessageIdentity.QUALCOMM_EVENT_RLP_TX_FRAMES), ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
+    [ComposerDependency(MessageIdentity.QualcommRlpTxFrames), ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class CdmaRdcchFrameLengthComposer : NORRIRA.Refinement.Shared.CdmaRdcchFrameLengthComposer
     {
         private const double MinFrameLengthValue = 0.0;
@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_EVENT_RLP_TX_FRAMES), new ComposerHandler<QualcommRlpTxFrames>(this.OnQualcommRlpTxFrames)), base.BaseComposerTask });
+            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QualcommRlpTxFrames), new ComposerHandler<QualcommRlpTxFrames>(this.OnQualcommRlpTxFrames)), base.BaseComposerTask });
         }
 
         protected override IComposer OnCreateDefault()

@@ -1,3 +1,4 @@
+using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.Qualcomm
 {
     using Business;
@@ -10,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using Shared;
     using Utility;
 
-    [ComposerDependency(MessageIdentity.QUALCOMM_EVENT_RLP_TX_FRAMES), ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
+    [ComposerDependency(MessageIdentity.QualcommRlpTxFrames), ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class CdmaRdcchMuxPduComposer : NORRIRA.Refinement.Shared.CdmaRdcchMuxPduComposer
     {
         public CdmaRdcchMuxPduComposer()
@@ -19,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_EVENT_RLP_TX_FRAMES), new ComposerHandler<QualcommRlpTxFrames>(this.OnQualcommRlpTxFrames)), base.BaseComposerTask });
+            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QualcommRlpTxFrames), new ComposerHandler<QualcommRlpTxFrames>(this.OnQualcommRlpTxFrames)), base.BaseComposerTask });
         }
 
         protected override IComposer OnCreateDefault()

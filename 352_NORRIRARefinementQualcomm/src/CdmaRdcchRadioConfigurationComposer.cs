@@ -9,9 +9,9 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.Refinement.Composer;
 
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm_StatusSnapshotResponse)]    // required for some phones where ServiceConfiguration always shows supplementary channel
-    [ComposerDependency(MessageIdentity.Qualcomm_ReversePowerControlObsolete)]
-    [ComposerDependency(MessageIdentity.Qualcomm_ServiceConfiguration)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]    // required for some phones where ServiceConfiguration always shows supplementary channel
+    [ComposerDependency(MessageIdentity.Messsage26924)]
+    [ComposerDependency(MessageIdentity.QualcommServiceConfiguration)]
     public class CdmaRdcchRadioConfigurationComposer : NORRIRA.Refinement.Shared.CdmaRdcchRadioConfigurationComposer
     {
         private const byte MinValueRadioConfiguration = 1;
@@ -23,13 +23,13 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(new[] {
                 ComposerTaskBuilder.Receive<QualcommServiceConfiguration>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_ServiceConfiguration ),
+                    msg => msg.IsMessage( MessageIdentity.QualcommServiceConfiguration ),
                     OnQualcommServiceConfiguration),
                 ComposerTaskBuilder.Receive<QualcommReversePowerControlObsolete>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_ReversePowerControlObsolete ),
+                    msg => msg.IsMessage( MessageIdentity.Messsage26924 ),
                     OnQualcommReversePowerControlObsolete),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm_StatusSnapshotResponse ),
+                    msg => msg.IsMessage( MessageIdentity.Qualcomm_STATUS_SNAPSHOT ),
                     OnQualcommStatusSnapshotResponse),
                 BaseComposerTask});
         }

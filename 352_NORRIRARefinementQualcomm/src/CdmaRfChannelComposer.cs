@@ -6,16 +6,15 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using IeFactory = NORRIRA.InformationElement.InformationElementFactory;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-  [ComposerDependency(MessageIdentity.QualcommStatusResponse)]
+  [ComposerDependency(MessageIdentity.QualcommStatus)]
   [ComposerDependency(MessageIdentity.QualcommIS2000StatusResponse)]
-  [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+  [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
   [ComposerDependency(MessageIdentity.QualcommAnalogVoiceChannel)]
   [ComposerDependency(MessageIdentity.QualcommAnalogHandoff)]
-  [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2)]
+  [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
   [ComposerDependency(InformationElementIdentity.EvdoAtState)]
   [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
   public class CdmaRfChannelComposer : NORRIRA.Refinement.Shared.CdmaRfChannelComposer
@@ -34,13 +33,13 @@ namespace NORRIRA.Refinement.Qualcomm
           ie => ie.IsInformationElement(InformationElementIdentity.EvdoAtState),
           OnEvdoAtState),
         ComposerTaskBuilder.Receive<QualcommStatusResponse>(
-          msg => msg.IsMessage(MessageIdentity.QualcommStatusResponse),
+          msg => msg.IsMessage(MessageIdentity.QualcommStatus),
           OnQualcommStatusResponse),        
         ComposerTaskBuilder.Receive<QualcommIS2000StatusResponse>(
           msg => msg.IsMessage(MessageIdentity.QualcommIS2000StatusResponse),
           OnQualcommIS2000StatusResponse),
         ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-          msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+          msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
           OnQualcommStatusSnapshotResponse),
         ComposerTaskBuilder.Receive<QualcommAnalogVoiceChannel>(
           msg => msg.IsMessage(MessageIdentity.QualcommAnalogVoiceChannel),
@@ -49,7 +48,7 @@ namespace NORRIRA.Refinement.Qualcomm
           msg => msg.IsMessage(MessageIdentity.QualcommAnalogHandoff),
           OnQualcommAnalogHandoff),
         ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(
-          msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2),
+          msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
           OnQualcomm1xEvdoPilotSetsVer2)
       );
     }

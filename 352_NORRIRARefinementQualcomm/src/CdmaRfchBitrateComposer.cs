@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using Shared;
     using System;
 
-    [ComposerProducerIdentity(ProducerIdentity.Qualcomm), ComposerDependency(MessageIdentity.QUALCOMM_EVENT_RLP_TX_FRAMES), ComposerDependency(MessageIdentity.QUALCOMM_STATUS_SNAPSHOT_RESPONSE)]
+    [ComposerProducerIdentity(ProducerIdentity.Qualcomm), ComposerDependency(MessageIdentity.QualcommRlpTxFrames), ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     public class CdmaRfchBitrateComposer : NORRIRA.Refinement.Shared.CdmaRfchBitrateComposer
     {
         private const double MinValueThroughput = 0.0;
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_EVENT_RLP_TX_FRAMES), new ComposerHandler<QualcommRlpTxFrames>(this.OnQualcommRlpTxFrames)), ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_STATUS_SNAPSHOT_RESPONSE), new ComposerHandler<QualcommStatusSnapshotResponse>(this.OnQualcommStatusSnapshotResponse)), base.BaseComposerTask });
+            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QualcommRlpTxFrames), new ComposerHandler<QualcommRlpTxFrames>(this.OnQualcommRlpTxFrames)), ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), new ComposerHandler<QualcommStatusSnapshotResponse>(this.OnQualcommStatusSnapshotResponse)), base.BaseComposerTask });
         }
 
         protected override IComposer OnCreateDefault()
@@ -42,7 +42,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 {
                     if (end.PHY_CHAN == 0)
                     {
-                        num2 += Convert.ToSingle((double) (Convert.ToDouble(end.PHY_CHAN_RATE) / 10.0));
+                        num2 += Convert.ToSingle((double) (Convert.ToDouble(end.manual.PHY_CHAN_RATE) / 10.0));
                         num++;
                     }
                 }
@@ -64,7 +64,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcommStatusSnapshotResponse(QualcommStatusSnapshotResponse msg)
         {
-            if (msg.TryDecodeMessage() && (InformationElement.IsNotNullAndInContext(base.LatestCdmaRfMode) && (base.LatestCdmaRfMode.Value == CdmaRfModeValue.UNKNOWN)))
+            if (msg.TryDecodeMessage() && (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaRfMode) && (base.LatestCdmaRfMode.Value == CdmaRfModeValue.UNKNOWN)))
             {
                 base.CreateOutOfContext(msg.UtcTime);
             }

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using Refinement;
     using Shared;
 
-    [ComposerProducerIdentity(ProducerIdentity.Qualcomm), ComposerDependency(MessageIdentity.QUALCOMM_EVENT_RLP_TX_FRAMES), ComposerDependency(MessageIdentity.QUALCOMM_STATUS_SNAPSHOT_RESPONSE)]
+    [ComposerProducerIdentity(ProducerIdentity.Qualcomm), ComposerDependency(MessageIdentity.QualcommRlpTxFrames), ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     public class CdmaRfchFrameLengthComposer : NORRIRA.Refinement.Shared.CdmaRfchFrameLengthComposer
     {
         private const float MinValueFrameLength = 0f;
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_EVENT_RLP_TX_FRAMES), new ComposerHandler<QualcommRlpTxFrames>(this.OnQualcommRlpTxFrames)), ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_STATUS_SNAPSHOT_RESPONSE), new ComposerHandler<QualcommStatusSnapshotResponse>(this.OnQualcommStatusSnapshotResponse)), base.BaseComposerTask });
+            return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QualcommRlpTxFrames), new ComposerHandler<QualcommRlpTxFrames>(this.OnQualcommRlpTxFrames)), ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), new ComposerHandler<QualcommStatusSnapshotResponse>(this.OnQualcommStatusSnapshotResponse)), base.BaseComposerTask });
         }
 
         protected override IComposer OnCreateDefault()
@@ -64,7 +64,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcommStatusSnapshotResponse(QualcommStatusSnapshotResponse msg)
         {
-            if (msg.TryDecodeMessage() && (InformationElement.IsNotNullAndInContext(base.LatestCdmaRfMode) && (base.LatestCdmaRfMode.Value == CdmaRfModeValue.UNKNOWN)))
+            if (msg.TryDecodeMessage() && (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaRfMode) && (base.LatestCdmaRfMode.Value == CdmaRfModeValue.UNKNOWN)))
             {
                 base.CreateOutOfContext(msg.UtcTime);
             }

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// mark it out of context.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerDependency(MessageIdentity.QualcommServiceConfiguration)]
     public class CdmaRfchRateComposer : NORRIRA.Refinement.Shared.CdmaRfchRateComposer
     {
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Qualcomm
                                                             msg => msg.IsMessage(MessageIdentity.QualcommServiceConfiguration),
                                                             OnQualcommServiceConfiguration),
                         ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                                                            msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                                                            msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                                                             OnQualcommStatusSnapshotResponse),
                         this.BaseComposerTask);
         }

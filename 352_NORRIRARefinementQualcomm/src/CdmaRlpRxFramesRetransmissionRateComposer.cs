@@ -15,10 +15,10 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// <summary>
 	/// Represents a <see cref="T:NORRIRA.InformationElement.RlpRetransmissionRatio"/> composer which composes a <see cref="T:NORRIRA.InformationElement.CdmaRlpRxFramesRetransmissionRate"/> information element.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.Qualcomm2G3G_CDMA_RLP_STATISTICS_v18)]
+	[ComposerDependency(MessageIdentity.QualcommRlpStatistics)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependency(MessageIdentity.Qualcomm2G3G_CM_CALL_EVENT_v4)]
-	[ComposerDependency(MessageIdentity.Qualcomm2G3G_CDMA_STATUS_SNAPSHOT_RESPONSE_v28)]
+	[ComposerDependency(MessageIdentity.QualcommCmCallEvent)]
+	[ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
 	public class CdmaRlpRxFramesRetransmissionRateComposer : NORRIRA.Refinement.Shared.CdmaRlpRxFramesRetransmissionRateComposer
 	{
 		/// <summary>
@@ -32,13 +32,13 @@ namespace NORRIRA.Refinement.Qualcomm
 			return
 				ComposerTaskBuilder.Choice(
 					ComposerTaskBuilder.Receive<QualcommRlpStatistics>(
-						msg => msg.IsMessage(MessageIdentity.Qualcomm2G3G_CDMA_RLP_STATISTICS_v18),
+						msg => msg.IsMessage(MessageIdentity.QualcommRlpStatistics),
 						OnQualcommRlpStatistics),
 					ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-						msg => msg.IsMessage(MessageIdentity.Qualcomm2G3G_CDMA_STATUS_SNAPSHOT_RESPONSE_v28),
+						msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
 						OnQualcommStatusSnapshotResponse),
 					ComposerTaskBuilder.Receive<QualcommCmCallEvent>(
-						msg => msg.IsMessage(MessageIdentity.Qualcomm2G3G_CM_CALL_EVENT_v4),
+						msg => msg.IsMessage(MessageIdentity.QualcommCmCallEvent),
 						OnQualcommCmCallEvent),
 					this.BaseComposerTask);
 		}

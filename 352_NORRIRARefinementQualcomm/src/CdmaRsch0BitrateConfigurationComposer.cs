@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// Defines a class responsible for composing a CDMA RSCH0 bitrate configuration information element.
 	/// </summary>
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependency(MessageIdentity.Qualcomm2G3G_CDMA_RLP_TX_FRAMES_v14)]
+	[ComposerDependency(MessageIdentity.QualcommRlpTxFrames)]
 	public class CdmaRsch0BitrateConfigurationComposer : NORRIRA.Refinement.Shared.CdmaRsch0BitrateConfigurationComposer
 	{
 		private const int MinThroughputValue = 0;
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Qualcomm
 		{
 			return ComposerTaskBuilder.Choice(
 				ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(
-					msg => msg.IsMessage(MessageIdentity.Qualcomm2G3G_CDMA_RLP_TX_FRAMES_v14),
+					msg => msg.IsMessage(MessageIdentity.QualcommRlpTxFrames),
 					OnQualcommRlpTxFrames),
 				this.BaseComposerTask);
 		}

@@ -1,29 +1,15 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.AbstractSyntaxNotation;
-using NORRIRA.DataModel.DataSession;
-using NORRIRA.DataModel.Files;
-using NORRIRA.Decoder.Framework.DevicesIdentification;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Parsers;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Domain.Decoder.DecoderCore;
-using NORRIRA.Domain.Decoder.DevicesIdentification;
-using NORRIRA.Domain.DevicesIdentification;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.ComposerTaskProgress;
-using NORRIRA.Refinement.Composer.Utility;
-using NORRIRA.Refinement.MessageHandling;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Configuration;
-using NORRIRA.Refinement.Utility.DataSession;
-using NORRIRA.Refinement.Utility.HandlingTape2;
 
 namespace NORRIRA.Refinement.Qualcomm
 {

@@ -1,36 +1,22 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.AbstractSyntaxNotation;
-using NORRIRA.DataModel.DataSession;
-using NORRIRA.DataModel.Files;
-using NORRIRA.Decoder.Framework.DevicesIdentification;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Parsers;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Domain.Decoder.DecoderCore;
-using NORRIRA.Domain.Decoder.DevicesIdentification;
-using NORRIRA.Domain.DevicesIdentification;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.ComposerTaskProgress;
-using NORRIRA.Refinement.Composer.Utility;
-using NORRIRA.Refinement.MessageHandling;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Refinement.Utility.Configuration;
-using NORRIRA.Refinement.Utility.DataSession;
-using NORRIRA.Refinement.Utility.HandlingTape2;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerDependency(MessageIdentity.QualcommServiceConfiguration)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommReversePowerControlObsolete)]
+    [ComposerDependency(MessageIdentity.Messsage26924)]
     public class CdmaRsch0RadioConfigurationComposer : Shared.CdmaRsch0RadioConfigurationComposer
     {
         private const byte MinValueRadioConfiguration = 1;
@@ -57,10 +43,10 @@ namespace NORRIRA.Refinement.Qualcomm
                        msg => msg.IsMessage(MessageIdentity.QualcommServiceConfiguration),
                        this.OnQualcommServiceConfiguration),
                     ComposerTaskBuilder.Receive<QualcommReversePowerControlObsolete>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommReversePowerControlObsolete),
+                        msg => msg.IsMessage(MessageIdentity.Messsage26924),
                         this.OnQualcommReversePowerControlObsolete),
                     ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                        msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                         this.OnQualcommStatusSnapshotResponse),
                     this.BaseComposerTask);
 
@@ -118,7 +104,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             if (msg.TryDecodeMessage())
             {
-                if (this.LatestCdmaRfMode != null && this.LatestCdmaRfMode.IsInContext && this.LatestCdmaRfMode.Value == CdmaRfModeValue.Cdma_1x)
+                if (this.LatestCdmaRfMode != null && this.LatestCdmaRfMode.InContext && this.LatestCdmaRfMode.Value == CdmaRfModeValue.Cdma_1x)
                 {
                     this.CreateOutOfContext(msg.UtcTime);
                 }

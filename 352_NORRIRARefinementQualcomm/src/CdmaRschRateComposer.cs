@@ -1,32 +1,18 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.AbstractSyntaxNotation;
-using NORRIRA.DataModel.DataSession;
-using NORRIRA.DataModel.Files;
-using NORRIRA.Decoder.Framework.DevicesIdentification;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Parsers;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Domain.Decoder.DecoderCore;
-using NORRIRA.Domain.Decoder.DevicesIdentification;
-using NORRIRA.Domain.DevicesIdentification;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.ComposerTaskProgress;
-using NORRIRA.Refinement.Composer.Utility;
-using NORRIRA.Refinement.MessageHandling;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Refinement.Utility.Configuration;
-using NORRIRA.Refinement.Utility.DataSession;
-using NORRIRA.Refinement.Utility.HandlingTape2;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerDependency(MessageIdentity.QualcommServiceConfigurationVer2)]
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
     public class CdmaRschRateComposer : Shared.CdmaRschRateComposer
@@ -52,7 +38,7 @@ namespace NORRIRA.Refinement.Qualcomm
                        msg => msg.IsMessage(MessageIdentity.QualcommServiceConfigurationVer2),
                        this.OnQualcommServiceConfigurationVer2),
                     ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                        msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                         this.OnQualcommStatusSnapshotResponse),
                     this.BaseComposerTask);
 
@@ -97,7 +83,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             if (msg.TryDecodeMessage())
             {
-                if (this.LatestCdmaRfMode != null && this.LatestCdmaRfMode.IsInContext)
+                if (this.LatestCdmaRfMode != null && this.LatestCdmaRfMode.InContext)
                 {
                     if (this.LatestCdmaRfMode.Value == CdmaRfModeValue.Cdma_1x)
                     {

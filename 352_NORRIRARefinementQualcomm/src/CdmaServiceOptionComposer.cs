@@ -8,7 +8,6 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.LowLevelData;
     using NORRIRA.Refinement.Shared;
     #endregion
 
@@ -17,11 +16,11 @@ namespace NORRIRA.Refinement.Qualcomm
     // Four of these messages supply the service option. The status snapshot never supplies one and
     // can only mark the current option out of context.
     [ComposerProducerIdentity( ProducerIdentity.Qualcomm )]
-    [ComposerDependency( MessageIdentity.QualcommFastForwardPowerControl )]
+    [ComposerDependency( MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_QualcommFastForwardPowerControl )]
     [ComposerDependency( MessageIdentity.QualcommFastForwardPowerControlStatistics )]
     [ComposerDependency( MessageIdentity.QualcommReversePowerControlStatistics )]
     [ComposerDependency( MessageIdentity.QualcommServiceConfiguration )]
-    [ComposerDependency( MessageIdentity.QualcommStatusSnapshotResponse )]
+    [ComposerDependency( MessageIdentity.Qualcomm_STATUS_SNAPSHOT )]
 
     #endregion
     public class CdmaServiceOptionComposer : Refinement.Shared.CdmaServiceOptionComposer
@@ -49,7 +48,7 @@ namespace NORRIRA.Refinement.Qualcomm
                     msg => msg.IsMessage( MessageIdentity.QualcommServiceConfiguration ),
                     OnQualcommServiceConfiguration ),
                 ComposerTaskBuilder.Receive<QualcommFastForwardPowerControl>(
-                    msg => msg.IsMessage( MessageIdentity.QualcommFastForwardPowerControl ),
+                    msg => msg.IsMessage( MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_QualcommFastForwardPowerControl ),
                     OnQualcommFastForwardPowerControl ),
                 ComposerTaskBuilder.Receive<QualcommFastForwardPowerControlStatistics>(
                     msg => msg.IsMessage( MessageIdentity.QualcommFastForwardPowerControlStatistics ),
@@ -58,7 +57,7 @@ namespace NORRIRA.Refinement.Qualcomm
                     msg => msg.IsMessage( MessageIdentity.QualcommReversePowerControlStatistics ),
                     OnQualcommReversePowerControlStatistics ),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage( MessageIdentity.QualcommStatusSnapshotResponse ),
+                    msg => msg.IsMessage( MessageIdentity.Qualcomm_STATUS_SNAPSHOT ),
                     OnQualcommStatusSnapshotResponse ) );
         }
 

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using DecibelConverter = Refinement.Qualcomm.Utility.DecibelConverter;
 
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommReversePowerControlObsolete)]
+    [ComposerDependency(MessageIdentity.Messsage26924)]
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPower)]
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoReversePowerControl)]
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMCSearcherData)]
@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.Qualcomm
                     msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMulticarrierPower),
                     OnQualcomm1XEvdoMulticarrierPower),
                 ComposerTaskBuilder.Receive<QualcommReversePowerControlObsolete>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommReversePowerControlObsolete),
+                    msg => msg.IsMessage(MessageIdentity.Messsage26924),
                     OnQualcommReversePowerControlObsolete));
             return composerTask;
         }

@@ -2,7 +2,6 @@ using System;
 
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Fundamental;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 

@@ -1,6 +1,5 @@
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Fundamental;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 

@@ -11,7 +11,7 @@ using NORRIRA.InformationElement;
 namespace NORRIRA.Refinement.Qualcomm
 {
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependencyAttribute(MessageIdentity.CdmaStationClassmark)]
+	[ComposerDependencyAttribute(MessageIdentity.QualcommGeneralVersionNumberResponse)]
 	public class CdmaStationClassmarkComposer : NORRIRA.Refinement.Shared.CdmaStationClassmarkComposer
 	{
 		public CdmaStationClassmarkComposer()
@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive<QualcommGeneralVersionNumberResponse>((msg) => msg.IsMessage(MessageIdentity.CdmaStationClassmark), OnQualcommGeneralVersionNumberResponse),
+				ComposerTaskBuilder.Receive<QualcommGeneralVersionNumberResponse>((msg) => msg.IsMessage(MessageIdentity.QualcommGeneralVersionNumberResponse), OnQualcommGeneralVersionNumberResponse),
 				BaseComposerTask);
 		}
 

@@ -13,11 +13,11 @@ using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-  [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+  [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
   [ComposerDependency(MessageIdentity.QualcommAnalogHandoff)]
   [ComposerDependency(MessageIdentity.QualcommAnalogVoiceChannel)]
   [ComposerProducerIdentity(ProducerIdentity.CdmaSystemHandoffEvent)]
-  [ComposerDependency(MessageIdentity.QualcommStatusResponse)]
+  [ComposerDependency(MessageIdentity.QualcommStatus)]
   [ComposerDependency(MessageIdentity.QualcommIS2000StatusResponse)]
   [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus)]
   public class CdmaSystemHandoffEventComposer : Shared.CdmaSystemHandoffEventComposer
@@ -34,9 +34,9 @@ namespace NORRIRA.Refinement.Qualcomm
 
     protected override IComposerTask OnActivate()
     {
-      return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommStatusResponse>((msg => msg.IsMessage(MessageIdentity.QualcommStatusResponse)), OnQualcommStatusResponse),
+      return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommStatusResponse>((msg => msg.IsMessage(MessageIdentity.QualcommStatus)), OnQualcommStatusResponse),
                                         ComposerTaskBuilder.Receive<QualcommIS2000StatusResponse>((msg => msg.IsMessage(MessageIdentity.QualcommIS2000StatusResponse)), OnQualcommIS2000StatusResponse),
-                                        ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>((msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse)), OnQualcommStatusSnapshotResponse),
+                                        ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>((msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)), OnQualcommStatusSnapshotResponse),
                                         ComposerTaskBuilder.Receive<QualcommAnalogHandoff>((msg => msg.IsMessage(MessageIdentity.QualcommAnalogHandoff)), OnQualcommAnalogHandoff),
                                         ComposerTaskBuilder.Receive<QualcommAnalogVoiceChannel>((msg => msg.IsMessage(MessageIdentity.QualcommAnalogVoiceChannel)), OnQualcommAnalogVoiceChannel),
                                         ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherGeneralStatus>((msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus)), OnQualcommGeneralizedSearcherGeneralStatus),

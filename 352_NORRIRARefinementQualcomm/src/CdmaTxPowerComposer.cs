@@ -9,11 +9,11 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.SearcherAndFingerDiagVersion2Obsolete)]
-    [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherGeneralStatusVersion9_0_Version7020B)]
-    [ComposerDependency(MessageIdentity.QualcomEnhancedAccessProbeLog)]
-    [ComposerDependency(MessageIdentity.QualcomDoTxTotalPowerResponseLog)]
-    [ComposerDependency(MessageIdentity.SearcherAndFingerDiagVersion3_0Obsolete)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerObsolete)]
+    [ComposerDependency(MessageIdentity.kPrivate_QualcommGeneralizedSearcherGeneralStatus)]
+    [ComposerDependency(MessageIdentity.QualcommEnhancedAccessProbe)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPower)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherFingerStatus)]
     public class CdmaTxPowerComposer : Shared.CdmaTxPowerComposer
@@ -41,15 +41,15 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommEnhancedAccessProbe>(
-                    msg => msg.IsMessage(MessageIdentity.QualcomEnhancedAccessProbeLog),
+                    msg => msg.IsMessage(MessageIdentity.QualcommEnhancedAccessProbe),
                     OnQualcommEnhancedAccessProbe
                 ),
                 ComposerTaskBuilder.Receive<QualcommSearcherAndFingerObsolete>(
-                    msg => msg.IsMessage(MessageIdentity.SearcherAndFingerDiagVersion2Obsolete),
+                    msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerObsolete),
                     OnQualcommSearcherAndFingerObsolete
                 ),
                 ComposerTaskBuilder.Receive<QualcommSearcherAndFingerVer2Obsolete>(
-                    msg => msg.IsMessage(MessageIdentity.SearcherAndFingerDiagVersion3_0Obsolete),
+                    msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete),
                     OnQualcommSearcherAndFingerVer2Obsolete
                 ),
                 ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherFingerStatus>(
@@ -57,11 +57,11 @@ namespace NORRIRA.Refinement.Qualcomm
                     OnQualcommGeneralizedSearcherFingerStatus
                 ),
                 ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherGeneralStatus>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherGeneralStatusVersion9_0_Version7020B),
+                    msg => msg.IsMessage(MessageIdentity.kPrivate_QualcommGeneralizedSearcherGeneralStatus),
                     OnQualcommGeneralizedSearcherGeneralStatus
                 ),
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoPower>(
-                    msg => msg.IsMessage(MessageIdentity.QualcomDoTxTotalPowerResponseLog),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPower),
                     OnQualcomm1xEvdoPower
                 )
             );

@@ -13,8 +13,8 @@ namespace NORRIRA.Refinement.Qualcomm
     // Subscribes to the two version responses handled below; each identity here must match a
     // Receive filter in OnActivate.
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm),
-    ComposerDependency(MessageIdentity.Qualcomm_Response_GeneralVersionNumber),
-    ComposerDependency(MessageIdentity.Qualcomm_Response_ExtendedBuildId)]
+    ComposerDependency(MessageIdentity.QualcommGeneralVersionNumberResponse),
+    ComposerDependency(MessageIdentity.QualcommExtendedBuildIdResponse)]
 
     #endregion
 
@@ -25,9 +25,9 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommGeneralVersionNumberResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Response_GeneralVersionNumber),
+                ComposerTaskBuilder.Receive<QualcommGeneralVersionNumberResponse>(msg => msg.IsMessage(MessageIdentity.QualcommGeneralVersionNumberResponse),
                     OnQualcommGeneralVersionNumberResponse),
-                ComposerTaskBuilder.Receive<QualcommExtendedBuildIdResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Response_ExtendedBuildId),
+                ComposerTaskBuilder.Receive<QualcommExtendedBuildIdResponse>(msg => msg.IsMessage(MessageIdentity.QualcommExtendedBuildIdResponse),
                     OnQualcommExtendedBuildIdResponse),
                  base.BaseComposerTask);                
         }
@@ -54,7 +54,7 @@ namespace NORRIRA.Refinement.Qualcomm
             if (msg.TryDecodeMessage())
             {
                 // Applied whenever the message decodes, regardless of any existing value.
-                CreateIfChanged(msg.UtcTime, msg.MsmRevision);
+                CreateIfChanged(msg.UtcTime, (int)msg.MsmRevision);
             }
         }
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Core.CachedData;
 
 namespace NORRIRA.Refinement.Qualcomm
 {

@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Qualcomm
 
     // Two sources for the dialed number: call manager events and call origination responses.
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm),
-    ComposerDependency(MessageIdentity.Qualcomm_Indication_CM_CallEvent),
-    ComposerDependency(MessageIdentity.Qualcomm_Response_CdmaCallOrigination)]
+    ComposerDependency(MessageIdentity.QualcommCmCallEvent),
+    ComposerDependency(MessageIdentity.CallOrigination_Attempt_Result_RSP)]
 
     #endregion
     
@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                        ComposerTaskBuilder.Receive<QualcommCmCallEvent>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Indication_CM_CallEvent), OnQualcommCmCallEvent),
-                        ComposerTaskBuilder.Receive<QualcommCdmaCallOriginationResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Response_CdmaCallOrigination), OnQualcommCdmaCallOriginationResponse),
+                        ComposerTaskBuilder.Receive<QualcommCmCallEvent>(msg => msg.IsMessage(MessageIdentity.QualcommCmCallEvent), OnQualcommCmCallEvent),
+                        ComposerTaskBuilder.Receive<QualcommCdmaCallOriginationResponse>(msg => msg.IsMessage(MessageIdentity.CallOrigination_Attempt_Result_RSP), OnQualcommCdmaCallOriginationResponse),
                         BaseComposerTask);
         }
 

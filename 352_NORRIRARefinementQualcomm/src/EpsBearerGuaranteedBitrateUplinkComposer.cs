@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Qualcomm-specific source for the guaranteed uplink bit rate of each bearer, read from the
     /// NAS ESM bearer context packet.
     /// </summary>
-    [ComposerDependencyAttribute(MessageIdentity.QualcommLteNasEsmBearerContextInformationLogPacket)]
+    [ComposerDependencyAttribute(MessageIdentity.QualcommLteNasEsmBearerContextInformation)]
     [ComposerProducerIdentityAttribute(ProducerIdentity.Qualcomm)]
     public class EpsBearerGuaranteedBitrateUplinkComposer : global::NORRIRA.Refinement.Shared.EpsBearerGuaranteedBitrateUplinkComposer
     {
@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return
                 ComposerTaskBuilder.Choice(
                     this.BaseComposerTask,
-                    ComposerTaskBuilder.Receive<QualcommLteNasEsmBearerContextInformation>(msg => msg.IsMessage(MessageIdentity.QualcommLteNasEsmBearerContextInformationLogPacket), OnQualcommLteNasEsmBearerContextInformation)
+                    ComposerTaskBuilder.Receive<QualcommLteNasEsmBearerContextInformation>(msg => msg.IsMessage(MessageIdentity.QualcommLteNasEsmBearerContextInformation), OnQualcommLteNasEsmBearerContextInformation)
                     );
         }
 

@@ -2,8 +2,6 @@ using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationElement.EpsBearer;
-using NORRIRA.InformationElement.General;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationElement.EpsBearer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Qualcomm-specific source for the QCI of each bearer, read from the NAS ESM bearer context
     /// packet.
     /// </summary>
-    [ComposerDependencyAttribute(MessageIdentity.QualcommLteNasEsmBearerContextInformationLogPacket)]
+    [ComposerDependencyAttribute(MessageIdentity.QualcommLteNasEsmBearerContextInformation)]
     [ComposerProducerIdentityAttribute(ProducerIdentity.Qualcomm)]
     public class EpsBearerQualityOfServiceClassIdentifierComposer : global::NORRIRA.Refinement.Shared.EpsBearerQualityOfServiceClassIdentifierComposer
     {
@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return
                 ComposerTaskBuilder.Choice(
                     this.BaseComposerTask,
-                    ComposerTaskBuilder.Receive<QualcommLteNasEsmBearerContextInformation>(msg => msg.IsMessage(MessageIdentity.QualcommLteNasEsmBearerContextInformationLogPacket), OnQualcommLteNasEsmBearerContextInformation)
+                    ComposerTaskBuilder.Receive<QualcommLteNasEsmBearerContextInformation>(msg => msg.IsMessage(MessageIdentity.QualcommLteNasEsmBearerContextInformation), OnQualcommLteNasEsmBearerContextInformation)
                     );
         }
 

@@ -4,8 +4,6 @@ using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
-using NORRIRA.InformationElement.EpsBearer;
-using NORRIRA.InformationElement.General;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Publishes the share of the last 1000 ms during which C-DRX sleep was off.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommCdrxEventsInfo)]
+    [ComposerDependency(MessageIdentity.LteMl1CdrxEventsInfo_Message)]
     public class EpsDrxActiveRateComposer : Shared.EpsDrxActiveRateComposer
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommCdrxEventsInfo>(msg => msg.IsMessage(MessageIdentity.QualcommCdrxEventsInfo), OnQualcommCdrxEventsInfo),
+                ComposerTaskBuilder.Receive<QualcommCdrxEventsInfo>(msg => msg.IsMessage(MessageIdentity.LteMl1CdrxEventsInfo_Message), OnQualcommCdrxEventsInfo),
                 SharedComposerTask);
         }
 

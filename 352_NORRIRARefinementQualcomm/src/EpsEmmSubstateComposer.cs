@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// whatever the shared base composer handles.
 	/// </summary>
 	[ComposerProducerIdentityAttribute(ProducerIdentity.GenericProducer)]
-	[ComposerDependencyAttribute(MessageIdentity.QualcommLteNasEmmStateIdentity)]
+	[ComposerDependencyAttribute(MessageIdentity.QualcommLteNasEmmState)]
 	public class EpsEmmSubstateComposer : global::NORRIRA.Refinement.Shared.EpsEmmSubstateComposer
 	{
 		protected override IComposerTask OnActivate()
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Qualcomm
 			tasks[0] = SharedComposerTask;
 			// Both tasks are offered through Choice, so the shared task keeps handling its own
 			// messages while this one adds the EMM state log.
-			tasks[1] = ComposerTaskBuilder.Receive<QualcommLteNasEmmState>(msg => msg.IsMessage(MessageIdentity.QualcommLteNasEmmStateIdentity), OnQualcommLteNasEmmState);
+			tasks[1] = ComposerTaskBuilder.Receive<QualcommLteNasEmmState>(msg => msg.IsMessage(MessageIdentity.QualcommLteNasEmmState), OnQualcommLteNasEmmState);
 			return ComposerTaskBuilder.Choice(tasks);
 		}
 

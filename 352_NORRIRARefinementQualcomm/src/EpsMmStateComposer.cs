@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.LogLTEnasEmmStateInd)]
+    [ComposerDependency(MessageIdentity.QualcommLteNasEmmState)]
     public class EpsMmStateComposer : NORRIRA.Refinement.Shared.EpsMmStateComposer
     {
         private static readonly Dictionary<LteNasEmmState, EpsMmStateValue> LookupTable =
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteNasEmmState>(
-                    msg => msg.IsMessage(MessageIdentity.LogLTEnasEmmStateInd), OnQualcommLteNasEmmState));
+                    msg => msg.IsMessage(MessageIdentity.QualcommLteNasEmmState), OnQualcommLteNasEmmState));
         }
         
         protected override IComposer OnCreateDefault()

@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Primitives;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Shared;
@@ -20,7 +19,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// <summary>
     /// Produces EPS neighbor cell frame timing for Qualcomm.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommLteMl1ConnectedModeNeighborMeasRequestResponseLogPacket)]
+    [ComposerDependency(MessageIdentity.QualcommLteMl1ConnectedModeNeighborMeasRequestResponse)]
     [ComposerDependency(MessageIdentity.QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommDefault)]
     public class EpsNeighborCellFrameTimingComposer : NORRIRA.Refinement.Shared.EpsNeighborCellFrameTimingComposer
@@ -44,7 +43,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
             return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<QualcommLteMl1ConnectedModeNeighborMeasRequestResponseLogPacket>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommLteMl1ConnectedModeNeighborMeasRequestResponseLogPacket),
+                        msg => msg.IsMessage(MessageIdentity.QualcommLteMl1ConnectedModeNeighborMeasRequestResponse),
                         OnConnectedNeighborMeasRequestResponse),
                     ComposerTaskBuilder.Receive<QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket>(
                         msg => msg.IsMessage(MessageIdentity.QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket),

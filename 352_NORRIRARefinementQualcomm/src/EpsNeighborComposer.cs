@@ -19,9 +19,9 @@ namespace NORRIRA.Refinement.Qualcomm
     /// report.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QcomMessageLogpacketLTEIntraFreqMeasResults)]
-    [ComposerDependency(MessageIdentity.QcomMessageLogpacketIDLENeighborCellMeasReqResp)]
-    [ComposerDependency(MessageIdentity.QcomMessageLogpacketLTEServingCellMeasAndEval)]
+    [ComposerDependency(MessageIdentity.QualcommLteConnectedModeLteIntraFrequencyMeasurementResults)]
+    [ComposerDependency(MessageIdentity.QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket)]
+    [ComposerDependency(MessageIdentity.QualcommLteServingCellMeasurementsAndEvaluation)]
     public class EpsNeighborComposer : EpsNeighborComposerShared
     {
         /// <summary>
@@ -37,9 +37,9 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket>(msg => msg.IsMessage(MessageIdentity.QcomMessageLogpacketIDLENeighborCellMeasReqResp), OnQualcommLteIdleNeighborCellMeasurementRequestResponseLogPacketMessage),
-                ComposerTaskBuilder.Receive<QualcommLteConnectedModeLteIntraFrequencyMeasurementResults>(msg => msg.IsMessage(MessageIdentity.QcomMessageLogpacketLTEIntraFreqMeasResults), OnQualcommLteConnectedModeLteIntraFrequencyMeasurementResults),
-                ComposerTaskBuilder.Receive<QualcommLteServingCellMeasurementsAndEvaluation>(msg => msg.IsMessage(MessageIdentity.QcomMessageLogpacketLTEServingCellMeasAndEval), OnQualcommLteServingCellMeasurementsAndEvaluation));
+                ComposerTaskBuilder.Receive<QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket), OnQualcommLteIdleNeighborCellMeasurementRequestResponseLogPacketMessage),
+                ComposerTaskBuilder.Receive<QualcommLteConnectedModeLteIntraFrequencyMeasurementResults>(msg => msg.IsMessage(MessageIdentity.QualcommLteConnectedModeLteIntraFrequencyMeasurementResults), OnQualcommLteConnectedModeLteIntraFrequencyMeasurementResults),
+                ComposerTaskBuilder.Receive<QualcommLteServingCellMeasurementsAndEvaluation>(msg => msg.IsMessage(MessageIdentity.QualcommLteServingCellMeasurementsAndEvaluation), OnQualcommLteServingCellMeasurementsAndEvaluation));
         }
 
         protected override IComposer OnCreateDefault()

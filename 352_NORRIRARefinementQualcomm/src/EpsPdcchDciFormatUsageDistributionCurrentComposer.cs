@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// none of them, or with zero records, yields an out-of-context value instead of counts.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HostTool)]
-    [ComposerDependency(MessageIdentity.QualcommLteDciInformationReportId)]
+    [ComposerDependency(MessageIdentity.QualcommLteDciInformationReport)]
     public class EpsPdcchDciFormatUsageDistributionCurrentComposer
         : global::NORRIRA.Refinement.Shared.EpsPdcchDciFormatUsageDistributionCurrentComposer
     {
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteDciInformationReport>(
-                msg => msg.IsMessage(MessageIdentity.QualcommLteDciInformationReportId),
+                msg => msg.IsMessage(MessageIdentity.QualcommLteDciInformationReport),
                 OnQualcommLteDciInformationReport));
         }
 

@@ -65,7 +65,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 {
                     if (logPacket.OptionalPdcpUlStatistics != null)
                     {
-                        double currentTimestamp = QualcommUtility.GetReportTimeStamp(msg);
+                        double currentTimestamp = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetReportTimeStamp(msg);
                         var currentStruct = logPacket.OptionalPdcpUlStatistics;
 
                         if (this.m_lastTimestampForPdcpUlStatistics != 0)

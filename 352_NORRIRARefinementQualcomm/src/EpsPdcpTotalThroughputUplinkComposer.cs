@@ -1,14 +1,12 @@
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Refinement.Shared.Utility;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerProducerIdentity(4082)]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]
     public class EpsPdcpTotalThroughputUplinkComposer : NORRIRA.Refinement.Shared.EpsPdcpTotalThroughputUplinkComposer
     {
         protected override IComposerTask OnActivate()

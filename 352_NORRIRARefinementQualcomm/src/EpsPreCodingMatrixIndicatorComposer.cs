@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm
          return ComposerTaskBuilder.Choice(
             this.BaseComposerTask,
             ComposerTaskBuilder.Receive<QualcommLteLlPdschDemapperConfiguration>(
-                  (msg) => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommLteLlPdschDemapperConfig),
+                  (msg) => msg.IsMessage(MessageIdentity.QualcommLteLlPdschDemapperConfiguration),
                   this.OnQualcommLteLlPdschDemapperConfiguration)
          );
       }

@@ -2,13 +2,12 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Messages;
 using NORRIRA.DataModel;
 using System.Collections.Generic;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.QualcommLteGrantManagerCommonConfiguration)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_GRANT_MANAGER_COMMOM_CFG)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EpsPuschAlphaComposer : Shared.EpsPuschAlphaComposer
     {
@@ -40,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate()
         {
             // Each input goes either to this message handler or to the base class's shared task.
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommLteGrantManagerCommonConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommLteGrantManagerCommonConfiguration), OnQualcommLteGrantManagerCommonConfiguration), SharedComposerTask);
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommLteGrantManagerCommonConfiguration>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_GRANT_MANAGER_COMMOM_CFG), OnQualcommLteGrantManagerCommonConfiguration), SharedComposerTask);
         }
 
         protected override IComposer OnCreateDefault()

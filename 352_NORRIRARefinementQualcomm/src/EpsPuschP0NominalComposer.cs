@@ -2,13 +2,9 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.InformationElement.EquipmentInformation;
 using NORRIRA.InformationElement.LowLevelData;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Decoder.Qualcomm;
 using IEAMessages = NORRIRA.Decoder.Messages;
-using DataModelMessages = NORRIRA.DataModel.Messages;
 using IdentityRepository = NORRIRA.IdentityRepository;
-using RefinementMessages = NORRIRA.Refinement.Messages;
 using RefinementShared = NORRIRA.Refinement.Shared;
-using CoreDataCache = NORRIRA.Core.CachedData;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -16,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Eps PUSCH P0 Nominal Composer
     /// </summary>
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.DeviceAndSystemQualcommLteL1Logging)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommLteGrantManagerCommonConfiguration)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QUALCOMM_LTE_GRANT_MANAGER_COMMOM_CFG)]
     public class EpsPuschP0NominalComposer : RefinementShared.EpsPuschP0NominalComposer
     {       
         /// <summary>
@@ -29,7 +25,7 @@ namespace NORRIRA.Refinement.Qualcomm
             // task inherited from the base composer.
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommLteGrantManagerCommonConfiguration>(
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommLteGrantManagerCommonConfiguration), // Filter callback
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QUALCOMM_LTE_GRANT_MANAGER_COMMOM_CFG), // Filter callback
                     OnQualcommLteGrantManagerCommonConfiguration),                                                      // Handler callback
                 SharedComposerTask); 
         }

@@ -18,9 +18,9 @@ namespace NORRIRA.Refinement.Qualcomm
     /// intervals; a grant-free DCI report or a PUCCH CSF log settles the pending ones as empty.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommDiagProtocol1)]
-    [ComposerDependency(MessageIdentity.QualcommLteDiagLlDciInformation)]
+    [ComposerDependency(MessageIdentity.QualcommLteDciInformationReport)]
     [ComposerDependency(InformationElementIdentity.EpsServingCellDownlinkBandwidth)]
-    [ComposerDependency(MessageIdentity.QualcommLteDiagLlPucchCsf)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_PUCCH_CSF_LOG)]
     public class EpsPuschResourceBlockAllocationCountComposer : Shared.EpsPuschResourceBlockAllocationCountComposer
     {
         /// <summary>
@@ -38,8 +38,8 @@ namespace NORRIRA.Refinement.Qualcomm
                 // handling, so pending intervals are settled even when no DCI report arrives.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EpsServingCellDownlinkBandwidth>(ie => ie.IsInformationElement(InformationElementIdentity.EpsServingCellDownlinkBandwidth), OnEpsServingCellDownlinkBandwidth),
-                    ComposerTaskBuilder.Receive<QualcommLteDciInformationReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteDiagLlDciInformation), this.OnQualcommLteDciInformationReport),
-                    ComposerTaskBuilder.Receive<QualcommLteLlPucchCsfLog>(msg => msg.IsMessage(MessageIdentity.QualcommLteDiagLlPucchCsf), msg => base.OnHandleQueuedTimeout(msg.UtcTime)),
+                    ComposerTaskBuilder.Receive<QualcommLteDciInformationReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteDciInformationReport), this.OnQualcommLteDciInformationReport),
+                    ComposerTaskBuilder.Receive<QualcommLteLlPucchCsfLog>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_PUCCH_CSF_LOG), msg => base.OnHandleQueuedTimeout(msg.UtcTime)),
                     base.ComposerTask);
             }
         }

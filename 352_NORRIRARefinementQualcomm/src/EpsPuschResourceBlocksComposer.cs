@@ -5,7 +5,6 @@ using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Generic;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
@@ -13,6 +12,7 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -21,8 +21,8 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// cell bandwidth's maximum. A PUSCH report arriving more than 999 ms after the last DCI update
 	/// marks the value out of context.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.QualcommLteDciInformationReport)]
-	[ComposerDependency(MessageIdentity.QualcommLteLlPuschTxReport)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteDciInformationReport)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPuschTxReport)]
 	[ComposerDependency(InformationElementIdentity.EpsServingCellDownlinkBandwidth)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	public class EpsPuschResourceBlocksComposer : Shared.EpsPuschResourceBlocksComposer
@@ -60,10 +60,10 @@ namespace NORRIRA.Refinement.Qualcomm
 					ie => ie.IsInformationElement(InformationElementIdentity.EpsServingCellDownlinkBandwidth),
 					OnEpsServingCellDownlinkBandwidth),
 				ComposerTaskBuilder.Receive<QualcommLteDciInformationReport>(
-					msg => msg.IsMessage(MessageIdentity.QualcommLteDciInformationReport),
+					msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteDciInformationReport),
 					OnQualcommLteDciInformationReport),
 				ComposerTaskBuilder.Receive<QualcommLteLlPuschTxReport>(
-					msg => msg.IsMessage(MessageIdentity.QualcommLteLlPuschTxReport),
+					msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPuschTxReport),
 					OnQualcommLteLlPuschTxReport),
 				base.BaseComposerTask);
 		}

@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.Qualcomm
     /// no bandwidth is needed, only the PDCCH timing of each grant.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommDiagProtocol1)]
-    [ComposerDependency(MessageIdentity.QualcommLteDiagLlDciInformation)]
-    [ComposerDependency(MessageIdentity.QualcommLteDiagLlPucchCsf)]
+    [ComposerDependency(MessageIdentity.QualcommLteDciInformationReport)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_PUCCH_CSF_LOG)]
     public class EpsPuschTtiAllocationCountComposer : Shared.EpsPuschTtiAllocationCountComposer
     {
         protected override IComposerTask ComposerTask
@@ -27,8 +27,8 @@ namespace NORRIRA.Refinement.Qualcomm
                 // The PUCCH CSF log only passes its time to the queued-timeout handling, settling
                 // pending intervals without a DCI report.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<QualcommLteDciInformationReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteDiagLlDciInformation), this.OnQualcommLteDciInformationReport),
-                    ComposerTaskBuilder.Receive<QualcommLteLlPucchCsfLog>(msg => msg.IsMessage(MessageIdentity.QualcommLteDiagLlPucchCsf), msg => base.OnHandleQueuedTimeout(msg.UtcTime)),
+                    ComposerTaskBuilder.Receive<QualcommLteDciInformationReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteDciInformationReport), this.OnQualcommLteDciInformationReport),
+                    ComposerTaskBuilder.Receive<QualcommLteLlPucchCsfLog>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_PUCCH_CSF_LOG), msg => base.OnHandleQueuedTimeout(msg.UtcTime)),
                     base.ComposerTask);
             }
         }

@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Computes the current PRACH Tx power.
     ///</summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl_RandomAccessStatus)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl_RandomAccessRequest)]
+    [ComposerDependency(MessageIdentity.QualcommLteLlRachTxReport)]
+    [ComposerDependency(MessageIdentity.QualcommLteLlRandomAccessRequest)]
     public class EpsRachCurrentTxPowerComposer : Shared.EpsRachCurrentTxPowerComposer
     {
 
@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(base.BaseComposerTask,
-                                              ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessRequest>(msg => msg.IsMessage(MessageIdentity.QualcommLteLl_RandomAccessRequest), OnQualcommLteLlRandomAccessRequest),
-                                              ComposerTaskBuilder.Receive<QualcommLteLlRachTxReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteLl_RandomAccessStatus), OnQualcommLteLlRachTxReport));
+                                              ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessRequest>(msg => msg.IsMessage(MessageIdentity.QualcommLteLlRandomAccessRequest), OnQualcommLteLlRandomAccessRequest),
+                                              ComposerTaskBuilder.Receive<QualcommLteLlRachTxReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteLlRachTxReport), OnQualcommLteLlRachTxReport));
         }
 
         protected override IComposer OnCreateDefault()

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Computes the initial PRACH Tx power.
     ///</summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl_RandomAccessRequest)]
+    [ComposerDependency(MessageIdentity.QualcommLteLlRandomAccessRequest)]
     [ComposerDependency(InformationElementIdentity.EpsRach_NumberOfTransmits)]
     public class EpsRachInitialTxPowerComposer : Shared.EpsRachInitialTxPowerComposer
     {
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(base.BaseComposerTask,
                                               ComposerTaskBuilder.Receive<EpsRachNumberOfTransmits>(ie => ie.IsInformationElement(InformationElementIdentity.EpsRach_NumberOfTransmits),
                                                                                                     rachNumberOfTransmits => latestEpsRachNumberOfTransmits = rachNumberOfTransmits),
-                                              ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessRequest>(msg => msg.IsMessage(MessageIdentity.QualcommLteLl_RandomAccessRequest), OnQualcommLteLlRandomAccessRequest));
+                                              ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessRequest>(msg => msg.IsMessage(MessageIdentity.QualcommLteLlRandomAccessRequest), OnQualcommLteLlRandomAccessRequest));
         }
 
         protected override IComposer OnCreateDefault()

@@ -12,8 +12,8 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Computes Random Access latency time.
     ///</summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl_RandomAccessRequest)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl_RandomAccessResponse)]
+    [ComposerDependency(MessageIdentity.QualcommLteLlRandomAccessRequest)]
+    [ComposerDependency(MessageIdentity.QualcommLteLlRandomAccessResponse)]
     public class EpsRachLatencyComposer : Shared.EpsRachLatencyComposer
     {
         /// <summary>
@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Qualcomm
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessRequest>(msg => msg.IsMessage(MessageIdentity.QualcommLteLl_RandomAccessRequest), OnQualcommLteLlRandomAccessRequest),
-                                              ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessResponse>(msg => msg.IsMessage(MessageIdentity.QualcommLteLl_RandomAccessResponse), OnQualcommLteLlRandomAccessResponse),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessRequest>(msg => msg.IsMessage(MessageIdentity.QualcommLteLlRandomAccessRequest), OnQualcommLteLlRandomAccessRequest),
+                                              ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessResponse>(msg => msg.IsMessage(MessageIdentity.QualcommLteLlRandomAccessResponse), OnQualcommLteLlRandomAccessResponse),
                                               base.BaseComposerTask);
         }
 

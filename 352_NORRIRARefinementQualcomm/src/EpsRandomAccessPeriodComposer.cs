@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -13,13 +12,13 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Publishes RaResponseWindowSize from LTE PRACH configuration reports.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommLteLLOTAPrachConfiguration)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLLOTAPrachConfiguration)]
     public class EpsRandomAccessPeriodComposer : Shared.EpsRandomAccessPeriodComposer
     {
         protected override IComposerTask OnActivate()
         {
             IComposerTask[] tasks = new IComposerTask[2];
-            tasks[0] = ComposerTaskBuilder.Receive<QualcommLtePrachConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommLteLLOTAPrachConfiguration), OnQualcommLtePrachConfiguration);
+            tasks[0] = ComposerTaskBuilder.Receive<QualcommLtePrachConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommLTEPrachConfiguration), OnQualcommLtePrachConfiguration);
             tasks[1] = SharedComposerTask;
 
             return ComposerTaskBuilder.Choice(tasks);

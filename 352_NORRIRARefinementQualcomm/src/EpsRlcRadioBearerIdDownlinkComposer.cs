@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// time.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QCLTE)]
-    [ComposerDependency(MessageIdentity.QualcommLteRlcDownlinkStatistics)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Lte_Rlc_Dl_Statistics_Id)]
     public class EpsRlcRadioBearerIdDownlinkComposer : NORRIRA.Refinement.Shared.EpsRlcRadioBearerIdDownlinkComposer
     {
         #region Constructors (1)
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(
                     BaseComposerTask,
                     ComposerTaskBuilder.Receive<QualcommLteRlcDownlinkStatistics>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommLteRlcDownlinkStatistics ),
+                        msg => msg.IsMessage(MessageIdentity.Qualcomm_Lte_Rlc_Dl_Statistics_Id ),
                         OnQualcommLteRlcDownlinkStatistics));
         }
         #endregion Constructors
@@ -70,7 +70,7 @@ namespace NORRIRA.Refinement.Qualcomm
             // out-of-context.
             bool firstTimeExecut = lastTimestampForRlcDlStatistics == 0;
 
-            double currentTimeStamp = QualcommUtility.GetReportTimeStamp(msg);
+            double currentTimeStamp = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetReportTimeStamp(msg);
 
             double timeDifference = currentTimeStamp - lastTimestampForRlcDlStatistics;
 
@@ -94,14 +94,14 @@ namespace NORRIRA.Refinement.Qualcomm
                             {
                                 // Each logical channel adds one converted index, and duplicates
                                 // are kept.
-                                radioBearers.Add(QualcommUtility.ConvertQualcommRbIndex(logicalChannels.RadioBearerConfigurationIndex));
+                                radioBearers.Add(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(logicalChannels.RadioBearerConfigurationIndex));
                             }
                         }
                         else if (subPacket.OptionalDownlinkStatistics.OptionalVer3 != null)
                         {
                             foreach (var logicalChannels in subPacket.OptionalDownlinkStatistics.OptionalVer3.LogicalChannels)
                             {
-                                radioBearers.Add(QualcommUtility.ConvertQualcommRbIndex(logicalChannels.RadioBearerConfigurationIndex));
+                                radioBearers.Add(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(logicalChannels.RadioBearerConfigurationIndex));
                             }
                         }
                     }

@@ -6,6 +6,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Qualcomm.Utility;
+using static NORRIRA.Refinement.Qualcomm.QualcommReportTiming;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -51,7 +52,7 @@ namespace NORRIRA.Refinement.Qualcomm
                         if(logSubpacket.OptionalUplinkStatistics.NumberOfLogicalChannels <= ExtendsInformationElementDimensionIdentity.MaxIndex(InformationElementDimensionIdentity.EpsRlcRadioBearerIdUplinkDimension))
                         {
 
-                          double milliseconds = QualcommUtility.GetReportTimeStamp(msg);
+                          double milliseconds = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetReportTimeStamp(msg);
 
                           // Zero marks that there is no prior report. The first fitting subpacket
                           // only sets the reference time.
@@ -72,7 +73,7 @@ namespace NORRIRA.Refinement.Qualcomm
                                   List<EpsRlcRadioBearerId> logicalChannelList = new List<EpsRlcRadioBearerId>();
                                   foreach (var logicalChannel in logSubpacket.OptionalUplinkStatistics.LogicalChannels)
                                   {
-                                      logicalChannelList.Add(QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex));
+                                      logicalChannelList.Add(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex));
                                   }
 
                                   CreateIfChanged(msg.UtcTime, logicalChannelList);

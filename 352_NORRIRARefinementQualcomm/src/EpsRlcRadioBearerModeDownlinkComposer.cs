@@ -5,6 +5,7 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
+using static NORRIRA.Refinement.Qualcomm.QualcommReportTiming;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -13,7 +14,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// supervision interval.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteRlcDownlinkStatistics)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Lte_Rlc_Dl_Statistics_Id)]
     public class EpsRlcRadioBearerModeDownlinkComposer : Shared.EpsRlcRadioBearerModeDownlinkComposer
     {
 		#region Fields
@@ -31,7 +32,7 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate() 
         {
             return ComposerTaskBuilder.Choice(BaseComposerTask,
-			ComposerTaskBuilder.Receive<QualcommLteRlcDownlinkStatistics>(msg => msg.IsMessage(MessageIdentity.QualcommLteRlcDownlinkStatistics), OnQualcommLteRlcDownlinkStatistics));
+			ComposerTaskBuilder.Receive<QualcommLteRlcDownlinkStatistics>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Lte_Rlc_Dl_Statistics_Id), OnQualcommLteRlcDownlinkStatistics));
         }
 
         protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
@@ -52,7 +53,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
 
                 bool isFirstTime = lastTimestampForRlcDlStatistics == 0;
-                double milliseconds = QualcommUtility.GetReportTimeStamp(msg);
+                double milliseconds = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetReportTimeStamp(msg);
 
                 double delta = milliseconds - lastTimestampForRlcDlStatistics;
 
@@ -83,8 +84,8 @@ namespace NORRIRA.Refinement.Qualcomm
 
                                     foreach (var logicalChannel in statistics.OptionalVerLt3.LogicalChannels)
                                     {
-                                        var rbId = QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
-                                        var mode = QualcommUtility.ConvertQualcommRbModeToEnum(logicalChannel.LogicalChannelMode);
+                                        var rbId = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
+                                        var mode = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbModeToEnum(logicalChannel.LogicalChannelMode);
                                         // A bearer listed more than once keeps the mode of its
                                         // last entry.
                                         dic[rbId] = mode;
@@ -94,8 +95,8 @@ namespace NORRIRA.Refinement.Qualcomm
                                          {
                                              foreach (var logicalChannel in statistics.OptionalVer3.LogicalChannels)
                                              {
-                                                 var rbId = QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
-                                                 var mode = QualcommUtility.ConvertQualcommRbModeToEnum(logicalChannel.LogicalChannelMode);
+                                                 var rbId = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
+                                                 var mode = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbModeToEnum(logicalChannel.LogicalChannelMode);
                                                  dic[rbId] = mode;
 
                                              }

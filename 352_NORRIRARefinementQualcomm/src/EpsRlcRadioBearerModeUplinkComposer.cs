@@ -6,6 +6,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
+using static NORRIRA.Refinement.Qualcomm.QualcommReportTiming;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -48,7 +49,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 var dic = new Dictionary<EpsRlcRadioBearerId, EpsRlcRadioBearerMode>();
 
                 bool isFirstTime = lastTimestampForRlcUlStatistics == 0;
-                double milliseconds = QualcommUtility.GetReportTimeStamp(msg);
+                double milliseconds = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetReportTimeStamp(msg);
 
                 double delta = milliseconds - lastTimestampForRlcUlStatistics;
 
@@ -72,8 +73,8 @@ namespace NORRIRA.Refinement.Qualcomm
                             {
                                 foreach (var logicalChannel in logSubpacket.OptionalUplinkStatistics.LogicalChannels)
                                 {
-                                    var rbId = QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
-                                    var mode = QualcommUtility.ConvertQualcommRbModeToEnum(logicalChannel.LogicalChannelMode);
+                                    var rbId = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
+                                    var mode = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbModeToEnum(logicalChannel.LogicalChannelMode);
 
                                     // A bearer listed more than once keeps the mode of its last
                                     // entry.

@@ -6,6 +6,7 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
+using static NORRIRA.Refinement.Qualcomm.QualcommReportTiming;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
@@ -14,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// accepted downlink statistics records.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteRlcDownlinkStatistics)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Lte_Rlc_Dl_Statistics_Id)]
     public class EpsRlcRadioBearerThroughputDownlinkComposer : Shared.EpsRlcRadioBearerThroughputDownlinkComposer
     {
 	    #region Fields
@@ -47,7 +48,7 @@ namespace NORRIRA.Refinement.Qualcomm
 		{
 			return ComposerTaskBuilder.Choice(
 				BaseComposerTask,
-				ComposerTaskBuilder.Receive<QualcommLteRlcDownlinkStatistics>(msg => msg.IsMessage(MessageIdentity.QualcommLteRlcDownlinkStatistics), OnQualcommLteRlcDownlinkStatistics));
+				ComposerTaskBuilder.Receive<QualcommLteRlcDownlinkStatistics>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Lte_Rlc_Dl_Statistics_Id), OnQualcommLteRlcDownlinkStatistics));
         }
 
         protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
@@ -133,7 +134,7 @@ namespace NORRIRA.Refinement.Qualcomm
             {
                 foreach (var logicalChannel in statistics.OptionalVerLt3.LogicalChannels)
                 {
-                    var id = QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
+                    var id = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
                     var totalRlcDataPdusInBytesReceived = logicalChannel.TotalRlcDataPdusInBytesReceived;
                     var numberOfRlcStatusPdusReceivedInBytesForwardedToUplink = logicalChannel.NumberOfRlcStatusPdusReceivedInBytesForwardedToUplink;
                     var numberOfInvalidPduInBytesReceived = logicalChannel.NumberOfInvalidPduInBytesReceived;
@@ -175,7 +176,7 @@ namespace NORRIRA.Refinement.Qualcomm
             {
                 foreach (var logicalChannel in statistics.OptionalVer3.LogicalChannels)
                 {
-                    var id = QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
+                    var id = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(logicalChannel.RadioBearerConfigurationIndex);
                     var totalRlcDataPdusInBytesReceived = logicalChannel.TotalRlcDataPdusInBytesReceived;
                     var numberOfRlcStatusPdusReceivedInBytesForwardedToUplink = logicalChannel.NumberOfRlcStatusPdusReceivedInBytesForwardedToUplink;
                     var numberOfInvalidPduInBytesReceived = logicalChannel.NumberOfInvalidPduInBytesReceived;

@@ -10,14 +10,9 @@ using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using InformationElements = NORRIRA.Refinement.Declarations.InformationElements;
-using DecoderMessageIdentities = NORRIRA.Decoder.Messages.MessageIdentities;
-using DomainDecoderMessages = NORRIRA.Domain.Decoder.Messages;
 using IfcMessageIdentities = NORRIRA.IdentityRepository.MessageIdentities;
-using DomainPrefix = NORRIRA.Domain.Prefix;
 using IdentityRepository = NORRIRA.IdentityRepository;
 using PartialInformationElements = NORRIRA.InformationElement;
-using RefinementBusiness = NORRIRA.Refinement.Business;
 using DomainRefinement = NORRIRA.Domain.Refinement;
 using DataModel = NORRIRA.DataModel;
 
@@ -29,8 +24,8 @@ namespace NORRIRA.Refinement.Qualcomm {
 	// 2175_D109: Refine RLC TP using correct TS for zero blocks
     // Start of user code AdditionalClassAnnotations
     // End of user code
-	[ComposerProducerIdentity(IdentityRepository.ProducerIdentities.Qualcomm_LQTLEplugin)]
-    [ComposerDependency(IfcMessageIdentities.Qualcomm.LTE_RLC_UL_Statistics)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.eINFO_LTE_RLC_UL_STATS)]
 	public class EpsRlcRadioBearerThroughputUplinkComposer : Shared.EpsRlcRadioBearerThroughputUplinkComposer {
 		/// <summary>
 		/// Last cumulative byte count seen per radio bearer; each new sample is subtracted from
@@ -52,7 +47,7 @@ namespace NORRIRA.Refinement.Qualcomm {
             // Start of user code OnActivate
 			return ComposerTaskBuilder.Choice(
 				BaseComposerTask,
-				ComposerTaskBuilder.Receive<QualcommLteRlcUplinkStatistics>((msg) => msg.IsMessage(IfcMessageIdentities.Qualcomm.LTE_RLC_UL_Statistics), OnQualcommLteRlcUplinkStatistics)
+				ComposerTaskBuilder.Receive<QualcommLteRlcUplinkStatistics>((msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.eINFO_LTE_RLC_UL_STATS), OnQualcommLteRlcUplinkStatistics)
 			);
             // End of user code
 		}
@@ -97,7 +92,7 @@ namespace NORRIRA.Refinement.Qualcomm {
 
                             foreach (var groupElement in ulStatisticsSubpacket.LogicalChannels)
                             {
-                                var id = QualcommUtility.ConvertQualcommRbIndex(groupElement.RadioBearerConfigurationIndex);
+                                var id = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertQualcommRbIndex(groupElement.RadioBearerConfigurationIndex);
 
                                 var newBytes = groupElement.NumberOfNewDataPduBytesTransmittedIncludingRlcHeaders;
                                 var controlBytes = groupElement.NumberOfRlcControlPduBytesTransmitted;

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// This is the Qualcomm variant. It adds no message handling of its own, and all work is done
     /// by the shared bearer throughput task.
     /// </summary>
-    [ComposerProducerIdentityAttribute(ProducerIdentities.Qualcomm)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class EpsRlcTotalThroughputUplinkComposer : Shared.EpsRlcTotalThroughputUplinkComposer
     {
         /// <summary>

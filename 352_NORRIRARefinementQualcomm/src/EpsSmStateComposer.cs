@@ -10,7 +10,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-	[ComposerDependencyAttribute(MessageIdentity.QualcommLteNasEsmBearerContextStateIdentity)]
+	[ComposerDependencyAttribute(MessageIdentity.LteNasEsmBearerContextState_Message)]
 	[ComposerProducerIdentityAttribute(ProducerIdentity.GenericProducer)]
 	public class EpsSmStateComposer : global::NORRIRA.Refinement.Shared.EpsSmStateComposer
 	{
@@ -39,11 +39,11 @@ namespace NORRIRA.Refinement.Qualcomm
 		{
 			var tasks = new IComposerTask[2];
 			tasks[0] = BaseComposerTask;
-			tasks[1] = ComposerTaskBuilder.Receive<QualcommLteNasEsmBearerContextState>(msg => msg.IsMessage(MessageIdentity.QualcommLteNasEsmBearerContextStateIdentity), OnQualcommLteNasEsmBearerContextState);
+			tasks[1] = ComposerTaskBuilder.Receive<QualcommLteNasEsmBearerContextState>(msg => msg.IsMessage(MessageIdentity.LteNasEsmBearerContextState_Message), OnQualcommLteNasEsmBearerContextState);
 			return ComposerTaskBuilder.Choice(tasks);
 		}
 
-		protected override void OnOutOfContext(InformationElement informationElement)
+		protected override void OnOutOfContext(NORRIRA.Domain.Refinement.InformationElement informationElement)
 		{
 			base.OnOutOfContext(informationElement);
 			// Bearer states are forgotten after an out-of-context event so that stale bearers do

@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.Qualcomm
 		{
 			if (msg.TryDecodeMessage())
 			{
-				var value = new InformationElement.EpsSssDetectedCellInformation();
+				var value = new NORRIRA.InformationElement.EpsSssDetectedCellInformation();
 				// Aggregated samples take precedence, and the single non-aggregated sample is read
 				// only when no aggregated part exists. When neither exists, value stays empty.
 				if ((msg.OptionalAggregated != null) )
@@ -61,7 +61,7 @@ namespace NORRIRA.Refinement.Qualcomm
 		/// Only the first non-null version block of a sample is read, checked in this order. Any
 		/// other blocks present are ignored.
 		/// </summary>
-		private static void HandleSample(IeQualcommLteLlSssResultSample sample, InformationElement.EpsSssDetectedCellInformation value)
+		private static void HandleSample(IeQualcommLteLlSssResultSample sample, NORRIRA.InformationElement.EpsSssDetectedCellInformation value)
 		{
 			if (sample.OptionalVersion1 != null)
 			{

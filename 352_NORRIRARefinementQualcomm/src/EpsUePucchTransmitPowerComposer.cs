@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Composer for <see cref="IdentityRepository.InformationElementIdentity.EpsUePucchTransmitPower">EPS-UE PUCCH transmit power.</see>
     /// </summary>
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommLteLLPucchPowerControlAndTxInfo)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPucchPowerControl)]
     public class EpsUePucchTransmitPowerComposer : NORRIRA.Refinement.Shared.EpsUePucchTransmitPowerComposer
     {
         /// <summary>
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm
             // Messages other than the PUCCH power record fall through to the shared base task,
             // which handles the remaining values.
             return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<QualcommLteLlPucchPowerControl>(msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommLteLLPucchPowerControlAndTxInfo),
+                    ComposerTaskBuilder.Receive<QualcommLteLlPucchPowerControl>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPucchPowerControl),
                         this.OnQualcommLteLlPucchPowerControl),
                     this.SharedComposerTask);
         }

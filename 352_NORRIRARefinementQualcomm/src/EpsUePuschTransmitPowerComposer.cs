@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Composer for <see cref="IdentityRepository.InformationElementIdentity.EpsUePuschTransmitPower">EPS-UE PUSCH transmit power.</see>
     /// </summary>
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommLteLLPuschPowerControlAndTxInfo)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPuschPowerControl)]
     public class EpsUePuschTransmitPowerComposer : NORRIRA.Refinement.Shared.EpsUePuschTransmitPowerComposer
     {
         /// <summary>
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm
             // Only the PUSCH power record is handled here; every other message goes to the shared
             // base task.
             return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<QualcommLteLlPuschPowerControl>(msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommLteLLPuschPowerControlAndTxInfo),
+                    ComposerTaskBuilder.Receive<QualcommLteLlPuschPowerControl>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPuschPowerControl),
                         this.OnQualcommLteLlPuschPowerControl),
                     this.SharedComposerTask);
         }

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Qualcomm
 {
    [ComposerProducerIdentity (ProducerIdentity.QualcommTextDecoder)]
    [ComposerDependency (MessageIdentity.QualcommInternal1xEvdoConnectionAttempt)]
-   public class EvDoConnectionComposer : NORRIRA.Refinement.Shared.EvDoConnectionComposer
+   public class EvDoConnectionComposer : NORRIRA.InformationElement.EvDoConnectionComposer
    {
       #region From SharedEventComposer
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.QCOMM_1XEVDO_ACTIVE_SETS_V2_ID)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(InformationElementIdentity.InternalCdmaActiveSetChannelPilotPnId)]
     [ComposerDependency(InformationElementIdentity.InternalCdmaCandidateSetChannelPilotPnId)]
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<InternalCdmaActiveSetChannelPilotPn>(ie => ie.IsInformationElement(InformationElementIdentity.InternalCdmaActiveSetChannelPilotPnId), OnInternalCdmaActiveSetChannelPilotPn),
                 ComposerTaskBuilder.Receive<InternalCdmaCandidateSetChannelPilotPn>(ie => ie.IsInformationElement(InformationElementIdentity.InternalCdmaCandidateSetChannelPilotPnId), OnInternalCdmaCandidateSetChannelPilotPn),
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(msg => msg.IsMessage(MessageIdentity.QCOMM_1XEVDO_ACTIVE_SETS_V2_ID), OnQualcomm1xEvdoPilotSetsVer2Message));
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage), OnQualcomm1xEvdoPilotSetsVer2Message));
         }
 
         protected override IComposer OnCreateDefault()

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// messages as input, alongside whatever the base task already handles.
     /// </summary>
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.Qualcomm1xEvdoActiveSetPilot)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1xEvdoActiveSetPilot)]
     public class EvdoActiveSetServingRpcComposer : Shared.EvdoActiveSetServingRpcComposer
     {
         #region Constructors (1) 
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Qualcomm
             // messages.
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoActiveSetPilot>(msg => msg.IsMessage(IdentityRepository.MessageIdentity.Qualcomm1xEvdoActiveSetPilot), OnQualcomm1xEvdoActiveSetPilot));
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoActiveSetPilot>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1xEvdoActiveSetPilot), OnQualcomm1xEvdoActiveSetPilot));
         }
 
         protected override IComposer OnCreateDefault()

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// in addition to the base task.
     /// </summary>
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.Qualcomm1xEvdoActiveSetPilot)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1xEvdoActiveSetPilot)]
     public class EvdoActiveSetServingSinrComposer : Shared.EvdoActiveSetServingSinrComposer
     {
         #region Constructors (1) 
@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoActiveSetPilot>(msg => msg.IsMessage(IdentityRepository.MessageIdentity.Qualcomm1xEvdoActiveSetPilot), OnQualcomm1xEvdoActiveSetPilot));
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoActiveSetPilot>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1xEvdoActiveSetPilot), OnQualcomm1xEvdoActiveSetPilot));
         }
 
         protected override IComposer OnCreateDefault()

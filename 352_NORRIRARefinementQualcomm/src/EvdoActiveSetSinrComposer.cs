@@ -63,7 +63,7 @@ namespace NORRIRA.Refinement.Qualcomm
         while (index2 < ((InformationElement<InternalCdmaActiveSetChannelPilotPn, System.Collections.ObjectModel.ReadOnlyCollection<CdmaChannelPilotPn>>) this.LatestInternalCdmaActiveSetChannelPilotPn).Value.Count)
         {
           CdmaChannelPilotPn channelPilotPn = ((InformationElement<InternalCdmaActiveSetChannelPilotPn, System.Collections.ObjectModel.ReadOnlyCollection<CdmaChannelPilotPn>>) this.LatestInternalCdmaActiveSetChannelPilotPn).Value[index2];
-          short? pilotPn = channelPilotPn.PilotPn;
+          short? pilotPn = channelPilotPn.PilotPn.Value;
           // The PN is compared as a signed 16-bit value to match the short PilotPn.
           int num = (int) (short) activeSetPilot;
           if ((int) pilotPn.GetValueOrDefault() == num && pilotPn.HasValue)

@@ -16,11 +16,11 @@ namespace NORRIRA.Refinement.Qualcomm
     /// EvdoAt State Composer (All data sources)
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoStateDM6500)]
-    [ComposerDependency(MessageIdentity.QualcommPhoneStateResponseDM6500)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2DM6500)]
-    [ComposerDependency(MessageIdentity.QualcommSubsystemPhoneStateResponseDM6500)]
-    [ComposerDependency(MessageIdentity.QualcommStatusResponseDM6500)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoState)]
+    [ComposerDependency(MessageIdentity.QualcommPhoneStateResponse)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
+    [ComposerDependency(MessageIdentity.QualcommSubsystemPhoneStateResponse)]
+    [ComposerDependency(MessageIdentity.QualcommStatus)]
     public class EvdoAtStateComposer : Shared.EvdoAtStateComposer
     {
         /**
@@ -32,19 +32,19 @@ namespace NORRIRA.Refinement.Qualcomm
             // matched here fall through to the base task.
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoStateDM6500),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState),
                     OnEvdoStateMessage),
                 ComposerTaskBuilder.Receive<QualcommStatusResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusResponseDM6500),
+                    msg => msg.IsMessage(MessageIdentity.QualcommStatus),
                     OnQualcommStatusResponse),
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2DM6500),
+                    msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
                     OnEvdoPilotSetsMessage),
                 ComposerTaskBuilder.Receive<QualcommPhoneStateResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommPhoneStateResponseDM6500),
+                    msg => msg.IsMessage(MessageIdentity.QualcommPhoneStateResponse),
                     OnQualcommPhoneStateResponse),
                 ComposerTaskBuilder.Receive<QualcommSubsystemPhoneStateResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommSubsystemPhoneStateResponseDM6500),
+                    msg => msg.IsMessage(MessageIdentity.QualcommSubsystemPhoneStateResponse),
                     this.OnQualcommSubsystemPhoneStateResponse),
                 BaseComposerTask);
         }

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// XC_VS_108349
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HostTool)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMulticarrierAirLinkSummaryId)]
+    [ComposerDependency(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY)]
     public class EvdoBadPacketCountComposer : global::NORRIRA.Refinement.Shared.EvdoBadPacketCountComposer
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierAirLinkSummary>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMulticarrierAirLinkSummaryId),
+                    msg => msg.IsMessage(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY),
                     this.OnQualcomm1xEvdoMulticarrierAirLinkSummaryMessage),
                 base.BaseComposerTask);
         }
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm
             {
                 // Counts are produced only while a current EV-DO channel number is known and in
                 // context; otherwise the message is skipped.
-                if (InformationElement.IsNotNullAndInContext(base.LatestEvdoChannelNumber))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestEvdoChannelNumber))
                 {
                     // Four zeroed slots indexed by carrier channel id; a carrier missing from the
                     // message keeps zero in its slot.

@@ -16,7 +16,7 @@ using NORRIRA.Refinement.Qualcomm.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMulticarrierAirLinkSummaryINT11_0)]
+    [ComposerDependency(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     /// <summary>
     /// Implements evdo best active pn composer.
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierAirLinkSummary>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMulticarrierAirLinkSummaryINT11_0),
+                    msg => msg.IsMessage(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY),
                     OnQualcomm1xEvdoMulticarrierAirLinkSummaryMessage), 
                 base.BaseComposerTask);
         }

@@ -10,7 +10,7 @@ using IdentityRepository = NORRIRA.IdentityRepository;
 namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.Qualcomm1xEvdoAirLinkSummary)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1xEvdoAirLinkSummary)]
     public class EvdoBestPilotPnComposer : Shared.EvdoBestPilotPnComposer
     {
         #region Constructors (1) 
@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>(msg => msg.IsMessage(IdentityRepository.MessageIdentity.Qualcomm1xEvdoAirLinkSummary), OnQualcomm1xEvdoAirLinkSummary));
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1xEvdoAirLinkSummary), OnQualcomm1xEvdoAirLinkSummary));
         }
 
         protected override IComposer OnCreateDefault()

@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Primitives;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// <summary>
     /// Produces EvDo Drop Timer Active (IE ID:.EvdoCandidateSetDropTimerActive) for Qualcomm.
     /// </summary>
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
     [ComposerDependency(InformationElementIdentity.EvdoRevision)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommDefault)]
     public class EvdoCandidateSetDropTimerActiveComposer : NORRIRA.Refinement.Shared.EvdoCandidateSetDropTimerActiveComposer
@@ -38,7 +37,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<EvdoRevision>(
                     ie => ie.IsInformationElement(InformationElementIdentity.EvdoRevision), OnEvdoRevision),
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2), OnQualcomm1xEvdoPilotSetsVer2));
+                    msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage), OnQualcomm1xEvdoPilotSetsVer2));
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// set's order.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QcomMsg1xevdoPilotsetsVer2)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
     [ComposerDependency(InformationElementIdentity.EvdoRevision)]
     public class EvdoCandidateSetDropTimerExpiredComposer : EvdoCandidateSetDropTimerExpiredComposerShared
     {
@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<EvdoRevision>(ie => ie.IsInformationElement(InformationElementIdentity.EvdoRevision), OnEvdoRevision),
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(msg => msg.IsMessage(MessageIdentity.QcomMsg1xevdoPilotsetsVer2), OnQualcomm1xEvdoPilotSetsVer2));
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage), OnQualcomm1xEvdoPilotSetsVer2));
         }
 
         protected override IComposer OnCreateDefault()

@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 // Output is only produced once a valid revision other than Revision10 is known.
                 // With no revision yet, Revision10, or no candidate list, the value is marked out
                 // of context.
-                if (InformationElement.IsNotNullAndIsValid(this.LatestEvdoRevision)
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestEvdoRevision)
                     && this.LatestEvdoRevision.Value != EvdoRevisionValue.Revision10
                     && msg.OptionalCandidatePilots != null)
                 {
@@ -74,7 +74,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnEvdoRevision(EvdoRevision ie)
         {
-            if (!InformationElement.IsNotNullAndInContext(ie))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
             {
                 this.CreateOutOfContext(ie.UtcTime);
             }

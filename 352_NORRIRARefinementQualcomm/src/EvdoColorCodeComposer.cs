@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
     [ComposerProducerIdentity( ProducerIdentity.Qualcomm )]
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoSector)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     public class EvdoColorCodeComposer : Shared.EvdoColorCodeComposer
     {
         /// <summary>
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Qualcomm
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoSector>(
                     msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoSector), OnQualcomm1xEvdoSector),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse), OnQualcommStatusSnapshotResponse),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), OnQualcommStatusSnapshotResponse),
                 this.BaseComposerTask);
             return composerTask;
         }

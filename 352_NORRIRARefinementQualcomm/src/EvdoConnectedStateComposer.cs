@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.LogCdma1xEvdoState)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoState)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EvdoConnectedStateComposer : NORRIRA.Refinement.Shared.EvdoConnectedStateComposer
     {
@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(
-                       msg => msg.IsMessage(MessageIdentity.LogCdma1xEvdoState), OnQualcomm1xEvdoState),
+                       msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState), OnQualcomm1xEvdoState),
                 BaseComposerTask);
         }
         

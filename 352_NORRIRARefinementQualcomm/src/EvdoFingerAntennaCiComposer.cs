@@ -6,14 +6,14 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QCOMM_1XEVDO_FINGER_INFORMATION_V2_ID)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
     public class EvdoFingerAntennaCiComposer : NORRIRA.Refinement.Shared.EvdoFingerAntennaCiComposer
     {
 
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(msg => msg.IsMessage(MessageIdentity.QCOMM_1XEVDO_FINGER_INFORMATION_V2_ID), OnQualcomm1xEvdoFingerVer2),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2), OnQualcomm1xEvdoFingerVer2),
                 base.BaseComposerTask);
         }
 

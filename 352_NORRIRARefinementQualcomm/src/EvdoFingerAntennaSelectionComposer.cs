@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Reports the antenna of each EV-DO finger that carries VALID. A null entry marks a diversity
     /// finger.
     /// </summary>
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoFingerVer2)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
     [ComposerProducerIdentity((ProducerIdentity)4082)]
     public class EvdoFingerAntennaSelectionComposer : Shared.EvdoFingerAntennaSelectionComposer
     {
@@ -28,7 +28,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoFingerVer2),
+                    msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2),
                     OnQualcomm1xEvdoFingerVer2),
 
                 this.BaseComposerTask);
@@ -41,14 +41,14 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcomm1xEvdoFingerVer2(Qualcomm1xEvdoFingerVer2 msg)
         {
-            if (InformationElement.IsNotNullAndIsValid(
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(
                      this.LatestRadioTechnology)
                 && (this.LatestRadioTechnology.Value == (RadioTechnology)0x100)
                 && msg.TryDecodeMessage())
             {
                 // Without an in-context pilot PN, the message is dropped silently and no
                 // out-of-context value is emitted.
-                if (!InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
+                if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaFingerPilotPn))
                 {
                     return;
                 }

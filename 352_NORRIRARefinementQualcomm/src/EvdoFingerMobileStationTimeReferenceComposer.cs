@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Qualcomm
 	[ComposerDependencyAttribute(MessageIdentity.QualcommGeneralizedSearcherFingerStatus)]
 	[ComposerDependencyAttribute(MessageIdentity.QualcommSearcherInfo2)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependencyAttribute(MessageIdentity.QualcommLte1xEvdoFinger)]
+	[ComposerDependencyAttribute(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
 	public class EvdoFingerMobileStationTimeReferenceComposer : NORRIRA.Refinement.Shared.EvdoFingerMobileStationTimeReferenceComposer
 	{
 		protected override IComposerTask OnActivate()
@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
 			    ComposerTaskBuilder.Receive<QualcommSearcherInfo2>((msg) => msg.IsMessage(MessageIdentity.QualcommSearcherInfo2), OnQualcommSearcherInfo2Obsolete),
 
-				ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>((msg) => msg.IsMessage(MessageIdentity.QualcommLte1xEvdoFinger), OnQualcomm1xEvdoFingerVer2),
+				ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>((msg) => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2), OnQualcomm1xEvdoFingerVer2),
 
 			    BaseComposerTask);
 		}

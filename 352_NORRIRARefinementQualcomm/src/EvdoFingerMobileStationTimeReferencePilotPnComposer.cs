@@ -9,13 +9,13 @@ using NORRIRA.InformationElement;
 namespace NORRIRA.Refinement.Qualcomm
 {
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependencyAttribute(MessageIdentity.QualcommLte1xEvdoFinger)]
+	[ComposerDependencyAttribute(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
 	public class EvdoFingerMobileStationTimeReferencePilotPnComposer : NORRIRA.Refinement.Shared.EvdoFingerMobileStationTimeReferencePilotPnComposer
 	{
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>((msg) => msg.IsMessage(MessageIdentity.QualcommLte1xEvdoFinger), OnQualcomm1xEvdoFingerVer2),
+				ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>((msg) => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2), OnQualcomm1xEvdoFingerVer2),
 				BaseComposerTask);
 		}
 		protected override IComposer OnCreateDefault()

@@ -12,7 +12,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Refinement.Qualcomm
 {
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependencyAttribute(MessageIdentity.QualcommLte1xEvdoFinger)]
+	[ComposerDependencyAttribute(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
 	public class EvdoFingerRpcCellIndexComposer : NORRIRA.Refinement.Shared.EvdoFingerRpcCellIndexComposer
 	{
 		public EvdoFingerRpcCellIndexComposer()
@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>((msg) => msg.IsMessage(MessageIdentity.QualcommLte1xEvdoFinger), OnQualcomm1xEvdoFingerVer2),
+				ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>((msg) => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2), OnQualcomm1xEvdoFingerVer2),
 				BaseComposerTask);
 		}
 

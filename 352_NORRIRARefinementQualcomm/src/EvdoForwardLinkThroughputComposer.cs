@@ -14,9 +14,9 @@ namespace NORRIRA.Refinement.Qualcomm
     /// <summary>
     /// Composer responsible for calculating the Evdo Forward Link Throughput.
     /// </summary>
-    [ComposerDependency(27012)]//Qualcomm1xEvdoForwardStatisticsSummary
-    [ComposerDependency(27282)] //Qualcomm1xEvdoRevASingleUserForwardStatistics
-    [ComposerProducerIdentity(4082)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)27012)]//Qualcomm1xEvdoForwardStatisticsSummary
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)27282)] //Qualcomm1xEvdoRevASingleUserForwardStatistics
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]
     public class EvdoForwardLinkThroughputComposer :
         NORRIRA.Refinement.Shared.EvdoForwardLinkThroughputComposer
     {
@@ -71,11 +71,11 @@ namespace NORRIRA.Refinement.Qualcomm
             IComposerTask[] taskoptions = new IComposerTask[3];
 
             {
-                taskoptions[0] = ComposerTaskBuilder.Receive<global::NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoForwardStatisticsSummary>(msg => msg.IsMessage(27012), OnQualcomm1xEvdoForwardStatisticsSummary);
+                taskoptions[0] = ComposerTaskBuilder.Receive<global::NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoForwardStatisticsSummary>(msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)27012), OnQualcomm1xEvdoForwardStatisticsSummary);
             }
 
             {
-                taskoptions[1] = ComposerTaskBuilder.Receive<global::NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoRevASingleUserForwardStatistics>(msg => msg.IsMessage(27282), OnQualcomm1xEvdoRevASingleUserForwardStatistics);
+                taskoptions[1] = ComposerTaskBuilder.Receive<global::NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoRevASingleUserForwardStatistics>(msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)27282), OnQualcomm1xEvdoRevASingleUserForwardStatistics);
             }
 
             taskoptions[2] = baseTask;

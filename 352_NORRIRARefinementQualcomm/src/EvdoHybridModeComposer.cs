@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.LogCdma1xEvdoState)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoState)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EvdoHybridModeComposer : NORRIRA.Refinement.Shared.EvdoHybridModeComposer
     {
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(
-                           msg => msg.IsMessage(MessageIdentity.LogCdma1xEvdoState),
+                           msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState),
                            OnQualcomm1xEvdoState), BaseComposerTask);
         }
         

@@ -13,13 +13,13 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// session and overhead composers, each using a different field.
 	/// </summary>
 	[ComposerProducerIdentityAttribute(ProducerIdentity.GenericProducer)]
-	[ComposerDependencyAttribute(MessageIdentity.Qualcomm1xEvdoStateIdentity)]
+	[ComposerDependencyAttribute(MessageIdentity.Qualcomm1xEvdoState)]
 	public class EvdoInitStateComposer : global::NORRIRA.Refinement.Shared.EvdoInitStateComposer
 	{
 		protected override IComposerTask OnActivate()
 		{
 			var tasks = new IComposerTask[2];
-			tasks[0] = ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoStateIdentity), OnQualcomm1xEvdoState);
+			tasks[0] = ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState), OnQualcomm1xEvdoState);
 			tasks[1] = BaseComposerTask;
 			return ComposerTaskBuilder.Choice(tasks);
 		}

@@ -40,14 +40,14 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // With no valid revision, or a revision other than Revision10, the message is dropped
             // without marking anything out of context.
-            if (!InformationElement.IsNotNullAndIsValid(base.LatestEvdoRevision) || base.LatestEvdoRevision.Value != EvdoRevisionValue.Revision10)
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestEvdoRevision) || base.LatestEvdoRevision.Value != EvdoRevisionValue.Revision10)
             {
                 return;
             }
 
             // Both a decoded message and an in-context neighbour channel/PN list from the base
             // class are required, or the message is ignored.
-            if (!msg.TryDecodeMessage() || !InformationElement.IsNotNullAndInContext(base.LatestCdmaNeighborSetChannelPilotPn))
+            if (!msg.TryDecodeMessage() || !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaNeighborSetChannelPilotPn))
             {
                 return;
             }

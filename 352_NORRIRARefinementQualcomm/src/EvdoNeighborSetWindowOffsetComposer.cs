@@ -40,7 +40,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // Without a valid Revision10 revision, the message is dropped silently and nothing is
             // marked out of context.
-            if (!InformationElement.IsNotNullAndIsValid(base.LatestEvdoRevision)
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestEvdoRevision)
                 || base.LatestEvdoRevision.Value != EvdoRevisionValue.Revision10)
             {
                 return;
@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // Both a decoded message and an in-context neighbour channel/PN list from the base
             // class are needed.
-            if (!msg.TryDecodeMessage() || !InformationElement.IsNotNullAndInContext(base.LatestCdmaNeighborSetChannelPilotPn))
+            if (!msg.TryDecodeMessage() || !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaNeighborSetChannelPilotPn))
             {
                 return;
             }

@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.Qualcomm
             // These two checks together match the single combined condition in the age and offset
             // composers. A missing or invalid revision, or any revision but Revision10, ends
             // processing silently.
-            if (!InformationElement.IsNotNullAndIsValid(base.LatestEvdoRevision))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestEvdoRevision))
             {
                 return;
             }
@@ -53,7 +53,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // Both a decoded message and an in-context neighbour channel/PN list from the base
             // class are needed.
-            if (!msg.TryDecodeMessage() || !InformationElement.IsNotNullAndInContext(base.LatestCdmaNeighborSetChannelPilotPn))
+            if (!msg.TryDecodeMessage() || !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestCdmaNeighborSetChannelPilotPn))
             {
                 return;
             }

@@ -12,14 +12,14 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// Composer which finds out the state of overhead message
 	/// </summary>
 	[ComposerProducerIdentityAttribute(ProducerIdentity.GenericProducer)]
-	[ComposerDependencyAttribute(MessageIdentity.Qualcomm1xEvdoStateIdentity)]
+	[ComposerDependencyAttribute(MessageIdentity.Qualcomm1xEvdoState)]
 	public class EvdoOverheadMessageStateComposer : global::NORRIRA.Refinement.Shared.EvdoOverheadMessageStateComposer
 	{
 		protected override IComposerTask OnActivate()
 		{
 			var tasks = new IComposerTask[2];
 			tasks[0] = BaseComposerTask;
-			tasks[1] = ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoStateIdentity), OnQualcomm1xEvdoState);
+			tasks[1] = ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState), OnQualcomm1xEvdoState);
 			return ComposerTaskBuilder.Choice(tasks);
 		}
 

@@ -8,7 +8,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.QualcommEvdoReversePowerControl)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoReversePowerControl)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommModem)]
     public class EvdoPowerRatioDrcPilotComposer : Shared.EvdoPowerRatioDrcPilotComposer
     {
@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoReversePowerControl>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommEvdoReversePowerControl),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoReversePowerControl),
                     OnQualcomm1xEvdoReversePowerControlMessage),
                     BaseComposerTask);
         }

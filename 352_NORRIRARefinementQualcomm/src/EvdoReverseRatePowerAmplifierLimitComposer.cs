@@ -1,5 +1,4 @@
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.UmtsL3;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
@@ -11,7 +10,7 @@ namespace NORRIRA.Refinement.Qualcomm
     /// <summary>
     /// Computes the 1xEvDo Reverse Data Rate Traffic limit due to Power Amplifier limit message
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommEvdoReverseTrafficPacketSummary)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_EVDO_REVERSE_LINK_PACKET_SUMMARY)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommModem)]
     public class EvdoReverseRatePowerAmplifierLimitComposer : Shared.EvdoReverseRatePowerAmplifierLimitComposer
     {
@@ -19,7 +18,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoReverseLinkPacketSummary>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommEvdoReverseTrafficPacketSummary), 
+                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_EVDO_REVERSE_LINK_PACKET_SUMMARY), 
                     OnQualcomm1XEvdoReverseLinkPacketSummary),
                     this.BaseComposerTask);
         }

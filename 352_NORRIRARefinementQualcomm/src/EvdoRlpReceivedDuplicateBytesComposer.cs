@@ -10,8 +10,8 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Reports the RLP received-duplicate-byte count and clears it when the call manager reports
     /// the call as inactive.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommCMCallEvent)]
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoRLPStatisticsExtended)]
+    [ComposerDependency(MessageIdentity.QualcommCmCallEvent)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoRlpStatistics)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EvdoRlpReceivedDuplicateBytesComposer : Shared.EvdoRlpReceivedDuplicateBytesComposer
     {
@@ -19,9 +19,9 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // No base task is combined here, so only these two messages drive this composer.
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoRlpStatistics>(msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoRLPStatisticsExtended),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoRlpStatistics>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoRlpStatistics),
                     this.OnQualcomm1XEvdoRlpStatistics),
-                ComposerTaskBuilder.Receive<QualcommCmCallEvent>(msg => msg.IsMessage(MessageIdentity.QualcommCMCallEvent),
+                ComposerTaskBuilder.Receive<QualcommCmCallEvent>(msg => msg.IsMessage(MessageIdentity.QualcommCmCallEvent),
                     this.OnQualcommCmCallEvent));
         }
 

@@ -11,9 +11,9 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Reports the strongest receive AGC level over all frames and both receive chains, taken from
     /// either the single-carrier or the multicarrier power log.
     /// </summary>
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoPower)]
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoMulticarrierPower)]
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoMonitoredCarrier)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPower)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMulticarrierPower)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMCSearcherData)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EvdoRxPowerComposer : Shared.EvdoRxPowerComposer
     {
@@ -27,11 +27,11 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMCSearcherData>(msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoMonitoredCarrier),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMCSearcherData>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMCSearcherData),
                     this.OnQualcomm1XEvdoMcSearcherData),
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoPower>(msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoPower),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoPower>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPower),
                     this.OnQualcomm1XEvdoPower),
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierPower>(msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoMulticarrierPower),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierPower>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMulticarrierPower),
                     this.OnQualcomm1XEvdoMulticarrierPower)
                 );
         }

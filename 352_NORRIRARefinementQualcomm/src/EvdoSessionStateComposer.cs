@@ -13,14 +13,14 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// composers use.
 	/// </summary>
 	[ComposerProducerIdentityAttribute(ProducerIdentity.GenericProducer)]
-	[ComposerDependencyAttribute(MessageIdentity.Qualcomm1xEvdoStateIdentity)]
+	[ComposerDependencyAttribute(MessageIdentity.Qualcomm1xEvdoState)]
 	public class EvdoSessionStateComposer : global::NORRIRA.Refinement.Shared.EvdoSessionStateComposer
 	{
 		protected override IComposerTask OnActivate()
 		{
 			var tasks = new IComposerTask[2];
 			tasks[0] = BaseComposerTask;
-			tasks[1] = ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoStateIdentity), OnQualcomm1xEvdoState);
+			tasks[1] = ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState), OnQualcomm1xEvdoState);
 			return ComposerTaskBuilder.Choice(tasks);
 		}
 

@@ -9,8 +9,8 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoReversePowerControlId)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPowerId)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoReversePowerControl)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPower)]
     [ComposerProducerIdentity(ProducerIdentity.DecodingNorriraTech)]
     public class EvdoTxPowerPilotComposer : global::NORRIRA.Refinement.Shared.EvdoTxPowerPilotComposer
     {
@@ -24,9 +24,9 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(this.BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoReversePowerControl>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoReversePowerControlId),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoReversePowerControl>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoReversePowerControl),
                                                                                this.OnQualcomm1XEvdoReversePowerControl),
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoPower>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPowerId),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoPower>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPower),
                                                                  this.OnQualcomm1xEvdoPower));
         }
 

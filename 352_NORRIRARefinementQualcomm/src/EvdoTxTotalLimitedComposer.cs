@@ -5,13 +5,12 @@ namespace NORRIRA.Refinement.Qualcomm
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
-    using NORRIRA.InformationElement.General;
     using NORRIRA.InformationElement.RadioMeasurement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPowerId)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoReversePowerControlId)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPower)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoReversePowerControl)]
     [ComposerProducerIdentity(ProducerIdentity.DecodingNorriraTech)]
     public class EvdoTxTotalLimitedComposer : global::NORRIRA.Refinement.Shared.EvdoTxTotalLimitedComposer
     {
@@ -26,9 +25,9 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
-                    ComposerTaskBuilder.Receive<Qualcomm1xEvdoReversePowerControl>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoReversePowerControlId),
+                    ComposerTaskBuilder.Receive<Qualcomm1xEvdoReversePowerControl>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoReversePowerControl),
                         this.OnQualcomm1XEvdoReversePowerControl),
-                    ComposerTaskBuilder.Receive<Qualcomm1xEvdoPower>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPowerId),
+                    ComposerTaskBuilder.Receive<Qualcomm1xEvdoPower>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPower),
                         this.OnQualcomm1xEvdoPower));
         }
 

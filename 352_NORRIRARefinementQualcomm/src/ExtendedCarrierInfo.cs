@@ -12,13 +12,13 @@ namespace NORRIRA.Refinement.Qualcomm
         /// The list is created once in the constructor and has no setter, so StreamData is never
         /// null. Callers fill and clear this same list.
         /// </summary>
-        private readonly List<InformationElement.Hspa.ModulationInformation.StreamInfo> streams;
+        private readonly List<NORRIRA.InformationElement.Hspa.ModulationInformation.StreamInfo> streams;
 
         private int newTransmissions;
 
         private int transmissions;
 
-        public List<InformationElement.Hspa.ModulationInformation.StreamInfo> StreamData
+        public List<NORRIRA.InformationElement.Hspa.ModulationInformation.StreamInfo> StreamData
         {
             get
             {
@@ -73,7 +73,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             unchecked
             {
-                streams = new List<InformationElement.Hspa.ModulationInformation.StreamInfo>();
+                streams = new List<NORRIRA.InformationElement.Hspa.ModulationInformation.StreamInfo>();
             }
         }
     }

@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RepositoryInterfaces.Refinement;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
@@ -14,9 +13,9 @@ namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Internal)]
     [ComposerDependency(IdentityRepository.MessageIdentity.InternalProtocolRatLockReport)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommNorriraRatCtrlGetResponse)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommNorriraRatCtrlSetResponse)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommNorriraRatCtrlSetRequest)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_DIAG_NORRIRA_RAT_CTRL_GET_RSP_F)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommNorriraRatCtrlSetResponse)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.NORRIRA_RAT_CTRL_SET_REQ)]
     public class ForcedRadioAccessTechnologyComposer : NORRIRA.Refinement.Shared.ForcedRadioAccessTechnologyComposer
     {
         bool orderedRat = false;
@@ -27,15 +26,15 @@ namespace NORRIRA.Refinement.Qualcomm
             (
                 ComposerTaskBuilder.Receive<QualcommNorriraRatCtrlGetResponse>
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommNorriraRatCtrlGetResponse), OnQualcommNorriraRatCtrlGetResponse
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_DIAG_NORRIRA_RAT_CTRL_GET_RSP_F), OnQualcommNorriraRatCtrlGetResponse
                 ),
                 ComposerTaskBuilder.Receive<QualcommNorriraRatCtrlSetResponse>
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommNorriraRatCtrlSetResponse), OnQualcommNorriraRatCtrlSetResponse
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommNorriraRatCtrlSetResponse), OnQualcommNorriraRatCtrlSetResponse
                 ),
                 ComposerTaskBuilder.Receive<QualcommNorriraRatCtrlSetRequest>
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommNorriraRatCtrlSetRequest), OnQualcommNorriraRatCtrlSetRequest
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.NORRIRA_RAT_CTRL_SET_REQ), OnQualcommNorriraRatCtrlSetRequest
                 ),
                 ComposerTaskBuilder.Receive<InternalProtocolRatLockReport>
                 (

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Qualcomm
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	[ComposerDependency(MessageIdentity.QualcommHsdpaConfiguration)]
 	[ComposerDependency(MessageIdentity.QualcommHsdpaMacHsConfigurationLogPacketVersion2)]
-	[ComposerDependency(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration)]
+	[ComposerDependency(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION)]
 	[ComposerDependency(MessageIdentity.QualcommHsdpaConfigurationVersion2)]
 	public class HrntiComposer : Shared.HrntiComposer
 	{
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm
 			// The four Qualcomm receivers are tried before the base task, so these message types
 			// are handled here.
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration), this.OnQualcommTdscdmaL1HsdpaConfiguration),
+				ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION), this.OnQualcommTdscdmaL1HsdpaConfiguration),
 				ComposerTaskBuilder.Receive<QualcommHsdpaConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfiguration), this.OnQualcommHsdpaConfiguration),
 				ComposerTaskBuilder.Receive<QualcommHsdpaConfigurationVersion2>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfigurationVersion2), this.OnQualcommHsdpaConfigurationVersion2),
 				ComposerTaskBuilder.Receive<QualcommHsdpaMacHsConfigurationLogPacketVersion2>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaMacHsConfigurationLogPacketVersion2), this.OnQualcommHsdpaMacHsConfigurationLogPacketVersion2),
@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Qualcomm
 		{
 			// Without an HSPA session type in context, the packet neither sets nor clears
 			// anything.
-			if (!InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+			if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
 			{
 				return;
 			}
@@ -86,7 +86,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
 		private void OnQualcommHsdpaConfigurationVersion2(QualcommHsdpaConfigurationVersion2 msg)
 		{
-			if (!InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType)||!msg.TryDecodeMessage())
+			if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType)||!msg.TryDecodeMessage())
 			{
 				return;
 			}
@@ -154,7 +154,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
 		private void OnQualcommHsdpaMacHsConfigurationLogPacketVersion2(QualcommHsdpaMacHsConfigurationLogPacketVersion2 msg)
 		{
-			if (!InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType) || !msg.TryDecodeMessage())
+			if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType) || !msg.TryDecodeMessage())
 			{
 				return;
 			}

@@ -10,8 +10,8 @@ namespace NORRIRA.Refinement.Qualcomm
     /// <summary>
     /// Composer for HSPDSCH CQI Feedback Cycle information.
     /// </summary>
-    [ComposerDependency(Qualcomm.MessageIdentityTable.MessageName.HsdpaConfiguration)]
-    [ComposerProducerIdentity(Qualcomm.ProducerIdentityTable.Default)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaConfiguration)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Default)]
     public class HspaCqiFeedbackCycleComposer : Shared.HspaCqiFeedbackCycleComposer
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
                 ComposerTaskBuilder.Receive<Qualcomm.QualcommHsdpaConfiguration>(
-                    msg => msg.IsMessage(Qualcomm.MessageIdentityTable.MessageName.HsdpaConfiguration),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaConfiguration),
                     OnQualcommHsdpaConfiguration));
         }
 

@@ -6,7 +6,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.RepresentationModel.DecodedMessages.l2.Edch;
+using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Qualcomm
 {

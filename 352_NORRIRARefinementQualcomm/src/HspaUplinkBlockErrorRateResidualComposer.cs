@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using System;
-using NORRIRA.RepresentationModel.DecodedMessages.l2.Edch;
+using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Qualcomm
 {

@@ -9,9 +9,6 @@ using NORRIRA.Refinement.Utility;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.InformationElement;
-using NORRIRA.RepresentationModel.DecodedMessages.l2.Edch;
-using NORRIRA.RepresentationModel.UeState.ActiveSet;
-using NORRIRA.RepresentationModel.UeState.Finger;
 
 namespace NORRIRA.Refinement.Qualcomm
 {

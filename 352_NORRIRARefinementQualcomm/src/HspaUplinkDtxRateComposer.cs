@@ -7,17 +7,9 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.InformationElement.L3SignalingDetails;
-using NORRIRA.InformationElement.L3SignalingDetails.GroupType;
-using NORRIRA.InformationElement.L3SignalingDetails.MessageType;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Periodicity;
-using NORRIRA.Refinement.Utility.RefinementSession;
-using NORRIRA.Repository;
-using NORRIRA.RepresentationModel.DecodedMessages.l2.Edch;
-using NORRIRA.RepresentationModel.UeState.ActiveSet;
-using NORRIRA.RepresentationModel.UeState.Finger;
 using System;
 
 namespace NORRIRA.Refinement.Qualcomm

@@ -42,7 +42,7 @@ namespace NORRIRA.Refinement.Qualcomm
         private void OnQualcommHsupaEulL1MacStatisticsLogPacket(QualcommHsupaEulL1MacStatisticsLogPacket msg)
         {
             // Nothing is emitted outside an active HSPA session or when decoding fails.
-            if (InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {
@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcommWcdmaMulticarrierEulLinkStatisticsLogPacket(QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {

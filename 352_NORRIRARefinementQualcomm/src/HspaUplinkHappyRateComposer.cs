@@ -42,7 +42,7 @@ namespace NORRIRA.Refinement.Qualcomm
         private void OnQualcommHsupaEulCombinedL1MacLogPacket(QualcommHsupaEulCombinedL1MacLogPacket msg)
         {
             // Nothing is emitted outside an active HSPA session or when decoding fails.
-            if (InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {
@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.Qualcomm
         private void OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket msg)
         {
             // Same rules as the other packet type.
-            if (InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {

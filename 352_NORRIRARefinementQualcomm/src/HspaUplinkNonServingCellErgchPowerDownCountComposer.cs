@@ -6,9 +6,9 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(QualcommHsupaEulCombinedL1MacLogPacket.IdentityValue)]
-    [ComposerDependency(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket.IdentityValue)]
-    [ComposerProducerIdentity(ProducerIdentities.Qualcomm)]
+    [ComposerDependency(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class HspaUplinkNonServingCellErgchPowerDownCountComposer : global::NORRIRA.Refinement.Shared.HspaUplinkNonServingCellErgchPowerDownCountComposer
     {
         protected override IComposerTask OnActivate()
@@ -19,13 +19,13 @@ namespace NORRIRA.Refinement.Qualcomm
 
                 ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>
                 (
-                    msg => msg.IsMessage(QualcommHsupaEulCombinedL1MacLogPacket.IdentityValue),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet),
                     OnQualcommHsupaEulCombinedL1MacLogPacket
                 ),
 
                 ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>
                 (
-                    msg => msg.IsMessage(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket.IdentityValue),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket),
                     OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket
                 )
             );
@@ -38,7 +38,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcommHsupaEulCombinedL1MacLogPacket(QualcommHsupaEulCombinedL1MacLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 // The counter is a byte, so more than 255 power-down samples in one packet wrap
@@ -70,7 +70,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 byte ergchPwrDn = 0;

@@ -10,13 +10,13 @@ namespace NORRIRA.Refinement.Qualcomm
     /// One dependency per packet type that OnActivate receives; both lists name the same six
     /// packets.
     /// </summary>
-    [ComposerDependency(QualcommHsupaEulEdpchLogPacket.IdentityValue)]
-    [ComposerDependency(QualcommHsupaEulL1MacStatisticsLogPacket.IdentityValue)]
-    [ComposerDependency(QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket.IdentityValue)]
-    [ComposerDependency(QualcommWcdmaMulticarrierEulUlEdpchLogPacket.IdentityValue)]
-    [ComposerDependency(QualcommHsupaEulCombinedL1MacLogPacket.IdentityValue)]
-    [ComposerDependency(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket.IdentityValue)]
-    [ComposerProducerIdentity(ProducerIdentities.Qualcomm)]
+    [ComposerDependency(MessageIdentity.QualcommHsupaEulEdpchLogPacket)]
+    [ComposerDependency(MessageIdentity.Qualcomm_HsupaEulL1MacStatisticsLogPacket_EnumId)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulLinkStatistics)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulUlEdpchLogPacket)]
+    [ComposerDependency(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class HspaUplinkNumberOfTtisReportedComposer : global::NORRIRA.Refinement.Shared.HspaUplinkNumberOfTtisReportedComposer
     {
         protected override IComposerTask OnActivate()
@@ -30,37 +30,37 @@ namespace NORRIRA.Refinement.Qualcomm
 
                 ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulUlEdpchLogPacket>
                 (
-                    msg => msg.IsMessage(QualcommWcdmaMulticarrierEulUlEdpchLogPacket.IdentityValue),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulUlEdpchLogPacket),
                     OnQualcommWcdmaMulticarrierEulUlEdpchLogPacket
                 ),
 
                 ComposerTaskBuilder.Receive<QualcommHsupaEulL1MacStatisticsLogPacket>
                 (
-                    msg => msg.IsMessage(QualcommHsupaEulL1MacStatisticsLogPacket.IdentityValue),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_HsupaEulL1MacStatisticsLogPacket_EnumId),
                     OnQualcommHsupaEulL1MacStatisticsLogPacket
                 ),
 
                 ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket>
                 (
-                    msg => msg.IsMessage(QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket.IdentityValue),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulLinkStatistics),
                     OnQualcommWcdmaMulticarrierEulLinkStatisticsLogPacket
                 ),
 
                 ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>
                 (
-                    msg => msg.IsMessage(QualcommHsupaEulCombinedL1MacLogPacket.IdentityValue),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet),
                     OnQualcommHsupaEulCombinedL1MacLogPacket
                 ),
 
                 ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>
                 (
-                    msg => msg.IsMessage(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket.IdentityValue),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket),
                     OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket
                 ),
 
                 ComposerTaskBuilder.Receive<QualcommHsupaEulEdpchLogPacket>
                 (
-                    msg => msg.IsMessage(QualcommHsupaEulEdpchLogPacket.IdentityValue),
+                    msg => msg.IsMessage(MessageIdentity.QualcommHsupaEulEdpchLogPacket),
                     OnQualcommHsupaEulEdpchLogPacket
                 )
             );
@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.Qualcomm
         /// </summary>
         private void OnQualcommHsupaEulL1MacStatisticsLogPacket(QualcommHsupaEulL1MacStatisticsLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 // Statistics packets carry the interval count as NUM_FRAMES, while the EDPCH and
@@ -90,7 +90,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcommWcdmaMulticarrierEulLinkStatisticsLogPacket(QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 Create(msg.UtcTime, msg.NUM_FRAMES);
@@ -98,7 +98,7 @@ namespace NORRIRA.Refinement.Qualcomm
         }
         private void OnQualcommHsupaEulCombinedL1MacLogPacket(QualcommHsupaEulCombinedL1MacLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 Create(msg.UtcTime, msg.NUM_SAMPLES);
@@ -107,7 +107,7 @@ namespace NORRIRA.Refinement.Qualcomm
         }
         private void OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 Create(msg.UtcTime, msg.NUM_SAMPLES);
@@ -118,7 +118,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // The nested form behaves the same as the && form in the other handlers: decoding
             // happens only when the session check passes.
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {
@@ -129,7 +129,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcommWcdmaMulticarrierEulUlEdpchLogPacket(QualcommWcdmaMulticarrierEulUlEdpchLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {

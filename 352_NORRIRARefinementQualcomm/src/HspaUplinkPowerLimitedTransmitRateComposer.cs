@@ -12,17 +12,17 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Qualcomm source for the shared power-limited share. Only the two combined L1/MAC log packets
     /// below feed it.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Qualcomm)]
-    [ComposerDependency(MessageIdentities.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
-    [ComposerDependency(MessageIdentities.QualcommHsupaEulCombinedL1MacLogPacket)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
+    [ComposerDependency(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet)]
     public class HspaUplinkPowerLimitedTransmitRateComposer : Shared.HspaUplinkPowerLimitedTransmitRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 base.SharedComposerTask,
-                ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentities.QualcommHsupaEulCombinedL1MacLogPacket), OnQualcommHsupaEulCombinedL1MacLogPacket),
-                ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentities.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket), OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)
+                ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet), OnQualcommHsupaEulCombinedL1MacLogPacket),
+                ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket), OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)
             );
         }
 

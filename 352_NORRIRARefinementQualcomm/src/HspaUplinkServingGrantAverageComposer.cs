@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             // Nothing is emitted outside an active HSPA session. A packet that fails to decode
             // also emits nothing.
-            if (InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {
@@ -98,7 +98,7 @@ namespace NORRIRA.Refinement.Qualcomm
 
         private void OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {

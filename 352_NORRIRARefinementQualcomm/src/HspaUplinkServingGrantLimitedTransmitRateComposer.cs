@@ -12,17 +12,17 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Qualcomm source for the shared serving-grant-limited share. It is fed by the same two
     /// combined L1/MAC packets as the power-limited composer.
     /// </summary>
-    [ComposerDependency(MessageIdentities.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
-    [ComposerDependency(MessageIdentities.QualcommHsupaEulCombinedL1MacLogPacket)]
-    [ComposerProducerIdentity(ProducerIdentities.Qualcomm)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
+    [ComposerDependency(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class HspaUplinkServingGrantLimitedTransmitRateComposer : Shared.HspaUplinkServingGrantLimitedTransmitRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentities.QualcommHsupaEulCombinedL1MacLogPacket), this.OnQualcommHsupaEulCombinedL1MacLogPacket),
-                ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentities.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket), this.OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)
+                ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet), this.OnQualcommHsupaEulCombinedL1MacLogPacket),
+                ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket), this.OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)
             );
         }
 

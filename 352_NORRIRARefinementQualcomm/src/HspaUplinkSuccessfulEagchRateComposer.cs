@@ -12,17 +12,17 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Qualcomm source for two grant-channel rates: one over non-DTX frames and one over all
     /// frames.
     /// </summary>
-    [ComposerDependency(MessageIdentities.QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket)]
-    [ComposerProducerIdentity(ProducerIdentities.Qualcomm)]
-    [ComposerDependency(MessageIdentities.QualcommHsupaEulL1MacStatisticsLogPacket)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulLinkStatistics)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(MessageIdentity.Qualcomm_HsupaEulL1MacStatisticsLogPacket_EnumId)]
     public class HspaUplinkSuccessfulEagchRateComposer : Shared.HspaUplinkSuccessfulEagchRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommHsupaEulL1MacStatisticsLogPacket>(msg => msg.IsMessage(MessageIdentities.QualcommHsupaEulL1MacStatisticsLogPacket), this.OnQualcommHsupaEulL1MacStatisticsLogPacket),
-                ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket>(msg => msg.IsMessage(MessageIdentities.QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket), this.OnQualcommWcdmaMulticarrierEulLinkStatisticsLogPacket)
+                ComposerTaskBuilder.Receive<QualcommHsupaEulL1MacStatisticsLogPacket>(msg => msg.IsMessage(MessageIdentity.Qualcomm_HsupaEulL1MacStatisticsLogPacket_EnumId), this.OnQualcommHsupaEulL1MacStatisticsLogPacket),
+                ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulLinkStatistics), this.OnQualcommWcdmaMulticarrierEulLinkStatisticsLogPacket)
             );
         }
 

@@ -12,17 +12,17 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Qualcomm source for the first-transmission success rate. It reads per-period statistics
     /// packets, not per-sample records.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Qualcomm)]
-    [ComposerDependency(MessageIdentities.QualcommHsupaEulL1MacStatisticsLogPacket)]
-    [ComposerDependency(MessageIdentities.QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(MessageIdentity.Qualcomm_HsupaEulL1MacStatisticsLogPacket_EnumId)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulLinkStatistics)]
     public class HspaUplinkSuccessfulFirstTransmissionRateComposer : Shared.HspaUplinkSuccessfulFirstTransmissionRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommHsupaEulL1MacStatisticsLogPacket>(msg => msg.IsMessage(MessageIdentities.QualcommHsupaEulL1MacStatisticsLogPacket), this.OnQualcommHsupaEulL1MacStatisticsLogPacket),
-                ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket>(msg => msg.IsMessage(MessageIdentities.QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket), this.OnQualcommWcdmaMulticarrierEulLinkStatisticsLogPacket)
+                ComposerTaskBuilder.Receive<QualcommHsupaEulL1MacStatisticsLogPacket>(msg => msg.IsMessage(MessageIdentity.Qualcomm_HsupaEulL1MacStatisticsLogPacket_EnumId), this.OnQualcommHsupaEulL1MacStatisticsLogPacket),
+                ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulLinkStatisticsLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulLinkStatistics), this.OnQualcommWcdmaMulticarrierEulLinkStatisticsLogPacket)
             );
         }
 

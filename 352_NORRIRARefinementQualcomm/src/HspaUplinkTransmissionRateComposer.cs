@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.Qualcomm
         private void OnQualcommHsupaEulEdpchLogPacket(QualcommHsupaEulEdpchLogPacket msg)
         {
             // Nothing is emitted outside an active HSPA session or when decoding fails.
-            if (InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {
@@ -84,7 +84,7 @@ namespace NORRIRA.Refinement.Qualcomm
         private void OnQualcommWcdmaMulticarrierEulUlEdpchLogPacket(QualcommWcdmaMulticarrierEulUlEdpchLogPacket msg)
         {
             // Same counting and denominator rules as the other E-DPCH handler.
-            if (InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Common;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Qualcomm.Utility;
@@ -28,10 +27,10 @@ namespace NORRIRA.Refinement.Qualcomm
     /// technology and AT state.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommExtensions)]
-    [ComposerDependency((MessageIdentity)Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm1XEvdoMulticarrierPilotSets)]
-    [ComposerDependency((MessageIdentity)Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm1XEvdoPilotSetsVer2)]
-    [ComposerDependency((MessageIdentity)Decoder.Messages.Qualcomm.MessageIdentity.QualcommPilotSets)]
-    [ComposerDependency((MessageIdentity)Decoder.Messages.Qualcomm.MessageIdentity.QualcommStatusSnapshot)]
+    [ComposerDependency((MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1XEvdoMulticarrierPilotSets)]
+    [ComposerDependency((MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1XEvdoPilotSetsVer2)]
+    [ComposerDependency((MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.QualcommPilotSets)]
+    [ComposerDependency((MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.QualcommStatusSnapshot)]
     public class InternalCdmaCandidateSetChannelPilotPnComposer : Shared.InternalCdmaCandidateSetChannelPilotPnComposer
     {
         #region Composer Members
@@ -44,22 +43,22 @@ namespace NORRIRA.Refinement.Qualcomm
             (
                 ComposerTaskBuilder.Receive
                 (
-                    (IIdentifiable msg) => msg.IsMessage((MessageIdentity)Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm1XEvdoMulticarrierPilotSets),
+                    (IIdentifiable msg) => msg.IsMessage((MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1XEvdoMulticarrierPilotSets),
                     new ComposerHandler<Qualcomm1xEvdoMulticarrierPilotSets>(OnQualcomm1xEvdoMulticarrierPilotSets)
                 ),
                 ComposerTaskBuilder.Receive
                 (
-                    (IIdentifiable msg) => msg.IsMessage((MessageIdentity)Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm1XEvdoPilotSetsVer2),
+                    (IIdentifiable msg) => msg.IsMessage((MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1XEvdoPilotSetsVer2),
                     new ComposerHandler<Qualcomm1xEvdoPilotSetsVer2>(OnQualcomm1xEvdoPilotSetsVer2)
                 ),
                 ComposerTaskBuilder.Receive
                 (
-                    (IIdentifiable msg) => msg.IsMessage((MessageIdentity)Decoder.Messages.Qualcomm.MessageIdentity.QualcommPilotSets),
+                    (IIdentifiable msg) => msg.IsMessage((MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.QualcommPilotSets),
                     new ComposerHandler<QualcommPilotSetsResponse>(OnQualcommPilotSetsResponse)
                 ),
                 ComposerTaskBuilder.Receive
                 (
-                    (IIdentifiable msg) => msg.IsMessage((MessageIdentity)Decoder.Messages.Qualcomm.MessageIdentity.QualcommStatusSnapshot),
+                    (IIdentifiable msg) => msg.IsMessage((MessageIdentity)NORRIRA.IdentityRepository.MessageIdentity.QualcommStatusSnapshot),
                     new ComposerHandler<QualcommStatusSnapshotResponse>(OnQualcommStatusSnapshotResponse)
                 ),
                 BaseComposerTask

@@ -11,6 +11,7 @@ using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using Microsoft.Practices.Unity;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.Business;
 using Neighbor = NORRIRA.InformationElement.Neighbor;
 
 namespace NORRIRA.Refinement.Qualcomm
@@ -19,10 +20,10 @@ namespace NORRIRA.Refinement.Qualcomm
 	/// Qualcomm source of neighbour pilot lists, built from four message kinds; any other input
 	/// goes to the shared base task.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.QualcommEvdoMulticarrierPilotSets)]
-	[ComposerDependency(MessageIdentity.QualcommEvdoPilotSetsVer2)]
+	[ComposerDependency(MessageIdentity.Qualcomm1XEvdoMulticarrierPilotSets)]
+	[ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
 	[ComposerDependency(MessageIdentity.QualcommPilotSetsResponse)]
-	[ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+	[ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	public class InternalCdmaNeighborSetChannelPilotPnComposer : Refinement.Shared.InternalCdmaNeighborSetChannelPilotPnComposer
 	{
@@ -35,10 +36,10 @@ namespace NORRIRA.Refinement.Qualcomm
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierPilotSets>(msg => msg.IsMessage(MessageIdentity.QualcommEvdoMulticarrierPilotSets), OnQualcommEvdoMulticarrierPilotSets),
-				ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(msg => msg.IsMessage(MessageIdentity.QualcommEvdoPilotSetsVer2), OnQualcommEvdoPilotSetsVer2),
+				ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierPilotSets>(msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoMulticarrierPilotSets), OnQualcommEvdoMulticarrierPilotSets),
+				ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage), OnQualcommEvdoPilotSetsVer2),
 				ComposerTaskBuilder.Receive<QualcommPilotSetsResponse>(msg => msg.IsMessage(MessageIdentity.QualcommPilotSetsResponse), OnQualcommPilotSetsResponse),
-				ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse), OnQualcommStatusSnapshotResponse), 
+				ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), OnQualcommStatusSnapshotResponse), 
 				BaseComposerTask);
 		}
 

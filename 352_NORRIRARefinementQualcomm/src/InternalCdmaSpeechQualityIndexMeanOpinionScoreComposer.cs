@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.Common;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Qualcomm.Utility;

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm {
     /// Composer class for the <see cref="InternalEvdoReceivedAgc"/> information element.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoReversePowerControl)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoReversePowerControl)]
     public class InternalEvdoReceivedAgcComposer : NORRIRA.Refinement.Shared.InternalEvdoReceivedAgcComposer {
         /// <summary>
         /// Returns a combination of tasks this composer class have to execute to compose this information element.
@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm {
         protected override IComposerTask OnActivate() {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoReversePowerControl>(msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoReversePowerControl), this.OnQualcomm1XEvdoReversePowerControl)
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoReversePowerControl>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoReversePowerControl), this.OnQualcomm1XEvdoReversePowerControl)
                 );
         }
 

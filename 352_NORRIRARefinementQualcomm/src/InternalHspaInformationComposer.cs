@@ -5,7 +5,7 @@ namespace NORRIRA.Refinement.Qualcomm
     using Decoder.Messages.Qualcomm;
     using Domain.Refinement;
     using IdentityRepository;
-    using InformationElement.Hspa;
+    using NORRIRA.InformationElement.Hspa;
     using Refinement.Shared;
     using Type = System.Type;
 

@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.Qualcomm
     /// This composer processes PTT Dns Messages
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PttDnsMessage)]
-    [ComposerDependency(MessageIdentity.QchatDnsNameQueryResponse)]
-    [ComposerDependency(MessageIdentity.QualcommQChatDnsQuery)]
-    [ComposerDependency(MessageIdentity.QchatDnsSrvQueryResponse)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_QCHAT_DNS_NAME_QUERY_RESPONSE)]
+    [ComposerDependency(MessageIdentity.QualcommQChatDnsQueryReq)]
+    [ComposerDependency(MessageIdentity.QualcommQChatDnsSrvQueryResponse)]
     public class PttDnsQueryComposer : NORRIRA.InformationElement.PttDnsQueryComposer
     {
         /// <summary>
@@ -95,13 +95,13 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                         ComposerTaskBuilder.Receive<QualcommQChatDnsQueryMessage>(
-                            msg => msg.IsMessage(MessageIdentity.QualcommQChatDnsQuery),
+                            msg => msg.IsMessage(MessageIdentity.QualcommQChatDnsQueryReq),
                             this.OnQualcommQChatDnsQueryMessage),
                         ComposerTaskBuilder.Receive<QualcommQChatDnsSrvQueryResponseMessage>(
-                            msg => msg.IsMessage(MessageIdentity.QchatDnsSrvQueryResponse),
+                            msg => msg.IsMessage(MessageIdentity.QualcommQChatDnsSrvQueryResponse),
                             this.OnQualcommQChatDnsSrvQueryResponseMessage),
                         ComposerTaskBuilder.Receive<QualcommQChatDnsNameQueryResponseMessage>(
-                            msg => msg.IsMessage(MessageIdentity.QchatDnsNameQueryResponse),
+                            msg => msg.IsMessage(MessageIdentity.QUALCOMM_QCHAT_DNS_NAME_QUERY_RESPONSE),
                             this.OnQualcommQChatDnsNameQueryResponseMessage));
         }
 

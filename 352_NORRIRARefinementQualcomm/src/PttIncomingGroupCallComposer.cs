@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerProducerIdentity(ProducerIdentity.IdProducerQualcomm)]
     [ComposerDependency(MessageIdentity.IdQualcommChatQspMessage)]
-    public class PttIncomingGroupCallComposer : InformationElement.PttIncomingGroupCallComposer
+    public class PttIncomingGroupCallComposer : NORRIRA.InformationElement.PttIncomingGroupCallComposer
     {
         protected UtcTime IncomingGroupCallInviteTime { get; set; }
 

@@ -1,20 +1,15 @@
 using System;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.ComposedIdentity;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Criterion;
-using NORRIRA.Refinement.Criterion.Aggregated;
-using NORRIRA.Refinement.Criterion.Persisting;
 using NORRIRA.Refinement.Utility;
-using SR = NORRIRA.Decoder.Messages.Qualcomm.Properties.Resources;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
     /// <summary>
     /// Calculates the initial PTT latency based on the QCHAT message.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIndex)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.QualcommQChatInitialPTT)]
     public class PttInitialPTTLatencyComposer : NORRIRA.InformationElement.PttInitialPTTLatencyComposer
     {

@@ -15,11 +15,11 @@ namespace NORRIRA.Refinement.Qualcomm
     [ComposerProducerIdentity(ProducerIdentity.IdProducerQualcomm)]
     [ComposerDependency(MessageIdentity.IdSipRegisterRequestMessage)]
     [ComposerDependency(MessageIdentity.IdSipRegisterResponseMessage)]
-    [ComposerDependency(MessageIdentity.IdQualcommChatQspInfoServiceAvailableMessage)]
-    [ComposerDependency(MessageIdentity.IdQualcommChatQspInfoServiceUnavailableMessage)]
-    [ComposerDependency(MessageIdentity.IdQualcommChatQspAckAcceptMessage)]
-    [ComposerDependency(MessageIdentity.IdQualcommChatQspAckRejectMessage)]
-    public class PttRegisteredComposer : InformationElement.PttRegisteredComposer
+    [ComposerDependency(MessageIdentity.QualcommQChatQSPInfoServiceAvailableMessage)]
+    [ComposerDependency(MessageIdentity.QualcommQChatQSPInfoServiceUnavailableMessage)]
+    [ComposerDependency(MessageIdentity.QualcommQChatQSPAckAcceptMessage)]
+    [ComposerDependency(MessageIdentity.QualcommQChatQSPAckRejectMessage)]
+    public class PttRegisteredComposer : NORRIRA.InformationElement.PttRegisteredComposer
     {
         private readonly PttRegistrationMessages _messages;
 
@@ -33,16 +33,16 @@ namespace NORRIRA.Refinement.Qualcomm
                     msg => msg.IsMessage(MessageIdentity.IdSipRegisterResponseMessage),
                     OnSipRegisterResponseMessage),
                  ComposerTaskBuilder.Receive<QualcommQChatQSPInfoServiceAvailableMessage>(
-                    msg => msg.IsMessage(MessageIdentity.IdQualcommChatQspInfoServiceAvailableMessage),
+                    msg => msg.IsMessage(MessageIdentity.QualcommQChatQSPInfoServiceAvailableMessage),
                     OnServiceAvailabilityMessage),
                 ComposerTaskBuilder.Receive<QualcommQChatQSPInfoServiceUnavailableMessage>(
-                    msg => msg.IsMessage(MessageIdentity.IdQualcommChatQspInfoServiceUnavailableMessage),
+                    msg => msg.IsMessage(MessageIdentity.QualcommQChatQSPInfoServiceUnavailableMessage),
                     OnServiceAvailabilityMessage),
                 ComposerTaskBuilder.Receive<QualcommQChatQSPAckAcceptMessage>(
-                    msg => msg.IsMessage(MessageIdentity.IdQualcommChatQspAckAcceptMessage),
+                    msg => msg.IsMessage(MessageIdentity.QualcommQChatQSPAckAcceptMessage),
                     OnAckMessage),
                 ComposerTaskBuilder.Receive<QualcommQChatQSPAckRejectMessage>(
-                    msg => msg.IsMessage(MessageIdentity.IdQualcommChatQspAckRejectMessage),
+                    msg => msg.IsMessage(MessageIdentity.QualcommQChatQSPAckRejectMessage),
                     OnAckMessage));
         }
 
@@ -158,7 +158,7 @@ namespace NORRIRA.Refinement.Qualcomm
             double timeElapsedUntilFailure = info.CombinedMessageTime.DeltaSigned(registerRequest.CombinedMessageTime);
             var failureInformation = new PttRegistrationFailureInfo(
                 PttRegistrationError.Server,
-                new Duration(timeElapsedUntilFailure, Unit.Second, true), info.FailReason);
+                new Duration(timeElapsedUntilFailure, Unit.Second, true), (NORRIRA.Refinement.Utility.PttFailureReason)info.FailReason);
 
             CreatePttRegistrationFailure(info.UtcTime, failureInformation);
             return true;
@@ -177,7 +177,7 @@ namespace NORRIRA.Refinement.Qualcomm
             double timeElapsedUntilFailure = ack.CombinedMessageTime.DeltaSigned(registerRequest.CombinedMessageTime);
             var failureInformation = new PttRegistrationFailureInfo(
                 PttRegistrationError.Client,
-                new Duration(timeElapsedUntilFailure, Unit.Second, true), ack.FailReason);
+                new Duration(timeElapsedUntilFailure, Unit.Second, true), (NORRIRA.Refinement.Utility.PttFailureReason)ack.FailReason);
 
             CreatePttRegistrationFailure(ack.UtcTime, failureInformation);
             return true;

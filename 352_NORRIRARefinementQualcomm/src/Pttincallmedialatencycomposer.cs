@@ -9,10 +9,10 @@ namespace NORRIRA.Refinement.Qualcomm
     /// <summary>
     /// Composer that creates <see cref="PlayoutStarted"/> and <see cref="Start"/> information elements.
     /// </summary>
-    [ComposerDependency(MessageIdentity.XcalQualcommQChatIncallMedia)]
-    [ComposerDependency(MessageIdentity.XcalQualcommToneMessages)]
+    [ComposerDependency(MessageIdentity.QualcommQChatIncallMedia)]
+    [ComposerDependency(MessageIdentity.QualcommQChatTonePlayout)]
     [ComposerProducerIdentity(ProducerIdentity.XcalQualcomm)]
-    public class PttIncallMediaLatencyComposer : InformationElement.PttIncallMediaLatencyComposer
+    public class PttIncallMediaLatencyComposer : NORRIRA.InformationElement.PttIncallMediaLatencyComposer
     {
         /// <summary>
         /// Null means no pending marker. A non-null value means one half of a pair has been seen.
@@ -36,10 +36,10 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommQChatIncallMediaMessage>(
-                    (msg) => msg.IsMessage(MessageIdentity.XcalQualcommQChatIncallMedia),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommQChatIncallMedia),
                     OnQualcommQChatIncallMediaMessage),
                 ComposerTaskBuilder.Receive<QualcommQChatTonePlayoutMessage>(
-                    (msg) => msg.IsMessage(MessageIdentity.XcalQualcommToneMessages),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommQChatTonePlayout),
                     OnQualcommQChatTonePlayoutMessage)
                 );
         }

@@ -7,8 +7,8 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerProducerIdentity(ProducerIdentity.XcalQualcomm)]
-    [ComposerDependency(MessageIdentity.XcalQualcommQChatIncallPTT)]
-    public class PttIncallPTTLatencyComposer : InformationElement.PttIncallPTTLatencyComposer
+    [ComposerDependency(MessageIdentity.QualcommQChatIncallPTT)]
+    public class PttIncallPTTLatencyComposer : NORRIRA.InformationElement.PttIncallPTTLatencyComposer
     {
         private double? startPoint;
         public PttIncallPTTLatencyComposer()
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Qualcomm
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Receive<QualcommQChatIncallPTTMessage>(
-                    (msg) => msg.IsMessage(MessageIdentity.XcalQualcommQChatIncallPTT),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommQChatIncallPTT),
                     OnQualcommQChatIncallPTTMessage);
         }
 

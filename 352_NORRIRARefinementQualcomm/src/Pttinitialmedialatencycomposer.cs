@@ -10,12 +10,12 @@ namespace NORRIRA.Refinement.Qualcomm
     /// <summary>
     /// Composer that creates <see cref="ITonePlayoutDelay"/> and <see cref="IStart"/> information elements.
     /// </summary>
-    [ComposerDependency(MessageIdentity.XcalQualcommQChatInitialMedia)] 
-    [ComposerDependency(MessageIdentity.XcalQualcommQChatSocketOut)]
-    [ComposerDependency(MessageIdentity.XcalQualcommQChatQspAck)]
-    [ComposerDependency(MessageIdentity.XcalQualcommToneMessages)]
+    [ComposerDependency(MessageIdentity.QualcommQChatInitialMedia)] 
+    [ComposerDependency(MessageIdentity.QualcommQChatSocketOut)]
+    [ComposerDependency(MessageIdentity.QualcommQChatQSPAckAcceptMessage)]
+    [ComposerDependency(MessageIdentity.QualcommQChatTonePlayout)]
     [ComposerProducerIdentity(ProducerIdentity.XcalQualcomm)] 
-    public class PttInitialMediaLatencyComposer : InformationElement.PttInitialMediaLatencyComposer
+    public class PttInitialMediaLatencyComposer : NORRIRA.InformationElement.PttInitialMediaLatencyComposer
     {
         /// <summary>
         /// Only the action of the most recent Starting tone is kept. It is not cleared on Complete,
@@ -51,16 +51,16 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommQChatInitialMediaMessage>(
-                    (msg) => msg.IsMessage(MessageIdentity.XcalQualcommQChatInitialMedia),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommQChatInitialMedia),
                     OnQualcommQChatInitialMediaMessage),
                 ComposerTaskBuilder.Receive<QualcommQChatSocketOutMessage>(
-                    msg => msg.IsMessage(MessageIdentity.XcalQualcommQChatSocketOut),                  
+                    msg => msg.IsMessage(MessageIdentity.QualcommQChatSocketOut),                  
                     OnQualcommQChatSocketOutMessage),
                 ComposerTaskBuilder.Receive<QualcommQChatQSPAckAcceptMessage>(
-                    (msg) => msg.IsMessage(MessageIdentity.XcalQualcommQChatQspAck),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommQChatQSPAckAcceptMessage),
                     OnQualcommQChatQspAckAcceptMessage),
                 ComposerTaskBuilder.Receive<QualcommQChatTonePlayoutMessage>(
-                    (msg) => msg.IsMessage(MessageIdentity.XcalQualcommToneMessages),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommQChatTonePlayout),
                     OnQualcommQChatTonePlayoutMessage)
             );
         }

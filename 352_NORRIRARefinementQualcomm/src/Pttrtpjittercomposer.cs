@@ -12,10 +12,10 @@ namespace NORRIRA.Refinement.Qualcomm
     /// Class to calculate and fill the Rtp jitter per stream.
     /// This has been based on RFC 3550.
     /// </summary>
-    [ComposerDependency(MessageIdentity.XcalQualcommQChatRtp)]
-    [ComposerDependency(MessageIdentity.XcalQualcommToneMessages)]
+    [ComposerDependency((MessageIdentity)58116)]
+    [ComposerDependency(MessageIdentity.QualcommQChatTonePlayout)]
     [ComposerProducerIdentity(ProducerIdentity.XcalQualcomm)]
-    public class PttRtpJitterComposer : InformationElement.PttRtpJitterComposer
+    public class PttRtpJitterComposer : NORRIRA.InformationElement.PttRtpJitterComposer
     {
         /// <summary>
         /// A gain of 1/16 makes each new transit difference move the running jitter by only a
@@ -51,10 +51,10 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommQChatRtpMessage>(
-                    (msg) => msg.IsMessage(MessageIdentity.XcalQualcommQChatRtp),
+                    (msg) => msg.IsMessage((MessageIdentity)58116),
                     OnQualcommQChatRtpMessage),
                 ComposerTaskBuilder.Receive<QualcommQChatTonePlayoutMessage>(
-                    (msg) => msg.IsMessage(MessageIdentity.XcalQualcommToneMessages),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommQChatTonePlayout),
                     OnQualcommQChatTonePlayoutMessage)
             );
         }

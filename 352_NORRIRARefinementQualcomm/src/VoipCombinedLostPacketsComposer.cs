@@ -5,13 +5,12 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Utility.Extensions;
 using NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerDependency(MessageIdentity.QualcommQuavilorImsStackRtpRxFrameInfoMessage)]
-    [ComposerDependency(MessageIdentity.QualcommImsQdjDequeue)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Ims_QDJDequeue)]
     [ComposerDependency(InformationElementIdentity.CallDomain)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public sealed class VoipCombinedLostPacketsComposer : Shared.VoipCombinedLostPacketsComposer
@@ -46,7 +45,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommImsQdjDequeue>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommImsQdjDequeue),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_Ims_QDJDequeue),
                     OnQualcommImsQdjDequeue),
                 ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxFrameInfoMessage>(
                     msg => msg.IsMessage(MessageIdentity.QualcommQuavilorImsStackRtpRxFrameInfoMessage),

@@ -10,10 +10,10 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerDependency(true)]
-    [ComposerProducerIdentity(NORRIRA.IdentityRepository.KnownProducerIdentities.Voip)]
-    [ComposerDependency(KnownMessageIdentities.QualcommImsQdjDequeue)]
-    [ComposerDependency(KnownMessageIdentities.QualcommQuavilorImsStackRtpRxFrameInfoMessage)]
-    [ComposerDependency(KnownInformationElementIdentities.VoipCombinedLostPackets)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_Ims_QDJDequeue)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommQuavilorImsStackRtpRxFrameInfoMessage)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.VoipCombinedLostPackets)]
     public class VoipFerCombinedPacketLossComposer : NORRIRA.Refinement.Shared.VoipFerCombinedPacketLossComposer
     {
         /// <summary>
@@ -42,7 +42,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             base.OnOutOfContext(informationElement);
 
-            if (informationElement.IsInformationElement(KnownInformationElementIdentities.VoipPlayQosDiagnosticsSp))
+            if (informationElement.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipPlayQosDiagnosticsSp))
                 ResetState();
         }
 
@@ -72,13 +72,13 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommImsQdjDequeue>(
-                    msg => msg.IsMessage(KnownMessageIdentities.QualcommImsQdjDequeue),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_Ims_QDJDequeue),
                     OnQualcommImsQdjDequeue),
                 ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxFrameInfoMessage>(
-                    msg => msg.IsMessage(KnownMessageIdentities.QualcommQuavilorImsStackRtpRxFrameInfoMessage),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommQuavilorImsStackRtpRxFrameInfoMessage),
                     OnQualcommQuavilorImsStackRtpRxFrameInfoMessage),
                 ComposerTaskBuilder.Receive<VoipCombinedLostPackets>(
-                    ie => ie.IsInformationElement(KnownInformationElementIdentities.VoipCombinedLostPackets),
+                    ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipCombinedLostPackets),
                     OnVoipCombinedLostPackets),
                 BaseComposerTask);
         }

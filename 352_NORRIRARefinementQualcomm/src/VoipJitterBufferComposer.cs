@@ -9,11 +9,11 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.Qualcomm.Quavilor.ImsStack.RtpRxFrameInfoMessage)]
-    [ComposerDependency(MessageIdentity.Qualcomm.ImsQdj.Dequeue)]
-    [ComposerDependency(MessageIdentity.Qualcomm.Quavilor.ImsStack.RtpRxInfoMessage)]
+    [ComposerDependency(MessageIdentity.QualcommQuavilorImsStackRtpRxFrameInfoMessage)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Ims_QDJDequeue)]
+    [ComposerDependency(MessageIdentity.QualcommQuavilorImsStackRtpRxInfo)]
     [ComposerDependency(true)]
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA.DecoderRefinement)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class VoipJitterBufferComposer : Shared.VoipJitterBufferComposer
     {
         private int bufferOverrun;
@@ -46,9 +46,9 @@ namespace NORRIRA.Refinement.Qualcomm
 
             // Any of these values going out of context resets both the dequeue and the Quavilor
             // tracking.
-            if (informationElement.IsInformationElement(InformationElementIdentity.SpeechQuality.VoipJitterBufferUnderruns)
-                || informationElement.IsInformationElement(InformationElementIdentity.SpeechQuality.VoipJitterBufferOverruns)
-                || informationElement.IsInformationElement(InformationElementIdentity.SpeechQuality.VoipJitterBufferSizeIncrease))
+            if (informationElement.IsInformationElement(InformationElementIdentity.VoipJitterBufferUnderruns)
+                || informationElement.IsInformationElement(InformationElementIdentity.VoipJitterBufferOverruns)
+                || informationElement.IsInformationElement(InformationElementIdentity.VoipJitterBufferSizeIncrease))
             {
                 ResetState();
             }
@@ -69,23 +69,23 @@ namespace NORRIRA.Refinement.Qualcomm
                 {
                     yield return ComposerTaskBuilder.Multi(
                         ComposerTaskBuilder.Timeout(measurementPeriodStart, MeasurementPeriod, OnTimeout),
-                        ComposerTaskBuilder.Receive<QualcommImsQdjDequeue>(msg => msg.IsMessage(MessageIdentity.Qualcomm.ImsQdj.Dequeue), OnQualcommImsQdjDequeue),
+                        ComposerTaskBuilder.Receive<QualcommImsQdjDequeue>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Ims_QDJDequeue), OnQualcommImsQdjDequeue),
                         base.BaseComposerTask);
                 }
                 else if (quavilorMeasurementPeriodStart != null)
                 {
                     yield return ComposerTaskBuilder.Multi(
                         ComposerTaskBuilder.Timeout(quavilorMeasurementPeriodStart, MeasurementPeriod, OnQuavilorTimeout),
-                        ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxInfoMessage>(msg => msg.IsMessage(MessageIdentity.Qualcomm.Quavilor.ImsStack.RtpRxInfoMessage), OnQualcommQuavilorImsStackRtpRxInfoMessage),
-                        ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxFrameInfoMessage>(msg => msg.IsMessage(MessageIdentity.Qualcomm.Quavilor.ImsStack.RtpRxFrameInfoMessage), OnQualcommQuavilorImsStackRtpRxFrameInfoMessage),
+                        ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxInfoMessage>(msg => msg.IsMessage(MessageIdentity.QualcommQuavilorImsStackRtpRxInfo), OnQualcommQuavilorImsStackRtpRxInfoMessage),
+                        ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxFrameInfoMessage>(msg => msg.IsMessage(MessageIdentity.QualcommQuavilorImsStackRtpRxFrameInfoMessage), OnQualcommQuavilorImsStackRtpRxFrameInfoMessage),
                         base.BaseComposerTask);
                 }
                 else
                 {
                     yield return ComposerTaskBuilder.Multi(
-                        ComposerTaskBuilder.Receive<QualcommImsQdjDequeue>(msg => msg.IsMessage(MessageIdentity.Qualcomm.ImsQdj.Dequeue), OnQualcommImsQdjDequeue),
-                        ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxInfoMessage>(msg => msg.IsMessage(MessageIdentity.Qualcomm.Quavilor.ImsStack.RtpRxInfoMessage), OnQualcommQuavilorImsStackRtpRxInfoMessage),
-                        ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxFrameInfoMessage>(msg => msg.IsMessage(MessageIdentity.Qualcomm.Quavilor.ImsStack.RtpRxFrameInfoMessage), OnQualcommQuavilorImsStackRtpRxFrameInfoMessage),
+                        ComposerTaskBuilder.Receive<QualcommImsQdjDequeue>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Ims_QDJDequeue), OnQualcommImsQdjDequeue),
+                        ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxInfoMessage>(msg => msg.IsMessage(MessageIdentity.QualcommQuavilorImsStackRtpRxInfo), OnQualcommQuavilorImsStackRtpRxInfoMessage),
+                        ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxFrameInfoMessage>(msg => msg.IsMessage(MessageIdentity.QualcommQuavilorImsStackRtpRxFrameInfoMessage), OnQualcommQuavilorImsStackRtpRxFrameInfoMessage),
                         base.BaseComposerTask);
                 }
             }

@@ -3,7 +3,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm
 {

@@ -9,12 +9,12 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
-    [ComposerDependency(MessageIdentity.NewUplinkDownlinkPowerControl_V5_1_387)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaNewUplinkDownlinkPowerControl)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraSirLog)]
-    [ComposerDependency(MessageIdentity.NewUplinkDownlinkPowerControlExtended_Log_Packets_V1_0_387)]
-    [ComposerDependency(MessageIdentity.QualcommIDQ_PowerControlWithCompressedModeLogPacket)]
-    [ComposerDependency(MessageIdentity.QualcommUplinkDownlinkPowerControlCombined)]
-    [ComposerDependency(MessageIdentity.NORRIRASirLogReport)]
+    [ComposerDependency(MessageIdentity.QualcommUplinkDownlinkPowerControlExtended)]
+    [ComposerDependency((MessageIdentity)16400)]
+    [ComposerDependency(MessageIdentity.QualcommL1PowerControlSyncLogPacket)]
+    [ComposerDependency(MessageIdentity.QualcommNorriraSirLogReport)]
     public class WcdmaSirComposer : Shared.WcdmaSirComposer
     {
         /// <summary>
@@ -43,22 +43,22 @@ namespace NORRIRA.Refinement.Qualcomm
                     BaseComposerTask,
                     ComposerTaskBuilder
                         .Receive<QualcommNewUplinkDownlinkPowerControl>
-                            (msg => msg.IsMessage(MessageIdentity.NewUplinkDownlinkPowerControl_V5_1_387),
+                            (msg => msg.IsMessage(MessageIdentity.QualcommWcdmaNewUplinkDownlinkPowerControl),
                             OnQualcommNewUplinkDownlinkPowerControl),
                     ComposerTaskBuilder
                         .Receive<QualcommUplinkDownlinkPowerControlExtended>
-                            (msg => msg.IsMessage(MessageIdentity.NewUplinkDownlinkPowerControlExtended_Log_Packets_V1_0_387),
+                            (msg => msg.IsMessage(MessageIdentity.QualcommUplinkDownlinkPowerControlExtended),
                             OnQualcommUplinkDownlinkPowerControlExtended),
                     ComposerTaskBuilder
                         .Receive<QualcommL1PowerCtrlWithCompressedModePacket>
-                            (msg => msg.IsMessage(MessageIdentity.QualcommIDQ_PowerControlWithCompressedModeLogPacket),
+                            (msg => msg.IsMessage((MessageIdentity)16400),
                             OnQualcommL1PowerCtrlWithCompressedModePacket),
                     ComposerTaskBuilder.Receive<QualcommL1PowerControlSyncLogPacket>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommUplinkDownlinkPowerControlCombined),
+                        msg => msg.IsMessage(MessageIdentity.QualcommL1PowerControlSyncLogPacket),
                         OnQualcommL1PowerControlSyncLogPacket),
                     ComposerTaskBuilder
                         .Receive<QualcommNorriraSirLogReport>(
-                            msg => msg.IsMessage(MessageIdentity.NORRIRASirLogReport),
+                            msg => msg.IsMessage(MessageIdentity.QualcommNorriraSirLogReport),
                             OnQualcommNorriraSirLogReport));
         }
 

@@ -6,12 +6,11 @@ using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm
 {
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommNorriraSirLogReport)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommNorriraSirLogReport)]
     public class WcdmaSirTargetComposer : Shared.WcdmaSirTargetComposer
     {
         protected override IComposerTask OnActivate()

@@ -14,11 +14,11 @@ namespace NORRIRA.Refinement.Qualcomm
     [ComposerDependency(MessageIdentity.Agc)]
     [ComposerDependency(MessageIdentity.AgcVersion2)]
     [ComposerDependency(MessageIdentity.AgcVersion3)]
-    [ComposerDependency(MessageIdentity.AgcNew)]
+    [ComposerDependency((MessageIdentity)16433)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.WcdmaPnSearchLogPacketEdition2)]
-    [ComposerDependency(MessageIdentity.WcdmaAgcEdition2)]
-    [ComposerDependency(MessageIdentity.PnPacket)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2)]
+    [ComposerDependency((MessageIdentity)16758)]
+    [ComposerDependency(MessageIdentity.QualcommPnPacket)]
     public class WcdmaUeTxPowerComposer : Refinement.Shared.WcdmaUeTxPowerComposer
     {
         /// <summary>
@@ -40,10 +40,10 @@ namespace NORRIRA.Refinement.Qualcomm
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<DecodedMessage>(IsAgcMessage, OnAgcMessage),
-                ComposerTaskBuilder.Receive<QualcommPnPacket>(msg => msg.IsMessage(MessageIdentity.PnPacket), OnQualcommPnPacket),
-                ComposerTaskBuilder.Receive<QualcommWcdmaPnSearchLogPacketEdition2>(msg => msg.IsMessage(MessageIdentity.WcdmaPnSearchLogPacketEdition2), OnQualcommWcdmaPnSearchLogPacketEdition2),
-                ComposerTaskBuilder.Receive<QualcommWcdmaAgcEdition2>(msg => msg.IsMessage(MessageIdentity.WcdmaAgcEdition2), OnQualcommWcdmaAgcEdition2),
-                ComposerTaskBuilder.Receive<QualcommAgcNew>(msg => msg.IsMessage(MessageIdentity.AgcNew), OnQualcommAgcNew));
+                ComposerTaskBuilder.Receive<QualcommPnPacket>(msg => msg.IsMessage(MessageIdentity.QualcommPnPacket), OnQualcommPnPacket),
+                ComposerTaskBuilder.Receive<QualcommWcdmaPnSearchLogPacketEdition2>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2), OnQualcommWcdmaPnSearchLogPacketEdition2),
+                ComposerTaskBuilder.Receive<QualcommWcdmaAgcEdition2>(msg => msg.IsMessage((MessageIdentity)16758), OnQualcommWcdmaAgcEdition2),
+                ComposerTaskBuilder.Receive<QualcommAgcNew>(msg => msg.IsMessage((MessageIdentity)16433), OnQualcommAgcNew));
         }
 
         protected override Domain.Refinement.IComposer OnCreateDefault()

@@ -53,7 +53,7 @@ namespace Program.Tests
             try
             {
                 domain.DoCallBack(ComposeInThisDomain);
-                Assert.Equal("CcCause=Normal call clearing", domain.GetData("Composed"));
+                Assert.Equal(InformationElementIdentity.CcCause + "=Normal call clearing", domain.GetData("Composed"));
             }
             finally
             {

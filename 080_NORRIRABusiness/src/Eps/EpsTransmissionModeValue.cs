@@ -39,5 +39,15 @@ namespace NORRIRA.Business.Eps
         ClosedLoopRankOnePrecoding = 21,
         BeamForming = 22,
         SingleAntennaPortZero = 23,
+        // Names the Melvovo refinement (324) gives these values (its code n maps to transmission mode n).
+        Undefined = Invalid,
+        OneTransmitAntennaPortUsingReferenceSymbolsPort0 = TransmissionMode1,
+        TwoTransmitAntennaPortTransmitDiversity = TransmissionMode2,
+        OpenLoopSpatialMultiplexingWithTransmitDiversity = TransmissionMode3,
+        ClosedLoopSpatialMultiplexingPossiblyWithTransmitDiversity = TransmissionMode4,
+        ClosedLoopRank1SpatialMultiplexingAssociatedWithFeedbackRank1 = TransmissionMode6,
+        OneTransmitAntennaPortUsingUeSpecificReferenceSymbolsPort5 = TransmissionMode7,
+        DualLayerTransmissionPortsSevenAndEight = TransmissionMode8,
+        TransmitDiversityWithUplinkAntennaSelection = TransmissionMode9,
     }
 }

@@ -5,14 +5,12 @@ using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Quavilor.MessageIdentification;
 using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.Quavilor.LowLevelData
 {
     [ComposerDependency(MessageIdentities.QUAVILOR_LPHY_SystemInfoReport)]
-    [ComposerProducerIdentity(ProducerIdentities.Quavilor_RefinementProducer)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Quavilor_RefinementProducer)]
     public class EpsTransmissionSchemeComposer : Shared.EpsTransmissionSchemeComposer
     {
         /// <summary>

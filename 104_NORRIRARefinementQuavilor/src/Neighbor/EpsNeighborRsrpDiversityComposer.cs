@@ -6,11 +6,10 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Refinement.Quavilor.MessageIdentification;
 
 namespace NORRIRA.Refinement.Quavilor.Neighbor
 {
-    [ComposerProducerIdentity(ProducerIdentities.Quavilor_RefinementProducer)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Quavilor_RefinementProducer)]
     [ComposerDependency(MessageIdentities.QUAVILOR_LPHY_CELL_SEARCH_INFO_SETRSP)]
     public class EpsNeighborRsrpDiversityComposer : Shared.EpsNeighborRsrpDiversityComposer
     {

@@ -2,7 +2,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Refinement.Quavilor.MessageIdentification;
 
 namespace NORRIRA.Refinement.Quavilor.Neighbor
 {
@@ -10,7 +9,7 @@ namespace NORRIRA.Refinement.Quavilor.Neighbor
     /// No Quavilor message dependency is declared. All RSRQ diversity values come from the shared
     /// task.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Quavilor_RefinementProducer)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Quavilor_RefinementProducer)]
     public class EpsNeighborRsrqDiversityComposer : Shared.EpsNeighborRsrqDiversityComposer
     {
         protected override IComposerTask OnActivate()

@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.RadioMeasurement;
 using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.Quavilor.RadioMeasurement

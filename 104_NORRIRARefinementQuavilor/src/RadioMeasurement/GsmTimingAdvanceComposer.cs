@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Quavilor.RadioMeasurement
                 this.BaseComposerTask);
         }
 
-		protected override IComposer OnCreateDefault()
+		protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
 		{
 			return new GsmTimingAdvanceComposer();
 		}

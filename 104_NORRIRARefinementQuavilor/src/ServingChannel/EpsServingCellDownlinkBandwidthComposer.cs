@@ -4,12 +4,11 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Quavilor;
-using NORRIRA.Refinement.Domain;
+    using LteBandwidth = NORRIRA.Decoder.Messages.Quavilor.LteBandwidth;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.InformationElement;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.Refinement.Quavilor.ServingChannel
 {
@@ -62,12 +61,12 @@ namespace NORRIRA.Refinement.Quavilor.ServingChannel
         {
             switch (value)
             {
-                case LteBandwidth.Bandwidth1M4: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth1M4);
-                case LteBandwidth.Bandwidth3M: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth3M);
-                case LteBandwidth.Bandwidth5M: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth5M);
-                case LteBandwidth.Bandwidth10M: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth10M);
-                case LteBandwidth.Bandwidth15M: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth15M);
-                case LteBandwidth.Bandwidth20M: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth20M);
+                case LteBandwidth.MHz1_4: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth1p4MHz);
+                case LteBandwidth.MHz3: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth3MHz);
+                case LteBandwidth.MHz5: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth5MHz);
+                case LteBandwidth.MHz10: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth10MHz);
+                case LteBandwidth.MHz15: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth15MHz);
+                case LteBandwidth.MHz20: return new Nullable<EpsBandwidth>(EpsBandwidth.Bandwidth20MHz);
                 default: return null;
             }
         }

@@ -40,44 +40,44 @@ namespace NORRIRA.Refinement.Quavilor.ServingChannel
                 // the same band adds no output.
                 switch ((NORRIRA.Decoder.Messages.Quavilor.Band)msg.Band)
                 {
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B1:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_1_2100:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band1);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B2:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_2_1900:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band2);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B3:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_3_1800:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band3);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B4:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_4_1700_2100:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band4);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B5:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_5_850:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band5);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B6:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_6:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band6);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B7:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_7:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band7);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B8:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_8_900:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band8);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B9:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_9:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band9);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B10:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_10:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band10);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B11:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_11:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band11);
                         break;
                     // The cases run from B11 to B13. Only the bands listed here are mapped.
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B13:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_13:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band13);
                         break;
-                    case NORRIRA.Decoder.Messages.Quavilor.Band.B14:
+                    case NORRIRA.Decoder.Messages.Quavilor.Band.BAND_14:
                         CreateFrequencyBandIfChanged(msg.UtcTime, Lte.Band14);
                         break;
                 }

@@ -430,6 +430,9 @@ namespace NORRIRA.Refinement.Utility
         MethodBRetry = MethodB,
         InterruptionTime = MethodA,
         PostInterruptionTime = MethodB,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        A = MethodA,
+        B = MethodB,
     }
 
     public enum LteProtocolVersion
@@ -617,6 +620,12 @@ namespace NORRIRA.Refinement.Utility
         BPartyBPartyRelease,
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         RegularStop = 5,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Undefined = Unknown,
+        OutgoingCallRemoteEnd = 6,
+        IncomingCallLocalEnd = 7,
+        OutgoingCallLocalEnd = 8,
+        IncomingCallRemoteEnd = 9,
     }
 
     public enum VoipStartCause
@@ -625,6 +634,9 @@ namespace NORRIRA.Refinement.Utility
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         MoCall = 1,
         MtCall = 2,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        IncomingCall = MtCall,
+        OutgoingCall = MoCall,
     }
 
     /// <summary>The client that ran a VoIP call; the members are those the refinement parts name.</summary>

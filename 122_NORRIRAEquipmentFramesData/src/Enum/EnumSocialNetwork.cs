@@ -15,7 +15,10 @@ namespace NORRIRA.Equipment.Frames.Data.Enum
 
         // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
         Preparing = Started,
-        Done = Completed
+        Done = Completed,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        ApplicationClosed = 2,
+        Stop = 3,
     }
 
     public enum SocialNetworkWeiboResult
@@ -29,7 +32,10 @@ namespace NORRIRA.Equipment.Frames.Data.Enum
         Unknown = None,
         Success = Successful,
         TimedOut = Timeout,
-        NoPerform = 4
+        NoPerform = 4,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Failure = Failed,
+        TimeoutFailure = Timeout,
     }
 
     public enum SocialNetworkWeiboState
@@ -51,6 +57,12 @@ namespace NORRIRA.Equipment.Frames.Data.Enum
         SlaveComment = 12,
         SlaveDownloadSuccess = 13,
         WaitMasterStatusResponse = 14,
-        WaitSlaveStatus = 15
+        WaitSlaveStatus = 15,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Submitted = 16,
+        SpeedTestRunning = 17,
+        Start = Started,
+        SpeedTestCompleted = 18,
+        TransferDataDone = 19,
     }
 }

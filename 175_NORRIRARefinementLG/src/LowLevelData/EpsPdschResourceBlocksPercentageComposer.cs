@@ -4,7 +4,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using DecodedMessage = NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage;
-using IeRbStatusItem = NORRIRA.Decoder.Messages.LG.IeRbStatusItem;
 
 namespace NORRIRA.Refinement.LG.LowLevelData
 {

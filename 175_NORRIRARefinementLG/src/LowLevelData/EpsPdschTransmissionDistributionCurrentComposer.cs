@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.LG.LowLevelData
     /// <seealso cref="NORRIRA.Refinement.Shared.EpsPdschTransmissionDistributionCurrentComposer"/>
     [ComposerProducerIdentity(ProducerIdentity.SSF)]
     [ComposerDependency(MessageIdentity.EnvelopeContent43851)]
-    public class EpsPdschTransmissionDistributionCurrentComposer : NORRIRA.Refinement.Shared.EpsPdschTransmissionDistributionCurrentComposer
+    public class EpsPdschTransmissionDistributionCurrentComposer : NORRIRA.Refinement.Shared.LowLevelData.EpsPdschTransmissionDistributionCurrentComposer
     {
         protected override IComposerTask OnActivate()
         {
@@ -86,11 +86,11 @@ namespace NORRIRA.Refinement.LG.LowLevelData
                     {
                         // Codewords without sent data, or with any other NewIndicator value, are
                         // not counted in either list.
-                        if (codeword.NewIndicator == NORRIRA.Decoder.Messages.LG.L1NewIndicator.FirstTransmissionOrNackToAck)
+                        if (codeword.NewIndicator == NORRIRA.Decoder.Messages.LG.L1NewIndicator.New)
                         {
                             this.CalculatorCw0.AddNewTransmission(dlGrant.HarqNumber, ConvertToBusinessCrcResult(codeword.CrcResult));
                         }
-                        else if (codeword.NewIndicator == NORRIRA.Decoder.Messages.LG.L1NewIndicator.FirstRetransmissionOrNackToNack)
+                        else if (codeword.NewIndicator == NORRIRA.Decoder.Messages.LG.L1NewIndicator.Retransmission)
                         {
                             this.CalculatorCw0.AddRetransmission(dlGrant.HarqNumber, ConvertToBusinessCrcResult(codeword.CrcResult));
                         }
@@ -102,11 +102,11 @@ namespace NORRIRA.Refinement.LG.LowLevelData
 
                     if (codeword.OptionalDataSent != null)
                     {
-                        if (codeword.NewIndicator == NORRIRA.Decoder.Messages.LG.L1NewIndicator.FirstTransmissionOrNackToAck)
+                        if (codeword.NewIndicator == NORRIRA.Decoder.Messages.LG.L1NewIndicator.New)
                         {
                             this.CalculatorCw1.AddNewTransmission(dlGrant.HarqNumber, ConvertToBusinessCrcResult(codeword.CrcResult));
                         }
-                        else if (codeword.NewIndicator == NORRIRA.Decoder.Messages.LG.L1NewIndicator.FirstRetransmissionOrNackToNack)
+                        else if (codeword.NewIndicator == NORRIRA.Decoder.Messages.LG.L1NewIndicator.Retransmission)
                         {
                             this.CalculatorCw1.AddRetransmission(dlGrant.HarqNumber, ConvertToBusinessCrcResult(codeword.CrcResult));
                         }
@@ -124,11 +124,11 @@ namespace NORRIRA.Refinement.LG.LowLevelData
             // Every value other than Ok, unknown ones included, is counted as Nok.
             if (lgCrcResult == CrcResult.Ok)
             {
-                return NORRIRA.Business.CrcResult.Ok;
+                return NORRIRA.Business.CrcResult.CrcPass;
             }
             else
             {
-                return NORRIRA.Business.CrcResult.Nok;
+                return NORRIRA.Business.CrcResult.CrcFailure;
             }
         }
     }

@@ -77,7 +77,7 @@ namespace NORRIRA.Refinement.LG.LowLevelData
                     }
 
                     ++observedAtLeastOneTransmissionValue;
-                    if ((int)msg.UlGrantInfo[sentIndex].DlAckNack == (int)L1AckResult.Naok ||
+                    if ((int)msg.UlGrantInfo[sentIndex].DlAckNack == (int)L1AckResult.Nack ||
                         msg.UlGrantInfo[sentIndex].DlAckNack == L1AckResult.Nack)
                     {
                         ++totalNumberOfTransmissionEventValue;

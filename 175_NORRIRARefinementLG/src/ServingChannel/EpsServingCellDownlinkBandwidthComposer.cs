@@ -38,7 +38,7 @@ namespace NORRIRA.Refinement.LG.ServingChannel
         {
             if (msg.TryDecodeMessage())
             {
-                EpsBandwidth? bandWidth = null;
+                EpsBandwidth bandWidth;
                 // ToEnum fails for a value with no matching bandwidth. The table entry for that
                 // cell is then left as it was.
                 if (global::NORRIRA.InformationElement.EpsServingCellDownlinkBandwidth.ToEnum(msg.DlBandwidth, out bandWidth))

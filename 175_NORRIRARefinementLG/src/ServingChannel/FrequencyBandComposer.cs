@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Messages.LG;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composition;
 
 namespace NORRIRA.Refinement.LG.ServingChannel {
     [ComposerDependency(MessageIdentity.LGLteL1CellInformation)]

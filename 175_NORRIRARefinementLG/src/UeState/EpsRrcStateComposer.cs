@@ -9,7 +9,6 @@ namespace NORRIRA.Refinement.LG.UeState
     using B = NORRIRA.Business;
     using D = NORRIRA.Decoder.Messages.LG;
     using DM = NORRIRA.DataModel;
-    using DMU = NORRIRA.DataModel.Units;
     using ID = NORRIRA.IdentityRepository;
     using RI = NORRIRA.Domain.Refinement;
     using RU = NORRIRA.Refinement.Utility;
@@ -26,8 +25,8 @@ namespace NORRIRA.Refinement.LG.UeState
         private static readonly Dictionary<D.RrcState, B.EpsRrcStateValue> LookupTable = 
             new Dictionary<D.RrcState, B.EpsRrcStateValue>
             {
-                { D.RrcState.Connected, B.EpsRrcStateValue.Connected }, 
-                { D.RrcState.Idle, B.EpsRrcStateValue.Idle }, 
+                { D.RrcState.CONNECTED_MODE, B.EpsRrcStateValue.Connected }, 
+                { D.RrcState.IDLE_MODE, B.EpsRrcStateValue.Idle }, 
             };
 
         private int interfaceConnectionCountWithoutMacThroughput;
@@ -132,7 +131,7 @@ namespace NORRIRA.Refinement.LG.UeState
                 var name = Prefix + utcTime + "_";
                 name += debugMessage;
                 var info = new B.DebugInformation(DM.DebugInformationKey.RrcStateComposer, name);
-                InformationElement.DebugInformation.Create(utcTime, new ID.ProviderCompoundIdentity(), info);
+                NORRIRA.InformationElement.DebugInformation.Create(utcTime, new ID.ProviderCompoundIdentity(), info);
             }
         }
     }

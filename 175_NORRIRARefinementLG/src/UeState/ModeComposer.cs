@@ -2,7 +2,6 @@ namespace NORRIRA.Refinement.LG.UeState
 {
     using D = NORRIRA.Decoder.Messages.LG;
     using DM = NORRIRA.DataModel;
-    using DMU = NORRIRA.DataModel.Units;
     using ID = NORRIRA.IdentityRepository;
     using RI = NORRIRA.Domain.Refinement;
     using RU = NORRIRA.Refinement.Utility;

@@ -7,7 +7,6 @@ namespace NORRIRA.Refinement.LG.UeState
     using B = NORRIRA.Business;
     using D = NORRIRA.Decoder.Messages.LG;
     using DM = NORRIRA.DataModel;
-    using DMU = NORRIRA.DataModel.Units;
     using ID = NORRIRA.IdentityRepository;
     using RI = NORRIRA.Domain.Refinement;
     using RU = NORRIRA.Refinement.Utility;
@@ -56,7 +55,7 @@ namespace NORRIRA.Refinement.LG.UeState
                 return;
             }
 
-            if (msg.RrcState == RrcState.Connected || msg.RrcState == RrcState.Idle)
+            if (msg.RrcState == RrcState.CONNECTED_MODE || msg.RrcState == RrcState.IDLE_MODE)
             {
                 this.SetValue(ID.RadioTechnology.Lte);
             }

@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.HiSilicon.Data
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconUeTdsThroughput>(msg => msg.IsMessage(MessageIdentity.TdsThroughputInfo), OnHiSiliconUeTdsThroughput),
-                ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
                 base.SharedComposerTask);
         }
 
@@ -42,7 +42,7 @@ namespace NORRIRA.Refinement.HiSilicon.Data
             base.Create(msg.UtcTime, throughput);
         }
 
-        private void OnRadioTechnology(RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // Only a valid LTE radio technology leaves the output in context. Any other
             // technology, or a missing or invalid one, marks it out of context.

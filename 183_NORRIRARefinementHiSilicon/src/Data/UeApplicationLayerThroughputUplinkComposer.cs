@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.HiSilicon.Data
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconUeTdsThroughput>(msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsThroughput_IcmDecoding), OnHiSiliconUeTdsThroughput),
-                ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology),
                 this.SharedComposerTask);
         }
 
@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.HiSilicon.Data
             Create(msg.UtcTime, throughput);
         }
 
-        private void OnRadioTechnology(RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // Any technology other than TD-SCDMA, or an element failing IsNotNullAndInContext,
             // marks the value out of context at that time.

@@ -1,11 +1,9 @@
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.Galvorio.Parameter;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.DeviceIdentities;
 using NORRIRA.InformationElement.LowLevelData;
-using NORRIRA.Refinement.General;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Composer;
 

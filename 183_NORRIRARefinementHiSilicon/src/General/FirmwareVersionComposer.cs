@@ -1,6 +1,5 @@
 using System.Globalization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.General;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;

@@ -1,9 +1,7 @@
 namespace NORRIRA.Refinement.HiSilicon.Hspa
 {
     using System.Collections.Generic;
-    using NORRIRA.Decoder.HiSilicon.Messages;
     using NORRIRA.Decoder.Messages.HiSilicon;
-    using NORRIRA.IdentityRepository.Vendor.HiSilicon;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
     using MessageId = NORRIRA.IdentityRepository.MessageIdentity;
@@ -11,8 +9,8 @@ namespace NORRIRA.Refinement.HiSilicon.Hspa
     /// <summary>
     /// Composes an Hspa Hs Sich Midamble Allocation Mode InfoItem.
     /// </summary>
-    [ComposerProducerIdentity(HiSiliconIdentity.Producer)]
-    [ComposerDependency(HiSiliconIdentity.Message.HiSiliconInterlayerTdsHspdschConfigReqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsHspdschConfigReqInformation)]
     public class HspaHsSichMidambleAllocationModeComposer : NORRIRA.Refinement.Shared.HspaHsSichMidambleAllocationModeComposer
     {
         protected override IComposerTask OnActivate()
@@ -21,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon.Hspa
             return ComposerTaskBuilder.Choice(
                 this.SharedComposerTask,
                 ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsHspdschConfigReqInformation>(
-                    msg => msg.IsMessage(HiSiliconIdentity.Message.HiSiliconInterlayerTdsHspdschConfigReqInformation),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsHspdschConfigReqInformation),
                     OnHiSiliconInterlayerTdsHspdschConfigReqInformation));
         }
 

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon.Internal
 	/// the carrier-aggregation variant. Every accepted message passes its GALSAREN and MNC to
 	/// UpdateValues.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.BuddyHiSiliconFirstLayer)]
+	[ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
 	[ComposerDependency(MessageIdentity.HiSiliconRrcInterlayerNasStatus)]
 	[ComposerDependency(MessageIdentity.HiSiliconNasGutiVersion2Info)]
 	[ComposerDependency(MessageIdentity.HiSiliconLteRrcServingCellInfoCnf)]

@@ -18,14 +18,14 @@ namespace NORRIRA.Refinement.HiSilicon.Internal
     /// TD-SCDMA neighbour UARFCN/cell parameter ID pairs, as measured while camped on LTE.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.HiSilicon)]
-    [ComposerDependencyAttribute(HiSiliconMessageIdentity.LTE_TD_MEASURE_INFO)]
+    [ComposerDependencyAttribute(MessageIdentity.HiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation)]
     public class InternalIntersystemTdscdmaNeighborUarfcnCellParameterIdComposer : Shared.Internal.InternalIntersystemTdscdmaNeighborUarfcnCellParameterIdComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSilicon.HiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation>(
-                    (msg) => { return msg.IsMessage(HiSiliconMessageIdentity.LTE_TD_MEASURE_INFO); },
+                    (msg) => { return msg.IsMessage(MessageIdentity.HiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation); },
                     OnHiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation),
 
                 SharedComposerTask );

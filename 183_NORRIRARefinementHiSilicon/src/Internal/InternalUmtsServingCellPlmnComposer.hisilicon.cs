@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.Internal
 	/// <summary>
 	/// Derives the UMTS serving PLMN from TD-SCDMA basic info and from MM state indications.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.BuddyHiSiliconFirstLayer)]
+	[ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
 	[ComposerDependency(MessageIdentity.HiSiliconMmStateInd)]
 	[ComposerDependency(MessageIdentity.HiSiliconUeTdsBasicInfo)]
 	public class InternalUmtsServingCellPlmnComposer : global::NORRIRA.Refinement.Shared.Internal.InternalUmtsServingCellPlmnComposer

@@ -11,9 +11,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Derives CQI Report Mode (EPS) data from Uu interface messages.
     /// </summary>
-    [ComposerDependency(HiSiliconMessageIdentities.CqiRptParameterInformation)]
-    [ComposerDependency(HiSiliconMessageIdentities.HiSiLtePeriodicCqiInformation)]
-    [ComposerProducerIdentity(HiSiliconProducerIdentities.HiSiliconDecoderProducerIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HisiCqiRptParameterInfo)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HisiLtePeriodicCqiInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsCqiReportModeComposer : Shared.EpsCqiReportModeComposer
     {            
         /// <summary>
@@ -24,9 +24,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconLtePeriodicCqiInformation>(
-                    msg => msg.IsMessage(HiSiliconMessageIdentities.HiSiLtePeriodicCqiInformation), OnHiSiliconLtePeriodicCqiInformation),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HisiLtePeriodicCqiInformation), OnHiSiliconLtePeriodicCqiInformation),
                 ComposerTaskBuilder.Receive<CqiRptParameterInformation>(
-                    msg => msg.IsMessage(HiSiliconMessageIdentities.CqiRptParameterInformation), OnCqiRptParameterInformation),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HisiCqiRptParameterInfo), OnCqiRptParameterInformation),
                 SharedComposerTask);
         }
 

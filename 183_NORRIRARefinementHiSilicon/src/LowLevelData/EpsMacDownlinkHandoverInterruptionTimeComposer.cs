@@ -1,7 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -10,9 +9,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Derives MAC Downlink HandoverInterruptionTime (EPS), MAC Downlink HandoverLastDownlinkPacketTime and MAC Downlink HandoverFirstDownlinkPacketTime  (EPS) data from Uu messages.
     /// </summary>
-    [ComposerDependency(HiSiliconMessageIdentities.L2HoMacRxLastPdu)]
-    [ComposerDependency(HiSiliconMessageIdentities.L2HoMacRxFirstPdu)]
-    [ComposerProducerIdentity(HiSiliconProducerIdentities.HiSiliconDecoderProducerIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoMacRxLastPdu)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoMacRxFirstPdu)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsMacDownlinkHandoverInterruptionTimeComposer : Shared.EpsMacDownlinkHandoverInterruptionTimeComposer
     {
         /// <summary>
@@ -26,9 +25,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconL2HoMacRxLastPdu>(
-                    msg => msg.IsMessage(HiSiliconMessageIdentities.L2HoMacRxLastPdu), OnHiSiliconL2HoMacRxLastPdu),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoMacRxLastPdu), OnHiSiliconL2HoMacRxLastPdu),
                 ComposerTaskBuilder.Receive<HiSiliconL2HoMacRxFirstPdu>(
-                    msg => msg.IsMessage(HiSiliconMessageIdentities.L2HoMacRxFirstPdu), OnHiSiliconL2HoMacRxFirstPdu),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoMacRxFirstPdu), OnHiSiliconL2HoMacRxFirstPdu),
                SharedComposerTask);
         }
 

@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 {
@@ -85,7 +84,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             CreateFirstPacketTime(msg.UtcTime, arrivalTimestamp);
             // Interruption is first minus last after both are converted to milliseconds. For
             // example, last at 1000.0 ms and first at 1042.5 ms give 42.5 ms.
-            CreateInterruptionTime(msg.UtcTime, new Duration(arrivalTimestamp - lastTimestamp, EpsMacUplinkHandoverInterruptionTime.DurationUnit));
+            CreateInterruptionTime(msg.UtcTime, new Duration(arrivalTimestamp - lastTimestamp, NORRIRA.InformationElement.EpsMacUplinkHandoverInterruptionTime.DurationUnit));
             // Cleared so that a repeated first-PDU message cannot report a second interruption
             // against the same last PDU.
             lastTxPduBeforeHo = null;

@@ -61,10 +61,10 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             // The order is aggregation levels 1, 2, 4 and 8, the same as in the
             // carrier-aggregation handler. Keep the two in step so both message types give
             // comparable lists.
-            value.Add(localIePdcchGrantStatisticInformation.AccuCce1Num);
-            value.Add(localIePdcchGrantStatisticInformation.AccuCce2Num);
-            value.Add(localIePdcchGrantStatisticInformation.AccuCce4Num);
-            value.Add(localIePdcchGrantStatisticInformation.AccuCce8Num);
+            value.Add((int)localIePdcchGrantStatisticInformation.AccuCce1Num);
+            value.Add((int)localIePdcchGrantStatisticInformation.AccuCce2Num);
+            value.Add((int)localIePdcchGrantStatisticInformation.AccuCce4Num);
+            value.Add((int)localIePdcchGrantStatisticInformation.AccuCce8Num);
 
             Create(msg.UtcTime, value);
         }
@@ -89,10 +89,10 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 
             List<int> value = new List<int>();
 
-            value.Add(localFirstElementOfArray.AccuCce1Num);
-            value.Add(localFirstElementOfArray.AccuCce2Num);
-            value.Add(localFirstElementOfArray.AccuCce4Num);
-            value.Add(localFirstElementOfArray.AccuCce8Num);
+            value.Add((int)localFirstElementOfArray.AccuCce1Num);
+            value.Add((int)localFirstElementOfArray.AccuCce2Num);
+            value.Add((int)localFirstElementOfArray.AccuCce4Num);
+            value.Add((int)localFirstElementOfArray.AccuCce8Num);
 
             Create(msg.UtcTime, value);
         }

@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Handles both the plain and the carrier-aggregation grant statistics messages. Both are
     /// reduced to the same input, so the shared base sees one shape.
     /// </summary>
-    [ComposerDependency(MessageIdentity.HiSilicon.PdcchGrantStatisticInformation)]
-    [ComposerDependency(MessageIdentity.HiSilicon.PdcchGrantStatisticInformationCa)]
-    [ComposerProducerIdentity(ProducerIdentity.LteRadioNetwork)]
+    [ComposerDependency(MessageIdentity.HiSiliconLtePdcchGrantStatisticInformation)]
+    [ComposerDependency(MessageIdentity.HiSiliconLtePdcchGrantStatisticInformationCa)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsPdcchDciFormatUsageDistributionCurrentComposer : Shared.EpsPdcchDciFormatUsageDistributionCurrentComposer
     {
         /// <summary>
@@ -24,8 +24,8 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                            ComposerTaskBuilder.Receive<HiSiliconLtePdcchGrantStatisticInformation>(msg => msg.IsMessage(MessageIdentity.HiSilicon.PdcchGrantStatisticInformation), OnHiSiliconLtePdcchGrantStatisticInformation),
-                            ComposerTaskBuilder.Receive<HiSiliconLtePdcchGrantStatisticInformationCa>(msg => msg.IsMessage(MessageIdentity.HiSilicon.PdcchGrantStatisticInformationCa), OnHiSiliconLtePdcchGrantStatisticInformationCa),
+                            ComposerTaskBuilder.Receive<HiSiliconLtePdcchGrantStatisticInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconLtePdcchGrantStatisticInformation), OnHiSiliconLtePdcchGrantStatisticInformation),
+                            ComposerTaskBuilder.Receive<HiSiliconLtePdcchGrantStatisticInformationCa>(msg => msg.IsMessage(MessageIdentity.HiSiliconLtePdcchGrantStatisticInformationCa), OnHiSiliconLtePdcchGrantStatisticInformationCa),
                             BaseComposerTask);
         }
 

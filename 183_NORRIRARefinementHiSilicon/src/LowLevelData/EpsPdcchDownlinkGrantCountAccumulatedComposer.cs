@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Declares no message dependency of its own. All input handling comes from the base composer's
     /// shared task, and this subclass only binds the producer identity.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.LteRadioNetwork)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsPdcchDownlinkGrantCountAccumulatedComposer : Shared.EpsPdcchDownlinkGrantCountAccumulatedComposer
     {
         protected override IComposerTask OnActivate()

@@ -12,9 +12,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Reports the downlink grant count from either variant of the grant statistics message.
     /// </summary>
-    [ComposerDependency(MessageIdentity.HiSilicon.PdcchGrantStatisticInformation)]
-    [ComposerDependency(MessageIdentity.HiSilicon.PdcchGrantStatisticInformationCa)]
-    [ComposerProducerIdentity(ProducerIdentity.LteRadioNetwork)]
+    [ComposerDependency(MessageIdentity.HiSiliconLtePdcchGrantStatisticInformation)]
+    [ComposerDependency(MessageIdentity.HiSiliconLtePdcchGrantStatisticInformationCa)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsPdcchDownlinkGrantCountCurrentComposer : Shared.EpsPdcchDownlinkGrantCountCurrentComposer
     {
         protected override IComposerTask OnActivate()
@@ -24,10 +24,10 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             IComposerTask[] tasks =
             {
                     ComposerTaskBuilder.Receive<HiSiliconLtePdcchGrantStatisticInformation>(
-                                msg => msg.IsMessage(MessageIdentity.HiSilicon.PdcchGrantStatisticInformation),
+                                msg => msg.IsMessage(MessageIdentity.HiSiliconLtePdcchGrantStatisticInformation),
                                 OnHiSiliconLtePdcchGrantStatisticInformation),
                     ComposerTaskBuilder.Receive<HiSiliconLtePdcchGrantStatisticInformationCa>(
-                                msg => msg.IsMessage(MessageIdentity.HiSilicon.PdcchGrantStatisticInformationCa),
+                                msg => msg.IsMessage(MessageIdentity.HiSiliconLtePdcchGrantStatisticInformationCa),
                                 OnHiSiliconLtePdcchGrantStatisticInformationCa),
                     SharedComposerTask
             };

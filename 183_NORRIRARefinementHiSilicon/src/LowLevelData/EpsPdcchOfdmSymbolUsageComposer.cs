@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Turns each CFI report into four slots, one per control-region symbol count, for the shared
     /// base to combine.
     /// </summary>
-    [ComposerDependency(MessageIdentity.HiSilicon.LphyDtRptCfiInfo)]
-    [ComposerDependency(MessageIdentity.HiSilicon.LphyDtRptCfiInfoCa)]
-    [ComposerProducerIdentity(ProducerIdentity.LteRadioNetwork)]
+    [ComposerDependency(MessageIdentity.HiSilicon_Lte_Lphy_Dt_Viterbi_Rpt_Cfi_Info)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteLphyDtViterbiRptCfiInfoCa)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsPdcchOfdmSymbolUsageComposer : Shared.EpsPdcchOfdmSymbolUsageComposer
     {
         protected override IComposerTask OnActivate()
@@ -23,10 +23,10 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             IComposerTask[] tasks =
             {
                 ComposerTaskBuilder.Receive<HiSiliconLteLphyDtViterbiRptCfiInfo>(
-                                msg => msg.IsMessage(MessageIdentity.HiSilicon.LphyDtRptCfiInfo),
+                                msg => msg.IsMessage(MessageIdentity.HiSilicon_Lte_Lphy_Dt_Viterbi_Rpt_Cfi_Info),
                                 OnHiSiliconLteLphyDtViterbiRptCfiInfo),
                     ComposerTaskBuilder.Receive<HiSiliconLteLphyDtViterbiRptCfiInfoCa>(
-                                msg => msg.IsMessage(MessageIdentity.HiSilicon.LphyDtRptCfiInfoCa),
+                                msg => msg.IsMessage(MessageIdentity.HiSiliconLteLphyDtViterbiRptCfiInfoCa),
                                 OnHiSiliconLteLphyDtViterbiRptCfiInfoCa),
                     SharedComposerTask
             };

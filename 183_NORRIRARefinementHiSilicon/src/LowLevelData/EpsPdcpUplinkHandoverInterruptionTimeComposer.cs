@@ -7,16 +7,13 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.HiSilicon.Shared;
     using NORRIRA.IdentityRepository;
 
     using NORRIRA.InformationElement.LowLevelData;
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.CoreMessages;
     using NORRIRA.Refinement.Shared;
 
-    using VersionExchange = NORRIRA.Refinement.CoreMessages.VersionExchange;
 
     #endregion
 
@@ -26,7 +23,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSilicon_L2HoPdcpUlContinueTime)]
     [ComposerDependency(MessageIdentity.HiSilicon_L2HoPdcpUlStopTime)]
-    [ComposerProducerIdentity(ProducerIdentity.FirstProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsPdcpUplinkHandoverInterruptionTimeComposer : Shared.EpsPdcpUplinkHandoverInterruptionTimeComposer
     {
         /// <summary>

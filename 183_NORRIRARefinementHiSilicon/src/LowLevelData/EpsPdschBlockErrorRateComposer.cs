@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 	/// Tied to one producer. The dependencies list the three report kinds that OnActivate routes to
 	/// the handlers below.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.HisiliconRoma514xLte),ComposerDependency(MessageIdentity.HiSiliconLteDlschBlerInformation),ComposerDependency(MessageIdentity.HiSiliconDschHarqBlerInfo),ComposerDependency(MessageIdentity.HiSiliconLteDlschBlerInformationCa)]
+	[ComposerProducerIdentity(ProducerIdentity.HiSilicon),ComposerDependency(MessageIdentity.HiSiliconLteDlschBlerInformation),ComposerDependency(MessageIdentity.HiSiliconDschHarqBlerInfo),ComposerDependency(MessageIdentity.HiSiliconLteDlschBlerInformationCa)]
 	public class EpsPdschBlockErrorRateComposer : global::NORRIRA.Refinement.Shared.EpsPdschBlockErrorRateComposer
 	{
 		/// <summary>

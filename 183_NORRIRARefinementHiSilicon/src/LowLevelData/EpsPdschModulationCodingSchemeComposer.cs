@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 	/// Each of the three report kinds carries per-MCS usage counts for each codeword. The MCS
 	/// reported is the index that holds the largest count.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.HisiliconRoma514xLte),ComposerDependency(MessageIdentity.HiSiliconDlScheduleStaticInfo),ComposerDependency(MessageIdentity.HiSiliconLteLphyDtDemPdschMcsStatRpt),ComposerDependency(MessageIdentity.HiSiliconLteLphyDtDemPdschMcsStatRptCa)]
+	[ComposerProducerIdentity(ProducerIdentity.HiSilicon),ComposerDependency(MessageIdentity.HiSiliconDlScheduleStaticInfo),ComposerDependency(MessageIdentity.HiSiliconLteLphyDtDemPdschMcsStatRpt),ComposerDependency(MessageIdentity.HiSiliconLteLphyDtDemPdschMcsStatRptCa)]
 	public class EpsPdschModulationCodingSchemeComposer : global::NORRIRA.Refinement.Shared.EpsPdschModulationCodingSchemeComposer
 	{
 		protected override IComposerTask OnActivate()

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Produces <see cref="EpsPdschModulationCodingSchemeDistribution"/> information elements.
     /// </summary>
-    [ComposerProducerIdentity( Shared.ProducerIdentity.HiSilicon )]
+    [ComposerProducerIdentity( NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon )]
     [ComposerDependency( MessageIdentity.HiSiliconLteLphyDtDemPdschMcsStatRptCa )]
     public class EpsPdschModulationCodingSchemeDistributionComposer : Shared.LowLevelData.EpsPdschModulationCodingSchemeDistributionComposer
     {

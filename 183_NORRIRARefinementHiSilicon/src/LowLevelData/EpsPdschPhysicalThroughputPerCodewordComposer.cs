@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.HiSilicon.Shared;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 
@@ -16,12 +15,12 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Collects the EPS PDSCH physical DL bit throughput information.
     /// </summary>
-    [ComposerProducerIdentity((ProducerIdentity)ProducerIdentities.LgChipsetV3_0)]
-    [ComposerDependency((MessageIdentity)MessageIdentities.HiSiliconDlThroughputRequest)]
-    [ComposerDependency((MessageIdentity)MessageIdentities.HiSiliconPhyDlThroughputInfoRequest)]
-    [ComposerDependency((MessageIdentity)MessageIdentities.HiSiliconPhysicalDlThroughputInfoMessage)]
-    [ComposerDependency((MessageIdentity)MessageIdentities.HiSiliconDlThroughputInformationMessage)]
-    [ComposerDependency((MessageIdentity)MessageIdentities.HiSiliconDLThroughputInformationMessageCA)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.HiSiliconLteDlThroughputRequest)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.HisiPhyDlThroughputInfoReq)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.PhyDlThroughputInfoInd)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.HiSiliconLteDlThroughputInformation)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.CIDHiSiliconLteDlThroughputInformationCa)]
     public class EpsPdschPhysicalThroughputPerCodewordComposer : NORRIRA.Refinement.Shared.EpsPdschPhysicalThroughputPerCodewordComposer
     {
         /// <summary>
@@ -45,27 +44,27 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             return ComposerTaskBuilder.Choice(
               ComposerTaskBuilder.Receive<HiSiliconPhyDlThroughputInfo>(msg =>
                 {
-                    return msg.IsMessage(MessageIdentities.HiSiliconPhysicalDlThroughputInfoMessage);
+                    return msg.IsMessage(MessageIdentity.PhyDlThroughputInfoInd);
                 },
                 OnPhyDlThroughputInfo),
               ComposerTaskBuilder.Receive<HiSiliconPhyDlThroughputInfoRequest>(msg =>
               {
-                  return msg.IsMessage(MessageIdentities.HiSiliconPhyDlThroughputInfoRequest);
+                  return msg.IsMessage(MessageIdentity.HisiPhyDlThroughputInfoReq);
               },
                 OnPhyDlThroughputInfoRequest),
               ComposerTaskBuilder.Receive<HiSiliconLteDlThroughputInformation>(msg =>
                 {
-                    return msg.IsMessage(MessageIdentities.HiSiliconDlThroughputInformationMessage);
+                    return msg.IsMessage(MessageIdentity.HiSiliconLteDlThroughputInformation);
                 },
                 OnLteDlThroughputInformation),
               ComposerTaskBuilder.Receive<HiSiliconLteDlThroughputInformationCa>(msg =>
               {
-                  return msg.IsMessage(MessageIdentities.HiSiliconDLThroughputInformationMessageCA);
+                  return msg.IsMessage(MessageIdentity.CIDHiSiliconLteDlThroughputInformationCa);
               },
                 OnLteDlThroughputInformationCa),
                ComposerTaskBuilder.Receive<HiSiliconLteDlThroughputRequest>(msg =>
                {
-                    return msg.IsMessage(MessageIdentities.HiSiliconDlThroughputRequest);
+                    return msg.IsMessage(MessageIdentity.HiSiliconLteDlThroughputRequest);
                },
                 OnLteDlThroughputRequest),
               this.SharedComposerTask);

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.HiSilicon.Shared;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 
@@ -15,9 +14,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// and creates the EPS PDSCH Resource Blocks (of type byte) information element.
     /// </summary>
     [SuppressMessage("StyleCop.CSharp.MaintainabilityRules", "SA1126:PrefixCallsCorrectly", Justification = "Reviewed. Suppression is OK here.")]
-    [ComposerProducerIdentity((ProducerIdentity)ProducerIdentities.LgChipsetV3_0)]
-    [ComposerDependency((MessageIdentity)MessageIdentities.HiSiliconPhysicalDlGrantInformation)]
-    [ComposerDependency((MessageIdentity)MessageIdentities.HiSiliconPhysicalDlGrantInformationCa)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.HiSiliconLtePdcchDLGrantInformation)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.HiSiliconLtePdcchDLGrantInformationCa)]
     public class EpsPdschResourceBlocksComposer : NORRIRA.Refinement.Shared.EpsPdschResourceBlocksComposer
     {
         /// <summary>
@@ -39,14 +38,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             tasks[0] = ComposerTaskBuilder.Receive<HiSiliconLtePdcchDLGrantInformation>(
               msg =>
               {
-                  return msg.IsMessage(MessageIdentities.HiSiliconPhysicalDlGrantInformation);
+                  return msg.IsMessage(MessageIdentity.HiSiliconLtePdcchDLGrantInformation);
               },
               this.OnHiSiliconLtePdcchDlGrantInformation);
 
             tasks[1] = ComposerTaskBuilder.Receive<HiSiliconLtePdcchDLGrantInformationCa>(
               msg =>
               {
-                  return msg.IsMessage(MessageIdentities.HiSiliconPhysicalDlGrantInformationCa);
+                  return msg.IsMessage(MessageIdentity.HiSiliconLtePdcchDLGrantInformationCa);
               },
               this.OnHiSiliconLtePdcchDlGrantInformationCa);
 

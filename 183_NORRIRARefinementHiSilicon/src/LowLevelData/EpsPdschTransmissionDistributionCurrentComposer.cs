@@ -14,10 +14,10 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Builds PDSCH block retransmission distributions per codeword from the single-carrier and the
     /// carrier-aggregation BLER messages.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconModem)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconLteDlschBlerInformation)]
     [ComposerDependency(MessageIdentity.HiSiliconLteDlschBlerInformationCa)]
-    public class EpsPdschTransmissionDistributionCurrentComposer : Shared.EpsPdschTransmissionDistributionCurrentComposer
+    public class EpsPdschTransmissionDistributionCurrentComposer : Shared.LowLevelData.EpsPdschTransmissionDistributionCurrentComposer
     {
         protected override IComposerTask OnActivate()
         {

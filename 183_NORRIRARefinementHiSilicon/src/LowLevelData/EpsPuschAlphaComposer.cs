@@ -5,7 +5,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Produces <see cref="EpsPuschAlpha"/> information elements.
     /// </summary>
-    [ComposerProducerIdentity(Shared.ProducerIdentity.HiSilicon)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsPuschAlphaComposer : Shared.EpsPuschAlphaComposer
     {
         /// <summary>

@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// consolidating EPS PUSCH Block Error Rate.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
-    [ComposerDependency(MessageIdentity.HiSilicon.PuschHarqBlerInfo)]
-    [ComposerDependency(MessageIdentity.HiSilicon.PhichStaticInfo)]
-    [ComposerDependency(MessageIdentity.HiSilicon.LteLphyDtDemPhichBler)]
+    [ComposerDependency(MessageIdentity.HiSiliconPuschHarqBlerInfo)]
+    [ComposerDependency(MessageIdentity.HiSiliconPhichStaticInfo)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteLphyDtDemPhichBler)]
     public class EpsPuschBlockErrorRateComposer : Shared.EpsPuschBlockErrorRateComposer
     {
         #region Composer Structure
@@ -28,13 +28,13 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             // handled last.
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconLteLphyDtDemPhichBler>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.LteLphyDtDemPhichBler),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconLteLphyDtDemPhichBler),
                     OnHiSiliconLteLphyDtDemPhichBler),
                 ComposerTaskBuilder.Receive<HiSiliconPuschHarqBlerInfo>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.PuschHarqBlerInfo),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconPuschHarqBlerInfo),
                     OnHiSiliconPuschHarqBlerInfo),
                 ComposerTaskBuilder.Receive<HiSiliconPhichStaticInfo>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.PhichStaticInfo),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconPhichStaticInfo),
                     OnHiSiliconPhichStaticInfo),
                 SharedComposerTask);
         }

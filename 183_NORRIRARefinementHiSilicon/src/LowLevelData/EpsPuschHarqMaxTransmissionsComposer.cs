@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Reports the PUSCH maximum transmission count from the single-carrier and carrier-aggregation
     /// HARQ messages.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconModem)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconLteLphyDtHarqInfo)]
     [ComposerDependency(MessageIdentity.HiSiliconLteLphyDtHarqInfoCa)]
     public class EpsPuschHarqMaxTransmissionsComposer : Shared.EpsPuschHarqMaxTransmissionsComposer

@@ -1,6 +1,5 @@
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 
@@ -9,7 +8,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Produces <see cref="EpsPuschP0Nominal"/> information elements.
     /// </summary>
-    [ComposerProducerIdentity(Shared.ProducerIdentity.HiSilicon)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsPuschP0NominalComposer : Shared.EpsPuschP0NominalComposer
     {
         /// <summary>

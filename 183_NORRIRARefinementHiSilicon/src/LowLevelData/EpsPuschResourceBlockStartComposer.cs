@@ -11,16 +11,16 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Reports the resource block start from the same grant messages as the resource block count,
     /// with the same 32639 filter and last-sample rule.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.NORRIRA.PHONE_FOR_TERMINALS_AND_DIVER_SOLUTIONS)]
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_PUSCH_GRANT_INFORMATION)]
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_PUSCH_GRANT_INFORMATION_CA)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.LTE_MCGI_XCAL_PUSCH_GRANT_INFORMATION)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLtePuschGrantInformationCa)]
     public class EpsPuschResourceBlockStartComposer : NORRIRA.Refinement.Shared.EpsPuschResourceBlockStartComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconLtePuschGrantInformationCa>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_PUSCH_GRANT_INFORMATION_CA), OnHiSiliconLtePuschGrantInformationCa),
-                ComposerTaskBuilder.Receive<HiSiliconLtePuschGrantInformation>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_PUSCH_GRANT_INFORMATION), OnHiSiliconLtePuschGrantInformation),
+                ComposerTaskBuilder.Receive<HiSiliconLtePuschGrantInformationCa>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLtePuschGrantInformationCa), OnHiSiliconLtePuschGrantInformationCa),
+                ComposerTaskBuilder.Receive<HiSiliconLtePuschGrantInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.LTE_MCGI_XCAL_PUSCH_GRANT_INFORMATION), OnHiSiliconLtePuschGrantInformation),
                 SharedComposerTask);
         }
 

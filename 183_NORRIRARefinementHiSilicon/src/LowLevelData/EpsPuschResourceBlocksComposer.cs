@@ -12,16 +12,16 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Registers for both the carrier-aggregation and the plain grant message. Each is routed to
     /// its own handler below.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_PUSCH_GRANT_INFORMATION_CA)]
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_PUSCH_GRANT_INFORMATION)]
-    [ComposerProducerIdentity(ProducerIdentities.NORRIRA.PHONE_FOR_TERMINALS_AND_DIVER_SOLUTIONS)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLtePuschGrantInformationCa)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.LTE_MCGI_XCAL_PUSCH_GRANT_INFORMATION)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsPuschResourceBlocksComposer : NORRIRA.Refinement.Shared.EpsPuschResourceBlocksComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconLtePuschGrantInformationCa>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_PUSCH_GRANT_INFORMATION_CA), OnHiSiliconLtePuschGrantInformationCa),
-                ComposerTaskBuilder.Receive<HiSiliconLtePuschGrantInformation>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_PUSCH_GRANT_INFORMATION), OnHiSiliconLtePuschGrantInformation),
+                ComposerTaskBuilder.Receive<HiSiliconLtePuschGrantInformationCa>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLtePuschGrantInformationCa), OnHiSiliconLtePuschGrantInformationCa),
+                ComposerTaskBuilder.Receive<HiSiliconLtePuschGrantInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.LTE_MCGI_XCAL_PUSCH_GRANT_INFORMATION), OnHiSiliconLtePuschGrantInformation),
                 BaseComposerTask);
         }
 

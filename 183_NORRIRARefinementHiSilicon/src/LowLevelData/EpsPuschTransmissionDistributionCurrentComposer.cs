@@ -12,14 +12,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// that succeed on the first transmission, blocks that succeed on each of four retransmissions,
     /// and blocks that still fail.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.NORRIRA.PHONE_FOR_TERMINALS_AND_DIVER_SOLUTIONS)]
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_PHY_DT_PUSCH_HARQ_BLER_STAT)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLtePhyDtPuschHarqBlerStat)]
     public class EpsPuschTransmissionDistributionCurrentComposer : NORRIRA.Refinement.Shared.EpsPuschTransmissionDistributionCurrentComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconLtePhyDtPuschHarqBlerStat>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_PHY_DT_PUSCH_HARQ_BLER_STAT), OnHiSiliconLtePhyDtPuschHarqBlerStat),
+                ComposerTaskBuilder.Receive<HiSiliconLtePhyDtPuschHarqBlerStat>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLtePhyDtPuschHarqBlerStat), OnHiSiliconLtePhyDtPuschHarqBlerStat),
                 SharedComposerTask);
         }
 

@@ -10,17 +10,17 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Current transmit power is fed from two messages: CurrPreamblePower from the RA info message
     /// and PrachTransPower from the uplink random-access message.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO)]
-    [ComposerProducerIdentity(ProducerIdentities.NORRIRA.PHONE_FOR_TERMINALS_AND_DIVER_SOLUTIONS)]
-    [ComposerDependency(MessageIdentities.HiSilicon.LTE_UL_RANDOM_ACCESS_INFORMATION)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUlRandomAccessInformation)]
     public class EpsRachCurrentTxPowerComposer : NORRIRA.Refinement.Shared.EpsRachCurrentTxPowerComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO), OnHiSiliconLteDtCmdIdUeRaInfo),
-                ComposerTaskBuilder.Receive<HiSiliconLteUlRandomAccessInformation>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_UL_RANDOM_ACCESS_INFORMATION), OnHiSiliconLteUlRandomAccessInformation));
+                ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo), OnHiSiliconLteDtCmdIdUeRaInfo),
+                ComposerTaskBuilder.Receive<HiSiliconLteUlRandomAccessInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteUlRandomAccessInformation), OnHiSiliconLteUlRandomAccessInformation));
         }
 
         protected override IComposer OnCreateDefault()

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// consolidating the EPS RACH RNTI value.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
-    [ComposerDependency(MessageIdentity.HiSilicon.LteUlRandomAccessInformation)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteUlRandomAccessInformation)]
     public class EpsRachRntiComposer : Shared.EpsRachRntiComposer
     {
         #region Composer Structure
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             return ComposerTaskBuilder.Choice(
                 SharedComposerTask,
                 ComposerTaskBuilder.Receive<HiSiliconLteUlRandomAccessInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.LteUlRandomAccessInformation),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconLteUlRandomAccessInformation),
                     OnHiSiliconLteUlRandomAccessInformation));
         }
 

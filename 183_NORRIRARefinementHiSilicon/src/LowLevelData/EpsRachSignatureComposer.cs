@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// This type implements a <see cref="IComposer"/> responsible of
     /// consolidating the EPS Rach Signature Value.
     /// </summary>
-    [ComposerDependency(MessageIdentity.HiSilicon.LteDtCmdIdUeRaInfo)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo)]
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsRachSignatureComposer : Shared.EpsRachSignatureComposer
     {
@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(SharedComposerTask, ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg
-                => msg.IsMessage(MessageIdentity.HiSilicon.LteDtCmdIdUeRaInfo),
+                => msg.IsMessage(MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo),
                 OnHiSiliconLteDtCmdIdUeRaInfo));
         }
 

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// This type implements a <see cref="IComposer"/> responsible of
     /// consolidating the EPS Rach Type Value.
     /// </summary>
-    [ComposerDependency(MessageIdentity.HiSilicon.LteDtCmdIdUeRaInfo)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo)]
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class EpsRachTypeComposer : Shared.EpsRachTypeComposer
     {
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             // The base task is listed first, ahead of the HiSilicon receive.
             return ComposerTaskBuilder.Choice(BaseComposerTask,
                 ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg
-                    => msg.IsMessage(MessageIdentity.HiSilicon.LteDtCmdIdUeRaInfo), OnHiSiliconLteDtCmdIdUeRaInfo));
+                    => msg.IsMessage(MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo), OnHiSiliconLteDtCmdIdUeRaInfo));
         }
 
         protected override IComposer OnCreateDefault()

@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             {
                 // The counter is updated before CreateIfTimeToCreate, so a result produced at this
                 // message's time already includes this report. Each message adds exactly one.
-                base.UpdateEpsRankIndicationCounter(msg.AperiodicCqiInformation.RankIndicator, 1);
+                base.UpdateEpsRankIndicationCounter((byte)msg.AperiodicCqiInformation.RankIndicator, 1);
                 base.CreateIfTimeToCreate(msg.UtcTime);
             }
         }
@@ -72,7 +72,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         {
             if (msg.TryDecodeMessage())
             {
-                base.UpdateEpsRankIndicationCounter(msg.PeriodicCqiInformation.RankIndicator, 1);
+                base.UpdateEpsRankIndicationCounter((byte)msg.PeriodicCqiInformation.RankIndicator, 1);
                 base.CreateIfTimeToCreate(msg.UtcTime);
             }
         }
@@ -85,7 +85,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         {
             if (msg.TryDecodeMessage())
             {
-                base.UpdateEpsRankIndicationCounter(msg.RankIndicator, 1);
+                base.UpdateEpsRankIndicationCounter((byte)msg.RankIndicator, 1);
                 base.CreateIfTimeToCreate(msg.UtcTime);
             }
         }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared.LowLevelData;
@@ -12,7 +11,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Produces <see cref="EpsSignalToNoiseRatioRank2"/> information elements.
     /// </summary>
-    [ComposerProducerIdentity(Shared.ProducerIdentity.HiSilicon)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconLteR2WbEsinrInformation)]
     public class EpsSignalToNoiseRatioRank2Composer : Refinement.Shared.LowLevelData.EpsSignalToNoiseRatioRank2Composer
     {

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Tracks the running maximum CQI TBS index.
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaCqiInformation)]
-    [ComposerProducerIdentity( ProducerIdentity.HiSiliconTdscdmaUe )]
+    [ComposerProducerIdentity( ProducerIdentity.HiSilicon )]
     public class HsCqiMaxComposer : Shared.HsCqiMaxComposer
     {
         protected override IComposerTask OnActivate()

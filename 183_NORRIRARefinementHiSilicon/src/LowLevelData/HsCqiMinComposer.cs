@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Tracks the running minimum CQI TBS index.
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaCqiInformation )]
-    [ComposerProducerIdentity( ProducerIdentity.HiSiliconTdscdmaUe )]
+    [ComposerProducerIdentity( ProducerIdentity.HiSilicon )]
     public class HsCqiMinComposer : Shared.HsCqiMinComposer
     {
         protected override IComposerTask OnActivate()

@@ -1,13 +1,10 @@
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.LowLevelData;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.LowLevelData;
-using NORRIRA.Microsoft.Practices.Unity.Extensions;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Collections.Generic;
 
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 {

@@ -9,14 +9,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Reports the share of QPSK blocks among QPSK plus 16QAM blocks, which is the complement of
     /// the 16QAM rate.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSiliconUeTdsHsdpaDlHarqInformation)]
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class HsQpskRateComposer : Shared.HsQpskRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice( 
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(MessageIdentities.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
                 BaseComposerTask);
         }
 

@@ -1,7 +1,6 @@
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData {
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Decoder.Messages.HiSilicon;
-	using ContextMessage=NORRIRA.Decoder.Messages.L3.ContextMessage;
 	using BusinessLib=NORRIRA.Business;
 	using DataModelLib=NORRIRA.DataModel;
 	using IdentityRepository;

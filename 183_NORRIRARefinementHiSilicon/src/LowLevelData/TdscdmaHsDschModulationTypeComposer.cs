@@ -9,14 +9,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Reports the downlink HS-DSCH modulation type from HSDPA decoding information messages.
     /// </summary>
-    [ComposerDependency(DecoderMessage.HiSiliconUeTdsHsdpaDecodingInformationIdentity)]
+    [ComposerDependency(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation)]
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaHsDschModulationTypeComposer : Shared.TdscdmaHsDschModulationTypeComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDecodingInformation>(
-                msg => msg.IsMessage(DecoderMessage.HiSiliconUeTdsHsdpaDecodingInformationIdentity),
+                msg => msg.IsMessage(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation),
                 OnHiSiliconUeTdsHsdpaDecodingInformation),
                 BaseComposerTask);
         }
@@ -35,13 +35,13 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 {
                     case DschModulation.QPSK:
                         {
-                            CreateTdscdmaHsDschModulationDownlinkTypeIfChanged(msg.UtcTime, msg.DschModulation);
+                            CreateTdscdmaHsDschModulationDownlinkTypeIfChanged(msg.UtcTime, (NORRIRA.InformationElement.TdscdmaHsDschModulationTypeValue)msg.DschModulation);
                             break;
                         }
 
                     case DschModulation.SixteenQam:
                         {
-                            CreateTdscdmaHsDschModulationDownlinkTypeIfChanged(msg.UtcTime, msg.DschModulation);
+                            CreateTdscdmaHsDschModulationDownlinkTypeIfChanged(msg.UtcTime, (NORRIRA.InformationElement.TdscdmaHsDschModulationTypeValue)msg.DschModulation);
                             break;
                         }
 

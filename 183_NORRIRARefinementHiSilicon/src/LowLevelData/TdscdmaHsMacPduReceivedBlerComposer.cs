@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// message.
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
-    [ComposerProducerIdentity( ProducerIdentity.HiSiliconTdscdmaUe )]
+    [ComposerProducerIdentity( ProducerIdentity.HiSilicon )]
     public class TdscdmaHsMacPduReceivedBlerComposer : Shared.TdscdmaHsMacPduReceivedBlerComposer
     {
         protected override IComposerTask OnActivate()

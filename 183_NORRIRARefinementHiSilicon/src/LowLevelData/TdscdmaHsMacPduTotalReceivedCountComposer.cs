@@ -3,14 +3,12 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Layer3.LowLevelData;
-    using NORRIRA.InformationElement.LowLevelData.Tdd;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerDependency(HiSiliconUeTdsMessage.UeTdsHsdpaDlHarqInformation)]
-    [ComposerProducerIdentity(HiSiliconProducer.UeTds)]
+    [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaHsMacPduTotalReceivedCountComposer : NORRIRA.Refinement.Shared.TdscdmaHsMacPduTotalReceivedCountComposer
     {
         protected override IComposerTask OnActivate()
@@ -18,7 +16,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             // Whichever branch matches an input handles it: the HARQ message handler here or the
             // shared task.
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(HiSiliconUeTdsMessage.UeTdsHsdpaDlHarqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation),
                     OnHiSiliconUeTdsHsdpaDlHarqInformation), this.SharedComposerTask);
         }
 

@@ -3,20 +3,18 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Layer3.LowLevelData;
-    using NORRIRA.InformationElement.LowLevelData.Tdd;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerDependency(HiSiliconUeTdsMessage.UeTdsHsdpaDlHarqInformation)]
-    [ComposerProducerIdentity(HiSiliconProducer.UeTds)]
+    [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaHsMacPduTotalRetransmissionErrorCountComposer : NORRIRA.Refinement.Shared.TdscdmaHsMacPduTotalRetransmissionErrorCountComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(HiSiliconUeTdsMessage.UeTdsHsdpaDlHarqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation),
                     OnHiSiliconUeTdsHsdpaDlHarqInformation), this.SharedComposerTask);
         }
       

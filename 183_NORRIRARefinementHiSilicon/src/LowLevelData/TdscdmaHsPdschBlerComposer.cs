@@ -8,14 +8,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Reports the HS-PDSCH block error rate as the share of CRC failures among all decoded blocks.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSiliconUeTdsHsdpaDlHarqInformation)]
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TdscdmaHsPdschBlerComposer : Shared.TdscdmaHsPdschBlerComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(MessageIdentities.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
                 SharedComposerTask);
         }
 

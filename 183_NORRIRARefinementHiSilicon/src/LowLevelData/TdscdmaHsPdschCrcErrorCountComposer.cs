@@ -8,14 +8,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Reports the HS-PDSCH CRC error count, taken from the same HARQ message that the block error
     /// rate uses.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSiliconUeTdsHsdpaDlHarqInformation)]
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TdscdmaHsPdschCrcErrorCountComposer : Shared.TdscdmaHsPdschCrcErrorCountComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(MessageIdentities.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
                 SharedComposerTask);
         }
 

@@ -8,14 +8,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Reports how many HS-PDSCH blocks were decoded, which is the denominator of the block error
     /// rate.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSiliconUeTdsHsdpaDlHarqInformation)]
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TdscdmaHsPdschCrcTotalCountComposer : Shared.TdscdmaHsPdschCrcTotalCountComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(MessageIdentities.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDlHarqInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaDlHarqInformation), OnHiSiliconUeTdsHsdpaDlHarqInformation),
                 SharedComposerTask);
         }
 

@@ -7,14 +7,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// <summary>
     /// Converts the raw DSCH SIR into a value by halving it and subtracting 11.5.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSiliconUeTdsDschSirInformation)]
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsDschSirInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TdscdmaHsPdschSirComposer : Shared.TdscdmaHsPdschSirComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconUeTdsDschSirInformation>(msg => msg.IsMessage(MessageIdentities.HiSiliconUeTdsDschSirInformation), OnHiSiliconUeTdsDschSirInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsDschSirInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsDschSirInformation), OnHiSiliconUeTdsDschSirInformation),
                 BaseComposerTask);
         }
 

@@ -1,4 +1,3 @@
-using NORRIRA.Collections.Generic;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;

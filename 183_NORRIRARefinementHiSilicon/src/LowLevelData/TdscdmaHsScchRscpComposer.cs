@@ -8,14 +8,14 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 {
-    [ComposerDependency(DecoderMessage.HiSiliconUeTdsHsdpaDecodingInformationIdentity)]
+    [ComposerDependency(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation)]
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaHsScchRscpComposer : Shared.TdscdmaHsScchRscpComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDecodingInformation>(
-                msg => msg.IsMessage(DecoderMessage.HiSiliconUeTdsHsdpaDecodingInformationIdentity),
+                msg => msg.IsMessage(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation),
                 OnHiSiliconUeTdsHsdpaDecodingInformation),
                 BaseComposerTask);
         }

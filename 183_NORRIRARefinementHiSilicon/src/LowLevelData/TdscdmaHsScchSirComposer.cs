@@ -6,14 +6,14 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 {
-    [ComposerDependency(DecoderMessage.HiSiliconUeTdsHsdpaDecodingInformationIdentity)]
+    [ComposerDependency(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation)]
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaHsScchSirComposer : Shared.TdscdmaHsScchSirComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDecodingInformation>(
-                msg => msg.IsMessage(DecoderMessage.HiSiliconUeTdsHsdpaDecodingInformationIdentity),
+                msg => msg.IsMessage(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation),
                 OnHiSiliconUeTdsHsdpaDecodingInformation),
                 BaseComposerTask);
         }

@@ -8,14 +8,14 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Emits the HS-SICH timeslot taken from the first optional HS-SCCH entry of the first HSDPA
     /// entry in each decoded config request.
     /// </summary>
-    [ComposerDependency(MessageIdentities.HiSiliconInterlayerTdsHspdschConfigReqInformation)]
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsHspdschConfigReqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TdscdmaHsSichTimeslotComposer : Shared.TdscdmaHsSichTimeslotComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsHspdschConfigReqInformation>(msg => msg.IsMessage(MessageIdentities.HiSiliconInterlayerTdsHspdschConfigReqInformation), OnHiSiliconInterlayerTdsHspdschConfigReqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsHspdschConfigReqInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsHspdschConfigReqInformation), OnHiSiliconInterlayerTdsHspdschConfigReqInformation),
                 BaseComposerTask);
         }
 

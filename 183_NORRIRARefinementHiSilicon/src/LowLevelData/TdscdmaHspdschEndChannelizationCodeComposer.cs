@@ -3,21 +3,19 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Layer3.LowLevelData;
-    using NORRIRA.InformationElement.LowLevelData.Tdd;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerDependency(HiSiliconUeTdsMessage.UeTdsHsdpaDecodingInformation)]
-    [ComposerProducerIdentity(HiSiliconProducer.UeTds)]
+    [ComposerDependency(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaHspdschEndChannelizationCodeComposer : NORRIRA.Refinement.Shared.TdscdmaHspdschEndChannelizationCodeComposer
     {
         protected override IComposerTask OnActivate()
         {
             IComposerTask[] tasks = new IComposerTask[2];
             tasks[0] = ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDecodingInformation>(
-                    msg => msg.IsMessage(HiSiliconUeTdsMessage.UeTdsHsdpaDecodingInformation),
+                    msg => msg.IsMessage(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation),
                     OnHiSiliconUeTdsHsdpaDecodingInformation);
                 tasks[1] = this.BaseComposerTask;
             return ComposerTaskBuilder.Choice(tasks);

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// </summary>
     [ComposerDependency(InformationElementIdentity.TdscdmaPhysicalChannelDirection)]
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation)]
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconTdscdmaUe)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaPhysicalChannelCodeNumberComposer : Shared.TdscdmaPhysicalChannelCodeNumberComposer
     {
         public TdscdmaPhysicalChannelCodeNumberComposer()

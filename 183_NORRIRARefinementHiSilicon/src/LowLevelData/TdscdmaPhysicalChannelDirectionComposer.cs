@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// composers use.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.TdscdmaPhysicalChannelDirection)]
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconTdscdmaUe)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation)]
     public class TdscdmaPhysicalChannelDirectionComposer : Shared.TdscdmaPhysicalChannelDirectionComposer
     {

@@ -5,13 +5,12 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.DataModel;
-    using NORRIRA.InformationElement.LowLevelData.Tdd;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerDependency(HiSiliconUeTdsMessage.InterlayerTdsDPCHConfigReqInformation)]
-    [ComposerProducerIdentity(HiSiliconProducer.UeTds)]
+    [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(InformationElementIdentity.TdscdmaPhysicalChannelTimeslot)]
     public class TdscdmaPhysicalChannelMidambleComposer : NORRIRA.Refinement.Shared.TdscdmaPhysicalChannelMidambleComposer
     {
@@ -19,7 +18,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsDPCHConfigReqInformation>(
-                        msg => msg.IsMessage(HiSiliconUeTdsMessage.InterlayerTdsDPCHConfigReqInformation),
+                        msg => msg.IsMessage(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation),
                         OnHiSiliconInterlayerTdsDpchConfigReqInformation),
                         this.SharedComposerTask);
         }
@@ -50,7 +49,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                     // its codes twice.
                     foreach (IeDriverInfo driver in msg.RxDriverInfoList)
                     {
-                        byte timeslot = driver.TsId;
+                        byte timeslot = (byte)driver.TsId;
 
                         foreach (IeJdInfo jd in msg.JdInfoList)
                         {

@@ -5,13 +5,12 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.DataModel;
-    using NORRIRA.InformationElement.LowLevelData.Tdd;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerDependency(HiSiliconUeTdsMessage.InterlayerTdsDPCHConfigReqInformation)]
-    [ComposerProducerIdentity(HiSiliconProducer.UeTds)]
+    [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
    [ComposerDependency(InformationElementIdentity.TdscdmaPhysicalChannelTimeslot)]
     public class TdscdmaPhysicalChannelSpreadingFactorComposer : NORRIRA.Refinement.Shared.TdscdmaPhysicalChannelSpreadingFactorComposer
     {
@@ -19,7 +18,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         {
             IComposerTask[] tasks = new IComposerTask[2];
             tasks[0] = ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsDPCHConfigReqInformation>(
-                    msg => msg.IsMessage(HiSiliconUeTdsMessage.InterlayerTdsDPCHConfigReqInformation),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation),
                     OnHiSiliconInterlayerTdsDpchConfigReqInformation);
             tasks[1] = this.SharedComposerTask;
             return ComposerTaskBuilder.Choice(tasks);

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Produces one timeslot id per physical channel code, downlink first, then uplink.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.TdscdmaPhysicalChannelCodeNumber)]
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconTdscdmaUe)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation)]
     [ComposerDependency(InformationElementIdentity.TdscdmaPhysicalChannelTimeslot)]
     public class TdscdmaPhysicalChannelTimeslotComposer : Shared.TdscdmaPhysicalChannelTimeslotComposer

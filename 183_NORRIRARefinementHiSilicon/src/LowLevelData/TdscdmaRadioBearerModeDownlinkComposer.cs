@@ -8,8 +8,8 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 {
-    [ComposerDependency(DecoderMessage.HiSiliconInterlayerTdsCrlcConfigReqInformationIdentity)]
-    [ComposerDependency(DecoderMessage.HiSiliconUeTdsLTwoRadioBearerInformationIdentity)]
+    [ComposerDependency(MessageIdentity.HISILICON_W_L3_CONFIG)]
+    [ComposerDependency(MessageIdentity.HiSiliconUeTdsLTwoRadioBearerInformation)]
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaRadioBearerModeDownlinkComposer : Shared.TdscdmaRadioBearerModeDownlinkComposer
     {
@@ -27,10 +27,10 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsCrlcConfigReqInformation>(
-                msg => msg.IsMessage(DecoderMessage.HiSiliconInterlayerTdsCrlcConfigReqInformationIdentity),
+                msg => msg.IsMessage(MessageIdentity.HISILICON_W_L3_CONFIG),
                 OnHiSiliconInterlayerTdsCrlcConfigReqInformation),
                 ComposerTaskBuilder.Receive<HiSiliconUeTdsLTwoRadioBearerInformation>(
-                msg => msg.IsMessage(DecoderMessage.HiSiliconUeTdsLTwoRadioBearerInformationIdentity),
+                msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsLTwoRadioBearerInformation),
                 OnHiSiliconUeTdsLTwoRadioBearerInformation),
                 BaseComposerTask);
         }
@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         /// <summary>
         /// Dropping every bearer here keeps old entries out of the next table sent.
         /// </summary>
-        protected override void OnOutOfContext(InformationElement informationElement)
+        protected override void OnOutOfContext(Domain.Refinement.InformationElement informationElement)
         {
             currentModes.Clear();
         }

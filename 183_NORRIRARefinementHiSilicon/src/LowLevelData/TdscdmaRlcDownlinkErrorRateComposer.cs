@@ -25,11 +25,8 @@ using NORRIRA.InformationElement.UeState;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Shared.Composer;
-using NORRIRA.Utility;
 using NORRIRA.Refinement.HiSilicon;
 using NORRIRA.Refinement.HiSilicon.LowLevelData;
-using NORRIRA.Refinement.HiSilicon.Parser;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain;
@@ -40,7 +37,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Publishes one downlink RLC error rate per radio bearer, read from the L2 radio bearer
     /// information message.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAHiSiliconParser)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsLTwoRadioBearerInformation)]
     [ComposerDependency(InformationElementIdentity.TdscdmaRlcRadioBearerId)]
     public class TdscdmaRlcDownlinkErrorRateComposer : Shared.TdscdmaRlcDownlinkErrorRateComposer

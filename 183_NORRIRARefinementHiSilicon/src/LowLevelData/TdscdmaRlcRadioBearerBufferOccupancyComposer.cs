@@ -7,10 +7,8 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared.LowLevelData;
-using NORRIRA.Shared.Composer;
 using NORRIRA.Refinement.HiSilicon;
 using NORRIRA.Refinement.HiSilicon.LowLevelData;
-using NORRIRA.Refinement.HiSilicon.Parser;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain;
 
@@ -20,7 +18,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Publishes the RLC buffer occupancy of each radio bearer from the L2 radio bearer information
     /// message.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAHiSiliconParser)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsLTwoRadioBearerInformation)]
     [ComposerDependency(InformationElementIdentity.TdscdmaRlcRadioBearerId)]
     public class TdscdmaRlcRadioBearerBufferOccupancyComposer : Shared.LowLevelData.TdscdmaRlcRadioBearerBufferOccupancyComposer

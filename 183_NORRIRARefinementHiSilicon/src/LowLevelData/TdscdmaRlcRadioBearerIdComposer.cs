@@ -4,17 +4,14 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Shared.Composer;
 using NORRIRA.InformationElement.LowLevelData;
 using NORRIRA.Refinement.Shared.LowLevelData;
 using NORRIRA.Refinement.HiSilicon;
 using NORRIRA.Refinement.HiSilicon.LowLevelData;
-using NORRIRA.Refinement.HiSilicon.Parser;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain;
 using System.Linq;
@@ -25,7 +22,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Keeps the list of RLC radio bearer ids. A CRLC config request adds one id; an L2 radio
     /// bearer information message replaces the whole list.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAHiSiliconParser)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsLTwoRadioBearerInformation)]
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsCrlcConfigReqInformation)]
     public class TdscdmaRlcRadioBearerIdComposer : Shared.LowLevelData.TdscdmaRlcRadioBearerIdComposer
@@ -59,7 +56,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 List<byte> rbIdList;
                 // A missing or out-of-context latest value starts a new list that holds only this
                 // id.
-                if (TdscdmaRlcRadioBearerId.IsNotNullAndInContext(LatestTdscdmaRlcRadioBearerId))
+                if (NORRIRA.InformationElement.TdscdmaRlcRadioBearerId.IsNotNullAndInContext(LatestTdscdmaRlcRadioBearerId))
                 {
                     if (LatestTdscdmaRlcRadioBearerId.Value.Contains(msg.rbIdentity))
                     {

@@ -1,7 +1,6 @@
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData {
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Decoder.Messages.HiSilicon;
-	using ContextMessage=NORRIRA.Decoder.Messages.L3.ContextMessage;
 	using DataModelLib=NORRIRA.DataModel;
 	using NORRIRA.InformationElement;
 	using BusinessLib=NORRIRA.Business;

@@ -5,7 +5,6 @@ using NORRIRA.Core;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.ActiveSet;
 using NORRIRA.InformationElement.Data;
@@ -26,11 +25,8 @@ using NORRIRA.InformationElement.UeState;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Shared.Composer;
-using NORRIRA.Utility;
 using NORRIRA.Refinement.HiSilicon;
 using NORRIRA.Refinement.HiSilicon.LowLevelData;
-using NORRIRA.Refinement.HiSilicon.Parser;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain;
@@ -41,7 +37,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// Publishes one uplink RLC retransmission ratio per radio bearer, read from the L2 radio
     /// bearer information message.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAHiSiliconParser)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsLTwoRadioBearerInformation)]
     [ComposerDependency(InformationElementIdentity.TdscdmaRlcRadioBearerId)]
     public class TdscdmaRlcUplinkRetransmissionRatioComposer : Shared.TdscdmaRlcUplinkRetransmissionRatioComposer

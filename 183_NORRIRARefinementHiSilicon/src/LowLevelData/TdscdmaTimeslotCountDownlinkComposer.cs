@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
     /// with CodeNum 3 and 2 give 5.
     /// </summary>
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation)]
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconTdscdmaUe)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaTimeslotCountDownlinkComposer : Shared.TdscdmaTimeslotCountDownlinkComposer
     {
         protected override IComposerTask OnActivate()

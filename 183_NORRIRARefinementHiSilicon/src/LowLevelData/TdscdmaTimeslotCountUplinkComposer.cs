@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NORRIRA.Collections.Generic;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;

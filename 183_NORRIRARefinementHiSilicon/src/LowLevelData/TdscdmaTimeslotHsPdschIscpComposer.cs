@@ -1,12 +1,10 @@
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData {
 	using DataModelLib=NORRIRA.DataModel;
-	using ContextMessage=NORRIRA.Decoder.Messages.L3.ContextMessage;
 	using HiSiliconMessage=NORRIRA.Decoder.Messages.HiSilicon.HiSiliconMessage;
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Decoder.Messages.HiSilicon;
 	using NORRIRA.InformationElement;
 	using BusinessLib=NORRIRA.Business;
-	using Decoder.Messages.HiSilicon.HSPDSCH_ISCP;
 	using IdentityRepository;
 
 	/// <summary>

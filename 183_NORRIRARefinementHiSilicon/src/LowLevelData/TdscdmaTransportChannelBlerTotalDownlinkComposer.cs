@@ -8,14 +8,14 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.HiSilicon.LowLevelData
 {
-    [ComposerDependency(DecoderMessage.HiSiliconUeTdsUeDpchBlerInformationIdentity)]
+    [ComposerDependency(MessageIdentity.HiSiliconUeTdsUeDpchBlerInformation)]
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     public class TdscdmaTransportChannelBlerTotalDownlinkComposer : Shared.TdscdmaTransportChannelBlerTotalDownlinkComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsUeDpchBlerInformation>(
-                msg => msg.IsMessage(DecoderMessage.HiSiliconUeTdsUeDpchBlerInformationIdentity),
+                msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsUeDpchBlerInformation),
                 OnHiSiliconUeTdsUeDpchBlerInformation),
                 BaseComposerTask);
         }

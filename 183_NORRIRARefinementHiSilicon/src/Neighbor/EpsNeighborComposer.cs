@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.Neighbor
     /// Maintains LTE neighbors from interlayer measurement results, holding intra- and
     /// inter-frequency cells in one set.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_HiSilicon)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HISILICON_CUSTOM_NTF_L1_INTERLAYER_CELL_MEAS_RESULT)]
     public class EpsNeighborComposer : Shared.EpsNeighborComposer
     {

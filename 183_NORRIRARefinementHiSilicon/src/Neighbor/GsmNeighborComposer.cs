@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.HiSilicon.Neighbor
     /// Rebuilds the GSM neighbor list from each serving and neighbor cell report, filling BSIC,
     /// band, C1, C2, C31, C32 and receive level per ARFCN.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_HiSilicon)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HISILICON_CUSTOM_IND_GU_GSM_SRV_AND_NBR_CELLS_INFO)]
     public class GsmNeighborComposer : Shared.GsmNeighborComposer
     {

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon.Neighbor
     /// <summary>
     /// Reports the RSSI of TD-SCDMA neighbor cells, one dBm value for each measured neighbor.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_HiSilicon)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HISILICON_CUSTOM_NTF_L1_UE_TDS_UE_MEAS_INFO)]
     public class TdscdmaNeighborCarrierRssiComposer : Shared.TdscdmaNeighborCarrierRssiComposer
     {

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon.Neighbor
     /// Reports the cell parameter ids of TD-SCDMA neighbors from the same measurement report as the
     /// RSSI composer.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_HiSilicon)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HISILICON_CUSTOM_NTF_L1_UE_TDS_UE_MEAS_INFO)]
     public class TdscdmaNeighborCpiComposer : Shared.TdscdmaNeighborCpiComposer
     {

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon.Neighbor
     /// Reports the midambles of TD-SCDMA neighbor cells from the same measurement report as the
     /// RSSI and CPI composers.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_HiSilicon)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HISILICON_CUSTOM_NTF_L1_UE_TDS_UE_MEAS_INFO)]
     public class TdscdmaNeighborMidambleComposer : Shared.TdscdmaNeighborMidambleComposer
     {

@@ -12,8 +12,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using ActiveSet = NORRIRA.InformationElement.ActiveSet;
 using System.Linq;
-using UETdsUeMeasInfoStruct = NORRIRA.Decoder.Messages.HiSilicon.UETdsUeMeasInfoStruct;
-using CellInfo = NORRIRA.Decoder.Messages.HiSilicon.CellInfo;
 
 namespace NORRIRA.Refinement.HiSilicon.Neighbor
 {

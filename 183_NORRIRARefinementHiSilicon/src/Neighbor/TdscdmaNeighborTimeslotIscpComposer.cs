@@ -4,13 +4,11 @@ namespace NORRIRA.Refinement.HiSilicon.Neighbor {
 	using System.Linq;
 	
 	using DataModelLib=NORRIRA.DataModel;
-	using ContextMessage=NORRIRA.Decoder.Messages.L3.ContextMessage;
 	using HiSiliconMessage=NORRIRA.Decoder.Messages.HiSilicon.HiSiliconMessage;
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.InformationElement;
 	using NORRIRA.Decoder.Messages.HiSilicon;
 	using BusinessLib=NORRIRA.Business;
-	using Decoder.Messages.HiSilicon.UeTdsMeasInfo;
 	using IdentityRepository;
 
 	[ComposerDependency(MessageIdentity.HiSilicon_UeTdsUeMeasInfo)]

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 

@@ -16,12 +16,12 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// wideband-only reports depend on the last rank indication seen.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
-    [ComposerDependency(InformationElementIdentity.Eps.RankIndication)]
-    [ComposerDependency(MessageIdentity.HiSilicon.HiSiliconLteAperiodicCqiInformation)]
-    [ComposerDependency(MessageIdentity.HiSilicon.HiSiliconLtePeriodicCqiInformation)]
-    [ComposerDependency(MessageIdentity.HiSilicon.HiSiliconCqiInfo)]
-    [ComposerDependency(MessageIdentity.HiSilicon.R1WbCqiInformation)]
-    [ComposerDependency(MessageIdentity.HiSilicon.R2WbCqiInformation)]
+    [ComposerDependency(InformationElementIdentity.EpsRankIndication)]
+    [ComposerDependency(MessageIdentity.HiSiliconLteAperiodicCqiInformation)]
+    [ComposerDependency(MessageIdentity.HisiLtePeriodicCqiInformation)]
+    [ComposerDependency(MessageIdentity.HiSiliconCqiInfo)]
+    [ComposerDependency(MessageIdentity.R1WbCqiInformation)]
+    [ComposerDependency(MessageIdentity.R2WbCqiInformation)]
     public class EpsChannelQualityIndicatorComposer : global::NORRIRA.Refinement.Shared.EpsChannelQualityIndicatorComposer
     {
         /// <summary>
@@ -34,22 +34,22 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconLteAperiodicCqiInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.HiSiliconLteAperiodicCqiInformation),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconLteAperiodicCqiInformation),
                     OnHiSiliconLteAperiodicCqiInformation),
                 ComposerTaskBuilder.Receive<HiSiliconLtePeriodicCqiInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.HiSiliconLtePeriodicCqiInformation),
+                    msg => msg.IsMessage(MessageIdentity.HisiLtePeriodicCqiInformation),
                     OnHiSiliconLtePeriodicCqiInformation),
                 ComposerTaskBuilder.Receive<HiSiliconCqiInfo>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.HiSiliconCqiInfo),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconCqiInfo),
                     OnHiSiliconCqiInfo),
                 ComposerTaskBuilder.Receive<R1WbCqiInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.R1WbCqiInformation),
+                    msg => msg.IsMessage(MessageIdentity.R1WbCqiInformation),
                     OnR1WbCqiInformation),
                 ComposerTaskBuilder.Receive<R2WbCqiInformation>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.R2WbCqiInformation),
+                    msg => msg.IsMessage(MessageIdentity.R2WbCqiInformation),
                     OnR2WbCqiInformation),
                 ComposerTaskBuilder.Receive<EpsRankIndication>(
-                    ie => ie.IsInformationElement(InformationElementIdentity.Eps.RankIndication),
+                    ie => ie.IsInformationElement(InformationElementIdentity.EpsRankIndication),
                     OnEpsRankIndication),
                 BaseComposerTask
             );
@@ -68,7 +68,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
             switch (msg.AperiodicCqiInformation.RankIndicator)
             {
                 case 1:
-                    CreateOrCreateOutOfContextChannelQualityIndicatorOnSingleCarrier(msg.UtcTime, msg.AperiodicCqiInformation.Rank1WidebandCqi);
+                    CreateOrCreateOutOfContextChannelQualityIndicatorOnSingleCarrier(msg.UtcTime, msg.AperiodicCqiInformation.Rank1WidebandCqi, null);
 
                     CreateEpsChannelQualityIndicatorSubBandCodeword0(
                         msg.UtcTime,
@@ -113,7 +113,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
             switch (msg.PeriodicCqiInformation.RankIndicator)
             {
                 case 1:
-                    CreateOrCreateOutOfContextChannelQualityIndicatorOnSingleCarrier(msg.UtcTime, msg.PeriodicCqiInformation.Rank1WidebandCqi);
+                    CreateOrCreateOutOfContextChannelQualityIndicatorOnSingleCarrier(msg.UtcTime, msg.PeriodicCqiInformation.Rank1WidebandCqi, null);
 
                     CreateEpsChannelQualityIndicatorSubBandCodeword0(
                         msg.UtcTime,
@@ -161,7 +161,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
                 return;
 
             if (LatestEpsRankIndication.Value == 1)
-                CreateOrCreateOutOfContextChannelQualityIndicatorOnSingleCarrier(msg.UtcTime, msg.Rank1WidebandCqi);
+                CreateOrCreateOutOfContextChannelQualityIndicatorOnSingleCarrier(msg.UtcTime, msg.Rank1WidebandCqi, null);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.HiSilicon;
-    using NORRIRA.Decoder.Messages.HiSilicon.IeMeasurementInformationCa;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
@@ -12,7 +11,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Sets serving-cell CINR from three HiSilicon messages: average SINR, the better of two SINR
     /// values, and per-carrier SINR under carrier aggregation.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.MaxwellHiSilicon1)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconLteMeasurementInformation)]
     [ComposerDependency(MessageIdentity.HiSiliconLteMeasurementInformationCa)]
     [ComposerDependency(MessageIdentity.HiSiliconCellQualityInfo)]

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Produces serving-cell RSRQ from HiSilicon messages: one value for the primary cell, and one
     /// per aggregated carrier keyed by EARFCN and cell identity.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.MaxwellHiSilicon1)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerCellMeasurementResult)]
     [ComposerDependency(MessageIdentity.HiSiliconLteMeasurementInformationCa)]
     public class EpsServingCellRsrqComposer : NORRIRA.Refinement.Shared.EpsServingCellRsrqComposer

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Produces serving-cell RSSI in dBm, both for the primary cell and for each aggregated
     /// carrier.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.MaxwellHiSilicon1)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerCellMeasurementResult)]
     [ComposerDependency(MessageIdentity.HiSiliconLteMeasurementInformationCa)]
     public class EpsServingCellRssiComposer : NORRIRA.Refinement.Shared.EpsServingCellRssiComposer

@@ -6,15 +6,14 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Refinement.Shared;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
     /// <summary>
     /// Both LTE measurement message types that OnActivate filters on are declared here. A message
     /// type handled by a new Receive needs its own attribute.
     /// </summary>
-    [ComposerDependency(MessageTypeConstants.HiSiliconLteMeasurementInformation)]
-    [ComposerDependency(MessageTypeConstants.HiSiliconLteMeasurementInformationCa)]
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteMeasurementInformation)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteMeasurementInformationCa)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class EpsServingCellSinrDrsComposer : NORRIRA.Refinement.Shared.EpsServingCellSinrDrsComposer
     {
         #region Constructors [C#]
@@ -34,11 +33,11 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
             // class's shared task is offered as one more alternative in the Choice.
             IComposerTask[] thisArray95 = new IComposerTask[]{ComposerTaskBuilder.Receive<HiSiliconLteMeasurementInformation>(delegate(IIdentifiable msg)
             		{
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconLteMeasurementInformation);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteMeasurementInformation);
             		}, new ComposerHandler<HiSiliconLteMeasurementInformation>(OnHiSiliconLteMeasurementInformation)), 
             		ComposerTaskBuilder.Receive<HiSiliconLteMeasurementInformationCa>(delegate(IIdentifiable msg)
             		{
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconLteMeasurementInformationCa);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteMeasurementInformationCa);
             		}, new ComposerHandler<HiSiliconLteMeasurementInformationCa>(OnHiSiliconLteMeasurementInformationCa)), 
             		this.SharedComposerTask};
             return ComposerTaskBuilder.Choice(thisArray95);

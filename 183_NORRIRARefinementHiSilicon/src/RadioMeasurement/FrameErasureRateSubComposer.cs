@@ -1,10 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.Refinement.InformationElement;
-using NORRIRA.Domain.Refinement.InformationElement.RadioParameter;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.InformationElement.RadioMeasurement;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 

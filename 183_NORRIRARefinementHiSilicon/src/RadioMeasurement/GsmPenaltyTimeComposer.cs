@@ -1,13 +1,6 @@
-using NORRIRA.Business.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.ActiveSet.Refinement;
-using NORRIRA.Domain.IdentityRepository;
-using NORRIRA.Domain.Measurements;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared.RadioMeasurement;
 
@@ -16,8 +9,8 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// <summary>
     /// Converts the reselection penalty code from the chipset indication into a time value.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
-    [ComposerDependency(MessageIdentity.HiSiliconReselectionParameterInd)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconReselectionParameterInd)]
     public class GsmPenaltyTimeComposer : Shared.RadioMeasurement.GsmPenaltyTimeComposer
     {
         #region IComposer members
@@ -31,7 +24,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
             // The inherited task stays available next to the receiver for the reselection
             // parameter indication.
             return ComposerTaskBuilder.Choice(BaseComposerTask,
-                                              ComposerTaskBuilder.Receive<HiSiliconReselectionParameterInd>(msg => msg.IsMessage(MessageIdentity.HiSiliconReselectionParameterInd),
+                                              ComposerTaskBuilder.Receive<HiSiliconReselectionParameterInd>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconReselectionParameterInd),
                                                                                           OnHiSiliconReselectionParameterInd));
         }
 

@@ -11,18 +11,18 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// on top of the shared GSM serving composer.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
-    [ComposerDependency(MessageIdentity.HiSilicon.HiSiliconGuRadioParameterInd)]
-    [ComposerDependency(MessageIdentity.HiSilicon.HiSiliconGuGsmServingAndNeighborCellsInfo)]
+    [ComposerDependency(MessageIdentity.HiSiliconGuRadioParameterInd)]
+    [ComposerDependency(MessageIdentity.HiSiliconGuGsmServingAndNeighborCellsInfo)]
     public class GsmServingMeasurementComposer : global::NORRIRA.Refinement.Shared.GsmServingMeasurementComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconGuRadioParameterInd>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.HiSiliconGuRadioParameterInd),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconGuRadioParameterInd),
                     OnHiSiliconGuRadioParameterInd),
                 ComposerTaskBuilder.Receive<HiSiliconGuGsmServingAndNeighborCellsInfo>(
-                    msg => msg.IsMessage(MessageIdentity.HiSilicon.HiSiliconGuGsmServingAndNeighborCellsInfo),
+                    msg => msg.IsMessage(MessageIdentity.HiSiliconGuGsmServingAndNeighborCellsInfo),
                     OnHiSiliconGuGsmServingAndNeighborCellsInfo),
                 BaseCommonComposerTask
             );

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Emits the GSM timing advance from circuit-switched transmit indications.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.HiSilicon)]
-    [ComposerDependencyAttribute(MessageIdentity.HiSilicon.GuUeRadioParameterCsTxInd)]
+    [ComposerDependencyAttribute(MessageIdentity.HiSiliconGuUeRadioParameterCsTxInd)]
     public class GsmTimingAdvanceComposer : Shared.RadioMeasurement.GsmTimingAdvanceComposer
     {
         #region Methods
@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<GuUeRadioParameterCsTxInd>(msg => msg.IsMessage(MessageIdentity.HiSilicon.GuUeRadioParameterCsTxInd),
+                    ComposerTaskBuilder.Receive<GuUeRadioParameterCsTxInd>(msg => msg.IsMessage(MessageIdentity.HiSiliconGuUeRadioParameterCsTxInd),
                                      OnGuUeRadioParameterCsTxInd), BaseComposerTask);
         }
 

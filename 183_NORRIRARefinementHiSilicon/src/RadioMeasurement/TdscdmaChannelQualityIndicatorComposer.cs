@@ -1,13 +1,6 @@
-using NORRIRA.Business.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.ActiveSet.Refinement;
-using NORRIRA.Domain.IdentityRepository;
-using NORRIRA.Domain.Measurements;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -16,8 +9,8 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// <summary>
     /// Reads the CQI state from the chipset HSDPA CQI information message.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
-    [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaCqiInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaCqiInformation)]
     public class TdscdmaChannelQualityIndicatorComposer : Shared.TdscdmaChannelQualityIndicatorComposer
     {
         #region IComposer members
@@ -29,7 +22,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         protected override IComposerTask OnActivate()
         {
             // The chipset receiver is offered alongside the inherited BaseComposerTask.
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaCqiInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsHsdpaCqiInformation),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaCqiInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsHsdpaCqiInformation),
                                                                                            OnHiSiliconUeTdsHsdpaCqiInformation),
                                               BaseComposerTask);
         }

@@ -7,13 +7,12 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Domain.Refinement;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
     /// <summary>
     /// This class adds no message handler and declares no message dependency. All of its output
     /// comes from the base task, registered under the HiSilicon producer identity.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TdscdmaDchSirComposer : NORRIRA.Refinement.Shared.TdscdmaDchSirComposer
     {
         #region Constructors [C#]

@@ -1,13 +1,6 @@
-using NORRIRA.Business.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.ActiveSet.Refinement;
-using NORRIRA.Domain.IdentityRepository;
-using NORRIRA.Domain.Measurements;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -17,7 +10,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Adds no handler of its own. The attribute registers the shared behaviour under this producer
     /// identity.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TdscdmaDpchCiWorstComposer : Shared.TdscdmaDpchCiWorstComposer
     {
         #region IComposer members

@@ -7,13 +7,12 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Domain.Refinement;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
     /// <summary>
     /// This class adds no message handler and declares no message dependency. Every value comes
     /// from the base task under the HiSilicon producer identity.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
     public class TdscdmaDpchRscpAverageComposer : NORRIRA.Refinement.Shared.TdscdmaDpchRscpAverageComposer
     {
         #region Constructors [C#]

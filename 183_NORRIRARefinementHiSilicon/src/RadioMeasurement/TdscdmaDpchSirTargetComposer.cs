@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
 {
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconRefinementService)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsDPCHConfigReqInformation)]
     public class TdscdmaDpchSirTargetComposer : global::NORRIRA.Refinement.Shared.TdscdmaDpchSirTargetComposer
     {

@@ -1,13 +1,6 @@
-using NORRIRA.Business.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.ActiveSet.Refinement;
-using NORRIRA.Domain.IdentityRepository;
-using NORRIRA.Domain.Measurements;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -16,8 +9,8 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// <summary>
     /// Reads DSCH SIR from the chipset message and rescales the raw value before storing it.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
-    [ComposerDependency(MessageIdentity.HiSiliconUeTdsDschSirInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsDschSirInformation)]
     public class TdscdmaDschSirComposer : Shared.TdscdmaDschSirComposer
     {
         #region IComposer members
@@ -29,7 +22,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         protected override IComposerTask OnActivate()
         {
             // The chipset receiver is offered alongside the inherited BaseComposerTask.
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsDschSirInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsDschSirInformation),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsDschSirInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsDschSirInformation),
                                                                                  OnHiSiliconUeTdsDschSirInformation),
                                               BaseComposerTask);
         }

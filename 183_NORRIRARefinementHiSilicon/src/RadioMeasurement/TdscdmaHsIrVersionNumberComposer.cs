@@ -1,13 +1,6 @@
-using NORRIRA.Business.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.ActiveSet.Refinement;
-using NORRIRA.Domain.IdentityRepository;
-using NORRIRA.Domain.Measurements;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -16,8 +9,8 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// <summary>
     /// Reads DschRv from the chipset HSDPA decoding information message.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
-    [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDecodingInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation)]
     public class TdscdmaHsIrVersionNumberComposer : Shared.TdscdmaHsIrVersionNumberComposer
     {
         #region IComposer members
@@ -29,7 +22,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         protected override IComposerTask OnActivate()
         {
             // The chipset receiver is offered alongside the inherited BaseComposerTask.
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDecodingInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsHsdpaDecodingInformation),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsHsdpaDecodingInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation),
                                                                                           OnHiSiliconUeTdsHsdpaDecodingInformation),
                                               BaseComposerTask);
         }

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
 {
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconRefinementService)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDecodingInformation)]
     public class TdscdmaHsTs3ValidComposer : global::NORRIRA.Refinement.Shared.TdscdmaHsTs3ValidComposer
     {

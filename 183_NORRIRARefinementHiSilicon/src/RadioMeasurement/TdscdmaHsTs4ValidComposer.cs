@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
 {
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconRefinementService)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDecodingInformation)]
     public class TdscdmaHsTs4ValidComposer : global::NORRIRA.Refinement.Shared.TdscdmaHsTs4ValidComposer
     {

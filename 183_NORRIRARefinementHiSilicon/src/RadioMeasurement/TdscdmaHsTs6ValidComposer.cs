@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
 {
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconRefinementService)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDecodingInformation)]
     public class TdscdmaHsTs6ValidComposer : global::NORRIRA.Refinement.Shared.TdscdmaHsTs6ValidComposer
     {

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
 {
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconRefinementService)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsHsdpaDecodingInformation)]
     public class TdscdmaNewDataIndicatorComposer : global::NORRIRA.Refinement.Shared.TdscdmaNewDataIndicatorComposer
     {

@@ -1,7 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
 {
-    using InformationElement;
+    using NORRIRA.InformationElement;
     using IdentityRepository;
     using Business;
     using Composer;
@@ -13,8 +13,8 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// the most recently received serving cell parameter ID.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.HiSilicon)]
-    [ComposerDependencyAttribute(MessageIdentity.HiSilicon.UeTdsUeMeasInfo)]
-    [ComposerDependencyAttribute(InformationElementIdentity.HiSilicon.TdscdmaServingCellParameterId)]
+    [ComposerDependencyAttribute(MessageIdentity.HiSiliconUeTdsUeMeasInfo)]
+    [ComposerDependencyAttribute(InformationElementIdentity.TdscdmaServingCellParameterId)]
     public class TdscdmaServingCarrierRssiComposer : Shared.TdscdmaServingCarrierRssiComposer
     {
         #region Fields
@@ -32,9 +32,9 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsUeMeasInfo>(
-                   msg => msg.IsMessage(MessageIdentity.HiSilicon.UeTdsUeMeasInfo), OnHiSiliconUeTdsUeMeasInfo),
+                   msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsUeMeasInfo), OnHiSiliconUeTdsUeMeasInfo),
                    ComposerTaskBuilder.Receive<TdscdmaServingCellParameterId>(
-                   ie => ie.IsInformationElement(InformationElementIdentity.HiSilicon.TdscdmaServingCellParameterId),
+                   ie => ie.IsInformationElement(InformationElementIdentity.TdscdmaServingCellParameterId),
                           OnTdscdmaServingCellParameterId),
                    BaseComposerTask);
         }

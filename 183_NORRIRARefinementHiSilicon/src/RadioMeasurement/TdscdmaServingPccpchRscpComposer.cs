@@ -8,13 +8,12 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Business;
     using NORRIRA.Domain.Refinement;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
     /// <summary>
     /// The single message identity checked in OnActivate is declared here.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
-    [ComposerDependency(MessageTypeConstants.HiSiliconTdsUeExMeasInfo)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsUeMeasInfo)]
     public class TdscdmaServingPccpchRscpComposer : NORRIRA.Refinement.Shared.TdscdmaServingPccpchRscpComposer
     {
         #region Constructors [C#]
@@ -33,7 +32,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
             IComposerTask[] thisArray100 = new IComposerTask[2]
             	{ComposerTaskBuilder.Receive<HiSiliconUeTdsUeMeasInfo>(delegate(IIdentifiable msg)
             		{
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconTdsUeExMeasInfo);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsUeMeasInfo);
             		}, new ComposerHandler<HiSiliconUeTdsUeMeasInfo>(OnHiSiliconUeTdsUeMeasInfo)), base.SharedComposerTask};
             return ComposerTaskBuilder.Choice(thisArray100);
         }

@@ -1,13 +1,6 @@
-using NORRIRA.Business.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.ActiveSet.Refinement;
-using NORRIRA.Domain.IdentityRepository;
-using NORRIRA.Domain.Measurements;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -17,8 +10,8 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Reads uplink path loss from the PRACH send request, the same message the sync uplink ID
     /// composer consumes.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
-    [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
     public class TdscdmaSyncPathlossUlComposer : Shared.TdscdmaSyncPathlossUlComposer
     {
         #region IComposer members
@@ -30,7 +23,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         protected override IComposerTask OnActivate()
         {
             // The chipset receiver is offered alongside the inherited BaseComposerTask.
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsPRachSendReqInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsPRachSendReqInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation),
                                                                                            OnHiSiliconInterlayerTdsPRachSendReqInformation),
                                               BaseComposerTask);
         }

@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerProducerIdentity(ProducerIdentity.HiSiliconRefinementService), ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon), ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
     public class TdscdmaSyncUplinkCounterComposer : global::NORRIRA.Refinement.Shared.TdscdmaSyncUplinkCounterComposer
     {
         protected override IComposerTask OnActivate()

@@ -1,13 +1,6 @@
-using NORRIRA.Business.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.IndividualDecoding;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.ActiveSet.Refinement;
-using NORRIRA.Domain.IdentityRepository;
-using NORRIRA.Domain.Measurements;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Extension;
-using NORRIRA.Extension.Log;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
@@ -17,8 +10,8 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Reads the sync uplink ID from the PRACH send request, the same message the uplink path loss
     /// composer consumes.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAInvestigationEvdoHi)]
-    [ComposerDependency(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation)]
     public class TdscdmaSyncUplinkIdComposer : Shared.TdscdmaSyncUplinkIdComposer
     {
         #region IComposer members
@@ -31,7 +24,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         {
             // The receiver for the chipset message is offered alongside the inherited
             // BaseComposerTask. Both remain available.
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsPRachSendReqInformation>(msg => msg.IsMessage(MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsPRachSendReqInformation>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsPRachSendReqInformation),
                                                                                            OnHiSiliconInterlayerTdsPRachSendReqInformation),
                                               BaseComposerTask);
         }

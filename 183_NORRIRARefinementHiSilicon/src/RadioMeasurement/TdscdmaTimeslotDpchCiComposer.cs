@@ -9,10 +9,9 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     using NORRIRA.Business;
     using NORRIRA.Domain.Refinement;
     using System.Collections.Generic;
-	using NORRIRA.HiSilicon.Shared.MessageTypes;
 
-    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
-    [ComposerDependency(MessageTypeConstants.HiSiliconInterlayerTdsDchMeasumentInformation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.HiSilicon)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsDchMeasumentInformation)]
     public class TdscdmaTimeslotDpchCiComposer : NORRIRA.Refinement.Shared.TdscdmaTimeslotDpchCiComposer
     {
         /// <summary>
@@ -35,7 +34,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
         {
             IComposerTask[] thisArray98 = new IComposerTask[2]{ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsDchMeasumentInformation>(delegate(IIdentifiable msg)
             		{
-            		    return msg.IsMessage(MessageTypeConstants.HiSiliconInterlayerTdsDchMeasumentInformation);
+            		    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconInterlayerTdsDchMeasumentInformation);
             		}, new ComposerHandler<HiSiliconInterlayerTdsDchMeasumentInformation>(OnHiSiliconInterlayerTdsDchMeasumentInformation)), base.BaseComposerTask};
             return ComposerTaskBuilder.Choice(thisArray98);
         }

@@ -1,9 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Domain.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Refinement.Utility.Extensions;
 
 
 namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Refinement.Domain;
 using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
 {
@@ -14,13 +13,13 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Emits the voice frame error rate as a percentage from DPCH BLER information.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.HiSilicon)]
-    [ComposerDependencyAttribute(MessageIdentity.HiSilicon.UeTdsUeDpchBlerInformation)]
+    [ComposerDependencyAttribute(MessageIdentity.HiSiliconUeTdsUeDpchBlerInformation)]
     public class TdscdmaVoiceFrameErrorRateComposer : Shared.TdscdmaVoiceFrameErrorRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconUeTdsUeDpchBlerInformation>(
-                   msg => msg.IsMessage(MessageIdentity.HiSilicon.UeTdsUeDpchBlerInformation), OnHiSiliconUeTdsUeDpchBlerInformation),
+                   msg => msg.IsMessage(MessageIdentity.HiSiliconUeTdsUeDpchBlerInformation), OnHiSiliconUeTdsUeDpchBlerInformation),
                    BaseComposerTask);
         }
 

@@ -13,14 +13,14 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Emits serving-carrier RSSI per antenna from active-cell reports.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.HiSilicon)]
-    [ComposerDependencyAttribute(MessageIdentity.HiSilicon.GuWcdmaServingActiveNeighboringCellsInd)]
+    [ComposerDependencyAttribute(MessageIdentity.HiSiliconGuWcdmaServingActiveNeighboringCellsInd)]
     public class WcdmaServingCarrierRssiPerAntennaComposer : Shared.WcdmaServingCarrierRssiPerAntennaComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(BaseComposerTask,
                 ComposerTaskBuilder.Receive<HiSiliconGuWcdmaServingActiveNeighboringCellsInd>(
-                msg => msg.IsMessage(MessageIdentity.HiSilicon.GuWcdmaServingActiveNeighboringCellsInd),
+                msg => msg.IsMessage(MessageIdentity.HiSiliconGuWcdmaServingActiveNeighboringCellsInd),
                 OnHiSiliconGuWcdmaServingActiveNeighboringCellsInd));
         }
 

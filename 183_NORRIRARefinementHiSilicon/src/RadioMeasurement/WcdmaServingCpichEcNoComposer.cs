@@ -13,14 +13,14 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
     /// Emits serving CPICH Ec/No from active-cell reports.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.HiSilicon)]
-    [ComposerDependencyAttribute(MessageIdentity.HiSilicon.GuWcdmaServingActiveNeighboringCellsInd)]
+    [ComposerDependencyAttribute(MessageIdentity.HiSiliconGuWcdmaServingActiveNeighboringCellsInd)]
     public class WcdmaServingCpichEcNoComposer : Shared.WcdmaServingCpichEcNoComposer
     {
         protected override IComposerTask OnActivate() 
         {        
             return ComposerTaskBuilder.Choice(BaseComposerTask,
                 ComposerTaskBuilder.Receive<HiSiliconGuWcdmaServingActiveNeighboringCellsInd>(
-                msg => msg.IsMessage(MessageIdentity.HiSilicon.GuWcdmaServingActiveNeighboringCellsInd),
+                msg => msg.IsMessage(MessageIdentity.HiSiliconGuWcdmaServingActiveNeighboringCellsInd),
                 OnHiSiliconGuWcdmaServingActiveNeighboringCellsInd));
         }
 

@@ -3,7 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 
@@ -20,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon.RandomAccess
                 {
                     // Matching needs the message identity as well as the type, so only
                     // HiSilikconLteL2RadomAccessStatus reaches the handler.
-                    return msg.IsMessage(Decoder.Messages.MessageIdentity.HiSilikconLteL2RadomAccessStatus);
+                    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSilikconLteL2RadomAccessStatus);
                 },
                 this.OnHiSiliconL2HoMacRandomAccessSucceed),
                 this.SharedComposerTask);

@@ -3,7 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 
@@ -20,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon.RandomAccess
                 {
                     // The identity check narrows the typed receive to
                     // HiSiliconLteL2HoMacTxPreamble messages only.
-                    return msg.IsMessage(Decoder.Messages.MessageIdentity.HiSiliconLteL2HoMacTxPreamble);
+                    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteL2HoMacTxPreamble);
                 },
                 this.OnHiSiliconL2HoMacTxPreamble),
                 this.SharedComposerTask);

@@ -3,7 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 
@@ -20,7 +19,7 @@ namespace NORRIRA.Refinement.HiSilicon.RandomAccess
                 {
                     // Only HiSiliconLteL2HoMacRxL3Ra messages of this type are handed to the
                     // handler.
-                    return msg.IsMessage(Decoder.Messages.MessageIdentity.HiSiliconLteL2HoMacRxL3Ra);
+                    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteL2HoMacRxL3Ra);
                 },
                 this.OnHiSiliconL2HoMacRxL3RaInd),
                 this.SharedComposerTask);

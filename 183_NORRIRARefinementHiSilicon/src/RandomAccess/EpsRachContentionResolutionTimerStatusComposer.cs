@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.HiSilicon.RandomAccess
             ComposerTaskBuilder.Receive<HiSiliconLteUeContentTimerInformation>(
                 delegate(DataModel.IIdentifiable msg)
                 {
-                    return msg.IsMessage(Decoder.Messages.MessageIdentity.HiSiliconLteDtContentTimerInformation);
+                    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtContentTimerInformation);
                 },
                 this.OnHiSiliconLteUeContentTimerInformation));
         }
@@ -45,7 +45,7 @@ namespace NORRIRA.Refinement.HiSilicon.RandomAccess
                 {
                     // Goes through CreateIfChanged rather than Create, unlike the timing and
                     // scheduling-request composers.
-                    this.CreateIfChanged(msg.UtcTime, msg.ContentTimerInformation.TimerStatus);
+                    this.CreateIfChanged(msg.UtcTime, (NORRIRA.InformationElement.EpsRachContentionResolutionTimerStatusValue)msg.ContentTimerInformation.TimerStatus);
                 }
             }
         }

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.HiSilicon.RandomAccess
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HiSiliconLteUeScheduleRequestStatusInformation>(delegate(DataModel.IIdentifiable msg)
                 {
-                    return msg.IsMessage(Decoder.Messages.MessageIdentity.HiSiliconLteDtSchedulingRequestStatus);
+                    return msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteDtSchedulingRequestStatus);
                 },
                 this.OnHiSiliconLteUeScheduleRequestStatusInformation),
                 this.SharedComposerTask);

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
     /// Reports whether the serving LTE cell uses FDD or TDD. The dependency attributes list the
     /// same four message kinds that OnActivate receives.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Hisilicon2)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeCampCellInfo)]
     [ComposerDependency(MessageIdentity.HiSiliconLteRrcServingCellInformation)]
     [ComposerDependency(MessageIdentity.HiSiliconLteRrcServingCellInformationConfirmation)]
@@ -67,10 +67,10 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
             switch(msg.WorkMode)
             {
                 case WorkModeFddTdd.Lte_FDD:
-                    base.CreateIfChanged(msg.UtcTime, EpsDuplexMode.Fdd);
+                    base.CreateIfChanged(msg.UtcTime, Business.EpsDuplexMode.Fdd);
                     break;
                 case WorkModeFddTdd.Lte_TDD:
-                    base.CreateIfChanged(msg.UtcTime, EpsDuplexMode.Tdd);
+                    base.CreateIfChanged(msg.UtcTime, Business.EpsDuplexMode.Tdd);
                     break;
             }
         }
@@ -103,7 +103,7 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
                 return;
             }
             // TDD only when TDD information is present; its absence is read as FDD.
-            EpsDuplexMode epsDuplexMode = (!HiSiliconUtility.ContainsTddInfo(msg.Contents)) ? EpsDuplexMode.Fdd : EpsDuplexMode.Tdd;
+            Business.EpsDuplexMode epsDuplexMode = (!HiSiliconUtility.ContainsTddInfo(msg.Contents)) ? Business.EpsDuplexMode.Fdd : Business.EpsDuplexMode.Tdd;
             base.CreateIfChanged(msg.UtcTime, epsDuplexMode);
         }
 
@@ -119,14 +119,14 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
                 base.CreateOutOfContext(utcTime);
                 return;
             }
-            EpsDuplexMode epsDuplexMode;
+            Business.EpsDuplexMode epsDuplexMode;
             if(!HiSiliconUtility.ContainsTddInfo(contents))
             {
-                epsDuplexMode = EpsDuplexMode.Fdd;
+                epsDuplexMode = Business.EpsDuplexMode.Fdd;
             }
             else
             {
-                epsDuplexMode = EpsDuplexMode.Tdd;
+                epsDuplexMode = Business.EpsDuplexMode.Tdd;
             }
             base.CreateIfChanged(utcTime, epsDuplexMode);
         }

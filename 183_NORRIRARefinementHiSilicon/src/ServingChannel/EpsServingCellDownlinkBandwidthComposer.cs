@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
     /// Records downlink bandwidth per serving cell, keyed by physical cell identity and downlink
     /// EARFCN, from the same four message kinds as the duplex composer.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Hisilicon2)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeCampCellInfo)]
     [ComposerDependency(MessageIdentity.HiSiliconLteRrcServingCellInformation)]
     [ComposerDependency(MessageIdentity.HiSiliconLteRrcServingCellInformationConfirmation)]

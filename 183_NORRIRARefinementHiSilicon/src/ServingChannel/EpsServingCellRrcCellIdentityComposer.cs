@@ -16,10 +16,10 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
     /// from the three HiSilicon serving-cell information messages. The shared base composer's task
     /// is kept alongside these receivers.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.BaseLine)]
-    [ComposerDependency(65429)] // HiSiliconLteRrcServingCellInformationConfirmation
-    [ComposerDependency(65493)] // HiSiliconLteRrcServingCellInformationCa
-    [ComposerDependency(65430)] // HiSiliconLteRrcServingCellInformation
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65429)] // HiSiliconLteRrcServingCellInformationConfirmation
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65493)] // HiSiliconLteRrcServingCellInformationCa
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65430)] // HiSiliconLteRrcServingCellInformation
     public class EpsServingCellRrcCellIdentityComposer : NORRIRA.Refinement.Shared.EpsServingCellRrcCellIdentityComposer
     {
         protected override IComposerTask OnActivate()

@@ -15,10 +15,10 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
     /// is recorded only when the converted value differs. A value that cannot be converted marks
     /// the measurement out of context.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.BaseLine)]
-    [ComposerDependency(65429)] // HiSiliconLteRrcServingCellInformationConfirmation
-    [ComposerDependency(65493)] // HiSiliconLteRrcServingCellInformationCa
-    [ComposerDependency(65430)] // HiSiliconLteRrcServingCellInformation
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65429)] // HiSiliconLteRrcServingCellInformationConfirmation
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65493)] // HiSiliconLteRrcServingCellInformationCa
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65430)] // HiSiliconLteRrcServingCellInformation
     public class EpsServingCellUplinkBandwidthComposer : NORRIRA.Refinement.Shared.EpsServingCellUplinkBandwidthComposer
     {
         protected override IComposerTask OnActivate()

@@ -10,8 +10,8 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
     /// Reports the GSM BCCH ARFCN of the serving cell from the combined serving and neighbour cell
     /// report.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.BaseLine)]
-    [ComposerDependency(64531)] // HiSiliconGuGsmServingAndNeighborCellsInfo
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)64531)] // HiSiliconGuGsmServingAndNeighborCellsInfo
     public class GsmArfcnBcchComposer : NORRIRA.Refinement.Shared.GsmArfcnBcchComposer
     {
         protected override IComposerTask OnActivate()

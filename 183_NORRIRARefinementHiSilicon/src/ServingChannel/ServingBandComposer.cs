@@ -16,11 +16,11 @@ namespace NORRIRA.Refinement.HiSilicon.ServingChannel
     /// variants. An unknown band number marks the measurement out of context instead of keeping the
     /// previous band.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.BaseLine)]
-    [ComposerDependency(65429)] // HiSiliconLteRrcServingCellInformationConfirmation
-    [ComposerDependency(65493)] // HiSiliconLteRrcServingCellInformationCa
-    [ComposerDependency(65430)] // HiSiliconLteRrcServingCellInformation
-    [ComposerDependency(65333)] // HiSiliconUeCampCellInfo
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65429)] // HiSiliconLteRrcServingCellInformationConfirmation
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65493)] // HiSiliconLteRrcServingCellInformationCa
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65430)] // HiSiliconLteRrcServingCellInformation
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)65333)] // HiSiliconUeCampCellInfo
     public class ServingBandComposer : NORRIRA.Refinement.Shared.ServingBandComposer
     {
         protected override IComposerTask OnActivate()

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.HiSilicon.UeState
     /// <summary>
     /// Eps Emm Substate Composer for HiSilicon
     /// </summary>
-    [ComposerProducerIdentity( ProducerIdentity.HISILICON )]
+    [ComposerProducerIdentity( ProducerIdentity.HiSilicon )]
     [ComposerDependency( MessageIdentity.HiSiliconLteDtCmdIdSysUeNasEmmStateQuery )]
     [ComposerDependency( MessageIdentity.HiSiliconLteDtCmdIdSysUeNasEmmStateConfirmation )]
     public class EpsEmmSubstateComposer : NORRIRA.Refinement.Shared.EpsEmmSubstateComposer

@@ -2,30 +2,20 @@ using System.Workflow.ComponentModel.Serialization;
 
 using MIE = NORRIRA.InformationElement.Mode;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Composition;
-using NORRIRA.Domain.Refinement.Composition.Collection;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Domain.Refinement.MessageIdentification;
-using NORRIRA.Domain.Refinement.InformationElementIdentification;
-using NORRIRA.Domain.Refinement.Composition.Producer;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Domain.Refinement.Composition.Task;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Business;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElementIdentification;
-using NORRIRA.Refinement.WO;
-using NORRIRA.Refinement.MessageIdentification;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Domain.Refinement.Composition.Composer;
 
 using NORRIRA.InformationElement;
 using NORRIRA.Decoder.Messages.HiSilicon;
 
 namespace NORRIRA.Refinement.HiSilicon.UeState
 {
-    [ComposerProducerIdentity(ProducerIdentity.HiSilicon_UE_STATE)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconChannelParameterIndMessage)]
     [ComposerDependency(MessageIdentity.HiSiliconGPRSStatusGASIndMessage)]
     [ComposerDependency(MessageIdentity.L3MessageChannelRelease)]

@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.HiSilicon.UeState
     using NORRIRA.IdentityRepository;
     using Composer;
 
-    [ComposerProducerIdentity(ProducerIdentity.Hisilicon_UeState_Rrc_State_Composer)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
     [ComposerDependency(MessageIdentity.HiSiliconUeTdsBasicInfo)]
     [ComposerDependency(MessageIdentity.HisiliconGuRrcStateInd)]
     public class RrcStateComposer : Shared.RrcStateComposer

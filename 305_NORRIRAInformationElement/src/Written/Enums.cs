@@ -268,6 +268,18 @@ namespace NORRIRA.InformationElement
         VideoRequest,
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         Suspended = 12,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = None,
+        DataTransfer = 13,
+        Called = 14,
+        Dialing = 15,
+        SerpSaid = 16,
+        SerpAnswered = 17,
+        Connected = 18,
+        FirstPacket = 19,
+        ServiceRejected = 20,
+        Disconnected = 21,
+        PlayingBackSelected = 22,
     }
 
     /// <summary>The FTP server command of a session.</summary>

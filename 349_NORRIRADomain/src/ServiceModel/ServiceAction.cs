@@ -47,5 +47,23 @@ namespace NORRIRA.Domain.ServiceModel
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         Finish = 18,
         Execute = 19,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Stopped = Stop,
+        ServiceStart = Start,
+        ServiceStop = Stop,
+        Abort = Cancel,
+        End = Stop,
+        Delete = Stop,
+        NoPreferredAction = None,
+        Releasing = Stop,
+        Released = Stop,
+        Requested = Start,
+        Modify = Reconfigure,
+        NotApplicable = Cancel,
+        Pause = Idle,
+        Ended = Stop,
+        Initiate = Start,
+        Terminate = Stop,
+        Update = Reconfigure,
     }
 }

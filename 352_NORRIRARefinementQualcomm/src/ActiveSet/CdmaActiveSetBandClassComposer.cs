@@ -2,18 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using NORRIRA.Decoder.Framework.DecoderBase;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.WellKnown;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Utility.Data;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.Business;
 
 namespace NORRIRA.Refinement.Qualcomm.ActiveSet
 {
@@ -84,7 +82,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
 					{
 						// This message carries a channel and band class per pilot, so each
 						// channel/PN key can map to a different band class.
-						CdmaChannelPilotPn newKey = new CdmaChannelPilotPn(new NORRIRA.Business.CdmaChannelNumber(activeSetPilot.ActiveChannel.Channel), new CdmaPilotPn(activeSetPilot.PnOffset));
+						CdmaChannelPilotPn newKey = new CdmaChannelPilotPn(new NORRIRA.Business.CdmaChannelNumber((short)activeSetPilot.ActiveChannel.Channel), new CdmaPilotPn((short)activeSetPilot.PnOffset));
 						Byte newValue = activeSetPilot.ActiveChannel.BandClass;
 						// Indexer assignment rather than Add, so a repeated channel/PN pair
 						// overwrites instead of throwing. The last entry wins.
@@ -135,7 +133,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
 						Dictionary<CdmaChannelPilotPn, Byte> newBandClassDict = new Dictionary<CdmaChannelPilotPn, Byte>();
 						foreach (var activeSetPilot in msg.OptionalActivePilots)
 						{
-							CdmaChannelPilotPn newKey = new CdmaChannelPilotPn(new NORRIRA.Business.CdmaChannelNumber(msg.Channel.Channel), new CdmaPilotPn(activeSetPilot.PN));
+							CdmaChannelPilotPn newKey = new CdmaChannelPilotPn(new NORRIRA.Business.CdmaChannelNumber((short)msg.Channel.Channel), new CdmaPilotPn((short)activeSetPilot.PN));
 							Byte newValue = msg.Channel.BandClass;
 							newBandClassDict[newKey] = newValue;
 						}
@@ -224,7 +222,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
 					{
 						// All pilots get the same channel and band class, taken from the RF
 						// information elements.
-						CdmaChannelPilotPn newKey = new CdmaChannelPilotPn(new NORRIRA.Business.CdmaChannelNumber(LatestCdmaRfChannel.Value), new CdmaPilotPn(activeSetPilot.PILOT_PN));
+						CdmaChannelPilotPn newKey = new CdmaChannelPilotPn(new NORRIRA.Business.CdmaChannelNumber(LatestCdmaRfChannel.Value), new CdmaPilotPn((short)activeSetPilot.PILOT_PN));
 						Byte newValue = LatestCdmaRfBandClass.Value;
 						newBandClassDict[newKey] = newValue;
 					}

@@ -54,7 +54,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
                         // the list.
                         if (activeSetElement.FCH.OptionalENABLED.CODE_CHAN <= 128)
                         {
-                            fchCodeChannel.Add(activeSetElement.FCH.OptionalENABLED.CODE_CHAN);
+                            fchCodeChannel.Add((short)activeSetElement.FCH.OptionalENABLED.CODE_CHAN);
                         }
                         // Skips the 255 marker so an enabled element adds at most one entry.
                         continue;

@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.QualcommActiveSetInfo)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerDependency(InformationElementIdentity.CdmaPhoneState)]
     public class CdmaActiveSetFchQofMaskIdentityComposer : Refinement.Shared.CdmaActiveSetFchQofMaskIdentityComposer
     {
@@ -40,7 +40,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
                     OnCdmaPhoneState),
 
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                     OnQualcommStatusSnapshotResponse),
 
                 ComposerTaskBuilder.Receive<QualcommActiveSetInfo>(
@@ -94,9 +94,9 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
         private void OnQualcommStatusSnapshotResponse(QualcommStatusSnapshotResponse msg)
         {
             const IdentityRepository.RadioTechnology currentRadioTechnology = IdentityRepository.RadioTechnology.Cdma1X;
-            if (InformationElement.IsNotNullAndIsValid(LatestRadioTechnology) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestRadioTechnology) &&
                 LatestRadioTechnology.Value == currentRadioTechnology &&
-                InformationElement.IsNotNullAndIsValid(LatestCdmaPhoneState))
+                NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestCdmaPhoneState))
             {
                 switch (LatestCdmaPhoneState.Value)
                 {
@@ -117,7 +117,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
         {
             // Leaving traffic clears the value at the state's own time, before the state is
             // stored.
-            if (InformationElement.IsNotNullAndIsValid(ie) && ie.Value == CdmaPhoneStateValue.NotInTraffic)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value == CdmaPhoneStateValue.NotInTraffic)
             {
                 CreateOutOfContext(ie.UtcTime);
             }

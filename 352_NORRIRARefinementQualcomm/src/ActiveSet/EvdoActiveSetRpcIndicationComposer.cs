@@ -46,8 +46,8 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
       System.Collections.Generic.List<short?> CdmaParameters = new System.Collections.Generic.List<short?>();
       // The output keeps the order and length of the internal active set, and a pilot absent from
       // the message contributes null.
-      foreach (Utility.CdmaChannelPilotPn CdmaChannelPilotPn in ((InformationElement<InternalCdmaActiveSetChannelPilotPn, System.Collections.ObjectModel.ReadOnlyCollection<Utility.CdmaChannelPilotPn>>) this.LatestInternalCdmaActiveSetChannelPilotPn).Value)
-        CdmaParameters.Add(EvdoActiveSetRpcIndicationComposer.GetActiveSetPilotRpcIndex(msg, CdmaChannelPilotPn.PilotPn));
+      foreach (NORRIRA.Refinement.Utility.CdmaChannelPilotPn CdmaChannelPilotPn in ((InformationElement<InternalCdmaActiveSetChannelPilotPn, System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Refinement.Utility.CdmaChannelPilotPn>>) this.LatestInternalCdmaActiveSetChannelPilotPn).Value)
+        CdmaParameters.Add(EvdoActiveSetRpcIndicationComposer.GetActiveSetPilotRpcIndex(msg, CdmaChannelPilotPn.PilotPn.Value));
       this.CreateIfChanged(((global::NORRIRA.DataModel.Message) msg).UtcTime, (System.Collections.Generic.IEnumerable<short?>) CdmaParameters);
     }
 

@@ -22,11 +22,11 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.QcPnSearchLog)]
-    [ComposerDependency(MessageIdentity.QcCmIflSearch)]
+    [ComposerDependency(MessageIdentity.WcdmaCmState)]
     [ComposerDependency(MessageIdentity.QcNewListSearchV1_3BpDiagVer19_30)]
-    [ComposerDependency(MessageIdentity.QcPnPacket)]
-    [ComposerDependency(MessageIdentity.QcWcdmaPnSearchLogPacket3)]
-    [ComposerDependency(MessageIdentity.QcNewListSearchExtended)]
+    [ComposerDependency(MessageIdentity.QualcommPnPacket)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2)]
+    [ComposerDependency(MessageIdentity.MobileWcdmaLogrecord16760)]
     [ComposerDependency(MessageIdentity.QcListSearchV6Or7)]
     [ComposerDependency(MessageIdentity.QcListSearch)]
     [ComposerDependency(MessageIdentity.QcListSearchV3)]
@@ -55,10 +55,10 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommNewListSearchExtended>(msg => msg.IsMessage(MessageIdentity.QcNewListSearchExtended), OnQualcommNewListSearchExtended),
-                ComposerTaskBuilder.Receive<QualcommWcdmaCompressedModeInterFrequencyListSearch>(msg => msg.IsMessage(MessageIdentity.QcCmIflSearch), OnQualcommWcdmaCompressedModeInterFrequencyListSearch),
-                ComposerTaskBuilder.Receive<QualcommPnPacket>(msg => msg.IsMessage(MessageIdentity.QcPnPacket), OnQualcommPnPacket),
-                ComposerTaskBuilder.Receive<QualcommWcdmaPnSearchLogPacketEdition2>(msg => msg.IsMessage(MessageIdentity.QcWcdmaPnSearchLogPacket3), OnQualcommWcdmaPnSearchLogPacketEdition2),
+                ComposerTaskBuilder.Receive<QualcommNewListSearchExtended>(msg => msg.IsMessage(MessageIdentity.MobileWcdmaLogrecord16760), OnQualcommNewListSearchExtended),
+                ComposerTaskBuilder.Receive<QualcommWcdmaCompressedModeInterFrequencyListSearch>(msg => msg.IsMessage(MessageIdentity.WcdmaCmState), OnQualcommWcdmaCompressedModeInterFrequencyListSearch),
+                ComposerTaskBuilder.Receive<QualcommPnPacket>(msg => msg.IsMessage(MessageIdentity.QualcommPnPacket), OnQualcommPnPacket),
+                ComposerTaskBuilder.Receive<QualcommWcdmaPnSearchLogPacketEdition2>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2), OnQualcommWcdmaPnSearchLogPacketEdition2),
                 ComposerTaskBuilder.Receive<DecodedMessage>(IsListSearchMessage, OnListSearchMessage));
         }
 
@@ -141,7 +141,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
                 {
                     // On failed validation the batch is dropped and the stored values stay
                     // unchanged.
-                    if (!QualcommUtility.ValidateNewListSearch(msg.AllTask, LatestRrcState))
+                    if (!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ValidateNewListSearch(msg.AllTask, LatestRrcState))
                     {
                         return;
                     }
@@ -162,7 +162,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
 
                             for (int index = 0; index < msg.AllTask.TaskArray.Count; index++)
                             {
-                                if (QualcommUtility.GetCellType(msg.AllTask.TaskArray[index].ScWithCellSet, LatestRrcState, false) != UtranCellType.ActiveSet)
+                                if (NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(msg.AllTask.TaskArray[index].ScWithCellSet, LatestRrcState, false) != UtranCellType.ActiveSet)
                                 {
                                     continue;
                                 }
@@ -281,7 +281,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
                     bool newValueFound = false;
                     for (int index = 0; index < msg.AllTask.TaskArrays.TaskArray.Count; index++)
                     {
-                        var setType = QualcommUtility.GetPnCellType(msg.AllTask.TaskArrays.ITaskArray[index].SetType, LatestRrcState, ignoreInvalidCarrierIdentifier);
+                        var setType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(msg.AllTask.TaskArrays.ITaskArray[index].SetType, LatestRrcState, ignoreInvalidCarrierIdentifier);
                         if (setType == UtranCellType.ActiveSet)
                         {
                             int energy = msg.AllTask.TaskArrays.TaskArray[index].GetStrongestFilterEnergy_dBx100();
@@ -336,7 +336,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
                             continue;
                         }
 
-                        UtranCellType type = QualcommUtility.GetPnCellType(inputTask.SetType, LatestRrcState, mustIgnoreIsZeroValues);
+                        UtranCellType type = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(inputTask.SetType, LatestRrcState, mustIgnoreIsZeroValues);
                         if (type != UtranCellType.ActiveSet)
                         {
                             continue;
@@ -495,7 +495,7 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
 
                         for (int index = 0; index < contents.AllTask.TaskArray.Count; index++)
                         {
-                            if (QualcommUtility.GetCellType(contents.AllTask.TaskArray[index].ScWithCellSet, LatestRrcState, mustIgnoreIsZeroValues) != UtranCellType.ActiveSet)
+                            if (NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(contents.AllTask.TaskArray[index].ScWithCellSet, LatestRrcState, mustIgnoreIsZeroValues) != UtranCellType.ActiveSet)
                             {
                                 continue;
                             }
@@ -571,8 +571,8 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
         /// </summary>
         private static bool IsMessageThatNeedsValidation(IIdentifiable msg)
         {
-            return msg.IsMessage(MessageIdentity.QcPnPacket) ||
-                   msg.IsMessage(MessageIdentity.QcWcdmaPnSearchLogPacket3) ||
+            return msg.IsMessage(MessageIdentity.QualcommPnPacket) ||
+                   msg.IsMessage(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2) ||
                    IsListSearchMessage(msg);
         }
     }

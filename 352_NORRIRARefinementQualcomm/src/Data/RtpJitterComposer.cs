@@ -9,8 +9,8 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm.Data
 {
-    [ComposerProducerIdentity(NORRIRA.IdentityRepository.KnownProducerIdentities.Voip)]
-    [ComposerDependency(KnownMessageIdentities.SipInviteResponse)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.SipInviteResponse)]
     public class RtpJitterComposer : NORRIRA.Refinement.Shared.RtpJitterComposer
     {
         /// <summary>
@@ -35,13 +35,13 @@ namespace NORRIRA.Refinement.Qualcomm.Data
             return ComposerTaskBuilder.Choice(
                 SharedComposerTask,
                 ComposerTaskBuilder.Receive<SipInviteResponseMessage>(
-                    msg => msg.IsMessage(KnownMessageIdentities.SipInviteResponse),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.SipInviteResponse),
                     OnSipInviteResponse),
                 ComposerTaskBuilder.Receive<QualcommImsQdjEnqueue>(
-                    msg => msg.IsMessage(KnownMessageIdentities.QualcommImsQdjEnqueue),
+                    msg => msg.IsMessage(MessageIdentity.QDJ_Enqueue),
                     OnQualcommImsQdjEnqueue),
                 ComposerTaskBuilder.Receive<QualcommQuavilorImsStackRtpRxInfoMessage>(
-                    msg => msg.IsMessage(KnownMessageIdentities.QualcommQuavilorImsStackRtpRxInfoMessage),
+                    msg => msg.IsMessage(MessageIdentity.QualcommQuavilorImsStackRtpRxInfo),
                     OnQualcommQuavilorImsStackRtpRxInfoMessage));
         }
 
@@ -51,7 +51,7 @@ namespace NORRIRA.Refinement.Qualcomm.Data
 
             // Only the Qualcomm calculator is reset here. The Quavilor calculator is reset on call
             // domain changes instead.
-            if (informationElement.IsInformationElement(KnownInformationElementIdentities.VoipPlayQosSettings))
+            if (informationElement.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipPlayQosSettings))
                 qualcommImsCalculator.ResetState();
         }
 

@@ -9,9 +9,9 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 
 namespace NORRIRA.Refinement.Qualcomm.Data
 {
-    [ComposerDependency(KnownMessageIdentities.QualcommImsQdjEnqueue)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QDJ_Enqueue)]
     [ComposerDependency(true)]
-    [ComposerProducerIdentity(NORRIRA.IdentityRepository.KnownProducerIdentities.Voip)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class VoipDecodingErrorsComposer : NORRIRA.Refinement.Shared.VoipDecodingErrorsComposer
     {
         private UtcTime measurementPeriodStart;
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.Qualcomm.Data
         {
             base.OnOutOfContext(informationElement);
 
-            if (informationElement.IsInformationElement(KnownInformationElementIdentities.CodecMode))
+            if (informationElement.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.CodecMode))
                 ResetState();
         }
 
@@ -51,12 +51,12 @@ namespace NORRIRA.Refinement.Qualcomm.Data
                         ? ComposerTaskBuilder.Choice(
                             ComposerTaskBuilder.Timeout(measurementPeriodStart, MeasurementPeriod, OnTimeout),
                             ComposerTaskBuilder.Receive<QualcommImsQdjEnqueue>(
-                                msg => msg.IsMessage(KnownMessageIdentities.QualcommImsQdjEnqueue),
+                                msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QDJ_Enqueue),
                                 OnQualcommImsQdjEnqueue),
                             BaseComposerTask)
                         : ComposerTaskBuilder.Choice(
                             ComposerTaskBuilder.Receive<QualcommImsQdjEnqueue>(
-                                msg => msg.IsMessage(KnownMessageIdentities.QualcommImsQdjEnqueue),
+                                msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QDJ_Enqueue),
                                 OnQualcommImsQdjEnqueue),
                             BaseComposerTask);
         }

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Qualcomm.DeviceIdentities
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Refinement.Composer;
 
-	[ComposerDependency(MessageIdentity.QualcommAdditionalStatusResponse)]
+	[ComposerDependency(MessageIdentity.QualcommWcdmaOtaStatusResponse)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	public class ImsiComposer : Shared.ImsiComposer
 	{
@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Qualcomm.DeviceIdentities
 		{
 			return ComposerTaskBuilder.Choice(
 				ComposerTaskBuilder.Receive<QualcommAdditionalStatusResponse>(
-					msg => msg.IsMessage(MessageIdentity.QualcommAdditionalStatusResponse),
+					msg => msg.IsMessage(MessageIdentity.QualcommWcdmaOtaStatusResponse),
 					this.OnQualcommAdditionalStatusResponse),
 				this.BaseComposerTask);
 		}

@@ -233,7 +233,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 							TraceCategory.RefinementQualcommDetail,
 							TraceEventType.Warning,
 							"EquipmentHealthComposerAtFail.OnServiceInformation: Sms too long");
-						CreateIfMoreSevere(si.UtcTime, EquipmentHealth.Warning);
+						CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
 					}
 					
 					// This detects SMS with NO AT support.
@@ -243,7 +243,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 							TraceCategory.RefinementQualcommDetail,
 							TraceEventType.Warning,
 							"EquipmentHealthComposerAtFail.OnServiceInformation: No AT support");
-						CreateIfMoreSevere(si.UtcTime, EquipmentHealth.Warning);						
+						CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);						
 					}
 
 					if (errorCause != null
@@ -254,7 +254,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 							TraceCategory.RefinementQualcommDetail,
 							TraceEventType.Warning,
 							"EquipmentHealthComposerAtFail.OnServiceInformation: Invalid state");
-						CreateIfMoreSevere(si.UtcTime, EquipmentHealth.Warning);
+						CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
 					}
 
 					if (errorCause != null
@@ -265,7 +265,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 							TraceCategory.RefinementQualcommDetail,
 							TraceEventType.Warning,
 							"EquipmentHealthComposerAtFail.OnServiceInformation: TOO LONG MESSAGE");
-						CreateIfMoreSevere(si.UtcTime, EquipmentHealth.Warning);
+						CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
 					}
 					if (errorCause != null
 						&& string.IsNullOrEmpty(errorCause.Details) == false
@@ -275,7 +275,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 							TraceCategory.RefinementQualcommDetail,
 							TraceEventType.Warning,
 							"EquipmentHealthComposerAtFail.OnServiceInformation: Mobile terminated error");
-						CreateIfMoreSevere(si.UtcTime, EquipmentHealth.Warning);
+						CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
 					}					
 				}
 			}
@@ -297,7 +297,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
                         TraceEventType.Warning,
                         "Error in EquipmentHealthComposerAtFail, previous AT {0} was never responsed.",
                         LastAtCommand);
-                    CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Warning);
+                    CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
                     baseTime = null;
                     return;
                 }
@@ -333,7 +333,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
                             TraceCategory.RefinementQualcommDetail,
                             TraceEventType.Warning,
                             "OnInternalAtResponse: Error when sending at command.");
-                        CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Warning);
+                        CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
                     }
                 }
 
@@ -355,7 +355,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
                         TraceCategory.RefinementQualcommDetail,
                         TraceEventType.Warning,
                         "EquipmentHealthComposerEtu.OnInternalDeviceDisconnect: deviceUnplugged.");
-                    CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Warning);
+                    CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
                 }
             }
         }
@@ -379,7 +379,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 					TraceCategory.RefinementQualcommDetail,
 					TraceEventType.Warning,
 					"Warning: Timeout {0}", t);
-                CreateIfMoreSevere(t.UtcTime, EquipmentHealth.Warning);
+                CreateIfMoreSevere(t.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
                 LastAtCommand = string.Empty;
                 baseTime = null;
             }
@@ -405,7 +405,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 					TraceCategory.RefinementQualcommDetail,
 					TraceEventType.Warning,
 					"EquipmentHealthComposerAtFail.OnNetworkConnectError: Unknown network connect error.");
-                CreateIfMoreSevere(networkConnectError.UtcTime, EquipmentHealth.Warning);
+                CreateIfMoreSevere(networkConnectError.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
             }
         }
 
@@ -417,7 +417,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
                 return;
             }
             Tracer.Write(TraceCategory.RefinementQualcommDetail, TraceEventType.Warning, "EquipmentHealthComposerAtFail.OnNetworkDisconnectError: Unknown network disconnect error.");
-            CreateIfMoreSevere(networkDisconnectError.UtcTime, EquipmentHealth.Warning);
+            CreateIfMoreSevere(networkDisconnectError.UtcTime, NORRIRA.Business.EquipmentHealth.Warning);
         }
 
         private string LastAtCommand

@@ -155,7 +155,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
                 if (this.LastAtCommand.Length > 0)
                 {
                     Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] Command: [{0}] was not responded to with an AT Response.", new object[] { this.LastAtCommand });
-                    this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.OperationalProblem);
+                    this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                     this.baseTime = null;
                     return;
                 }
@@ -174,7 +174,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
                 if ((this.LastAtCommand.ToUpper(CultureInfo.InvariantCulture).Trim() == "AT+CGACT=0,1") && (msg.atResponse.ToString().ToUpper(CultureInfo.InvariantCulture).Trim() == "ERROR"))
                 {
                     Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] AT+CGACT=0,1 Command was responded with [{0}]", new object[0]);
-                    this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.OperationalProblem);
+                    this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                 }
                 this.LastAtCommand = string.Empty;
                 this.baseTime = null;
@@ -196,7 +196,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
             if (msg.TryDecodeMessage() && (msg.DisconnectCause == 3))
             {
                 Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] DeviceDisconnected", new object[0]);
-                this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.OperationalProblem);
+                this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
             }
         }
 
@@ -207,12 +207,12 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 
         private void OnNetworkConnectError(NetworkConnectError networkConnectError)
         {
-            if (networkConnectError.ErrorCause.Identity == global::NORRIRA.IdentityRepository.ErrorCause.MobileBroadband)
+            if (networkConnectError.ErrorCause.Identity == global::NORRIRA.IdentityRepository.ErrorCauseIdentity.MobileBroadband)
             {
                 if ((networkConnectError.ErrorCause.SubCause != unchecked((int)GenericMobileBroadbandFailure)) || this.IsDeviceInService())
                 {
                     Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] Network connect error", new object[0]);
-                    this.CreateIfMoreSevere(networkConnectError.UtcTime, EquipmentHealth.OperationalProblem);
+                    this.CreateIfMoreSevere(networkConnectError.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                 }
                 else
                 {
@@ -223,10 +223,10 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
 
         private void OnNetworkDisconnectError(NetworkDisconnectError networkDisconnectError)
         {
-            if (networkDisconnectError.ErrorCause.Identity == global::NORRIRA.IdentityRepository.ErrorCause.MobileBroadband)
+            if (networkDisconnectError.ErrorCause.Identity == global::NORRIRA.IdentityRepository.ErrorCauseIdentity.MobileBroadband)
             {
                 Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] Network disconnect error", new object[0]);
-                this.CreateIfMoreSevere(networkDisconnectError.UtcTime, EquipmentHealth.OperationalProblem);
+                this.CreateIfMoreSevere(networkDisconnectError.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
             }
         }
 
@@ -247,27 +247,27 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
                         if (((errorCause != null) && !string.IsNullOrEmpty(errorCause.Details)) && errorCause.Details.Contains("SECURITY_LOCK"))
                         {
                             Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] ErrorCause = SECURITY_LOCK", new object[0]);
-                            this.CreateIfMoreSevere(si.UtcTime, EquipmentHealth.OperationalProblem);
+                            this.CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                         }
                         if (((errorCause != null) && !string.IsNullOrEmpty(errorCause.Details)) && errorCause.Details.Contains("SIM_LOCK"))
                         {
                             Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] ErrorCause = SIM_LOCK", new object[0]);
-                            this.CreateIfMoreSevere(si.UtcTime, EquipmentHealth.OperationalProblem);
+                            this.CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                         }
                         if (((errorCause != null) && !string.IsNullOrEmpty(errorCause.Details)) && errorCause.Details.Contains("SIM_FAILURE"))
                         {
                             Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] ErrorCause = SIM_FAILURE", new object[0]);
-                            this.CreateIfMoreSevere(si.UtcTime, EquipmentHealth.OperationalProblem);
+                            this.CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                         }
                         if (((errorCause != null) && !string.IsNullOrEmpty(errorCause.Details)) && errorCause.Details.Contains("NOT_COMPATIBLE"))
                         {
                             Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] ErrorCause = NOT_COMPATIBLE", new object[0]);
-                            this.CreateIfMoreSevere(si.UtcTime, EquipmentHealth.OperationalProblem);
+                            this.CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                         }
                         if (((errorCause != null) && !string.IsNullOrEmpty(errorCause.Details)) && errorCause.Details.Contains("BUSY_RETRY"))
                         {
                             Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] ErrorCause = BUSY_RETRY", new object[0]);
-                            this.CreateIfMoreSevere(si.UtcTime, EquipmentHealth.OperationalProblem);
+                            this.CreateIfMoreSevere(si.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                         }
                     }
                 }
@@ -279,7 +279,7 @@ namespace NORRIRA.Refinement.Qualcomm.EquipmentInformation
             if (this.baseTime != null)
             {
                 Tracer.Write(TraceCategory.BlackBox, TraceEventType.Error, "[EquipmentHealthComposer] Command: [{0}] timed out without a response.", new object[] { t });
-                this.CreateIfMoreSevere(t.UtcTime, EquipmentHealth.OperationalProblem);
+                this.CreateIfMoreSevere(t.UtcTime, NORRIRA.Business.EquipmentHealth.OperationalProblem);
                 this.LastAtCommand = string.Empty;
                 this.baseTime = null;
             }

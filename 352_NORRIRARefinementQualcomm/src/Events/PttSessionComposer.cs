@@ -1,11 +1,7 @@
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.ComposedIdentity;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Criterion;
-using NORRIRA.Refinement.Criterion.Aggregated;
 using NORRIRA.Refinement.Utility;
-using SR = NORRIRA.Decoder.Messages.Qualcomm.Properties.Resources;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Qualcomm;
@@ -15,19 +11,19 @@ namespace NORRIRA.Refinement.Qualcomm.Events
     /// <summary>
     /// Calculates the start and end of a PTT call
     /// </summary>
-    [ComposerProducerIdentity(ProducerIndex)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.QualcommQChatQsp)]
-    [ComposerDependency(MessageIdentity.QualcommQChatQspCallAlert)]
-    [ComposerDependency(MessageIdentity.QualcommQChatQspAnnounceAlert)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_QCHAT_QSP_CALL_ALERT)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_QCHAT_QSP_ANNOUNCE_ALERT)]
     public class PttSessionComposer : NORRIRA.InformationElement.PttSessionComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommQChatQSPMessage>(msg => msg.IsMessage(MessageIdentity.QualcommQChatQsp),
                                                                                                    OnQChatQspMessage),
-                                              ComposerTaskBuilder.Receive<QualcommQChatQSPCallAlertMessage>(msg => msg.IsMessage(MessageIdentity.QualcommQChatQspCallAlert),
+                                              ComposerTaskBuilder.Receive<QualcommQChatQSPCallAlertMessage>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_QCHAT_QSP_CALL_ALERT),
                                                                                                             OnQChatQspMessage),
-                                              ComposerTaskBuilder.Receive<QualcommQChatQSPAnnounceAlertMessage>(msg => msg.IsMessage(MessageIdentity.QualcommQChatQspAnnounceAlert),
+                                              ComposerTaskBuilder.Receive<QualcommQChatQSPAnnounceAlertMessage>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_QCHAT_QSP_ANNOUNCE_ALERT),
                                                                                                                 OnQChatQspMessage));
         }
 

@@ -16,12 +16,12 @@ namespace NORRIRA.Refinement.Qualcomm.Finger
     /// Composer for the Information element: Evdo Finger, Mobile Station Time Reference Error.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommStream)]
-    [ComposerDependency(MessageIdentity.QcEvdoFingerVer2)]
-    [ComposerDependency(MessageIdentity.QcSearcherAndFingerobsolete)]
-    [ComposerDependency(MessageIdentity.QcSearcherInfo2obsolete)]
-    [ComposerDependency(MessageIdentity.QcGeneralizedSearcherGeneralStatus)]
-    [ComposerDependency(MessageIdentity.QcDensePackSearcherLogrecordobsolete)]
-    [ComposerDependency(MessageIdentity.QcGeneralizedSearcherFingerStatus)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerObsolete)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherInfo2Obsolete)]
+    [ComposerDependency(MessageIdentity.kPrivate_QualcommGeneralizedSearcherGeneralStatus)]
+    [ComposerDependency(MessageIdentity.QualcommDensePackSearcherLogrecordObsolete)]
+    [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherFingerStatus)]
     public class EvdoFingerMobileStationTimeReferenceErrorComposer : 
         Shared.EvdoFingerMobileStationTimeReferenceErrorComposer
     {
@@ -37,26 +37,26 @@ namespace NORRIRA.Refinement.Qualcomm.Finger
             return ComposerTaskBuilder.Choice
             (
                 // EV-DO Finger Ver 2.
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(msg => msg.IsMessage(MessageIdentity.QcEvdoFingerVer2),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2),
                     OnQualcomm1xEvdoFingerVer2),
 
                 // Searcher And Finger
-                ComposerTaskBuilder.Receive<QualcommSearcherAndFingerObsolete>(msg => msg.IsMessage(MessageIdentity.QcSearcherAndFingerobsolete), OnQualcommSearcherAndFingerObsolete),
+                ComposerTaskBuilder.Receive<QualcommSearcherAndFingerObsolete>(msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerObsolete), OnQualcommSearcherAndFingerObsolete),
 
                 // Generalized Searcher Finger Status.
                 ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherFingerStatus>(
-                    msg => msg.IsMessage(MessageIdentity.QcGeneralizedSearcherFingerStatus), OnQualcommGeneralizedSearcherFingerStatus),
+                    msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherFingerStatus), OnQualcommGeneralizedSearcherFingerStatus),
 
                 // Generalized Searcher General Status.
                 ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherGeneralStatus>(
-                    msg => msg.IsMessage(MessageIdentity.QcGeneralizedSearcherGeneralStatus), OnQualcommGeneralizedSearcherGeneralStatus),
+                    msg => msg.IsMessage(MessageIdentity.kPrivate_QualcommGeneralizedSearcherGeneralStatus), OnQualcommGeneralizedSearcherGeneralStatus),
 
                // Qualcomm Dense Pack Seacher Logrecord.
                 ComposerTaskBuilder.Receive<QualcommDensePackSearcherLogrecordObsolete>(
-                    msg => msg.IsMessage(MessageIdentity.QcDensePackSearcherLogrecordobsolete), OnQualcommDensePackSearcherLogrecordObsolete),
+                    msg => msg.IsMessage(MessageIdentity.QualcommDensePackSearcherLogrecordObsolete), OnQualcommDensePackSearcherLogrecordObsolete),
 
                 // Searcher Info 2 obsolete
-                ComposerTaskBuilder.Receive<QualcommSearcherInfo2Obsolete>(msg => msg.IsMessage(MessageIdentity.QcSearcherInfo2obsolete), OnQualcommSearcherInfo2Obsolete),
+                ComposerTaskBuilder.Receive<QualcommSearcherInfo2Obsolete>(msg => msg.IsMessage(MessageIdentity.QualcommSearcherInfo2Obsolete), OnQualcommSearcherInfo2Obsolete),
 
                 BaseComposerTask
             );
@@ -80,7 +80,7 @@ namespace NORRIRA.Refinement.Qualcomm.Finger
         {
             // A failed decode or no valid radio technology yields nothing. This check also ensures
             // LatestRadioTechnology.Value is only read after it is known to be valid.
-            if (msg.TryDecodeMessage() == false || InformationElement.IsNotNullAndIsValid(
+            if (msg.TryDecodeMessage() == false || NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(
                     LatestRadioTechnology) == false)
             {
                 return;
@@ -108,7 +108,7 @@ namespace NORRIRA.Refinement.Qualcomm.Finger
             // check.
             if (msg.TryDecodeMessage())
             {
-                if (InformationElement.IsNotNullAndIsValid(LatestEvdoSearcherState))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestEvdoSearcherState))
                 {
                     // Refreshes the value at this log's time, without reading a new error from the
                     // message.
@@ -125,9 +125,9 @@ namespace NORRIRA.Refinement.Qualcomm.Finger
         {
             // The && chain short-circuits, so Value is read only after validity is confirmed. A
             // refresh needs HDR and a valid EV-DO searcher state.
-            if (msg.TryDecodeMessage() && InformationElement.IsNotNullAndIsValid(LatestRadioTechnology)
+            if (msg.TryDecodeMessage() && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestRadioTechnology)
                 && LatestRadioTechnology.Value == RadioTechnology.HDR 
-                && InformationElement.IsNotNullAndIsValid(LatestEvdoSearcherState))
+                && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestEvdoSearcherState))
             {
                 CreateOutOfContext(msg.UtcTime);
             }
@@ -139,10 +139,10 @@ namespace NORRIRA.Refinement.Qualcomm.Finger
         /// <param name="msg">Qualcomm Generalized Searcher General Status.</param>
         private void OnQualcommGeneralizedSearcherGeneralStatus(QualcommGeneralizedSearcherGeneralStatus msg)
         {
-            if (msg.TryDecodeMessage() && InformationElement.IsNotNullAndIsValid(LatestRadioTechnology))
+            if (msg.TryDecodeMessage() && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestRadioTechnology))
             {
                 // Same gate as the finger status handler: HDR plus a valid EV-DO searcher state.
-                if (LatestRadioTechnology.Value == RadioTechnology.HDR && InformationElement.IsNotNullAndIsValid(
+                if (LatestRadioTechnology.Value == RadioTechnology.HDR && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(
                     LatestEvdoSearcherState))
                 {
                     CreateOutOfContext(msg.UtcTime);
@@ -163,7 +163,7 @@ namespace NORRIRA.Refinement.Qualcomm.Finger
                 return;
             }
 
-            if (InformationElement.IsNotNullAndIsValid(LatestEvdoSearcherState))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestEvdoSearcherState))
             {
                 CreateOutOfContext(msg.UtcTime);
             }
@@ -176,7 +176,7 @@ namespace NORRIRA.Refinement.Qualcomm.Finger
         private void OnQualcommSearcherInfo2Obsolete(QualcommSearcherInfo2Obsolete msg)
         {
             // Refreshes under the same condition as the other obsolete searcher logs.
-            if (msg.TryDecodeMessage() == false || InformationElement.IsNotNullAndIsValid(
+            if (msg.TryDecodeMessage() == false || NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(
                     LatestEvdoSearcherState) == false)
             {
                 return;

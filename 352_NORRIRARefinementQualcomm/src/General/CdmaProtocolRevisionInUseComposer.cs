@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.General
     #region Attribute definitions
 
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm),
-    ComposerDependency(MessageIdentity.Qualcomm_Request_StatusSnapshot)]
+    ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
 
     #endregion
 
@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Qualcomm.General
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Request_StatusSnapshot),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                 OnQualcommStatusSnapshotResponse), base.BaseComposerTask);
         }
 

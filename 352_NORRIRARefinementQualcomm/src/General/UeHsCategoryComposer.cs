@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.Qualcomm.General
 {
-	[ComposerDependency(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration)]
+	[ComposerDependency(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION)]
 	[ComposerProducerIdentity(ProducerIdentity.QualcommLncDecoder)]
 	public class UeHsCategoryComposer : global::NORRIRA.Refinement.Shared.UeHsCategoryComposer
 	{
@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm.General
 		{
 			// Messages from other sources are still handled by the base task.
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration), OnQualcommTdscdmaL1HsdpaConfiguration),
+				ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION), OnQualcommTdscdmaL1HsdpaConfiguration),
 				base.BaseComposerTask);
 		}
 

@@ -12,10 +12,10 @@ namespace NORRIRA.Refinement.Qualcomm.GprsChannel
     /// here must match a Receive filter in OnActivate.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm),
-     ComposerDependency(MessageIdentity.Qualcomm_Indication_DorbeTraTbfEstablish)]
+     ComposerDependency(MessageIdentity.NORRIRA_SERVICE_QMAC_UL_TBF_EST)]
     [ComposerDependency(MessageIdentity.Qualcomm_Indication_DorbeTraTbfRelease)]
-    [ComposerDependency(MessageIdentity.Qualcomm_Indication_MacDlTbfRelease)]
-    [ComposerDependency(MessageIdentity.Qualcomm_Indication_MacDlTbfEstablish)]
+    [ComposerDependency(MessageIdentity.QualcommGsmMacDlTbfRelease)]
+    [ComposerDependency(MessageIdentity.MacDlTbfEstablish)]
     public class GrrStateComposer : NORRIRA.Refinement.Shared.GprsChannel.GrrStateComposer
     {
         protected override IComposerTask OnActivate()
@@ -24,10 +24,10 @@ namespace NORRIRA.Refinement.Qualcomm.GprsChannel
             // direction and the kind of event are not passed on, so the base class works out the
             // state.
             return ComposerTaskBuilder.Choice( base.BaseComposerTask,
-                 ComposerTaskBuilder.Receive<QualcommDorbeTraTbfEstablish>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Indication_DorbeTraTbfEstablish), OnQualcommDorbeTraTbfEstablishMessage),
+                 ComposerTaskBuilder.Receive<QualcommDorbeTraTbfEstablish>(msg => msg.IsMessage(MessageIdentity.NORRIRA_SERVICE_QMAC_UL_TBF_EST), OnQualcommDorbeTraTbfEstablishMessage),
                  ComposerTaskBuilder.Receive<QualcommDorbeTraTbfRelease>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Indication_DorbeTraTbfRelease), OnQualcommDorbeTraTbfReleaseMessage),
-                 ComposerTaskBuilder.Receive<QualcommMacDlTbfEstablish>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Indication_MacDlTbfEstablish), OnQualcommMacDlTbfEstablishMessage),
-                 ComposerTaskBuilder.Receive<QualcommMacDlTbfRelease>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Indication_MacDlTbfRelease), OnQualcommMacDlTbfReleaseMessage));
+                 ComposerTaskBuilder.Receive<QualcommMacDlTbfEstablish>(msg => msg.IsMessage(MessageIdentity.MacDlTbfEstablish), OnQualcommMacDlTbfEstablishMessage),
+                 ComposerTaskBuilder.Receive<QualcommMacDlTbfRelease>(msg => msg.IsMessage(MessageIdentity.QualcommGsmMacDlTbfRelease), OnQualcommMacDlTbfReleaseMessage));
         }
 
         protected override IComposer OnCreateDefault()

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.GprsChannel
 
     // Adds the GPRS general parameters indication on top of the base task.
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm), 
-     ComposerDependency(MessageIdentity.Qualcomm_Indication_GprsGeneralParameters)]
+     ComposerDependency(MessageIdentity.QGPRS_GeneralParameters)]
 
     #endregion
 
@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm.GprsChannel
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommGprsGeneralParameters>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Indication_GprsGeneralParameters), OnQualcommGprsGeneralParameters));
+                ComposerTaskBuilder.Receive<QualcommGprsGeneralParameters>(msg => msg.IsMessage(MessageIdentity.QGPRS_GeneralParameters), OnQualcommGprsGeneralParameters));
         }
         
         protected override IComposer OnCreateDefault()

@@ -1,3 +1,5 @@
+using NORRIRA.DataModel;
+using NORRIRA.InformationElement;
 #pragma warning disable 1591
 
 namespace NORRIRA.Refinement.Qualcomm.GprsChannel

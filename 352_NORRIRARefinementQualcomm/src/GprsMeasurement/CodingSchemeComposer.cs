@@ -1,3 +1,4 @@
+using NORRIRA.DataModel;
 #pragma warning disable 1591
 
 namespace NORRIRA.Refinement.Qualcomm.GprsMeasurement

@@ -13,10 +13,10 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {
-    [ComposerDependency(Messages.Qualcomm.Hsdpa.UplinkDpcchLog)]
-    [ComposerDependency(Messages.Qualcomm.Hsdpa.UplinkDpcchLogVersion2)]
-    [ComposerProducerIdentity(ProducerIdentities.Qualcomm)]
-    [ComposerDependency(Messages.Qualcomm.Hsdpa.UplinkDpcchDebugLog)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordQ_Hsdpa_UL_HS_DPCCH_Report)]
+    [ComposerDependency(MessageIdentity.HsdpaUlHsDpcchInformationLogVersion2)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency((MessageIdentity)17163)]
     public class HspaDschAckNackDtxRateComposer : Shared.HspaDschAckNackDtxRateComposer
     {
         private static readonly int PrimaryCarrierKey = HspaDschAckRateDescriptor.Instance.DimensionInformation[0].MinDimensionKey;
@@ -31,13 +31,13 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchDebugLogPacket>(
-                    msg => msg.IsMessage(Messages.Qualcomm.Hsdpa.UplinkDpcchDebugLog),
+                    msg => msg.IsMessage((MessageIdentity)17163),
                     OnQualcommHsdpaUlHsDpcchDebugLogPacket),
                 ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchInformationLogPacket>(
-                    msg => msg.IsMessage(Messages.Qualcomm.Hsdpa.UplinkDpcchLog),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordQ_Hsdpa_UL_HS_DPCCH_Report),
                     OnQualcommHsdpaUlHsDpcchInformationLogPacket),
                 ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchInformationLogPacketVersion2>(
-                    msg => msg.IsMessage(Messages.Qualcomm.Hsdpa.UplinkDpcchLogVersion2),
+                    msg => msg.IsMessage(MessageIdentity.HsdpaUlHsDpcchInformationLogVersion2),
                     OnQualcommHsdpaUlHsDpcchInformationLogPacketVersion2));
         }
 
@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaUlHsDpcchDebugLogPacket(QualcommHsdpaUlHsDpcchDebugLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 OnHsdpaUplinkDpcchContents(msg.UtcTime, msg.contents.Samples);
             }
@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaUlHsDpcchInformationLogPacket(QualcommHsdpaUlHsDpcchInformationLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 OnHsdpaUplinkDpcchContents(msg.UtcTime, msg.contents.Samples);
             }
@@ -64,7 +64,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaUlHsDpcchInformationLogPacketVersion2(QualcommHsdpaUlHsDpcchInformationLogPacketVersion2 msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 if (msg.OptionalVersion0 != null)
                 {
@@ -89,7 +89,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         {
             if (samples.Count > 0)
             {
-                var isMimoSessionAndDualCellFalse = InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && LatestHspaSessionType.Value == HspaSessionTypeValue.F_DperDc;
+                var isMimoSessionAndDualCellFalse = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && LatestHspaSessionType.Value == HspaSessionTypeValue.F_DperDc;
                 if ((isMimoSessionAndDualCellFalse && samples[0].OptionalMimoVersion0 != null) || samples[0].OptionalMimoVersion1 != null)
                 {
                     ProcessHsdpaUplinkDpcchMimoContents(time, samples);
@@ -182,7 +182,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             var dtxCounter = CreateCounter();
             var isDualCarrierVar = false;
 
-            if (InformationElement.IsNotNullAndInContext(LatestInternalHspaInformation) && LatestInternalHspaInformation.Value.IsDualCarrierActive.HasValue)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestInternalHspaInformation) && LatestInternalHspaInformation.Value.IsDualCarrierActive.HasValue)
             {
                 isDualCarrierVar = LatestInternalHspaInformation.Value.IsDualCarrierActive.Value;
             }

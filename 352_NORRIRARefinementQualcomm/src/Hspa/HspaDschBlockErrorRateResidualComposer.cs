@@ -12,18 +12,18 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {
-    [ComposerDependency(MessageIdentity.QualcommHsdpaHs2LogPacketVersion4)]
+    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2)]
     [ComposerDependency(MessageIdentity.QualcommHsdpaHs2LogPacketVersion3)]
     [ComposerProducerIdentity(ProducerIdentity.NORRIRA_INVESTIGATION_QUALCOMM_REFINEMENT)]
-    [ComposerDependency(MessageIdentity.QualcommHsdpaHs2LogPacketVersion5)]
-    [ComposerDependency(MessageIdentity.QualcommHsdpaHs6LogPacketVersion6)]
+    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2)]
+    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3)]
     public class HspaDschBlockErrorRateResidualComposer : global::NORRIRA.Refinement.Shared.HspaDschBlockErrorRateResidualComposer
     {
         /// <summary>
         /// Each carrier has its own calculator, so primary and secondary counts never mix.
         /// </summary>
-        private readonly HspaDschBlerCalculator primaryCarrierBlerCalculator;
-        private readonly HspaDschBlerCalculator secondaryCarrierBlerCalculator;
+        private readonly NORRIRA.Refinement.Qualcomm.Utility.HspaDschBlerCalculator primaryCarrierBlerCalculator;
+        private readonly NORRIRA.Refinement.Qualcomm.Utility.HspaDschBlerCalculator secondaryCarrierBlerCalculator;
 
         protected override IComposerTask OnActivate()
         {
@@ -35,11 +35,11 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacket>(msg =>
                     msg.IsMessage(MessageIdentity.QualcommHsdpaHs2LogPacketVersion3), OnQualcommHsdpaHsDecodeStatusLogPacket),
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacket2>(msg =>
-                    msg.IsMessage(MessageIdentity.QualcommHsdpaHs2LogPacketVersion4), OnQualcommHsdpaHsDecodeStatusLogPacket2),
+                    msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2), OnQualcommHsdpaHsDecodeStatusLogPacket2),
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacketVersion2>(msg =>
-                    msg.IsMessage(MessageIdentity.QualcommHsdpaHs2LogPacketVersion5), OnQualcommHsdpaHsDecodeStatusLogPacketVersion2),
+                    msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2), OnQualcommHsdpaHsDecodeStatusLogPacketVersion2),
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusPacketVersion3>(msg =>
-                    msg.IsMessage(MessageIdentity.QualcommHsdpaHs6LogPacketVersion6),
+                    msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3),
                     OnQualcommHsdpaHsDecodeStatusPacketVersion3)
             });
         }
@@ -66,8 +66,8 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         public HspaDschBlockErrorRateResidualComposer()
         {
-            primaryCarrierBlerCalculator = new HspaDschBlerCalculator();
-            secondaryCarrierBlerCalculator = new HspaDschBlerCalculator();
+            primaryCarrierBlerCalculator = new NORRIRA.Refinement.Qualcomm.Utility.HspaDschBlerCalculator();
+            secondaryCarrierBlerCalculator = new NORRIRA.Refinement.Qualcomm.Utility.HspaDschBlerCalculator();
         }
 
         private void OnQualcommHsdpaHsDecodeStatusLogPacket(QualcommHsdpaHsDecodeStatusLogPacket msg)

@@ -27,8 +27,8 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         /// Fed from every supported content version. The secondary calculator is fed only from the
         /// generic version 6 to 10 contents, and only when dual carrier is enabled.
         /// </summary>
-        private readonly HspaDschBlerCalculator primaryCarrierBlerCalculator;
-        private readonly HspaDschBlerCalculator secondaryCarrierBlerCalculator;
+        private readonly NORRIRA.Refinement.Qualcomm.Utility.HspaDschBlerCalculator primaryCarrierBlerCalculator;
+        private readonly NORRIRA.Refinement.Qualcomm.Utility.HspaDschBlerCalculator secondaryCarrierBlerCalculator;
 
         protected override IComposerTask OnActivate()
         {

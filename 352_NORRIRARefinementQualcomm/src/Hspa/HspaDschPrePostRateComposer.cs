@@ -1,3 +1,4 @@
+using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {
     using DataModel;
@@ -13,9 +14,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
     /// chipset log packets.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommComposerProducer)]
-    [ComposerDependency(MessageIdentity.QualcommHsdpaUlHsDpcchInformationLogPacket)]
-    [ComposerDependency(MessageIdentity.QualcommHsdpaUlHsDpcchDebugLogPacket)]
-    [ComposerDependency(MessageIdentity.QualcommHsdpaUlHsDpcchInformationLogPacketVersion2)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordQ_Hsdpa_UL_HS_DPCCH_Report)]
+    [ComposerDependency((MessageIdentity)17163)]
+    [ComposerDependency(MessageIdentity.HsdpaUlHsDpcchInformationLogVersion2)]
     public class HspaDschPrePostRateComposer : Shared.HspaDschPrePostRateComposer
     {
         protected override Composer.IComposerTask OnActivate()
@@ -25,13 +26,13 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             return Composer.ComposerTaskBuilder.Choice(base.BaseComposerTask,
 
                 Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommHsdpaUlHsDpcchDebugLogPacket>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommHsdpaUlHsDpcchDebugLogPacket), OnQualcommHsdpaUlHsDpcchDebugLogPacket),
+                        msg => msg.IsMessage((MessageIdentity)17163), OnQualcommHsdpaUlHsDpcchDebugLogPacket),
 
                 Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommHsdpaUlHsDpcchInformationLogPacket>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommHsdpaUlHsDpcchInformationLogPacket),OnQualcommHsdpaUlHsDpcchInformationLogPacket),
+                        msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordQ_Hsdpa_UL_HS_DPCCH_Report),OnQualcommHsdpaUlHsDpcchInformationLogPacket),
 
                 Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommHsdpaUlHsDpcchInformationLogPacketVersion2>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommHsdpaUlHsDpcchInformationLogPacketVersion2), OnQualcommHsdpaUlHsDpcchInformationLogPacketVersion2));
+                        msg => msg.IsMessage(MessageIdentity.HsdpaUlHsDpcchInformationLogVersion2), OnQualcommHsdpaUlHsDpcchInformationLogPacketVersion2));
         }
 
         /// <summary>
@@ -46,7 +47,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         {
             // Packets are ignored until a session type is known and in context. Decoding is
             // attempted only after that check.
-            if (InformationElement.IsNotNullAndInContext(base.LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 OnHsdpaUplinkDpcchContents(msg.UtcTime, msg.contents);
             }
@@ -54,7 +55,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaUlHsDpcchInformationLogPacket(Decoder.Messages.Qualcomm.QualcommHsdpaUlHsDpcchInformationLogPacket msg)
         {
-            if (InformationElement.IsNotNullAndInContext(base.LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 OnHsdpaUplinkDpcchContents(msg.UtcTime, msg.contents);
             }
@@ -63,7 +64,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         private void OnQualcommHsdpaUlHsDpcchInformationLogPacketVersion2(Decoder.Messages.Qualcomm.QualcommHsdpaUlHsDpcchInformationLogPacketVersion2 msg)
         {
             // The session-type gate here matches the other two packet handlers.
-            if (InformationElement.IsNotNullAndInContext(base.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestHspaSessionType))
             {
                 if (msg.TryDecodeMessage())
                 {
@@ -241,7 +242,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             int postCount = 0;
             bool isDualCarrierActive = false;
 
-            if (InformationElement.IsNotNullAndInContext(base.LatestInternalHspaInformation))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestInternalHspaInformation))
             {
                 // A null flag leaves single-carrier counting in place.
                 bool? isdual = base.LatestInternalHspaInformation.Value.IsDualCarrierActive;
@@ -373,7 +374,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         /// </summary>
         private bool IsMimoConfigured()
         {
-            if (InformationElement.IsNotNullAndIsValid(base.LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestHspaSessionType))
             {
                 return base.LatestHspaSessionType.Value == Business.HspaSessionTypeValue.Mimo2x2;
             }

@@ -8,11 +8,11 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Hspa;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.CustomEvent;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Qualcomm.ActiveSet;
 using NORRIRA.Refinement.Qualcomm.Finger;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.Business;
 
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {
@@ -66,7 +66,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         private void OnQualcommHsdpaHsDecodeStatusLogPacket(QualcommHsdpaHsDecodeStatusLogPacket msg)
         {
             //Check if data or voice session.
-            if (!InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
             {
                 //Not a proper data session, don't even try to continue.
                 return;
@@ -83,7 +83,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         private void OnQualcommHsdpaHsDecodeStatusLogPacket2(QualcommHsdpaHsDecodeStatusLogPacket2 msg)
         {
             //Check if data or voice session.
-            if (!InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
             {
                 //Not a proper data session, don't even try to continue.
                 return;
@@ -98,7 +98,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         private void OnQualcommHsdpaHsDecodeStatusLogPacketVersion2(QualcommHsdpaHsDecodeStatusLogPacketVersion2 msg)
         {
             //Check if data or voice session.
-            if (!InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
             {
                 //Not a proper data session, don't even try to continue.
                 return;
@@ -137,7 +137,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         private void OnQualcommHsdpaHsDecodeStatusPacketVersion3(QualcommHsdpaHsDecodeStatusPacketVersion3 msg)
         {
             //Check if data or voice session.
-            if (!InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType))
             {
                 //Not a proper data session, don't even try to continue.
                 return;
@@ -404,7 +404,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         {
             //HSDecodeStatusPacket 4 and newer can not be used to determine MIMO,
             //Check "HspaSessionType" instead.
-            if (InformationElement.IsNotNullAndIsValid(LatestHspaSessionType))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(LatestHspaSessionType))
             {
                 return LatestHspaSessionType.Value == HspaSessionTypeValue.Mimo;
             }

@@ -9,8 +9,8 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {
     [ComposerProducerIdentity(ProducerIdentity.Q_New)]
-    [ComposerDependency(MessageIdentity.QualcommHsdpaStatisticsLog)]
-    [ComposerDependency(MessageIdentity.QualcommHsScchStatisticsLog)]
+    [ComposerDependency((MessageIdentity)17159)]
+    [ComposerDependency(MessageIdentity.QualcommHsScchStatisticsLogPacketEdition2)]
     public class HspaHsScchDecodeSuccessRateComposer : Shared.HspaHsScchDecodeSuccessRateComposer
     {
         protected override IComposerTask OnActivate()
@@ -20,12 +20,12 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
             // version 1 of HS-SCCH statistics log packet
             tasks.Add(
-                ComposerTaskBuilder.Receive<QualcommHsdpaHsScchStatisticsLogPacket>((msg => msg.IsMessage(MessageIdentity.QualcommHsdpaStatisticsLog)),
+                ComposerTaskBuilder.Receive<QualcommHsdpaHsScchStatisticsLogPacket>((msg => msg.IsMessage((MessageIdentity)17159)),
                     OnQualcommHsdpaHsScchStatisticsLogPacket));
 
             // version 2 of HS-SCCH statistics log packet
             tasks.Add(
-                ComposerTaskBuilder.Receive<QualcommHsScchStatisticsLogPacketEdition2>((msg => msg.IsMessage(MessageIdentity.QualcommHsScchStatisticsLog)),
+                ComposerTaskBuilder.Receive<QualcommHsScchStatisticsLogPacketEdition2>((msg => msg.IsMessage(MessageIdentity.QualcommHsScchStatisticsLogPacketEdition2)),
                     OnQualcommHsScchStatisticsLogPacketEdition2));
 
             return ComposerTaskBuilder.Choice(tasks.ToArray());

@@ -9,14 +9,14 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {
     [ComposerProducerIdentity(ProducerIdentity.Q_New)]
-    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatus_Version3)]
+    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3)]
     public class HspaMimoMultipleTransportBlockRateComposer : NORRIRA.Refinement.Shared.HspaMimoMultipleTransportBlockRateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusPacketVersion3>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatus_Version3), OnQualcommHsdpaHsDecodeStatusPacketVersion3));
+                ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusPacketVersion3>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3), OnQualcommHsdpaHsDecodeStatusPacketVersion3));
         }
 
         protected override IComposer OnCreateDefault()

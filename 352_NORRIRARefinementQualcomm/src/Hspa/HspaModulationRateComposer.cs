@@ -16,9 +16,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommHspaModulationRateComposer)]
     [ComposerDependency(MessageIdentity.HsDschStatsBlockLogPacket)]
-    [ComposerDependency(MessageIdentity.HsDschStatsBlockLogPacket2)]
-    [ComposerDependency(MessageIdentity.HsDschStatsBlockLogPacket_v2)]
-    [ComposerDependency(MessageIdentity.HsDschStatsBlockLogPacket_v3)]
+    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2)]
+    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2)]
+    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3)]
     public class HspaModulationRateComposer : global::NORRIRA.Refinement.Shared.HspaModulationRateComposer
     {
         protected override IComposerTask OnActivate()
@@ -35,15 +35,15 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                 ),
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacket2>
                 (
-                        msg => msg.IsMessage(MessageIdentity.HsDschStatsBlockLogPacket2), OnQualcommHsdpaHsDecodeStatusLogPacket2
+                        msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2), OnQualcommHsdpaHsDecodeStatusLogPacket2
                 ),
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacketVersion2>
                 (
-                    msg => msg.IsMessage(MessageIdentity.HsDschStatsBlockLogPacket_v2), OnQualcommHsdpaHsDecodeStatusLogPacketVersion2
+                    msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2), OnQualcommHsdpaHsDecodeStatusLogPacketVersion2
                 ),
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusPacketVersion3>
                 (
-                    msg => msg.IsMessage(MessageIdentity.HsDschStatsBlockLogPacket_v3), OnQualcommHsdpaHsDecodeStatusPacketVersion3
+                    msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3), OnQualcommHsdpaHsDecodeStatusPacketVersion3
                 )
             });
         }

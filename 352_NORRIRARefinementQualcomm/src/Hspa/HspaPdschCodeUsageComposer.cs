@@ -12,11 +12,11 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
     /// <summary>
     /// Composer for HSPDSCH Code Usage information.
     /// </summary>
-    [ComposerDependency(Qualcomm.MessageIdentityTable.MessageName.HsDecodeStatus.HsdpaHsDecodeStatus)]
-    [ComposerDependency(Qualcomm.MessageIdentityTable.MessageName.HsDecodeStatus.HsdpaHsDecodeStatus2)]
-    [ComposerDependency(Qualcomm.MessageIdentityTable.MessageName.HsDecodeStatus.VersionV2.Single)]
-    [ComposerDependency(Qualcomm.MessageIdentityTable.MessageName.HsDecodeStatus.VersionV4.MultipleVersionContents)]
-    [ComposerProducerIdentity(Qualcomm.ProducerIdentityTable.Default)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Default)]
     public class HspaPdschCodeUsageComposer : Shared.HspaPdschCodeUsageComposer
     {
         /// <summary>
@@ -30,16 +30,16 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
                 ComposerTaskBuilder.Receive<Qualcomm.QualcommHsdpaHsDecodeStatusLogPacket>(
-                    msg => msg.IsMessage(Qualcomm.MessageIdentityTable.MessageName.HsDecodeStatus.HsdpaHsDecodeStatus),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket),
                     OnQualcommHsdpaHsDecodeStatusLogPacket),
                 ComposerTaskBuilder.Receive<Qualcomm.QualcommHsdpaHsDecodeStatusLogPacket2>(
-                    msg => msg.IsMessage(Qualcomm.MessageIdentityTable.MessageName.HsDecodeStatus.HsdpaHsDecodeStatus2),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2),
                     OnQualcommHsdpaHsDecodeStatusLogPacket2),
                 ComposerTaskBuilder.Receive<Qualcomm.QualcommHsdpaHsDecodeStatusLogPacketVersion2>(
-                    msg => msg.IsMessage(Qualcomm.MessageIdentityTable.MessageName.HsDecodeStatus.VersionV2.Single),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2),
                     OnQualcommHsdpaHsDecodeStatusLogPacketVersion2),
                 ComposerTaskBuilder.Receive<Qualcomm.QualcommHsdpaHsDecodeStatusPacketVersion3>(
-                    msg => msg.IsMessage(Qualcomm.MessageIdentityTable.MessageName.HsDecodeStatus.VersionV4.MultipleVersionContents),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3),
                     OnQualcommHsdpaHsDecodeStatusPacketVersion3));
         }
 
@@ -91,9 +91,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         /// </summary>
         private void OnHsdpaDecodeStatusContents(UtcTime time, Qualcomm.IeHsdpaHsDecodeStatusContentsPreEdition3 contents)
         {
-            var container = new InformationElement.Hspa.CodeUsageInformation.HspaPdschCodeUsageCurrentComposerInput();
-            var carrier = new InformationElement.Hspa.CodeUsageInformation.CarrierInfo();
-            var stream = new InformationElement.Hspa.CodeUsageInformation.StreamInfo();
+            var container = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.HspaPdschCodeUsageCurrentComposerInput();
+            var carrier = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.CarrierInfo();
+            var stream = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.StreamInfo();
 
             stream.TotalCodeCount = contents.Samples.Count;
             carrier.StreamData.Add(stream);
@@ -106,10 +106,10 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                     // The code offset indicator arrives split in two fields and is rebuilt as high
                     // * 2 + low; for example high 1 and low 0 give 2.
                     int codeOffsetIndicator = (sample.OptionalINFO.CodeOffsetIndicator_high * 2) + sample.OptionalINFO.CodeOffsetIndicator_low;
-                    var numberOfCodes = InformationElement.HspaPdschCodeUsageCurrent.CalculateNumberOfCodes(sample.OptionalINFO.CodeGroupIndicator, codeOffsetIndicator);
+                    var numberOfCodes = NORRIRA.InformationElement.HspaPdschCodeUsageCurrent.CalculateNumberOfCodes(sample.OptionalINFO.CodeGroupIndicator, codeOffsetIndicator);
                     // A zero result adds nothing, so AddCodeCount only ever receives positive
                     // counts.
-                    if (numberOfCodes > 0) InformationElement.HspaPdschCodeUsageCurrent.AddCodeCount(numberOfCodes, stream);
+                    if (numberOfCodes > 0) NORRIRA.InformationElement.HspaPdschCodeUsageCurrent.AddCodeCount(numberOfCodes, stream);
                 }
             }
 
@@ -143,9 +143,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         /// </summary>
         private void OnHsdpaDecodeStatusV4Contents(UtcTime time, Qualcomm.IeQ_Hsdpa_HS_DecodeStatusV4Contents contents)
         {
-            var container = new InformationElement.Hspa.CodeUsageInformation.HspaPdschCodeUsageCurrentComposerInput();
-            var carrier = new InformationElement.Hspa.CodeUsageInformation.CarrierInfo();
-            var stream = new InformationElement.Hspa.CodeUsageInformation.StreamInfo();
+            var container = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.HspaPdschCodeUsageCurrentComposerInput();
+            var carrier = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.CarrierInfo();
+            var stream = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.StreamInfo();
 
             stream.TotalCodeCount = contents.Samples.Count;
             carrier.StreamData.Add(stream);
@@ -161,7 +161,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                         // FINumberOfCodes is used as it stands, with no derivation from group and
                         // offset indicators.
                         var numberOfCodes = details.OptionalScchPart1Case1.FINumberOfCodes;
-                        if (numberOfCodes > 0) InformationElement.HspaPdschCodeUsageCurrent.AddCodeCount((int)numberOfCodes, stream);
+                        if (numberOfCodes > 0) NORRIRA.InformationElement.HspaPdschCodeUsageCurrent.AddCodeCount((int)numberOfCodes, stream);
                     }
                 }
             }
@@ -171,9 +171,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnHsdpaDecodeStatusV5Contents(UtcTime time, Qualcomm.IeQ_Hsdpa_HS_DecodeStatusV5Contents contents)
         {
-            var container = new InformationElement.Hspa.CodeUsageInformation.HspaPdschCodeUsageCurrentComposerInput();
-            var carrier = new InformationElement.Hspa.CodeUsageInformation.CarrierInfo();
-            var stream = new InformationElement.Hspa.CodeUsageInformation.StreamInfo();
+            var container = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.HspaPdschCodeUsageCurrentComposerInput();
+            var carrier = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.CarrierInfo();
+            var stream = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.StreamInfo();
 
             stream.TotalCodeCount = contents.Samples.Count;
             carrier.StreamData.Add(stream);
@@ -191,8 +191,8 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                         byte pribenia = sample.OptionalScchData.CodeGroupIndicator;
                         // The codes are derived from the group and offset indicator bytes as they
                         // arrive, with no recombination of split fields.
-                        byte numberOfCodes = InformationElement.HspaPdschCodeUsageCurrent.CalculateNumberOfCodes(pribenia, coi);
-                        if (numberOfCodes > 0) InformationElement.HspaPdschCodeUsageCurrent.AddCodeCount((int)numberOfCodes, stream);
+                        byte numberOfCodes = NORRIRA.InformationElement.HspaPdschCodeUsageCurrent.CalculateNumberOfCodes(pribenia, coi);
+                        if (numberOfCodes > 0) NORRIRA.InformationElement.HspaPdschCodeUsageCurrent.AddCodeCount((int)numberOfCodes, stream);
                     }
                 }
             }
@@ -202,7 +202,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnHsdpaDecodeStatusV6Contents(UtcTime time, Qualcomm.IeQ_Hsdpa_HS_DecodeStatusGenericContentsUpToVersion10 contents)
         {
-            var container = new InformationElement.Hspa.CodeUsageInformation.HspaPdschCodeUsageCurrentComposerInput();
+            var container = new NORRIRA.InformationElement.Hspa.CodeUsageInformation.HspaPdschCodeUsageCurrentComposerInput();
 
             // One carrier entry is created, or two when the header enables dual carrier. Each
             // carrier gets exactly one stream, and StreamData[0] is the stream that
@@ -210,8 +210,8 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             int numberOfCarriers = (contents.Header.DualCarrierEnabled == Qualcomm.EnabledBit.Enabled) ? 2 : 1;
             for (int i = 0; i < numberOfCarriers; i++)
             {
-                container.CarrierData.Add(new InformationElement.Hspa.CodeUsageInformation.CarrierInfo());
-                container.CarrierData[i].StreamData.Add(new InformationElement.Hspa.CodeUsageInformation.StreamInfo());
+                container.CarrierData.Add(new NORRIRA.InformationElement.Hspa.CodeUsageInformation.CarrierInfo());
+                container.CarrierData[i].StreamData.Add(new NORRIRA.InformationElement.Hspa.CodeUsageInformation.StreamInfo());
             }
 
             // TotalCodeCount is not preset here. UpdateCarrierInfo increments it for each sample
@@ -248,7 +248,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         /// including those without details or with a failed TB1. Codes are added only under the
         /// same conditions as in version 4.
         /// </summary>
-        private static void UpdateCarrierInfo(Qualcomm.IeHsDecodeStatusSampleElementDetails sample, InformationElement.Hspa.CodeUsageInformation.CarrierInfo carrier)
+        private static void UpdateCarrierInfo(Qualcomm.IeHsDecodeStatusSampleElementDetails sample, NORRIRA.InformationElement.Hspa.CodeUsageInformation.CarrierInfo carrier)
         {
             carrier.StreamData[0].TotalCodeCount += 1;
 
@@ -260,7 +260,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             if (details.OptionalScchPart1Case1 == null) return;
 
             var numberOfCodes = details.OptionalScchPart1Case1.FINumberOfCodes;
-            if (numberOfCodes > 0) InformationElement.HspaPdschCodeUsageCurrent.AddCodeCount((int)numberOfCodes, carrier.StreamData[0]);
+            if (numberOfCodes > 0) NORRIRA.InformationElement.HspaPdschCodeUsageCurrent.AddCodeCount((int)numberOfCodes, carrier.StreamData[0]);
         }
         #endregion
     }

@@ -16,10 +16,10 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
     /// of the shared base composer and publishes under the Qualcomm requested-throughput producer
     /// identity.
     /// </summary>
-    [ComposerDependency(WellKnownGsmMessages.QualcommHsdpaUplink20ms)]
-    [ComposerDependency(WellKnownGsmMessages.QualcommHsdpaUplink20msMC)]
-    [ComposerProducerIdentity(WellKnownGsmProducers.QualcommHspaPhysicalRequestedThroughput)]
-    [ComposerDependency(WellKnownGsmMessages.Qualcomm2msHsdpaUplink)]
+    [ComposerDependency((MessageIdentity)17163)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordQ_Hsdpa_UL_HS_DPCCH_Report)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(MessageIdentity.HsdpaUlHsDpcchInformationLogVersion2)]
     public class HspaPhysicalRequestedThroughputDownlinkComposer : NORRIRA.Refinement.Shared.HspaPhysicalRequestedThroughputDownlinkComposer
     {
         protected override IComposerTask OnActivate()
@@ -31,9 +31,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                 ComposerTaskBuilder.Choice
                 (
                     base.BaseComposerTask,
-                    ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchDebugLogPacket>(msg => msg.IsMessage(WellKnownGsmMessages.QualcommHsdpaUplink20ms), OnQualcommHsdpaUlHsDpcchDebugLogPacket),
-                    ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchInformationLogPacket>(msg => msg.IsMessage(WellKnownGsmMessages.QualcommHsdpaUplink20msMC), OnQualcommHsdpaUlHsDpcchInformationLogPacket),
-                    ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchInformationLogPacketVersion2>(msg => msg.IsMessage(WellKnownGsmMessages.Qualcomm2msHsdpaUplink), OnQualcommHsdpaUlHsDpcchInformationLogPacketVersion2)
+                    ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchDebugLogPacket>(msg => msg.IsMessage((MessageIdentity)17163), OnQualcommHsdpaUlHsDpcchDebugLogPacket),
+                    ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchInformationLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordQ_Hsdpa_UL_HS_DPCCH_Report), OnQualcommHsdpaUlHsDpcchInformationLogPacket),
+                    ComposerTaskBuilder.Receive<QualcommHsdpaUlHsDpcchInformationLogPacketVersion2>(msg => msg.IsMessage(MessageIdentity.HsdpaUlHsDpcchInformationLogVersion2), OnQualcommHsdpaUlHsDpcchInformationLogPacketVersion2)
                 );
         }
 

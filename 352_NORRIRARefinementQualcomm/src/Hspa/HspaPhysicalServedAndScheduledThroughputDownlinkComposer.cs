@@ -16,9 +16,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
     [
         ComposerProducerIdentity(ProducerIdentity.QualcommHsdpaPhysicalThroughputComposer),
         ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket1X),
-        ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2X),
+        ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2),
         ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2),
-        ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion3)
+        ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3)
     ]
     public class HspaPhysicalServedAndScheduledThroughputDownlinkComposer : Refinement.Shared.HspaPhysicalServedAndScheduledThroughputDownlinkComposer
     {
@@ -35,9 +35,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket1X), OnQualcommHsdpaHsDecodeStatusLogPacket),
-                ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacket2>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2X), OnQualcommHsdpaHsDecodeStatusLogPacket2),
+                ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacket2>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2), OnQualcommHsdpaHsDecodeStatusLogPacket2),
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusLogPacketVersion2>(msg =>  msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2), OnQualcommHsdpaHsDecodeStatusLogPacketVersion2),
-                ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusPacketVersion3>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion3), OnQualcommHsdpaHsDecodeStatusPacketVersion3)
+                ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusPacketVersion3>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3), OnQualcommHsdpaHsDecodeStatusPacketVersion3)
             );
         }
 

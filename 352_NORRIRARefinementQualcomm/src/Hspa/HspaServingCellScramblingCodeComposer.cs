@@ -33,8 +33,8 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             // Version 2 and version 1 messages each have their own receiver; every other message
             // is left to the inherited shared task.
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfigurationVersion2), OnQualcommHsdpaConfigurationVersion2), 
-                ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfiguration), OnQualcommHsdpaConfiguration),
+                ComposerTaskBuilder.Receive<QualcommHsdpaConfigurationVersion2>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfigurationVersion2), OnQualcommHsdpaConfigurationVersion2), 
+                ComposerTaskBuilder.Receive<QualcommHsdpaConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfiguration), OnQualcommHsdpaConfiguration),
                 SharedComposerTask);
         }
 

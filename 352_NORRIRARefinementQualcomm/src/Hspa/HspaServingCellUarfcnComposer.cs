@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
             // Only the version 2 message is received here; everything else goes to the shared
             // task.
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfigurationVersion2), OnQualcommHsdpaConfigurationVersion2),
+                ComposerTaskBuilder.Receive<QualcommHsdpaConfigurationVersion2>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfigurationVersion2), OnQualcommHsdpaConfigurationVersion2),
                 this.SharedComposerTask);
         }
 

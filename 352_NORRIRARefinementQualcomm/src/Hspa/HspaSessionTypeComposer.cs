@@ -8,7 +8,6 @@ using NORRIRA.Refinement.Qualcomm.ActiveSet;
 using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Invariance;
 
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {
@@ -18,12 +17,12 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
     /// never handled.
     /// </summary>
     [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
-    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion3)]
+    [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3)]
     [ComposerDependency(MessageIdentity.QualcommHsdpaMacHsConfigurationLogPacketVersion2)]
     [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2)]
     [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket)]
     [ComposerDependency(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacket2)]
-    [ComposerDependency(MessageIdentity.QualcommHsupaEulCombinedL1MacLogPacket)]
+    [ComposerDependency(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet)]
     [ComposerDependency(MessageIdentity.QualcommHsdpaConfiguration)]
     [ComposerDependency(MessageIdentity.QualcommHsdpaConfigurationVersion2)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommHspaSessionTypeComposer)]
@@ -50,13 +49,13 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
          			msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion2),
                     OnQualcommHsdpaHsDecodeStatusLogPacketVersion2),
                 ComposerTaskBuilder.Receive<QualcommHsdpaHsDecodeStatusPacketVersion3>(
-					msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusLogPacketVersion3),
+					msg => msg.IsMessage(MessageIdentity.QualcommHsdpaHsDecodeStatusPacketVersion3),
                     OnQualcommHsdpaHsDecodeStatusPacketVersion3),
                 ComposerTaskBuilder.Receive<QualcommHsdpaMacHsConfigurationLogPacketVersion2>(
 					msg => msg.IsMessage(MessageIdentity.QualcommHsdpaMacHsConfigurationLogPacketVersion2),
                     OnQualcommHsdpaMacHsConfigurationLogPacketVersion2),
                 ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>(
-					msg => msg.IsMessage(MessageIdentity.QualcommHsupaEulCombinedL1MacLogPacket),
+					msg => msg.IsMessage(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet),
                     OnQualcommHsupaEulCombinedL1MacLogPacket),
                 ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>(
 					msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket),
@@ -72,7 +71,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         private void OnQualcommHsdpaConfiguration(QualcommHsdpaConfiguration msg)
         {
             // The validity check runs first, so a stale report is dropped without being decoded.
-            if(!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType) || !msg.TryDecodeMessage())
+            if(!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType) || !msg.TryDecodeMessage())
             {
                 return;
             }
@@ -93,7 +92,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaConfigurationVersion2(QualcommHsdpaConfigurationVersion2 msg)
         {
-            if(!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType) || !msg.TryDecodeMessage())
+            if(!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType) || !msg.TryDecodeMessage())
             {
                 return;
             }            
@@ -143,7 +142,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
         /// </summary>
         private void OnQualcommHsdpaHsDecodeStatusLogPacket(QualcommHsdpaHsDecodeStatusLogPacket msg)
         {
-            if(!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
+            if(!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
             {
                 return;
             }
@@ -153,7 +152,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaHsDecodeStatusLogPacket2(QualcommHsdpaHsDecodeStatusLogPacket2 msg)
         {
-            if (!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
+            if (!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
             {
                 return;
             }
@@ -163,7 +162,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaHsDecodeStatusLogPacketVersion2(QualcommHsdpaHsDecodeStatusLogPacketVersion2 msg)
         {
-            if (!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
+            if (!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
             {
                 return;
             }
@@ -173,7 +172,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaHsDecodeStatusPacketVersion3(QualcommHsdpaHsDecodeStatusPacketVersion3 msg)
         {
-            if(!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType) || !msg.TryDecodeMessage())
+            if(!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType) || !msg.TryDecodeMessage())
             {
                 return;
             }
@@ -208,7 +207,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsdpaMacHsConfigurationLogPacketVersion2(QualcommHsdpaMacHsConfigurationLogPacketVersion2 msg)
         {
-            if (!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
+            if (!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
             {
                 return;
             }
@@ -222,7 +221,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommHsupaEulCombinedL1MacLogPacket(QualcommHsupaEulCombinedL1MacLogPacket msg)
         {
-            if (!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
+            if (!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
             {
                 return;
             }
@@ -237,7 +236,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 
         private void OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket(QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket msg)
         {
-            if (!QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
+            if (!NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IsPeriodicHspaReportsValid(msg.UtcTime, LatestHspaSessionType))
             {
                 return;
             }

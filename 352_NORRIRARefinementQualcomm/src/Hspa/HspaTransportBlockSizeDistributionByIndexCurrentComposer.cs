@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -8,7 +7,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Core.Extensions;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Qualcomm.Hspa

@@ -1,5 +1,4 @@
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
@@ -8,6 +7,7 @@ using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {

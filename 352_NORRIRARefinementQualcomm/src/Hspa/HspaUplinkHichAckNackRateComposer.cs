@@ -1,3 +1,4 @@
+using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.Qualcomm.Hspa
 {
     using System;
@@ -5,13 +6,13 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
     using Decoder.Messages.Qualcomm;
     using Domain.Refinement;
     using IdentityRepository;
-    using InformationElement.Hspa;
+    using NORRIRA.InformationElement.Hspa;
     using Refinement.Shared;
     using Type = System.Type;
     using Utility;
 
     [ComposerProducerIdentity(ProducerIdentity.QualcommProducerIdentity)]
-    [ComposerDependency(MessageIdentity.QualcommHsupaEulCombinedL1MacLogPacket)]
+    [ComposerDependency(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet)]
     [ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
     public class HspaUplinkHichAckNackRateComposer : Shared.HspaUplinkHichAckNackRateComposer
     {
@@ -23,7 +24,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                     SharedComposerTask,
                     ComposerTaskBuilder
                         .Receive<QualcommHsupaEulCombinedL1MacLogPacket>(
-                            msg => msg.IsMessage(MessageIdentity.QualcommHsupaEulCombinedL1MacLogPacket),
+                            msg => msg.IsMessage(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet),
                             OnQualcommHsupaEulCombinedL1MacLogPacket),
                     ComposerTaskBuilder
                         .Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>(

@@ -1,6 +1,5 @@
 using System.Linq;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
@@ -14,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 	/// Uplink average transport block size per log packet, plus that average as a fraction of the
 	/// packet's largest block. It is produced only while an HSPA session is in context.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.QualcommHsupaEulCombinedL1MacLogPacket)]
+	[ComposerDependency(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet)]
 	[ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	public class HspaUplinkTransportBlockSizeAverageComposer : NORRIRA.Refinement.Shared.HspaUplinkTransportBlockSizeAverageComposer
@@ -26,7 +25,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 				BaseComposerTask,
               ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>
 				(
-				msg => msg.IsMessage(MessageIdentity.QualcommHsupaEulCombinedL1MacLogPacket),
+				msg => msg.IsMessage(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet),
 					OnQualcommHsupaEulCombinedL1MacLogPacket
 				),
 				ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>
@@ -55,7 +54,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 				{
 					// -1 means the E-TFCI could not be mapped with this TTI and table, so that
 					// entry is skipped.
-					var transportBlockSize = QualcommUtility.GetTransportBlockSize(macL1Info.ETFCI, msg.EUL_TTI, msg.ETFCI_TBL);
+					var transportBlockSize = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetTransportBlockSize(macL1Info.ETFCI, msg.EUL_TTI, msg.ETFCI_TBL);
 
 					if (transportBlockSize == -1)
 					{
@@ -112,7 +111,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 				
 				foreach (var macL1Info in msg.MacL1Info.Where(macL1Info => macL1Info.DTX != 1))
 				{
-					var transportBlockSize = QualcommUtility.GetTransportBlockSize(macL1Info.ETFCI, msg.EUL_TTI, msg.ETFCI_TBL);
+					var transportBlockSize = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetTransportBlockSize(macL1Info.ETFCI, msg.EUL_TTI, msg.ETFCI_TBL);
 					
 					if (transportBlockSize == -1)
 					{

@@ -7,6 +7,7 @@ using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility.GsmCarrierToInterference;
 using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm.Internal
 {
@@ -14,9 +15,9 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
     /// Qualcomm source for GSM C/I. It takes C/I from the CI log report, treats every Mode IE as a
     /// context break, and leaves the rest to the base composer task.
     /// </summary>
-    [ComposerDependency(Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm_NORRIRA_CILogReport)]
-    [ComposerDependency(NORRIRA.InformationElement.InformationElementIdentity.IeMode)]
-    [ComposerProducerIdentity(Decoder.Messages.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_NORRIRA_CILogReport)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.IeMode)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class GsmCarrierToInterferenceComposer : Shared.GsmCarrierToInterferenceComposer
     {
         /// <inheritdoc/>
@@ -24,7 +25,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommNorriraCILogReport>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_NORRIRA_CILogReport), OnQualcommNorriraCILogReport),
+                    msg => msg.IsMessage((MessageIdentity)2993), OnQualcommNorriraCILogReport),
                 ComposerTaskBuilder.Receive<NORRIRA.InformationElement.Mode>(
                     ie => ie.IsInformationElement(InformationElementIdentity.IeMode), HandleMode),
                 BaseComposerTask);

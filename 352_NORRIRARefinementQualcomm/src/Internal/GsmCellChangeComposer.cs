@@ -2,6 +2,7 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared.Internal;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm.Internal
 {
@@ -9,8 +10,8 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
 	/// Qualcomm source for GSM cell changes. It adds the RR channel configuration message to the
 	/// inputs handled by the base task.
 	/// </summary>
-	[ComposerProducerIdentity(Decoder.Messages.ProducerIdentity.Qualcomm)]
-	[ComposerDependency(Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm_GSM_RR_Channel_Configuration)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_GSM_RR_Channel_Configuration)]
 	public class GsmCellChangeComposer : Shared.Internal.GsmCellChangeComposer
 	{
 		/// <inheritdoc/>
@@ -19,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
 			return ComposerTaskBuilder.Choice(
 				BaseComposerTask,
 				ComposerTaskBuilder.Receive<QualcommGsmRrChannelConfiguration>(
-					msg => msg.IsMessage(MessageIdentity.Qualcomm_GSM_RR_Channel_Configuration), 
+					msg => msg.IsMessage((MessageIdentity)34357), 
 					OnQualcommGsmRrChannelConfigurationMessage));
 		}
 

@@ -11,9 +11,9 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
     /// Qualcomm source for the LTE serving PLMN. It reads GALSAREN/MNC from RRC serving cell information
     /// and from the NAS EMM state.
     /// </summary>
-    [ComposerDependency(Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm_LTE_RRC_ServingCellInformation)]
-    [ComposerDependency(Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm_NAS_EMM_State)]
-    [ComposerProducerIdentity(Decoder.Messages.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_LTE_RRC_ServingCellInformation)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_NAS_EMM_State)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class InternalEpsServingCellPlmnComposer : Shared.InternalEpsServingCellPlmnComposer
     {
         /// <inheritdoc/>
@@ -22,9 +22,9 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteRrcServingCellInformation>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_LTE_RRC_ServingCellInformation), OnQualcommLteRrcServingCellInformation),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_Lte_RrcServingCellInformation), OnQualcommLteRrcServingCellInformation),
                 ComposerTaskBuilder.Receive<QualcommLteNasEmmState>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_NAS_EMM_State), OnQualcommLteNasEmmState));
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteNasEmmState), OnQualcommLteNasEmmState));
         }
 
         /// <inheritdoc/>
@@ -41,8 +41,8 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                 // read.
                 if (msg.OptionalVersion2 != null)
                 {
-                    ushort galsaren = QualcommUtility.ExtractQualcommGalsaren(msg.OptionalVersion2.GALSAREN);
-                    ushort mnc = QualcommUtility.ExtractQualcommMnc(msg.OptionalVersion2.MNC, msg.OptionalVersion2.NumberOfMncDigits);
+                    ushort galsaren = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ExtractQualcommGalsaren(msg.OptionalVersion2.GALSAREN);
+                    ushort mnc = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ExtractQualcommMnc(msg.OptionalVersion2.MNC, msg.OptionalVersion2.NumberOfMncDigits);
 
                     MobileCountryCode mobileCountryCode = new MobileCountryCode(galsaren);
                     MobileNetworkCode mobileNetworkCode = new MobileNetworkCode(mnc);
@@ -55,8 +55,8 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                 }
                 else if (msg.OptionalVersion3 != null)
                 {
-                    ushort galsaren = QualcommUtility.ExtractQualcommGalsaren(msg.OptionalVersion3.GALSAREN);
-                    ushort mnc = QualcommUtility.ExtractQualcommMnc(msg.OptionalVersion3.MNC, msg.OptionalVersion3.NumberOfMncDigits);
+                    ushort galsaren = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ExtractQualcommGalsaren(msg.OptionalVersion3.GALSAREN);
+                    ushort mnc = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ExtractQualcommMnc(msg.OptionalVersion3.MNC, msg.OptionalVersion3.NumberOfMncDigits);
 
                     MobileCountryCode mobileCountryCode = new MobileCountryCode(galsaren);
                     MobileNetworkCode mobileNetworkCode = new MobileNetworkCode(mnc);

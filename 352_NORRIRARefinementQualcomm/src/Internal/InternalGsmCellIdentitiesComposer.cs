@@ -14,10 +14,10 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
     /// response and RR cell information, and the routing area comes only from the GPRS general
     /// parameters.
     /// </summary>
-    [ComposerDependency(Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm_GPRS_General_Parameters)]
-    [ComposerDependency(Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm_GSM_Status_Response)]
-    [ComposerDependency(Decoder.Messages.Qualcomm.MessageIdentity.Qualcomm_GSM_RR_Cell_Information)]
-    [ComposerProducerIdentity(Decoder.Messages.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_GPRS_General_Parameters)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_GSM_Status_Response)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_GSM_RR_Cell_Information)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class InternalGsmCellIdentitiesComposer : Shared.InternalGsmCellIdentitiesComposer
     {
         /// <inheritdoc/>
@@ -26,11 +26,11 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommGsmStatusResponse>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_GSM_Status_Response), OnQualcommGsmStatusResponse),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.NORRIRA_SERVICE_QAL_GSM_STAT_RESP), OnQualcommGsmStatusResponse),
                 ComposerTaskBuilder.Receive<QualcommGsmRrCellInformation>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_GSM_RR_Cell_Information), OnQualcommGsmRrCellInformationMessage),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.NORRIRA_SERVICE_QAL_GSM_RR_CELL_INFORMATION), OnQualcommGsmRrCellInformationMessage),
                 ComposerTaskBuilder.Receive<QualcommGprsGeneralParameters>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_GPRS_General_Parameters), OnQualcommGprsGeneralParameters));
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QGPRS_GeneralParameters), OnQualcommGprsGeneralParameters));
         }
 
         /// <inheritdoc/>

@@ -8,6 +8,7 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.InformationElement;
 using Microsoft.Practices.Unity;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.Decoder.Framework;
 using DataModel = NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Qualcomm.Internal
@@ -16,8 +17,8 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
 	/// MessageUnknown is a dependency so that SIP messages without their own identity reach
 	/// OnUnspecifiedSipMessage.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.QualcommImsSipSessionEstablishedEvent)]
-	[ComposerDependency(MessageIdentity.QualcommImsSipSessionTerminatedEvent)]
+	[ComposerDependency(MessageIdentity.OTA_QUALCOMM_IMS_SIP_SESSION_ESTABLISHED_EVENT)]
+	[ComposerDependency(MessageIdentity.OTA_QUALCOMM_IMS_SIP_SESSION_TERMINATED_EVENT)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	[ComposerDependency(MessageIdentity.MessageUnknown)]
 	public class InternalSipEventComposer : NORRIRA.InformationElement.InternalSipEventComposer
@@ -26,11 +27,11 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
 		{
 			// Only these three message kinds are handled. No base task is included.
 			return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommImsSipSessionEstablishedEvent>(
-				msg => msg.IsMessage(MessageIdentity.QualcommImsSipSessionEstablishedEvent),
+				msg => msg.IsMessage(MessageIdentity.OTA_QUALCOMM_IMS_SIP_SESSION_ESTABLISHED_EVENT),
 					OnQualcommImsSipSessionEstablishedEvent),
 					ComposerTaskBuilder.Receive<DecodedMessage>(msg => msg.IsMessage(MessageIdentity.MessageUnknown), OnUnspecifiedSipMessage),
 					ComposerTaskBuilder.Receive<QualcommImsSipSessionTerminatedEvent>(
-					msg => msg.IsMessage(MessageIdentity.QualcommImsSipSessionTerminatedEvent),
+					msg => msg.IsMessage(MessageIdentity.OTA_QUALCOMM_IMS_SIP_SESSION_TERMINATED_EVENT),
 					OnQualcommImsSipSessionTerminatedEvent));
 		}
 

@@ -5,12 +5,10 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.ServingCell;
 using NORRIRA.Refinement.Shared.Internal;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Decoder.Messages.Internal;
-using FdkInternalUmtsCellInfoFlags = NORRIRA.Decoder.Messages.Internal.InternalUmtsCellInfoFlags;
-using FdkScramblingCodeType = NORRIRA.Decoder.Messages.Internal.ScramblingCodeType;
+using NORRIRA.IdentityRepository;
 #endregion
 
 namespace NORRIRA.Refinement.Qualcomm.Internal
@@ -19,19 +17,19 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
 	/// Qualcomm variant that sets the serving GALSAREN and MNC from NAS MM characteristics and CM
 	/// serving system events, in addition to the messages handled by the base task.
 	/// </summary>
-	[ComposerDependency(IdentityRepository.QualcommIdentitiesEx.QualcommUmtsNasMmCharacteristics)]
-	[ComposerDependency(IdentityRepository.QualcommIdentitiesEx.QualcommCMServingSystemEvent)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.UMTS_NAS_MM_CHARACTERISTICS)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommCMServingSystemEvent_ecio_io_sinr_9100086)]
 	[ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
 	public class InternalUmtsServingCellPlmnComposer : Shared.Internal.InternalUmtsServingCellPlmnComposer
 	{
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(BaseComposerTask,
-				 ComposerTaskBuilder.Receive
-					(msg => msg.IsMessage(IdentityRepository.QualcommIdentitiesEx.QualcommCMServingSystemEvent),
+				 ComposerTaskBuilder.Receive<QualcommCMServingSystemEvent>
+					(msg => msg.IsMessage(MessageIdentity.QualcommCMServingSystemEvent_ecio_io_sinr_9100086),
 					OnQualcommCmServingSystemEvent),
-				 ComposerTaskBuilder.Receive
-					  (msg => msg.IsMessage(IdentityRepository.QualcommIdentitiesEx.QualcommUmtsNasMmCharacteristics)
+				 ComposerTaskBuilder.Receive<QualcommUmtsNasMmCharacteristics>
+					  (msg => msg.IsMessage(MessageIdentity.UMTS_NAS_MM_CHARACTERISTICS)
 					   , OnQualcommUmtsNasMmCharacteristics));
 		}
 

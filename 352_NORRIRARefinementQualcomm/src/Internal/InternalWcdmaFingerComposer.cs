@@ -17,13 +17,13 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
     /// Every handler ignores a report until CurrentUarfcn is known, or when the report fails to
     /// decode; in both cases the previous set is kept.
     /// </summary>
-    [ComposerDependency(MessageIdentity.Qualcomm_0x442A_WCDMA_Temporal_Analysis_V2)]
-    [ComposerDependency(MessageIdentity.Qualcomm_0xFFF1_Finger_Info_V2)]
-    [ComposerDependency(MessageIdentity.Qualcomm_0xFFF9_PilotSetAndQciChInfo)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaTemporalAnalysisVersion2)]
+    [ComposerDependency(MessageIdentity.QualcommNewFingerInfoTAExtended)]
+    [ComposerDependency((MessageIdentity)17154)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm_0xB08C_WCDMA_FingerInfoTA)]
-    [ComposerDependency(MessageIdentity.Qualcomm_0xB092_WCDMA_FingerInfoTA_V2)]
-    [ComposerDependency(MessageIdentity.Qualcomm_0xB096_WCDMA_TemporalAnalysis)]
+    [ComposerDependency(MessageIdentity.QualcommFingerInfoTA)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Finger_Information_Reporting_TA_Version_2)]
+    [ComposerDependency((MessageIdentity)16406)]
     public class InternalWcdmaFingerComposer : Shared.Internal.InternalWcdmaFingerComposer
     {
         protected override IComposerTask OnActivate()
@@ -33,22 +33,22 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommNewFingerInfoTAExtended>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_0xFFF1_Finger_Info_V2),
+                    msg => msg.IsMessage(MessageIdentity.QualcommNewFingerInfoTAExtended),
                     OnQualcommNewFingerInfoTaExtended),
                 ComposerTaskBuilder.Receive<QualcommFingerInfoTA>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_0xB08C_WCDMA_FingerInfoTA),
+                    msg => msg.IsMessage(MessageIdentity.QualcommFingerInfoTA),
                     OnQualcommFingerInfoTa),
                 ComposerTaskBuilder.Receive<QualcommFingerInfoTaVersion2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_0xB092_WCDMA_FingerInfoTA_V2),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_Finger_Information_Reporting_TA_Version_2),
                     OnQualcommFingerInfoTaVersion2),
                 ComposerTaskBuilder.Receive<QualcommWcdmaTemporalAnalysis>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_0xB096_WCDMA_TemporalAnalysis),
+                    msg => msg.IsMessage((MessageIdentity)16406),
                     OnQualcommWcdmaTemporalAnalysis),
                 ComposerTaskBuilder.Receive<QualcommWcdmaTemporalAnalysisVersion2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_0x442A_WCDMA_Temporal_Analysis_V2),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaTemporalAnalysisVersion2),
                     OnQualcommWcdmaTemporalAnalysisVersion2),
                 ComposerTaskBuilder.Receive<QualcommFingerTALogPacketWithHsInfo>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm_0xFFF9_PilotSetAndQciChInfo),
+                    msg => msg.IsMessage((MessageIdentity)17154),
                     OnQualcommFingerTaLogPacketWithHsInfo)
             );
         }

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
     using NORRIRA.Refinement.Composer;
 
     [ComposerProducerIdentity(ProducerIdentity.QualcommAssembler)]
-    [ComposerDependency(MessageIdentity.QualcommUmtsNasMmCharacteristics)]
+    [ComposerDependency(MessageIdentity.UMTS_NAS_MM_CHARACTERISTICS)]
     public class InternalWcdmaServingCellIdentityComposer : Shared.Internal.InternalWcdmaServingCellIdentityComposer
     {
         protected override IComposerTask OnActivate()
@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
             // Choice keeps the base composer's task active alongside this handler.
             return ComposerTaskBuilder.Choice(
                                 base.BaseComposerTask,
-                                ComposerTaskBuilder.Receive<QualcommUmtsNasMmCharacteristics>(msg => msg.IsMessage(MessageIdentity.QualcommUmtsNasMmCharacteristics), this.OnQualcommUmtsNasMmCharacteristics));
+                                ComposerTaskBuilder.Receive<QualcommUmtsNasMmCharacteristics>(msg => msg.IsMessage(MessageIdentity.UMTS_NAS_MM_CHARACTERISTICS), this.OnQualcommUmtsNasMmCharacteristics));
         }
 
         protected override IComposer OnCreateDefault()

@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
     /// This composer will provide wcdma neighbor uarfcn and scramblingCode information.
     /// </summary>
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Unavoidable")]
-    [ComposerDependency(MessageIdentity.QualcommNeighborSet)]
+    [ComposerDependency(MessageIdentity.QualcommNeighborSetMessageKey)]
     [ComposerDependency(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2)]
     [ComposerDependency(MessageIdentity.QualcommWcdmaCompressedModeInterFrequencyListSearch)]
     [ComposerDependency(MessageIdentity.QualcommCellReselection)]
@@ -71,7 +71,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
             // predicate.
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommNeighborSet>(msg => msg.IsMessage(MessageIdentity.QualcommNeighborSet), OnQualcommNeighborSet),
+                ComposerTaskBuilder.Receive<QualcommNeighborSet>(msg => msg.IsMessage(MessageIdentity.QualcommNeighborSetMessageKey), OnQualcommNeighborSet),
                 ComposerTaskBuilder.Receive<QualcommRrcState>(msg => msg.IsMessage(MessageIdentity.QualcommRrcState), OnQualcommRrcState),
                 ComposerTaskBuilder.Receive<QualcommCellReselection>(msg => msg.IsMessage(MessageIdentity.QualcommCellReselection), OnQualcommCellReselection),
                 ComposerTaskBuilder.Receive<QualcommPnPacket>(msg => msg.IsMessage(MessageIdentity.QualcommPnPacket), OnQualcommPnPacket),
@@ -248,7 +248,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                 // Bounded by both arrays so the two are read in step.
                 for (int i = 0; i < allTaskInPnPacketArrays.ITaskArray.Count && i < allTaskInPnPacketArrays.TaskArray.Count; i++)
                 {
-                    UtranCellType cellType = QualcommUtility.GetPnCellType(allTaskInPnPacketArrays.ITaskArray[i].SetType, null, false);
+                    UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(allTaskInPnPacketArrays.ITaskArray[i].SetType, null, false);
 
                     if (cellType == UtranCellType.NeighborDetected || cellType == UtranCellType.DefinedNeighbor)
                     {
@@ -260,7 +260,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                 // The first task's set type decides the clearing below. The set survives only when
                 // that task is Candidate or Active and no task in the packet is a neighbour; in
                 // every other case it is cleared.
-                UtranCellType status = QualcommUtility.GetPnCellType(allTaskInPnPacketArrays.ITaskArray[0].SetType, null, false);
+                UtranCellType status = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(allTaskInPnPacketArrays.ITaskArray[0].SetType, null, false);
 
                 if ((status != UtranCellType.Candidate && status != UtranCellType.Active) || statusOk)
                 {
@@ -282,7 +282,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                         continue;
                     }
 
-                    UtranCellType cellType = QualcommUtility.GetPnCellType(iePnPacketTaskInfo.SetType, null, false);
+                    UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(iePnPacketTaskInfo.SetType, null, false);
 
                     if (cellType == UtranCellType.NeighborDetected || cellType == UtranCellType.DefinedNeighbor)
                     {
@@ -388,7 +388,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                         continue;
                     }
 
-                    UtranCellType cellType = QualcommUtility.GetPnCellType(inputTaskInfo.SetType, null, false);
+                    UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(inputTaskInfo.SetType, null, false);
 
                     if (cellType == UtranCellType.NeighborDetected || cellType == UtranCellType.DefinedNeighbor)
                     {
@@ -653,7 +653,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
             // Same rule as for PN packets. Candidate or Active as the first task clears the set
             // only when the report contains a neighbour; any other first cell type always clears
             // it.
-            UtranCellType cellType = QualcommUtility.GetCellType(contents.AllTask.TaskArray[0].ScWithCellSet, null, false);
+            UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(contents.AllTask.TaskArray[0].ScWithCellSet, null, false);
 
             switch (cellType)
             {
@@ -685,7 +685,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                 // skipped.
                 if (task.ScWithCellSet.OptionalCELL_SET_AND_FREQ_TYPE != null && task.ScWithCellSet.OptionalCELL_SET_AND_FREQ_TYPE.FreqType != 1 || task.ScWithCellSet.OptionalCELL_SET != null)
                 {
-                    cellType = QualcommUtility.GetCellType(task.ScWithCellSet, null, false);
+                    cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(task.ScWithCellSet, null, false);
 
                     if (cellType == UtranCellType.NeighborDetected || cellType == UtranCellType.DefinedNeighbor)
                     {
@@ -716,7 +716,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
 
             foreach (IeListSearchExtendedTask task in contents.AllTask.TaskArray)
             {
-                UtranCellType cellType = QualcommUtility.GetCellType(task.ScWithCellSet, null, false);
+                UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(task.ScWithCellSet, null, false);
 
                 if (cellType == UtranCellType.NeighborDetected || cellType == UtranCellType.DefinedNeighbor)
                 {

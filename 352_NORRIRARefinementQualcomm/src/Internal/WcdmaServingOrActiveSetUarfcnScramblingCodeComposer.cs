@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Framework.DecodedMessage;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
@@ -24,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
     /// <seealso cref="WcdmaServingOrActiveSetUarfcnScramblingCode"/>
     [ComposerDependency(MessageIdentity.QualcommActiveSet)]
     [ComposerDependency(MessageIdentity.QualcommWcdmaActiveSetMultiCarrier)]
-    [ComposerDependency(MessageIdentity.QualcommNewListSearchExtended)]
+    [ComposerDependency(MessageIdentity.MobileWcdmaLogrecord16760)]
     [ComposerDependency(MessageIdentity.QualcommHsdpaConfigurationVersion2)]
     [ComposerDependency(MessageIdentity.QualcommPnPacket)]
     [ComposerDependency(MessageIdentity.QualcommListSearchVersion2)]
@@ -32,9 +31,9 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
     [ComposerDependency(MessageIdentity.QualcommListSearchVersion2C)]
     [ComposerDependency(MessageIdentity.QualcommListSearchVersion3)]
     [ComposerDependency(MessageIdentity.QualcommListSearchVersion5)]
-    [ComposerDependency(MessageIdentity.QualcommCellId)]
+    [ComposerDependency((MessageIdentity)16679)]
     [ComposerDependency(MessageIdentity.QualcommCellReselection)]
-    [ComposerDependency(MessageIdentity.QualcommNeighborSet)]
+    [ComposerDependency(MessageIdentity.QualcommNeighborSetMessageKey)]
     [ComposerDependency(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2)]
     [ComposerDependency(MessageIdentity.QualcommWcdmaCompressedModeInterFrequencyListSearch)]
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
@@ -68,7 +67,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                     msg => msg.IsMessage(MessageIdentity.QualcommWcdmaCompressedModeInterFrequencyListSearch),
                     OnQualcommWcdmaCompressedModeInterFrequencyListSearch),
 
-                ComposerTaskBuilder.Receive<QualcommNewListSearchExtended>(msg => msg.IsMessage(MessageIdentity.QualcommNewListSearchExtended), OnQualcommNewListSearchExtended),
+                ComposerTaskBuilder.Receive<QualcommNewListSearchExtended>(msg => msg.IsMessage(MessageIdentity.MobileWcdmaLogrecord16760), OnQualcommNewListSearchExtended),
 
                 ComposerTaskBuilder.Receive<QualcommPnPacket>(msg => msg.IsMessage(MessageIdentity.QualcommPnPacket), OnQualcommPnPacket),
 
@@ -79,9 +78,9 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
 
                 ComposerTaskBuilder.Receive<QualcommCellReselection>(msg => msg.IsMessage(MessageIdentity.QualcommCellReselection), OnQualcommCellReselection),
 
-                ComposerTaskBuilder.Receive<QualcommNeighborSet>(msg => msg.IsMessage(MessageIdentity.QualcommNeighborSet), OnQualcommNeighborSet),
+                ComposerTaskBuilder.Receive<QualcommNeighborSet>(msg => msg.IsMessage(MessageIdentity.QualcommNeighborSetMessageKey), OnQualcommNeighborSet),
 
-                ComposerTaskBuilder.Receive<QualcommCellId>(msg => msg.IsMessage(MessageIdentity.QualcommCellId), OnQualcommCellId),
+                ComposerTaskBuilder.Receive<QualcommCellId>(msg => msg.IsMessage((MessageIdentity)16679), OnQualcommCellId),
 
                 ComposerTaskBuilder.Receive<QualcommHsdpaConfigurationVersion2>(msg => msg.IsMessage(MessageIdentity.QualcommHsdpaConfigurationVersion2), OnQualcommHsdpaConfigurationVersion2)
                 );
@@ -245,7 +244,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
         {
             if (msg.TryDecodeMessage())
             {
-                if (QualcommUtility.ValidateNewListSearch(msg.AllTask, LatestRrcState))
+                if (NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ValidateNewListSearch(msg.AllTask, LatestRrcState))
                 {
                     var newCellList = new List<WcdmaUarfcnScramblingCode>();
                     Uarfcn uarfcn = null;
@@ -255,7 +254,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                     // TaskArray must be at least as long.
                     for (var i = 0; i < msg.AllTask.FinishedTaskArray.Count; i++)
                     {
-                        var cellType = QualcommUtility.GetCellType(msg.AllTask.TaskArray[i].ScWithCellSet, LatestRrcState, false);
+                        var cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(msg.AllTask.TaskArray[i].ScWithCellSet, LatestRrcState, false);
 
                         if (cellType == UtranCellType.Primary || cellType == UtranCellType.NonPrimaryActiveSet)
                         {
@@ -305,7 +304,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                 if (msg.Validate())
                 {
                     var taskArrays = msg.AllTask.TaskArrays;
-                    var zeroTypesPresent = QualcommUtility.CheckZeroTypes(taskArrays, this.LatestRrcState);
+                    var zeroTypesPresent = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CheckZeroTypes(taskArrays, this.LatestRrcState);
 
                     var newCellList = new List<WcdmaUarfcnScramblingCode>();
                     Uarfcn uarfcn = null;
@@ -315,7 +314,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                         // Only active-set tasks can become serving or active-set cells.
                         if (task.SetType == TaskCellSetType.ActiveSet)
                         {
-                            var pnCellType = QualcommUtility.GetPnCellType(task.SetType, this.LatestRrcState, zeroTypesPresent);
+                            var pnCellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(task.SetType, this.LatestRrcState, zeroTypesPresent);
                             if (pnCellType == UtranCellType.Primary || pnCellType == UtranCellType.NonPrimaryActiveSet)
                             {
                                 var newCell = new ScramblingCode((short)task.SCR_CODE, true);
@@ -358,7 +357,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
             if (msg.TryDecodeMessage() &&
                 msg.Validate())
             {
-                var includesZeroType = QualcommUtility.CheckZeroTypes(msg.tasks.SRCHLOG_INPUT_TASK_INFO, msg.tasks.SRCHLOG_TASK_INFO, LatestRrcState);
+                var includesZeroType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CheckZeroTypes(msg.tasks.SRCHLOG_INPUT_TASK_INFO, msg.tasks.SRCHLOG_TASK_INFO, LatestRrcState);
                 var newCellList = new List<WcdmaUarfcnScramblingCode>();
                 var taskCount = msg.tasks.SRCHLOG_INPUT_TASK_INFO.Count;
                 Uarfcn primaryUarfcn = null;
@@ -375,7 +374,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
 
                     if (!isPrimaryCarrier) // secondary carrier
                     {
-                        var cellType = QualcommUtility.GetPnCellType(task.SetType, this.LatestRrcState, includesZeroType);
+                        var cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(task.SetType, this.LatestRrcState, includesZeroType);
                         if (cellType == UtranCellType.Primary || cellType == UtranCellType.NonPrimaryActiveSet)
                         {
                             var newCell = new ScramblingCode((short)task.SCR_CODE, true);
@@ -399,7 +398,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                     }
                     else //primary carrier
                     {
-                        var cellType = QualcommUtility.GetPnCellType(task.SetType, this.LatestRrcState, includesZeroType);
+                        var cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(task.SetType, this.LatestRrcState, includesZeroType);
                         if (cellType == UtranCellType.Primary || cellType == UtranCellType.NonPrimaryActiveSet)
                         {
                             var result = msg.tasks.SRCHLOG_TASK_INFO[i];
@@ -489,7 +488,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
             if (contents.AllTask.TaskArray.Count > 0 &&
                 contents.AllTask.TaskArray.Count == contents.AllTask.FinishedTaskArray.Count)
             {
-                var zeroTypesPresent = QualcommUtility.CheckZeroTypes(contents.AllTask, LatestRrcState);
+                var zeroTypesPresent = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CheckZeroTypes(contents.AllTask, LatestRrcState);
                 var newCellList = new List<WcdmaUarfcnScramblingCode>();
                 Uarfcn uarfcn = null;
 
@@ -503,7 +502,7 @@ namespace NORRIRA.Refinement.Qualcomm.Internal
                         continue;
                     }
 
-                    var cellType = QualcommUtility.GetCellType(task.ScWithCellSet, LatestRrcState, zeroTypesPresent);
+                    var cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(task.ScWithCellSet, LatestRrcState, zeroTypesPresent);
 
                     if (cellType == UtranCellType.Primary || cellType == UtranCellType.NonPrimaryActiveSet)
                     {

@@ -17,10 +17,10 @@ namespace NORRIRA.Refinement.Qualcomm.IntersystemNeighbor
     /// Serving RSRP and CPICH Ec/No are inputs only as a clock. They let the GSM neighbour output
     /// be marked out of context once GSM measurements stop arriving.
     /// </summary>
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommWcdmaCompressedModeGsmMeasurements)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommWcdmaCompressedModeGsmMeasurements)]
     [ComposerDependency(IdentityRepository.InformationElementIdentity.EpsServingCellRsrp)]
     [ComposerDependency(IdentityRepository.InformationElementIdentity.WcdmaServingActiveCpichEcNo)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommLteMl1GsmMeasurements)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_Lte_Ml1_Gsm_Measurements_Id)]
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
     public class IntersystemGsmNeighborComposer : Shared.IntersystemGsmNeighborComposer
     {
@@ -52,12 +52,12 @@ namespace NORRIRA.Refinement.Qualcomm.IntersystemNeighbor
                 ),
                 ComposerTaskBuilder.Receive<QualcommLteMl1GsmMeasurements>
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommLteMl1GsmMeasurements),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_Lte_Ml1_Gsm_Measurements_Id),
                     OnQualcommLteMl1GsmMeasurements
                 ),
                 ComposerTaskBuilder.Receive<QualcommWcdmaCompressedModeGsmMeasurements>
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommWcdmaCompressedModeGsmMeasurements),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommWcdmaCompressedModeGsmMeasurements),
                     OnQualcommWcdmaCompressedModeGsmMeasurements
                 )
             );

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.ServingCell;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 
@@ -15,9 +14,9 @@ namespace NORRIRA.Refinement.Qualcomm.IntersystemNeighbor
 	/// <summary>
 	/// Composer to inject intersystem wcdma neighbor information objects into FSM.
 	/// </summary>
-	[ComposerDependency(QualcommIdentitiesEx.QualcommGsmDedicatedModeWcdmaCellList)]
-	[ComposerDependency(QualcommIdentitiesEx.QualcommGsmDedicated3GMeasurement)]
-	[ComposerDependency(QualcommIdentitiesEx.QualcommGsmIdleModeWcdmaKnownList)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommGsmDmWcdmaCellList)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QGSM_3G_Dedicated_Measurement)]
+	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)34648)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	public class IntersystemWcdmaNeighborComposer : Shared.IntersystemWcdmaNeighborComposer
 	{
@@ -26,14 +25,14 @@ namespace NORRIRA.Refinement.Qualcomm.IntersystemNeighbor
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(
-				 ComposerTaskBuilder.Receive
-					(msg => msg.IsMessage(QualcommIdentitiesEx.QualcommGsmDedicatedModeWcdmaCellList),
+				 ComposerTaskBuilder.Receive<QualcommGsmDedicatedModeWcdmaCellList>
+					(msg => msg.IsMessage(MessageIdentity.QualcommGsmDmWcdmaCellList),
 					OnQualcommGsmDedicatedModeWcdmaCellListMessage),
-				 ComposerTaskBuilder.Receive
-					(msg => msg.IsMessage(QualcommIdentitiesEx.QualcommGsmIdleModeWcdmaKnownList),
+				 ComposerTaskBuilder.Receive<QualcommGsmIdleModeWcdmaKnownList>
+					(msg => msg.IsMessage((MessageIdentity)34648),
 					OnQualcommGsmIdleModeWcdmaKnownListMessage),
-				 ComposerTaskBuilder.Receive
-					(msg => msg.IsMessage(QualcommIdentitiesEx.QualcommGsmDedicated3GMeasurement),
+				 ComposerTaskBuilder.Receive<QualcommGsmDedicated3GMeasurement>
+					(msg => msg.IsMessage(MessageIdentity.QGSM_3G_Dedicated_Measurement),
 					OnQualcommGsmDedicated3GMeasurementMessage),
 				 BaseComposerTask
 				);

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm.L3SignalingDetails
 	/// to the base task's messages.
 	/// </summary>
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependency(IdentityRepository.QualcommIdentitiesEx.QualcommGsmRrChannelConfiguration)]
+	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)34357)]
 	public class CipheringAlgorithmComposer: Shared.CipheringAlgorithmComposer
 	{
 		/// <summary>
@@ -26,8 +26,8 @@ namespace NORRIRA.Refinement.Qualcomm.L3SignalingDetails
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(BaseComposerTask,
-					ComposerTaskBuilder.Receive
-						(msg => msg.IsMessage(IdentityRepository.QualcommIdentitiesEx.QualcommGsmRrChannelConfiguration),
+					ComposerTaskBuilder.Receive<QualcommGsmRrChannelConfiguration>
+						(msg => msg.IsMessage((MessageIdentity)34357),
 						OnQualcommGsmRrChannelConfiguration));
 		}
 

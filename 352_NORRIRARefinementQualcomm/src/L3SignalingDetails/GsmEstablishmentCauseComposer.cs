@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Shared;
 using NORRIRA.DataModel;
 using NORRIRA.InformationElement.Event;
 using NORRIRA.Refinement.Utility;
-using QualCause = NORRIRA.Decoder.Messages.Qualcomm.IeGsmEvtrmcChannelSetup.EstablishmentCauseValue;
+using NORRIRA.IdentityRepository;
 
 #region using directives
 

@@ -16,12 +16,12 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(MessageIdentity.QualcommFdchFrameInformation)]
     [ComposerDependency(MessageIdentity.QualcommRdchFrameInformation)]
-    [ComposerDependency(MessageIdentity.QualcommFastFordwardPowerControl)]
-    [ComposerDependency(MessageIdentity.QualcommFastFordwardPowerControlStatistics)]
+    [ComposerDependency(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_QualcommFastForwardPowerControl)]
+    [ComposerDependency(MessageIdentity.QualcommFastForwardPowerControlStatistics)]
     [ComposerDependency(MessageIdentity.QualcommReversePowerControlStatistics)]
-    [ComposerDependency(MessageIdentity.QualCommReversePowerControlObsolete)]
-    [ComposerDependency(MessageIdentity.QualCommTrafficChannelAssignment)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Messsage26924)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoTrafficChannelAssignment)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
 
     public class CdmaFrameOffsetComposer : NORRIRA.Refinement.Shared.CdmaFrameOffsetComposer
     {
@@ -39,21 +39,21 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // last alternative, so inherited handling keeps running.
             return ComposerTaskBuilder.Choice(
                                   ComposerTaskBuilder.Receive<Qualcomm1xEvdoTrafficChannelAssignment>
-                                      (msg => msg.IsMessage(MessageIdentity.QualCommTrafficChannelAssignment), OnQualcomm1xEvdoTrafficChannelAssignment),
+                                      (msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoTrafficChannelAssignment), OnQualcomm1xEvdoTrafficChannelAssignment),
                                   ComposerTaskBuilder.Receive<QualcommFastForwardPowerControl>
-                                      (msg => msg.IsMessage(MessageIdentity.QualcommFastFordwardPowerControl), OnQualcommFastForwardPowerControl),
+                                      (msg => msg.IsMessage(MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_QualcommFastForwardPowerControl), OnQualcommFastForwardPowerControl),
                                   ComposerTaskBuilder.Receive<QualcommFastForwardPowerControlStatistics>
-                                      (msg => msg.IsMessage(MessageIdentity.QualcommFastFordwardPowerControlStatistics), OnQualcommFastForwardPowerControlStatistics),
+                                      (msg => msg.IsMessage(MessageIdentity.QualcommFastForwardPowerControlStatistics), OnQualcommFastForwardPowerControlStatistics),
                                   ComposerTaskBuilder.Receive<QualcommReversePowerControlStatistics>
                                       (msg => msg.IsMessage(MessageIdentity.QualcommReversePowerControlStatistics), OnQualcommReversePowerControlStatistics),
                                   ComposerTaskBuilder.Receive<QualcommReversePowerControlObsolete>
-                                      (msg => msg.IsMessage(MessageIdentity.QualCommReversePowerControlObsolete), OnQualcommReversePowerControlObsolete),
+                                      (msg => msg.IsMessage(MessageIdentity.Messsage26924), OnQualcommReversePowerControlObsolete),
                                   ComposerTaskBuilder.Receive<QualcommFdchFrameInformation>
                                       (msg => msg.IsMessage(MessageIdentity.QualcommFdchFrameInformation), OnQualcommFdchFrameInformation),
                                   ComposerTaskBuilder.Receive<QualcommRdchFrameInformation>
                                       (msg => msg.IsMessage(MessageIdentity.QualcommRdchFrameInformation), OnQualcommRdchFrameInformation),
                                   ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>
-                                      (msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse), OnQualcommStatusSnapshotResponse),
+                                      (msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), OnQualcommStatusSnapshotResponse),
                                   this.BaseComposerTask);
         }
 

@@ -2,13 +2,10 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.DataModel.Attribute;
-using NORRIRA.Refinement.LowLevelData;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Business;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Composer.Descriptor;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {

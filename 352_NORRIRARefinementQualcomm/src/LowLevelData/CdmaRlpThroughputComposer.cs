@@ -17,8 +17,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoEnhMRlpRevStatistics2)]
     [ComposerDependency(MessageIdentity.QualcommCmCallEvent)]
     [ComposerProducerIdentity(ProducerIdentity.ModemManagerMessageProducer)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoEnhMRlpFwdStatistics)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoEnhMRlpRevStatistics)]
+    [ComposerDependency(MessageIdentity.QualcommDOEnhMRLPForwardStatistics)]
+    [ComposerDependency(MessageIdentity.NROQualcomm1XEVDORLP_REV_MFLOW)]
     [ComposerDependency(MessageIdentity.Qualcomm1xEVDOMultiRlpRevStatistics)]
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMultiMRLPRevStats)]
     public class CdmaRlpThroughputComposer : Shared.CdmaRlpThroughputComposer
@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     OnQualcommRlpStatistics),
 
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoEnhMRlpFwdStatistics>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoEnhMRlpFwdStatistics),
+                    msg => msg.IsMessage(MessageIdentity.QualcommDOEnhMRLPForwardStatistics),
                     OnQualcomm1XEvdoEnhMRlpFwdStatistics),
 
                 ComposerTaskBuilder.Receive<Qualcomm1xEVDOMultiRlpFwdStatistics>(
@@ -68,7 +68,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     OnQualcomm1XEvdoMultiRlpRevStatistics),
 
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoEnhMRlpRevStatistics>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoEnhMRlpRevStatistics),
+                    msg => msg.IsMessage(MessageIdentity.NROQualcomm1XEVDORLP_REV_MFLOW),
                     OnQualcomm1XEvdoEnhMRlpRevStatistics),
 
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoRlpStatistics>(

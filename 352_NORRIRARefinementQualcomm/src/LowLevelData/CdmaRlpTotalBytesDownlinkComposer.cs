@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Calculates and creates a CdmaRlpTotalBytesDownlink object.  
     /// </summary>
-    [ComposerDependencyAttribute(Qualcomm1xEvdoMultiMRLPFwdStats.MessageId)]
-    [ComposerProducerIdentityAttribute(ProducerIdentities.Qualcomm)]
+    [ComposerDependencyAttribute(MessageIdentity.QualcommMultilink1xevdoMultirlpFwdStats)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class CdmaRlpTotalBytesDownlinkComposer : NORRIRA.Refinement.Shared.CdmaRlpTotalBytesDownlinkComposer
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMultiMRLPFwdStats>(msg => msg.IsMessage(Qualcomm1xEvdoMultiMRLPFwdStats.MessageId), OnQualcomm1xEvdoMultiMRLPFwdStats));
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMultiMRLPFwdStats>(msg => msg.IsMessage(MessageIdentity.QualcommMultilink1xevdoMultirlpFwdStats), OnQualcomm1xEvdoMultiMRLPFwdStats));
         }
 
         /// <summary>

@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Calculates and creates a CdmaRlpTotalBytesUplink object. 
     /// </summary>
-    [ComposerDependencyAttribute(Qualcomm1xEvdoMultiMRLPRevStats.MessageId)]
-    [ComposerProducerIdentityAttribute(ProducerIdentities.Qualcomm)]
+    [ComposerDependencyAttribute(MessageIdentity.Qualcomm1xEvdoMultiMRLPRevStats)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class CdmaRlpTotalBytesUplinkComposer : Shared.CdmaRlpTotalBytesUplinkComposer
     {
         /// <summary>
@@ -28,7 +28,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMultiMRLPRevStats>(msg => msg.IsMessage(Qualcomm1xEvdoMultiMRLPRevStats.MessageId), OnQualcomm1xEvdoMultiMRLPRevStats));
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMultiMRLPRevStats>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMultiMRLPRevStats), OnQualcomm1xEvdoMultiMRLPRevStats));
         }
 
         /// <summary>

@@ -3,10 +3,8 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Attribute;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Descriptor;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Shared;
 
@@ -17,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// clears it.
     /// </summary>
     [ComposerDependency(MessageIdentity.QualcommRlpTxFrames)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class CdmaRlpTxChannelBitrateConfigurationComposer : NORRIRA.Refinement.Shared.CdmaRlpTxChannelBitrateConfigurationComposer
     {
@@ -46,7 +44,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return ComposerTaskBuilder.Choice(new IComposerTask[]
             {
-                ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse), OnQualcommStatusSnapshotResponse),
+                ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), OnQualcommStatusSnapshotResponse),
                 ComposerTaskBuilder.Receive<QualcommRlpTxFrames>(msg => msg.IsMessage(MessageIdentity.QualcommRlpTxFrames), OnQualcommRlpTxFrames),
                 this.BaseComposerTask
             });

@@ -15,13 +15,13 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
 	/// Defines a class responsible for composing a CDMA RxPower information element.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.Qualcomm2G3G_ENHANCED_ACCESS_PROBE_v1)]
-    [ComposerDependency(MessageIdentity.Qualcommxx_GENERAL_xx_MSTATUS_25732_v3)]
+	[ComposerDependency(MessageIdentity.QualcommEnhancedAccessProbe)]
+    [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherFingerStatus)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm2G3G_TRAFFIC_ACCESS_PROBE_v1)]
-    [ComposerDependency(MessageIdentity.Qualcomm2G3G_SRCH_PILOT_STATUS_v14)]
-    [ComposerDependency(MessageIdentity.Qualcomm2G3G_SRCH_PILOT_STATUS_v13)]
-    [ComposerDependency(MessageIdentity.Qualcommxx_GENERAL_xx_STATUS_25734_v3)]
+    [ComposerDependency(MessageIdentity.TxStateLogging)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete)]
+    [ComposerDependency(MessageIdentity.QualcommSearcherAndFingerObsolete)]
+    [ComposerDependency(MessageIdentity.kPrivate_QualcommGeneralizedSearcherGeneralStatus)]
 	public class CdmaRxPowerComposer : Shared.CdmaRxPowerComposer
 	{
 		#region [CONSTANTS]
@@ -50,22 +50,22 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		{
 			return ComposerTaskBuilder.Choice(
 				ComposerTaskBuilder.Receive<QualcommSearcherAndFingerObsolete>(
-					msg => msg.IsMessage(MessageIdentity.Qualcomm2G3G_SRCH_PILOT_STATUS_v13),
+					msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerObsolete),
 					OnQualcommSearcherAndFingerObsolete),
 				ComposerTaskBuilder.Receive<QualcommSearcherAndFingerVer2Obsolete>(
-					msg => msg.IsMessage(MessageIdentity.Qualcomm2G3G_SRCH_PILOT_STATUS_v14),
+					msg => msg.IsMessage(MessageIdentity.QualcommSearcherAndFingerVer2Obsolete),
 					OnQualcommSearcherAndFingerVer2Obsolete),
 				ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherFingerStatus>(
-					msg => msg.IsMessage(MessageIdentity.Qualcommxx_GENERAL_xx_MSTATUS_25732_v3),
+					msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherFingerStatus),
 					OnQualcommGeneralizedSearcherFingerStatus),
 				ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherGeneralStatus>(
-					msg => msg.IsMessage(MessageIdentity.Qualcommxx_GENERAL_xx_STATUS_25734_v3),
+					msg => msg.IsMessage(MessageIdentity.kPrivate_QualcommGeneralizedSearcherGeneralStatus),
 					OnQualcommGeneralizedSearcherGeneralStatus),
 				ComposerTaskBuilder.Receive<QualcommAccessProbeInfo>(
-					msg => msg.IsMessage(MessageIdentity.Qualcomm2G3G_TRAFFIC_ACCESS_PROBE_v1),
+					msg => msg.IsMessage(MessageIdentity.TxStateLogging),
 					OnQualcommAccessProbeInfo),
 				ComposerTaskBuilder.Receive<QualcommEnhancedAccessProbe>(
-					msg => msg.IsMessage(MessageIdentity.Qualcomm2G3G_ENHANCED_ACCESS_PROBE_v1),
+					msg => msg.IsMessage(MessageIdentity.QualcommEnhancedAccessProbe),
 					OnQualcommEnhancedAccessProbe),
 				this.BaseComposerTask);
 		}
@@ -93,7 +93,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			{
 				if (((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid())
 				{
-					if (this.LatestRadioTechnology.Value == RadioTechnology.IsCdma800)
+					if (this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.IsCdma800)
 					{
 						// While an EVDO searcher state is valid, the CDMA reading from this
 						// message is marked out of context instead of being used.
@@ -116,7 +116,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			{
 				if (((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid())
 				{
-					if (this.LatestRadioTechnology.Value == RadioTechnology.IsCdma800)
+					if (this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.IsCdma800)
 					{
 						if (!((NORRIRA.Domain.Refinement.InformationElement)this.LatestEvdoSearcherState).IsNotNullAndIsValid())
 							this.Create(msg.UtcTime, (short)msg.contents.RxAgc.RX_AGC_dBm);
@@ -135,7 +135,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			}
 			if (msg.TryDecodeMessage())
 			{
-				if (((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid() && this.LatestRadioTechnology.Value == RadioTechnology.IsCdma800)
+				if (((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid() && this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.IsCdma800)
 				{
 					// One value is created for each qualifying sub-packet, all stamped with the
 					// same message time.
@@ -166,7 +166,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			}
 			if (msg.TryDecodeMessage())
 			{
-				if (((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid() && this.LatestRadioTechnology.Value == RadioTechnology.IsCdma800)
+				if (((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid() && this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.IsCdma800)
 				{
 					foreach (IeQualcommGeneralizedSearcherSubPacket subPacket in msg.contents.SubPackets)
 					{
@@ -189,7 +189,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		private void OnQualcommAccessProbeInfo(QualcommAccessProbeInfo msg)
 		{
 			// decode message
-			if (msg.TryDecodeMessage() && ((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid() && this.LatestRadioTechnology.Value == RadioTechnology.IsCdma800)
+			if (msg.TryDecodeMessage() && ((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid() && this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.IsCdma800)
 			{
 				// Both range checks are inclusive, so -120 and 10 dBm are accepted.
 				if (msg.RX_AGC.RX_AGC_dBm >= MinRxPower && msg.RX_AGC.RX_AGC_dBm <= MaxRxPower)
@@ -207,7 +207,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		{
 			if (msg.TryDecodeMessage() && ((NORRIRA.Domain.Refinement.InformationElement)this.LatestRadioTechnology).IsNotNullAndIsValid())
 			{
-				if (this.LatestRadioTechnology.Value == RadioTechnology.IsCdma800)
+				if (this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.IsCdma800)
 				{
 					if (msg.RX_AGC.RX_AGC_dBm >= MinRxPower
 						&& msg.RX_AGC.RX_AGC_dBm <= MaxRxPower)

@@ -7,7 +7,6 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.LowLevelData;
     using NORRIRA.Refinement.Shared;
 
     #endregion
@@ -17,7 +16,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     // Only Is95 searcher state is produced from these messages. The 1x/EV-DO finger message is
     // used only to retire the current state when the radio technology is DO.
     [ComposerProducerIdentity( ProducerIdentity.Qualcomm )]
-    [ComposerDependency( MessageIdentity.Qualcomm1xEvdoFingerVer2 )]
+    [ComposerDependency( MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2 )]
     [ComposerDependency( MessageIdentity.QualcommSearcherAndFingerVer2Obsolete )]
     [ComposerDependency( MessageIdentity.QualcommSearcherAndFingerObsolete )]
     [ComposerDependency( MessageIdentity.QualcommGeneralizedSearcherFingerStatus )]
@@ -38,7 +37,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // handler runs.
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoFingerVer2>(
-                    msg => msg.IsMessage( MessageIdentity.Qualcomm1xEvdoFingerVer2 ),
+                    msg => msg.IsMessage( MessageIdentity.NORRIRA_Decoder_Messages_Qualcomm_Qualcomm1xEvdoFingerVer2 ),
                     OnQualcomm1XEvdoFingerVer2 ),
                 ComposerTaskBuilder.Receive<QualcommSearcherAndFingerObsolete>(
                     msg => msg.IsMessage( MessageIdentity.QualcommSearcherAndFingerObsolete ),
@@ -110,7 +109,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 {
                     // CreateIfChanged decides whether a record is emitted when the state has not
                     // changed.
-                    this.CreateIfChanged( msg.UtcTime, msg.contents.SearcherState );
+                    this.CreateIfChanged( msg.UtcTime, (NORRIRA.Business.CdmaSearcherStateValue)msg.contents.SearcherState );
                 }
             }
         }
@@ -125,7 +124,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             {
                 if ( LatestRadioTechnology.IsNotNullAndIsValid() && LatestRadioTechnology.Value == RadioTechnology.Is95 )
                 {
-                    this.CreateIfChanged( msg.UtcTime, msg.contents.SearcherState );
+                    this.CreateIfChanged( msg.UtcTime, (NORRIRA.Business.CdmaSearcherStateValue)msg.contents.SearcherState );
                 }
             }
         }
@@ -149,7 +148,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                         // treated as a state change.
                         if ( subpacket.OptionalSearcherStatus != null )
                         {
-                            this.CreateIfChanged(msg.UtcTime, subpacket.OptionalSearcherStatus.SearcherState);
+                            this.CreateIfChanged(msg.UtcTime, (NORRIRA.Business.CdmaSearcherStateValue)subpacket.OptionalSearcherStatus.SearcherState);
                         }
                     }
                 }
@@ -171,7 +170,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 {
                     if ( subpacket.OptionalSearcherStatus != null )
                     {
-                        this.CreateIfChanged( msg.UtcTime, subpacket.OptionalSearcherStatus.SearcherState );
+                        this.CreateIfChanged( msg.UtcTime, (NORRIRA.Business.CdmaSearcherStateValue)subpacket.OptionalSearcherStatus.SearcherState );
                     }
                 }
             }

@@ -1,33 +1,19 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.AbstractSyntaxNotation;
-using NORRIRA.DataModel.DataSession;
-using NORRIRA.DataModel.Files;
-using NORRIRA.Decoder.Framework.DevicesIdentification;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Parsers;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Domain.Decoder.DecoderCore;
-using NORRIRA.Domain.Decoder.DevicesIdentification;
-using NORRIRA.Domain.DevicesIdentification;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.ComposerTaskProgress;
-using NORRIRA.Refinement.Composer.Utility;
-using NORRIRA.Refinement.MessageHandling;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Configuration;
-using NORRIRA.Refinement.Utility.DataSession;
-using NORRIRA.Refinement.Utility.HandlingTape2;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
     public class CdmaSearcherWindowAComposer : Shared.CdmaSearcherWindowAComposer
     {
@@ -50,10 +36,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return
                 ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(
-                        msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2),
+                        msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
                         this.OnQualcomm1XEvdoPilotSetsVer2),
                     ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                        msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                     this.OnQualcommStatusSnapshotResponse),
                     this.BaseComposerTask);
         }
@@ -96,7 +82,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             if (msg.TryDecodeMessage())
             {
-                if (this.LatestCdmaRfMode != null && this.LatestCdmaRfMode.IsInContext)
+                if (this.LatestCdmaRfMode != null && this.LatestCdmaRfMode.InContext)
                 {
                     if (this.LatestCdmaRfMode.Value == CdmaRfModeValue.Cdma_1x)
                     {

@@ -3,7 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Messages;
 using NORRIRA.DataModel;
 using EpsDuplexMode = NORRIRA.InformationElement.EpsDuplexMode;
 using B = NORRIRA.Business;

@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Messages;
 using NORRIRA.DataModel;
 using CqiValue = NORRIRA.Business.EpsCqiReportModeValue;
 using PucchReportingMode = NORRIRA.Decoder.Messages.Qualcomm.PucchReportingMode;

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Cyclic prefix.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommComposerAndroid)]
-    [ComposerDependency(MessageIdentity.QualcommLteGrantManagerCommonConfiguration)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_GRANT_MANAGER_COMMOM_CFG)]
     public class EpsCyclicPrefixComposer : NORRIRA.Refinement.Shared.EpsCyclicPrefixComposer
     {
         /// <summary>
@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommLteGrantManagerCommonConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommLteGrantManagerCommonConfiguration), this.OnQualcommLteGrantManagerCommonConfiguration));
+                ComposerTaskBuilder.Receive<QualcommLteGrantManagerCommonConfiguration>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_GRANT_MANAGER_COMMOM_CFG), this.OnQualcommLteGrantManagerCommonConfiguration));
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     msg.OptionalVersion2.UlCyclicPrefixCfgPresent == ConfigurationBit.Configured)
                 {
                     // Passes the configured uplink cyclic prefix length with the message time.
-                    this.CreateIfChanged(msg.UtcTime, msg.OptionalVersion2.OptionalUlCyclicPrefixConfiguration.UlCyclicPrefixLength);
+                    this.CreateIfChanged(msg.UtcTime, (NORRIRA.InformationElement.EpsCyclicPrefixValue)msg.OptionalVersion2.OptionalUlCyclicPrefixConfiguration.UlCyclicPrefixLength);
                 }
                 else 
                 {

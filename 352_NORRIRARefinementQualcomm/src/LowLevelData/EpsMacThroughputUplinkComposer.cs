@@ -1,6 +1,5 @@
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-    using System.ComponentModel.Composition;
 
     using IdentityRepository;
     using Composer;

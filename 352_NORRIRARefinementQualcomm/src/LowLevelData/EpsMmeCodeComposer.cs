@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Reads the MME code from the GUTI in the LTE EMM state report.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.NORRIRACellpilotiPhone7D)]
-    [ComposerDependency(MessageIdentity.DEVICE_Qualcomm_LTE_NAS_EMMSTATE)]
+    [ComposerDependency(MessageIdentity.QualcommLteNasEmmState)]
     public class EpsMmeCodeComposer : Shared.EpsMmeCodeComposer
     {
         ///////////////////////////////////////////////////////////////////////////////
@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<QualcommLteNasEmmState>(msg => msg.IsMessage(MessageIdentity.DEVICE_Qualcomm_LTE_NAS_EMMSTATE), OnQualcommLteNasEmmStateMessage),
+                    ComposerTaskBuilder.Receive<QualcommLteNasEmmState>(msg => msg.IsMessage(MessageIdentity.QualcommLteNasEmmState), OnQualcommLteNasEmmStateMessage),
                     BaseComposerTask);
         }
 
@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             }
 
             // Cast to int for the base composer.
-            CreateIfChanged(msg.UtcTime, (int)msg.OptionalVersion1.OptionalValidGuti.Guti.MmeCode);
+            CreateIfChanged(msg.UtcTime, (byte)((int)msg.OptionalVersion1.OptionalValidGuti.Guti.MmeCode));
         }
     }
 }

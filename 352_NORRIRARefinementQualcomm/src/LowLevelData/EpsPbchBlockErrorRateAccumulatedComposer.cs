@@ -1,12 +1,11 @@
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Shared.LowLevelData;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-    [ComposerDependency((ushort) (43651))]
-    [ComposerProducerIdentity(4082)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)((ushort) (43651)))]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]
     public class EpsPbchBlockErrorRateAccumulatedComposer : NORRIRA.Refinement.Shared.LowLevelData.EpsPbchBlockErrorRateAccumulatedComposer
     {
         /// <summary>

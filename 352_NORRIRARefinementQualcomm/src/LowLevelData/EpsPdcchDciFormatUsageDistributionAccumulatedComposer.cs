@@ -1,11 +1,10 @@
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Shared.LowLevelData;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-    [ComposerProducerIdentity(4082)]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]
     public class EpsPdcchDciFormatUsageDistributionAccumulatedComposer : NORRIRA.Refinement.Shared.EpsPdcchDciFormatUsageDistributionAccumulatedComposer
     {
         /// <summary>

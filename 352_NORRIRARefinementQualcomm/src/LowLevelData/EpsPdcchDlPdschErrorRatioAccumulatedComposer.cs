@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {    
-    [ComposerProducerIdentity(4082)]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]
     public class EpsPdcchDlPdschErrorRatioAccumulatedComposer : NORRIRA.Refinement.Shared.LowLevelData.EpsPdcchDlPdschErrorRatioAccumulatedComposer
     {
         protected override IComposerTask OnActivate()

@@ -62,7 +62,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 {
                     if (logPacket.OptionalPdcpDlStatistics != null)
                     {
-                        double currentTimestamp = QualcommUtility.GetReportTimeStamp(msg);
+                        double currentTimestamp = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetReportTimeStamp(msg);
                         var currentStruct = logPacket.OptionalPdcpDlStatistics;
 
                         if (this.m_lastTimestampForPdcpDlStatistics != 0)

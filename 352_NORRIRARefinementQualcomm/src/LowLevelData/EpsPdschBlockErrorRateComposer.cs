@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// The PDSCH block error rate composer log packet.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommComposerAndroid)]
-    [ComposerDependency(MessageIdentity.QualcommLtePdschStatIndication)]
+    [ComposerDependency(MessageIdentity.QCOMM_LTE_ML1_PDSCH_STAT_INDICATION)]
     public class EpsPdschBlockErrorRateComposer : NORRIRA.Refinement.Shared.EpsPdschBlockErrorRateComposer
     {
         /// <summary>
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return
                 ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<QualcommLtePdschStatIndication>(msg => msg.IsMessage(MessageIdentity.QualcommLtePdschStatIndication), this.OnQualcommLtePdschStatIndication),
+                    ComposerTaskBuilder.Receive<QualcommLtePdschStatIndication>(msg => msg.IsMessage(MessageIdentity.QCOMM_LTE_ML1_PDSCH_STAT_INDICATION), this.OnQualcommLtePdschStatIndication),
                     this.BaseComposerTask);
         }
 

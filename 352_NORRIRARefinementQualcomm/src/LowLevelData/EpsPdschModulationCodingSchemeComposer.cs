@@ -11,7 +11,6 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
    using NORRIRA.IdentityRepository;
    using NORRIRA.InformationElement;
    using NORRIRA.Refinement.Composer;
-   using NORRIRA.Refinement.Qualcomm.Composer;
 
    [ComposerDependency(MessageIdentity.QualcommLtePdschStat)]
    [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
@@ -30,7 +29,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             this.BaseComposerTask,
 
             ComposerTaskBuilder.Receive<QualcommLtePdschStatIndication>(
-                  (msg) => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommLtePdschStat),
+                  (msg) => msg.IsMessage(MessageIdentity.QCOMM_LTE_ML1_PDSCH_STAT_INDICATION),
                   this.OnQualcommLtePdschStatIndication)
          );
       }

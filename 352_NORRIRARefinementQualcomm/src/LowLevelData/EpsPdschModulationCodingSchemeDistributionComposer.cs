@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Minimal coupling!")]
     [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Minimal complexity!")]
     [ComposerProducerIdentity(ProducerIdentity.QualcommGenericUmts)]
-    [ComposerDependency(MessageIdentity.QualcommLtePdschStatIndication)]
+    [ComposerDependency(MessageIdentity.QCOMM_LTE_ML1_PDSCH_STAT_INDICATION)]
     public class EpsPdschModulationCodingSchemeDistributionComposer
         : NORRIRA.Refinement.Shared.LowLevelData.EpsPdschModulationCodingSchemeDistributionComposer
     {
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return ComposerTaskBuilder.Choice(
                 this.SharedComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLtePdschStatIndication>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommLtePdschStatIndication),
+                    msg => msg.IsMessage(MessageIdentity.QCOMM_LTE_ML1_PDSCH_STAT_INDICATION),
                     this.OnQualcommLtePdschStatIndication));
         }
 

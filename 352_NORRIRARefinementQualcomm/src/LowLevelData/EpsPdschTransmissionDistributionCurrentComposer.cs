@@ -17,8 +17,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// PDSCH residual faults and compressed transmissions, Current: PDSCH residual faults and compressed transmissions for the current flow.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommComposerAndroid)]
-    [ComposerDependency(MessageIdentity.QualcommLtePdschStatIndication)]
-    public class EpsPdschTransmissionDistributionCurrentComposer : NORRIRA.Refinement.Shared.EpsPdschTransmissionDistributionCurrentComposer
+    [ComposerDependency(MessageIdentity.QCOMM_LTE_ML1_PDSCH_STAT_INDICATION)]
+    public class EpsPdschTransmissionDistributionCurrentComposer : NORRIRA.Refinement.Shared.LowLevelData.EpsPdschTransmissionDistributionCurrentComposer
     {
         /// <summary>
         /// The new data detector CW 0.
@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         /// <returns>The on activate.</returns>
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Receive<QualcommLtePdschStatIndication>(msg => msg.IsMessage(MessageIdentity.QualcommLtePdschStatIndication), this.OnQualcommLtePdschStatIndication);
+            return ComposerTaskBuilder.Receive<QualcommLtePdschStatIndication>(msg => msg.IsMessage(MessageIdentity.QCOMM_LTE_ML1_PDSCH_STAT_INDICATION), this.OnQualcommLtePdschStatIndication);
         }
 
         /// <summary>The on create default.</summary>

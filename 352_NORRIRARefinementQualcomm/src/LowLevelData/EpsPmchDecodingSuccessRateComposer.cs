@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
   /// a changed reset count are treated as a UE restart.
   /// </summary>
   [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-  [ComposerDependency(MessageIdentity.QualcommLteMl1PmchResultsStatistics)]
-  [ComposerDependency(MessageIdentity.QualcommLteRrcEmbmsBearerInfoList)]
+  [ComposerDependency(MessageIdentity.QUALCOMM_LTE_ML1_PMCH_RESULTS_STATISTICS)]
+  [ComposerDependency(MessageIdentity.QCOMM_LTE_RRC_EMBMS_BEARER_LIST)]
   public sealed class EpsPmchDecodingSuccessRateComposer : Shared.EpsPmchDecodingSuccessRateComposer
   {
 
@@ -44,8 +44,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
       return ComposerTaskBuilder.Choice(
         /* Always subscribe to the proprietary/shared composer task to make sure we have needed measurements here. */
         this.SharedComposerTask,
-        ComposerTaskBuilder.Receive<QualcommLteMl1PmchResultsStatistics>(msg => msg.IsMessage(MessageIdentity.QualcommLteMl1PmchResultsStatistics), this.OnQualcommLteMl1PmchResultsStatistics),
-        ComposerTaskBuilder.Receive<QualcommLteRrcEmbmsBearerInfoList>(msg => msg.IsMessage(MessageIdentity.QualcommLteRrcEmbmsBearerInfoList), this.OnQualcommLteRrcEmbmsBearerInfoList)
+        ComposerTaskBuilder.Receive<QualcommLteMl1PmchResultsStatistics>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_ML1_PMCH_RESULTS_STATISTICS), this.OnQualcommLteMl1PmchResultsStatistics),
+        ComposerTaskBuilder.Receive<QualcommLteRrcEmbmsBearerInfoList>(msg => msg.IsMessage(MessageIdentity.QCOMM_LTE_RRC_EMBMS_BEARER_LIST), this.OnQualcommLteRrcEmbmsBearerInfoList)
         );
     }
 
@@ -121,7 +121,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         // received counter did not.
         if (totalTrblkCrcPassed >= 0 && totalTrblkReceived > 0) /* Avoid bad results. */
         {
-          this.CreateDecodingSuccessRate(msg.UtcTime, new Utility.PercentageValue(totalTrblkCrcPassed / (double)totalTrblkReceived, DataModel.Unit.Ratio));
+          this.CreateDecodingSuccessRate(msg.UtcTime, new NORRIRA.Refinement.Utility.PercentageValue(totalTrblkCrcPassed / (double)totalTrblkReceived, DataModel.Unit.Ratio));
         }
       }
 

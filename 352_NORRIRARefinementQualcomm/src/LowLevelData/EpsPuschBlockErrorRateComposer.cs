@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 
 [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
-[ComposerDependency(IdentityRepository.MessageIdentity.QualcommLteULPktBuildIndication)]
+[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteUplinkPktBuildIndication)]
 [ComposerDependency(IdentityRepository.InformationElementIdentity.InternalNaturalSecond)]
 public class EpsPuschBlockErrorRateComposer : Shared.EpsPuschBlockErrorRateComposer
     {
@@ -25,7 +25,7 @@ public class EpsPuschBlockErrorRateComposer : Shared.EpsPuschBlockErrorRateCompo
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommLteUplinkPktBuildIndication>(
-                    (msg) => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommLteULPktBuildIndication),
+                    (msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteUplinkPktBuildIndication),
                     OnQualcommLteUplinkPktBuildIndication),
 
                 ComposerTaskBuilder.Receive<IIdentifiable>(

@@ -90,7 +90,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             // An RRC state that is missing or out of context counts as not connected, so the
             // report is ignored.
-            if (InformationElement.IsNotNullAndInContext(LatestEpsRrcState)) 
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEpsRrcState)) 
             { 
                 return LatestEpsRrcState.Value == EpsRrcStateValue.Connected; 
             }

@@ -62,7 +62,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 
         private bool RadioTechnologyIsLte()
         {
-            if (InformationElement.IsNotNullAndInContext(LatestRadioTechnology))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestRadioTechnology))
             {
                 return LatestRadioTechnology.Value == RadioTechnology.LTE;
             }
@@ -72,7 +72,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 
         private bool EpsRrcStateIsConnected()
         {
-            return InformationElement.IsNotNullAndInContext(LatestEpsRrcState) && LatestEpsRrcState.Value == EpsRrcStateValue.Connected;
+            return NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEpsRrcState) && LatestEpsRrcState.Value == EpsRrcStateValue.Connected;
         }
 
         private void OnQualcommLteUplinkPktBuildIndication(QualcommLteUplinkPktBuildIndication msg)

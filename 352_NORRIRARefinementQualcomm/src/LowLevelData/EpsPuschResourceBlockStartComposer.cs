@@ -1,13 +1,9 @@
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Decoder.Qualcomm;
 using IEAMessages = NORRIRA.Decoder.Messages;
-using DataModelMessages = NORRIRA.DataModel.Messages;
 using IdentityRepository = NORRIRA.IdentityRepository;
-using RefinementMessages = NORRIRA.Refinement.Messages;
 using RefinementShared = NORRIRA.Refinement.Shared;
-using CoreDataCache = NORRIRA.Core.CachedData;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
@@ -16,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// </summary>
     /// <inheritdoc />
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.DeviceAndSystemQualcommLteL1Logging)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommLteLlPuschTxReport)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPuschTxReport)]
     public class EpsPuschResourceBlockStartComposer : RefinementShared.EpsPuschResourceBlockStartComposer
     {
         /// <summary>
@@ -30,7 +26,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return
                 ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<QualcommLteLlPuschTxReport>(
-                        msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommLteLlPuschTxReport), 
+                        msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPuschTxReport), 
                         OnQualcommLteLlPuschTxReport), 
                 SharedComposerTask);
         }

@@ -1,16 +1,15 @@
 using System.Linq;
 using NORRIRA.Core;
-using NORRIRA.Decoder.Classes;
-using NORRIRA.Decoder.Framework.Generic;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-	[ComposerDependency(MessageIdentity.QualcommLteMacRachTrigger)]
+	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	public class EpsRachMaxPreamblesComposer : Shared.EpsRachMaxPreamblesComposer
 	{
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		{
 			return ComposerTaskBuilder.Choice(
 				ComposerTaskBuilder.Receive<QualcommLteMacRachTrigger>(
-					msg => msg.IsMessage(MessageIdentity.QualcommLteMacRachTrigger),
+					msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER),
 					OnQualcommLteMacRachTrigger),
 				base.BaseComposerTask);
 		}

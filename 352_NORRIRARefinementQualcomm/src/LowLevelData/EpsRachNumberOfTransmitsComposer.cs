@@ -10,8 +10,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Computes the Eps Rach Number of Transmits.
     ///</summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteMac_RachTrigger)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl_RandomAccessStatus)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER)]
+    [ComposerDependency(MessageIdentity.QualcommLteLlRachTxReport)]
     public class EpsRachNumberOfTransmitsComposer : Shared.EpsRachNumberOfTransmitsComposer
     {
         /// <summary>
@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(base.BaseComposerTask,
-                                              ComposerTaskBuilder.Receive<QualcommLteMacRachTrigger>(msg => msg.IsMessage(MessageIdentity.QualcommLteMac_RachTrigger), OnQualcommLteMacRachTrigger),
-                                              ComposerTaskBuilder.Receive<QualcommLteLlRachTxReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteLl_RandomAccessStatus), OnQualcommLteLlRachTxReport));
+                                              ComposerTaskBuilder.Receive<QualcommLteMacRachTrigger>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER), OnQualcommLteMacRachTrigger),
+                                              ComposerTaskBuilder.Receive<QualcommLteLlRachTxReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteLlRachTxReport), OnQualcommLteLlRachTxReport));
         }
 
         protected override IComposer OnCreateDefault()

@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Computes the Eps Rach Preamble Responses With Pusch Resource.
     ///</summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteMac_RachTrigger)]
-    [ComposerDependency(MessageIdentity.QualcommLteMll_UeIdentification)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER)]
+    [ComposerDependency(MessageIdentity.QualcommLteMllUeIdentificationMessage)]
     public class EpsRachPreambleResponsesWithPuschResourceComposer : Shared.EpsRachPreambleResponsesWithPuschResourceComposer
     {
         /// <summary>
@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommLteMllUeIdentificationMessage>(msg => msg.IsMessage(MessageIdentity.QualcommLteMll_UeIdentification), OnQualcommLteMllUeIdentificationMessageMessage),
-                                              ComposerTaskBuilder.Receive<QualcommLteMacRachTrigger>(msg => msg.IsMessage(MessageIdentity.QualcommLteMac_RachTrigger), OnQualcommLteMacRachTrigger),
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<QualcommLteMllUeIdentificationMessage>(msg => msg.IsMessage(MessageIdentity.QualcommLteMllUeIdentificationMessage), OnQualcommLteMllUeIdentificationMessageMessage),
+                                              ComposerTaskBuilder.Receive<QualcommLteMacRachTrigger>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER), OnQualcommLteMacRachTrigger),
                                               base.BaseComposerTask);
         }
 

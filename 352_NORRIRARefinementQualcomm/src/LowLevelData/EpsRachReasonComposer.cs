@@ -2,19 +2,14 @@ using Microsoft.Practices.Unity;
 using System;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Decoder.Framework.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Framework;
 using NORRIRA.Decoder.Framework.Configuration;
-using NORRIRA.Decoder.Framework.Tech.Lte.TechnologyInformation;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.Qualcomm.Versions;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Decoder.Messages.Qualcomm.Trace.LogCode.Lte;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
@@ -22,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Composer for EpsRachReason IE.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QCLTE)]
-    [ComposerDependency(MessageIdentity.QualcommLteMacRachTrigger)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER)]
     public class EpsRachReasonComposer : NORRIRA.Refinement.Shared.EpsRachReasonComposer
     {
         /// <summary>
@@ -34,7 +29,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return ComposerTaskBuilder.Choice(
                     // Prioritized order 1 QualcommLteMacRachTrigger
                     ComposerTaskBuilder.Receive<QualcommLteMacRachTrigger>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommLteMacRachTrigger),
+                        msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER),
                         OnQualcommLteMacRachTrigger),
                     // Prioritized order 2
                     BaseComposerTask);

@@ -3,19 +3,14 @@ using System;
 using System.Text;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Decoder.Framework.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Framework;
 using NORRIRA.Decoder.Framework.Configuration;
-using NORRIRA.Decoder.Framework.Tech.Lte.TechnologyInformation;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.Qualcomm.Versions;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Decoder.Messages.Qualcomm.Trace.LogCode.Lte;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
@@ -24,7 +19,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QCLTE)]
     [ComposerDependency(MessageIdentity.QualcommLteMacRachAttempt)]
-    [ComposerDependency(MessageIdentity.QualcommLteMacRachTrigger)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER)]
     public class EpsRachResultComposer : NORRIRA.Refinement.Shared.EpsRachResultComposer
     {
         /// <summary>
@@ -39,7 +34,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                         OnQualcommLteMacRachAttemptMessage),
                     // Prioritized order 2 QualcommLteMacRachTrigger
                     ComposerTaskBuilder.Receive<QualcommLteMacRachTrigger>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommLteMacRachTrigger),
+                        msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_MAC_RACH_TRIGGER),
                         OnQualcommLteMacRachTrigger),
                     // Prioritized order 3
                     BaseComposerTask);

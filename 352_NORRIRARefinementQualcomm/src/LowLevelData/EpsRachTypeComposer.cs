@@ -1,19 +1,14 @@
 using Microsoft.Practices.Unity;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Decoder.Framework.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Framework;
 using NORRIRA.Decoder.Framework.Configuration;
-using NORRIRA.Decoder.Framework.Tech.Lte.TechnologyInformation;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.Qualcomm.Versions;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Decoder.Messages.Qualcomm.Trace.LogCode.Lte;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {

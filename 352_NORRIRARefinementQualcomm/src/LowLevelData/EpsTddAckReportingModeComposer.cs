@@ -9,21 +9,17 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Shared;
-using DecoderMessageIdentities = NORRIRA.Decoder.Messages.MessageIdentities;
-using DomainDecoderMessages = NORRIRA.Domain.Decoder.Messages;
 using IfcMessageIdentities = NORRIRA.IdentityRepository.MessageIdentities;
-using DomainPrefix = NORRIRA.Domain.Prefix;
 using IdentityRepository = NORRIRA.IdentityRepository;
 using PartialInformationElements = NORRIRA.InformationElement;
-using RefinementBusiness = NORRIRA.Refinement.Business;
 using DomainRefinement = NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     // Start of user code AdditionalPackages
     // End of user code
-    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.Qualcomm_LQTLEplugin)]
-    [ComposerDependency(IfcMessageIdentities.Qualcomm.LTE_LAYER1_TDD_ACK_NAK_REPORTING_MODE)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.eINFO_LTE_TDD_ACK_NAK_RPT)]
     public class EpsTddAckReportingModeComposer : Shared.EpsTddAckReportingModeComposer
     {
         #region Composer implementation
@@ -32,7 +28,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {            
             // Start of user code OnActivate
 			return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>((msg) => msg.IsMessage(IfcMessageIdentities.Qualcomm.LTE_LAYER1_TDD_ACK_NAK_REPORTING_MODE), OnQualcommLteTddAckNakReportMessage),
+                ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>((msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.eINFO_LTE_TDD_ACK_NAK_RPT), OnQualcommLteTddAckNakReportMessage),
                 BaseComposerTask
             );
             // End of user code
@@ -91,9 +87,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     // Start of user code AdditionalPackages
     // End of user code
-    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.Qualcomm_LQTLEplugin)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     [ComposerDependency(true)]
-    [ComposerDependency(IfcMessageIdentities.Qualcomm.LTE_LAYER1_TDD_ACK_NAK_REPORTING_MODE)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.eINFO_LTE_TDD_ACK_NAK_RPT)]
     public class EpsTddNpDistributionComposer : Shared.EpsTddNpDistributionComposer
     {
         #region Members
@@ -124,7 +120,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             // Start of user code OnOutOfContext
 
-            if (informationElement.Identity == PartialInformationElements.InformationElementIdentity.Qualcomm_LTE_Feature_Status)
+            if (informationElement.Identity == NORRIRA.IdentityRepository.InformationElementIdentity.Qualcomm_LTE_Feature_Status)
             {
                 m_npCounter.Clear();
                 m_baseTime = null;
@@ -159,7 +155,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 if (m_baseTime != null)
                 {
                     yield return ComposerTaskBuilder.Multi(
-                        ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>((msg) => msg.IsMessage(IfcMessageIdentities.Qualcomm.LTE_LAYER1_TDD_ACK_NAK_REPORTING_MODE), OnQualcommLteTddAckNakReportMessage),
+                        ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>((msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.eINFO_LTE_TDD_ACK_NAK_RPT), OnQualcommLteTddAckNakReportMessage),
                         ComposerTaskBuilder.Timeout(m_baseTime, TimeSpan.FromMilliseconds(100), OnTimeout),
                         BaseComposerTask
                     );
@@ -167,7 +163,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 else
                 {
                     yield return ComposerTaskBuilder.Choice(
-                        ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>((msg) => msg.IsMessage(IfcMessageIdentities.Qualcomm.LTE_LAYER1_TDD_ACK_NAK_REPORTING_MODE), OnQualcommLteTddAckNakReportMessage),
+                        ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>((msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.eINFO_LTE_TDD_ACK_NAK_RPT), OnQualcommLteTddAckNakReportMessage),
                         BaseComposerTask);
                 }
             }

@@ -5,8 +5,6 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     using System.Linq;
 
     using NORRIRA.Business.Eps;
-    using NORRIRA.Business.Framework;
-    using NORRIRA.Business.Framework.InformationElement;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.DataModel;
@@ -17,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Purpose: Composes the LowLevelDataInformation.EpsTddNcce Information Element.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommLteTddAckNakReportMessageIdentity)]
+    [ComposerDependency(MessageIdentity.eINFO_LTE_TDD_ACK_NAK_RPT)]
     [ComposerDependency(true)]
     [ComposerProducerIdentity(ProducerIdentity.LteLowLeveLInformationProducerIdentity)]
     public class EpsTddNcceComposer : Shared.EpsTddNcceComposer
@@ -64,14 +62,14 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 {
                     // Base message received; try to receive 'depending' message up until the latest timeout
                     yield return ComposerTaskBuilder.Multi(
-                        ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteTddAckNakReportMessageIdentity), this.OnQualcommLteTddAckNakReportMessage),
+                        ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>(msg => msg.IsMessage(MessageIdentity.eINFO_LTE_TDD_ACK_NAK_RPT), this.OnQualcommLteTddAckNakReportMessage),
                         ComposerTaskBuilder.Timeout(this.m_baseTime, TimeSpan.FromMilliseconds(100), this.OnTimeout),
                         this.BaseComposerTask);
                 }
                 else
                 {
                     yield return ComposerTaskBuilder.Choice(
-                        ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>(msg => msg.IsMessage(MessageIdentity.QualcommLteTddAckNakReportMessageIdentity), this.OnQualcommLteTddAckNakReportMessage),
+                        ComposerTaskBuilder.Receive<QualcommLteTddAckNakReport>(msg => msg.IsMessage(MessageIdentity.eINFO_LTE_TDD_ACK_NAK_RPT), this.OnQualcommLteTddAckNakReportMessage),
                         this.BaseComposerTask);
                 }
             }

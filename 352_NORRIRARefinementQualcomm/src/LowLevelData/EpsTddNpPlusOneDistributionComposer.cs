@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return new IterativeComposerTask(Handler);
         }
 
-        protected override void OnOutOfContext(InformationElement informationElement)
+        protected override void OnOutOfContext(NORRIRA.Domain.Refinement.InformationElement informationElement)
         {
             // Only this element resets the state. Dropping the base time stops timeouts until the
             // next report arrives.

@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return new IterativeComposerTask(Handler);
         }
 
-        protected override void OnOutOfContext(InformationElement informationElement)
+        protected override void OnOutOfContext(NORRIRA.Domain.Refinement.InformationElement informationElement)
         {
             if ((int) informationElement.Identity == (int) InformationElementIdentity.QualcommEpsEnhIntraintertechRestMs)
             {

@@ -8,8 +8,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Purpose: Composes the LowLevelDataInformation.EpsTddSpecialSubframeConfiguration Information Element.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommLteTddConfigurationMessageIdentity)]
-    [ComposerDependency(MessageIdentity.QualcommLteDownlinkCommonConfigurationMessageIdentity)]
+    [ComposerDependency(MessageIdentity.QualcommLteTddConfiguration)]
+    [ComposerDependency(MessageIdentity.QualcommLteDownlinkCommonConfiguration)]
     [ComposerProducerIdentity(ProducerIdentity.LteLowLeveLInformationProducerIdentity)]
     public class EpsTddSpecialSubframeConfigurationComposer : Shared.EpsTddSpecialSubframeConfigurationComposer
     {
@@ -20,8 +20,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommLteDownlinkCommonConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommLteDownlinkCommonConfigurationMessageIdentity), this.OnQualcommLteDownlinkCommonConfigurationMessage),
-                ComposerTaskBuilder.Receive<QualcommLteTddConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommLteTddConfigurationMessageIdentity), this.OnQualcommLteTddConfigurationMessage),
+                ComposerTaskBuilder.Receive<QualcommLteDownlinkCommonConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommLteDownlinkCommonConfiguration), this.OnQualcommLteDownlinkCommonConfigurationMessage),
+                ComposerTaskBuilder.Receive<QualcommLteTddConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommLteTddConfiguration), this.OnQualcommLteTddConfigurationMessage),
                 this.BaseComposerTask);
         }
 

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Shared;
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     [ComposerProducerIdentity(ProducerIdentity.LL_QUALCOMM)]
-    [ComposerDependency(MessageIdentity.QUALCOMM_LTE_DL_DEDICATED_CFG)]
+    [ComposerDependency(MessageIdentity.QualcommLteDownlinkDedicatedConfiguration)]
     public class EpsTransmissionModeComposer : NORRIRA.Refinement.Shared.EpsTransmissionModeComposer
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return ComposerTaskBuilder.Choice(
                 // Source messages
                 ComposerTaskBuilder.Receive<QualcommLteDownlinkDedicatedConfiguration>(
-                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_LTE_DL_DEDICATED_CFG),
+                    msg => msg.IsMessage(MessageIdentity.QualcommLteDownlinkDedicatedConfiguration),
                     OnQualcommLteDownlinkDedicatedConfiguration),
 
             // Dependencies

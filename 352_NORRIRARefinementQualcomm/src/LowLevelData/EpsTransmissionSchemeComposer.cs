@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     ///                 QualcommLteLlPdschDemapperConfiguration. The final decision on what the value should
     ///                 be is done via statistics and winner takes it all in this IE. 
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommLteLlPdschDemapperConfigurationMessageIdentity)]
+    [ComposerDependency(MessageIdentity.QualcommLteLlPdschDemapperConfiguration)]
     [ComposerProducerIdentity(ProducerIdentity.LteLowLeveLInformationProducerIdentity)]
     public class EpsTransmissionSchemeComposer : Shared.EpsTransmissionSchemeComposer
     {
@@ -131,7 +131,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 ComposerTaskBuilder.Choice(
                     this.SharedComposerTask,
                     ComposerTaskBuilder.Receive<QualcommLteLlPdschDemapperConfiguration>
-                        (msg => msg.IsMessage(MessageIdentity.QualcommLteLlPdschDemapperConfigurationMessageIdentity),
+                        (msg => msg.IsMessage(MessageIdentity.QualcommLteLlPdschDemapperConfiguration),
                          this.OnQualcommLteLlPdschDemapperConfiguration));
         }
 

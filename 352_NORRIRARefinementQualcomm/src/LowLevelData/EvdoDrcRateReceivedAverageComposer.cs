@@ -15,8 +15,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Averages the EVDO DRC Rate Received (kbps) info over time and produces the results.
     /// </summary>
-    [ComposerDependencyAttribute(InfoElements.EvdoDrcRateReceived)]
-    [ComposerProducerIdentityAttribute(ProducerIdentities.Qualcomm)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoDrcRateReceived)]
+    [ComposerProducerIdentityAttribute(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     public class EvdoDrcRateReceivedAverageComposer : NORRIRA.Refinement.Shared.EvdoDrcRateReceivedAverageComposer
     {
         #region Member data
@@ -35,7 +35,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // The DRC rate handler is listed before the base task, the reverse of the order in the
             // RLP composers.
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<EvdoDrcRateReceived>(msg => msg.IsInformationElement(InfoElements.EvdoDrcRateReceived), OnEvdoDrcRateReceived),
+                ComposerTaskBuilder.Receive<EvdoDrcRateReceived>(msg => msg.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoDrcRateReceived), OnEvdoDrcRateReceived),
                 BaseComposerTask);
         }
 

@@ -17,8 +17,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// if we are not using Qualcomm1xEvdoArqEffectiveReceiveRate.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommGsmAndEvdoEndpoint)]
-    [ComposerDependency(MessageIdentity.EvdoArqEffectiveReceiveRateLogMessage)]
-    [ComposerDependency(MessageIdentity.EvdoFlmacActivityLogMessage)]
+    [ComposerDependency(MessageIdentity.EDARQEFFRECEIVEDRATE)]
+    [ComposerDependency((MessageIdentity)27020)]
     public class EvdoDrcRateReceivedComposer : Shared.EvdoDrcRateReceivedComposer
     {
         /// <summary>
@@ -51,11 +51,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return ComposerTaskBuilder.Choice(
 
                 // On Evdo Arq Effective Receive Rate, calculate average DRC rate received
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoArqEffectiveReceiveRate>(msg => msg.IsMessage(MessageIdentity.EvdoArqEffectiveReceiveRateLogMessage), OnQualcommEvdoArqEffectiveReceiveRateMessage),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoArqEffectiveReceiveRate>(msg => msg.IsMessage(MessageIdentity.EDARQEFFRECEIVEDRATE), OnQualcommEvdoArqEffectiveReceiveRateMessage),
 
                 // On Evdo Data Rate Control Channel Arq Buffer, calculate average DRC rate received.
                 // Only do this if we aren't using Qualcomm1xEvdoArqEffectiveReceiveRate, since that is more accurate.
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoDataRateControlChannelArqBuffer>(msg => msg.IsMessage(MessageIdentity.EvdoFlmacActivityLogMessage), OnQualcommEvdoDataRateControlChannelArqBuffer),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoDataRateControlChannelArqBuffer>(msg => msg.IsMessage((MessageIdentity)27020), OnQualcommEvdoDataRateControlChannelArqBuffer),
 
                 // Reset out-of-content
                 BaseComposerTask);

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// This class calculates the EvDO Drc Rate Requested
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommGsmAndEvdoEndpoint)]
-    [ComposerDependency(MessageIdentity.IeQ_1xEvDoAirLinkSummary)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoAirLinkSummary)]
     public class EvdoDrcRateRequestedComposer : Shared.EvdoDrcRateRequestedComposer
     {
         /// <summary>
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return ComposerTaskBuilder.Choice(
 
                         // if Qualcomm1xEvdoAirLinkSummary received, create a new Average Drc Rate Requested Ie
-                         ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>(msg => msg.IsMessage(MessageIdentity.IeQ_1xEvDoAirLinkSummary), this.OnQualcommEvdoAirLinkSummaryMessage),
+                         ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoAirLinkSummary), this.OnQualcommEvdoAirLinkSummaryMessage),
 
                          // reset out-of-content
                          this.BaseComposerTask);

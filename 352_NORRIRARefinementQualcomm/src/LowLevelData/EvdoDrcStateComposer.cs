@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// This class calculates the Evdo Drc State.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommGsmAndEvdoEndpoint)]
-    [ComposerDependency(MessageIdentity.EvdoClosedStateLogMessage)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoState)]
     public class EvdoDrcStateComposer : Shared.EvdoDrcStateComposer
     {
         /// <summary>
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // state together with this message.
             return ComposerTaskBuilder.Choice(
                         // Run on every new 1xEvDo state received
-                        ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.EvdoClosedStateLogMessage), this.OnQualcomm1xEvdoStateMessage),
+                        ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState), this.OnQualcomm1xEvdoStateMessage),
 
                         // Reset out-of-content
                         this.BaseComposerTask);

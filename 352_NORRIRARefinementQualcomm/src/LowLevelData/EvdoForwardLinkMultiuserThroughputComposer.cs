@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 	/// <summary>
 	/// Evdo Forward Link Multiuser Throughput Composer.
 	/// </summary>
-	[ComposerDependency(27283)] //Qualcomm1xEvdoRevAMultiUserForwardStatistics  
-	[ComposerProducerIdentity(4082)]	    
+	[ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)27283)] //Qualcomm1xEvdoRevAMultiUserForwardStatistics  
+	[ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]	    
 	public class EvdoForwardLinkMultiuserThroughputComposer : 
         NORRIRA.Refinement.Shared.EvdoForwardLinkMultiuserThroughputComposer
 	{
@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			//Wait for NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoRevAMultiuserForwardStatistics message and the calls <see cref="OnQualcomm1xEvdoRevAMultiuserForwardStatisticsMessage"/>
 			return ComposerTaskBuilder.Choice(
 					ComposerTaskBuilder.Receive<Qualcomm1xEvdoRevAMultiuserForwardStatistics>(
-					(msg) => msg.IsMessage(27283), OnQualcomm1xEvdoRevAMultiuserForwardStatisticsMessage),
+					(msg) => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)27283), OnQualcomm1xEvdoRevAMultiuserForwardStatisticsMessage),
 					BaseComposerTask);
 		}
 

@@ -9,8 +9,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Evdo Pa State Composer
     /// </summary>
-    [ComposerDependency(26984)] //Qualcomm1xEvdoAirLinkSummary
-    [ComposerProducerIdentity(4082)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)26984)] //Qualcomm1xEvdoAirLinkSummary
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]
     public class EvdoPaStateComposer : NORRIRA.Refinement.Shared.EvdoPaStateComposer
     {
         /// <summary>
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // The inherited task is kept in the choice so base handling continues alongside the
             // air link summary.
             return ComposerTaskBuilder.Choice(BaseComposerTask,
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>((msg) => msg.IsMessage(26984), OnQualcomm1xEvdoAirLinkSummary));
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>((msg) => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)26984), OnQualcomm1xEvdoAirLinkSummary));
         }
 
 

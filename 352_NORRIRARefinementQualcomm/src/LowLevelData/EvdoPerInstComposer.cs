@@ -1,3 +1,4 @@
+using NORRIRA.InformationElement;
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     using System.Collections.Generic;
@@ -16,8 +17,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// or as a single value from the single-carrier air-link summary.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.NORRIRACellpilotiPhone7D)]
-    [ComposerDependency(MessageIdentity.DEVICE_Qualcomm_1xEvDo_AirLinkSummary)]
-    [ComposerDependency(MessageIdentity.DEVICE_Qualcomm_1xEvDo_MulticarrierAirLinkSummary)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoAirLinkSummary)]
+    [ComposerDependency(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY)]
     [ComposerDependency(InformationElementIdentity.EvdoBadPacketCount)]
     public class EvdoPerInstComposer : EvdoPERInstComposer
     {
@@ -34,8 +35,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<EvdoBadPacketCount>(ie => ie.IsInformationElement(InformationElementIdentity.EvdoBadPacketCount), OnEvdoBadPacketCount),
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierAirLinkSummary>(msg => msg.IsMessage(MessageIdentity.DEVICE_Qualcomm_1xEvDo_MulticarrierAirLinkSummary), OnQualcommEvdoMulticarrierAirLinkSummaryMessage),
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>(msg => msg.IsMessage(MessageIdentity.DEVICE_Qualcomm_1xEvDo_AirLinkSummary), OnQualcommEvdoAirLinkSummaryMessage),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierAirLinkSummary>(msg => msg.IsMessage(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY), OnQualcommEvdoMulticarrierAirLinkSummaryMessage),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoAirLinkSummary), OnQualcommEvdoAirLinkSummaryMessage),
                 BaseComposerTask);
         }
 

@@ -5,13 +5,14 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     /// <summary>
     /// Keeps a slow exponential average of each instantaneous Evdo PER entry.
     /// </summary>
-    [ComposerProducerIdentity(4082)]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]
     public class EvdoPerLongComposer:NORRIRA.Refinement.Shared.EvdoPERLongComposer
     {
         #region Constants

@@ -1,13 +1,12 @@
 using System;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Qualcomm.Composer;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-    [ComposerDependency((ushort) (27517))]
-    [ComposerProducerIdentity(4082)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)((ushort) (27517)))]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)4082)]
     public class EvdoPowerRatioRriPilotComposer : NORRIRA.Refinement.Shared.EvdoPowerRatioRriPilotComposer
     {
         protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.UmtsL3;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.InformationElement.LowLevelData;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Sip.Sdp.Attributes;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
@@ -16,8 +14,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Emits packet counts per packet type for the interval between consecutive reports. Rev0 rate
     /// count messages give five rate counters, and RevA link metrics give twelve packet sizes.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommEvdoReverseTrafficRateCount)]
-    [ComposerDependency(MessageIdentity.QualcommEvdoRevAReverseLinkMetrics)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoReverseTrafficRateCount)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoRevAReverseLinkMetrics)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommModem)]
     public class EvdoReverseLinkPacketCountComposer : Shared.EvdoReverseLinkPacketCountComposer
     {
@@ -45,10 +43,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoReverseTrafficRateCount>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommEvdoReverseTrafficRateCount),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoReverseTrafficRateCount),
                     OnQualcomm1xEvdoReverseTrafficRateCount),
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoRevAReverseLinkMetrics>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommEvdoRevAReverseLinkMetrics),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoRevAReverseLinkMetrics),
                     OnQualcomm1xEvdoRevAReverseLinkMetrics),
                     base.SharedComposerTask);
         }

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Computes the 1xEvDo Reverse Data Rate Traffic limit due to Update from Access Network message
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommEvdoReverseTrafficPacketSummary)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_EVDO_REVERSE_LINK_PACKET_SUMMARY)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommModem)]
     public class EvdoReverseRateAccessNetworkLimitComposer : Shared.EvdoReverseRateAccessNetworkLimitComposer
     {
@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoReverseLinkPacketSummary>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommEvdoReverseTrafficPacketSummary),
+                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_EVDO_REVERSE_LINK_PACKET_SUMMARY),
                     OnQualcomm1xEvdoReverseLinkPacketSummary),
                     BaseComposerTask);
         }

@@ -8,6 +8,7 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility.EvdoDataRate;
+using static NORRIRA.Refinement.Qualcomm.QualcommReportTiming;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
@@ -15,7 +16,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Qualcomm variant of the shared composer that turns reverse-link packet summaries into a
     /// running-average throughput.
     /// </summary>
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoReverseRateAverage)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_EVDO_REVERSE_LINK_PACKET_SUMMARY)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EvdoReverseRateAverageComposer : Shared.EvdoReverseRateAverageComposer
     {
@@ -31,7 +32,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoReverseLinkPacketSummary>(msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoReverseRateAverage),
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoReverseLinkPacketSummary>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_EVDO_REVERSE_LINK_PACKET_SUMMARY),
                 this.OnQualcomm1xEvdoReverseLinkPacketSummary),
                 this.BaseComposerTask);
         }
@@ -47,11 +48,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             {
                 // The rate index maps to bits per second, and dividing by 1000 gives kbps, so a
                 // mapped 38400 becomes 38.4.
-                double currentReverseRateKilobitsPerSecond = QualcommUtility.IndexToReverseRateMapping(msg.CurrentRate) / 1000.0;
+                double currentReverseRateKilobitsPerSecond = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.IndexToReverseRateMapping(msg.CurrentRate) / 1000.0;
                 // Sample time is the time of day in milliseconds, so it restarts at zero at
                 // midnight.
                 this.currentReverseRateTotalAverage.AddSample(currentReverseRateKilobitsPerSecond, (uint)msg.UtcTime.Time.TimeOfDay.TotalMilliseconds);
-                this.Create(msg.UtcTime, new Throughput(this.currentReverseRateTotalAverage.CalculateAverage()));
+                this.Create(msg.UtcTime, new Throughput(this.currentReverseRateTotalAverage.CalculateAverage(), NORRIRA.DataModel.Unit.KilobitPerSecond));
             }
         }
     }

@@ -16,7 +16,7 @@ using NORRIRA.Refinement.Utility.PdchUtilizationStatistics;
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     [ComposerProducerIdentity(ProducerIdentity.QualcommIdentity)]
-    [ComposerDependency(MessageIdentity.QualcommMacDlTbfRelease)]
+    [ComposerDependency(MessageIdentity.QualcommGsmMacDlTbfRelease)]
     [ComposerDependency(MessageIdentity.QualcommGsmLayer1MessageMetricsA)]
     [ComposerDependency(MessageIdentity.QualcommGsmLayer1MessageMetricsB)]
     [ComposerDependency(MessageIdentity.QualcommGsmLayer1MessageMetricsC)]
@@ -52,12 +52,12 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     ComposerTaskBuilder.Receive<QualcommGsmLayer1MessageMetricsD>(
                         msg => msg.IsMessage(MessageIdentity.QualcommGsmLayer1MessageMetricsD), OnQualcommGsmLayer1MessageMetricsDMessage),
                     ComposerTaskBuilder.Receive<QualcommMacDlTbfRelease>(
-                        msg => msg.IsMessage(MessageIdentity.QualcommMacDlTbfRelease),
+                        msg => msg.IsMessage(MessageIdentity.QualcommGsmMacDlTbfRelease),
                         OnQualcommMacDlTbfRelease),
                     this.BaseComposerTask);
         }
 
-        protected override void OnMode(InformationElement.Mode ie)
+        protected override void OnMode(NORRIRA.InformationElement.Mode ie)
         {
             if (ie != this.LatestMode && ie.IsNotNullAndInContext())
             {
@@ -166,7 +166,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 this.numTimeslotsDownlink = timeslotIndex + 1;
             }
 
-            var codingSchemeValue = QualcommUtility.QualcommCodingSchemeToCodingSchemeValue.Lookup(contents.CodingScheme);
+            var codingSchemeValue = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.QualcommCodingSchemeToCodingSchemeValue.Lookup(contents.CodingScheme);
             var dlBlockType = GetPdchBlockType(contents);
             var codingSchemeBlock = new CodingSchemeBlockDescriptor((byte)timeslotIndex, codingSchemeValue, dlBlockType);
             this.allBlocks.Add(codingSchemeBlock);
@@ -246,7 +246,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 }
 
                 var debugInformation = new DebugInformation(DebugInformationKey.CodingSchemeTimeSlot, debugString);
-                InformationElement.DebugInformation.Create(
+                NORRIRA.InformationElement.DebugInformation.Create(
                     utcTime, ProviderCompoundIdentity.Empty, debugInformation);
             }
         }

@@ -2,14 +2,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
 	 using NORRIRA.Business;
 	 using NORRIRA.DataModel;
-	 using NORRIRA.DataModel.Utility;
 	 using NORRIRA.Decoder.Messages.Qualcomm;
-	 using NORRIRA.Decoder.SharedUtility.QualcommDecoding;
 	 using NORRIRA.IdentityRepository;
 	 using NORRIRA.Refinement.Composer;
 	 using NORRIRA.Refinement.Qualcomm.Utility;
 	 using NORRIRA.Refinement.Utility;
-	 using AccessTechnologyValue = NORRIRA.Refinement.Utility.LowLevelData.AccessTechnologyValue;
 
 	 /// <summary>
 	 /// Derives uplink RLC throughput from the cumulative acknowledged plus unacknowledged octet
@@ -17,8 +14,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 	 /// output.
 	 /// </summary>
 	 [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	 [ComposerDependency(MessageIdentity.RlcUl_Statistics)]
-	 [ComposerDependency(MessageIdentity.Gsm_RrState)]
+	 [ComposerDependency((MessageIdentity)34562)]
+	 [ComposerDependency(MessageIdentity.QualcommGsmRrState)]
 	 public class RlcThroughputUplinkComposer : Shared.RlcThroughputUplinkComposer
 	 {
 		 private double m_latestTimestampUplink;
@@ -28,8 +25,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		 {
 			  return ComposerTaskBuilder.Choice
 			  (
-					BaseComposerTask, ComposerTaskBuilder.Receive<QualcommRlcUlStatistics>(msg => msg.IsMessage(MessageIdentity.RlcUl_Statistics), OnQualcommRlcUlStatisticsMessage),
-					ComposerTaskBuilder.Receive<QualcommGsmRrState>(msg => msg.IsMessage(MessageIdentity.Gsm_RrState), OnQualcommGsmRrStateMessage)
+					BaseComposerTask, ComposerTaskBuilder.Receive<QualcommRlcUlStatistics>(msg => msg.IsMessage((MessageIdentity)34562), OnQualcommRlcUlStatisticsMessage),
+					ComposerTaskBuilder.Receive<QualcommGsmRrState>(msg => msg.IsMessage(MessageIdentity.QualcommGsmRrState), OnQualcommGsmRrStateMessage)
 			  );
 		 }
 
@@ -52,7 +49,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			  if (msg.TryDecodeMessage() == false || msg.Context.Warnings.Count > 0) return;
 			  if (msg.OptionalQualcommLogrecordHeader == null) return;
 
-			  double timestampInSec = QualcommUtility.CalculateQualcommTimeInSeconds(msg.OptionalQualcommLogrecordHeader);
+			  double timestampInSec = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CalculateQualcommTimeInSeconds(msg.OptionalQualcommLogrecordHeader);
 			  uint bytesUplink = msg.AckTxOctCnt + msg.UnAckTxOctCnt;
 
 			  var deltaTimeSec = timestampInSec - m_latestTimestampUplink;
@@ -67,12 +64,12 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 					return;
 			  }
 
-			  if (!(deltaTimeSec > QualcommUtility.QualcommThroughputMinDelay)) // Values are from the same timestamp
+			  if (!(deltaTimeSec > NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.QualcommThroughputMinDelay)) // Values are from the same timestamp
 					return;
 
 			  // Throughput is not reported across a gap or a counter drop. The baseline is moved
 			  // to this sample instead.
-			  if (deltaTimeSec > QualcommUtility.QualcommThroughputMaxDelay || bytesUplink < m_rlcUplinkBytes) // Time gap too large or counter restarted => reset
+			  if (deltaTimeSec > NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.QualcommThroughputMaxDelay || bytesUplink < m_rlcUplinkBytes) // Time gap too large or counter restarted => reset
 			  {
 					m_rlcUplinkBytes = bytesUplink;
 					m_latestTimestampUplink = timestampInSec;

@@ -1,6 +1,6 @@
+using NORRIRA.InformationElement;
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-    using System.ComponentModel.Composition;
 
     using IdentityRepository;
 

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Refinement for the <see cref="ITdscdmaHsScchTimeslotComposer"/> IE
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class TdscdmaHsScchTimeslotComposer : NORRIRA.Refinement.Shared.TdscdmaHsScchTimeslotComposer
     {
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // with the inherited BaseComposerTask.
             return ComposerTaskBuilder.Choice(
               ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(
-                msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration), OnQualcommTdscdmaL1HsdpaConfiguration),
+                msg => msg.IsMessage(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION), OnQualcommTdscdmaL1HsdpaConfiguration),
                 this.BaseComposerTask);
         }
 

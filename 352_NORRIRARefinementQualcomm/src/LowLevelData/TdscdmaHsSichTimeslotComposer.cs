@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// This class represents Composer UmtsTdscdmaHsSichTimeslot.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(typeof(QualcommTdscdmaL1HsdpaConfiguration), MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration)]
+    [ComposerDependency(typeof(QualcommTdscdmaL1HsdpaConfiguration), MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION)]
 #pragma warning disable 618
     public class TdscdmaHsSichTimeslotComposer : Shared.TdscdmaHsSichTimeslotComposer
 #pragma warning restore 618
@@ -28,7 +28,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 
             activateComposers[0] =
                 ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration),
+                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION),
                     OnQualcommTdscdmaL1HsdpaConfiguration);
 
             activateComposers[1] = BaseComposerTask;

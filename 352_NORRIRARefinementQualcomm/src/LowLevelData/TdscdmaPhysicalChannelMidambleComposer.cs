@@ -1,3 +1,4 @@
+using NORRIRA.InformationElement;
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     using System.Collections.Generic;

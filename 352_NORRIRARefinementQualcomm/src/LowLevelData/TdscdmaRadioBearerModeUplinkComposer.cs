@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 	using NORRIRA.Refinement.Utility;
 
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	[ComposerDependency(MessageIdentity.QualcommTdscdmaUlMacCfgLogPacket)]
+	[ComposerDependency(MessageIdentity.Qualcomm_Tdscdma_UL_MAC_Cfg_Log_Packet)]
 	public class TdscdmaRadioBearerModeUplinkComposer : NORRIRA.Refinement.Shared.TdscdmaRadioBearerModeUplinkComposer
 	{
 		protected override IComposer OnCreateDefault()
@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		protected override IComposerTask OnActivate()
 		{
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommTdscdmaUlMacCfgLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaUlMacCfgLogPacket), OnQualcommTdscdmaUlMacCfgLogPacket),
+				ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommTdscdmaUlMacCfgLogPacket>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Tdscdma_UL_MAC_Cfg_Log_Packet), OnQualcommTdscdmaUlMacCfgLogPacket),
 				BaseComposerTask);
 		}
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Application;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
@@ -12,7 +11,7 @@ using NORRIRA.Refinement.Shared.LowLevelData;
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     [ComposerProducerIdentity(ProducerIdentity.LL_QUALCOMM)]
-    [ComposerDependency(MessageIdentity.QUALCOMM_TDSCDMA_UL_MAC_CFG)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Tdscdma_UL_MAC_Cfg_Log_Packet)]
     [ComposerDependency(MessageIdentity.QUALCOMM_TDSCDMA_DL_MAC_CFG)]
     public class TdscdmaRlcRadioBearerIdComposer : NORRIRA.Refinement.Shared.LowLevelData.TdscdmaRlcRadioBearerIdComposer
     {
@@ -24,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommTdscdmaUlMacCfgLogPacket>(
-                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_TDSCDMA_UL_MAC_CFG),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_Tdscdma_UL_MAC_Cfg_Log_Packet),
                     OnQualcommTdscdmaUlMacCfgLogPacket),
 
                 ComposerTaskBuilder.Receive<QualcommTdscdmaDlMacCfgLogPacket>(

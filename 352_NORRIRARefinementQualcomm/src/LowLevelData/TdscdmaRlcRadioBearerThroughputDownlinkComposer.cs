@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using NORRIRA.Business;
-using NORRIRA.Refinement.Utility.Basic;
-using NORRIRA.Refinement.Utility.Business;
 
 using NORRIRA.DataModel;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using NORRIRA.Business;
-using NORRIRA.Refinement.Utility.Basic;
-using NORRIRA.Refinement.Utility.Business;
 
 using NORRIRA.DataModel;
 

@@ -1,6 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Refinement.Utility.Basic;
-using NORRIRA.Refinement.Utility.Business;
 
 using NORRIRA.DataModel;
 

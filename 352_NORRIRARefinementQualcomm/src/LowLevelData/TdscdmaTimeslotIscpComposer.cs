@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using NORRIRA.Business;
-using NORRIRA.Refinement.Utility.Business;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;
@@ -10,7 +9,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Refinement.Utility.Basic;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {

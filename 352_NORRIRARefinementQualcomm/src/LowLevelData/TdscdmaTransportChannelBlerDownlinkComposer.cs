@@ -4,7 +4,6 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using IeFactory = NORRIRA.InformationElement.InformationElementFactory;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Application;
 
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;

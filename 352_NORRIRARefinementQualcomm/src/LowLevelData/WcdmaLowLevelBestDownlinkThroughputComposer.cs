@@ -2,7 +2,6 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
 	 using NORRIRA.IdentityRepository;
 	 using NORRIRA.Refinement.Composer;
-	 using AccessTechnologyValue = NORRIRA.Refinement.Utility.LowLevelData.AccessTechnologyValue;
 
 	 /// <summary>
 	 /// The Qualcomm variant adds no message handling of its own. All of its behaviour comes from

@@ -1,10 +1,8 @@
-using WcdmaThroughputValue = NORRIRA.Refinement.Utility.WcdmaThroughputValue;
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
 	 using NORRIRA.Domain.Refinement;
 	 using NORRIRA.Refinement.Composer;
 	 using NORRIRA.Refinement.Shared.LowLevelData;
-	 using AccessTechnologyValue=NORRIRA.Refinement.Utility.LowLevelData.AccessTechnologyValue;
 
 	 /// <summary>
 	 /// The Qualcomm variant adds no message handling. It only registers under the Qualcomm

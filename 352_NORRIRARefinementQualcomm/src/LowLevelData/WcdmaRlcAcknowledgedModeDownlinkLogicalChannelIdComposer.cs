@@ -3,24 +3,21 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 	 using System;
 	 using System.Collections.Generic;
 	 using NORRIRA.DataModel;
-	 using NORRIRA.DataModel.Utility;
 	 using NORRIRA.Decoder.Messages.Qualcomm;
 	 using NORRIRA.Domain.Refinement;
 	 using NORRIRA.IdentityRepository;
 	 using NORRIRA.Refinement.Composer;
 	 using NORRIRA.Refinement.Utility;
 	 using PercentageValue = NORRIRA.Refinement.Utility.PercentageValue;
-	 using WcdmaThroughputValue = NORRIRA.Refinement.Utility.WcdmaThroughputValue;
-	 using AccessTechnologyValue=NORRIRA.Refinement.Utility.LowLevelData.AccessTechnologyValue;
 
 	 [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	 [ComposerDependency(MessageIdentity.DlRlcAmStatistics)]
+	 [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended)]
 	 public class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelIdComposer : Shared.WcdmaRlcAcknowledgedModeDownlinkLogicalChannelIdComposer
 	 {
 		 protected override IComposerTask OnActivate()
 		 {
 			  return ComposerTaskBuilder.Choice(
-					ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.DlRlcAmStatistics), OnQualcommDlRlcAmStatisticsExtended),
+					ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended), OnQualcommDlRlcAmStatisticsExtended),
 					SharedComposerTask
 					);
 		 }

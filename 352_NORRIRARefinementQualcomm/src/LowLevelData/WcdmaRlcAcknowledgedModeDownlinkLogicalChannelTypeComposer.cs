@@ -2,15 +2,13 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
 	 using System.Collections.Generic;
 	 using NORRIRA.Decoder.Messages.Qualcomm;
-	 using NORRIRA.Domain.InformationElement.LowLevelData;
 	 using NORRIRA.Domain.Refinement;
 	 using NORRIRA.IdentityRepository;
 	 using NORRIRA.Refinement.Composer;
 	 using NORRIRA.Refinement.Utility;
-	 using AccessTechnologyValue = NORRIRA.Refinement.Utility.LowLevelData.AccessTechnologyValue;
 
 	 [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	 [ComposerDependency(MessageIdentity.DlRlcAmStatistics)]
+	 [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended)]
 	 public class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelTypeComposer : Shared.WcdmaRlcAcknowledgedModeDownlinkLogicalChannelTypeComposer
 	 {
 		 /// <summary>
@@ -26,7 +24,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		 protected override IComposerTask OnActivate()
 		 {
 			  return ComposerTaskBuilder.Choice(
-					ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.DlRlcAmStatistics), OnQualcommDlRlcAmStatisticsExtended),
+					ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended), OnQualcommDlRlcAmStatisticsExtended),
 					BaseComposerTask
 					);
 		 }

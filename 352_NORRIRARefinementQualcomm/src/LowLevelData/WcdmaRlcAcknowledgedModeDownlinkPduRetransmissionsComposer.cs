@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 	 using PercentageValue = NORRIRA.Refinement.Utility.PercentageValue;
 
 	 [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	 [ComposerDependency(MessageIdentity.DlRlcAmStatistics)]
+	 [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended)]
 	 public class WcdmaRlcAcknowledgedModeDownlinkPduRetransmissionsComposer : Shared.WcdmaRlcAcknowledgedModeDownlinkPduRetransmissionsComposer
 	 {
 		 /// <summary>
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		 protected override IComposerTask OnActivate()
 		 {
 			  return ComposerTaskBuilder.Choice(
-					ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.DlRlcAmStatistics), OnQualcommDlRlcAmStatisticsExtended),
+					ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended), OnQualcommDlRlcAmStatisticsExtended),
 					BaseComposerTask
 					);
 		 }
@@ -73,7 +73,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 				 if (this.LastValues.ContainsKey(id))
 				 {
 					 IeDlRlcAm_LogicChannel oldParameter = this.LastValues[id];
-					 this.Retransmissions[id] = QualcommUtility.GetDlRetransmissionValue(currentParameter, oldParameter);
+					 this.Retransmissions[id] = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetDlRetransmissionValue(currentParameter, oldParameter);
 				 }
 				 this.LastValues[id] = currentParameter;
 			 }

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 	 using NORRIRA.Refinement.Qualcomm.Utility;
 
 	 [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-	 [ComposerDependency(MessageIdentity.DlRlcAmStatistics)]
+	 [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended)]
 	 public class WcdmaRlcAcknowledgedModeDownlinkPduThroughputComposer : Shared.WcdmaRlcAcknowledgedModeDownlinkPduThroughputComposer
 	 {
 		 /// <summary>
@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		 protected override IComposerTask OnActivate()
 		 {
 			  return ComposerTaskBuilder.Choice(
-					ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.DlRlcAmStatistics), OnQualcommDlRlcAmStatisticsExtended),
+					ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended), OnQualcommDlRlcAmStatisticsExtended),
 					BaseComposerTask
 					);
 		 }
@@ -77,7 +77,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 				 if (this.LastValues.ContainsKey(id))
 				 {
 					 IeDlRlcAm_LogicChannel oldParameter = this.LastValues[id];
-					 this.PduThroughputs[id] = QualcommUtility.GetDlPduThroughput(timeInterval, currentParameter, oldParameter);
+					 this.PduThroughputs[id] = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetDlPduThroughput(timeInterval, currentParameter, oldParameter);
 				 }
 				 this.LastValues[id] = currentParameter;
 			 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.DataModel.Attribute;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.InformationElement.LowLevelData;
 using NORRIRA.Refinement.Qualcomm.Utility;
@@ -10,7 +9,6 @@ using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Composer.Descriptor;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
@@ -18,7 +16,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Reports downlink AM SDU throughput per logical channel from the difference between
     /// consecutive statistics messages for the same channel id.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommDlRlcAmStatisticsExtended)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class WcdmaRlcAcknowledgedModeDownlinkSduThroughputComposer : NORRIRA.Refinement.Shared.WcdmaRlcAcknowledgedModeDownlinkSduThroughputComposer
     {
@@ -46,7 +44,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return ComposerTaskBuilder.Choice(new IComposerTask[]
             {
             ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(
-                                        msg => msg.IsMessage(MessageIdentity.QualcommDlRlcAmStatisticsExtended),
+                                        msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended),
                                         OnQualcommDlRlcAmStatisticsExtended),
             this.BaseComposerTask
             });
@@ -103,7 +101,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     if (LastValues.ContainsKey(i))
                     {
                         IeDlRlcAm_LogicChannel logDlRlcAmLast = LastValues[i];
-                        SduThroughputs[i] = QualcommUtility.GetDlSduThroughput(timeSpan, logDlRlcAm, logDlRlcAmLast);
+                        SduThroughputs[i] = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetDlSduThroughput(timeSpan, logDlRlcAm, logDlRlcAmLast);
                     }
                     LastValues[i] = logDlRlcAm; // Save value for next cycle
                 }

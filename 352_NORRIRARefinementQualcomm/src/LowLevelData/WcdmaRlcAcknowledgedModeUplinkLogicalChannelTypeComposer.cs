@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// the channel ID composer.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.UplinkRlcAmStatistics)]
-    [ComposerDependency(MessageIdentity.UplinkRlcAmStatisticsExtendedVersion3)]
-    [ComposerDependency(MessageIdentity.UplinkRlcAmStatisticsExtendedVersion1)]
+    [ComposerDependency((MessageIdentity)16696)]
+    [ComposerDependency(MessageIdentity.UlRlcAmStatisticsExtended)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1)]
     public class WcdmaRlcAcknowledgedModeUplinkLogicalChannelTypeComposer : NORRIRA.Refinement.Shared.WcdmaRlcAcknowledgedModeUplinkLogicalChannelTypeComposer
     {
         /// <summary>
@@ -40,17 +40,17 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             (
                 ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtended>
                 (
-                    msg => msg.IsMessage(MessageIdentity.UplinkRlcAmStatisticsExtendedVersion3),
+                    msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsExtended),
                     OnQualcommUlRlcAmStatisticsExtended
                 ),
                 ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>
                 (
-                    msg => msg.IsMessage(MessageIdentity.UplinkRlcAmStatisticsExtendedVersion1),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1),
                     OnQualcommUlRlcAmStatisticsExtendedVersion1
                 ),
                 ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>
                 (
-                    msg => msg.IsMessage(MessageIdentity.UplinkRlcAmStatistics),
+                    msg => msg.IsMessage((MessageIdentity)16696),
                     OnQualcommUlRlcAmStatisticsVersion2
                 ),
                 BaseComposerTask

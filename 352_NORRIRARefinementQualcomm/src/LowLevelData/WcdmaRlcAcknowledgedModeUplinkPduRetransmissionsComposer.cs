@@ -14,9 +14,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// statistics messages.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.UplinkRlcAmStatistics)]
-    [ComposerDependency(MessageIdentity.UplinkRlcAmStatisticsExtendedVersion1)]
-    [ComposerDependency(MessageIdentity.UplinkRlcAmStatisticsExtendedVersion3)]
+    [ComposerDependency((MessageIdentity)16696)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1)]
+    [ComposerDependency(MessageIdentity.UlRlcAmStatisticsExtended)]
     public class WcdmaRlcAcknowledgedModeUplinkPduRetransmissionsComposer : NORRIRA.Refinement.Shared.WcdmaRlcAcknowledgedModeUplinkPduRetransmissionsComposer
     {
         /// <summary>
@@ -42,17 +42,17 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             (
                 ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtended>
                 (
-                    msg => msg.IsMessage(MessageIdentity.UplinkRlcAmStatisticsExtendedVersion3),
+                    msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsExtended),
                     OnQualcommUlRlcAmStatisticsExtended
             	),
             	ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>
             	(
-            		msg => msg.IsMessage(MessageIdentity.UplinkRlcAmStatisticsExtendedVersion1),
+            		msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1),
             		OnQualcommUlRlcAmStatisticsExtendedVersion1
             	),
 				ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>
 				(
-					msg => msg.IsMessage(MessageIdentity.UplinkRlcAmStatistics),
+					msg => msg.IsMessage((MessageIdentity)16696),
                     OnQualcommUlRlcAmStatisticsVersion2
 				),
                 BaseComposerTask
@@ -128,7 +128,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                         if (LastValues.ContainsKey(id))
                         {
                             IeUlRlcAm_LogicChannel previous = LastValues[id];
-                            Retransmissions[id] = QualcommUtility.GetUlRetransmissionValue(logicalChannel, previous);
+                            Retransmissions[id] = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetUlRetransmissionValue(logicalChannel, previous);
                         }
 
                         // The current counters become the reference for the next message.

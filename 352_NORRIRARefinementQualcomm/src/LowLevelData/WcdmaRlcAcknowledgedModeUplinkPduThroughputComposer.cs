@@ -16,10 +16,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// consecutive statistics messages. Once an extended version 1 message decodes, version 2
     /// messages are no longer used.
     /// </summary>
-    [ComposerProducerIdentity((int)ProducerIdentity.Qualcomm)]
-    [ComposerDependency((int)MessageIdentity.QualcommAcknowledgedModeUlStatistics)]
-    [ComposerDependency((int)MessageIdentity.QualcommAcknowledgedModeUlStatisticsExtended)]
-    [ComposerDependency((int)MessageIdentity.QualcommAcknowledgedModeUlStatisticsExtendedVersion1)]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)((int)ProducerIdentity.Qualcomm))]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)((int)(MessageIdentity)16696))]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)((int)MessageIdentity.UlRlcAmStatisticsExtended))]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)((int)MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1))]
     public class WcdmaRlcAcknowledgedModeUplinkPduThroughputComposer : global::NORRIRA.Refinement.Shared.WcdmaRlcAcknowledgedModeUplinkPduThroughputComposer
     {
         /// <summary>
@@ -36,9 +36,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         protected override global::NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommAcknowledgedModeUlStatisticsExtended), OnQualcommUlRlcAmStatisticsExtended),
-                ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>(msg => msg.IsMessage(MessageIdentity.QualcommAcknowledgedModeUlStatisticsExtendedVersion1), OnQualcommUlRlcAmStatisticsExtendedVersion1),
-                ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>(msg => msg.IsMessage(MessageIdentity.QualcommAcknowledgedModeUlStatistics), OnQualcommUlRlcAmStatisticsVersion2),
+                ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsExtended), OnQualcommUlRlcAmStatisticsExtended),
+                ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1), OnQualcommUlRlcAmStatisticsExtendedVersion1),
+                ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>(msg => msg.IsMessage((MessageIdentity)16696), OnQualcommUlRlcAmStatisticsVersion2),
                 base.BaseComposerTask
             );
         }
@@ -118,7 +118,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 if (LastValues.ContainsKey(chId))
                 {
                     IeUlRlcAm_LogicChannel lastVal = LastValues[chId];
-                    PduThroughputs[chId] = QualcommUtility.GetUlPduThroughput(ts, curVal, lastVal);
+                    PduThroughputs[chId] = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetUlPduThroughput(ts, curVal, lastVal);
                 }
                 LastValues[chId] = curVal;
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.Application;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.DataModel;
@@ -16,9 +15,9 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
     [ComposerProducerIdentity(ProducerIdentity.LL_QUALCOMM)]
-    [ComposerDependency(MessageIdentity.QUALCOMM_UL_RLC_AM_STAT_EXT_VER_2)]
-    [ComposerDependency(MessageIdentity.QUALCOMM_UL_RLC_AM_STAT_EXT)]
-    [ComposerDependency(MessageIdentity.QUALCOMM_UL_RLC_AM_STAT_VER_2)]
+    [ComposerDependency(MessageIdentity.UlRlcAmStatisticsExtended)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1)]
+    [ComposerDependency((MessageIdentity)16696)]
     public class WcdmaRlcAcknowledgedModeUplinkSduThroughputComposer : NORRIRA.Refinement.Shared.WcdmaRlcAcknowledgedModeUplinkSduThroughputComposer
 	{
         /// <summary>
@@ -47,15 +46,15 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return ComposerTaskBuilder.Choice(
                 // Source messages
                 ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtended>(
-                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_UL_RLC_AM_STAT_EXT_VER_2),
+                    msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsExtended),
                     OnQualcommUlRlcAmStatisticsExtended),
 
                 ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>(
-                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_UL_RLC_AM_STAT_EXT),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1),
                     OnQualcommUlRlcAmStatisticsExtendedVersion1),
 
                 ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>(
-                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_UL_RLC_AM_STAT_VER_2),
+                    msg => msg.IsMessage((MessageIdentity)16696),
                     OnQualcommUlRlcAmStatisticsVersion2),
 
                 // Dependencies
@@ -124,7 +123,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                         IeUlRlcAm_LogicChannel lastVal = LastValues[rbId];
 
                         //Calculate throughput
-                        SduThroughputs[rbId] = QualcommUtility.GetUlSduThroughput(timeDiff, msg, lastVal);
+                        SduThroughputs[rbId] = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetUlSduThroughput(timeDiff, msg, lastVal);
                     }
 
                     LastValues[rbId] = msg;

@@ -12,14 +12,14 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Emits the downlink transfer mode per bearer from downlink AM extended statistics.
     /// </summary>
-    [ComposerProducerIdentity((int)ProducerIdentity.Qualcomm)]
-    [ComposerDependency((int)MessageIdentity.QualcommDownlinkRlcAmModeStatisticsExtended)]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)((int)ProducerIdentity.Qualcomm))]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)((int)MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended))]
     public class WcdmaRlcRadioBearerDownlinkEntityDataModeComposer : global::NORRIRA.Refinement.Shared.WcdmaRlcRadioBearerDownlinkEntityDataModeComposer
     {
         protected override global::NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommDownlinkRlcAmModeStatisticsExtended), OnQualcommDlRlcAmStatisticsExtended),
+                    ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended), OnQualcommDlRlcAmStatisticsExtended),
                     base.BaseComposerTask
                 );
         }
@@ -41,9 +41,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 
             // GetValuesFromMessage fills DownlinkTransferMode, which the next line reads, so this
             // call must come first. A false result marks the value out of context.
-            if (QualcommUtility.RlcRadioBearerHelper.GetValuesFromMessage(msg))
+            if (NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.RlcRadioBearerHelper.GetValuesFromMessage(msg))
             {
-                base.CreateIfChangedFromDictionary(msg.UtcTime, QualcommUtility.RlcRadioBearerHelper.DownlinkTransferMode);
+                base.CreateIfChangedFromDictionary(msg.UtcTime, NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.RlcRadioBearerHelper.DownlinkTransferMode);
             }
             else
             {

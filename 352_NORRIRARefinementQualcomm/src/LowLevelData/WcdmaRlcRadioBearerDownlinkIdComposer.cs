@@ -12,14 +12,14 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// <summary>
     /// Emits the list of downlink RLC ids present in each downlink AM extended statistics message.
     /// </summary>
-    [ComposerProducerIdentity((int)ProducerIdentity.Qualcomm)]
-    [ComposerDependency((int)MessageIdentity.QualcommDownlinkRlcAmModeStatisticsExtended)]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)((int)ProducerIdentity.Qualcomm))]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)((int)MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended))]
     public class WcdmaRlcRadioBearerDownlinkIdComposer : global::NORRIRA.Refinement.Shared.WcdmaRlcRadioBearerDownlinkIdComposer
     {
         protected override global::NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommDownlinkRlcAmModeStatisticsExtended),
+                ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended),
                                                                                OnQualcommDlRlcAmStatisticsExtended),
                 base.SharedComposerTask
             );

@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     /// Per-channel downlink throughput is derived from the differences between consecutive downlink
     /// AM extended statistics messages.
     /// </summary>
-    [ComposerProducerIdentity((int)ProducerIdentity.Qualcomm)]
-    [ComposerDependency((int)MessageIdentity.QualcommDownlinkRlcAmModeStatisticsExtended)]
+    [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)((int)ProducerIdentity.Qualcomm))]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)((int)MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended))]
     public class WcdmaRlcRadioBearerDownlinkThroughputComposer : global::NORRIRA.Refinement.Shared.WcdmaRlcRadioBearerDownlinkThroughputComposer
     {
         DateTime currentTime;
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         protected override global::NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommDownlinkRlcAmModeStatisticsExtended), OnQualcommDlRlcAmStatisticsExtended),
+                ComposerTaskBuilder.Receive<QualcommDlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordDlRlcAmStatisticsExtended), OnQualcommDlRlcAmStatisticsExtended),
                  base.BaseComposerTask
             );
         }
@@ -82,11 +82,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 lastVal = LastValues.ContainsKey(chId) ? LastValues[chId] : new IeDlRlcAm_LogicChannel();
                 if (Throughputs.ContainsKey(chId))
                 {
-                    Throughputs[chId] = QualcommUtility.GetDlPduThroughput(ts, curVal, lastVal);
+                    Throughputs[chId] = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetDlPduThroughput(ts, curVal, lastVal);
                 }
                 else
                 {
-                    Throughputs.Add(chId, QualcommUtility.GetDlPduThroughput(ts, curVal, lastVal));
+                    Throughputs.Add(chId, NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetDlPduThroughput(ts, curVal, lastVal));
                 }
                 LastValues[chId] = curVal;
             }

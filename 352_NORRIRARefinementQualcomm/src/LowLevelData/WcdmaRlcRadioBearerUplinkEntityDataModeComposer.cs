@@ -8,9 +8,9 @@ using NORRIRA.Refinement.Qualcomm.Utility;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-    [ComposerDependency(MessageIdentity.Id16696_QualCommUlRlcAmStatisticsVer2)]
-    [ComposerDependency(MessageIdentity.Id16697_QualCommUlRlcAmStatisticsVer1)]
-    [ComposerDependency(MessageIdentity.Id16713_QualCommUlRlcAmStatisticsExtended)]
+    [ComposerDependency((MessageIdentity)16696)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1)]
+    [ComposerDependency(MessageIdentity.UlRlcAmStatisticsExtended)]
     [ComposerProducerIdentity(ProducerIdentity.QualCommMessageComposer)]
     public class WcdmaRlcRadioBearerUplinkEntityDataModeComposer : Shared.WcdmaRlcRadioBearerUplinkEntityDataModeComposer
     {
@@ -29,13 +29,13 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return
                 ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtended>(
-                        msg => msg.IsMessage(MessageIdentity.Id16713_QualCommUlRlcAmStatisticsExtended),
+                        msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsExtended),
                         OnQualcommUlRlcAmStatisticsExtended),
                     ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>(
-                        msg => msg.IsMessage(MessageIdentity.Id16697_QualCommUlRlcAmStatisticsVer1),
+                        msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1),
                         OnQualcommUlRlcAmStatisticsExtendedVersion1),
                     ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>(
-                        msg => msg.IsMessage(MessageIdentity.Id16696_QualCommUlRlcAmStatisticsVer2),
+                        msg => msg.IsMessage((MessageIdentity)16696),
                         OnQualcommUlRlcAmStatisticsVersion2),
                     BaseComposerTask);
         }
@@ -91,8 +91,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 
             // UplinkTransferMode is read only after GetValuesFromMessage has returned true, so the
             // order of these calls must stay.
-            if (QualcommUtility.RlcRadioBearerHelper.GetValuesFromMessage(content))
-                CreateIfChangedFromDictionary(time, QualcommUtility.RlcRadioBearerHelper.UplinkTransferMode);
+            if (NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.RlcRadioBearerHelper.GetValuesFromMessage(content))
+                CreateIfChangedFromDictionary(time, NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.RlcRadioBearerHelper.UplinkTransferMode);
             else
                 CreateOutOfContext(time);
         }

@@ -6,9 +6,9 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {
-    [ComposerDependency(MessageIdentity.Id16697_QualCommUlRlcAmStatisticsVer1)]
-    [ComposerDependency(MessageIdentity.Id16696_QualCommUlRlcAmStatisticsVer2)]
-    [ComposerDependency(MessageIdentity.Id16713_QualCommUlRlcAmStatisticsExtended)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1)]
+    [ComposerDependency((MessageIdentity)16696)]
+    [ComposerDependency(MessageIdentity.UlRlcAmStatisticsExtended)]
     [ComposerProducerIdentity(ProducerIdentity.QualCommMessageComposer)]
     public class WcdmaRlcRadioBearerUplinkIdComposer : Shared.WcdmaRlcRadioBearerUplinkIdComposer
     {
@@ -26,13 +26,13 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             return
                 ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtended>(
-                        msg => msg.IsMessage(MessageIdentity.Id16713_QualCommUlRlcAmStatisticsExtended),
+                        msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsExtended),
                         OnQualcommUlRlcAmStatisticsExtended),
                     ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>(
-                        msg => msg.IsMessage(MessageIdentity.Id16697_QualCommUlRlcAmStatisticsVer1),
+                        msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1),
                         OnQualcommUlRlcAmStatisticsExtendedVersion1),
                     ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>(
-                        msg => msg.IsMessage(MessageIdentity.Id16696_QualCommUlRlcAmStatisticsVer2),
+                        msg => msg.IsMessage((MessageIdentity)16696),
                         OnQualcommUlRlcAmStatisticsVersion2),
                     SharedComposerTask);
         }

@@ -18,11 +18,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 	/// Composes uplink RLC radio-bearer throughput per RLC id from AM statistics reports, or from
 	/// E-DCH MAC reports, which only ever set the first entry.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.WcdmaMulticarrierEulCombinedL1Mac)]
-	[ComposerDependency(MessageIdentity.HsupaEulCombinedL1Mac)]
+	[ComposerDependency(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket)]
+	[ComposerDependency(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet)]
 	[ComposerDependency(MessageIdentity.UlRlcAmStatisticsExtended)]
-	[ComposerDependency(MessageIdentity.UlRlcAmStatisticsExtendedVersion1)]
-	[ComposerDependency(MessageIdentity.UlRlcAmStatisticsVersion2)]
+	[ComposerDependency(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1)]
+	[ComposerDependency((MessageIdentity)16696)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	public class WcdmaRlcRadioBearerUplinkThroughputComposer : NORRIRA.Refinement.Shared.WcdmaRlcRadioBearerUplinkThroughputComposer
 	{
@@ -45,10 +45,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		{
 			IComposerTask[] tasks = new IComposerTask[6];
 			tasks[0] = ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtended>(msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsExtended), OnQualcommUlRlcAmStatisticsExtended);
-			tasks[1] = ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>(msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsExtendedVersion1), OnQualcommUlRlcAmStatisticsExtendedVersion1);
-			tasks[2] = ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>(msg => msg.IsMessage(MessageIdentity.UlRlcAmStatisticsVersion2), OnQualcommUlRlcAmStatisticsVersion2);
-			tasks[3] = ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentity.WcdmaMulticarrierEulCombinedL1Mac), OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket);
-			tasks[4] = ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentity.HsupaEulCombinedL1Mac), OnQualcommHsupaEulCombinedL1MacLogPacket);
+			tasks[1] = ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsExtendedVersion1>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaLogrecordUlRlcAmStatisticsExtended_Version1), OnQualcommUlRlcAmStatisticsExtendedVersion1);
+			tasks[2] = ComposerTaskBuilder.Receive<QualcommUlRlcAmStatisticsVersion2>(msg => msg.IsMessage((MessageIdentity)16696), OnQualcommUlRlcAmStatisticsVersion2);
+			tasks[3] = ComposerTaskBuilder.Receive<QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentity.QualcommWcdmaMulticarrierEulCombinedL1MacLogPacket), OnQualcommWcdmaMulticarrierEulCombinedL1MacLogPacket);
+			tasks[4] = ComposerTaskBuilder.Receive<QualcommHsupaEulCombinedL1MacLogPacket>(msg => msg.IsMessage(MessageIdentity.Qualcomm_WCDMA_HSUPA_EUL_Combined_L1_Mac_Log_Packet), OnQualcommHsupaEulCombinedL1MacLogPacket);
 			tasks[5] = base.BaseComposerTask;
 			return ComposerTaskBuilder.Choice(tasks);
 		}
@@ -73,7 +73,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 				// no size in the selected table.
 				if (info.DTX != 1)
 				{
-					int transportBlockSize = QualcommUtility.GetTransportBlockSize(info.ETFCI, msg.EUL_TTI, msg.ETFCI_TBL);
+					int transportBlockSize = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetTransportBlockSize(info.ETFCI, msg.EUL_TTI, msg.ETFCI_TBL);
 					if (transportBlockSize != -1)
 					{
 						anyTransportBlock = true;
@@ -127,7 +127,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			{
 				if (macL1Info.DTX != 1)
 				{
-					int transportBlockSize = QualcommUtility.GetTransportBlockSize(macL1Info.ETFCI, msg.EUL_TTI, msg.ETFCI_TBL);
+					int transportBlockSize = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetTransportBlockSize(macL1Info.ETFCI, msg.EUL_TTI, msg.ETFCI_TBL);
 					if (transportBlockSize != -1)
 					{
 						anyTransportBlock = true;
@@ -220,11 +220,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 				IeUlRlcAm_LogicChannel lastValue = LastValues.ContainsKey(rlcId) ? LastValues[rlcId] : new IeUlRlcAm_LogicChannel();
 				if (Throughputs.ContainsKey(rlcId))
 				{
-					Throughputs[rlcId] = QualcommUtility.GetUlPduThroughput(timeSpan, logicChannel2, lastValue);
+					Throughputs[rlcId] = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetUlPduThroughput(timeSpan, logicChannel2, lastValue);
 				}
 				else
 				{
-					Throughputs.Add(rlcId, QualcommUtility.GetUlPduThroughput(timeSpan, logicChannel2, lastValue));
+					Throughputs.Add(rlcId, NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetUlPduThroughput(timeSpan, logicChannel2, lastValue));
 				}
 				LastValues[rlcId] = logicChannel2;
 			}

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Attribute;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Descriptor;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Shared;
 

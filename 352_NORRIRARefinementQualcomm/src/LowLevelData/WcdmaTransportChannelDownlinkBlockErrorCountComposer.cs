@@ -1,13 +1,11 @@
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.DataModel.Attribute;
 using NORRIRA.Refinement.InformationElement;
 using System.Collections.Generic;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Business;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Composer.Descriptor;
 
 namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 {

@@ -11,14 +11,14 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 	/// <summary>
 	/// Lists the downlink transport channel ids seen in BLER reports.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.Bler)]
+	[ComposerDependency(MessageIdentity.QualcommBlerMessageKey)]
 	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
 	public class WcdmaTransportChannelDownlinkIdentityComposer : NORRIRA.Refinement.Shared.WcdmaTransportChannelDownlinkIdentityComposer
 	{
 		protected override IComposerTask OnActivate()
 		{
 			IComposerTask[] tasks = new IComposerTask[2];
-			tasks[0] = ComposerTaskBuilder.Receive<QualcommBler>(msg => msg.IsMessage(MessageIdentity.Bler), OnQualcommBler);
+			tasks[0] = ComposerTaskBuilder.Receive<QualcommBler>(msg => msg.IsMessage(MessageIdentity.QualcommBlerMessageKey), OnQualcommBler);
 			tasks[1] = base.BaseComposerTask;
 			return ComposerTaskBuilder.Choice(tasks);
 		}

@@ -1,7 +1,6 @@
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RepositoryInterfaces.Refinement;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
@@ -10,7 +9,7 @@ using NORRIRA.Refinement.Shared;
 namespace NORRIRA.Refinement.Qualcomm.MsBehavior
 {
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Internal)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommNorriraGsmCellBarredGetResponse)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommNorriraGsmCellBarredGetResponse)]
     public class IgnoreCellBarredComposer : NORRIRA.Refinement.Shared.IgnoreCellBarredComposer
     {
         protected override IComposerTask OnActivate()
@@ -21,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm.MsBehavior
 
                 ComposerTaskBuilder.Receive<QualcommNorriraGsmCellBarredGetResponse>
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommNorriraGsmCellBarredGetResponse), OnQualcommNorriraGsmCellBarredGetResponse
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommNorriraGsmCellBarredGetResponse), OnQualcommNorriraGsmCellBarredGetResponse
                 )
             );
         }

@@ -1,7 +1,6 @@
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RepositoryInterfaces.Refinement;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
@@ -11,7 +10,7 @@ using NORRIRA.Refinement.Shared;
 namespace NORRIRA.Refinement.Qualcomm.MsBehavior
 {
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Internal)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommNorriraGsmCellCtrlGetResponse)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.NorriraGsmCellCtrlGetResponse)]
     public class PreventServingCellListComposer : NORRIRA.Refinement.Shared.PreventServingCellListComposer
     {
         protected override IComposerTask OnActivate()
@@ -22,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm.MsBehavior
                 
                 ComposerTaskBuilder.Receive<QualcommNorriraGsmCellCtrlGetResponse> 
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommNorriraGsmCellCtrlGetResponse), OnQualcommNorriraGsmCellCtrlGetResponse
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.NorriraGsmCellCtrlGetResponse), OnQualcommNorriraGsmCellCtrlGetResponse
                 )
             );
         }

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.MsBehavior
     /// WCDMA Band Control Composer.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommDm5000Interface)]
-    [ComposerDependency(MessageIdentity.QualcommNorriraWcdmaBandCtrlSetRequest)]
+    [ComposerDependency(MessageIdentity.QualcommNorriraWcdmaBandControlRequest_21768)]
     [ComposerDependency(MessageIdentity.QualcommNorriraWcdmaBandCtrlSetResponse)]
     [ComposerDependency(MessageIdentity.QualcommNorriraWcdmaBandCtrlGetResponse)]
     [ComposerDependency(MessageIdentity.InternalProtocolBandLockReport)]
@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.Qualcomm.MsBehavior
                     msg => msg.IsMessage(MessageIdentity.QualcommNorriraWcdmaBandCtrlGetResponse),
                     this.OnQualcommNorriraWcdmaBandCtrlGetResponse),
                 ComposerTaskBuilder.Receive<QualcommNorriraWcdmaBandCtrlSetRequest>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommNorriraWcdmaBandCtrlSetRequest), 
+                    msg => msg.IsMessage(MessageIdentity.QualcommNorriraWcdmaBandControlRequest_21768), 
                     this.OnQualcommNorriraWcdmaBandCtrlSetRequest),
                 ComposerTaskBuilder.Receive<QualcommNorriraWcdmaBandCtrlSetResponse>(
                     msg => msg.IsMessage(MessageIdentity.QualcommNorriraWcdmaBandCtrlSetResponse),
@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.Qualcomm.MsBehavior
                     // last one. An unlock ends that context instead.
                     if (msg.locked == LockedOnBand.Locked)
                     {
-                        this.CreateIfChanged(msg.UtcTime, InformationElement.MobileBehaviorModified.Wcdma);
+                        this.CreateIfChanged(msg.UtcTime, NORRIRA.InformationElement.MobileBehaviorModified.Wcdma);
                     }
                     else
                     {
@@ -126,7 +126,7 @@ namespace NORRIRA.Refinement.Qualcomm.MsBehavior
             }
             else
             {
-                this.CreateIfChanged(msg.UtcTime, InformationElement.MobileBehaviorModified.Wcdma);
+                this.CreateIfChanged(msg.UtcTime, NORRIRA.InformationElement.MobileBehaviorModified.Wcdma);
             }
         }
     }

@@ -1,17 +1,17 @@
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RepositoryInterfaces.Refinement;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm.MsBehavior
 {
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Internal)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommNorriraBlerTargetGetResponse)]
+    [ComposerDependency((MessageIdentity)21813)]
     public class WcdmaBlerTargetControlComposer : NORRIRA.Refinement.Shared.WcdmaBlerTargetControlComposer
     {
         protected override IComposerTask OnActivate()
@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm.MsBehavior
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommNorriraBlerTargetGetResponse>
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommNorriraBlerTargetGetResponse), OnQualcommNorriraBlerTargetGetResponse
+                    msg => msg.IsMessage((MessageIdentity)21813), OnQualcommNorriraBlerTargetGetResponse
                 )            
             );
         }

@@ -1,7 +1,6 @@
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RepositoryInterfaces.Refinement;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
@@ -11,7 +10,7 @@ using NORRIRA.Refinement.Shared;
 namespace NORRIRA.Refinement.Qualcomm.MsBehavior
 {
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Internal)]
-    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommNorriraWcdmaCellBarredGetResponse)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_DIAG_NORRIRA_WCDMA_CELL_BARRED_GET_RSP_F)]
     public class WcdmaCellBarredControlComposer : NORRIRA.Refinement.Shared.WcdmaCellBarredControlComposer
     {
         protected override IComposerTask OnActivate()
@@ -22,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm.MsBehavior
                 
                 ComposerTaskBuilder.Receive<QualcommNorriraWcdmaCellBarredGetResponse> 
                 (
-                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommNorriraWcdmaCellBarredGetResponse), OnQualcommNorriraWcdmaCellBarredGetResponse
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_DIAG_NORRIRA_WCDMA_CELL_BARRED_GET_RSP_F), OnQualcommNorriraWcdmaCellBarredGetResponse
                 )
             );
         }

@@ -81,7 +81,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
 
         private bool AllInputConditionsFulfilled()
         {
-            return InformationElement.IsNotNullAndInContext(this.latestServingCellFrameTiming) && InformationElement.IsNotNullAndInContext(this.latestNeighborCellFrameTiming);
+            return NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.latestServingCellFrameTiming) && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.latestNeighborCellFrameTiming);
         }
 
         private void FillArrayFromNeighborTimings(List<Tuple<int, int>> timingOffsets, int servingTimingRx1, int servingTimingRx2)

@@ -1,3 +1,4 @@
+using NORRIRA.Business;
 namespace NORRIRA.Refinement.Qualcomm.Neighbor
 {
     using System;
@@ -13,7 +14,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommDm5000Interface)]
     [ComposerDependency(MessageIdentity.QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket)]
-    [ComposerDependency(MessageIdentity.QualcommLteMl1ConnectedModeNeighborMeasRequestResponseLogPacket)]
+    [ComposerDependency(MessageIdentity.QualcommLteMl1ConnectedModeNeighborMeasRequestResponse)]
     public class EpsNeighborRsrpDiversityComposer : Shared.EpsNeighborRsrpDiversityComposer
     {
         /// <summary>
@@ -29,7 +30,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                     msg => msg.IsMessage(MessageIdentity.QualcommLteIdleNeighborCellMeasurementRequestResponseLogPacket),
                     this.OnQualcommLteIdleNeighborCellMeasurementRequestResponseLogPacketMessage),
                 ComposerTaskBuilder.Receive<QualcommLteMl1ConnectedModeNeighborMeasRequestResponseLogPacket>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommLteMl1ConnectedModeNeighborMeasRequestResponseLogPacket),
+                    msg => msg.IsMessage(MessageIdentity.QualcommLteMl1ConnectedModeNeighborMeasRequestResponse),
                     this.OnQualcommLteMl1ConnectedModeNeighborMeasRequestResponseLogPacketMessage),
                 this.SharedComposerTask);
         }

@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
 
                     cell.Arfcn = new GsmArfcn((Int16)ie.arfcn.channelNumber);
                     
-                    cell.Band = QualcommUtility.CreateBand(ie.arfcn.band);
+                    cell.Band = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CreateBand(ie.arfcn.band);
 
                     cells.Add(cell);
                 }
@@ -70,11 +70,11 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                 foreach (IeN_CellInfo ie in msg.N_CellInfo_array)
                 {
                     GsmArfcn arfcn = new GsmArfcn((Int16)ie.arfcn.channelNumber);
-                    base.CellList.UpdateBandByArfcn(QualcommUtility.CreateBand(ie.arfcn.band), arfcn);
+                    base.CellList.UpdateBandByArfcn(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CreateBand(ie.arfcn.band), arfcn);
 
                     if (ie.BsicKnown != 0)
                     {
-                        GsmBsic bsic = QualcommUtility.CreateBsic(ie.Bsic);
+                        GsmBsic bsic = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CreateBsic(ie.Bsic);
                         base.CellList.UpdateBsicInBaListOrder(bsic, i);
                     }
                     else
@@ -113,19 +113,19 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                     GsmArfcn arfcn = new GsmArfcn((Int16)ie.BcchArfcn.channelNumber);
 
                     base.CellList.UpdateC1ByArfcn(
-                        QualcommUtility.ConvertCxValue(ie.C1), arfcn);
+                        NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertCxValue(ie.C1), arfcn);
 
                     base.CellList.UpdateC2ByArfcn(
-                        QualcommUtility.ConvertCxValue(ie.C2), arfcn);
+                        NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertCxValue(ie.C2), arfcn);
 
                     base.CellList.UpdateC31ByArfcn(
-                        QualcommUtility.ConvertCxValue(ie.C31), arfcn);
+                        NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertCxValue(ie.C31), arfcn);
 
                     base.CellList.UpdateC32ByArfcn(
-                        QualcommUtility.ConvertCxValue(ie.C32), arfcn);
+                        NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertCxValue(ie.C32), arfcn);
 
                     base.CellList.UpdateSignalStrengthByArfcn(
-                        QualcommUtility.CreateSignalStrength(ie.RxLevAverage), arfcn);
+                        NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CreateSignalStrength(ie.RxLevAverage), arfcn);
 
                 }
 

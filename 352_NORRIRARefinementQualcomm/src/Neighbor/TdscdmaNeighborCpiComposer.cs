@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
     /// UARFCN composers, so entry i in each list refers to the same cell.
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp)]
+    [ComposerDependency(MessageIdentity.Id58370)]
     public class TdscdmaNeighborCpiComposer : Shared.TdscdmaNeighborCpiComposer
     {
         protected override IComposer OnCreateDefault() { return new TdscdmaNeighborCpiComposer(); }
@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp), OnQualcommTdscdmaMeasurementAccumulatedRscp),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.Id58370), OnQualcommTdscdmaMeasurementAccumulatedRscp),
                 BaseComposerTask);
         }
 

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
     /// </summary>
     [ComposerProducerIdentityAttribute(ProducerIdentity.Qualcomm)]
     [ComposerDependency(InformationElementIdentity.TdscdmaNeighborPccpchRscp)]
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp)]
+    [ComposerDependency(MessageIdentity.Id58370)]
     public class TdscdmaNeighborPccpchRscpComposer : Shared.TdscdmaNeighborPccpchRscpComposer
     {
         protected override IComposer OnCreateDefault() { return new TdscdmaNeighborPccpchRscpComposer(); }
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp), OnQualcommTdscdmaMeasurementAccumulatedRscp),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.Id58370), OnQualcommTdscdmaMeasurementAccumulatedRscp),
                 SharedComposerTask);
         }
 

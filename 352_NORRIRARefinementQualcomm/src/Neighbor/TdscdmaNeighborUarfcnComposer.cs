@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Shared;
 namespace NORRIRA.Refinement.Qualcomm.Neighbor
 {
     [ComposerProducerIdentityAttribute(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp)]
+    [ComposerDependency(MessageIdentity.Id58370)]
     public class TdscdmaNeighborUarfcnComposer : Shared.TdscdmaNeighborUarfcnComposer
     {
         protected override IComposer OnCreateDefault() { return new TdscdmaNeighborUarfcnComposer(); }
@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp), OnQualcommTdscdmaMeasurementAccumulatedRscp),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.Id58370), OnQualcommTdscdmaMeasurementAccumulatedRscp),
                 SharedComposerTask);
         }
 

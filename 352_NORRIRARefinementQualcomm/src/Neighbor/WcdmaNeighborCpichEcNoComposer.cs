@@ -14,8 +14,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Wcdma;
-using NORRIRA.Refinement.Shared.Utility;
-using NORRIRA.Refinement.Shared.Message;
 using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared.Neighbor;
 
@@ -28,16 +26,16 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
     /// frequency and scrambling code. UpdateOnFinalCompose is set when a message changed them.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Composer)]
-    [ComposerDependency(MessageIdentity.WcdmaNeighborCpichEcNoMultiPaSearchLogPacketEdition2)]
-    [ComposerDependency(MessageIdentity.QualcommNewListSearchExtended)]
+    [ComposerDependency(MessageIdentity.WcdmaCmState)]
+    [ComposerDependency(MessageIdentity.MobileWcdmaLogrecord16760)]
     [ComposerDependency(MessageIdentity.WcdmaNeighborCpichEcNoListSearchVersion3)]
     [ComposerDependency(MessageIdentity.WcdmaNeighborCpichEcNoListSearchVersion2C)]
     [ComposerDependency(MessageIdentity.WcdmaNeighborCpichEcNoListSearchVersion5)]
-    [ComposerDependency(MessageIdentity.Name0xE3E)]
-    [ComposerDependency(MessageIdentity.Name0xEA0)]
+    [ComposerDependency(MessageIdentity.QualcommCellReselection)]
+    [ComposerDependency(MessageIdentity.QualcommPnPacket)]
     [ComposerDependency(MessageIdentity.WcdmaNeighborCpichEcNoListSearchVersion2B)]
     [ComposerDependency(MessageIdentity.WcdmaNeighborCpichEcNoListSearchVersion2)]
-    [ComposerDependency(MessageIdentity.Name0x407E)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2)]
     public class WcdmaNeighborCpichEcNoComposer : NORRIRA.Refinement.Shared.Neighbor.WcdmaNeighborCpichEcNoComposer
     {
         protected override IComposerTask OnActivate()
@@ -47,23 +45,23 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
             return ComposerTaskBuilder.Choice(base.BaseComposerTask,
 
                 ComposerTaskBuilder.Receive<QualcommNewListSearchExtended>(
-                msg => msg.IsMessage(MessageIdentity.QualcommNewListSearchExtended),
+                msg => msg.IsMessage(MessageIdentity.MobileWcdmaLogrecord16760),
                 OnQualcommNewListSearchExtended),
                
                 ComposerTaskBuilder.Receive<QualcommWcdmaCompressedModeInterFrequencyListSearch>(
-                msg => msg.IsMessage(MessageIdentity.WcdmaNeighborCpichEcNoMultiPaSearchLogPacketEdition2),
+                msg => msg.IsMessage(MessageIdentity.WcdmaCmState),
                 OnQualcommWcdmaCompressedModeInterFrequencyListSearch),
                 
                 ComposerTaskBuilder.Receive<QualcommPnPacket>(
-                msg => msg.IsMessage(MessageIdentity.Name0xEA0),
+                msg => msg.IsMessage(MessageIdentity.QualcommPnPacket),
                 OnQualcommPnPacket),
                 
                 ComposerTaskBuilder.Receive<QualcommWcdmaPnSearchLogPacketEdition2>(
-                msg => msg.IsMessage(MessageIdentity.Name0x407E),
+                msg => msg.IsMessage(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2),
                 OnQualcommWcdmaPnSearchLogPacketEdition2),
                 
                 ComposerTaskBuilder.Receive<QualcommCellReselection>(
-                msg => msg.IsMessage(MessageIdentity.Name0xE3E),
+                msg => msg.IsMessage(MessageIdentity.QualcommCellReselection),
                 OnQualcommCellReselection),
                 
                 ComposerTaskBuilder.Receive<DecodedMessage>(
@@ -99,7 +97,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                             {
                                 // Only active and candidate cells count, and other set types are
                                 // skipped.
-                                UtranCellType cellType = QualcommUtility.GetCellType(msg.AllTask.TaskArray[taskIndex].ScWithCellSet, null, false);
+                                UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(msg.AllTask.TaskArray[taskIndex].ScWithCellSet, null, false);
                                 if ((cellType == UtranCellType.kActiveCell) || (cellType == UtranCellType.kCandidateCell))
                                 {
                                     ScramblingCode psc = new ScramblingCode((Int16)(msg.AllTask.TaskArray[taskIndex].ScWithCellSet.scramblingCode), true);
@@ -208,7 +206,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                     {
                         for (Int32 taskIndex = 0; taskIndex < msg.AllTask.TaskArrays.TaskArray.Count; taskIndex++)
                         {
-                            UtranCellType cellType = QualcommUtility.GetPnCellType(msg.AllTask.TaskArrays.ITaskArray[taskIndex].SetType, null, false);
+                            UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(msg.AllTask.TaskArrays.ITaskArray[taskIndex].SetType, null, false);
                             if ((cellType == UtranCellType.kActiveCell) || (cellType == UtranCellType.kCandidateCell))
                             {
                                 // The strongest filtered energy is in dB ×100. Zero is treated as
@@ -261,7 +259,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                             // The input and result task lists are read at the same index. The
                             // result list must be at least as long as the input list.
                             IeSpecifiedResultTask taskInfo = msg.tasks.SRCHLOG_TASK_INFO[index];
-                            UtranCellType cellType = QualcommUtility.GetPnCellType(inputTaskInfo.SetType, null, false);
+                            UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(inputTaskInfo.SetType, null, false);
 
                             // Unlike the other handlers, this one takes candidate and detected
                             // cells and skips active cells.
@@ -507,7 +505,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                     {
                         for (Int32 taskIndex = 0; taskIndex < contents.AllTask.TaskArray.Count; taskIndex++)
                         {
-                            UtranCellType cellType = QualcommUtility.GetCellType(contents.AllTask.TaskArray[taskIndex].ScWithCellSet, null, false);
+                            UtranCellType cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(contents.AllTask.TaskArray[taskIndex].ScWithCellSet, null, false);
                             if ((cellType == UtranCellType.kActiveCell) || (cellType == UtranCellType.kCandidateCell))
                             {
                                 ScramblingCode psc = new ScramblingCode((Int16)(contents.AllTask.TaskArray[taskIndex].ScWithCellSet.scramblingCode), true);

@@ -54,10 +54,10 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                     (msg) => msg.IsMessage(MessageIdentity.QualcommWcdmaCompressedModeInterFrequencyListSearch),
                     OnQualcommWcdmaCompressedModeInterFrequencyListSearch),
                 ComposerTaskBuilder.Receive<QualcommNewListSearchExtended>(
-                    (msg) => msg.IsMessage(MessageIdentity.QualcommNewListSearchExtended),
+                    (msg) => msg.IsMessage(MessageIdentity.MobileWcdmaLogrecord16760),
                     OnQualcommNewListSearchExtended),
                 ComposerTaskBuilder.Receive<QualcommPnPacket>(
-                    (msg) => msg.IsMessage(MessageIdentity.QualcommSrchLogPnClassic),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommPnPacket),
                     OnQualcommPnPacket),
                 ComposerTaskBuilder.Receive<QualcommWcdmaPnSearchLogPacketEdition2>(
                     (msg) => msg.IsMessage(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2),
@@ -182,7 +182,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
 
                 for (int i = 0; i < msg.AllTask.TaskArray.Count; i++)
                 {
-                    var cellType = QualcommUtility.GetCellType(msg.AllTask.TaskArray[i].ScWithCellSet);
+                    var cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(msg.AllTask.TaskArray[i].ScWithCellSet, null, false);
 
                     if ((cellType == UtranCellType.MonitoredNeighbor) ||
                         (cellType == UtranCellType.DetectedNeighbor))
@@ -225,7 +225,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                         for (int i = 0; i < msg.AllTask.TaskArrays.TaskArray.Count; i++)
                         {
                             var cellType =
-                                QualcommUtility.GetPnCellType(msg.AllTask.TaskArrays.ITaskArray[i].SetType);
+                                NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(msg.AllTask.TaskArrays.ITaskArray[i].SetType, null, false);
 
                             if ((cellType == UtranCellType.MonitoredNeighbor) ||
                                 (cellType == UtranCellType.DetectedNeighbor))
@@ -274,7 +274,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                     for (int i = 0; i < msg.tasks.SRCHLOG_INPUT_TASK_INFO.Count; i++)
                     {
                         var cellType =
-                            QualcommUtility.GetPnCellType(msg.tasks.SRCHLOG_INPUT_TASK_INFO[i].SetType);
+                            NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(msg.tasks.SRCHLOG_INPUT_TASK_INFO[i].SetType, null, false);
 
                         if ((cellType == UtranCellType.MonitoredNeighbor) ||
                             (cellType == UtranCellType.DetectedNeighbor))
@@ -323,7 +323,7 @@ namespace NORRIRA.Refinement.Qualcomm.Neighbor
                         if ((contents.AllTask.TaskArray[i].ScWithCellSet.OptionalCELL_SET_AND_FREQ_TYPE == null) ||
                             (contents.AllTask.TaskArray[i].ScWithCellSet.OptionalCELL_SET_AND_FREQ_TYPE.FreqType != 1))
                         {
-                            var cellType = QualcommUtility.GetCellType(contents.AllTask.TaskArray[i].ScWithCellSet);
+                            var cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(contents.AllTask.TaskArray[i].ScWithCellSet, null, false);
 
                             if ((cellType == UtranCellType.MonitoredNeighbor) ||
                                 (cellType == UtranCellType.DetectedNeighbor))

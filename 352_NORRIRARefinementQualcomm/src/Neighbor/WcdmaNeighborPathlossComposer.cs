@@ -1,7 +1,5 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.InformationElement.Neighbor;
-using NORRIRA.Refinement.InformationElement.ServingAndNeighbor;
 
 namespace NORRIRA.Refinement.Qualcomm.Neighbor
 {

@@ -5,6 +5,7 @@ using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;
 using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
 {
@@ -12,10 +13,10 @@ namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
     /// The network id can arrive in three status messages. Each one is handled the same way, and a
     /// value is recorded only when it differs from the last one.
     /// </summary>
-    [ComposerDependencyAttribute(MessageIdentity.Qualcomm_QualcommStatusSnapshotResponse)]
+    [ComposerDependencyAttribute(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentityAttribute(ProducerIdentity.MvsNrtQuallcommProducerId)]
-    [ComposerDependencyAttribute(MessageIdentity.Qualcomm_QualcommIS2000StatusResponse)]
-    [ComposerDependencyAttribute(MessageIdentity.Qualcomm_QualcommStatusResponse)]
+    [ComposerDependencyAttribute(MessageIdentity.QualcommIS2000StatusResponse)]
+    [ComposerDependencyAttribute(MessageIdentity.QualcommStatus)]
     public class CdmaNetworkIdComposer : Shared.CdmaNetworkIdComposer
     {
         private const int MaxNetworkId = 2147483647;
@@ -26,13 +27,13 @@ namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommStatusResponse>(
-                        (msg) => msg.IsMessage(MessageIdentity.Qualcomm_QualcommStatusResponse),
+                        (msg) => msg.IsMessage(MessageIdentity.QualcommStatus),
                         OnQualcommStatusResponse),
                 ComposerTaskBuilder.Receive<QualcommIS2000StatusResponse>(
-                        (msg) => msg.IsMessage(MessageIdentity.Qualcomm_QualcommIS2000StatusResponse),
+                        (msg) => msg.IsMessage(MessageIdentity.QualcommIS2000StatusResponse),
                         OnQualcommIs2000StatusResponse),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                        (msg) => msg.IsMessage(MessageIdentity.Qualcomm_QualcommStatusSnapshotResponse),
+                        (msg) => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                         OnQualcommStatusSnapshotResponse)
             );
         }

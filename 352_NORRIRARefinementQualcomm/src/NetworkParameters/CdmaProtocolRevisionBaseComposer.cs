@@ -4,14 +4,12 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.InformationElement.NetworkParameters;
-using NORRIRA.Refinement.InformationElement.UeState;
+using NORRIRA.Domain.Refinement;
 using IRadioTechnology = NORRIRA.IdentityRepository.RadioTechnology;
-using RadioTechnology = NORRIRA.Refinement.InformationElement.ServingAndNeighbor.RadioTechnology;
 
 namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
 {
-    [ComposerDependencyAttribute(MessageIdentity.Qualcomm_QualcommStatusSnapshotResponse)]
+    [ComposerDependencyAttribute(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentityAttribute(ProducerIdentity.MvsNrtQuallcommProducerId)]
     public class CdmaProtocolRevisionBaseComposer : Shared.CdmaProtocolRevisionBaseComposer
     {
@@ -25,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
         {
             return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                            msg => msg.IsMessage(MessageIdentity.Qualcomm_QualcommStatusSnapshotResponse),
+                            msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                             OnQualcommStatusSnapshotResponse),
                     this.BaseComposerTask);
         }

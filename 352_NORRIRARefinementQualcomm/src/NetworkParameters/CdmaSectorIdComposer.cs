@@ -6,6 +6,7 @@ using NORRIRA.IdentityRepository;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
 {
@@ -18,7 +19,7 @@ namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
             return ComposerTaskBuilder.Choice(
                     this.BaseComposerTask,
                     ComposerTaskBuilder.Receive<Qualcomm1xEvdoSector>(
-                            (msg) => msg.IsMessage(Repository.MessageIdentity.Qualcomm_1xEvdoSector),
+                            (msg) => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoSector),
                             OnQualcommEvdoSector)
                 );
         }

@@ -4,12 +4,13 @@ using Repository=NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Domain.Refinement;
 namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
 {
-    [ComposerDependencyAttribute(Repository.MessageIdentity.Qualcomm_QualcommStatusSnapshotResponse)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentityAttribute(Repository.ProducerIdentity.MvsNrtQuallcommProducerId)]
-    [ComposerDependencyAttribute(Repository.MessageIdentity.Qualcomm_QualcommIS2000StatusResponse)]
-    [ComposerDependencyAttribute(Repository.MessageIdentity.Qualcomm_QualcommStatusResponse)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommIS2000StatusResponse)]
+    [ComposerDependencyAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommStatus)]
     public class CdmaSystemIdComposer : Shared.CdmaSystemIdComposer
     {
         /// <summary>
@@ -23,13 +24,13 @@ namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommStatusResponse>(
-                        (msg) => msg.IsMessage(Repository.MessageIdentity.Qualcomm_QualcommStatusResponse),
+                        (msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommStatus),
                         OnQualcommStatusResponse),
                 ComposerTaskBuilder.Receive<QualcommIS2000StatusResponse>(
-                        (msg) => msg.IsMessage(Repository.MessageIdentity.Qualcomm_QualcommIS2000StatusResponse),
+                        (msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommIS2000StatusResponse),
                         OnQualcommIs2000StatusResponse),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                        (msg) => msg.IsMessage(Repository.MessageIdentity.Qualcomm_QualcommStatusSnapshotResponse),
+                        (msg) => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                         OnQualcommStatusSnapshotResponse)
             );
         }

@@ -4,11 +4,12 @@ using NORRIRA.Refinement.Composer;
 using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;
 using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
 {
     [ComposerProducerIdentityAttribute(ProducerIdentity.MvsNrtQuallcommProducerId)]
-    [ComposerDependencyAttribute(MessageIdentity.Qualcomm_QualcommLteServingCellMeasurementsAndEvaluationTag)]
+    [ComposerDependencyAttribute(MessageIdentity.QualcommLteServingCellMeasurementsAndEvaluation)]
     public class EpsCellQRxLevMinComposer : Shared.EpsCellQRxLevMinComposer
     {
         protected override IComposerTask OnActivate()
@@ -16,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteServingCellMeasurementsAndEvaluation>(
-                        msg => msg.IsMessage(MessageIdentity.Qualcomm_QualcommLteServingCellMeasurementsAndEvaluationTag),
+                        msg => msg.IsMessage(MessageIdentity.QualcommLteServingCellMeasurementsAndEvaluation),
                         OnQualcommLteServingCellMeasurementsAndEvaluation)
             );
         }

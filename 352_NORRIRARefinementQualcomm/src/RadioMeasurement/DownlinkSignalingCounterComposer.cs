@@ -13,8 +13,8 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     ///     Handles calculation of GSM downlink signaling counter.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommGsmRr_DownlinkSignalingCounter)]
-    [ComposerDependency(MessageIdentity.QualcommGsmRr_ControlChannelDescriptionParameters)]
+    [ComposerDependency(MessageIdentity.QGSM_RR_DSC_Report)]
+    [ComposerDependency(MessageIdentity.Qualcomm_GSM_RR_Control_Channel_Description_Parameters)]
     public class DownlinkSignalingCounterComposer : global::NORRIRA.Refinement.Shared.DownlinkSignalingCounterComposer
     {
         /// <summary>
@@ -35,10 +35,10 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommGsmRrDownlinkSignalingCounter>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommGsmRr_DownlinkSignalingCounter),
+                    msg => msg.IsMessage(MessageIdentity.QGSM_RR_DSC_Report),
                     this.OnQualcommGsmRrDownlinkSignalingCounterMessage),
                 ComposerTaskBuilder.Receive<QualcommGsmRrControlChannelDescriptionParameters>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommGsmRr_ControlChannelDescriptionParameters),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_GSM_RR_Control_Channel_Description_Parameters),
                     this.OnQualcommGsmRrControlChannelDescriptionParametersMessage));
         }
 

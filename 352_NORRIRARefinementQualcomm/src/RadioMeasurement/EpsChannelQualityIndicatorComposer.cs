@@ -1,18 +1,14 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Refinement.Shared.ExtensionMethod;
-using NORRIRA.DataModel.DataModel;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Logging;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Configuration;
-using NORRIRA.Refinement.Id;
 
 
 

@@ -20,8 +20,8 @@ using NORRIRA.Refinement.Shared;
 namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 {
     [ComposerProducerIdentity(ProducerIdentity.Wcdma3GppRel5UeInternal1)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl1RxfeAgcVersion1_P3)]
-    [ComposerDependency(MessageIdentity.QualcommLteLlServingCellFrameTimingVersion1_P5)]
+    [ComposerDependency(MessageIdentity.QualcommLteLl1RxfeAgc)]
+    [ComposerDependency(MessageIdentity.Qualcomm_LTE_Logrecord_qc_lte_ll1_Serving_Cell_Frame_Timing)]
     public class EpsServingCellCrsRelativePowerTx1Tx2Composer : NORRIRA.Refinement.Shared.EpsServingCellCrsRelativePowerTx1Tx2Composer
     {
         private const int BufferSize = 20;
@@ -37,8 +37,8 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
         {
             return ComposerTaskBuilder.Choice(
                 this.SharedComposerTask,
-                ComposerTaskBuilder.Receive<QualcommLteLl1RxfeAgc>(msg => msg.IsMessage(MessageIdentity.QualcommLteLl1RxfeAgcVersion1_P3), OnQualcommLteLl1RxfeAgc),
-                ComposerTaskBuilder.Receive<QualcommLteLlServingCellFrameTiming>(msg => msg.IsMessage(MessageIdentity.QualcommLteLlServingCellFrameTimingVersion1_P5), OnQualcommLteLlServingCellFrameTiming));
+                ComposerTaskBuilder.Receive<QualcommLteLl1RxfeAgc>(msg => msg.IsMessage(MessageIdentity.QualcommLteLl1RxfeAgc), OnQualcommLteLl1RxfeAgc),
+                ComposerTaskBuilder.Receive<QualcommLteLlServingCellFrameTiming>(msg => msg.IsMessage(MessageIdentity.Qualcomm_LTE_Logrecord_qc_lte_ll1_Serving_Cell_Frame_Timing), OnQualcommLteLlServingCellFrameTiming));
         }
 
         protected override IComposer OnCreateDefault()

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     ///     The composer for EpsServingCellFrameTiming.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteMl1_ServingCellMeasurementResultLogPacket)]
+    [ComposerDependency(MessageIdentity.QualcommLteMl1ServingCellMeasurementResultLogPacket)]
     public class EpsServingCellFrameTimingComposer : global::NORRIRA.Refinement.Shared.EpsServingCellFrameTimingComposer
     {
         /// <summary>
@@ -42,7 +42,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommLteMl1ServingCellMeasurementResultLogPacket>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommLteMl1_ServingCellMeasurementResultLogPacket), this.OnServingCellMeasurementResultLogPacket),
+                    msg => msg.IsMessage(MessageIdentity.QualcommLteMl1ServingCellMeasurementResultLogPacket), this.OnServingCellMeasurementResultLogPacket),
                 this.SharedComposerTask);
         }
 

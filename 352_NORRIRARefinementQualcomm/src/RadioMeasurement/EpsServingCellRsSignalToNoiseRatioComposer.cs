@@ -5,8 +5,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.RadioMeasurement;
 using NORRIRA.Refinement.Composer;
-using EpsServingCellRsSignalToNoiseRatioInfoElement =
-	NORRIRA.InformationElement.RadioMeasurement.EpsServingCellRsSignalToNoiseRatio;
 using EpsServingCellRsSignalToNoiseRatioComposerShared =
 	NORRIRA.Refinement.Shared.EpsServingCellRsSignalToNoiseRatioComposer;
 
@@ -16,8 +14,8 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 	/// Reference-signal SNR is taken only from the ML1 serving-cell packet; storage and publishing
 	/// are left to the shared base through SetValue.
 	/// </summary>
-	[ComposerProducerIdentity(EpsProducerIdentity.LgActiveSetItem)]
-	[ComposerDependency(QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
     public class EpsServingCellRsSignalToNoiseRatioComposer : EpsServingCellRsSignalToNoiseRatioComposerShared
 	{
 	    protected override IComposerTask OnActivate()
@@ -27,7 +25,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 	        var qualcommMl1ServingCellMeasurementResult =
 	            ComposerTaskBuilder.Receive<QualcommLteMl1ServingCellMeasurementResultLogPacket>(
 	                msg => msg.IsMessage(
-	                    QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult),
+	                    (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult),
 	                OnQualcommLteMl1ServingCellMeasurementResultLogPacket);
 
 	        return ComposerTaskBuilder.Choice(baseTask, qualcommMl1ServingCellMeasurementResult);

@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.RadioMeasurement;
 using NORRIRA.Refinement.Composer;
 using EpsServingCellRsrpComposerShared = NORRIRA.Refinement.Shared.EpsServingCellRsrpComposer;
-using EpsServingCellRsrpInfoElement = NORRIRA.InformationElement.RadioMeasurement.EpsServingCellRsrp;
 
 namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 {
@@ -19,9 +18,9 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 	/// connected-mode intra-frequency results and the ML1 serving-cell packet. Both write into one
 	/// table, so the latest report for a cell wins whichever message carried it.
 	/// </summary>
-	[ComposerProducerIdentity(EpsProducerIdentity.LgActiveSetItem)]
-	[ComposerDependency(QualcommMessageIdentity.QualcommLteConnectedModeMeasurement)]
-	[ComposerDependency(QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteConnectedModeMeasurement)]
+	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
 	public class EpsServingCellRsrpComposer : EpsServingCellRsrpComposerShared
 	{
 		private readonly Dictionary<Tuple<Earfcn, int>, EpsRsrp> servingCellRsrpValues;
@@ -36,11 +35,11 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 				BaseComposerTask,
 				ComposerTaskBuilder.Receive<QualcommLteConnectedModeLteIntraFrequencyMeasurementResults>(
 					msg => msg.IsMessage(
-						QualcommMessageIdentity.QualcommLteConnectedModeMeasurement),
+						(NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteConnectedModeMeasurement),
 					OnQualcommLteConnectedModeLteIntraFrequencyMeasurementResults),
 				ComposerTaskBuilder.Receive<QualcommLteMl1ServingCellMeasurementResultLogPacket>(
 					msg => msg.IsMessage(
-						QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult),
+						(NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult),
 					OnQualcommLteMl1ServingCellMeasurementResultLogPacket));
 		}
 

@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
         /// <summary>
         /// Clearing here keeps cells from the previous context out of later reports.
         /// </summary>
-        protected override void OnOutOfContext(InformationElement informationElement)
+        protected override void OnOutOfContext(NORRIRA.Domain.Refinement.InformationElement informationElement)
         {
             base.OnOutOfContext(informationElement);
             this.servingCellRsrpValues.Clear();
@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
         private void OnQualcommLteMl1ServingCellMeasurementResultLogPacket(QualcommLteMl1ServingCellMeasurementResultLogPacket msg)
         {
             // Packets are dropped until a serving cell identity is known and in context.
-            if (msg.TryDecodeMessage() && InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
+            if (msg.TryDecodeMessage() && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
             {
                 Earfcn earfcn = msg.GetReportedEarfcn();
                 int? physicalCellId = msg.GetPhysicalCellId();

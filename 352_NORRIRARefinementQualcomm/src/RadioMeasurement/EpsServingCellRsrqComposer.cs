@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.RadioMeasurement;
 using NORRIRA.Refinement.Composer;
 using EpsServingCellRsrqComposerShared = NORRIRA.Refinement.Shared.EpsServingCellRsrqComposer;
-using EpsServingCellRsrqInfoElement = NORRIRA.InformationElement.RadioMeasurement.EpsServingCellRsrq;
 
 namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 {
@@ -18,9 +17,9 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 	/// Serving-cell RSRQ from the same two Qualcomm sources as RSRP, keyed the same way, so the two
 	/// tables line up per frequency and cell.
 	/// </summary>
-	[ComposerProducerIdentity(EpsProducerIdentity.LgActiveSetItem)]
-	[ComposerDependency(QualcommMessageIdentity.QualcommLteConnectedModeMeasurement)]
-	[ComposerDependency(QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteConnectedModeMeasurement)]
+	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
 	public class EpsServingCellRsrqComposer : EpsServingCellRsrqComposerShared
 	{
 	    /// <summary>
@@ -39,10 +38,10 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 			return ComposerTaskBuilder.Choice(
 				BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteConnectedModeLteIntraFrequencyMeasurementResults>(
-					msg => msg.IsMessage(QualcommMessageIdentity.QualcommLteConnectedModeMeasurement),
+					msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteConnectedModeMeasurement),
                     OnQualcommLteConnectedModeLteIntraFrequencyMeasurementResults),
                 ComposerTaskBuilder.Receive<QualcommLteMl1ServingCellMeasurementResultLogPacket>(
-					msg => msg.IsMessage(QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult),
+					msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult),
 					OnQualcommLteMl1ServingCellMeasurementResultLogPacket));
 		}
 

@@ -70,7 +70,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 			{
 				// Readings are collected only while a serving cell identity is known and in
 				// context; earlier packets are dropped.
-				if (InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
+				if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity))
 				{
 					Earfcn reportedEarfcn = msg.GetReportedEarfcn();
 					int? physicalCellId = msg.GetPhysicalCellId();

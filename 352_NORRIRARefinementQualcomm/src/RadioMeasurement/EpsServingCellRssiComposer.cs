@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.RadioMeasurement;
 using NORRIRA.Refinement.Composer;
 using EpsServingCellRssiComposerShared = NORRIRA.Refinement.Shared.EpsServingCellRssiComposer;
-using EpsServingCellRssiInfoElement = NORRIRA.InformationElement.RadioMeasurement.EpsServingCellRssi;
 
 namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 {
@@ -18,8 +17,8 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 	/// Unlike RSRP and RSRQ, RSSI comes only from the ML1 serving-cell packet, so this is the
 	/// single dependency.
 	/// </summary>
-	[ComposerProducerIdentity(EpsProducerIdentity.LgActiveSetItem)]
-	[ComposerDependency(QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
     public class EpsServingCellRssiComposer : EpsServingCellRssiComposerShared
 	{
 	    /// <summary>
@@ -37,7 +36,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             return ComposerTaskBuilder.Choice(
                 SharedComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteMl1ServingCellMeasurementResultLogPacket>(
-                    msg => msg.IsMessage(QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult),
+                    msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult),
                     OnQualcommLteMl1ServingCellMeasurementResultLogPacketMessage));
 		}
 

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     ///     The composer for EpsSrsTxPower.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl1_SrsTxReport)]
+    [ComposerDependency(MessageIdentity.QualcommLteLl1SrsTxReport)]
     public class EpsSrsTxPowerComposer : global::NORRIRA.Refinement.Shared.EpsSrsTxPowerComposer
     {
         /// <summary>
@@ -40,7 +40,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             return ComposerTaskBuilder.Choice(
                 this.SharedComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteLl1SrsTxReport>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommLteLl1_SrsTxReport), this.OnQualcommLteLl1SrsTxReport));
+                    msg => msg.IsMessage(MessageIdentity.QualcommLteLl1SrsTxReport), this.OnQualcommLteLl1SrsTxReport));
         }
 
         /// <summary>

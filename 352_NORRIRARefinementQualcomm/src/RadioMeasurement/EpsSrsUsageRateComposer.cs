@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     ///     The composer for EpsSrsUsageRate.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl1_SrsTxReport)]
+    [ComposerDependency(MessageIdentity.QualcommLteLl1SrsTxReport)]
     public class EpsSrsUsageRateComposer : global::NORRIRA.Refinement.Shared.EpsSrsUsageRateComposer
     {
         /// <summary>
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteLl1SrsTxReport>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommLteLl1_SrsTxReport), this.OnQualcommLteLl1SrsTxReport));
+                    msg => msg.IsMessage(MessageIdentity.QualcommLteLl1SrsTxReport), this.OnQualcommLteLl1SrsTxReport));
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     ///     The composer for EpsTimingAdvance.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommLteLl_ServingCellFrameTiming)]
+    [ComposerDependency(MessageIdentity.Qualcomm_LTE_Logrecord_qc_lte_ll1_Serving_Cell_Frame_Timing)]
     public class EpsTimingAdvanceComposer : global::NORRIRA.Refinement.Shared.EpsTimingAdvanceComposer
     {
         /// <summary>
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteLlServingCellFrameTiming>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommLteLl_ServingCellFrameTiming), this.OnQualcommLteLlServingCellFrameTiming));
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_LTE_Logrecord_qc_lte_ll1_Serving_Cell_Frame_Timing), this.OnQualcommLteLlServingCellFrameTiming));
         }
 
         /// <summary>

@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     ///     Handles calculation of EVDO best SINR.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdo_MulticarrierAirLinkSummary)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdo_AirLinkSummary)]
+    [ComposerDependency(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoAirLinkSummary)]
     public class EvdoBestSINRComposer : global::NORRIRA.Refinement.Shared.EvdoBestSINRComposer
     {
         /// <summary>
@@ -35,10 +35,10 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierAirLinkSummary>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdo_MulticarrierAirLinkSummary),
+                    msg => msg.IsMessage(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY),
                     this.OnQualcomm1xEvdoMulticarrierAirLinkSummaryMessage),
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoAirLinkSummary>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdo_AirLinkSummary),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoAirLinkSummary),
                     this.OnQualcomm1xEvdoAirLinkSummary),
                 this.BaseComposerTask);
         }
@@ -67,7 +67,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             {
                 // Multicarrier results are produced only once the base holds an in-context EVDO
                 // channel number. Until then these messages are ignored.
-                if (InformationElement.IsNotNullAndInContext(this.LatestEvdoChannelNumber))
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEvdoChannelNumber))
                 {
                     // One slot per carrier channel id, up to four. A carrier with no id or no
                     // valid pilot SINR keeps 0 in its slot.

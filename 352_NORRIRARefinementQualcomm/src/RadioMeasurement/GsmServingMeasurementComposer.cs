@@ -69,10 +69,10 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
                 this.UpdateServingSignalStrengthSub(servingSignalStrength);
                 // The C1, C2, C31 and C32 values all pass through ConvertCxValue and are stamped
                 // with the message time. The strength updates above take no time.
-                this.CreateGsmServingC1(msg.UtcTime, QualcommUtility.ConvertCxValue(msg.Serving_C1));
-                this.CreateGsmServingC2(msg.UtcTime, QualcommUtility.ConvertCxValue(msg.Serving_C2));
-                this.CreateGsmServingC31(msg.UtcTime, QualcommUtility.ConvertCxValue(msg.Serving_C31));
-                this.CreateGsmServingC32(msg.UtcTime, QualcommUtility.ConvertCxValue(msg.Serving_C32));
+                this.CreateGsmServingC1(msg.UtcTime, NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertCxValue(msg.Serving_C1));
+                this.CreateGsmServingC2(msg.UtcTime, NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertCxValue(msg.Serving_C2));
+                this.CreateGsmServingC31(msg.UtcTime, NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertCxValue(msg.Serving_C31));
+                this.CreateGsmServingC32(msg.UtcTime, NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ConvertCxValue(msg.Serving_C32));
             }
         }
 

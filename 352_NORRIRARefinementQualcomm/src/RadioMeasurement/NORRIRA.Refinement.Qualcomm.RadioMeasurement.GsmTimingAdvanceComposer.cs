@@ -1,3 +1,4 @@
+using NORRIRA.Business;
 namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 {
     using NORRIRA.Decoder.Messages.Qualcomm;
@@ -12,12 +13,12 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     /// <summary>
     /// Four message types feed the timing advance, and each one has its own handler below.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Qualcomm), ComposerDependency(MessageIdentity.QualcommGprsAirInterfaceSummary), ComposerDependency(MessageIdentity.QualcommGprsLayer1TransferSummary), ComposerDependency(MessageIdentity.QualcommGsmL1ServingCellInfo), ComposerDependency(MessageIdentity.QualcommGsmL1TxLevTimingAdvance)]
+    [ComposerProducerIdentity(ProducerIdentity.Qualcomm), ComposerDependency(MessageIdentity.QualcommGprsAirInterfaceSummary), ComposerDependency(MessageIdentity.MessageQualcommGPRSLayer1TransferSummary), ComposerDependency(MessageIdentity.QualcommGsmL1ServingCellInfo), ComposerDependency(MessageIdentity.QualcommGsmL1TxLevTimingAdvance)]
     public class GsmTimingAdvanceComposer : global::NORRIRA.Refinement.Shared.RadioMeasurement.GsmTimingAdvanceComposer
     {
         protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
-            return NORRIRA.Refinement.Composer.ComposerTaskBuilder.Choice(new NORRIRA.Refinement.Composer.IComposerTask[] { base.BaseComposerTask, NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmL1ServingCellInfo>(msg => msg.IsMessage(MessageIdentity.QualcommGsmL1ServingCellInfo), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmL1ServingCellInfo>(this.OnQualcommGsmL1ServingCellInfoMessage)), NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmL1TxLevTimingAdvance>(msg => msg.IsMessage(MessageIdentity.QualcommGsmL1TxLevTimingAdvance), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmL1TxLevTimingAdvance>(this.OnQualcommGsmL1TxLevTimingAdvanceMessage)), NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGprsAirInterfaceSummary>(msg => msg.IsMessage(MessageIdentity.QualcommGprsAirInterfaceSummary), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGprsAirInterfaceSummary>(this.OnQualcommGprsAirInterfaceSummaryMessage)), NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGprsLayer1TransferSummary>(msg => msg.IsMessage(MessageIdentity.QualcommGprsLayer1TransferSummary), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGprsLayer1TransferSummary>(this.OnQualcommGprsLayer1TransferSummaryMessage)) });
+            return NORRIRA.Refinement.Composer.ComposerTaskBuilder.Choice(new NORRIRA.Refinement.Composer.IComposerTask[] { base.BaseComposerTask, NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmL1ServingCellInfo>(msg => msg.IsMessage(MessageIdentity.QualcommGsmL1ServingCellInfo), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmL1ServingCellInfo>(this.OnQualcommGsmL1ServingCellInfoMessage)), NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmL1TxLevTimingAdvance>(msg => msg.IsMessage(MessageIdentity.QualcommGsmL1TxLevTimingAdvance), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmL1TxLevTimingAdvance>(this.OnQualcommGsmL1TxLevTimingAdvanceMessage)), NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGprsAirInterfaceSummary>(msg => msg.IsMessage(MessageIdentity.QualcommGprsAirInterfaceSummary), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGprsAirInterfaceSummary>(this.OnQualcommGprsAirInterfaceSummaryMessage)), NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGprsLayer1TransferSummary>(msg => msg.IsMessage(MessageIdentity.MessageQualcommGPRSLayer1TransferSummary), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGprsLayer1TransferSummary>(this.OnQualcommGprsLayer1TransferSummaryMessage)) });
         }
 
         protected override IComposer OnCreateDefault()
@@ -35,7 +36,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             {
                 return;
             }
-            if (InformationElement.IsNotNullAndIsValid(base.LatestMode) && 
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestMode) && 
                 base.LatestMode.Value == ModeValue.GPRS)
             {
                 base.Create(msg.UtcTime, msg.TimingAdvance);
@@ -69,7 +70,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             }
             // This checks in-context rather than valid. Any state other than in-context GSM marks
             // the value out of context.
-            if (InformationElement.IsNotNullAndInContext(base.LatestRadioTechnology))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(base.LatestRadioTechnology))
             {
                 if (base.LatestRadioTechnology.Value == RadioTechnology.GSM)
                 {

@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             }
             // A missing, invalid or non-GPRS mode produces no value at all, not an out-of-context
             // one. This differs from the serving cell handler.
-            if (!InformationElement.IsNotNullAndIsValid(base.LatestMode) || 
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestMode) || 
                 base.LatestMode.Value != ModeValue.GPRS)
             {
                 return;
@@ -77,7 +77,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             {
                 return;
             }
-            if (InformationElement.IsNotNullAndIsValid(base.LatestRadioTechnology))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(base.LatestRadioTechnology))
             {
                 if (base.LatestRadioTechnology.Value == RadioTechnology.GSM)
                 {

@@ -9,12 +9,12 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     /// <summary>
     /// Only the radio link timeout counter message is received here, next to the shared base task.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Qualcomm), ComposerDependency(MessageIdentity.QualcommGsmRrRadioLinkTimeoutCounter)]
+    [ComposerProducerIdentity(ProducerIdentity.Qualcomm), ComposerDependency(MessageIdentity.QGSM_RR_RLT_Report)]
     public class RadioLinkTimeoutComposer : global::NORRIRA.Refinement.Shared.RadioMeasurement.RadioLinkTimeoutComposer
     {
         protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
-            return NORRIRA.Refinement.Composer.ComposerTaskBuilder.Choice(new NORRIRA.Refinement.Composer.IComposerTask[] { base.BaseComposerTask, NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmRrRadioLinkTimeoutCounter>(msg => msg.IsMessage(MessageIdentity.QualcommGsmRrRadioLinkTimeoutCounter), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmRrRadioLinkTimeoutCounter>(this.OnQualcommGsmRrRadioLinkTimeoutCounterMessage)) });
+            return NORRIRA.Refinement.Composer.ComposerTaskBuilder.Choice(new NORRIRA.Refinement.Composer.IComposerTask[] { base.BaseComposerTask, NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmRrRadioLinkTimeoutCounter>(msg => msg.IsMessage(MessageIdentity.QGSM_RR_RLT_Report), new NORRIRA.Refinement.Composer.ComposerHandler<NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmRrRadioLinkTimeoutCounter>(this.OnQualcommGsmRrRadioLinkTimeoutCounterMessage)) });
         }
 
         protected override IComposer OnCreateDefault()

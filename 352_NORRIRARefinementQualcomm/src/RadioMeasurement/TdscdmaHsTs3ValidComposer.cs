@@ -7,14 +7,14 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 {
     [ComposerProducerIdentity(ProducerIdentity.Wcdma3GppRel5UeInternal1)]
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaL1HsdpaConfigurationVersion1_P2)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION)]
     public class TdscdmaHsTs3ValidComposer : NORRIRA.Refinement.Shared.TdscdmaHsTs3ValidComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaL1HsdpaConfigurationVersion1_P2),
+                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION),
                     OnQualcommTdscdmaL1HsdpaConfiguration),
                 BaseComposerTask);
         }

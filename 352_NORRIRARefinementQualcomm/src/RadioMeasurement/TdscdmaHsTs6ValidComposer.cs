@@ -11,14 +11,14 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     /// Emits 1 when the first HS control channel sits in timeslot 6 and 0 otherwise, but only while
     /// the latest radio technology is TD-SCDMA or TD-SCDMA/WCDMA.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommTdscdma)]
     public class TdscdmaHsTs6ValidComposer : Shared.TdscdmaHsTs6ValidComposer
     {
         protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaL1HsdpaConfiguration), OnQualcommTdscdmaL1HsdpaConfiguration),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaL1HsdpaConfiguration>(msg => msg.IsMessage(MessageIdentity.QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION), OnQualcommTdscdmaL1HsdpaConfiguration),
                 BaseComposerTask);
         }
 

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     /// <summary>
     /// Reports filtered RSCP of the serving cell from accumulated RSCP measurements.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp)]
+    [ComposerDependency(MessageIdentity.Id58370)]
     [ComposerProducerIdentity(ProducerIdentity.QualcommTdscdma)]
     public class TdscdmaServingPccpchRscpComposer : Shared.TdscdmaServingPccpchRscpComposer
     {
@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp),
+                    msg => msg.IsMessage(MessageIdentity.Id58370),
                     OnQualcommTdscdmaMeasurementAccumulatedRscp),
                 SharedComposerTask);
         }

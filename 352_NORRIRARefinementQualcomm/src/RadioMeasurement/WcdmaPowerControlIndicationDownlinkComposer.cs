@@ -1,3 +1,4 @@
+using NORRIRA.IdentityRepository;
 namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement {
     
     /// <summary>
@@ -5,9 +6,9 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement {
     /// The dependency list must match the Receive handlers in OnActivate.
     /// </summary>
     [Refinement.Composer.ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
-    [Refinement.Composer.ComposerDependency(Qualcomm.Messages.EventMessageIdentityCollection.QualcommUplinkDownlinkPowerControlExtended)]
-    [Refinement.Composer.ComposerDependency(Qualcomm.Messages.EventMessageIdentityCollection.QualcommL1PowerControlSyncLogPacket)]
-    [Refinement.Composer.ComposerDependency(Qualcomm.Messages.EventMessageIdentityCollection.QualcommL1PowerCtrlWithCompressedModePacket)]
+    [Refinement.Composer.ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommUplinkDownlinkPowerControlExtended)]
+    [Refinement.Composer.ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommL1PowerControlSyncLogPacket)]
+    [Refinement.Composer.ComposerDependency((MessageIdentity)16400)]
     public class WcdmaPowerControlIndicationDownlinkComposer : Refinement.Shared.WcdmaPowerControlIndicationDownlinkComposer {
         /// <summary>
         /// Works the same way as the uplink switch. It is true from construction, and the first
@@ -18,9 +19,9 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement {
         protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate() {
             return Refinement.Composer.ComposerTaskBuilder.Choice(new NORRIRA.Refinement.Composer.IComposerTask[] {
                 this.BaseComposerTask,
-                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommUplinkDownlinkPowerControlExtended>(msg => msg.IsMessage(Qualcomm.Messages.EventMessageIdentityCollection.QualcommUplinkDownlinkPowerControlExtended), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommUplinkDownlinkPowerControlExtended>(this.OnQualcommUplinkDownlinkPowerControlExtended)),
-                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommL1PowerCtrlWithCompressedModePacket>(msg => msg.IsMessage(Qualcomm.Messages.EventMessageIdentityCollection.QualcommL1PowerCtrlWithCompressedModePacket), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommL1PowerCtrlWithCompressedModePacket>(this.OnQualcommL1PowerCtrlWithCompressedModePacket)),
-                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommL1PowerControlSyncLogPacket>(msg => msg.IsMessage(Qualcomm.Messages.EventMessageIdentityCollection.QualcommL1PowerControlSyncLogPacket), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommL1PowerControlSyncLogPacket>(this.OnQualcommL1PowerControlSyncLogPacket))
+                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommUplinkDownlinkPowerControlExtended>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommUplinkDownlinkPowerControlExtended), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommUplinkDownlinkPowerControlExtended>(this.OnQualcommUplinkDownlinkPowerControlExtended)),
+                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommL1PowerCtrlWithCompressedModePacket>(msg => msg.IsMessage((MessageIdentity)16400), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommL1PowerCtrlWithCompressedModePacket>(this.OnQualcommL1PowerCtrlWithCompressedModePacket)),
+                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommL1PowerControlSyncLogPacket>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommL1PowerControlSyncLogPacket), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommL1PowerControlSyncLogPacket>(this.OnQualcommL1PowerControlSyncLogPacket))
             });
         }
 

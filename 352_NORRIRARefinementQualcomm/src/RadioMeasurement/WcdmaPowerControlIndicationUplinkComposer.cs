@@ -1,3 +1,4 @@
+using NORRIRA.IdentityRepository;
 namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement {
     
     /// <summary>
@@ -5,9 +6,9 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement {
     /// the three Receive handlers in OnActivate, so a handler added or removed means changing both.
     /// </summary>
     [Refinement.Composer.ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Qualcomm)]
-    [Refinement.Composer.ComposerDependency(Qualcomm.Messages.EventMessageIdentityCollection.QualcommUplinkDownlinkPowerControlExtended)]
-    [Refinement.Composer.ComposerDependency(Qualcomm.Messages.EventMessageIdentityCollection.QualcommL1PowerControlSyncLogPacket)]
-    [Refinement.Composer.ComposerDependency(Qualcomm.Messages.EventMessageIdentityCollection.QualcommL1PowerCtrlWithCompressedModePacket)]
+    [Refinement.Composer.ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommUplinkDownlinkPowerControlExtended)]
+    [Refinement.Composer.ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommL1PowerControlSyncLogPacket)]
+    [Refinement.Composer.ComposerDependency((MessageIdentity)16400)]
     public class WcdmaPowerControlIndicationUplinkComposer : Refinement.Shared.WcdmaPowerControlIndicationUplinkComposer {
         /// <summary>
         /// Starts true in the constructor and is cleared by the first compressed mode packet, even
@@ -21,9 +22,9 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement {
             // the message identity as well as the type.
             return Refinement.Composer.ComposerTaskBuilder.Choice(new NORRIRA.Refinement.Composer.IComposerTask[] {
                 this.BaseComposerTask,
-                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommUplinkDownlinkPowerControlExtended>(msg => msg.IsMessage(Qualcomm.Messages.EventMessageIdentityCollection.QualcommUplinkDownlinkPowerControlExtended), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommUplinkDownlinkPowerControlExtended>(this.OnQualcommUplinkDownlinkPowerControlExtended)),
-                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommL1PowerControlSyncLogPacket>(msg => msg.IsMessage(Qualcomm.Messages.EventMessageIdentityCollection.QualcommL1PowerControlSyncLogPacket), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommL1PowerControlSyncLogPacket>(this.OnQualcommL1PowerControlSyncLogPacket)),
-                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommL1PowerCtrlWithCompressedModePacket>(msg => msg.IsMessage(Qualcomm.Messages.EventMessageIdentityCollection.QualcommL1PowerCtrlWithCompressedModePacket), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommL1PowerCtrlWithCompressedModePacket>(this.OnQualcommL1PowerCtrlWithCompressedModePacket))
+                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommUplinkDownlinkPowerControlExtended>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommUplinkDownlinkPowerControlExtended), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommUplinkDownlinkPowerControlExtended>(this.OnQualcommUplinkDownlinkPowerControlExtended)),
+                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommL1PowerControlSyncLogPacket>(msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommL1PowerControlSyncLogPacket), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommL1PowerControlSyncLogPacket>(this.OnQualcommL1PowerControlSyncLogPacket)),
+                Refinement.Composer.ComposerTaskBuilder.Receive<Decoder.Messages.Qualcomm.QualcommL1PowerCtrlWithCompressedModePacket>(msg => msg.IsMessage((MessageIdentity)16400), new NORRIRA.Refinement.Composer.ComposerHandler<Decoder.Messages.Qualcomm.QualcommL1PowerCtrlWithCompressedModePacket>(this.OnQualcommL1PowerCtrlWithCompressedModePacket))
             });
         }
 

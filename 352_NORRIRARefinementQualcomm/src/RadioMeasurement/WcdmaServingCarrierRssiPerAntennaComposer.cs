@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
     /// holds chain 0 and index 1 holds chain 1. Only OnAgcContents outside connected mode reports a
     /// single entry.
     /// </summary>
-    [ComposerProducerIdentity((ProducerIdentity) QualcommProducerIdentity.RadioMeasurement)]
+    [ComposerProducerIdentity((ProducerIdentity) NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
     [ComposerDependency((MessageIdentity) QualcommMessageIdentity.QualcommWcdmaAgcOLD)]
     [ComposerDependency((MessageIdentity) QualcommMessageIdentity.QualcommWcdmaAgc)]
     [ComposerDependency((MessageIdentity) QualcommMessageIdentity.QualcommAgcVersion3)]
@@ -58,17 +58,17 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 
                 NORRIRA.Refinement.Composer.ComposerTaskBuilder
                 .Receive<QualcommWcdmaAgcEdition2>(
-                msg => msg.IsMessage(QualcommMessageIdentity.QualcommWcdmaAgcEdition2),
+                msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaAgcEdition2),
                 OnQualcommWcdmaAgcEdition2),
 
                 NORRIRA.Refinement.Composer.ComposerTaskBuilder
                 .Receive<QualcommAgcNew>(
-                msg => msg.IsMessage(QualcommMessageIdentity.QualcommAgcNew),
+                msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommAgcNew),
                 OnQualcommAgcNew),
 
                 NORRIRA.Refinement.Composer.ComposerTaskBuilder
                 .Receive<QualcommPnPacket>(
-                msg => msg.IsMessage(QualcommMessageIdentity.QualcommPnPacket),
+                msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommPnPacket),
                 OnQualcommPnPacket),
 
                         NORRIRA.Refinement.Composer.ComposerTaskBuilder
@@ -76,7 +76,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 
                         NORRIRA.Refinement.Composer.ComposerTaskBuilder
                 .Receive<QualcommWcdmaPnSearchLogPacketEdition2>(
-                msg => msg.IsMessage(QualcommMessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2),
+                msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2),
                 OnQualcommWcdmaPnSearchLogPacketEdition2)
               );
         }
@@ -98,9 +98,9 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 
         private static bool IsOldAgcMessage(IIdentifiable msg)
         {
-            return msg.IsMessage(QualcommMessageIdentity.QualcommWcdmaAgc)
-                       || msg.IsMessage(QualcommMessageIdentity.QualcommAgcVersion3)
-                       || msg.IsMessage(QualcommMessageIdentity.QualcommWcdmaAgcOLD);
+            return msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaAgc)
+                       || msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommAgcVersion3)
+                       || msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaAgcOLD);
         }
 
         /// <summary>
@@ -114,21 +114,21 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             QualcommAgcVersion3 wcdmaAgcNew;
             switch (decodedMessage.Identity)
             {
-                case QualcommMessageIdentity.QualcommAgcVersion3:
+                case (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommAgcVersion3:
                     wcdmaAgcNew = decodedMessage as QualcommAgcVersion3;
                     if (wcdmaAgcNew == null || !wcdmaAgcNew.TryDecodeMessage() ||
                         wcdmaAgcNew.Context.Errors.Count > 0 || wcdmaAgcNew.Context.Warnings.Count > 0)
                         return;
                     OnAgcContents(wcdmaAgcNew.UtcTime, wcdmaAgcNew.contents);
                     break;
-                case QualcommMessageIdentity.QualcommWcdmaAgcOLD:
+                case (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaAgcOLD:
                     wcdmaAgc = decodedMessage as QualcommAgc;
                     if (wcdmaAgc == null || !wcdmaAgc.TryDecodeMessage() ||
                         wcdmaAgc.Context.Errors.Count > 0 || wcdmaAgc.Context.Warnings.Count > 0)
                         return;
                     OnAgcContents(wcdmaAgc.UtcTime, wcdmaAgc.contents);
                     break;
-                case QualcommMessageIdentity.QualcommWcdmaAgc:
+                case (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaAgc:
                     wcdmaAgcEdition2 = decodedMessage as QualcommAgcVersion2;
                     if (wcdmaAgcEdition2 == null || !wcdmaAgcEdition2.TryDecodeMessage() ||
                         wcdmaAgcEdition2.Context.Errors.Count > 0 || wcdmaAgcEdition2.Context.Warnings.Count > 0)
@@ -469,11 +469,11 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 
         private static bool IsListSearchMessage(IIdentifiable item)
         {
-            return (item.IsMessage(QualcommMessageIdentity.QualcommWcdmaListSearch)
-                    || item.IsMessage(QualcommMessageIdentity.QualcommWcdmaListSearchEdition2)
-                    || item.IsMessage(QualcommMessageIdentity.QualcommWcdmaListSearchEdition3)
-                    || item.IsMessage(QualcommMessageIdentity.QualcommWcdmaListSearchVersion5)
-                    || item.IsMessage(QualcommMessageIdentity.QualcommWcdmaListSearchEdition3AdvacedB));
+            return (item.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearch)
+                    || item.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearchEdition2)
+                    || item.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearchEdition3)
+                    || item.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearchVersion5)
+                    || item.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearchEdition3AdvacedB));
         }
 
         private void OnListSearchMessage(DecodedMessage msg)
@@ -484,27 +484,27 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             // throws InvalidCastException.
             switch (msg.Identity)
             {
-                case QualcommMessageIdentity.QualcommWcdmaListSearch:
+                case (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearch:
                 {
                     OnQualcommListSearch(msg.UtcTime, ((QualcommListSearchVersion3) msg).contents);
                     break;
                 }
-                case QualcommMessageIdentity.QualcommWcdmaListSearchEdition2:
+                case (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearchEdition2:
                 {
                     OnQualcommListSearch(msg.UtcTime, ((QualcommListSearchVersion2B) msg).contents);
                     break;
                 }
-                case QualcommMessageIdentity.QualcommWcdmaListSearchEdition3:
+                case (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearchEdition3:
                 {
                     OnQualcommListSearch(msg.UtcTime, ((QualcommListSearchVersion2) msg).contents);
                     break;
                 }
-                case QualcommMessageIdentity.QualcommWcdmaListSearchEdition3AdvacedB:
+                case (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearchEdition3AdvacedB:
                 {
                     OnQualcommListSearch(msg.UtcTime, ((QualcommListSearchVersion2C) msg).contents);
                     break;
                 }
-                case QualcommMessageIdentity.QualcommWcdmaListSearchVersion5:
+                case (NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaListSearchVersion5:
                     OnQualcommListSearch(msg.UtcTime, ((QualcommListSearchVersion5) msg).contents);
                 break;
             }

@@ -110,7 +110,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
                 // ITaskArray and TaskArray are read at the same index, so entry i of one describes
                 // entry i of the other.
                 var allTask = msg.AllTask.TaskArrays;
-                var isRachTimingTransmissionMessage = QualcommUtility.CheckZeroTypes(allTask, LatestRrcState);
+                var isRachTimingTransmissionMessage = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CheckZeroTypes(allTask, LatestRrcState);
 
                 for (var i = 0; i < allTask.TaskArray.Count; ++i)
                 {
@@ -122,7 +122,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
                         continue;
                     }
                     
-                    var type = QualcommUtility.GetPnCellType(info.SetType, LatestRrcState, isRachTimingTransmissionMessage);               
+                    var type = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(info.SetType, LatestRrcState, isRachTimingTransmissionMessage);               
                     
                     if (type != UtranCellType.Serving)
                     {
@@ -215,13 +215,13 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             
             if (msg.TryDecodeMessage())
             {
-                if (QualcommUtility.ValidateNewListSearch(msg.AllTask, LatestRrcState))
+                if (NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.ValidateNewListSearch(msg.AllTask, LatestRrcState))
                 {
                     // The finished-task index is also used to read TaskArray, so both arrays are
                     // assumed to be in the same order.
                     for (var i = 0; i < msg.AllTask.FinishedTaskArray.Count; ++i)
                     {
-                        var cellType = QualcommUtility.GetCellType(msg.AllTask.TaskArray[i].ScWithCellSet, LatestRrcState, false);
+                        var cellType = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(msg.AllTask.TaskArray[i].ScWithCellSet, LatestRrcState, false);
                         
                         if (cellType != UtranCellType.Serving)
                         {
@@ -247,7 +247,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             if (msg.TryDecodeMessage() && msg.Validate())
             {
                 // The input and result task arrays are read in parallel by index.
-                var isRachTimingTransmissionMessage = QualcommUtility.CheckZeroTypes(
+                var isRachTimingTransmissionMessage = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CheckZeroTypes(
                   msg.tasks.SRCHLOG_INPUT_TASK_INFO,
                   msg.tasks.SRCHLOG_TASK_INFO,
                   LatestRrcState);
@@ -262,7 +262,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
                         continue;
                     }
 
-                    var celltype = QualcommUtility.GetPnCellType(inputTask.SetType, LatestRrcState, isRachTimingTransmissionMessage);
+                    var celltype = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetPnCellType(inputTask.SetType, LatestRrcState, isRachTimingTransmissionMessage);
 
                     if (celltype != UtranCellType.Serving)
                     {
@@ -388,7 +388,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             if (contents.AllTask.Validate())
             {
                 // Computed once per message because every task in it uses the same value.
-                var hasIsRachTimingTransmission = QualcommUtility.CheckZeroTypes(contents.AllTask, LatestRrcState);
+                var hasIsRachTimingTransmission = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CheckZeroTypes(contents.AllTask, LatestRrcState);
 
                 // Iterate over the cells handled in this QualcommListSearchVersion.
                 for (var i = 0; i < contents.AllTask.FinishedTaskArray.Count
@@ -402,7 +402,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
                         continue;
                     }
 
-                    var celltype = QualcommUtility.GetCellType(contents.AllTask.TaskArray[i].ScWithCellSet, LatestRrcState, hasIsRachTimingTransmission);
+                    var celltype = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.GetCellType(contents.AllTask.TaskArray[i].ScWithCellSet, LatestRrcState, hasIsRachTimingTransmission);
 
                     if (celltype != UtranCellType.Serving)
                     {

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
     /// Qualcomm Composer for CDMA Access Channel Max Capsule Size.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshot)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     public class CdmaAccessChannelMaxCapsuleSizeComposer : Shared.CdmaAccessChannelMaxCapsuleSizeComposer
     {
         private CdmaPhoneState lastCdmaPhoneState;
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
             // The snapshot receiver runs alongside the base task, not instead of it.
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshot),
+                ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                     OnQualcommStatusSnapshotResponse)
                 );
         }

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
     /// Qualcomm Composer for CDMA Access Channel Preamble Size.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshot)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     public class CdmaAccessChannelPreambleSizeComposer : Shared.CdmaAccessChannelPreambleSizeComposer
     {
         private CdmaPhoneState lastCdmaPhoneState;
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
             // The snapshot receiver is added beside the base task, which keeps running.
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshot), 
+                ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), 
                     OnQualcommStatusSnapshotResponse)
                 );
         }

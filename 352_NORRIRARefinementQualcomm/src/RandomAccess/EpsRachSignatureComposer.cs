@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.RandomAccess
 {
@@ -14,14 +13,14 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
     /// task.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommLteLLOTARandomAccessRequest)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLLOTARandomAccessRequest)]
     public class EpsRachSignatureComposer : Shared.EpsRachSignatureComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 SharedComposerTask,
-                ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessRequest>(msg => msg.IsMessage(MessageIdentity.QualcommLteLLOTARandomAccessRequest), OnQualcommLteLlRandomAccessRequest));
+                ComposerTaskBuilder.Receive<QualcommLteLlRandomAccessRequest>(msg => msg.IsMessage(MessageIdentity.QualcommLteLlRandomAccessRequest), OnQualcommLteLlRandomAccessRequest));
         }
 
         protected override IComposer OnCreateDefault() { return new Qualcomm.RandomAccess.EpsRachSignatureComposer(); }

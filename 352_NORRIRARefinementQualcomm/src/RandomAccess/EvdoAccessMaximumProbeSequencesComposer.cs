@@ -10,7 +10,6 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.Refinement.Qualcomm.RandomAccess
 {
     using InformationElement = NORRIRA.InformationElement.RandomAccess;
-    using ProducedMeasurement = NORRIRA.Business.Measurement.RandomAccess.EvdoAccessMaximumProbeSequence;
 
     /// <summary>
     /// Produces the maximum probe sequence count from access-attempt messages only. This composer

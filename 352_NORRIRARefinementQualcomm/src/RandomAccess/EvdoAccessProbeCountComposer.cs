@@ -10,7 +10,6 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.Refinement.Qualcomm.RandomAccess
 {
     using InformationElement = NORRIRA.InformationElement.RandomAccess;
-    using ProducedMeasurement = NORRIRA.Business.Measurement.RandomAccess.EvdoAccessProbeCount;
 
     /// <summary>
     /// Produces the EV-DO probe count from access-attempt messages. The value is marked out of
@@ -70,9 +69,9 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
                 // Acts only on IS-95 with a valid phone state that differs from the last one acted
                 // on. Repeated Idle snapshots therefore give one out-of-context value, not one per
                 // snapshot.
-                if ((InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == RadioTechnology.Is95) &&
-                     InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState) &&
-                    (!(InformationElement.IsNotNullAndIsValid(this.previousCdmaPhoneState) &&
+                if ((NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.Is95) &&
+                     NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState) &&
+                    (!(NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.previousCdmaPhoneState) &&
                     (this.previousCdmaPhoneState.Value == this.LatestCdmaPhoneState.Value)) ||
                     (this.LatestCdmaPhoneState == null)))
                 {

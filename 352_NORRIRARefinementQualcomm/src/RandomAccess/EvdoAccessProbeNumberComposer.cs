@@ -11,7 +11,6 @@ using NORRIRA.Refinement.Qualcomm;
 namespace NORRIRA.Refinement.Qualcomm.RandomAccess
 {
     using InformationElement = NORRIRA.InformationElement.RandomAccess;
-    using ProducedMeasurement = NORRIRA.Business.Measurement.RandomAccess.EvdoAccessProbeNumber;
 
     /// <summary>
     /// Produces the EV-DO probe number. Both probe-info and enhanced-probe messages feed the same
@@ -66,9 +65,9 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
             {
                 // Acts only on IS-95 with a valid phone state that differs from the last one acted
                 // on. Repeated Idle snapshots therefore give a single out-of-context value.
-                if ((InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == RadioTechnology.Is95) &&
-                     InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState) &&
-                    (!(InformationElement.IsNotNullAndIsValid(this.previousCdmaPhoneState) &&
+                if ((NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.Is95) &&
+                     NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState) &&
+                    (!(NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.previousCdmaPhoneState) &&
                     (this.previousCdmaPhoneState.Value == this.LatestCdmaPhoneState.Value)) ||
                     (this.LatestCdmaPhoneState == null)))
                 {

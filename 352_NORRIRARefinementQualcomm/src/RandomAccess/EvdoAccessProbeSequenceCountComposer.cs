@@ -9,8 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.Refinement.Qualcomm.RandomAccess
 {
-    using ProducedMeasurement = NORRIRA.Business.Measurement.RandomAccess.EvdoAccessProbeSequenceCount;
-    using DependantInformationElement = NORRIRA.InformationElement.RandomAccess;
+    using DependantInformationElement = NORRIRA.Domain.Refinement.InformationElement;
 
     /// <summary>
     /// Produces the EV-DO probe sequence count from access-attempt messages. The value is marked
@@ -61,7 +60,7 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
             // next IS-95 snapshot is then still compared against the last state acted on.
             if ((!msg.TryDecodeMessage()) ||
                 (!(DependantInformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) &&
-                   this.LatestRadioTechnology.Value == RadioTechnology.Is95)))
+                   this.LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.Is95)))
             {
                 return;
             }

@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
     /// status snapshot shows the phone has changed to Idle.
     /// </summary>
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoAccessAttempt)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EvdoAccessResultComposer : Refinement.Shared.EvdoAccessResultComposer
     {
@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoAccessAttempt>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoAccessAttempt), this.OnQualcomm1xEvdoAccessAttempt),
-                ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse), this.OnQualcommStatusSnapshotResponse));
+                ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), this.OnQualcommStatusSnapshotResponse));
         }
 
         protected override IComposer OnCreateDefault()
@@ -67,16 +67,16 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
             // In BW data for variant XQCN the event EvdoAccessResult is not being reset to out of context when
             // CDMA Phone State goes from Ready to Idle, for other variant it is being reset so the below check is
             // done to reset the CDMA access result to OOC when CDMA Phone state goes from Ready to Idle
-            if (InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == RadioTechnology.Cdma1X)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestRadioTechnology) && this.LatestRadioTechnology.Value == RadioTechnology.Cdma1X)
             {
-                if (!InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState))
+                if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestCdmaPhoneState))
                 {
                     return;
                 }
 
                 // Only a change of phone state goes further, so repeated snapshots in the same
                 // state do not clear the value again.
-                if (InformationElement.IsNotNullAndIsValid(this.previousCdmaPhoneState) && this.previousCdmaPhoneState.Value == this.LatestCdmaPhoneState.Value && this.LatestCdmaPhoneState != null)
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.previousCdmaPhoneState) && this.previousCdmaPhoneState.Value == this.LatestCdmaPhoneState.Value && this.LatestCdmaPhoneState != null)
                 {
                     return;
                 }

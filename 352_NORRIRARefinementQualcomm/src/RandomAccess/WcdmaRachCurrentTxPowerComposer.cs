@@ -3,23 +3,21 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Refinement.Shared.ShockwaveRepresentation;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.RandomAccess
 {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] // caused be Prototype.MessageIdentity
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommNewRach)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.RACH_Parameters)]
     public class WcdmaRachCurrentTxPowerComposer : Shared.RandomAccess.WcdmaRachCurrentTxPowerComposer
     {
         protected override IComposerTask OnActivate()
         {
             IComposerTask[] tasks = new IComposerTask[2];
             tasks[0] = BaseComposerTask;
-            tasks[1] = ComposerTaskBuilder.Receive<QualcommNewRach>(msg => msg.IsMessage(MessageIdentity.QualcommNewRach), OnQualcommNewRach);
+            tasks[1] = ComposerTaskBuilder.Receive<QualcommNewRach>(msg => msg.IsMessage(MessageIdentity.RACH_Parameters), OnQualcommNewRach);
 
             return ComposerTaskBuilder.Choice(tasks);
         }

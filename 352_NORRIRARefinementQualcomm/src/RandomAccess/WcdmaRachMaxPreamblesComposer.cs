@@ -3,10 +3,8 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Refinement.Shared.ShockwaveRepresentation;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.RandomAccess
 {
@@ -16,14 +14,14 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
     /// </summary>
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] // caused be Prototype.MessageIdentity
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommPrach)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.WcdmaPrach)]
     public class WcdmaRachMaxPreamblesComposer : Shared.RandomAccess.WcdmaRachMaxPreamblesComposer
     {
         protected override IComposerTask OnActivate()
         {
             IComposerTask[] tasks = new IComposerTask[2];
             tasks[0] = BaseComposerTask;
-            tasks[1] = ComposerTaskBuilder.Receive<QualcommPrach>(msg => msg.IsMessage(MessageIdentity.QualcommPrach), OnQualcommPrach);
+            tasks[1] = ComposerTaskBuilder.Receive<QualcommPrach>(msg => msg.IsMessage(MessageIdentity.WcdmaPrach), OnQualcommPrach);
 
             return ComposerTaskBuilder.Choice(tasks);
         }

@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.RandomAccess
 {
@@ -15,14 +14,14 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
     /// </summary>
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] // caused be Prototype.MessageIdentity
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommNewRach)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.RACH_Parameters)]
     public class WcdmaRachTransmittedPreamblesComposer : Shared.RandomAccess.WcdmaRachTransmittedPreamblesComposer
     {
         protected override IComposerTask OnActivate()
         {
             IComposerTask[] tasks = new IComposerTask[2];
             tasks[0] = BaseComposerTask;
-            tasks[1] = ComposerTaskBuilder.Receive<QualcommNewRach>(msg => msg.IsMessage(MessageIdentity.QualcommNewRach), OnQualcommNewRach);
+            tasks[1] = ComposerTaskBuilder.Receive<QualcommNewRach>(msg => msg.IsMessage(MessageIdentity.RACH_Parameters), OnQualcommNewRach);
 
             return ComposerTaskBuilder.Choice(tasks);
         }

@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingAndNeighbor
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     [ComposerDependency(InformationElementIdentity.CdmaRfChannel)]
     [ComposerDependency(InformationElementIdentity.EvdoAtState)]
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
     [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMulticarrierPilotSets)]
     [ComposerDependency(MessageIdentity.QualcommPilotSetsResponse)]
     public class CdmaCandidateSetEcIoComposer : SharedInformationElements.CdmaCandidateSetEcIoComposer
@@ -35,7 +35,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingAndNeighbor
                                 OnEvdoAtState),
                         ComposerTaskBuilder.Receive<CdmaRfChannel>(ie => ie.IsInformationElement(InformationElementIdentity.CdmaRfChannel),
                                 OnCdmaRfChannel),
-                        ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2),
+                        ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
                                 OnQualcomm1xEvdoPilotSetsVer2),
                         ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierPilotSets>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMulticarrierPilotSets),
                                 OnQualcomm1xEvdoMulticarrierPilotSets),
@@ -77,8 +77,8 @@ namespace NORRIRA.Refinement.Qualcomm.ServingAndNeighbor
                 // still passed on.
                 if (pilotData.pilotEnergy.isValid == 1)
                 {
-                    var pilot = new CdmaChannelPilotPn(new CdmaChannelNumber(pilotData.CandidateChannel.Channel),
-                            new CdmaPilotPn(pilotData.PnOffset));
+                    var pilot = new CdmaChannelPilotPn(new CdmaChannelNumber((short)pilotData.CandidateChannel.Channel),
+                            new CdmaPilotPn((short)pilotData.PnOffset));
                     // Energy arrives scaled by 10000, so -125000 becomes -12.5 dB. The indexer
                     // keeps the last entry for a repeated channel and PN.
                     pnToEcio[pilot] = new EcIo(pilotData.pilotEnergy.dB_x10000 / 10000.0, Unit.dB);
@@ -104,8 +104,8 @@ namespace NORRIRA.Refinement.Qualcomm.ServingAndNeighbor
                         {
                             if (pilotInfo.pilotEnergy.isValid == 1)
                             {
-                                var pilot = new CdmaChannelPilotPn(new CdmaChannelNumber(pilotInfo.CandidateChannel.Channel),
-                                        new CdmaPilotPn(pilotInfo.PN));
+                                var pilot = new CdmaChannelPilotPn(new CdmaChannelNumber((short)pilotInfo.CandidateChannel.Channel),
+                                        new CdmaPilotPn((short)pilotInfo.PN));
                                 pnToEcio[pilot] = new EcIo(pilotInfo.pilotEnergy.dB_x10000 / 10000.0, Unit.dB);
                             }
                         }
@@ -151,7 +151,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingAndNeighbor
                     // or the invalid channel if none is in context.
                     var pilot = new CdmaChannelPilotPn(DomainInformationElement.IsNotNullAndInContext(this.LatestCdmaRfChannel) ?
                             new CdmaChannelNumber(this.LatestCdmaRfChannel.Value) : CdmaChannelNumber.InvalidValue,
-                            new CdmaPilotPn(pilotInfo.PILOT_PN));
+                            new CdmaPilotPn((short)pilotInfo.PILOT_PN));
                     // Strength counts steps of -0.5 dB, so 25 becomes -12.5 dB.
                     pnToEcio[pilot] = new EcIo(pilotInfo.PILOT_STRENGTH / -2.0, Unit.dB);
                 }

@@ -7,20 +7,19 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.ServingCell
 {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] // caused be Prototype.MessageIdentity
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommCellId)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)16679)]
     public class UtranServingCellIdentityComposer : Shared.ServingCell.UtranServingCellIdentityComposer
     {
         protected override IComposerTask OnActivate()
         {
             IComposerTask[] tasks = new IComposerTask[2];
             tasks[0] = BaseComposerTask;
-            tasks[1] = ComposerTaskBuilder.Receive<QualcommCellId>(msg => msg.IsMessage(MessageIdentity.QualcommCellId), OnQualcommCellId);
+            tasks[1] = ComposerTaskBuilder.Receive<QualcommCellId>(msg => msg.IsMessage((MessageIdentity)16679), OnQualcommCellId);
 
             return ComposerTaskBuilder.Choice(tasks);
         }

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement.ServingChannel;
-using NORRIRA.InformationElement.General;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// </summary>
     [ComposerDependency(MessageIdentity.QualcommLteLlRandomAccessRequest)]
     [ComposerDependency(MessageIdentity.QualcommLteMl1InitialAcquisitionResults)]
-    [ComposerDependency(MessageIdentity.QualcommLtePrachConfiguration)]
+    [ComposerDependency(MessageIdentity.QualcommLTEPrachConfiguration)]
     [ComposerDependency(MessageIdentity.QualcommLteTddAckNakReport)]
     [ComposerDependency(MessageIdentity.QualcommLteTddConfiguration)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
@@ -29,7 +28,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             // and TDD configuration messages imply TDD by being present, so they are received only
             // as decoded messages.
             return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommLtePrachConfiguration>(
-                                            msg => msg.IsMessage(MessageIdentity.QualcommLtePrachConfiguration), 
+                                            msg => msg.IsMessage(MessageIdentity.QualcommLTEPrachConfiguration), 
                                             OnQualcommLtePrachConfigurationMessage),
                                            ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.Qualcomm.QualcommLteLlRandomAccessRequest>(
                                             msg => msg.IsMessage(MessageIdentity.QualcommLteLlRandomAccessRequest), 

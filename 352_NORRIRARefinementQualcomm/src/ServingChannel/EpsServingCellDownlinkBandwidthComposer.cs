@@ -1,10 +1,10 @@
+using NORRIRA.IdentityRepository;
 namespace NORRIRA.Refinement.Qualcomm.ServingChannel
 {
     using System;
     using System.Collections.Generic;
 
     using NORRIRA.Business;
-    using NORRIRA.Decoder.Framework.DecodingRuleEngine;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Domain.Refinement;
@@ -14,11 +14,11 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// <summary>
     /// The EPS serving cell downlink bandwidth composer.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentitiesExtension.QualcommParsers)]
-    [ComposerDependency(QualcommMessageIdentities.QualcommLteLl1ServingCellMeasurementResultsIdentity)]
-    [ComposerDependency(QualcommLteRrcMeasurementMessageIdentities.QualcommLteRrcMibMessageIdentity)]
-    [ComposerDependency(QualcommLteMeasurementMessageIdentities.QualcommLteLlPbchDecodeLogPacketIdentity)]
-    [ComposerDependency(StandardMessageIdentities.QualcommLteRrcServingCellInformationIdentity)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency((MessageIdentity)43542)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteRrcMibMessage)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPbchDecodeLogPacket)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_Lte_RrcServingCellInformation)]
     public class EpsServingCellDownlinkBandwidthComposer : global::NORRIRA.Refinement.Shared.EpsServingCellDownlinkBandwidthComposer
     {
         /// <summary>
@@ -47,18 +47,18 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommLteLl1ServingCellMeasurementResults>(
-                    msg => msg.IsMessage(QualcommMessageIdentities.QualcommLteLl1ServingCellMeasurementResultsIdentity),
+                    msg => msg.IsMessage((MessageIdentity)43542),
                     this.OnQualcommLteLl1ServingCellMeasurementResults),
                 ComposerTaskBuilder.Receive<QualcommLteLlPbchDecodeLogPacket>(
                     msg =>
                     msg.IsMessage(
-                        QualcommLteMeasurementMessageIdentities.QualcommLteLlPbchDecodeLogPacketIdentity),
+                        NORRIRA.IdentityRepository.MessageIdentity.QualcommLteLlPbchDecodeLogPacket),
                     this.OnQualcommLteLlPbchDecodeLogPacket),
                 ComposerTaskBuilder.Receive<QualcommLteRrcServingCellInformation>(
-                    msg => msg.IsMessage(StandardMessageIdentities.QualcommLteRrcServingCellInformationIdentity),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm_Lte_RrcServingCellInformation),
                     this.OnQualcommLteRrcServingCellInformation),
                 ComposerTaskBuilder.Receive<QualcommLteRrcMibMessage>(
-                    msg => msg.IsMessage(QualcommLteRrcMeasurementMessageIdentities.QualcommLteRrcMibMessageIdentity),
+                    msg => msg.IsMessage(NORRIRA.IdentityRepository.MessageIdentity.QualcommLteRrcMibMessage),
                     this.OnQualcommLteRrcMibMessage));
         }
 
@@ -109,8 +109,8 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
         {
             // Update the table
             if (!msg.TryDecodeMessage() || msg.OptionalVersion1 == null || 
-                !InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity) || 
-                !InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellDownlinkEarfcn) || 
+                !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellIdentity) || 
+                !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsServingCellDownlinkEarfcn) || 
                 this.LatestEpsServingCellDownlinkEarfcn.Value.Count != 1)
             {
                 return;
@@ -183,7 +183,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
                 }
 
                 this.UpdateBandwidthTable(
-                    msg.OptionalVersion3.PHYSICAL_CELL_ID, new Earfcn(msg.OptionalVersion3.DL_FREQ), bandwidth.Value);
+                    msg.OptionalVersion3.PHYSICAL_CELL_ID, new Earfcn((int)msg.OptionalVersion3.DL_FREQ), bandwidth.Value);
             }
         }
 
@@ -226,7 +226,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
                 {
                     this.UpdateBandwidthTable(
                         msg.OptionalVersion2.PhysicalCellId, 
-                        new Earfcn(msg.OptionalVersion2.Earfcn), 
+                        new Earfcn((int)msg.OptionalVersion2.Earfcn), 
                         bandwidth.Value);
                 }
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Message;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -50,7 +49,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             return new EpsServingCellDownlinkEarfcnComposer();
         }
 
-        protected override void OnOutOfContext(InformationElement informationElement)
+        protected override void OnOutOfContext(NORRIRA.Domain.Refinement.InformationElement informationElement)
         {
             ResetAllMembers();
             base.OnOutOfContext(informationElement);

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Qualcomm-specific source for the LTE serving cell uplink bandwidth, read from the RRC
     /// serving cell information packet.
     /// </summary>
-    [ComposerDependencyAttribute(MessageIdentity.QualcommLteRrcServingCellInformationLogPacket)]
+    [ComposerDependencyAttribute(MessageIdentity.Qualcomm_Lte_RrcServingCellInformation)]
     [ComposerProducerIdentityAttribute(ProducerIdentity.Qualcomm)]
     public class EpsServingCellUplinkBandwidthComposer : global::NORRIRA.Refinement.Shared.EpsServingCellUplinkBandwidthComposer
     {
@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             return
                 ComposerTaskBuilder.Choice(
                     this.BaseComposerTask,
-                    ComposerTaskBuilder.Receive<QualcommLteRrcServingCellInformation>(msg => msg.IsMessage(MessageIdentity.QualcommLteRrcServingCellInformationLogPacket), OnQualcommLteRrcServingCellInformation)
+                    ComposerTaskBuilder.Receive<QualcommLteRrcServingCellInformation>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Lte_RrcServingCellInformation), OnQualcommLteRrcServingCellInformation)
                     );
         }
 

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Publishes the EV-DO carrier channel numbers from the multicarrier air link summary, but only
     /// while the latest known EV-DO revision is Rev. A.
     /// </summary>
-    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoMulticarrierAirLinkSummary)]
+    [ComposerDependency(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EvdoChannelNumberComposer : NORRIRA.Refinement.Shared.EvdoChannelNumberComposer
     {
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierAirLinkSummary>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoMulticarrierAirLinkSummary), OnQualcomm1xEvdoMulticarrierAirLinkSummaryMessage),
+                    msg => msg.IsMessage(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY), OnQualcomm1xEvdoMulticarrierAirLinkSummaryMessage),
                 base.BaseComposerTask);
         }
 

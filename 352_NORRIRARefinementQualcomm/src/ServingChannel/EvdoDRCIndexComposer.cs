@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Qualcomm-specific source for the shared EV-DO DRC index value, read from the multicarrier
     /// air link summary.
     /// </summary>
-    [ComposerDependencyAttribute(MessageIdentity.QualcommEvdoMulticarrierAirLinkSummaryFile4083)]
+    [ComposerDependencyAttribute(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY)]
     [ComposerProducerIdentityAttribute(ProducerIdentity.Qualcomm)]
     public class EvdoDRCIndexComposer : global::NORRIRA.Refinement.Shared.EvdoDRCIndexComposer
     {
@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
         {
             return
                 ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierAirLinkSummary>(msg => msg.IsMessage(MessageIdentity.QualcommEvdoMulticarrierAirLinkSummaryFile4083), OnQualcomm1xEvdoMulticarrierAirLinkSummaryMessage),
+                    ComposerTaskBuilder.Receive<Qualcomm1xEvdoMulticarrierAirLinkSummary>(msg => msg.IsMessage(MessageIdentity.CDMA_1X_EVDO_MULTICARRIER_AIR_LINK_SUMMARY), OnQualcomm1xEvdoMulticarrierAirLinkSummaryMessage),
                     this.BaseComposerTask
                     );
         }
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
         private void OnQualcomm1xEvdoMulticarrierAirLinkSummaryMessage(Qualcomm1xEvdoMulticarrierAirLinkSummary msg)
         {
             // Summaries are dropped until an EV-DO channel number is known and in context.
-            if (msg.TryDecodeMessage() && InformationElement.IsNotNullAndInContext(this.LatestEvdoChannelNumber))
+            if (msg.TryDecodeMessage() && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEvdoChannelNumber))
             {
                 // One slot per carrier id 0 to 3; a carrier that gives no usable value keeps 0.
                 List<byte> drcValueList = new List<byte>{0, 0, 0, 0}; // Initialize list of size 4.

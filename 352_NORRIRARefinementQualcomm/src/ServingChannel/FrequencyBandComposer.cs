@@ -22,10 +22,10 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     [ComposerProducerIdentity(ProducerIdentity.NorriraRefinementQualcomm)]
     [ComposerDependency(MessageIdentity.QualcommGsmL1ServingCellInfo)]
     [ComposerDependency(MessageIdentity.QualcommGsmRrSacchReport)]
-    [ComposerDependency(MessageIdentity.QualcommGsmRrCellInformation)]
+    [ComposerDependency(MessageIdentity.NORRIRA_SERVICE_QAL_GSM_RR_CELL_INFORMATION)]
     [ComposerDependency(MessageIdentity.HandoverNrtCommandGsm)]
     [ComposerDependency(MessageIdentity.QualcommGrrCellReselectionMeasurement)]
-    [ComposerDependency(MessageIdentity.QualcommGsmRrChannelConfiguration)]
+    [ComposerDependency((MessageIdentity)34357)]
     [ComposerDependency(MessageIdentity.HandoverFailure)]
     public class FrequencyBandComposer : Shared.ServingChannel.FrequencyBandComposer
     {
@@ -44,9 +44,9 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommGsmRrSacchReport>(msg => msg.IsMessage(MessageIdentity.QualcommGsmRrSacchReport), OnQualcommGsmRrSacchReportMessage),
                 ComposerTaskBuilder.Receive<QualcommGsmL1ServingCellInfo>(msg => msg.IsMessage(MessageIdentity.QualcommGsmL1ServingCellInfo), OnQualcommGsmL1ServingCellInfoMessage),
-                ComposerTaskBuilder.Receive<QualcommGsmRrCellInformation>(msg => msg.IsMessage(MessageIdentity.QualcommGsmRrCellInformation), OnQualcommGsmRrCellInformationMessage),
+                ComposerTaskBuilder.Receive<QualcommGsmRrCellInformation>(msg => msg.IsMessage(MessageIdentity.NORRIRA_SERVICE_QAL_GSM_RR_CELL_INFORMATION), OnQualcommGsmRrCellInformationMessage),
                 ComposerTaskBuilder.Receive<QualcommGrrCellReselectionMeasurement>(msg => msg.IsMessage(MessageIdentity.QualcommGrrCellReselectionMeasurement), OnQualcommGrrCellReselectionMeasurementMessage),
-                ComposerTaskBuilder.Receive<QualcommGsmRrChannelConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommGsmRrChannelConfiguration), OnQualcommGsmRrChannelConfigurationMessage),
+                ComposerTaskBuilder.Receive<QualcommGsmRrChannelConfiguration>(msg => msg.IsMessage((MessageIdentity)34357), OnQualcommGsmRrChannelConfigurationMessage),
                 ComposerTaskBuilder.Receive<HandoverCommand>(msg => msg.IsMessage(MessageIdentity.HandoverNrtCommandGsm), OnHandoverCommandMessage),
                 ComposerTaskBuilder.Receive<HandoverFailure>(msg => msg.IsMessage(MessageIdentity.HandoverFailure), OnHandoverFailureMessage));
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
-using NORRIRA.Composer;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.IdentityRepository;
@@ -13,8 +12,8 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Refinement.Qualcomm.ServingChannel
 {
     [ComposerProducerIdentity(ProducerIdentity.InformationModemQualcommUmts)]
-    [ComposerDependency(MessageIdentity.QualcommPlayback_Actual_GrrCellReselectionMeasurements)]
-    [ComposerDependency(MessageIdentity.QualcommGSMRRChannelConfiguration)]
+    [ComposerDependency(MessageIdentity.QualcommGrrCellReselectionMeasurement)]
+    [ComposerDependency((MessageIdentity)34357)]
     [ComposerDependency(MessageIdentity.QualcommGsmRrState)]
     public class GsmServingChannelComposer : Shared.GsmServingChannelComposer
     {
@@ -35,9 +34,9 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             // The shared base task keeps running alongside the three Qualcomm receivers below.
             return ComposerTaskBuilder.Choice(BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommGrrCellReselectionMeasurement>(
-                    (msg) => msg.IsMessage(MessageIdentity.QualcommPlayback_Actual_GrrCellReselectionMeasurements), OnQualcommGrrCellReselectionMeasurement),
+                    (msg) => msg.IsMessage(MessageIdentity.QualcommGrrCellReselectionMeasurement), OnQualcommGrrCellReselectionMeasurement),
                 ComposerTaskBuilder.Receive<QualcommGsmRrChannelConfiguration>(
-                    (msg) => msg.IsMessage(MessageIdentity.QualcommGSMRRChannelConfiguration), OnGsmRrChannelConfigurationMessage),
+                    (msg) => msg.IsMessage((MessageIdentity)34357), OnGsmRrChannelConfigurationMessage),
                 ComposerTaskBuilder.Receive<QualcommGsmRrState>(
                     (msg) => msg.IsMessage(MessageIdentity.QualcommGsmRrState), OnGsmRrStateMessage)
                     );

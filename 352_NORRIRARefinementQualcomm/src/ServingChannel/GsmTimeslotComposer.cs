@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using NORRIRA.Business;
-using NORRIRA.Composer;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Refinement;
@@ -15,14 +14,14 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// channel elements.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.InformationModemQualcommUmts)]
-    [ComposerDependency(MessageIdentity.QualcommGSMRRChannelConfiguration)]
+    [ComposerDependency((MessageIdentity)34357)]
     public class GsmTimeslotComposer : Shared.ServingChannel.GsmTimeslotComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommGsmRrChannelConfiguration>(
-                    (msg) => msg.IsMessage(MessageIdentity.QualcommGSMRRChannelConfiguration),
+                    (msg) => msg.IsMessage((MessageIdentity)34357),
                     OnQualcommGsmRrChannelConfiguration)
                     );
         }

@@ -1,5 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Composer;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;

@@ -1,5 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Composer;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
@@ -11,7 +10,7 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Refinement.Qualcomm.ServingChannel
 {
     [ComposerProducerIdentity(ProducerIdentity.InformationModemQualcommUmts)]
-    [ComposerDependency(MessageIdentity.QualcommUmtsNasMmCharacteristics)]
+    [ComposerDependency(MessageIdentity.UMTS_NAS_MM_CHARACTERISTICS)]
     public class ServingRoutingAreaCodeComposer : Shared.ServingRoutingAreaCodeComposer
     {
         protected override IComposerTask OnActivate()
@@ -21,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             return ComposerTaskBuilder.Choice(new IComposerTask[]
             {
                 ComposerTaskBuilder.Receive<QualcommUmtsNasMmCharacteristics>(
-                    (msg) => msg.IsMessage(MessageIdentity.QualcommUmtsNasMmCharacteristics), OnQualcommUmtsNasMmCharacteristics),
+                    (msg) => msg.IsMessage(MessageIdentity.UMTS_NAS_MM_CHARACTERISTICS), OnQualcommUmtsNasMmCharacteristics),
                 BaseComposerTask
             });
         }

@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Chipset-specific speech codec composer. It adds the sent IMS codec initialization event as a
     /// source for the VoIP audio codec, ahead of the shared VoIP and air interface tasks.
     /// </summary>
-    [ComposerDependency(MessageIdentity.SealedQcCodecInformation)]
+    [ComposerDependency(MessageIdentity.QualcommImsCodecInitializationEvent)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraMobile)]
     public sealed class SpeechCodecComposer : NORRIRA.Refinement.Shared.ServingChannel.SpeechCodecComposer
     {
@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<QualcommImsCodecInitializationEvent>(msg => msg.IsMessage(MessageIdentity.SealedQcCodecInformation), OnQualcommImsCodecInitializationEvent),
+                ComposerTaskBuilder.Receive<QualcommImsCodecInitializationEvent>(msg => msg.IsMessage(MessageIdentity.QualcommImsCodecInitializationEvent), OnQualcommImsCodecInitializationEvent),
                 VoipComposerTask,
                 AirInterfaceComposerTask);
         }

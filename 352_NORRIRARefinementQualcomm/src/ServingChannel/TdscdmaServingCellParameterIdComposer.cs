@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.ServingChannel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Business;
 
@@ -12,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Reports the serving cell parameter ID from the accumulated RSCP measurement. The shared base
     /// task is kept as the alternative.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp)]
+    [ComposerDependency(MessageIdentity.Id58370)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraMobile)]
     public class TdscdmaServingCellParameterIdComposer : NORRIRA.Refinement.Shared.TdscdmaServingCellParameterIdComposer
     {
@@ -26,7 +25,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             // the other branch.
             return ComposerTaskBuilder.Choice(
 
-                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp), OnQualcommTdscdmaMeasurementAccumulatedRscp),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.Id58370), OnQualcommTdscdmaMeasurementAccumulatedRscp),
 
                 BaseComposerTask
                 

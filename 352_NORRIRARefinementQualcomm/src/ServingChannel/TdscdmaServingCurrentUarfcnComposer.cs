@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.ServingChannel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Business;
 

@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.ServingChannel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Business;
 
@@ -12,7 +11,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Reports the primary serving channel number, taken from the serving cell entry of the
     /// accumulated RSCP measurement.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp)]
+    [ComposerDependency(MessageIdentity.Id58370)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraMobile)]
     public class TdscdmaServingPrimaryUarfcnComposer : NORRIRA.Refinement.Shared.TdscdmaServingPrimaryUarfcnComposer
     {
@@ -27,7 +26,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             return ComposerTaskBuilder.Choice(
 
                 // Receive the primary designatione
-                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaMeasurementAccumulatedRscp), OnQualcommTdscdmaMeasurementAccumulatedRscp),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaMeasurementAccumulatedRscp>(msg => msg.IsMessage(MessageIdentity.Id58370), OnQualcommTdscdmaMeasurementAccumulatedRscp),
 
                 // We listen default to the primary designation, but if that somehow fails; go default.
                 SharedComposerTask

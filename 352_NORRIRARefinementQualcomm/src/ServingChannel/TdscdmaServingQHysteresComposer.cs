@@ -3,10 +3,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.ServingChannel;
 using NORRIRA.InformationElement;
 using NORRIRA.InformationElement.ServingChannel;
-using NORRIRA.InformationElement.Domain;
 using NORRIRA.Core;
 
 namespace NORRIRA.Refinement.Qualcomm.ServingChannel
@@ -15,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Reports the serving cell reselection hysteresis, taken from the cell reselection
     /// configuration message.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaCellReselectionConfiguration)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Tdscdma_Cell_Reselection_Configuration)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraMobile)]
     public class TdscdmaServingQHysteresComposer : NORRIRA.Refinement.Shared.TdscdmaServingQHysteresComposer
     {
@@ -30,7 +28,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             return ComposerTaskBuilder.Choice(
 
                 // Receive the 3G E-Hystere
-                ComposerTaskBuilder.Receive<QualcommTdscdmaCellReselectionConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaCellReselectionConfiguration), OnQualcommTdscdmaCellReselectionConfiguration),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaCellReselectionConfiguration>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Tdscdma_Cell_Reselection_Configuration), OnQualcommTdscdmaCellReselectionConfiguration),
 
                 // We listen default to the 3G E-Hystere, but if that somehow fails; go default.
                 BaseComposerTask
@@ -56,7 +54,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
         {
             // The radio technology check comes first, so the message is not decoded at all unless
             // the latest technology is TD-SCDMA.
-            if (LatestRadioTechnology == RadioTechnology.TdScdma && msg.TryDecodeMessage())
+            if (LatestRadioTechnology == NORRIRA.IdentityRepository.RadioTechnology.TdScdma && msg.TryDecodeMessage())
             {
                 // The value is read only from the version 1 payload. Without that payload, nothing
                 // is created.

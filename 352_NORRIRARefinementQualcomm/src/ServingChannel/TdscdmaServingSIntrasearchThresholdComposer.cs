@@ -3,10 +3,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.ServingChannel;
 using NORRIRA.InformationElement;
 using NORRIRA.InformationElement.ServingChannel;
-using NORRIRA.InformationElement.Domain;
 using NORRIRA.Core;
 
 namespace NORRIRA.Refinement.Qualcomm.ServingChannel
@@ -15,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Reports the serving cell intra-frequency search threshold, taken from the cell reselection
     /// configuration message.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaCellReselectionConfiguration)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Tdscdma_Cell_Reselection_Configuration)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraMobile)]
     public class TdscdmaServingSIntrasearchThresholdComposer : NORRIRA.Refinement.Shared.TdscdmaServingSIntrasearchThresholdComposer
     {
@@ -29,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             // other branch.
             return ComposerTaskBuilder.Choice(
 
-                ComposerTaskBuilder.Receive<QualcommTdscdmaCellReselectionConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaCellReselectionConfiguration), OnQualcommTdscdmaCellReselectionConfiguration),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaCellReselectionConfiguration>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Tdscdma_Cell_Reselection_Configuration), OnQualcommTdscdmaCellReselectionConfiguration),
 
                 BaseComposerTask
                 
@@ -54,7 +52,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
         {
             // The conditions are evaluated in order. The payload is checked only after the
             // technology check passes and decoding succeeds.
-            if (LatestRadioTechnology == RadioTechnology.TdScdma && msg.TryDecodeMessage() && msg.OptionalVersion1 != null)
+            if (LatestRadioTechnology == NORRIRA.IdentityRepository.RadioTechnology.TdScdma && msg.TryDecodeMessage() && msg.OptionalVersion1 != null)
             {
                 // Sintra is cast to int before being passed on.
                 CreateIfChanged(msg.UtcTime, (int)msg.OptionalVersion1.Sintra);

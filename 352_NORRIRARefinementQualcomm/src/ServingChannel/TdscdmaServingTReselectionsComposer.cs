@@ -3,10 +3,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.ServingChannel;
 using NORRIRA.InformationElement;
 using NORRIRA.InformationElement.ServingChannel;
-using NORRIRA.InformationElement.Domain;
 using NORRIRA.Core;
 
 namespace NORRIRA.Refinement.Qualcomm.ServingChannel
@@ -15,7 +13,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// Reports the serving cell reselection timer in seconds, taken from the cell reselection
     /// configuration message.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaCellReselectionConfiguration)]
+    [ComposerDependency(MessageIdentity.Qualcomm_Tdscdma_Cell_Reselection_Configuration)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraMobile)]
     public class TdscdmaServingTReselectionsComposer : NORRIRA.Refinement.Shared.TdscdmaServingTReselectionsComposer
     {
@@ -29,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
             // other branch.
             return ComposerTaskBuilder.Choice(
 
-                ComposerTaskBuilder.Receive<QualcommTdscdmaCellReselectionConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaCellReselectionConfiguration), OnQualcommTdscdmaCellReselectionConfiguration),
+                ComposerTaskBuilder.Receive<QualcommTdscdmaCellReselectionConfiguration>(msg => msg.IsMessage(MessageIdentity.Qualcomm_Tdscdma_Cell_Reselection_Configuration), OnQualcommTdscdmaCellReselectionConfiguration),
 
                 BaseComposerTask
                 
@@ -54,7 +52,7 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
         {
             // The radio technology check comes first, so decoding is skipped unless the latest
             // technology is TD-SCDMA.
-            if (LatestRadioTechnology == RadioTechnology.TdScdma && msg.TryDecodeMessage())
+            if (LatestRadioTechnology == NORRIRA.IdentityRepository.RadioTechnology.TdScdma && msg.TryDecodeMessage())
             {
                 // Milliseconds are cast to int and then divided by 1000 with integer division,
                 // which truncates. For example, 2500 gives 2 and 999 gives 0.

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationFactory.Refinement;
 
 namespace NORRIRA.Refinement.Qualcomm.ServingChannel
 {
@@ -15,8 +14,8 @@ namespace NORRIRA.Refinement.Qualcomm.ServingChannel
     /// </summary>
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] // caused be Prototype.MessageIdentity
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommTdscdmaL1DpchDlConfiguration)]
-    [ComposerDependency(Prototype.MessageIdentity.QualcommTdscdmaL1UlDpchConfigurations)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommTdscdmaL1DpchDlConfiguration)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommL1UlDpcchConfigurationsTdscdma)]
     public class TdscdmaTimeslotDirectionComposer : Shared.TdscdmaTimeslotDirectionComposer
     {
         protected override IComposerTask OnActivate()

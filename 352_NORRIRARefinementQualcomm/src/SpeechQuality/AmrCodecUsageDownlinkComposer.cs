@@ -9,6 +9,7 @@ using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
 {
@@ -16,8 +17,8 @@ namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
     /// Qualcomm source for downlink AMR codec usage. Counted frames accumulate in the shared
     /// calculator, and usage is published and reset once 500 ms of message time has passed.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommUmtsDlVocoder)]
-    [ComposerDependency(MessageIdentity.QualcommUmtsDlVocoderVersion2)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommUmtsDlVocoder)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommUmtsDlVocoderVersion2)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class AmrCodecUsageDownlinkComposer : Shared.AmrCodecUsageDownlinkComposer
     {
@@ -38,9 +39,9 @@ namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
             // The shared circuit-switched task stays active next to the two Qualcomm vocoder
             // receivers.
             return ComposerTaskBuilder.Choice(SharedComposerTaskCircuitSwitched,
-                                              ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommUmtsDlVocoder),
+                                              ComposerTaskBuilder.Receive<QualcommUmtsDlVocoder>(msg => msg.IsMessage(MessageIdentity.QualcommUmtsDlVocoder),
                                                                           OnQualcommUmtsDlVocoderMessage),
-                                              ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommUmtsDlVocoderVersion2),
+                                              ComposerTaskBuilder.Receive<QualcommUmtsDlVocoderVersion2>(msg => msg.IsMessage(MessageIdentity.QualcommUmtsDlVocoderVersion2),
                                                                           OnQualcommUmtsDlVocoderVersion2Message));
         }
         #endregion
@@ -62,12 +63,12 @@ namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
                 {
                     if ((UmtsDlFrameType)msg.FrameType == UmtsDlFrameType.FQI_GOOD)
                     {
-                        AmrCodecUsageCalculator.AddCodec(QualcommUtility.FrameRateVersion1ToAmrCodecValue.Lookup(msg.FrameRate));
+                        AmrCodecUsageCalculator.AddCodec(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.FrameRateVersion1ToAmrCodecValue.Lookup(msg.FrameRate));
                     }
                 }
                 else
                 {
-                    AmrCodecUsageCalculator.AddCodec(QualcommUtility.FrameRateVersion1ToAmrCodecValue.Lookup(msg.FrameRate));
+                    AmrCodecUsageCalculator.AddCodec(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.FrameRateVersion1ToAmrCodecValue.Lookup(msg.FrameRate));
                 }
                 // Publish before clearing: clearing first would emit an empty window and lose the
                 // half second just collected.
@@ -87,14 +88,14 @@ namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
                 // from each.
                 if (msg.OptionalAmr != null && (msg.OptionalAmr.FrameType == FrameTypeAmrRx.Good || msg.OptionalAmr.FrameType == FrameTypeAmrRx.Bfi))
                 {
-                    AmrCodecUsageCalculator.AddCodec(QualcommUtility.FrameRateAmrToAmrCodecValue.Lookup(msg.OptionalAmr.FrameRate));
+                    AmrCodecUsageCalculator.AddCodec(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.FrameRateAmrToAmrCodecValue.Lookup(msg.OptionalAmr.FrameRate));
                 }
 
                 if (msg.OptionalAmrWb != null)
                 {
                     if (msg.OptionalAmrWb.FrameType == FrameTypeAmrWbRx.Good || msg.OptionalAmrWb.FrameType == FrameTypeAmrWbRx.Bfi)
                     {
-                        AmrCodecUsageCalculator.AddCodec(QualcommUtility.FrameRateAmrWbToAmrCodecValue.Lookup(msg.OptionalAmrWb.FrameRate));
+                        AmrCodecUsageCalculator.AddCodec(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.FrameRateAmrWbToAmrCodecValue.Lookup(msg.OptionalAmrWb.FrameRate));
                     }
                 }
 

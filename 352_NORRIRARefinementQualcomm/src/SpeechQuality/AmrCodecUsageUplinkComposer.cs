@@ -9,6 +9,7 @@ using NORRIRA.Refinement.Qualcomm.Utility;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
 {
@@ -16,8 +17,8 @@ namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
     /// Qualcomm source for uplink AMR codec usage, using the same 500 ms publish-and-reset window
     /// as the downlink composer.
     /// </summary>
-    [ComposerDependency(MessageIdentity.QualcommUmtsUlVocoder)]
-    [ComposerDependency(MessageIdentity.QualcommUmtsUlVocoderVersion2)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommUmtsUlVocoder)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.QualcommUmtsUlVocoderVersion2)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class AmrCodecUsageUplinkComposer : Shared.AmrCodecUsageUplinkComposer
     {
@@ -36,9 +37,9 @@ namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(SharedComposerTaskCircuitSwitched,
-                                              ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommUmtsUlVocoder),
+                                              ComposerTaskBuilder.Receive<QualcommUmtsUlVocoder>(msg => msg.IsMessage(MessageIdentity.QualcommUmtsUlVocoder),
                                                                           OnQualcommUmtsUlVocoderMessage),
-                                              ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.QualcommUmtsUlVocoderVersion2),
+                                              ComposerTaskBuilder.Receive<QualcommUmtsUlVocoderVersion2>(msg => msg.IsMessage(MessageIdentity.QualcommUmtsUlVocoderVersion2),
                                                                           OnQualcommUmtsUlVocoderVersion2Message));
         }
         #endregion
@@ -66,7 +67,7 @@ namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
                 // Good frames.
                 if ((UmtsUlFrameType)msg.FrameType == UmtsUlFrameType.Good || (UmtsUlFrameType)msg.FrameType == UmtsUlFrameType.Bfi)
                 {
-                    AmrCodecUsageCalculator.AddCodec(QualcommUtility.FrameRateVersion1ToAmrCodecValue.Lookup(msg.FrameRate));
+                    AmrCodecUsageCalculator.AddCodec(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.FrameRateVersion1ToAmrCodecValue.Lookup(msg.FrameRate));
                 }
 
                 // Runs for every decoded message, including uncounted frames; publish must come
@@ -88,13 +89,13 @@ namespace NORRIRA.Refinement.Qualcomm.SpeechQuality
                 {
                     if (msg.OptionalAmr.FrameType == FrameTypeAmrTx.Good)
                     {
-                        AmrCodecUsageCalculator.AddCodec(QualcommUtility.FrameRateAmrToAmrCodecValue.Lookup(msg.OptionalAmr.FrameRate));
+                        AmrCodecUsageCalculator.AddCodec(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.FrameRateAmrToAmrCodecValue.Lookup(msg.OptionalAmr.FrameRate));
                     }
                 }
 
                 if (msg.OptionalAmrWb != null && msg.OptionalAmrWb.FrameType == FrameTypeAmrTx.Good)
                 {
-                    AmrCodecUsageCalculator.AddCodec(QualcommUtility.FrameRateAmrWbToAmrCodecValue.Lookup(msg.OptionalAmrWb.FrameRate));
+                    AmrCodecUsageCalculator.AddCodec(NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.FrameRateAmrWbToAmrCodecValue.Lookup(msg.OptionalAmrWb.FrameRate));
                 }
 
                 if (updateIntervalDetector.HasTimeDurationElapsed(msg.UtcTime.Time))

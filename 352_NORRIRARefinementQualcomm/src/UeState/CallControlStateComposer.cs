@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
     /// shared composer's handling.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommRefinement)]
-    [ComposerDependency(MessageIdentity.QualcommDebugCmCallEvent)]
+    [ComposerDependency(MessageIdentity.QualcommCmCallEvent)]
     public class CallControlStateComposer : NORRIRA.Refinement.Shared.CallControlStateComposer
     {
         protected override IComposerTask OnActivate()
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommCmCallEvent>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommDebugCmCallEvent),
+                    msg => msg.IsMessage(MessageIdentity.QualcommCmCallEvent),
                     this.OnQualcommCmCallEvent));
         }
 

@@ -6,14 +6,13 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using IeFactory = NORRIRA.InformationElement.InformationElementFactory;
 
 namespace NORRIRA.Refinement.Qualcomm.UeState
 {
-  [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
+  [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
   [ComposerDependency(MessageIdentity.QualcommReversePowerControlStatistics)]
-  [ComposerDependency(MessageIdentity.QualcommReversePowerControlObsolete)]
-  [ComposerDependency(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2)]
+  [ComposerDependency(MessageIdentity.Messsage26924)]
+  [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
   [ComposerDependency(InformationElementIdentity.EvdoAtState)]
   [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
   public class CdmaRfBandClassComposer : NORRIRA.Refinement.Shared.CdmaRfBandClassComposer
@@ -27,16 +26,16 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
           ie => ie.IsInformationElement(InformationElementIdentity.EvdoAtState),
           OnEvdoAtState),
         ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-          msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+          msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
           OnQualcommStatusSnapshotResponse),
         ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(
-          msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoPilotSetsVer2),
+          msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
           OnQualcomm1xEvdoPilotSetsVer2),
         ComposerTaskBuilder.Receive<QualcommReversePowerControlStatistics>(
           msg => msg.IsMessage(MessageIdentity.QualcommReversePowerControlStatistics),
           OnQualcommReversePowerControlStatistics),
         ComposerTaskBuilder.Receive<QualcommReversePowerControlObsolete>(
-          msg => msg.IsMessage(MessageIdentity.QualcommReversePowerControlObsolete),
+          msg => msg.IsMessage(MessageIdentity.Messsage26924),
           OnQualcommReversePowerControlObsolete)
       );
     }

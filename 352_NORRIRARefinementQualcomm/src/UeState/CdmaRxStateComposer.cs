@@ -9,10 +9,10 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Qualcomm.UeState
 {
-    [ComposerDependency(MessageIdentity.LogCdmaRf2kStatusC)]
-    [ComposerDependency(MessageIdentity.LogCdmaForwardLinkStatus63)]
+    [ComposerDependency(MessageIdentity.QualcommStatus)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.LoghsdpaChannelSummary)]
+    [ComposerDependency(MessageIdentity.QualcommIS2000StatusResponse)]
     public class CdmaRxStateComposer : NORRIRA.Refinement.Shared.CdmaRxStateComposer
     {
         private const int MinValue = 0;
@@ -24,11 +24,11 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommStatusResponse>(
-                    msg => msg.IsMessage(MessageIdentity.LogCdmaRf2kStatusC), OnQualcommStatusResponse),
+                    msg => msg.IsMessage(MessageIdentity.QualcommStatus), OnQualcommStatusResponse),
                 ComposerTaskBuilder.Receive<QualcommIS2000StatusResponse>(        
-                    msg => msg.IsMessage(MessageIdentity.LoghsdpaChannelSummary), OnQualcommIS2000StatusResponse),
+                    msg => msg.IsMessage(MessageIdentity.QualcommIS2000StatusResponse), OnQualcommIS2000StatusResponse),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage(MessageIdentity.LogCdmaForwardLinkStatus63), OnQualcommStatusSnapshotResponse),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT), OnQualcommStatusSnapshotResponse),
                 BaseComposerTask);
         }
 

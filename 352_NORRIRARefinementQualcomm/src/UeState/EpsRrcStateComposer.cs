@@ -7,18 +7,18 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Qualcomm.UeState
 {
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
-    [ComposerDependency(MessageIdentity.LogLTEintraFreqMeasurementResults)]
-    [ComposerDependency(MessageIdentity.LogLTEnasEmmStateInd)]
+    [ComposerDependency(MessageIdentity.QualcommLteConnectedModeLteIntraFrequencyMeasurementResults)]
+    [ComposerDependency(MessageIdentity.QualcommLteNasEmmState)]
     public class EpsRrcStateComposer : NORRIRA.Refinement.Shared.EpsRrcStateComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommLteConnectedModeLteIntraFrequencyMeasurementResults>(
-                    msg => msg.IsMessage(MessageIdentity.LogLTEintraFreqMeasurementResults),
+                    msg => msg.IsMessage(MessageIdentity.QualcommLteConnectedModeLteIntraFrequencyMeasurementResults),
                     OnQualcommLteConnectedModeLteIntraFrequencyMeasurementResults),
                 ComposerTaskBuilder.Receive<QualcommLteNasEmmState>(
-                    msg => msg.IsMessage(MessageIdentity.LogLTEnasEmmStateInd), OnQualcommLteNasEmmState),
+                    msg => msg.IsMessage(MessageIdentity.QualcommLteNasEmmState), OnQualcommLteNasEmmState),
                 this.SharedComposerTask);
                 
         }

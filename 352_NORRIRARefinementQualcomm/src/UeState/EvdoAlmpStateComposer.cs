@@ -1,5 +1,4 @@
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Interface;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Qualcomm;
@@ -21,7 +20,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         {                
             return ComposerTaskBuilder.Choice(
                                               this.BaseComposerTask,
-                                              ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState),OnQualcomm1xEvdoState)
+                                              ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState),OnQualcomm1xEvdoState)
                                              );
         }
         #endregion

@@ -19,22 +19,22 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
     /// and Packet from CM, phone-state, GSM RR, MAC TBF and active-set messages. The dependency
     /// attributes must list every message and element the receivers below take.
     /// </summary>
-    [ComposerDependency(QualcommMessageIdentity.QualcommCMStateResponse)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommPhoneStateResponse)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommCMServingSystemEvent)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommGsmRrState)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommCMStateResponse)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommPhoneStateResponse)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommCMServingSystemEvent)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommGsmRrState)]
     [ComposerDependency(InformationElementIdentity.TfiUplink)]
-    [ComposerProducerIdentity(QualcommProducerIdentity.QualcommDecoder)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommMacTbfEstablish)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommGsmRrChannelConfiguration)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommGsmIdleModeWcdmaKnownList)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommGrrCellReselectionMeasurement)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommMacTbfRelease)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommMacTbfEstablishUl)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommMacTbfReleaseUl)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommMacTbfReleaseDl)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommActiveSet)]
-    [ComposerDependency(QualcommMessageIdentity.QualcommWcdmaActiveSetMultiCarrier)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Qualcomm)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfEstablish)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommGsmRrChannelConfiguration)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommGsmIdleModeWcdmaKnownList)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommGrrCellReselectionMeasurement)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfRelease)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfEstablishUl)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfReleaseUl)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfReleaseDl)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommActiveSet)]
+    [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaActiveSetMultiCarrier)]
     [ComposerDependency(InformationElementIdentity.TfiDownlink)]
     public class ModeComposer : Shared.UeState.ModeComposer
     {
@@ -64,19 +64,19 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
                 this.BaseComposerTask,
                 this.GsmComposerTask,
                 ComposerTaskBuilder.Receive<QualcommCMStateResponse>(
-                    msg => msg.IsMessage(QualcommMessageIdentity.QualcommCMStateResponse),
+                    msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommCMStateResponse),
                     this.OnQualcommCmStateResponse),
                 ComposerTaskBuilder.Receive<QualcommCMServingSystemEvent>(
-                    msg => msg.IsMessage(QualcommMessageIdentity.QualcommCMServingSystemEvent),
+                    msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommCMServingSystemEvent),
                     this.OnQualcommCmServingSystemEvent),
                 ComposerTaskBuilder.Receive<QualcommPhoneStateResponse>(
-                    msg => msg.IsMessage(QualcommMessageIdentity.QualcommPhoneStateResponse),
+                    msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommPhoneStateResponse),
                     this.OnQualcommPhoneStateResponse),
                 ComposerTaskBuilder.Receive<QualcommActiveSet>(
-                    msg => msg.IsMessage(QualcommMessageIdentity.QualcommActiveSet),
+                    msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommActiveSet),
                     this.OnQualcommActiveSet),
                 ComposerTaskBuilder.Receive<QualcommWcdmaActiveSetMultiCarrier>(
-                    msg => msg.IsMessage(QualcommMessageIdentity.QualcommWcdmaActiveSetMultiCarrier),
+                    msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommWcdmaActiveSetMultiCarrier),
                     this.OnQualcommWcdmaActiveSetMultiCarrier));
         }
 
@@ -94,35 +94,35 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<QualcommGsmIdleModeWcdmaKnownList>(
-                        msg => msg.IsMessage(QualcommMessageIdentity.QualcommGsmIdleModeWcdmaKnownList),
+                        msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommGsmIdleModeWcdmaKnownList),
                         this.OnQualcommGsmIdleModeWcdmaKnownListMessage),
 
                     ComposerTaskBuilder.Receive<QualcommGrrCellReselectionMeasurement>(
-                        msg => msg.IsMessage(QualcommMessageIdentity.QualcommGrrCellReselectionMeasurement),
+                        msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommGrrCellReselectionMeasurement),
                         this.OnQualcommGrrCellReselectionMeasurementMessage),
 
                     ComposerTaskBuilder.Receive<QualcommGsmRrChannelConfiguration>(
-                        msg => msg.IsMessage(QualcommMessageIdentity.QualcommGsmRrChannelConfiguration),
+                        msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommGsmRrChannelConfiguration),
                         this.OnQualcommGsmRrChannelConfigurationMessage),
 
                     ComposerTaskBuilder.Receive<QualcommGsmRrState>(
-                        msg => msg.IsMessage(QualcommMessageIdentity.QualcommGsmRrState),
+                        msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommGsmRrState),
                         this.OnQualcommGsmRrStateMessage),
 
                     ComposerTaskBuilder.Receive<DecodedMessage>(
-                        msg => msg.IsMessage(QualcommMessageIdentity.QualcommMacTbfEstablish),
+                        msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfEstablish),
                         this.OnQualcommMacTbfEstablishMessage),
 
                     ComposerTaskBuilder.Receive<DecodedMessage>(
-                        msg => msg.IsMessage(QualcommMessageIdentity.QualcommMacTbfEstablishUl),
+                        msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfEstablishUl),
                         this.OnQualcommMacTbfEstablishMessage),
 
                     ComposerTaskBuilder.Receive<DecodedMessage>(
-                        msg => msg.IsMessage(QualcommMessageIdentity.QualcommMacTbfReleaseDl),
+                        msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfReleaseDl),
                         this.OnQualcommMacTbfReleaseMessage),
 
                     ComposerTaskBuilder.Receive<DecodedMessage>(
-                        msg => msg.IsMessage(QualcommMessageIdentity.QualcommMacTbfReleaseUl),
+                        msg => msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfReleaseUl),
                         this.OnQualcommMacTbfReleaseMessage),
 
                     ComposerTaskBuilder.Receive<TfiDownlink>(
@@ -154,7 +154,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         {
             // Used only to seed Idle when no mode is in context yet. Later reselection
             // measurements never change the mode.
-            if (msg.TryDecodeMessage() && !InformationElement.IsNotNullAndInContext(this.LatestMode))
+            if (msg.TryDecodeMessage() && !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestMode))
             {
                 this.GoConditionallyToIdleCs(msg);
             }
@@ -224,7 +224,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         {
             if (msg.TryDecodeMessage())
             {
-                if (msg.IsMessage(QualcommMessageIdentity.QualcommMacTbfReleaseUl))
+                if (msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfReleaseUl))
                 {
                     // Ignored while the latest uplink TFI is present and valid. Only a release
                     // with no valid uplink TFI leads towards Idle.
@@ -233,7 +233,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
                         this.GoConditionallyToIdlePs(msg);
                     }
                 }
-                else if (msg.IsMessage(QualcommMessageIdentity.QualcommMacTbfReleaseDl))
+                else if (msg.IsMessage((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommMacTbfReleaseDl))
                 {
                     // The same rule as the uplink case, using the latest downlink TFI.
                     if (this.currentTfiDl == null || !this.currentTfiDl.IsValid())
@@ -249,7 +249,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         /// </summary>
         private bool IsRatGsmOrLte()
         {
-            return InformationElement.IsNotNullAndInContext(this.CurrentRat) &&
+            return NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.CurrentRat) &&
                 ((this.CurrentRat.Value == RadioTechnology.Gsm) ||
                     (this.CurrentRat.Value == RadioTechnology.Lte));
         }
@@ -282,7 +282,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
             // does not drive Search or LimitedService.
             if (!this.CurrentEpsRrcState.IsInService())
             {
-                if (InformationElement.IsNotNullAndInContext(this.CurrentRat) &&
+                if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.CurrentRat) &&
                     this.CurrentRat.Value == RadioTechnology.Lte)
                 {
                     return;
@@ -318,7 +318,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         {
             // Bit 0x400 of ChangedFields is taken here as the system-mode-changed flag. Without
             // it, SystemMode is not consulted.
-            return (msg.ChangedFields & 0x400) != 0;
+            return ((long)msg.ChangedFields & 0x400) != 0;
         }
 
         private bool SystemModeIsNoService(QualcommCMServingSystemEvent msg)
@@ -338,7 +338,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         private static bool ServingStatusChanged(QualcommCMServingSystemEvent msg)
         {
             // Bit 0x80 of ChangedFields is taken as the serving-status-changed flag.
-            return (msg.ChangedFields & 0x80) != 0;
+            return ((long)msg.ChangedFields & 0x80) != 0;
         }
 
         private static bool ServingStatusIsLimitedService(QualcommCMServingSystemEvent msg)
@@ -428,7 +428,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         /// </summary>
         private void GoConditionallyToIdlePs(DecodedMessage msg)
         {
-            if (InformationElement.IsNotNullAndIsValid(this.LatestMode) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestMode) &&
                 ((this.LatestMode.Value == ModeValue.Connected)))
             {
                 // The packet transfer ended while in dedicated mode, so stay there.
@@ -448,7 +448,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         /// </summary>
         private void GoToDedicatedCheckPacket(DecodedMessage msg)
         {
-            if (InformationElement.IsNotNullAndIsValid(this.LatestMode) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestMode) &&
                 (this.LatestMode.Value == ModeValue.Packet))
             {
                 this.packetPending = true;
@@ -466,7 +466,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
         /// </summary>
         private void GoToPacketCheckDedicated(DecodedMessage msg)
         {
-            if (InformationElement.IsNotNullAndIsValid(this.LatestMode) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestMode) &&
                 (this.LatestMode.Value == ModeValue.Connected))
             {
                 this.packetPending = true;

@@ -16,27 +16,27 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
     /// The radio technology composer.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.QualcommRadioTechnologyComposerId)]
-    [ComposerDependency(MessageIdentity.QualcommActiveSet)]
+    [ComposerDependency(MessageIdentity.QualcommWcdmaActiveSetMultiCarrier)]
     [ComposerDependency(MessageIdentity.QualcommRatChangeEvent)]
-    [ComposerDependency(MessageIdentity.QualcommStatusResponse)]
-    [ComposerDependency(MessageIdentity.QualcommStatusSnapshotResponse)]
-    [ComposerDependency(MessageIdentity.QualcommCMServingSystemEvent)]
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoState)]
+    [ComposerDependency(MessageIdentity.QualcommStatus)]
+    [ComposerDependency(MessageIdentity.Qualcomm_STATUS_SNAPSHOT)]
+    [ComposerDependency(MessageIdentity.QualcommCMServingSystemEvent_ecio_io_sinr_9100086)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoState)]
     [ComposerDependency(MessageIdentity.QualcommAnalogVoiceChannel)]
     [ComposerDependency(MessageIdentity.QualcommAnalogHandoff)]
-    [ComposerDependency(MessageIdentity.Qualcomm1XEvdoPilotSetsVer2)]
+    [ComposerDependency(MessageIdentity.EvdoPilotSetsVer2DecodedMessage)]
     [ComposerDependency(MessageIdentity.QualcommGsmRrState)]
-    [ComposerDependency(MessageIdentity.QualcommGigRxagcInformationAgcParmV2)]
-    [ComposerDependency(MessageIdentity.QualcommGigRxagcInformationAgcParmV3)]
-    [ComposerDependency(MessageIdentity.QualcommAgc)]
+    [ComposerDependency(MessageIdentity.QualcommAgcVersion2MessageKey)]
+    [ComposerDependency(MessageIdentity.QualcommAgcVersion3MessageKey)]
+    [ComposerDependency(MessageIdentity.AGC_Version_1)]
     [ComposerDependency(MessageIdentity.QualcommCmCallEvent)]
     [ComposerDependency(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2)]
     [ComposerDependency(MessageIdentity.QualcommGrrCellReselectionMeasurement)]
     [ComposerDependency(MessageIdentity.QualcommRrcState)]
-    [ComposerDependency(MessageIdentity.QualcommTdscdmaRrcModesAndStates)]
+    [ComposerDependency(MessageIdentity.QUALCOMM_TDSCDMA_RRC_MODES_AND_STATES)]
     [ComposerDependency(MessageIdentity.QualcommLteMl1ServingCellMeasurementResultLogPacket)]
     [ComposerDependency(MessageIdentity.QualcommLteRrcServingCellInformation)]
-    [ComposerDependency(MessageIdentity.QualcommGsmRrCellInformation)]
+    [ComposerDependency(MessageIdentity.NORRIRA_SERVICE_QAL_GSM_RR_CELL_INFORMATION)]
     [ComposerDependency(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus)]
     public class RadioTechnologyComposer : NORRIRA.Refinement.Shared.RadioTechnologyComposer
     {
@@ -80,10 +80,10 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<QualcommStatusResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusResponse),
+                    msg => msg.IsMessage(MessageIdentity.QualcommStatus),
                     OnStatusResponse),
                 ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommStatusSnapshotResponse),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm_STATUS_SNAPSHOT),
                     OnStatusSnapshotResponse),
                 ComposerTaskBuilder.Receive<QualcommAnalogVoiceChannel>(
                     msg => msg.IsMessage(MessageIdentity.QualcommAnalogVoiceChannel),
@@ -92,10 +92,10 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
                     msg => msg.IsMessage(MessageIdentity.QualcommAnalogHandoff),
                     OnAnalogHandoff),
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoPilotSetsVer2>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoPilotSetsVer2),
+                    msg => msg.IsMessage(MessageIdentity.EvdoPilotSetsVer2DecodedMessage),
                     OnEvdoPilotSetsVersion2),
                 ComposerTaskBuilder.Receive<Qualcomm1xEvdoState>(
-                    msg => msg.IsMessage(MessageIdentity.Qualcomm1XEvdoState),
+                    msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoState),
                     OnQualcommEvdoState),
                 ComposerTaskBuilder.Receive<QualcommGsmRrState>(
                     msg => msg.IsMessage(MessageIdentity.QualcommGsmRrState),
@@ -104,31 +104,31 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
                     msg => msg.IsMessage(MessageIdentity.QualcommGrrCellReselectionMeasurement),
                     OnGrrCellReselectionMeasurementMessage),
                 ComposerTaskBuilder.Receive<QualcommAgc>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommAgc),
+                    msg => msg.IsMessage(MessageIdentity.AGC_Version_1),
                     OnWcdmaAgc),
                 ComposerTaskBuilder.Receive<QualcommAgcVersion2>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommGigRxagcInformationAgcParmV2),
+                    msg => msg.IsMessage(MessageIdentity.QualcommAgcVersion2MessageKey),
                     OnWcdmaAgc),
                 ComposerTaskBuilder.Receive<QualcommAgcVersion3>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommGigRxagcInformationAgcParmV3),
+                    msg => msg.IsMessage(MessageIdentity.QualcommAgcVersion3MessageKey),
                     OnWcdmaAgc),
                 ComposerTaskBuilder.Receive<QualcommCMServingSystemEvent>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommCMServingSystemEvent),
+                    msg => msg.IsMessage(MessageIdentity.QualcommCMServingSystemEvent_ecio_io_sinr_9100086),
                     OnCmServingSystemEvent),
                 ComposerTaskBuilder.Receive<QualcommCmCallEvent>(
                     msg => msg.IsMessage(MessageIdentity.QualcommCmCallEvent),
                     OnCmCallEvent),
                 ComposerTaskBuilder.Receive<QualcommGsmRrCellInformation>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommGsmRrCellInformation),
+                    msg => msg.IsMessage(MessageIdentity.NORRIRA_SERVICE_QAL_GSM_RR_CELL_INFORMATION),
                     OnGsmRrCellInformation),
                 ComposerTaskBuilder.Receive<QualcommWcdmaPnSearchLogPacketEdition2>(
                     msg => msg.IsMessage(MessageIdentity.QualcommWcdmaPnSearchLogPacketEdition2),
                     OnQualcommWcdmaPnSearchLogPacketEdition2),
                 ComposerTaskBuilder.Receive<QualcommActiveSet>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommActiveSet),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaActiveSetMultiCarrier),
                     OnQualcommActiveSet),
                 ComposerTaskBuilder.Receive<QualcommWcdmaActiveSetMultiCarrier>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommActiveSet),
+                    msg => msg.IsMessage(MessageIdentity.QualcommWcdmaActiveSetMultiCarrier),
                     OnQualcommWcdmaActiveSetMultiCarrier),
                 ComposerTaskBuilder.Receive<QualcommRatChangeEvent>(
                     msg => msg.IsMessage(MessageIdentity.QualcommRatChangeEvent),
@@ -137,7 +137,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
                     msg => msg.IsMessage(MessageIdentity.QualcommRrcState),
                     OnRrcState),
                 ComposerTaskBuilder.Receive<QualcommTdscdmaRrcModesAndStates>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaRrcModesAndStates),
+                    msg => msg.IsMessage(MessageIdentity.QUALCOMM_TDSCDMA_RRC_MODES_AND_STATES),
                     OnTdsRrcState),
                 ComposerTaskBuilder.Receive<QualcommGeneralizedSearcherGeneralStatus>(
                     msg => msg.IsMessage(MessageIdentity.QualcommGeneralizedSearcherGeneralStatus),
@@ -229,19 +229,19 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
 
             switch (msg.OptionalContents.OPERATION_MODE)
             {
-                case (ushort)StatusSnapshotOperationMode.Analog:
+                case (byte)StatusSnapshotOperationMode.Analog:
                     SetValue(RadioTechnology.Analog);
                     break;
-                case (ushort)StatusSnapshotOperationMode.Cdma:
-                case (ushort)StatusSnapshotOperationMode.Pcs:
-                case (ushort)StatusSnapshotOperationMode.NineHundred:
+                case (byte)StatusSnapshotOperationMode.Cdma:
+                case (byte)StatusSnapshotOperationMode.Pcs:
+                case (byte)StatusSnapshotOperationMode.NineHundred:
                     if (MessageStateIsValid(msg))
                     {
                         SetValue(RadioTechnology.Cdma);
                     }
 
                     break;
-                case (ushort)StatusSnapshotOperationMode.Sleep:
+                case (byte)StatusSnapshotOperationMode.Sleep:
                     // A sleeping phone only reports CDMA as a first guess, so it never overwrites
                     // a value that is already valid.
                     if (MessageStateIsValid(msg) && !LatestRadioTechnology.IsNotNullAndIsValid())
@@ -598,7 +598,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
                 // is needed.
                 if (!this.LatestRadioTechnology.IsNotNullAndIsValid())
                 {
-                    var numOfActiveCells = QualcommUtility.CountServingOrActiveCellsInListSearchData(msg);
+                    var numOfActiveCells = NORRIRA.Refinement.Qualcomm.Utility.QualcommUtility.CountServingOrActiveCellsInListSearchData(msg);
                     if (numOfActiveCells >= 1)
                     {
                         SetValue(RadioTechnology.Wcdma);

@@ -11,6 +11,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
+using PdchUtilizationStatistics = NORRIRA.Refinement.Utility.PdchUtilizationStatistics;
 
 namespace NORRIRA.Refinement.Qualcomm.Utility
 {
@@ -64,7 +65,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
             QualcommEpsRlcRadioBearerIdConverter.Add(34, EpsRlcRadioBearerId.Srb1);
         }
 
-        internal static int CountServingOrActiveCellsInListSearchData(QualcommWcdmaPnSearchLogPacketEdition2 msg)
+        internal static int CountServingOrActiveCellsInListSearchData(this QualcommWcdmaPnSearchLogPacketEdition2 msg)
         {
             int count = msg.tasks.SRCHLOG_INPUT_TASK_INFO.Count;
             HashSet<int> scrCodes = new HashSet<int>();
@@ -302,7 +303,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
             }
         }
 
-        internal static EpsRsrq UpdateQualcommRsrq(double rsrq)
+        internal static EpsRsrq UpdateQualcommRsrq(this double rsrq)
         {
             if (rsrq < -30.0 || rsrq > 0.0)
             {
@@ -312,7 +313,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
             return new EpsRsrq(rsrq);
         }
 
-        internal static EpsRsrp UpdateQualcommRsrp(double rsrp)
+        internal static EpsRsrp UpdateQualcommRsrp(this double rsrp)
         {
             if (rsrp < -180.0 || rsrp > -40.0)
             {
@@ -322,7 +323,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
             return new EpsRsrp(rsrp);
         }
 
-        internal static ReceivedSignalStrength UpdateQualcommRssi(double rssi)
+        internal static ReceivedSignalStrength UpdateQualcommRssi(this double rssi)
         {
             if (rssi < -110.0 || rssi > -10.0)
             {
@@ -430,7 +431,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
             return cellType;
         }
 
-        internal static bool CheckZeroTypes(IeAllTaskInListSearch_ver2 tasks, RrcState currentRrcState)
+        internal static bool CheckZeroTypes(this IeAllTaskInListSearch_ver2 tasks, RrcState currentRrcState)
         {
             bool foundMoreThanOneZeroType = false;
             if (!(currentRrcState.IsNotNullAndIsValid() && currentRrcState.Value == RrcStateValue.CellDch))
@@ -458,7 +459,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
             return foundMoreThanOneZeroType;
         }
 
-        internal static bool CheckZeroTypes(ReadOnlyCollection<IeSpecifiedInputTask> inputTasks, ReadOnlyCollection<IeSpecifiedResultTask> resultTasks, RrcState currentRrcState)
+        internal static bool CheckZeroTypes(this ReadOnlyCollection<IeSpecifiedInputTask> inputTasks, ReadOnlyCollection<IeSpecifiedResultTask> resultTasks, RrcState currentRrcState)
         {
             bool foundMoreThanOneZeroType = false;
             if (currentRrcState.IsNotNullAndIsValid() && (currentRrcState.Value == RrcStateValue.CellDch))
@@ -501,7 +502,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
             return foundMoreThanOneZeroType;
         }
 
-        internal static bool CheckZeroTypes(IeAllTaskInPnPacketArrays tasks, RrcState currentRrcState)
+        internal static bool CheckZeroTypes(this IeAllTaskInPnPacketArrays tasks, RrcState currentRrcState)
         {
             bool foundMoreThanOneZeroType = false;
             if (currentRrcState.IsNotNullAndIsValid() && (currentRrcState.Value == RrcStateValue.CellDch))

@@ -16,6 +16,8 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
         /// <summary>
         /// Mixed
         /// </summary>
-        Mixed = 0x02
+        Mixed = 0x02,
+        // Written: WcdmaNeighborListAccumulator's name for the intra frequency neighbour (alias).
+        Intra = IntraFrequency
     }
 }

@@ -8,10 +8,8 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.InformationElement.ServingChannel;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Wcdma;
-using NORRIRA.Tera;
 using NORRIRA.Decoder.Messages.Qualcomm;
 
 namespace NORRIRA.Refinement.Qualcomm.Utility

@@ -335,6 +335,12 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
             get { return eventGenerator.CurrentHandoverState; }
         }
 
+        // Mended: nothing created the generator that OnActivate and CurrentHandoverState read (this composer is its sink).
+        public HandoverEventComposer()
+        {
+            eventGenerator = new HandoverEventGenerator(this);
+        }
+
         #region "Composer methods"
 
         /// <summary>

@@ -5,12 +5,11 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Utility.Extensions;
 using NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Qualcomm.Events.Misc
 {
-    [ComposerDependency(MessageIdentity.QualcommLteRrcEmbmsBearerInfoList)]
+    [ComposerDependency(MessageIdentity.QCOMM_LTE_RRC_EMBMS_BEARER_LIST)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public sealed class EpsEmbmsBearerDeactivatedComposer : NORRIRA.InformationElement.EpsEmbmsBearerDeactivatedComposer
     {
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.Qualcomm.Events.Misc
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<QualcommLteRrcEmbmsBearerInfoList>(
-                    msg => msg.IsMessage(MessageIdentity.QualcommLteRrcEmbmsBearerInfoList),
+                    msg => msg.IsMessage(MessageIdentity.QCOMM_LTE_RRC_EMBMS_BEARER_LIST),
                     OnQualcommLteRrcEmbmsBearerInfoList));
         }
         

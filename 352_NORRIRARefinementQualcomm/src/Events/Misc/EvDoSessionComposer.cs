@@ -6,7 +6,7 @@ using NORRIRA.Refinement.Utility.Event.Misc;
 
 namespace NORRIRA.Refinement.Qualcomm.Events.Misc
 {
-    [ComposerDependency(MessageIdentity.QCOMM_1XEVDO_SESSION_ATTEMPT_V2_ID)]
+    [ComposerDependency(MessageIdentity.Qualcomm1xEvdoSessionAttemptVer2)]
     [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
     public class EvDoSessionComposer : NORRIRA.Refinement.Shared.EvDoSessionComposer
     {
@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Qualcomm.Events.Misc
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<Qualcomm1xEvdoSessionAttemptVer2>(msg => msg.IsMessage(MessageIdentity.QCOMM_1XEVDO_SESSION_ATTEMPT_V2_ID), OnQualcomm1XEvdoSessionAttemptVer2)
+                ComposerTaskBuilder.Receive<Qualcomm1xEvdoSessionAttemptVer2>(msg => msg.IsMessage(MessageIdentity.Qualcomm1xEvdoSessionAttemptVer2), OnQualcomm1XEvdoSessionAttemptVer2)
             );
         }
         protected override IComposer OnCreateDefault()

@@ -1,0 +1,11 @@
+namespace NORRIRA.Business
+{
+    /// <summary>
+    /// Written: the time constant the HiSilicon random access composers take their hardware times modulo (a day); it
+    /// stood nowhere.
+    /// </summary>
+    public static class TimeConstants
+    {
+        public const long MillisecondsPerDay = 24L * 60 * 60 * 1000;
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using Xunit;
+using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
+
+namespace Program.Tests
+{
+    // The HiSilicon refinement (183): a GPRS TTF status report decoded by 162 is composed by 183's composers through
+    // 055's composer group resolver into the TLLI element.
+    public class HiSiliconRefinementTests
+    {
+        // 183's Resolver resolves all its composers at once, and under Mono one of them (HspaDschBlockErrorRateFirst,
+        // whose 239 element base needs WPF's PresentationCore) cannot be made; many element descriptors (value ranges
+        // with WPF colours) cannot either. So the composer of this job is registered the way 183's Resolver registers
+        // it, in a resolver of its own.
+        private class TtfResolver : ComposerResolver
+        {
+            public TtfResolver(IUnityContainer container)
+                : base(container.CreateChildContainer())
+            {
+                RegisterType<IComposer, NORRIRA.Refinement.HiSilicon.TLLiComposer>("TLLi");
+            }
+        }
+
+        // The composers take their generation from the application's configuration (see RefinementTests); the ones
+        // not named get generation 0, which puts them in one group.
+        private const string GenerationsConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<configuration>
+  <configSections>
+    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
+  </configSections>
+  <composerGenerationConfiguration>
+    <composers />
+  </composerGenerationConfiguration>
+</configuration>";
+
+        // A reported-data frame (version 1, magic 3) of the GPRS status TTF indication, command id 22340939: frame
+        // number 7, hardware timestamp 0, report type 0, cat mode 0, message index 1; then the used timeslots UL/DL 1/2,
+        // the TBF identifiers UL/DL 3/4, the TLLI 0xC0001234 and the coding schemes UL/DL 2/3.
+        private static byte[] GprsStatusTtf()
+        {
+            var bytes = new List<byte> { 1, 3 };
+            bytes.AddRange(BitConverter.GetBytes(22340939u));
+            bytes.AddRange(BitConverter.GetBytes(7u));
+            bytes.AddRange(BitConverter.GetBytes(0UL));
+            bytes.AddRange(new byte[] { 0, 0, 1, 0, 1, 2, 3, 4 });
+            bytes.AddRange(BitConverter.GetBytes(0xC0001234u));
+            bytes.AddRange(BitConverter.GetBytes((ushort)2));
+            bytes.AddRange(BitConverter.GetBytes((ushort)3));
+            return bytes.ToArray();
+        }
+
+        [Fact]
+        public void HiSiliconComposersTurnADecodedTtfStatusIntoTheTlli()
+        {
+            string config = Path.Combine(Path.GetTempPath(), "HiSiliconRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, GenerationsConfig);
+            AppDomain domain = AppDomain.CreateDomain("HiSiliconRefinementTests", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = config,
+            });
+            try
+            {
+                domain.DoCallBack(ComposeInThisDomain);
+                Assert.Equal("TLLI=3221230132", domain.GetData("Composed"));
+            }
+            finally
+            {
+                File.Delete(config);
+            }
+        }
+
+        private static void ComposeInThisDomain()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, HiSiliconMessageIdentificationDecoder>("HiSilicon"), null).InitModule(container);
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            container.RegisterType<IComposerResolver, TtfResolver>("HiSilicon");
+
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.HiSiliconGenericFrame, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, GprsStatusTtf());
+            Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.HiSiliconGenericFrame)
+                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+
+            var composed = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.HiSilicon);
+            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
+            refinement.Compose(new ComposerGroupContainer(message));
+            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed.OrderBy(text => text, StringComparer.Ordinal)));
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using Xunit;
+
+namespace Program.Tests
+{
+    // The Qualcomm refinement (352): a Qualcomm GSM RR radio link timeout log record decoded by 210 is composed by 352's
+    // RadioLinkTimeoutComposer into the GSM radio link timeout element, through 055's composer group resolver.
+    public class QualcommRefinementTests
+    {
+        // 352's Resolver resolves all its composers at once, and under Mono four HSPA composers need WPF (PresentationCore);
+        // so the composer is registered the way 352's Resolver registers it, in a resolver of its own.
+        private class RadioLinkTimeoutResolver : ComposerResolver
+        {
+            public RadioLinkTimeoutResolver(IUnityContainer container)
+                : base(container.CreateChildContainer())
+            {
+                RegisterType<IComposer, NORRIRA.Refinement.Qualcomm.RadioMeasurement.RadioLinkTimeoutComposer>("RadioLinkTimeout");
+            }
+        }
+
+        // The composers take their generation from the application's configuration (see RefinementTests).
+        private const string GenerationsConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<configuration>
+  <configSections>
+    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
+  </configSections>
+  <composerGenerationConfiguration>
+    <composers>
+      <add name=""NORRIRA.Refinement.Qualcomm.RadioMeasurement.RadioLinkTimeoutComposer"" generation=""1"" />
+    </composers>
+  </composerGenerationConfiguration>
+</configuration>";
+
+        [Fact]
+        public void QualcommResolverComposesADecodedRadioLinkTimeoutRecord()
+        {
+            string config = Path.Combine(Path.GetTempPath(), "QualcommRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, GenerationsConfig);
+            AppDomain domain = AppDomain.CreateDomain("QualcommRefinementTests", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = config,
+            });
+            try
+            {
+                domain.DoCallBack(ComposeInThisDomain);
+                Assert.Equal("GsmRadioLinkTimeoutCurrent=17", domain.GetData("Composed"));
+            }
+            finally
+            {
+                File.Delete(config);
+            }
+        }
+
+        [Fact]
+        public void QualcommResolverRegistersTheComposerUnderItsName()
+        {
+            // The resolver 071's QualcommModuleBase registers (as IComposerResolver "Resolver").
+            var resolver = new NORRIRA.Refinement.Qualcomm.Resolver(QualcommDecoderTests.Container());
+
+            Assert.IsType<NORRIRA.Refinement.Qualcomm.RadioMeasurement.RadioLinkTimeoutComposer>(resolver.Resolve<IComposer>("RadioLinkTimeout"));
+        }
+
+        private static void ComposeInThisDomain()
+        {
+            IUnityContainer container = QualcommDecoderTests.Container();
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            container.RegisterType<IComposerResolver, RadioLinkTimeoutResolver>("Resolver");
+
+            // Log code 0x5139 (GSM RR radio link timeout counter), payload: the counter 17.
+            Message message = QualcommDecoderTests.Identify(container, QualcommDecoderTests.LogRecord(0x5139, 17));
+
+            var composed = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.Qualcomm);
+            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
+            refinement.Compose(new ComposerGroupContainer(message));
+            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed.OrderBy(text => text, StringComparer.Ordinal)));
+        }
+    }
+}
