@@ -12,6 +12,12 @@ namespace NORRIRA.Equipment.Qualcomm
         private int ip_port;
         private ChannelType channelType;
 
+        // The first channel (the detectors that name no channel type).
+        public AirInterfaceDescriptor()
+            : this(string.Empty)
+        {
+        }
+
         public AirInterfaceDescriptor(string channelType)
             : base(ChannelCategory.Air, ProducerIdentity.Qualcomm_ChannelProducer)
         {

@@ -318,7 +318,7 @@ namespace NORRIRA.Equipment.Qualcomm
         /// <param name="args">The arguments to be passed to the <paramref name="method"/>.</param>
         /// <returns>An 'IAsyncResult' instance.</returns>
         /// <exception cref="ArgumentNullException">Thrown if the Synchronizer is not set.</exception>
-        protected IAsyncResult BeginInvoke(Delegate method, object[] args)
+        protected IAsyncResult BeginInvoke(Delegate method, params object[] args)
         {
             if (this.Synchronizer == null)
             {

@@ -20,7 +20,7 @@ namespace NORRIRA.Equipment.Qualcomm
         {
             this.atHandlerType = typeof(QualcommAtHandler);
         }
-        public QualcommAtSupervisor(NORRIRA.Equipment.Framework.IPortLayer portLayer) : base((PortName)null, PortRetainability.FreePort)
+        public QualcommAtSupervisor(NORRIRA.Equipment.Framework.IPortLayer portLayer) : base((PortName)null, PortRetainability.CloseOnRelease /* the files' FreePort: the port is freed when released (guess) */)
         {
             this.atHandlerType = typeof(QualcommAtHandler);
             this.portLayer = portLayer;

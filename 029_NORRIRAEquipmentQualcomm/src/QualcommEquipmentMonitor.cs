@@ -35,7 +35,7 @@ namespace NORRIRA.Equipment.Qualcomm
         {
             Subscribe(ChannelCategory.Circuit, new List<MessageIdentity>
           {
-            QualcommIdentity.Sg304CmCallEvent
+            MessageIdentity.QualcommCmCallEvent
           }, new Action<DataModelMessage>(OnNewMessage));
             if (InformationElementBroker != null)
             {
@@ -88,7 +88,7 @@ namespace NORRIRA.Equipment.Qualcomm
 
         private void OnNewMessage(DataModelMessage message)
         {
-            if (message.IsMessage(QualcommIdentity.Sg304CmCallEvent))
+            if (message.IsMessage(MessageIdentity.QualcommCmCallEvent))
             {
                 var qualcommCmCallEvent = message as QualcommCmCallEvent;
                 if (qualcommCmCallEvent != null)
@@ -108,7 +108,7 @@ namespace NORRIRA.Equipment.Qualcomm
             switch (msg.CallState)
             {
                 case QualcommCallState.Idle:
-                    if (msg.CallEvent != QualcommCmCallEventName.Coll)
+                    if (msg.CallEvent != QualcommCmCallEventName.CallWasEnded /* the files' Coll (guess: the call end event) */)
                     {
                         OnCallStateIdle();
                         return;

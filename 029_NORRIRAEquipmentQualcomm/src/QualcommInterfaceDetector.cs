@@ -446,16 +446,21 @@ public class QualcommInterfaceDetector : IDisposableImpl
   {
     PortDataEventArgs portDataEventArgs = eventArgs as PortDataEventArgs;
 
-    if (portDataEventArgs != null && portDataEventArgs.Frame.FrameType == FrameType.Data)
+    // The port hands on the frames it read (Data); each is identified as a response log frame, as the channel logs
+    // the phone's responses.
+    if (portDataEventArgs != null && portDataEventArgs.Data != null && this.messageIdentifiers != null)
     {
       foreach (IMessageIdentifier messageIdentifier in this.messageIdentifiers)
       {
-        foreach (NORRIRA.Core.Data data in messageIdentifier.Identify(portDataEventArgs.Frame.Data))
+        foreach (NORRIRA.Core.Data data in portDataEventArgs.Data)
         {
           if (data != null)
           {
-            T message = Activator.CreateInstance(typeof(T), new Frame(FrameType.Data, data)) as T;
-            yield return message;
+            T message = messageIdentifier.IdentifyMessage(new NORRIRA.Equipment.Qualcomm.LogBuilder.LogFrame(NORRIRA.Equipment.Qualcomm.LogBuilder.LogFrame.ResponseReportHeader, data)) as T;
+            if (message != null)
+            {
+              yield return message;
+            }
           }
         }
       }

@@ -53,6 +53,19 @@ namespace NORRIRA.Equipment.Qualcomm
             }
         }
 
+        // The names 071's module injects the detector's settings by (its registration: the port the phone's diagnostic
+        // port listens on, this detector's name and the name of the auto detector of the devices it finds); the port is
+        // PortNumber under another name.
+        public int Port
+        {
+            get { return this.PortNumber; }
+            set { this.PortNumber = value; }
+        }
+
+        public string PeriodicDetectorName { get; set; }
+
+        public string AutoDetectorName { get; set; }
+
         protected override void OnRedetect()
         {
             this.Detected = false;

@@ -70,7 +70,8 @@ namespace NORRIRA.ServiceProvider.Qualcomm
         /// <param name="container">The container.</param>
         protected override void OnRegisterRefinement(IUnityContainer container)
         {
-            container.RegisterType<IComposerResolver, Resolver>(typeof(Resolver).Name);
+            // Named for the vendor: "Resolver" is the name 073 gives PCTEL's resolver, and found together the one replaced the other.
+            container.RegisterType<IComposerResolver, Resolver>("Qualcomm");
         }
 
         /// <summary>Registers the modules specific services relating to text formatting.</summary>
@@ -84,8 +85,8 @@ namespace NORRIRA.ServiceProvider.Qualcomm
         /// <param name="container">The container.</param>
         protected override void OnRegisterTransformation(IUnityContainer container)
         {
-            // Register the QualcommTransformationProvider
-            container.RegisterType<ITransformationProvider, TransformationProvider>(typeof(TransformationProvider).Name);
+            // Register the QualcommTransformationProvider (named for the vendor: 073 names PCTEL's "TransformationProvider")
+            container.RegisterType<ITransformationProvider, TransformationProvider>("Qualcomm");
         }
     }
 }

@@ -63,5 +63,8 @@ namespace NORRIRA.Business
         PowerUp = 53,
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         NotConnected = 54,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Search = 55,
+        AcqOrTransition = 56,
     }
 }

@@ -16,5 +16,8 @@ namespace NORRIRA.Business
         OperationalProblem = NeedsDeviceRestart,
         // 064 RefinementEMP's name for a health that may be impaired (the first escalation, as Warning; guess).
         PossiblyImpaired = NeedsReactivate,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        Error = 6,
+        Unhealthy = 7,
     }
 }

@@ -48,5 +48,11 @@ namespace NORRIRA.Business
         Tc = 36,
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         InTraffic = 37,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Null = 38,
+        Connecting = 39,
+        Active = 40,
+        Closing = 41,
+        Initial = 42,
     }
 }

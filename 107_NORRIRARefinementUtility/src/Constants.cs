@@ -39,5 +39,11 @@ namespace NORRIRA.Refinement.Utility
         /// The EPS scanned frequency end index.
         /// </summary>
         public const int EpsScannedFrequencyEndIndex = 11;
+
+        /// <summary>
+        /// The service setting that marks a time based measurement (243's HTTP setup composer reads it; the key text is a
+        /// guess, as 243's ServiceSettings.IsTimeBasedMeasurement).
+        /// </summary>
+        public const string IsTimeBasedMeasurementKey = "IsTimeBasedMeasurement";
     }
 }

@@ -229,6 +229,20 @@ namespace NORRIRA.DataModel
         // Channels the Qualcomm equipment creates beside Data and OnDevice (Qualcomm.OnCreateChannel switches on them).
         DataThroughput = 203,
         WcdmaPacketData = 204,
-        NetworkSignaling = 205
+        NetworkSignaling = 205,
+        // The hybrid drivers' (057) names (guesses). DualQualcomm, as 029's Qualcomm switch: its air interface channels
+        // (Rf), the data throughput channel beside Data (Traffic), the PESQ channel, the quality measurement channel
+        // (DataService) and the ODM channel beside OnDevice (OnDeviceMeasurement, the ODM factory's Log). LGHybrid, as
+        // 254's LG switch: its data channels (Mode, ChipsetMode: Data and DataEnhanced), the ODM channel beside
+        // Positioning (Gps) and the LG channel (Eqmt, SystemInformation).
+        Rf = AirInterface,
+        Traffic = DataThroughput,
+        PesqListening = Pesq,
+        DataService = Quality,
+        OnDeviceMeasurement = Log,
+        Mode = Data,
+        ChipsetMode = DataEnhanced,
+        Gps = Log,
+        Eqmt = SystemInformation
     };
 }

@@ -130,8 +130,10 @@ namespace NORRIRA.DataModel
     // Other spellings the code uses for the units above
     //
     Unknown = None,
-    LOGARITHMIC = LogarithmicBlockErrorRate,
-    PERCENT = Percent,
+    // Mended: 080's GsmRxQuality converts between these two, which 089's RX quality descriptors name RxQuality0 and
+    // BitErrorRate (they stood at LogarithmicBlockErrorRate and Percent, and the descriptors' type initializer threw).
+    LOGARITHMIC = RxQuality0,
+    PERCENT = BitErrorRate,
     Percentage = Percent,
     Meters = Meter,
     MeterPerSecond = MetersPerSecond,
@@ -507,5 +509,16 @@ namespace NORRIRA.DataModel
     millisecond = Millisecond,
     kbitPerSecond = KBitPerSecond,
     FileSizeKiloBytes = Kilobyte,
+    // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+    ChipEnergyPerTotalWideBandPower = 1258,
+    mWatt = 1259,
+    decibels = Decibels,
+    DbmPerHz = 1260,
+    UnifiedPower = 1261,
+    UnifiedFrequency = 1262,
+    DbShifted10 = 1263,
+    TimesTen = 1264,
+    Kph = 1265,
+    DB = Db,
 }
 }

@@ -15,6 +15,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility.WcdmaScanning;
+using RendalorLogDataResponse = NORRIRA.Decoder.Messages.Rendalor.RendalorLogDataResponse;
 using RendalorFingerMeasurementData = NORRIRA.Decoder.Messages.Rendalor.FingerMeasurementData;
 using RendalorFingerMeasurementData2 = NORRIRA.Decoder.Messages.Rendalor.FingerMeasurementData2;
 using RendalorFingerData = NORRIRA.Decoder.Messages.Rendalor.FingerData;

@@ -33,6 +33,14 @@ namespace NORRIRA.Decoder.Messages.Drt
     _25 = 11,
     _30 = 12,
     _35 = 13,
+    // The names 353's DRT cell scan composer gives the LTE bandwidths (aliases; guesses: its switch lists them from
+    // 15 MHz down to 1.4 MHz, then 20 MHz).
+    BandwidthThirdThenHalf = Bandwidth15Mhz,
+    BandwidthNinePointSixMhz = Bandwidth10Mhz,
+    BandwidthSixPointFiveMhz = Bandwidth5Mhz,
+    BandwidthThreePointFiveMHz = Bandwidth3Mhz,
+    BandwidthOnePointFourMhz = Bandwidth1p4Mhz,
+    BandwidthTwenty = Bandwidth20Mhz,
   }
   #endregion
 

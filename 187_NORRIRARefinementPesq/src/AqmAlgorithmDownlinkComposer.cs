@@ -74,7 +74,7 @@ namespace NORRIRA.Refinement.Pesq
         void OnPesqReady(MD.Pesq.PesqReady msg)
         {
             if (msg.TryDecodeMessage())
-                CreateIfChanged(msg.UtcTime, Shared.Utility.GetAqmAlgorithmType(msg.algorithm));
+                CreateIfChanged(msg.UtcTime, Utility.GetAqmAlgorithmType(msg.algorithm));
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace NORRIRA.Refinement.Pesq
         void OnDspSettings(MD.Pesq.DspSettings msg)
         {
             if (msg.TryDecodeMessage()) 
-                CreateIfChanged(msg.UtcTime, Shared.Utility.GetAqmAlgorithmType((byte)msg.algorithm));
+                CreateIfChanged(msg.UtcTime, Utility.GetAqmAlgorithmType((byte)msg.algorithm));
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Pesq
     /// Turns uplink narrowband POLQA scores into MOS values. This composer keeps no state, so every
     /// message is handled on its own.
     /// </summary>
-    [ComposerDependency(MessageIdentity.PESQ_ERROR)]
+    [ComposerDependency(MessageIdentity.ErrorReport)]
     [ComposerDependency(MessageIdentity.PESQ_UL_EXT_N_SCORE)]
     [ComposerProducerIdentity(ProducerIdentity.PESQ)]
     [ComposerDependency(MessageIdentity.PESQ_SYNCH_STATUS)]
@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.Pesq
                 ComposerTaskBuilder.Receive<SynchStatus>(
                     ie => ie.IsMessage(MessageIdentity.PESQ_SYNCH_STATUS), OnSynchStatus),
                 ComposerTaskBuilder.Receive<ErrorReport>(
-                    ie => ie.IsMessage(MessageIdentity.PESQ_ERROR), OnErrorReport),
+                    ie => ie.IsMessage(MessageIdentity.ErrorReport), OnErrorReport),
                 BaseComposerTask);
         }
 

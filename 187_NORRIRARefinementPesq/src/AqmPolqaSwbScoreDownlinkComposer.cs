@@ -14,24 +14,24 @@ namespace NORRIRA.Refinement.Pesq
     /// Turns downlink super-wideband POLQA scores from PESQ ready messages into MOS values.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PESQ)]
-    [ComposerDependency(MessageIdentity.PESQ)]
+    [ComposerDependency(MessageIdentity.PesqReady)]
     [ComposerDependency(MessageIdentity.PESQ_SYNCH_STATUS)]
     [ComposerProducerIdentity(ProducerIdentity.PESQDL)]
     [ComposerDependency(MessageIdentity.IP_RELEASE_COMPLETE)]
-    [ComposerDependency(MessageIdentity.PESQ_ERROR)]
+    [ComposerDependency(MessageIdentity.ErrorReport)]
     public class AqmPolqaSwbScoreDownlinkComposer : PolqaSwbScoreDownlinkComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<PesqReady>(
-                    msg => msg.IsMessage(MessageIdentity.PESQ), OnPesqReady),
+                    msg => msg.IsMessage(MessageIdentity.PesqReady), OnPesqReady),
                 ComposerTaskBuilder.Receive<ReleaseComplete>(
                     msg => msg.IsMessage(MessageIdentity.IP_RELEASE_COMPLETE), OnReleaseComplete),
                 ComposerTaskBuilder.Receive<SynchStatus>(
                     ie => ie.IsMessage(MessageIdentity.PESQ_SYNCH_STATUS), OnSynchStatus),
                 ComposerTaskBuilder.Receive<ErrorReport>(
-                    ie => ie.IsMessage(MessageIdentity.PESQ_ERROR), OnErrorReport),
+                    ie => ie.IsMessage(MessageIdentity.ErrorReport), OnErrorReport),
                 BaseComposerTask);
         }
 

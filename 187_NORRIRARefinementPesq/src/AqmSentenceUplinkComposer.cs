@@ -5,7 +5,6 @@ namespace NORRIRA.Refinement.Pesq
     using Composer;
     using Decoder.Messages.Pesq;
     using DataModel;
-    using Domain.Events;
     using Domain.Refinement;
     using IdentityRepository;
     using Shared;

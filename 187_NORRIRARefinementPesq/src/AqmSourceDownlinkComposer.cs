@@ -15,11 +15,11 @@ namespace NORRIRA.Refinement.Pesq
     /// error reports mark the value out of context.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PESQ)]
-    [ComposerDependency(MessageIdentity.PESQ)]
+    [ComposerDependency(MessageIdentity.PesqReady)]
     [ComposerDependency(MessageIdentity.PESQ_FREQUENT_READY)]
     [ComposerDependency(MessageIdentity.IP_RELEASE_COMPLETE)]
     [ComposerProducerIdentity(ProducerIdentity.PESQDL)]
-    [ComposerDependency(MessageIdentity.PESQ_ERROR)]
+    [ComposerDependency(MessageIdentity.ErrorReport)]
     [ComposerDependency(MessageIdentity.PESQ_SYNCH_STATUS)]
     public class AqmSourceDownlinkComposer : Shared.AqmSourceDownlinkComposer
     {
@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.Pesq
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<PesqReady>(
-                    msg => msg.IsMessage(MessageIdentity.PESQ), OnPesqReady),
+                    msg => msg.IsMessage(MessageIdentity.PesqReady), OnPesqReady),
                 ComposerTaskBuilder.Receive<FrequentAqmReady>(
                     msg => msg.IsMessage(MessageIdentity.PESQ_FREQUENT_READY), OnFrequentAqmReady),
                 ComposerTaskBuilder.Receive<ReleaseComplete>(
@@ -51,7 +51,7 @@ namespace NORRIRA.Refinement.Pesq
                  ComposerTaskBuilder.Receive<SynchStatus>(
                     ie => ie.IsMessage(MessageIdentity.PESQ_SYNCH_STATUS), OnSynchStatus),
                 ComposerTaskBuilder.Receive<ErrorReport>(
-                    ie => ie.IsMessage(MessageIdentity.PESQ_ERROR), OnErrorReport),
+                    ie => ie.IsMessage(MessageIdentity.ErrorReport), OnErrorReport),
                 BaseComposerTask);
         }
 

@@ -3,7 +3,6 @@ namespace NORRIRA.Refinement.Pesq
     using Composer;
     using Decoder.Messages.Pesq;
     using Decoder.Messages.L3;
-    using Domain.Events;
     using Domain.Refinement;
     using IdentityRepository;
     using Shared;

@@ -4,7 +4,6 @@ namespace NORRIRA.Refinement.Pesq
     using Composer;
     using Decoder.Messages.L3;
     using Decoder.Messages.Pesq;
-    using Domain.Events;
     using Domain.Refinement;
     using IdentityRepository;
     using Shared;

@@ -2,7 +2,6 @@ namespace NORRIRA.Refinement.Pesq
 {
     using Decoder.Messages.Pesq;
     using Composer;
-    using Domain.Events;
     using Domain.Refinement;
     using IdentityRepository;
     using Shared;

@@ -941,7 +941,7 @@ namespace NORRIRA.IdentityRepository
         GsmAmrBlockDownlinkVector = 21405,
         GsmAmrCIRMaxDescriptor = 21406,
         GsmArfcnBCCH = 21407,
-        GsmArfcnBcch = 21408,
+        GsmArfcnBcch = GsmArfcnBCCH, // 311's and 249's composers read 120's BCCH ARFCN element under this name (was 21408)
         GsmArfcnBcchTerminalReceivedWithProtocolContext = 21409,
         GsmArfcnTCH = 21410,
         GsmArfcnTch = 21411,
@@ -2867,5 +2867,9 @@ namespace NORRIRA.IdentityRepository
         FirstSynAck = FIRST_SYN_ACK,
         FirstHttpPost = 131000,
         ReceivedFinAck = 131001,
+        // The average streaming quality MOS scores of a session (243's streaming quality composer; 305 Written/For243).
+        StreamingQualityMos = 131002,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        Norrira_88_Position_2 = 129002,
     }
 }

@@ -1588,14 +1588,14 @@ namespace NORRIRA.IdentityRepository
         GarterioRssiScanRequest = 1571,
         PagingRequest3 = 1572,
         GarterioSignalScanDataResponse = 1573,
-        GarterioSignalScanDataResponseMessage = 1574,
+        GarterioSignalScanDataResponseMessage = GarterioSignalScanDataResponse, // the Garterio refinement's (250) name of 234's message class (stood at 1574, which no message carries)
         GarterioSignalScanRequest = 1575,
         GarterioSignalScanResponse = 1576,
         GarterioSpectrumScanDataResponse = 1577,
         GarterioSpectrumScanRequest = 1578,
         GarterioSpectrumScanResponse = 1580,
         GarterioStopScan = 1581,
-        GarterioStopScanMessage = 1582,
+        GarterioStopScanMessage = GarterioStopScan, // the Garterio refinement's (250) name of 234's message class (stood at 1582, which no message carries)
         GarterioUnspecifiedApiMessage = 1583,
         GarterioUnspecifiedMessage = 1584,
         GarterioUnspecifiedRequestMessage = 1585,
@@ -2499,8 +2499,8 @@ namespace NORRIRA.IdentityRepository
         Id58408 = QcTdscdmaRankLog,
         Id58418 = QUALCOMM_TDSCDMA_L1_HSDPA_CONFIGURATION,
         Id58438 = QcTdscdmaMeasurementRscpTc,
-        IdNorriraWiFiConnectionInfoReport = 2501,
-        IdNorriraWiFiScanResultReport = 2502,
+        IdNorriraWiFiConnectionInfoReport = NorriraWiFiConnectionInfoReport, // the WiFi refinement's (317) name of 341's message class (stood at 2501, which no message carries)
+        IdNorriraWiFiScanResultReport = NorriraWiFiScanResultReport, // the WiFi refinement's (317) name of 341's message class (stood at 2502, which no message carries)
         IdQualcommChatQspAckAcceptMessage = 2503,
         IdQualcommChatQspAckRejectMessage = 2504,
         IdQualcommChatQspInfoServiceAvailableMessage = 2505,
@@ -2922,7 +2922,7 @@ namespace NORRIRA.IdentityRepository
         L3ECC_EMM_UPLINK_GENERIC_NAS_TRANSPORT_UL = 2922,
         L3EPS_CC_ACTIVATE_DEFAULT_EPS_BEARER_CONTEXT_REQUEST = 2923,
         L3EPS_Instantaneous = 2924,
-        L3EpsAttachReject = 2925,
+        L3EpsAttachReject = AttachReject, // 064's composers receive the message class of this identity (306's) under this name (was 2925)
         // The shared transformations' (348, 283) name of the message the decoders (306, 354, 101) identify.
         L3EpsDownlinkInformationTransfer = DL_DCCH_DOWNLINKINFORMATIONTRANSFER,
         L3EpsEmmSendAttachAccept = 2927,
@@ -6611,7 +6611,7 @@ namespace NORRIRA.IdentityRepository
         // 164's frame carries GarterioRssiScanRawDataResponse; 234's message (and 250's composers) name it thus.
         RssiScanRawDataResponseMessage = GarterioRssiScanRawDataResponse,
         RssiScanRequest = 6583,
-        RssiScanRequestMessage = 6584,
+        RssiScanRequestMessage = GarterioRssiScanRequest, // the Garterio refinement's (250) name of 234's message class (stood at 6584, which no message carries)
         Rtch3BitMiniPilotStrengthMeasurementMini = 6585,
         Rtch3BitMiniSupplementalChannelRequestMini = 6586,
         Rtch6BitMiniExtendedReleaseResponseMini = 6587,
@@ -6792,7 +6792,7 @@ namespace NORRIRA.IdentityRepository
         SetTvpCommandReq = TvpCommandReq, // 064's composers receive the message class of this identity under this name (was 6762)
         Setup = 6763,
         ShortMessageServiceMessage = 6764,
-        SignalScanDataResponse = 6765,
+        SignalScanDataResponse = GarterioSignalScanDataResponse, // the Garterio refinement's (250) name of 234's message class (stood at 6765, which no message carries)
         // 164's frame carries GarterioSignalScanDataResponse; 234's message (and 250's composers) name it thus.
         SignalScanDataResponseMessage = GarterioSignalScanDataResponse,
         SignalScanRequest = 6767,
@@ -6952,7 +6952,7 @@ namespace NORRIRA.IdentityRepository
         SpectrumAnalysisRequestMessage = RequestSpectrumAnalysisMode,
         SpectrumScan = 6922,
         SpectrumScanRequest = 6923,
-        SpectrumScanRequestMessage = 6924,
+        SpectrumScanRequestMessage = GarterioSpectrumScanRequest, // the Garterio refinement's (250) name of 234's message class (stood at 6924, which no message carries)
         // 164's frame carries GarterioSpectrumScanDataResponse; 234's message (and 250's composers) name it thus.
         SpectrumScanResponseMessage = GarterioSpectrumScanDataResponse,
         SpectumAnalysisResponse = 6926,
@@ -7343,7 +7343,7 @@ namespace NORRIRA.IdentityRepository
         TvpBcchBchSfnPrime = 7307,
         TvpBler = SeTvpBler, // 064's composers receive the message class of this identity under this name (was 7308)
         TvpBlockHeader = 7309,
-        TvpCCStatusReport = 7310,
+        TvpCCStatusReport = 41984, // the number 020's CC status report is registered under, which 064's composers receive under this name (was 7310, invented)
         TvpCellSearcherA2 = 7311,
         TvpCellSelectionReselectionReport = BraneNiaCellSelectionReselection,
         TvpCombinedDpchSirForSynch = 7313,
@@ -7458,7 +7458,7 @@ namespace NORRIRA.IdentityRepository
         TvpPhBlockReportUL = SE_TvpPhBlockReportUL, // 064's composers receive the message class of this identity under this name (was 7421)
         TvpPhBlockReportUl = SE_TvpPhBlockReportUL,
         TvpPhPDCHBlockReportDl = TvpPhPdchBlockReportDl, // 064's composers receive the message class of this identity under this name (was 7423)
-        TvpPhPDCHBlockReportUl = 7424,
+        TvpPhPDCHBlockReportUl = 37161, // the number 020's PDCH block report (uplink) is registered under, which 064's PDCH utilization composer receives under this name (was 7424, invented)
         TvpPhPdchBlockHeaderReportDl = BraneNia_PH_PDCH_BLOCK_HEADER_REPORT_DL,
         TvpPosGpsGpsPosition = 7426,
         TvpProbe = 7427,

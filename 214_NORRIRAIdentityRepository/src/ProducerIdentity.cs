@@ -628,6 +628,9 @@ namespace NORRIRA.IdentityRepository
         GarterioUe               = GarterioScan,
         // The name the Garterio text decoder (222) registers the scanner's producer under.
         Garterio95000            = GarterioScan,
+        // The Garterio refinement's (250) names for the scanner's producer.
+        Garterio                 = GarterioScan,
+        EpsSpectrumScanGarterioComposer = GarterioScan,
         HiSiliconGenericFrame    = 0xFF39,     // HiSilicon Generic Frame
         /// <summary>
         /// JalmeVik continues directly from 0xFF39. The IMS entry then starts at 0xFF40.
@@ -1610,5 +1613,32 @@ namespace NORRIRA.IdentityRepository
         OnDeviceHttpComposer = OnDevice,
         OnDeviceFtpDownloadIpServiceInformationComposer = OnDevice,
         OnDeviceApplicationRefiner = OnDevice,
+        // The names the PCTEL refinement (088) gives its composers' producers, aliases of 137's producers by the folder of
+        // the composer (PctelScan, PctelScan/Position, PctelApiScan, PctelAsn1Der); guesses.
+        PctelScanPosition = PctelPosition,
+        PCTELGpsReceiver = PctelPosition,
+        PCTEL = PctelScan,
+        PctelProducer = PctelScan,
+        Pctel2000 = PctelScan,
+        TLTE_PCTEL = PctelScan,
+        PctelApi = PctelApiScan,
+        PctelApiScanDataRetriever = PctelApiScan,
+        TPCTEL_API_ENHANCED_TOP_N_SIGNAL = PctelApiScan,
+        SciPctelEmQualcommAsn1Der = PctelAsn1DerScan,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        PctelApiSpeed = PctelApiPosition,
+        PctelApiProducer = PctelApiScan,
+        PctelScanEquipment = PctelApiScan,
+        NORRIRAIdleQualcommComposerCdmaEvdoCompletePilotScan = PctelApiScan,
+        PctelApiFixIndicator = PctelApiPosition,
+        PcTel_Asn1DerScan = PctelAsn1DerScan,
+        PctelAsn1DerRssiCompositionProducerIdentity = PctelAsn1DerScan,
+        CdmaEvdoPilotScanComposer = PctelScan,
+        // The names the DRT refinement (353) gives its composers' producers: the scan composers' producer is the scan
+        // channel's, the position composers' the position channel's (213's channel descriptors); guesses.
+        DRT = DrtScan,
+        DrtScanner = DrtScan,
+        DrtWcdmaProducerIdentity = DrtScan,
+        DrtDefaultProducerIdentity = DrtPosition,
     }
 }

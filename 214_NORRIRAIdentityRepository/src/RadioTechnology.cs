@@ -348,5 +348,7 @@ namespace NORRIRA.IdentityRepository
         TdscdmaWcdma = TdScdmaWcdma,
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         IsCdma800 = Cdma,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Cdma_EVDO = CdmaEvdo,
     }
 }

@@ -11,9 +11,7 @@ using NORRIRA.Refinement.Shared;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.Result;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Refinement.Internal;
 using NORRIRA.Refinement.Utility;
 using System.Globalization;
 
@@ -143,12 +141,12 @@ namespace NORRIRA.Refinement.Nokia
                 if (msg.OptionalNokiaFtdDataFailList != null)
                 {
                     if (NokiaUtility.ShouldInvalidate(
-                        InformationElementIdentity.IeERlcMcsUlCod, msg.OptionalNokiaFtdDataFailList) == false)
+                        InformationElementIdentity.IeERlcMcsUlCod, msg.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
                     {
                         base.CreateCodingSchemeUplinkOutOfContext(msg.UtcTime);
                     }
 
-                    if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.IeERlcMcsDlCod, msg.OptionalNokiaFtdDataFailList) == false)
+                    if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.IeERlcMcsDlCod, msg.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
                     {
                         base.CreateCodingSchemeDownlinkOutOfContext(msg.UtcTime);
                     }

@@ -8,6 +8,7 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain;
 using NORRIRA.Refinement;
 
@@ -170,7 +171,7 @@ namespace NORRIRA.Refinement.Nokia
                 // the value is marked out of context.
                 if (msg.OptionalNokiaFtdDataFailList != null)
                 {
-                    if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmArfcnBcch, msg.OptionalNokiaFtdDataFailList) == BooleanValue.True)
+                    if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmArfcnBcch, msg.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
                     {
                         CreateOutOfContext(msg.UtcTime);
                     }
@@ -200,7 +201,7 @@ namespace NORRIRA.Refinement.Nokia
                     }
                     else if (msg.OptionaldataNormal.OptionalNokiaFtdDataFailList != null)
                     {
-                        if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmArfcnBcch, msg.OptionaldataNormal.OptionalNokiaFtdDataFailList) == BooleanValue.True)
+                        if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmArfcnBcch, msg.OptionaldataNormal.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
                         {
                             CreateOutOfContext(msg.UtcTime);
                         }
@@ -215,7 +216,7 @@ namespace NORRIRA.Refinement.Nokia
                     }
                     else if (msg.Optionaldata6280.OptionalNokiaFtdDataFailList != null)
                     {
-                        if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmArfcnBcch, msg.Optionaldata6280.OptionalNokiaFtdDataFailList) == BooleanValue.True)
+                        if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmArfcnBcch, msg.Optionaldata6280.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
                         {
                             CreateOutOfContext(msg.UtcTime);
                         }
@@ -233,7 +234,7 @@ namespace NORRIRA.Refinement.Nokia
                     // out of context.
                     if (msg.Optionaldata6630.OptionalNokiaFtdDataFailList != null)
                     {
-                        if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmArfcnBcch, msg.Optionaldata6630.OptionalNokiaFtdDataFailList) == BooleanValue.True)
+                        if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmArfcnBcch, msg.Optionaldata6630.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
                         {
                             CreateOutOfContext(msg.UtcTime);
                         }

@@ -3,6 +3,7 @@ using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain;
 
 namespace NORRIRA.Refinement.Nokia

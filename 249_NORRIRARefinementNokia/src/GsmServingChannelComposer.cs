@@ -198,9 +198,9 @@ namespace NORRIRA.Refinement.Nokia
             if (msg.TryDecodeMessage())
             {
             	// Only the HSN is invalidated, and only when a fail list exists and
-            	// ShouldInvalidate returns Unknown for the GSM serving layer-1 element.
+            	// ShouldInvalidate returns Always for the GSM serving layer-1 element.
             	if (msg.OptionalNokiaFtdDataFailList != null
-					&& NokiaUtility.ShouldInvalidate (InformationElementIdentity.GsmServingLayer1, msg.OptionalNokiaFtdDataFailList) == ChannelType.Unknown)
+					&& NokiaUtility.ShouldInvalidate (InformationElementIdentity.GsmServingLayer1, msg.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
             	{
             		base.CreateHoppingSequenceNumberOutOfContext(msg.UtcTime);
             	}
@@ -216,7 +216,7 @@ namespace NORRIRA.Refinement.Nokia
                 if (msg.OptionaldataNormal != null)
                 {
 					if (msg.OptionaldataNormal.OptionalNokiaFtdDataFailList != null
-						&& NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmServingLayer1, msg.OptionaldataNormal.OptionalNokiaFtdDataFailList) == ChannelType.Unknown)
+						&& NokiaUtility.ShouldInvalidate(InformationElementIdentity.GsmServingLayer1, msg.OptionaldataNormal.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
 	            	{
 	            		base.CreateHoppingSequenceNumberOutOfContext(msg.UtcTime);
 	            	}
@@ -224,7 +224,7 @@ namespace NORRIRA.Refinement.Nokia
                 else if (msg.Optionaldata6280 != null)
                 {
                 	if (msg.Optionaldata6280.OptionalNokiaFtdDataFailList != null
-						&& NokiaUtility.ShouldInvalidate (InformationElementIdentity.GsmServingLayer1, msg.Optionaldata6280.OptionalNokiaFtdDataFailList) == ChannelType.Unknown)
+						&& NokiaUtility.ShouldInvalidate (InformationElementIdentity.GsmServingLayer1, msg.Optionaldata6280.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
 	            	{
 	            		base.CreateHoppingSequenceNumberOutOfContext(msg.UtcTime);
 	            	}
@@ -232,7 +232,7 @@ namespace NORRIRA.Refinement.Nokia
                 else if (msg.Optionaldata6630 != null)
                 {
                	 	if (msg.Optionaldata6630.OptionalNokiaFtdDataFailList != null
-						&& NokiaUtility.ShouldInvalidate (InformationElementIdentity.GsmServingLayer1, msg.Optionaldata6630.OptionalNokiaFtdDataFailList) == ChannelType.Unknown)
+						&& NokiaUtility.ShouldInvalidate (InformationElementIdentity.GsmServingLayer1, msg.Optionaldata6630.OptionalNokiaFtdDataFailList) == ShouldInvalidateValue.Always)
 	            	{
 	            		base.CreateHoppingSequenceNumberOutOfContext(msg.UtcTime);
 	            	}

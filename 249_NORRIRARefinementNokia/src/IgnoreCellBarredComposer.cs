@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Environment;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Refinement.Shared.Nokia;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;

@@ -7,7 +7,6 @@ using NORRIRA.Business;
 using NORRIRA.InformationElement;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Refinement.Nokia;
-using NORRIRA.DataModel.Layer3;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 
@@ -20,7 +19,7 @@ namespace NORRIRA.Refinement.Nokia
     [ComposerProducerIdentity(ProducerIdentity.NokiaFtdGprs)]
     [ComposerProducerIdentity(ProducerIdentity.NokiaFtdDtm)]
     [ComposerProducerIdentity(ProducerIdentity.NokiaFtdEgprs)]
-    public class LlcWindowSizeUplinkComposer : InformationElement.LlcWindowSizeUplinkComposer
+    public class LlcWindowSizeUplinkComposer : NORRIRA.InformationElement.LlcWindowSizeUplinkComposer
     {
         public LlcWindowSizeUplinkComposer()
         {

@@ -1,18 +1,14 @@
 using System;
 using System.CodeDom.Compiler;
-using NORRIRA.Utilities;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Utilities.Formatters;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Environment;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.Shared.Nokia;
 
 namespace NORRIRA.Refinement.Nokia
 {
@@ -70,11 +66,11 @@ namespace NORRIRA.Refinement.Nokia
                     ShouldInvalidateValue UplinkInvalid = NokiaUtility.ShouldInvalidate((InformationElementIdentity)GsmInformationElementIdentity.Nokia_Uplink_Data_Activity, msg.OptionalNokiaFtdDataFailList);
                     ShouldInvalidateValue DownlinkInvalid = NokiaUtility.ShouldInvalidate((InformationElementIdentity)GsmInformationElementIdentity.Nokia_Downlink_Data_Activity, msg.OptionalNokiaFtdDataFailList);
 
-                    if (DownlinkInvalid == ShouldInvalidateValue.False)
+                    if (DownlinkInvalid == ShouldInvalidateValue.Always)
                     {
                         this.CreateTfiDownlinkOutOfContext(msg.UtcTime);
                     }
-                    if (UplinkInvalid == ShouldInvalidateValue.False)
+                    if (UplinkInvalid == ShouldInvalidateValue.Always)
                     {
                         this.CreateTfiUplinkOutOfContext(msg.UtcTime);
                     }

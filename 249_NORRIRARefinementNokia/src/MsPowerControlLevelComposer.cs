@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.Nokia
                 return;
             }
             PairedBand frequencyBand = base.GetFrequencyBand(true);
-            NokiaGsmSlashGprsTxPowerLevel.timeSlotArrayElement[] timeSlotArray = msg.timeSlotArray;
+            NokiaGsmSlashGprsTxPowerLevel.timeSlotArrayElement[] timeSlotArray = System.Linq.Enumerable.ToArray(msg.timeSlotArray);
             for (int i = 0; i < timeSlotArray.Length; i++)
             {
                 NokiaGsmSlashGprsTxPowerLevel.timeSlotArrayElement timeSlotArrayElement = timeSlotArray[i];
@@ -114,7 +114,7 @@ namespace NORRIRA.Refinement.Nokia
         private static byte GetTxPowerRaw(NokiaTxPowerLevelInformation msg)
         {
             byte b = 255;
-            IeNokiaTxPower_8bit[] optionalTimeslotValues = msg.OptionalTimeslotValues;
+            IeNokiaTxPower_8bit[] optionalTimeslotValues = System.Linq.Enumerable.ToArray(msg.OptionalTimeslotValues);
             for (int i = 0; i < optionalTimeslotValues.Length; i++)
             {
                 IeNokiaTxPower_8bit ieNokiaTxPower_8bit = optionalTimeslotValues[i];
@@ -173,9 +173,9 @@ namespace NORRIRA.Refinement.Nokia
 
         private void HandleNokiaDataFailList(UtcTime utcTime, System.Collections.ObjectModel.ReadOnlyCollection<IeNokiaFtdDataFail> dataFailList)
         {
-            // Only an Invalid verdict emits anything, and it is always out of context. Fail lists
+            // Only an Always verdict emits anything, and it is always out of context. Fail lists
             // never produce a new level.
-            if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.NokiaTxPowerLevel, dataFailList) == InvalidationReason.Invalid)
+            if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.NokiaTxPowerLevel, dataFailList) == ShouldInvalidateValue.Always)
             {
                 base.CreateMsPowerControlLevelOutOfContext(utcTime);
             }

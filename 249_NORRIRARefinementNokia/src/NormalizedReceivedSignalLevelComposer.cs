@@ -10,9 +10,7 @@ using NORRIRA.Refinement.Shared;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.Result;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Refinement.Internal;
 
 namespace NORRIRA.Refinement.Nokia
 {

@@ -2,12 +2,11 @@ using System;
 using System.Linq;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Shared.Nokia;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Business;
 using System.CodeDom.Compiler;
-using NORRIRA.DataModel.Environment;
 using NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Nokia

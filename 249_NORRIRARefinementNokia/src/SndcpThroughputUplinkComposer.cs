@@ -2,6 +2,7 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
@@ -13,7 +14,7 @@ namespace NORRIRA.Refinement.Nokia
     [ComposerProducerIdentity(ProducerIdentity.Gprs)]
     [ComposerProducerIdentity(ProducerIdentity.Egprs)]
     [ComposerProducerIdentity(ProducerIdentity.Gpp)]
-    public class SndcpThroughputUplinkComposer : InformationElement.SndcpThroughputUplinkComposer
+    public class SndcpThroughputUplinkComposer : NORRIRA.InformationElement.SndcpThroughputUplinkComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -22,6 +22,17 @@ namespace NORRIRA.Refinement.Nokia
         private Collection<double> m_buffer;
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="ThroughputHistoryBuffer"/> class, empty, keeping the
+        /// last <paramref name="bufferLength"/> values (it stood nowhere; written from the composers that make it).
+        /// </summary>
+        /// <param name="bufferLength">Length of history buffer.</param>
+        public ThroughputHistoryBuffer(int bufferLength)
+        {
+            this.m_bufferLength = bufferLength;
+            this.m_buffer = new Collection<double>();
+        }
+
+        /// <summary>
         /// Clear buffer.
         /// </summary>
         public void Reset()

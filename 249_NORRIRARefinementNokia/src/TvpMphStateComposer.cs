@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Nokia
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Moto221)]
     [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Moto231)]
     [ComposerDependency(IdentityRepository.MessageIdentity.UeInternal_NokiaWcdmaRrcState)]
-    public class TvpMphStateComposer : InformationElement.TvpMphStateComposer
+    public class TvpMphStateComposer : NORRIRA.InformationElement.TvpMphStateComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -1,4 +1,3 @@
-using NORRIRA.DataModel.Messages;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;

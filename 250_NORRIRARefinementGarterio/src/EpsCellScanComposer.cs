@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Garterio
     [ComposerProducerIdentity(ProducerIdentity.EpsSpectrumScanGarterioComposer)]
     [ComposerDependency(MessageIdentity.SignalScanDataResponse)]
     [ComposerDependency(MessageIdentity.StopScanMessage)]
-    public class EpsCellScanComposer : InformationElement.EpsCellScanComposer
+    public class EpsCellScanComposer : NORRIRA.InformationElement.EpsCellScanComposer
     {
         /// <summary>
         /// Sentinel for "no scan in progress"; a stop message only acts when its ScanId equals the

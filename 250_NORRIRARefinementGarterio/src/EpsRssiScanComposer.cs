@@ -120,7 +120,7 @@ namespace NORRIRA.Refinement.Garterio
 
                         // A sample is dropped without error when its frequency gives no EARFCN or
                         // its band is not in the table.
-                        if (Lte.TryGetEarfcn(band, frequency, ref earfcn) && EpsRssiScanComposer.scannedBandDictionary.TryGetValue(band, out scannedBand))
+                        if (Lte.TryGetEarfcn(band, frequency, out earfcn) && EpsRssiScanComposer.scannedBandDictionary.TryGetValue(band, out scannedBand))
                         {
                             // The samples are averaged as linear power, not in dB. For -80 and
                             // -90: 10^-8 + 10^-9 = 1.1e-8, halved is 5.5e-9, and 10·log10 of that

@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Garterio
     [ComposerDependency(MessageIdentity.SpectrumScanRequestMessage)]
     [ComposerDependency(MessageIdentity.SpectrumScanResponseMessage)]
     [ComposerDependency(MessageIdentity.StopScanMessage)]
-    public class EpsSpectrumScanComposer : InformationElement.EpsSpectrumScanComposer
+    public class EpsSpectrumScanComposer : NORRIRA.InformationElement.EpsSpectrumScanComposer
     {
         /// <summary>
         /// Sentinel for "no scan in progress"; after a stop, a repeated stop cannot match it.

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.QualityMeasurement
 {
     [ComposerDependencyAttribute(MessageIdentity.AudioMosUplink)]
     [ComposerDependencyAttribute(MessageIdentity.SessionStatus)]
-    [ComposerProducerIdentityAttribute(ProducerIdentity.NORRIRA)]
+    [ComposerProducerIdentityAttribute(ProducerIdentity.QualityMeasurement)] // was NORRIRA: its messages come from 119's quality measurement producer only
     public class AqmAlgorithmUplinkComposer : Shared.AqmAlgorithmUplinkComposer
     {
         public AqmAlgorithmUplinkComposer()

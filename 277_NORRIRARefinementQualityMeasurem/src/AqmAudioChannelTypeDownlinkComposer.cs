@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.QualityMeasurement
     [ComposerDependencyAttribute(MessageIdentity.AudioMosDownlink)]
     [ComposerDependencyAttribute(MessageIdentity.SessionStatus)]
     [ComposerDependencyAttribute(InformationElementIdentity.RadioTechnology)]
-    [ComposerProducerIdentityAttribute(ProducerIdentity.NORRIRA)]
+    [ComposerProducerIdentityAttribute(ProducerIdentity.QualityMeasurement)] // was NORRIRA: its messages come from 119's quality measurement producer only
     public class AqmAudioChannelTypeDownlinkComposer : Shared.AqmAudioChannelTypeDownlinkComposer
     {
         private RadioTechnology latestRadioTechnology;

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.QualityMeasurement
 {
     [ComposerDependencyAttribute(MessageIdentity.AudioMosDownlink)]
     [ComposerDependencyAttribute(MessageIdentity.SessionStatus)]
-    [ComposerProducerIdentityAttribute(ProducerIdentity.NORRIRA)]
+    [ComposerProducerIdentityAttribute(ProducerIdentity.QualityMeasurement)] // was NORRIRA: its messages come from 119's quality measurement producer only
     public class AqmSentenceDownlinkComposer : Shared.AqmSentenceDownlinkComposer
     {
         public AqmSentenceDownlinkComposer()

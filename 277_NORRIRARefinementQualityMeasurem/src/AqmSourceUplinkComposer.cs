@@ -14,7 +14,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Refinement.QualityMeasurement
 {
     [ComposerDependencyAttribute(MessageIdentity.LogSessionStatusAqm)]          // ログセッション状態通知(AQM)
-    [ComposerProducerIdentityAttribute(ProducerIdentity.Composer)]
+    [ComposerProducerIdentityAttribute(ProducerIdentity.QualityMeasurement)] // was Composer: its messages come from 119's quality measurement producer only
     [ComposerDependencyAttribute(MessageIdentity.AudioMosUplink)]               // 音声MOS（上り）
     public class AqmSourceUplinkComposer : Shared.AqmSourceUplinkComposer
     {

@@ -11,10 +11,9 @@ namespace NORRIRA.Refinement.QualityMeasurement
     using NORRIRA.Equipment.Frames.QualityMeasurement.Enums;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Services.Logging;
-    using NORRIRA.InformationElement.Layer3;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.InformationElement;
+    using RadioTechnology = NORRIRA.InformationElement.RadioTechnology; // the element, not IdentityRepository's enum
 
     #endregion
 
@@ -30,11 +29,11 @@ namespace NORRIRA.Refinement.QualityMeasurement
         #region Fields
 
         /// <summary>
-        /// Starts as GSM, so a score that comes before any RadioTechnology element is tagged with
-        /// the bearer for GSM. SessionStop does not reset it, so it holds the last technology seen
-        /// for the life of the instance.
+        /// Starts with no element, so a score that comes before any RadioTechnology element is tagged with the bearer of
+        /// its source alone, as for GSM (only E-UTRA FDD overrides it). SessionStop does not reset it, so it holds the last
+        /// technology seen for the life of the instance.
         /// </summary>
-        RadioTechnology latestRadioTechnology = RadioTechnology.GSM;
+        RadioTechnology latestRadioTechnology = null;
 
         #endregion
 

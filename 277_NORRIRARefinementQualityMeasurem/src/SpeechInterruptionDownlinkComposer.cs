@@ -1,6 +1,5 @@
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.QualityMeasurement;
-using NORRIRA.Decoder.Messages.QualityMeasurement.Ma2;
 using NORRIRA.Equipment.Frames.QualityMeasurement;
 using NORRIRA.Equipment.Frames.QualityMeasurement.Enums;
 using NORRIRA.IdentityRepository;

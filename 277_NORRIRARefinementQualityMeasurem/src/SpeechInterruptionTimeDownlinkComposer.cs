@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.QualityMeasurement
 {
-    [ComposerProducerIdentityAttribute(ProducerIdentity.NORRIRA)]
+    [ComposerProducerIdentityAttribute(ProducerIdentity.QualityMeasurement)] // was NORRIRA: its messages come from 119's quality measurement producer only
     [ComposerDependencyAttribute(InformationElementIdentity.SpeechInterruptionDownlink)]
     public class SpeechInterruptionTimeDownlinkComposer : Shared.SpeechInterruptionTimeDownlinkComposer
     {

@@ -11,7 +11,6 @@ using NORRIRA.Equipment.Frames.QualityMeasurement.Enums;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.UeState;
 using NORRIRA.InformationElement.SpeechQuality;
-using NORRIRA.Decoder.Messages.QualityMeasurement.Ma2;
 
 namespace NORRIRA.Refinement.QualityMeasurement
 {

@@ -62,7 +62,7 @@ namespace NORRIRA.Refinement.QualityMeasurement
         /// </summary>
         /// <param name="mosAlgorithmType">The MosAlgorithmType</param>
         /// <returns>The value which should be assigned to AqmSourceActivateCommand.AlgorithmType.</returns>
-        internal static AqmAlgorithmType GetAqmAlgorithmType(MosAlgorithmType mosAlgorithmType)
+        internal static AqmAlgorithmType GetAqmAlgorithmType(this MosAlgorithmType mosAlgorithmType)
         {
             AqmAlgorithmType aqmAlgorithmType;
             // TryGetValue avoids a KeyNotFoundException for algorithms missing from the table.
@@ -78,7 +78,7 @@ namespace NORRIRA.Refinement.QualityMeasurement
         /// </summary>
         /// <param name="mediaSource">The method source interpreted from the equipment.</param>
         /// <returns>The AQM source value.</returns>
-        internal static AqmSourceValue GetAqmSourceType(MediaSource mediaSource)
+        internal static AqmSourceValue GetAqmSourceType(this MediaSource mediaSource)
         {
             AqmSourceValue aqmSource;
             // TryGetValue avoids a KeyNotFoundException for sources missing from the table.
@@ -94,7 +94,7 @@ namespace NORRIRA.Refinement.QualityMeasurement
         /// <param name="mediaSource">The method source interpreted from the equipment.</param>
         /// <param name="latestRadioTechnology">The latest radio technology for the measurement.</param>
         /// <returns>The media bearer type.</returns>
-        internal static MediaBearerType GetMediaBearerType(MediaSource mediaSource, RadioTechnology latestRadioTechnology)
+        internal static MediaBearerType GetMediaBearerType(this MediaSource mediaSource, RadioTechnology latestRadioTechnology)
         {
             // Overriden setting in case LTE radio tech is in use regardless of the media source
             if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestRadioTechnology) && latestRadioTechnology.Value == IdentityRepository.RadioTechnology.E_UTRA_FDD)

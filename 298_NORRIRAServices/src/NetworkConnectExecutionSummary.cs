@@ -16,6 +16,16 @@ namespace NORRIRA.Services
         private const string AlreadyConnectedLabel = "AlreadyConnected";
 
         /// <summary>
+        /// Initializes an empty summary (the refinement reads one back from a service's information, 243's composers,
+        /// as FtpUploadExecutionSummary's).
+        /// </summary>
+        public NetworkConnectExecutionSummary()
+        {
+            AddProperties();
+            AddPropertyFormatter();
+        }
+
+        /// <summary>
         /// Initializes a new instance of the NetworkConnectExecutionSummary class.
         /// </summary>
         /// <param name="result">Command execution result.</param>

@@ -15,6 +15,24 @@ namespace NORRIRA.Equipment.Framework
             base.StartDetection(deviceInformation, responseHandler);
 		}
 
+		/// <summary>
+		/// Runs this detector on a device and posts its detection information to the port (written from its caller, 057's
+		/// QualcommOrQuavilor, which hands a device to the detector it chose; it stood nowhere).
+		/// </summary>
+		public void Detect(DeviceInformation deviceInformation, Port<DetectionInformation> responsePort)
+		{
+			StartDetection(deviceInformation, responsePort.Post);
+		}
+
+		/// <summary>
+		/// A task that answers a detection with no equipment (a null descriptor: the device is not supported); written
+		/// from its caller, 057's QualcommOrQuavilor.
+		/// </summary>
+		protected ITask PostUnsupportedResult(Port<EquipmentDescriptor> responsePort)
+		{
+			return new Microsoft.Ccr.Core.Task(() => responsePort.CausalitySafePost((EquipmentDescriptor)null));
+		}
+
 		protected AutoDetector(IEnhancedDetectorInformation enhancedDetectorInformation)
 			: base(enhancedDetectorInformation)
 		{

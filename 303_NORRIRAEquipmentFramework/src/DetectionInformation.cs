@@ -36,6 +36,14 @@ namespace NORRIRA.Equipment.Framework {
             }
         }
 
+        /// <summary>
+        /// Whether the detection found a supported equipment: the detector gave its descriptor (written from its caller,
+        /// 057's QualcommOrQuavilor; it stood nowhere).
+        /// </summary>
+        public bool IsEquipmentSupported {
+            get { return m_equipmentDescriptor != null; }
+        }
+
         public DetectionResult DetectionResult {
             get { return m_detectionResult; }
             internal set {

@@ -39,7 +39,9 @@ namespace NORRIRA.InformationElement {
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(Domain.PropertyAccessorType.IsShortString)]
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.GSM)]
-    [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.UMTS)]
+    // Mended: RadioTechnology.UMTS is Wcdma, which the list gives already (WCDMA); the second one made the descriptor throw
+    // DuplicateCategoryNotAllowed.
+    //[DataModel.RadioTechnology(IdentityRepository.RadioTechnology.UMTS)]
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.WCDMA)]
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.TD_SCDMA)]
     [Domain.Description(IdentityRepository.InformationElementIdentity.CallEnd)]

@@ -21,7 +21,9 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Lte)]
 	[RadioTechnology(RadioTechnology.Nr)]
 	[RadioTechnology(RadioTechnology.WiFi)]
-	[RadioTechnology(RadioTechnology.Voltex)]
+	// Mended: RadioTechnology.Voltex is None, which the list gives already; the second one made the descriptor throw
+	// DuplicateCategoryNotAllowed.
+	//[RadioTechnology(RadioTechnology.Voltex)]
 	[Group(GroupCategory.Call)]
 	[Description(InformationElementIdentity.CallEstablished)]
 	public sealed partial class CallEstablishedDescriptor : EventDescriptor<NotApplicable>

@@ -14,7 +14,9 @@ namespace NORRIRA.InformationElement
 	/// </para>
 	/// </summary>
 	[RadioTechnology(RadioTechnology.Wcdma)]
-	[RadioTechnology(RadioTechnology.Voltex)]
+	// Mended: RadioTechnology.Voltex is None, which the list gives already; the second one made the descriptor throw
+	// DuplicateCategoryNotAllowed.
+	//[RadioTechnology(RadioTechnology.Voltex)]
 	[RadioTechnology(RadioTechnology.Lte)]
 	[RadioTechnology(RadioTechnology.Nr)]
 	[RadioTechnology(RadioTechnology.None)]

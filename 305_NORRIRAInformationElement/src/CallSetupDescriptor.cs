@@ -16,7 +16,9 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.None)]
 	[RadioTechnology(RadioTechnology.Wcdma)]
 	[RadioTechnology(RadioTechnology.Lte)]
-	[RadioTechnology(RadioTechnology.Voltex)]
+	// Mended: RadioTechnology.Voltex is None, which the list gives already; the second one made the descriptor throw
+	// DuplicateCategoryNotAllowed.
+	//[RadioTechnology(RadioTechnology.Voltex)]
 	[RadioTechnology(RadioTechnology.Nr)]
 	[RadioTechnology(RadioTechnology.WiFi)]
 	[Group(GroupCategory.Call)]

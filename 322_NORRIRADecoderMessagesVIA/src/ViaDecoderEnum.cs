@@ -353,6 +353,23 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *CP_AMPS_SYSDET_DELAY
         /// </summary>
         CP_AMPS_SYSDET_DELAY = 43,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        DetectCdmaSignal = 44,
+        TrFreqEstCdmaSignal = 45,
+        IdleHandoff = 46,
+        AmpsForceTuneAway = 47,
+        FastAcqUsingInitAcqModel = 48,
+        DecodesyncChannelDataUsingForceTuneAway = 49,
+        PageChannelMonitorUsingForceTuneAway = 50,
+        AccessChannelSendProbeUsingForceTuneAway = 51,
+        WaitForAccessChannelActionUsingForceTuneAway = 52,
+        RingStopperAccessChannelUsingForceTuneAway = 53,
+        DeferencePageMonitoring = 54,
+        DashSpeedSearch = 55,
+        ThreeHundredDashSpeedHandoff = 56,
+        SixHundredDashSpeedHandoff = 57,
+        TrafficChannelProcessing = 58,
+        PaginChannelOperation = 59,
     }
     #endregion
 
@@ -380,6 +397,11 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *Connected
         /// </summary>
         Connected = 3,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        NotPossible = 4,
+        Allowed = 5,
+        Busy = 6,
+        Invalid = 7,
     }
     #endregion
 
@@ -419,6 +441,12 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *Connected
         /// </summary>
         Connected = 6,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Null = 7,
+        Initial = 8,
+        Connecting = 9,
+        Active = 10,
+        Closing = 11,
     }
     #endregion
 
@@ -442,6 +470,10 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *Open
         /// </summary>
         Open = 2,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Disabled = 3,
+        Enabled = 4,
+        HoldingActive = 5,
     }
     #endregion
 
@@ -485,6 +517,14 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *WaitFor1XAssistAcqSignal
         /// </summary>
         WaitFor1XAssistAcqSignal = 7,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Connected = 8,
+        Init = 9,
+        OpenRequest = 10,
+        OpenResponse = 11,
+        Disabled = 12,
+        Enabled = 13,
+        SystemAcquisition = 14,
     }
     #endregion
 
@@ -520,6 +560,12 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *INSP_WFR_1XASSIST_SIG
         /// </summary>
         INSP_WFR_1XASSIST_SIG = 5,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Complete = 6,
+        PilotSynced = 7,
+        PilotSyncing = 8,
+        Disabled = 9,
+        Enabled = 10,
     }
     #endregion
 
@@ -539,6 +585,8 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *Active
         /// </summary>
         Active = 1,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Decoding = 2,
     }
     #endregion
 
@@ -562,6 +610,10 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *Connected
         /// </summary>
         Connected = 2,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        RouteUpdate = 3,
+        Synchronized = 4,
+        RouteUpdateWr = 5,
     }
     #endregion
 
@@ -583,6 +635,8 @@ namespace NORRIRA.Decoder.Messages.VIA
         True = 1,
         // The name the VIA transformation (268) tests a set flag by.
         Set = True,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Assigned = True,
     }
     #endregion
 
@@ -749,6 +803,11 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *Empty
         /// </summary>
         Empty = 4,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Pilot = CandidateSet,
+        OTA_VIAETSPILOTIDENT_PN = NeighborSet,
+        Active = ActiveSet,
+        NeightborSet = NeighborSet,
     }
     #endregion
 
@@ -1000,6 +1059,13 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *SESSION_CLOSING
         /// </summary>
         SESSION_CLOSING = 5,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        None = 6,
+        SessionInitiator = 7,
+        SessionNegotiation = 8,
+        Active = 9,
+        DormantOrActive = 10,
+        ActiveOrIdle = 11,
     }
     #endregion
 

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Melvovo
     /// Adds no messages of its own; only the producer identity is set here, and all behaviour comes
     /// from the shared task.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Melvovo)]
+    [ComposerProducerIdentity(ProducerIdentity.Melvovo)]
     public class EpsBearerAssociatedPdnConnectionIndexComposer :
         Shared.EpsBearerAssociatedPdnConnectionIndexComposer
     {

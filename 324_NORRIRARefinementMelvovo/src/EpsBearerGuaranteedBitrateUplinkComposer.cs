@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Melvovo
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;
 
-    [ComposerProducerIdentity(ProducerIdentities.Melvovo),
+    [ComposerProducerIdentity(ProducerIdentity.Melvovo),
     ComposerDependency(AsnMessageIdentities.MelvovoEpsBearerInfoMessage)]
     public class EpsBearerGuaranteedBitrateUplinkComposer :
         Shared.EpsBearerGuaranteedBitrateUplinkComposer

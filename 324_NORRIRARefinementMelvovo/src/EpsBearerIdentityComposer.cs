@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Melvovo
     /// <summary>
     /// Bearer identities are added from id-list messages and removed only from released messages.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Melvovo),
+    [ComposerProducerIdentity(ProducerIdentity.Melvovo),
     ComposerDependency(AsnMessageIdentities.MelvovoEpsBearerIdList),
     ComposerDependency(AsnMessageIdentities.EpsBearerReleasedMessage)]
     public class EpsBearerIdentityComposer : Shared.EpsBearerIdentityComposer

@@ -40,7 +40,7 @@ namespace NORRIRA.Refinement.Melvovo
 
             byte key = msg.EpsBearerInfo.EpsBearerId;
             // Any bearer that is not flagged as default is recorded as Dedicate.
-            EpsBearerTypeValue val = msg.EpsBearerInfo.DefaultBearer ? EpsBearerTypeValue.Default : EpsBearerTypeValue.Dedicate;
+            EpsBearerTypeValue val = msg.EpsBearerInfo.DefaultBearer ? EpsBearerTypeValue.Default : EpsBearerTypeValue.Dedicated;
 
             AddToDictionary(key, val);
 

@@ -34,12 +34,12 @@ namespace NORRIRA.Refinement.Melvovo
 
             // A non-LTE RAT gives an out-of-context result rather than a duplex mode. For LTE, a
             // cleared TDD flag means FDD.
-            if (msg.CampedCellInfo.Rat != NORRIRA.Equipment.Frames.Melvovo.Enums.EpsRat.Lte)
+            if (msg.CampedCellInfo.Rat != NORRIRA.Equipment.Frames.Melvovo.Enums.EpsRat.EmmRatEutran)
                 CreateOutOfContext(msg.UtcTime);
             else if (!msg.CampedCellInfo.WorkModeTdd)
-                CreateIfChanged(msg.UtcTime, EpsDuplexMode.FDD);
+                CreateIfChanged(msg.UtcTime, EpsDuplexMode.Fdd);
             else
-                CreateIfChanged(msg.UtcTime, EpsDuplexMode.TDD);
+                CreateIfChanged(msg.UtcTime, EpsDuplexMode.Tdd);
         }
     }
 }

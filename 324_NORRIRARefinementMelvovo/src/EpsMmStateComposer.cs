@@ -28,12 +28,12 @@ namespace NORRIRA.Refinement.Melvovo
         private static readonly Dictionary<EmmState, EpsMmStateValue> LookupTable =
             new Dictionary<EmmState, EpsMmStateValue>
                 {
-                    { EmmState.Registered, EpsMmStateValue.Registered },
-                    { EmmState.Deregistered, EpsMmStateValue.Deregistered },
-                    { EmmState.RegisteredInitiated, EpsMmStateValue.RegisteredInitiated },
-                    { EmmState.DeregisteredInitiated, EpsMmStateValue.DeregisteredInitiated },
-                    { EmmState.TrackingAreaUpdatingInitiated, EpsMmStateValue.TrackingAreaUpdatingInitiated },
-                    { EmmState.ServiceRequestInitiated, EpsMmStateValue.ServiceRequestInitiated },
+                    { EmmState.EmmRegistered, EpsMmStateValue.Registered },
+                    { EmmState.EmmDeregistered, EpsMmStateValue.Deregistered },
+                    { EmmState.EmmRegisteredInitiated, EpsMmStateValue.RegisteredInitiated },
+                    { EmmState.EmmDeregisteredInitiated, EpsMmStateValue.DeregisteredInitiated },
+                    { EmmState.EmmTrackingAreaUpdatingInitiated, EpsMmStateValue.TrackingAreaUpdatingInitiated },
+                    { EmmState.EmmServiceRequestInitiated, EpsMmStateValue.ServiceRequestInitiated },
                 };
 
         /// <summary>

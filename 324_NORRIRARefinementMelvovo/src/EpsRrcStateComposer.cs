@@ -90,7 +90,7 @@ namespace NORRIRA.Refinement.Melvovo
                 EpsRat epsRat = msg.CampedCellInfo.Rat;
                 // Camping on E-UTRA only enables NAS handling. No state is emitted until the next
                 // decoded NAS info.
-                if (epsRat == EpsRat.E_Utra)
+                if (epsRat == EpsRat.EmmRatEutran)
                 {
                     this.lteMode = true;
                     return;

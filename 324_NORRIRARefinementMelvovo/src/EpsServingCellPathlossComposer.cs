@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Messages.Melvovo;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.IdentityRepository.Melvovo;
 using Refinements = NORRIRA.Refinement.Shared;
 
 #endregion

@@ -11,7 +11,6 @@ using Refinements = NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Equipment.Frames.Melvovo;
 using NORRIRA.Equipment.Frames.Melvovo.Items;
-using NORRIRA.IdentityRepository.Melvovo;
 
 #endregion
 
@@ -61,7 +60,7 @@ namespace NORRIRA.Refinement.Melvovo
         {
             // RSRP is recorded only while a serving cell identity exists and is in context.
             // Otherwise the measurement is discarded.
-            if (msg.TryDecodeMessage() && (InformationElement.IsNotNullAndInContext(LatestEpsServingCellIdentity)))
+            if (msg.TryDecodeMessage() && (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEpsServingCellIdentity)))
             { 
                 Create(msg.UtcTime, new EpsRsrp(msg.Rsrp));
             }
@@ -69,7 +68,7 @@ namespace NORRIRA.Refinement.Melvovo
 
         private void OnMelvovoCellMeasReport(MelvovoCellMeasReport msg)
         {
-            if (msg.TryDecodeMessage() && (InformationElement.IsNotNullAndInContext(LatestEpsServingCellIdentity)))
+            if (msg.TryDecodeMessage() && (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEpsServingCellIdentity)))
             {
                 // Both the valid flag and a non-null serving entry are required before a record is
                 // created.

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Melvovo
     /// RSRQ can come from either message.
     /// </summary>
     [ComposerDependency(AsnMessageIdentities.MelvovoRrcServingCellMeasResultMessage),
-    ComposerDependency(AsnMessageIdentities.MelvovoCellMeasReportMessage), ComposerProducerIdentity(ProducerIdentities.Melvovo),]
+    ComposerDependency(AsnMessageIdentities.MelvovoCellMeasReportMessage), ComposerProducerIdentity(ProducerIdentity.Melvovo),]
     public class EpsServingCellRsrqComposer : Shared.EpsServingCellRsrqComposer
     {
         protected override IComposerTask OnActivate()

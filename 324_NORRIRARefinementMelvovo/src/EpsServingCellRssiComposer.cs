@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Melvovo
     /// <summary>
     /// Composes serving-cell RSSI, taken only from the serving-cell measurement result message.
     /// </summary>
-    [ComposerDependency(AsnMessageIdentities.MelvovoRrcServingCellMeasResultMessage), ComposerProducerIdentity(ProducerIdentities.Melvovo)]
+    [ComposerDependency(AsnMessageIdentities.MelvovoRrcServingCellMeasResultMessage), ComposerProducerIdentity(ProducerIdentity.Melvovo)]
     public class EpsServingCellRssiComposer : Shared.EpsServingCellRssiComposer
     {
         protected override IComposerTask OnActivate()

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Melvovo
     /// composer uses, and reports it as average transmit power.
     /// </summary>
     [ComposerDependency(AsnMessageIdentities.MelvovoPhyPuschCtrl),
-    ComposerProducerIdentity(ProducerIdentities.Melvovo)]
+    ComposerProducerIdentity(ProducerIdentity.Melvovo)]
     public class EpsUeAverageTransmitPowerComposer : Shared.EpsUeAverageTransmitPowerComposer
     {
         protected override IComposerTask OnActivate()

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Melvovo
     /// match this dependency.
     /// </summary>
     [ComposerDependency(AsnMessageIdentities.MelvovoPhyPucchCtrl),
-     ComposerProducerIdentity(ProducerIdentities.Melvovo)]
+     ComposerProducerIdentity(ProducerIdentity.Melvovo)]
     public class EpsUePucchTransmitPowerComposer : Shared.EpsUePucchTransmitPowerComposer
     {
         protected override IComposerTask OnActivate()

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Melvovo
     /// Depends on the same PUSCH control message as the average transmit power composer, so both
     /// take their value from one TxPower field.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Melvovo), ComposerDependency(AsnMessageIdentities.MelvovoPhyPuschCtrl)]
+    [ComposerProducerIdentity(ProducerIdentity.Melvovo), ComposerDependency(AsnMessageIdentities.MelvovoPhyPuschCtrl)]
     public class EpsUePuschTransmitPowerComposer : Shared.EpsUePuschTransmitPowerComposer
     {
         protected override IComposerTask OnActivate()

@@ -14,5 +14,9 @@ namespace NORRIRA.InformationElement
 
         /// <summary> The estimated rank type is both open- and closed loop. </summary>
         Both,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        CLOSED_LOOP_AND_OPEN_LOOP = 4,
+        CLOSED_LOOP = ClosedLoop,
+        OPEN_LOOP = OpenLoop,
     }
 }

@@ -3,7 +3,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.VIA;
-using NORRIRA.Refinement.Composer.Request;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 

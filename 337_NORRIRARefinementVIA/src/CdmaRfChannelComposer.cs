@@ -5,7 +5,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.VIA;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Composer.Request;
 
 namespace NORRIRA.Refinement.VIA
 {

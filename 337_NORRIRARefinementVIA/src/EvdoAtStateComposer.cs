@@ -5,7 +5,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.VIA;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Composer.Request;
 using NORRIRA.Business;
 
 namespace NORRIRA.Refinement.VIA

@@ -5,7 +5,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Decoder.Messages.VIA;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Composer.Request;
 using NORRIRA.Business;
 
 namespace NORRIRA.Refinement.VIA

@@ -20,6 +20,10 @@ namespace NORRIRA.Decoder.Messages.WiFi
     {
         Off = 0,
 
-        On = 1
+        On = 1,
+
+        // The WiFi refinement's (317) names for a report whose scan gives no valid result: the scan is off (guess).
+        Unknown = Off,
+        ScanNotValid = Off
     }
 }

@@ -54,5 +54,7 @@ namespace NORRIRA.Equipment.Data
         ConfiguredDestinationFilenames = 0x100000,
         AddFtpSessionCompleteNotification = 0x200000,
         UsePbrForFTPEnd = 0x400000,
+        // The LG hybrid drivers' (057) capability: 254 LG's data over the phone's serial port (guess).
+        DataChannel = SerialData,
     }
 }

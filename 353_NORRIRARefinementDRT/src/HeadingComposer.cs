@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.Drt;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.DRT.Internal;
-using NORRIRA.Refinement.Helpers;
 using IDE = NORRIRA.IdentityRepository;
 using CC = NORRIRA.Business;
 
@@ -49,7 +48,7 @@ namespace NORRIRA.Refinement.DRT
                 if (msg.OptionalLocked != null)
                 {
                     CreateIfChanged(msg.UtcTime, new CC.Positioning.Heading(msg.HeadingDegrees.RealValue,
-                        UnitMap.DegreeHeading));
+                        Unit.DecimalDegree));
                 }
                 else
                 {

@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Messages.Drt;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.DRT.Internal;
-using NORRIRA.Refinement.Helpers;
 using IDE = NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.DRT

@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.Drt;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.DRT.Internal;
-using NORRIRA.Refinement.Helpers;
 using IDE = NORRIRA.IdentityRepository;
 using CC = NORRIRA.Business;
 
@@ -47,9 +46,9 @@ namespace NORRIRA.Refinement.DRT
                 // They are always reported together or marked unavailable together.
                 if (msg.OptionalLocked != null)
                 {
-                    CreateIfChanged(msg.UtcTime, new CC.Positioning.Altitude(msg.AltitudeMeters.RealValue, UnitMap.Meters));
-                    CreateIfChanged(msg.UtcTime, new CC.Positioning.Latitude(msg.LatitudeDegrees.RealValue, UnitMap.DegreeCoordinate));
-                    CreateIfChanged(msg.UtcTime, new CC.Positioning.Longitude(msg.LongitudeDegrees.RealValue, UnitMap.DegreeCoordinate));
+                    CreateIfChanged(msg.UtcTime, new CC.Positioning.Altitude(msg.AltitudeMeters.RealValue, Unit.Meters));
+                    CreateIfChanged(msg.UtcTime, new CC.Positioning.Latitude(msg.LatitudeDegrees.RealValue, Unit.DecimalDegree));
+                    CreateIfChanged(msg.UtcTime, new CC.Positioning.Longitude(msg.LongitudeDegrees.RealValue, Unit.DecimalDegree));
                 }
                 else
                 {

@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.Drt;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.DRT.Internal;
-using NORRIRA.Refinement.Helpers;
 using IDE = NORRIRA.IdentityRepository;
 using CC = NORRIRA.Business;
 
@@ -46,7 +45,7 @@ namespace NORRIRA.Refinement.DRT
                 if (msg.OptionalLocked != null)
                 {
                     // The speed is tagged in miles per hour and no conversion happens here.
-                    CreateIfChanged(msg.UtcTime, new CC.Positioning.Speed(msg.SpeedMPH.RealValue, UnitMap.MilesPerHour));
+                    CreateIfChanged(msg.UtcTime, new CC.Positioning.Speed(msg.SpeedMPH.RealValue, Unit.MilesPerHour));
                 }
                 else
                 {

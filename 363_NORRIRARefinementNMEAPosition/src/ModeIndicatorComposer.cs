@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.NMEA.Position
     /// context when the session context is deactivated.
     /// </summary>
     [ComposerDependency(MessageIdentities.RecommendedMinimumSpecificGpsDataTransitMessageType)]
-    [ComposerProducerIdentity(ProducerIdentities.Norrira)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Norrira)]
     [ComposerDependency(InformationElementIdentities.ContextDeactivateInformationElementType)]
     [ComposesInformationElement(InformationElementIdentities.ModeIndicatorInformationElementType)]
     [ComposerDependency(MessageIdentities.GeographicPositionLatitudeLongitudeMessageType)]

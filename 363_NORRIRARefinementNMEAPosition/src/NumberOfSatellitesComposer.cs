@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.NMEA.Position
     /// reports a valid fix.
     /// </summary>
     [ComposerDependency(MessageIdentities.GpsFixDataMessageType)]
-    [ComposerProducerIdentity(ProducerIdentities.Norrira)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Norrira)]
     [ComposerDependency(InformationElementIdentities.ModeIndicatorInformationElementType)]
     [ComposerDependency(InformationElementIdentities.DateTimeHighResolutionInformationElementType)]
     [CLSCompliant(false)]

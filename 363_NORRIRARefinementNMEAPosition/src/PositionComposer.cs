@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.NMEA.Position
     [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentities.GpsFixDataMessageType)]
     [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentities.RecommendedMinimumSpecificGpsDataTransitMessageType)]
     [CLSCompliant(false)]
-    [ComposerProducerIdentity(ProducerIdentities.Norrira)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Norrira)]
     public class PositionComposer : Shared.PositionComposer
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.NMEA.Position
 {
     [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentities.GpsDopAndActiveSatellitesMessageType)]
     [CLSCompliant(false)]
-    [ComposerProducerIdentity(ProducerIdentities.Norrira)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Norrira)]
     public class PositionalDilutionOfPrecisionComposer : Shared.PositionalDilutionOfPrecisionComposer
     {
         public PositionalDilutionOfPrecisionComposer()

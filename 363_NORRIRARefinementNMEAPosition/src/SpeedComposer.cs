@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.NMEA.Position
     [ComposerProducerIdentity(ProducerIdentity.NMEA)]
     [ComposerDependency(MessageIdentity.NMEA_RMC)]
     [ComposerDependency(MessageIdentity.NMEA_VTG)]
-    [ComposerDependency(InformationElementIdentity.Position_OR)]
-    [ComposerDependency(InformationElementIdentity.Quality_OR)]
+    [ComposerDependency(InformationElementIdentity.ModeIndicator)] // was Position_OR, Quality_OR: the two elements its fix validator reads, named as HeadingComposer names them
+    [ComposerDependency(InformationElementIdentity.FixIndicator)]
     [CLSCompliant(false)]
     public class SpeedComposer : Refinement.Shared.SpeedComposer
     {

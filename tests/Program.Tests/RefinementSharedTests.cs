@@ -14,17 +14,32 @@ using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.De
 
 namespace Program.Tests
 {
-    // The shared refinement (311): a layer 3 CC Disconnect decoded by 354 is composed by 311's CcCauseComposer into the
-    // CC cause element (009) through 055's composer group resolver.
+    // The shared refinement (311): a run of layer 3 messages decoded by 354 (a call set up and released, then a GSM handover)
+    // is composed by 311's call control event, CC cause and handover event composers into their events and elements
+    // through 055's composer group resolver.
     public class RefinementSharedTests
     {
-        private class CcCauseResolver : ComposerResolver
+        // 311's own Resolver resolves all its composers at once, and under Mono one of them needs WPF (PresentationCore) and
+        // others need the cell file and position services of modules not loaded here; so the composers are registered the
+        // way 311's Resolver registers them, in a resolver of its own.
+        private class SharedResolver : ComposerResolver
         {
-            public CcCauseResolver(IUnityContainer container)
+            public SharedResolver(IUnityContainer container)
                 : base(container.CreateChildContainer())
             {
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.CcCauseComposer>("CcCause");
+                RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer>("CallControlEvent");
+                RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer>("HandoverEvent");
+                RegisterType<IComposer, GsmArfcnBcchComposer>("GsmArfcnBcch");
             }
+        }
+
+        // 311 holds the BCCH ARFCN composer (which the handover events read) as a base; a vendor's part makes it concrete so.
+        [ComposerProducerIdentity(ProducerIdentity.L3Signaling)]
+        public class GsmArfcnBcchComposer : NORRIRA.Refinement.Shared.GsmArfcnBcchComposer
+        {
+            protected override IComposerTask OnActivate() { return BaseComposerTask; }
+            protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault() { return new GsmArfcnBcchComposer(); }
         }
 
         // The composers take their generation from the application's configuration (see RefinementTests).
@@ -36,12 +51,35 @@ namespace Program.Tests
   <composerGenerationConfiguration>
     <composers>
       <add name=""NORRIRA.Refinement.Shared.CcCauseComposer"" generation=""1"" />
+      <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
+      <add name=""NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer"" generation=""2"" />
+      <add name=""NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer"" generation=""2"" />
     </composers>
   </composerGenerationConfiguration>
 </configuration>";
 
+        // PcGeneratedLayer3Message: 2 = downlink, 3 = uplink, without header; then the layer 3 message (3GPP TS 24.008, 44.018).
+        // CC (protocol discriminator 3, TI 0; the network's messages carry TI flag 1): Setup with the bearer capability IE
+        // (speech), Call Proceeding, Alerting, Connect, Connect Acknowledge, Disconnect with the cause IE (coding standard GSM,
+        // location user, cause 16 normal call clearing), Release, Release Complete. RR (protocol discriminator 6): Handover
+        // Command (cell description NCC 1 BCC 2 BCCH ARFCN 60, channel description 2 TCH/F timeslot 2 ARFCN 70, handover
+        // reference 5, power command 0), Handover Complete (RR cause 0).
+        private static readonly byte[][] Run =
+        {
+            new byte[] { 3, 0x03, 0x05, 0x04, 0x01, 0xA0 },
+            new byte[] { 2, 0x83, 0x02 },
+            new byte[] { 2, 0x83, 0x01 },
+            new byte[] { 2, 0x83, 0x07 },
+            new byte[] { 3, 0x03, 0x0F },
+            new byte[] { 3, 0x03, 0x25, 0x02, 0xE0, 0x90 },
+            new byte[] { 2, 0x83, 0x2D },
+            new byte[] { 3, 0x03, 0x2A },
+            new byte[] { 2, 0x06, 0x2B, 0x0A, 0x3C, 0x0A, 0x40, 0x46, 0x05, 0x00 },
+            new byte[] { 3, 0x06, 0x2C, 0x00 },
+        };
+
         [Fact]
-        public void SharedResolverComposesADecodedCcDisconnectIntoTheCcCause()
+        public void SharedComposersTurnADecodedCallAndHandoverIntoTheirEvents()
         {
             string config = Path.Combine(Path.GetTempPath(), "RefinementSharedTests-" + Guid.NewGuid().ToString("N") + ".config");
             File.WriteAllText(config, GenerationsConfig);
@@ -53,7 +91,13 @@ namespace Program.Tests
             try
             {
                 domain.DoCallBack(ComposeInThisDomain);
-                Assert.Equal(InformationElementIdentity.CcCause + "=Normal call clearing", domain.GetData("Composed"));
+                // Per message, the events and elements published (the two handover elements are the BCCH ARFCN composer's).
+                Assert.Equal(string.Join("; ", new[]
+                {
+                    "Setup: CallAttempt", "CallProceeding:", "Alerting: CallSetup", "Connect: CallEstablished", "ConnectAcknowledge:",
+                    "Disconnect: CcCause=Normal call clearing", "Release: CallEnd", "ReleaseComplete:",
+                    "HandoverCommand: GsmArfcnBcch=60", "HandoverComplete: IntersystemHandoverInProgress Handover=60",
+                }), string.Join("; ", (string[])domain.GetData("Composed")));
             }
             finally
             {
@@ -67,25 +111,29 @@ namespace Program.Tests
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3MessageIdentificationDecoder>("L3"), null).InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            // 311's own Resolver resolves all its composers at once, and under Mono one of them needs WPF (PresentationCore)
-            // and others need the cell file and position services of modules not loaded here; so the composer is registered
-            // the way 311's Resolver registers it, in a resolver of its own.
-            container.RegisterType<IComposerResolver, CcCauseResolver>("DefaultResolver");
-
-            // PcGeneratedLayer3Message: 2 = downlink without header; then the CC message (3GPP TS 24.008): TI 0 and protocol
-            // discriminator 3 (CC), message type 0x25 (Disconnect), the cause IE: length 2, ext 1, coding standard 3 (GSM),
-            // location 0 (user), ext 1 and cause value 16 (normal call clearing).
-            byte[] bytes = { 2, 0x03, 0x25, 0x02, 0xE0, 0x90 };
-            Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
-            Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Umts)
-                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+            container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
 
             var composed = new List<string>();
+            var published = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.CcCauseComposer);
-            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
-            refinement.Compose(new ComposerGroupContainer(message));
-            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed.OrderBy(text => text, StringComparer.Ordinal)));
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty,
+                ProducerIdentity.CcCauseComposer, ProducerIdentity.CallControl, ProducerIdentity.LteDecoder, ProducerIdentity.L3Signaling);
+            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.Select(ie =>
+                ie is NORRIRA.InformationElement.Handover ? "Handover=" + ((NORRIRA.InformationElement.Handover)ie).Value.TargetArfcnBcch
+                : ie is NORRIRA.InformationElement.CcCause || ie is NORRIRA.InformationElement.GsmArfcnBcch ? ie.GetType().Name + "=" + ie
+                : ie.GetType().Name)));
+            UtcTime time = UtcTime.Now;
+            foreach (byte[] bytes in Run)
+            {
+                time = time.AddSeconds(1);
+                Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, time, FrameType.DataFrame, bytes);
+                Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Umts)
+                    .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+                published.Clear();
+                refinement.Compose(new ComposerGroupContainer(message));
+                composed.Add((message.GetType().Name + ": " + string.Join(" ", published)).Trim());
+            }
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
         }
     }
 }

@@ -2,11 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
+using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Subscription;
@@ -25,7 +28,7 @@ namespace Program.Tests
   </configSections>
   <composerGenerationConfiguration>
     <composers>
-      <add name=""Program.Tests.RefinementTestSpeedComposer"" generation=""1"" />
+      <add name=""NORRIRA.Refinement.NMEA.Position.QualityIndicatorComposer"" generation=""1"" />
     </composers>
   </composerGenerationConfiguration>
 </configuration>";
@@ -36,7 +39,7 @@ namespace Program.Tests
         [Fact]
         public void ComposerFedADecodedValuePublishesTheInformationElementItsDescriptorNames()
         {
-            Assert.Equal("Speed=42.5", Results.Value.GetData(ProducerIdentity.NMEA.ToString()));
+            Assert.Equal("QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.DifferentialGpsFix, Results.Value.GetData(ProducerIdentity.NMEA.ToString()));
         }
 
         [Fact]
@@ -75,87 +78,42 @@ namespace Program.Tests
 
         /// <summary>
         /// As the program joins them: the refinement's domain module and a service provider's module register into one
-        /// container, the composer group resolver takes the provider's composers, and what they compose goes to the
-        /// information element publisher, whose subscribers see it.
+        /// container, the composer group resolver takes the provider's composers (here 363's NMEA quality indicator
+        /// composer), and what they compose of the decoded sentences goes to the information element publisher, whose
+        /// subscribers see it.
         /// </summary>
         private static string Compose(ProducerIdentity producer)
         {
             var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
             new RefinementTestModule().InitModule(container);
 
-            var published = new List<RefinementTestSpeed>();
+            var published = new List<QualityIndicator>();
             // The broker holds its subscribers weakly: the subscriber keeps its token, as the program's do.
-            NORRIRA.Domain.Refinement.SubscriptionToken token = container.Resolve<ISubscriptionBroker>().Subscribe<RefinementTestSpeed>(new InformationElementView<RefinementTestSpeed>(published.Add));
+            NORRIRA.Domain.Refinement.SubscriptionToken token = container.Resolve<ISubscriptionBroker>().Subscribe<QualityIndicator>(new InformationElementView<QualityIndicator>(published.Add));
             var publisher = container.Resolve<IInformationElementPublisher>();
 
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
             IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, producer);
             refinement.Activate(provider, composed => composed.ProducerResult.ToList().ForEach(publisher.Publish));
 
-            refinement.Compose(new ComposerGroupContainer(new RefinementTestSpeedMessage(MessageIdentity.NMEA_VTG, provider, 42.5)));
+            // A GGA sentence with quality 2 (differential GPS fix).
+            refinement.Compose(new ComposerGroupContainer(Decode(container, "GPGGA,123519,4807.038,N,01131.000,E,2,08,0.9,545.4,M,46.9,M,,")));
             // A message that the composer does not depend on composes nothing.
-            refinement.Compose(new ComposerGroupContainer(new RefinementTestSpeedMessage(MessageIdentity.NMEA_RMC, provider, 7.0)));
+            refinement.Compose(new ComposerGroupContainer(Decode(container, "GPVTG,054.7,T,034.4,M,005.5,N,010.2,K,A")));
 
             token.Unsubscribe();
             return string.Join(";", published.Select(ie => ie.Identity + "=" + ie.Value));
         }
-    }
 
-    /// <summary>A decoded message that carries a speed.</summary>
-    public class RefinementTestSpeedMessage : BaseMessage
-    {
-        public RefinementTestSpeedMessage(MessageIdentity identity, ProviderCompoundIdentity provider, double speed)
-            : base(identity, ProducerIdentity.NMEA, provider, UtcTime.Now, 0, 0)
+        private static Message Decode(IUnityContainer container, string sentence)
         {
-            Speed = speed;
-        }
-
-        public double Speed { get; private set; }
-    }
-
-    /// <summary>The information element of the speed.</summary>
-    public sealed class RefinementTestSpeed : InformationElement<RefinementTestSpeed, double>
-    {
-        public RefinementTestSpeed(double value, UtcTime utcTime, ProviderCompoundIdentity provider)
-            : base(value, RefinementTestSpeedDescriptor.Instance, utcTime, provider)
-        {
-        }
-
-        public override string ToString(int key, Unit unit)
-        {
-            return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
-        }
-    }
-
-    [Description(InformationElementIdentity.Speed)]
-    [SinglePropertyAccessor(int.MaxValue, "Speed", PropertyAccessorType.Double)]
-    public sealed class RefinementTestSpeedDescriptor : ConcreteInformationElementDescriptor<double>
-    {
-        public static readonly RefinementTestSpeedDescriptor Instance = new RefinementTestSpeedDescriptor();
-
-        private RefinementTestSpeedDescriptor()
-            : base("Speed of the test")
-        {
-            Initialize();
-        }
-    }
-
-    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
-    [ComposerDependency(MessageIdentity.NMEA_VTG)]
-    [ComposesInformationElement(InformationElementIdentity.Speed)]
-    public class RefinementTestSpeedComposer : Composer
-    {
-        protected override IComposerTask OnActivate()
-        {
-            return ComposerTaskBuilder.Receive<RefinementTestSpeedMessage>(
-                message => message.IsMessage(MessageIdentity.NMEA_VTG),
-                message => Send(new RefinementTestSpeed(message.Speed, message.UtcTime, ProviderInstanceIdentity)));
-        }
-
-        protected override IComposer OnCreateDefault()
-        {
-            return new RefinementTestSpeedComposer();
+            byte checksum = Encoding.ASCII.GetBytes(sentence).Aggregate((byte)0, (x, b) => (byte)(x ^ b));
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.NMEA, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame,
+                Encoding.ASCII.GetBytes("$" + sentence + "*" + checksum.ToString("X2")));
+            return container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.NMEA)
+                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
         }
     }
 
@@ -165,7 +123,7 @@ namespace Program.Tests
         public RefinementTestResolver(IUnityContainer container)
             : base(container.CreateChildContainer())
         {
-            RegisterType<IComposer, RefinementTestSpeedComposer>("Speed");
+            RegisterType<IComposer, NORRIRA.Refinement.NMEA.Position.QualityIndicatorComposer>("QualityIndicator");
         }
     }
 
@@ -178,7 +136,10 @@ namespace Program.Tests
 
         protected override void OnRegisterEquipment(IUnityContainer container) { }
 
-        protected override void OnRegisterMessageIdentification(IUnityContainer container) { }
+        protected override void OnRegisterMessageIdentification(IUnityContainer container)
+        {
+            container.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder, NORRIRA.Decoder.Messages.NMEA.NMEAMessageIdentificationDecoder>(NORRIRA.Decoder.Messages.NMEA.NMEADefines.Name);
+        }
 
         protected override void OnRegisterTextFormatting(IUnityContainer container) { }
 

@@ -13,7 +13,7 @@ using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.Qualcomm.AT
 {
-    public class GalvorioAtHandler : QualcommAtHandler
+    public partial class GalvorioAtHandler : QualcommAtHandler
     {
         private const string NonLteAnyBandMask = "3FFFFFFF";
         private const string NonLteNoBandChangeBandMask = "40000000";

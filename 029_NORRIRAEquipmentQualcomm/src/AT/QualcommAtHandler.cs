@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.Qualcomm.AT
 {
 
 
-    public class QualcommAtHandler : Ue3GppHandler
+    public partial class QualcommAtHandler : Ue3GppHandler
     {
         public QualcommAtHandler(IPortLayer portLayer)
             : base(portLayer)

@@ -8,7 +8,7 @@ using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.Qualcomm.AT
 {
-    public class TortaviaAtHandler : QualcommAtHandler
+    public partial class TortaviaAtHandler : QualcommAtHandler
     {
         internal enum Rat
         {

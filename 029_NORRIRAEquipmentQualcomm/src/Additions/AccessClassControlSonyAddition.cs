@@ -51,6 +51,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// Initializes a new instance of the <see cref="AccessClassControlSonyAddition"/> class.
         /// </summary>
         /// <param name="waitTime"> Wait time</param>
+        // The callers leave the wait out; the device is waited for 5 s (a guess).
+        public AccessClassControlSonyAddition()
+            : this(TimeSpan.FromSeconds(5))
+        {
+        }
+
         public AccessClassControlSonyAddition(TimeSpan waitTime)
             : base()
         {
@@ -213,7 +219,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                     ChannelCategory.Local,
                     new List<MessageIdentity> 
 				{ 
-					new QualcommNorriraAccessClassGetResponse().Identity 
+					MessageIdentityOf<QualcommNorriraAccessClassGetResponse>.Value 
 				},
                     OnNewMessage);
             }
@@ -235,7 +241,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                     ChannelCategory.Local,
                     new List<MessageIdentity> 
 				{ 
-					new QualcommNorriraAccessClassSetResponse().Identity 
+					MessageIdentityOf<QualcommNorriraAccessClassSetResponse>.Value 
 				},
                     OnNewMessage);
             }
@@ -274,13 +280,13 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         {
             Message message = arg as Message;
 
-            if (message.IsMessage(new QualcommNorriraAccessClassGetResponse().Identity))
+            if (message.IsMessage(MessageIdentityOf<QualcommNorriraAccessClassGetResponse>.Value))
             {
                 QualcommNorriraAccessClassGetResponse accessClassGetResponse = message as QualcommNorriraAccessClassGetResponse;
                 HandleQualcommNorriraAccessClassGetResponseMsg(accessClassGetResponse);
                 Done(true);
             }
-            else if (message.IsMessage(new QualcommNorriraAccessClassSetResponse().Identity))
+            else if (message.IsMessage(MessageIdentityOf<QualcommNorriraAccessClassSetResponse>.Value))
             {
                 QualcommNorriraAccessClassSetResponse accessClassSetResponse = message as QualcommNorriraAccessClassSetResponse;
                 if (accessClassSetResponse != null)

@@ -50,6 +50,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// Initializes a new instance of the <see cref="AcdbFileControlArcAddition"/> class.
         /// </summary>
         /// <param name="waitTime"> Wait time</param>
+        // The callers leave the wait out; the device is waited for 5 s (a guess).
+        public AcdbFileControlArcAddition()
+            : this(TimeSpan.FromSeconds(5))
+        {
+        }
+
         public AcdbFileControlArcAddition(TimeSpan waitTime)
             : base()
         {
@@ -223,7 +229,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                     ChannelCategory.Local,
                     new List<MessageIdentity>
                     {
-                        new QualcommNorriraAQMControlGetResponse().Identity
+                        MessageIdentityOf<QualcommNorriraAQMControlGetResponse>.Value
                     },
                     OnNewMessage);
             }
@@ -245,7 +251,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                     ChannelCategory.Local,
                     new List<MessageIdentity>
                     {
-                        new QualcommNorriraAQMControlSetResponse().Identity
+                        MessageIdentityOf<QualcommNorriraAQMControlSetResponse>.Value
                     },
                     OnNewMessage);
             }
@@ -273,13 +279,13 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         {
             Message message = arg as Message;
 
-            if (message.IsMessage(new QualcommNorriraAQMControlGetResponse().Identity))
+            if (message.IsMessage(MessageIdentityOf<QualcommNorriraAQMControlGetResponse>.Value))
             {
                 QualcommNorriraAQMControlGetResponse aqmControlGetResponse = message as QualcommNorriraAQMControlGetResponse;
                 HandleQualcommNorriraAQMControlGetResponseMsg(aqmControlGetResponse);
                 Done(true);
             }
-            else if (message.IsMessage(new QualcommNorriraAQMControlSetResponse().Identity))
+            else if (message.IsMessage(MessageIdentityOf<QualcommNorriraAQMControlSetResponse>.Value))
             {
                 QualcommNorriraAQMControlSetResponse AQMControlSetResponse = message as QualcommNorriraAQMControlSetResponse;
                 if (AQMControlSetResponse != null)

@@ -67,7 +67,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         {
             var request = new ModeChange();
             ModeChange.Mode mode = phoneFunctionalityState == PhoneFunctionality.AirplaneMode ?
-                            ModeChange.Mode.Offline : ModeChange.Mode.Online;
+                            ModeChange.Mode.OfflineDigital : ModeChange.Mode.Online;
 
             QualcommModeChange responseMode = phoneFunctionalityState == PhoneFunctionality.AirplaneMode ?
                             QualcommModeChange.Offline : QualcommModeChange.Online;

@@ -203,6 +203,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             return isSuccess;
         }
 
+        // Without capabilities (the caller has none): the constructor below stops before parsing them.
+        internal BandLockApiAddition(IApiWrapper apiWrapper)
+            : this(apiWrapper, null, null)
+        {
+        }
+
         internal BandLockApiAddition(IApiWrapper apiWrapper, BandCapability? bandCapability, LteBandCapability? lteBandCapability)
         {
             if (apiWrapper == null)

@@ -336,6 +336,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             get { return string.Empty; }
         }
 
+        // The callers leave the wait out; the device is waited for 5 s (a guess).
+        public BandLockSonyAddition(bool isLteCapable = false)
+            : this(isLteCapable, TimeSpan.FromSeconds(5))
+        {
+        }
+
         public BandLockSonyAddition(bool isLteCapable, TimeSpan waitTime)
         {
             this.isLteCapable = isLteCapable;

@@ -35,6 +35,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             get { return new Name("BlerTargetControl"); }
         }
 
+        // The callers leave the wait out; the device is waited for 5 s (a guess).
+        public BlerTargetControlSonyAddition()
+            : this(TimeSpan.FromSeconds(5))
+        {
+        }
+
         public BlerTargetControlSonyAddition(TimeSpan waitTime)
         {
             blerTarget = new BlerTargetValue(-127);

@@ -159,6 +159,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 			}
 		}
 
+		// The callers leave the wait out; the device is waited for 5 s (a guess).
+		public CellBarredSonyAddition()
+			: this(TimeSpan.FromSeconds(5))
+		{
+		}
+
 		public CellBarredSonyAddition(TimeSpan waitTime)
 		{
 			m_technolgies = new List<Technology>();

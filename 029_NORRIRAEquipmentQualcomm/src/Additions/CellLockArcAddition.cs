@@ -308,6 +308,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         }
         #endregion
 
+        // The callers leave the wait out; all technologies, the device waited for 5 s (a guess).
+        public CellLockArcAddition()
+            : this(false, TimeSpan.FromSeconds(5))
+        {
+        }
+
         public CellLockArcAddition(bool onlyGsm, TimeSpan waitTime)
         {
             this.onlyGsm = onlyGsm;
@@ -422,7 +428,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             //Get gsm cell support information
             if (EquipmentMonitor != null)
             {
-                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { QualcommMessageIdentity.NorriraCellLockCtrlGetResponseID }, OnNewMessage);
+                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { (MessageIdentity)QualcommMessageIdentity.NorriraCellLockCtrlGetResponseID }, OnNewMessage);
             }
             else
             {
@@ -487,7 +493,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
             if (EquipmentMonitor != null)
             {
-                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { QualcommMessageIdentity.NorriraCellLockCtrlSetResponseID }, OnNewMessage);
+                EquipmentMonitor.Subscribe(ChannelCategory.Outgoing, new List<MessageIdentity>() { (MessageIdentity)QualcommMessageIdentity.NorriraCellLockCtrlSetResponseID }, OnNewMessage);
             }
             else
             {
@@ -547,7 +553,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         {
             NORRIRA.DataModel.Message message = arg as NORRIRA.DataModel.Message;
 
-            if (message.IsMessage(QualcommMessageIdentity.NorriraCellLockCtrlGetResponseID))
+            if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.NorriraCellLockCtrlGetResponseID))
             {
                 QualcommNorriraGsmCellCtrlGetResponse cellCtrlGetResponseMsg = message as QualcommNorriraGsmCellCtrlGetResponse;
                 if (cellCtrlGetResponseMsg != null)
@@ -590,7 +596,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 Done(true);
             }
 
-            else if (message.IsMessage(QualcommMessageIdentity.NorriraCellLockCtrlSetResponseID))
+            else if (message.IsMessage((MessageIdentity)QualcommMessageIdentity.NorriraCellLockCtrlSetResponseID))
             {
                 QualcommNorriraGsmCellCtrlSetResponse cellCtrlSetResponseMsg = message as QualcommNorriraGsmCellCtrlSetResponse;
                 if (cellCtrlSetResponseMsg != null)

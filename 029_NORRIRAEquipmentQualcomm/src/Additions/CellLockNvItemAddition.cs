@@ -547,7 +547,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                             ushort uarfcn = DataBitConverter.ToUInt16LittleEndian(data, cursor);
 
                             Technology capability = this.Capabilities.First(t => t.Descriptor == technology);
-                            BandChannel channel = CellLockChannelHelper.FindChannel(capability.Bands, uarfcn);
+                            BandChannel channel = CellLockChannelHelper.FindChannel(capability.Bands, uarfcn, false);
 
                             if (channel != null)
                             {
@@ -640,7 +640,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                             ushort pci = DataBitConverter.ToUInt16LittleEndian(data, cursor);
 
                             Technology capability = this.Capabilities.First(t => t.Descriptor == technology);
-                            BandChannel channel = CellLockChannelHelper.FindChannel(capability.Bands, downlinkEarfcn);
+                            BandChannel channel = CellLockChannelHelper.FindChannel(capability.Bands, downlinkEarfcn, false);
 
                             if (channel != null)
                             {

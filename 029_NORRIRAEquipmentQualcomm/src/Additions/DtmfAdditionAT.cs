@@ -97,6 +97,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// Initializes a new instance of the <see cref="DtmfAdditionAT"/> class.
         /// </summary>
         /// <param name="interval">The interval between the sent digits.</param>
+        // The callers leave the wait out; a key every 300 ms (the fast one takes 100 ms) (a guess).
+        public DtmfAdditionAT()
+            : this(TimeSpan.FromMilliseconds(300))
+        {
+        }
+
         public DtmfAdditionAT( TimeSpan interval )
         {
             timer = new SynchronizeTimer( interval.TotalMilliseconds );

@@ -10,10 +10,12 @@ using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService;
+using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Request;
+using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Response;
 
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
-    using Message = NORRIRA.DataModel.Message;
+    using Message = NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Message;
     [SuppressMessage("NORRIRA.StyleCopRules.RegionRule", "TS1003:RegionOrder", Justification = "Reviewed. Suppression is OK here.")]
     public class DtmfContinuousAdditionApi : QualcommChannelModule, IDtmf
     {
@@ -78,6 +80,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         #endregion
 
         #region Constructor
+
+        // The callers leave the wait out; a key every 300 ms, as DtmfAdditionAT (a guess).
+        internal DtmfContinuousAdditionApi(IApiWrapper apiWrapper)
+            : this(apiWrapper, TimeSpan.FromMilliseconds(300))
+        {
+        }
 
         internal DtmfContinuousAdditionApi(IApiWrapper apiWrapper, TimeSpan interval)
         {

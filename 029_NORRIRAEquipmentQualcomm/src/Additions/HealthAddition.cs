@@ -21,7 +21,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// </summary>
         public HealthAddition()
         {
-            m_healthState = HealthState.Good;
+            m_healthState = NORRIRA.Domain.Equipment.HealthState.Ok;
         }
 
         /// <summary>

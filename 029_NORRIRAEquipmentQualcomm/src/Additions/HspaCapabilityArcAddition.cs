@@ -92,6 +92,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             return m_result == 0;
         }
 
+        // The callers leave the wait out; the device is waited for 5 s (a guess).
+        public HspaCapabilityArcAddition()
+            : this(TimeSpan.FromSeconds(5))
+        {
+        }
+
         public HspaCapabilityArcAddition(TimeSpan waitTime)
         {
             m_timer = new SynchronizeTimer(waitTime.TotalMilliseconds);

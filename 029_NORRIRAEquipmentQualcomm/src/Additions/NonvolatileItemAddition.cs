@@ -103,6 +103,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// Initializes a new instance of the <see cref="NonvolatileItemAddition"/> class.
         /// </summary>
         /// <param name="waitTime">The wait time.</param>
+        // The callers leave the wait out; the device is waited for 5 s (a guess).
+        public NonvolatileItemAddition()
+            : this(TimeSpan.FromSeconds(5))
+        {
+        }
+
         public NonvolatileItemAddition(TimeSpan waitTime)
             : base()
         {
@@ -293,7 +299,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 case HighLevelMessageIdentity.ModeChangeResponse:
                     if (m_modeChange.IsResponse(data))
                     {
-                        if (ModeChange.GetMode(data) == ModeChange.Mode.OfflineDigital)
+                        if (ModeChange.GetMode(data) == (int)ModeChange.Mode.OfflineDigital)
                         {
                             Tracer.Write("Sending write request.");
                             m_delayedNvWrite.Start();

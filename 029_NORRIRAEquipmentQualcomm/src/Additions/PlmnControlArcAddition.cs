@@ -133,6 +133,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// <summary>
         /// PLMN addition creator
         /// </summary>
+        // The callers leave the wait out; the device is waited for 5 s (a guess).
+        public PlmnControlArcAddition()
+            : this(TimeSpan.FromSeconds(5))
+        {
+        }
+
         public PlmnControlArcAddition(TimeSpan waitTime)
         {
             this.m_timer = new SynchronizeTimer(waitTime.TotalMilliseconds);

@@ -188,7 +188,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions {
         private bool CheckModePreference (ModePreferences expected, QmuxSdu sdu) {
             bool value = false;
             var systemSelectionPreference = sdu as SystemSelectionPreference;
-            var message = sdu as Message;
+            var message = sdu as NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.Message;
             if (systemSelectionPreference != null) {
                 Trace (
                     "\r\nCheckModePreference: receive unexpected radio interface message {0}, ModePreference = {1}", systemSelectionPreference.ToString (),

@@ -192,6 +192,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         #region Constructors
 
+        // Without a list (the callers give none): the constructor below then takes every technology of its map.
+        public RatLockNVItemAddition()
+            : this(null)
+        {
+        }
+
         public RatLockNVItemAddition(IEnumerable<TechnologyDescriptor> supportedTechnologies)
         {
             var technologyList = supportedTechnologies as IList<TechnologyDescriptor> ??

@@ -124,6 +124,12 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// </summary>
         /// <param name="isLteCapable">Lte enabled monitor</param>
         /// <param name="waitTime">Timeout for changing the lock</param>
+        // The callers leave the wait out; the device is waited for 5 s (a guess).
+        public RatLockSonyAddition(bool isLteCapable = false)
+            : this(isLteCapable, TimeSpan.FromSeconds(5))
+        {
+        }
+
         public RatLockSonyAddition(bool isLteCapable, TimeSpan waitTime)
         {
             this.isLteCapable = isLteCapable;

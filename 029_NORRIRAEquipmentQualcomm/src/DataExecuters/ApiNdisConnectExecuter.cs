@@ -315,7 +315,7 @@ using NORRIRA.IdentityRepository;
                                             }),
                                             this.WriteCallback,
                                             this.ApiWrapper,
-                                            isAttach: true) != null;
+                                            attaching: true) != null;
                 Thread.Sleep(500);
             }
             catch (Exception exception)
@@ -339,7 +339,7 @@ using NORRIRA.IdentityRepository;
                 }),
                 this.WriteCallback,
                 this.ApiWrapper,
-                isAttach: false);
+                attaching: false);
 
             if (result == null)
             {

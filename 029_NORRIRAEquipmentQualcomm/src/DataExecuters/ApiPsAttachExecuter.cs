@@ -37,7 +37,7 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
             services.Add(base.ServiceIdentity);
         }
 
-        internal ApiPsAttachExecuter(Identity instanceIdentity, DataServiceMediator mediator, IApiWrapper api) : base(instanceIdentity, mediator, ServiceIdentity.PsAttachSession, api)
+        internal ApiPsAttachExecuter(Identity instanceIdentity, DataServiceMediator mediator, IApiWrapper api) : base(instanceIdentity, mediator, ServiceIdentity.PSAttach, api)
         {
         }
     }

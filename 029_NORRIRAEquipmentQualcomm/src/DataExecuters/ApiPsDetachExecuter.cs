@@ -37,7 +37,7 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
             services.Add(base.ServiceIdentity);
         }
 
-        internal ApiPsDetachExecuter(Identity instanceIdentity, DataServiceMediator mediator, IApiWrapper api) : base(instanceIdentity, mediator, ServiceIdentity.PsDetachSession, api)
+        internal ApiPsDetachExecuter(Identity instanceIdentity, DataServiceMediator mediator, IApiWrapper api) : base(instanceIdentity, mediator, ServiceIdentity.PSDetach, api)
         {
         }
     }

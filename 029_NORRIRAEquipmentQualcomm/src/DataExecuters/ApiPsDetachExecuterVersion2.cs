@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
         public override SessionResult Start(SessionContext<PSDetachSettings> sessionContext)
         {
             SessionResult sessionResult = null;
-            if (this.PsAttachState != NetworkAccessService.AttachState.Detached)
+            if (this.PsAttachState != MobileStationModemInterface.NetworkAccessService.AttachState.Detached)
             {
                 sessionResult = this.AttachDetach(sessionContext, false);
 

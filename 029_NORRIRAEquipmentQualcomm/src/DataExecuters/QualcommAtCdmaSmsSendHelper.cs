@@ -41,6 +41,15 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
         private Action<SessionContext<SmsSendSettings>, ErrorCause> reportErrorAndThrow;
         private Action<Frame> writeCallback;
 
+        // The constructor stood nowhere (the SMS send executers pass their AT port supervisor, error reporter and frame
+        // writer).
+        internal QualcommAtCdmaSmsSendHelper(IAtPortSupervisor atPortSupervisor, Action<SessionContext<SmsSendSettings>, ErrorCause> reportErrorAndThrow, Action<Frame> writeCallback)
+        {
+            this.AtPortSupervisor = atPortSupervisor;
+            this.ReportErrorAndThrow = reportErrorAndThrow;
+            this.WriteCallback = writeCallback;
+        }
+
         /// <summary>
         /// Start the SMS Send operation.
         /// </summary>

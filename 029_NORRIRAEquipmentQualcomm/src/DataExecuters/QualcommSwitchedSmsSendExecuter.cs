@@ -29,6 +29,13 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
         private SystemMode currentDigitalMode;
         #endregion
 
+        // The constructor stood nowhere (SmsFactory passes these four); the SMS wrapper is mCore's, as DataFactory gives
+        // its SMS send executer.
+        public QualcommSwitchedSmsSendExecuter(Identity instanceIdentity, NORRIRA.Equipment.Data.DataServiceMediator mediator, NORRIRA.Equipment.AT.IAtPortSupervisor atPortSupervisor, NORRIRA.Domain.Decoder.IMessageIdentificationManager manager)
+            : base(instanceIdentity, mediator, new NORRIRA.Equipment.Data.MCoreSmsWrapper(), atPortSupervisor, manager)
+        {
+        }
+
         #region Public methods
 
         /// <summary>

@@ -18,6 +18,15 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
         private QualcommAtSupervisor qualcommAtSupervisor;
         private readonly Dictionary<Identity, string> identityToModelDictionary;
         private readonly Identity deviceIdentity;
+
+        // The constructor stood nowhere (DataFactoryOverrides passes the AT supervisor and the device's model identity).
+        public SierraWirelessAtIpAddressResolverExecuter(QualcommAtSupervisor qualcommAtSupervisor, Identity deviceIdentity)
+        {
+            this.qualcommAtSupervisor = qualcommAtSupervisor;
+            this.deviceIdentity = deviceIdentity;
+            this.identityToModelDictionary = new Dictionary<Identity, string>();
+            this.InitializeIdentityToModelDictionary();
+        }
        
         /// <summary>
         /// Gets the ip address.

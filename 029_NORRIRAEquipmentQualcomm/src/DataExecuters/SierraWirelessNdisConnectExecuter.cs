@@ -275,7 +275,7 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
             {
                 if (!settings.SucceedIfAlreadyConnected)
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(CommonErrorCause.AlreadyConnected, Resources.DeviceAlreadyConnected));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.DeviceAlreadyConnected, Resources.DeviceAlreadyConnected));
                 }
             }
 

@@ -11,6 +11,11 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
     {
         private readonly TimeSpan atTimeout;
 
+        // The callers leave the AT timeout out; 5 s (a guess).
+        public AnswerAT(Identity channelIdentity) : this(channelIdentity, TimeSpan.FromSeconds(5))
+        {
+        }
+
         public AnswerAT(Identity channelIdentity, TimeSpan atTimeout) : base(channelIdentity)
         {
             this.atTimeout = atTimeout;

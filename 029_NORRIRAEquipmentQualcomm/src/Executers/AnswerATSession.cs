@@ -16,6 +16,13 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
     {
         private readonly TimeSpan atTimeout;
 
+        // The constructor stood nowhere (AnswerAT passes its AT timeout; the answer delay is the base's default).
+        public AnswerATSession(SessionContext<NORRIRA.Services.SettingsModel.AnswerSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, QualcommAtSupervisor atSupervisor, TimeSpan atTimeout)
+            : base(sessionContext, equipmentMonitor, synchronizer, atSupervisor, DefaultAnswerDelay)
+        {
+            this.atTimeout = atTimeout;
+        }
+
         protected override bool OnAnswer()
         {
             AtSupervisor.UseAtHandler(TimeSpan.FromSeconds(3), atHandler =>

@@ -18,6 +18,16 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 
         #endregion
 
+        // The constructor stood nowhere (AnswerApi passes the API wrapper; the AT supervisor is not used): it follows the
+        // wrapper's call state, as OnDispose stops doing.
+        internal AnswerApiSession(NORRIRA.ServiceModel.SessionContext<NORRIRA.Services.SettingsModel.AnswerSettingsParameters> sessionContext, NORRIRA.Equipment.Framework.IEquipmentMonitor equipmentMonitor, NORRIRA.Core.Synchronization.Synchronizer synchronizer, IApiWrapper apiWrapper)
+            : base(sessionContext, equipmentMonitor, synchronizer, null, DefaultAnswerDelay)
+        {
+            this.apiWrapper = apiWrapper;
+            this.waitForIncomingCall = new ManualResetEvent(false);
+            this.apiWrapper.CallStateChanged += new EventHandler<EventArgs>(OnApiWrapperOnCallStateChanged);
+        }
+
         #region Protected methods
 
         /// <summary>

@@ -21,6 +21,12 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         private Action<NORRIRA.Core.Data> sendRequestHandler;
         private HandsetEmulationKeypress m_handsetEmulationKeypress;
 
+        // AnswerHandsetEmulation leaves the answer delay out: the base session's default.
+        public AnswerHandsetEmulationSession(SessionContext<AnswerSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, QualcommAtSupervisor atSupervisor, Action<NORRIRA.Core.Data> sendRequestHandler)
+            : this(sessionContext, equipmentMonitor, synchronizer, atSupervisor, sendRequestHandler, DefaultAnswerDelay)
+        {
+        }
+
         public AnswerHandsetEmulationSession(SessionContext<AnswerSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, QualcommAtSupervisor atSupervisor, Action<NORRIRA.Core.Data> sendRequestHandler, TimeSpan delayTime)
             : base(sessionContext, equipmentMonitor, synchronizer, atSupervisor, delayTime)
         {

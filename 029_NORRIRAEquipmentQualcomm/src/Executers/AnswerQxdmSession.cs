@@ -26,6 +26,12 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         
         #region Constructors
 
+        // AnswerQxdm leaves the answer delay out: the base session's default.
+        public AnswerQxdmSession(SessionContext<NORRIRA.Services.SettingsModel.AnswerSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, NORRIRA.Core.Synchronization.Synchronizer synchronizer, QualcommAtSupervisor atSupervisor, Action<NORRIRA.Core.Data> sendRequestHandler)
+            : this(sessionContext, equipmentMonitor, synchronizer, atSupervisor, sendRequestHandler, DefaultAnswerDelay)
+        {
+        }
+
         public AnswerQxdmSession(SessionContext<NORRIRA.Services.SettingsModel.AnswerSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, NORRIRA.Core.Synchronization.Synchronizer synchronizer, QualcommAtSupervisor atSupervisor, Action<NORRIRA.Core.Data> sendRequestHandler, TimeSpan delayTime)
             : base(sessionContext, equipmentMonitor, synchronizer, atSupervisor, delayTime)
         {

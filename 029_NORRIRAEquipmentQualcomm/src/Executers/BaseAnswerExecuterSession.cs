@@ -133,9 +133,8 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
                         Done(ServiceProgress.ServiceError);
                     break;
                 
-                    case NORRIRA.Equipment.Framework.CallState.Ringing:
-                        Done(ServiceProgress.ServiceError);
-                    break;
+                    // Ringing: 303 names the incoming call's state so (Ringing = IncomingCall); the call is answered
+                    // below as Incoming.
 
                     case NORRIRA.Equipment.Framework.CallState.Incoming:
                         WaitForIncommingCall = false;

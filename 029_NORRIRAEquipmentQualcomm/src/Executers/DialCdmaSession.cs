@@ -19,6 +19,14 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 		private readonly CallOriginationCdma callOrigination;
 		private readonly Action<Data> sendRequestHandler;
 
+		// The constructor stood nowhere; written as DialWcdmaSession's (DialCdma passes the same seven).
+		public DialCdmaSession( SessionContext<DialSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, QualcommAtSupervisor atSupervisor, Action<LogFrame> sendLogHandler, Func<Type, IChannelModule> findModuleHandler, Action<Data> sendRequestHandler )
+			: base( sessionContext, equipmentMonitor, synchronizer, atSupervisor, sendLogHandler, findModuleHandler )
+		{
+			callOrigination = new CallOriginationCdma();
+			this.sendRequestHandler = sendRequestHandler;
+		}
+
 		/// <summary>
 		/// Builds the CDMA origination request with the configured number and hands it to the send
 		/// handler. True means sent, not connected.

@@ -28,6 +28,11 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 
         #region Constructors
 
+        // The callers leave the timeout out; a key is given 1 s, as VolumeAddition's key sequence (a guess).
+        public DialHandsetEmulation(NORRIRA.IdentityRepository.Identity channelIdentity) : this(channelIdentity, TimeSpan.FromMilliseconds(1000.0))
+		{
+		}
+
         public DialHandsetEmulation(NORRIRA.IdentityRepository.Identity channelIdentity, TimeSpan timeout) : base(channelIdentity, NORRIRA.IdentityRepository.ServiceIdentity.DialCallHandsetEmulation, timeout)
 		{
 		}

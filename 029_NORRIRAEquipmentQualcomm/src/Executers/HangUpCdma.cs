@@ -9,6 +9,12 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 {
 	public class HangUpCdma : BaseHangUpExecuter
 	{
+        // The constructor stood nowhere (HangupFactory passes the channel identity).
+        public HangUpCdma(NORRIRA.IdentityRepository.Identity channelIdentity)
+            : base(channelIdentity)
+        {
+        }
+
         #region Non-public methods
 
         internal override BaseHangUpExecuterSession OnCreateSession(SessionContext<HangUpSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, QualcommAtSupervisor qualcommAtSupervisor, Action<LogFrame> sendLogHandler)

@@ -9,6 +9,9 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 
         public Key(byte key, TimeSpan preGuard) : this(key, false, preGuard) { }
 
+        // The dial factories name a key held down by its code and "held" alone: no guard time before it.
+        public Key(byte key, bool hold) : this(key, hold, TimeSpan.Zero) { }
+
         public Key(byte key, bool hold, TimeSpan preGuard)
         {
             Value = key;

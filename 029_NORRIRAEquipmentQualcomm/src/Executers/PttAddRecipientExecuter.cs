@@ -25,6 +25,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         private readonly IAdbWrapper adbWrapper;
 
         public PttAddRecipientExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, NORRIRA.IdentityRepository.ServiceIdentity.PttAddRecipient)
         {
             this.androidSerialNumber = androidSerialNumber;
             this.adbWrapper = adbWrapper;

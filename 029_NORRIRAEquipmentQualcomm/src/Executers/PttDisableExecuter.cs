@@ -23,6 +23,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         /// <param name="androidSerialNumber"></param>
         /// <param name="adbWrapper"></param>
         public PttDisableExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, NORRIRA.IdentityRepository.ServiceIdentity.PttDisable)
         {
 
             this.androidSerialNumber = androidSerialNumber;

@@ -28,6 +28,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         /// Initializes a new instance of the <see cref="PttEnableExecuter" /> class.
         /// </summary>
         public PttEnableExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, NORRIRA.IdentityRepository.ServiceIdentity.PttEnable)
         {
             this.adbWrapper = adbWrapper;
             this.androidSerialNumber = androidSerialNumber;

@@ -66,6 +66,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 		#region Constructor
 
         public PttPressPttButtonExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, NORRIRA.IdentityRepository.ServiceIdentity.PttPressPttButton)
         {
             this.androidSerialNumber = androidSerialNumber;
             this.adbWrapper = adbWrapper;

@@ -116,6 +116,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         private readonly IAdbWrapper adbWrapper;
 
         public PttReceiveAlertExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, NORRIRA.IdentityRepository.ServiceIdentity.PttReceiveAlert)
         {
             this.androidSerialNumber = androidSerialNumber;
             this.adbWrapper = adbWrapper;

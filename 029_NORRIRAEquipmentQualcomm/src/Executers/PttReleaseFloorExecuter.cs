@@ -26,6 +26,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 
 
         public PttReleaseFloorExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, NORRIRA.IdentityRepository.ServiceIdentity.PttReleaseFloor)
         {
             this.androidSerialNumber = androidSerialNumber;
             this.adbWrapper = adbWrapper;

@@ -18,6 +18,14 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         private readonly string androidSerialNumber;
         private readonly IAdbWrapper adbWrapper;
 
+        // The constructor stood nowhere; written as the other PTT executers' (PttFactory passes these two).
+        public PttRequestFloorExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, ServiceIdentity.PttRequestFloor)
+        {
+            this.androidSerialNumber = androidSerialNumber;
+            this.adbWrapper = adbWrapper;
+        }
+
         public void CreateService(IServiceFactory factory, List<ServiceIdentity> services)
         {
             factory.RegisterExecuter<IPttRequestFloorExecuter>(this);

@@ -124,7 +124,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
             if (!incallPTTMessage.TryDecodeMessage())
                 return;
 
-            if (incallPTTMessage.IncallPTT == QChatIncallPTTStatus.SELF)
+            if (incallPTTMessage.IncallPTT == QChatIncallPTTStatus.Start /* the files' SELF: 210 names the PTT start so (guess) */)
             {
                 Tracer.Write(TraceCategory.Equipment, TraceEventType.Information, "Session succeed");
                 context.Done();

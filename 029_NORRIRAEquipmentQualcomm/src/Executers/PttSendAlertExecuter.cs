@@ -26,6 +26,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 		#region Constructor
 	
         public PttSendAlertExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, NORRIRA.IdentityRepository.ServiceIdentity.PttSendAlert)
 		{
 			this.androidSerialNumber = androidSerialNumber;
 			this.adbWrapper = adbWrapper;

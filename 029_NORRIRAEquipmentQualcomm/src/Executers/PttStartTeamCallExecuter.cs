@@ -19,6 +19,14 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         private readonly string androidSerialNumber;
         private readonly IAdbWrapper adbWrapper;
 
+        // The constructor stood nowhere; written as the other PTT executers' (PttFactory passes these two).
+        public PttStartTeamCallExecuter(string androidSerialNumber, IAdbWrapper adbWrapper)
+            : base(NORRIRA.IdentityRepository.Identity.Empty, ServiceIdentity.PttStartTeamCall)
+        {
+            this.androidSerialNumber = androidSerialNumber;
+            this.adbWrapper = adbWrapper;
+        }
+
         #region IExecuterModule
         public void CreateService(IServiceFactory factory, List<ServiceIdentity> services)
         {

@@ -80,7 +80,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
                     ChannelCategory.Qualcomm,
                     new[]
                                     {
-                                        QualcommMessageIdentity.Cm_Serving_System_Event,
+                                        (MessageIdentity)QualcommMessageIdentity.Cm_Serving_System_Event,
                                     },
                     OnNewMessage);
             }

@@ -93,7 +93,7 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
                             break;
                         case Decoder.Messages.Qualcomm.QualcommSystemModeBit8.HdrJapan:
                         case Decoder.Messages.Qualcomm.QualcommSystemModeBit8.GsmUmtsCombined:
-                        case Decoder.Messages.Qualcomm.QualcommSystemModeBit8.GsmUmts:
+                        // GsmUmts: 210 names the same mode (GsmWcdma) so; its label stands above.
                         case Decoder.Messages.Qualcomm.QualcommSystemModeBit8.Gsm:
                         case Decoder.Messages.Qualcomm.QualcommSystemModeBit8.Umts:
                         case Decoder.Messages.Qualcomm.QualcommSystemModeBit8.TdsUmts:

@@ -167,10 +167,10 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
             base.SetProgressText(CallState.ShortDescription());
             switch (CallState)
             {
-                case CallState.Established:
+                case NORRIRA.Equipment.Framework.CallState.Established:
                     this.Done(ServiceProgress.ProgressIBEstablished);
                     return;
-                case CallState.Rejected:
+                case NORRIRA.Equipment.Framework.CallState.Rejected:
                     this.Done(ServiceProgress.Failed);
                     return;
                 default:

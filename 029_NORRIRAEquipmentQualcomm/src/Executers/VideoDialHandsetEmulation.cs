@@ -23,6 +23,11 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 	{
         #region Constructors
 
+        // The callers leave the timeout out; a key is given 1 s, as VolumeAddition's key sequence (a guess).
+        public VideoDialHandsetEmulation(Identity channelIdentity) : this(channelIdentity, TimeSpan.FromMilliseconds(1000.0))
+		{
+		}
+
         public VideoDialHandsetEmulation(Identity channelIdentity, TimeSpan timeout) : base(channelIdentity, ServiceIdentity.DialVideoCallHandsetEmulation, timeout)
 		{
 		}

@@ -11,6 +11,12 @@ namespace NORRIRA.Equipment.Qualcomm.Message
 	    private NORRIRA.Equipment.Qualcomm.Settings.LogMaskSettingsBase m_logMaskSetting;
         private NORRIRA.Core.Data m_request;
 
+        // The mask of a log mask setting (ProductConfigurator's activate sequence): Request and Response read it.
+        public LogMask(NORRIRA.Equipment.Qualcomm.Settings.LogMaskSettingsBase logMaskSetting)
+        {
+            m_logMaskSetting = logMaskSetting;
+        }
+
         public LogMask(NORRIRA.Core.Data request)
         {
             m_request = new NORRIRA.Core.Data();

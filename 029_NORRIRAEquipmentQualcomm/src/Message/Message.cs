@@ -94,7 +94,10 @@ namespace NORRIRA.Equipment.Qualcomm.Message
         {
             Cdma,
             GsmWcdmaCs,
-            GsmWcdmaPs
+            GsmWcdmaPs,
+            // The names AppleHangUp gives the CDMA and the GSM/WCDMA/LTE modes.
+            CLD_CALL_MODE_CDMA = Cdma,
+            CLD_CALL_MODE_GWL = GsmWcdmaCs
         }
     }
 

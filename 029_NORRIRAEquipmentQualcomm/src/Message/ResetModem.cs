@@ -6,7 +6,7 @@ namespace NORRIRA.Equipment.Qualcomm.Message
     using Data = NORRIRA.Core.Data;
     internal class ResetModem : IMessage
     {
-        private readonly Data requestMessage = new Data((byte) 0, (byte) 0, (byte) 0, (byte) 41, (byte) 0, (byte) 1);
+        private readonly Data requestMessage = new Data(new byte[] { 0, 0, 0, 41, 0, 1 });
 
         public Data Request => requestMessage;
         public Data Response => Request;

@@ -9,6 +9,13 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
     [Serializable]
     internal class ApiLogFrame : LogFrame
     {
+        // The log frame of a modem API message (AirInterfaceChannel logs each one): the API report header, then the
+        // message's service type and its bytes.
+        internal ApiLogFrame(QmuxSdu sdu)
+            : base(ApiReportHeader, BuildLogFrameData(sdu))
+        {
+        }
+
         /// <summary>
         /// Writes one service-type byte and then the SDU data, so the size is Count + 1. Service
         /// type 3 with data 11 22 gives 03 11 22.

@@ -4,6 +4,9 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
     {
         Success = 0x0000,
 
-        Failure = 0x0001
+        Failure = 0x0001,
+
+        // The name the PS attach/detach executers read success by.
+        SUCCESSFUL = Success
     }
 }

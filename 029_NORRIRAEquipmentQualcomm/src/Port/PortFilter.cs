@@ -16,7 +16,7 @@ namespace NORRIRA.Equipment.Qualcomm.Port
         {
             filter = new Dictionary<int, FilterProperties>();
 
-            QualcommSettings settings = new QualcommSettings();
+            QualcommSettings settings = new QualcommSettings(string.Empty);
             // Add throws on a duplicate log code, so each code may appear once. LastSent of 0 lets
             // the first timed message pass once its time reaches FilterTime.
             filter.Add(4141, new FilterProperties(){ FilterTime = settings.HiddenSettings.SearcherAndFinger, LastSent = 0.0d,ReportCounter=0,ReportCounterIndex=0});

@@ -242,7 +242,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
             return GetExecuters(productIdentity, channelIdentity, null, creator);
         }
 
-        internal IEnumerable<ChannelModule> GetExecuters(Identity productIdentity, Identity channelIdentity, Func<IApiWrapper> getApiWrapper, Creator creator)
+        internal IEnumerable<ChannelModule> GetExecuters(Identity productIdentity, Identity channelIdentity, Func<IApiWrapper> getApiWrapper, Creator creator = null)
         {
             Creator action;
             if (m_creatorDictionary.TryGetValue(productIdentity, out action))

@@ -68,7 +68,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
             creatorDictionary.Add(Qualcomm.ME909, BandLockGalvorio);
         }
 
-        internal IChannelModule GetAddition(Identity productIdentity, Func<IApiWrapper> getApiWrapper, Creator creator)
+        internal IChannelModule GetAddition(Identity productIdentity, Func<IApiWrapper> getApiWrapper, Creator creator = null)
         {
             Creator knownCreator;
             if (creatorDictionary.TryGetValue(productIdentity, out knownCreator))

@@ -29,7 +29,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
 
         internal delegate IChannelModule Creator();
 
-        internal IChannelModule GetAddition(Identity productIdentity, Creator creator)
+        internal IChannelModule GetAddition(Identity productIdentity, Creator creator = null)
         {
             var creatorLocal = creator;
             Creator c;

@@ -496,7 +496,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// <param name="androidSerialNumber">The Android serial number of the device.</param>
         /// <param name="creator">The cell lock modules creator.</param>
         /// <returns>The addition collection.</returns>
-        internal IEnumerable<IChannelModule> GetAddition(Identity productIdentity, IAdbWrapper adbWrapper, string androidSerialNumber, Creator creator)
+        internal IEnumerable<IChannelModule> GetAddition(Identity productIdentity, IAdbWrapper adbWrapper, string androidSerialNumber, Creator creator = null)
         {
             // TryGetValue leaves creatorFound null on a miss, and it is assigned to creator only
             // on a hit.

@@ -376,7 +376,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
             {
                 qualcommDataFactory.WifiHotspotPairingAddition = new Data.NetworkConnect.WifiHotspotPairingAddition();
                 qualcommDataFactory.OverrideExecuter(typeof(IWiFiNetworkConnectExecuter),
-                    (identity, mediator, dataChannelDescriptor) => new Data.NetworkConnect.WifiPairedNetworkConnectExecuter(dataChannelDescriptor.InstanceIdentity, mediator, qualcommDataFactory.WifiHotspotPairingAddition));
+                    (identity, mediator, dataChannelDescriptor) => new Data.NetworkConnect.WifiPairedNetworkConnectExecuter(dataChannelDescriptor.InstanceIdentity, mediator, string.Empty /* no adapter name: the paired Wi-Fi interface is the adapter */, qualcommDataFactory.WifiHotspotPairingAddition));
             }
         }
         [SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId = "deviceIdentity", Justification = "Parameter is required in signature")]

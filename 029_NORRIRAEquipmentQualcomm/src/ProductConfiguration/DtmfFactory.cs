@@ -50,7 +50,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// <param name="getApiWrapper">The wrapper to get/set values to/from the phone</param>
         /// <param name="creator">The creator.</param>
         /// <returns>An Addition for the equipment</returns>
-        internal IChannelModule GetAddition(Identity productIdentity, Identity channelIdentity, Func<IApiWrapper> getApiWrapper, Creator creator)
+        internal IChannelModule GetAddition(Identity productIdentity, Identity channelIdentity, Func<IApiWrapper> getApiWrapper, Creator creator = null)
         {
             if (equipmentAdditions.ContainsKey(productIdentity))
             {

@@ -247,7 +247,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
             Identity productIdentity,
             Identity channelIdentity,
             Func<IApiWrapper> getApiWrapper, 
-            Creator creator)
+            Creator creator = null)
         {
             Creator creatorInvoke;
             if (!this.creatorDictionary.TryGetValue(productIdentity, out creatorInvoke))

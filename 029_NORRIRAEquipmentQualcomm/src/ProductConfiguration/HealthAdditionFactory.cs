@@ -62,7 +62,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// <param name="productIdentity">An identity.</param>
         /// <param name="creator">A creator object if the addition could not be created.</param>
         /// <returns>An addition or null.</returns>
-        internal IChannelModule GetAddition(Identity productIdentity, Creator creator)
+        internal IChannelModule GetAddition(Identity productIdentity, Creator creator = null)
         {
             Creator creatorObject;
             if (this.creatorDictionary.TryGetValue(productIdentity, out creatorObject))

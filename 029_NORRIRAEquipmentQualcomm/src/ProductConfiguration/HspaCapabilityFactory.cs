@@ -52,7 +52,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// A creator registered for the identity takes precedence over the one passed in. Returns
         /// null when neither exists; otherwise a new module each call.
         /// </summary>
-        internal IChannelModule GetAddition(Identity productIdentity, Creator creator)
+        internal IChannelModule GetAddition(Identity productIdentity, Creator creator = null)
         {
             Creator registeredCreator;
             if (creatorDictionary.TryGetValue(productIdentity, out registeredCreator))

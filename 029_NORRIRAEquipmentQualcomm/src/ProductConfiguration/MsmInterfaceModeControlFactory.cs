@@ -42,7 +42,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// <param name="productIdentity">The product identity</param>
         /// <param name="defaultCreator">The default creator</param>
         /// <returns>Configured addition</returns>
-        internal IChannelModule GetAddition(Identity productIdentity, Creator defaultCreator)
+        internal IChannelModule GetAddition(Identity productIdentity, Creator defaultCreator = null)
         {
             Creator creator = defaultCreator;
             Creator originalCreator;

@@ -22,6 +22,13 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
     {
         private readonly IMessageIdentificationManager messageIdentificationManager;
 
+        // The constructor stood nowhere (NorriraMsm8960, OdmMsm8960Dpl and OdmMsm8960Ims pass these three).
+        public OdmMsm8960(INotificationBroker notificationBroker, IAdbWrapper adbWrapper, IMessageIdentificationManager messageIdentificationManager)
+            : base(notificationBroker, adbWrapper)
+        {
+            this.messageIdentificationManager = messageIdentificationManager;
+        }
+
         protected override void ConfigureSettings(QualcommSettings settings)
         {
             base.ConfigureSettings(settings);

@@ -61,7 +61,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// <returns>
         /// The <see cref="IChannelModule"/>.
         /// </returns>
-        internal IChannelModule GetAddition(Identity productIdentity, Creator creator)
+        internal IChannelModule GetAddition(Identity productIdentity, Creator creator = null)
         {
             Creator delegateAddition;
             if (creatorDictionary.TryGetValue(productIdentity, out delegateAddition))

@@ -54,7 +54,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// A listed product always gets the SIM unlock add-on, whatever creator the caller passed.
         /// An unlisted product uses the caller's creator, and a null creator yields null.
         /// </summary>
-        internal IChannelModule GetAddition(Identity productIdentity, Creator creator)
+        internal IChannelModule GetAddition(Identity productIdentity, Creator creator = null)
         {
             Creator simUnlockCreator;
             if (this.simunlockDictionary.TryGetValue(productIdentity, out simUnlockCreator))

@@ -31,7 +31,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         /// <param name="productIdentity">The product Identity</param>
         /// <param name="creator">The custom creator of Speech Codec system</param>
         /// <returns>A Speech codec system for the specific product (null if no custom or default system is provided for product)</returns>
-        internal IChannelModule GetAddition(Identity productIdentity, Creator creator)
+        internal IChannelModule GetAddition(Identity productIdentity, Creator creator = null)
         {
             Creator defaultCreator;
             if( creatorDictionary.TryGetValue(productIdentity, out defaultCreator) )

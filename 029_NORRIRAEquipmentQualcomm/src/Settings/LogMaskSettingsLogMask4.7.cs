@@ -178,6 +178,12 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         /// Initializes a new instance of the <see cref="LogMaskSettingsLogMask4"/> class.
         /// </summary>
         /// <param name="instanceIdentity">The instance identity to uniquely identify this settings.</param>
+        // The derived models' masks (MSM6275, MSM7200) are made without an instance identity, as LogMask1Generic's.
+        protected LogMaskSettingsLogMask4()
+            : base()
+        {
+        }
+
         protected LogMaskSettingsLogMask4(string instanceIdentity)
             : base(instanceIdentity)
         {

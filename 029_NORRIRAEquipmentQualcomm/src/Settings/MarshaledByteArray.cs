@@ -125,6 +125,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
     [SC.SettingsProvider(typeof(Configuration.PersistentSettingsProvider))]
     public class PesqSettingsG900F : Pesq.Settings.PesqSettings
 	{
+		// PesqFactorySettings makes it with no arguments, as its neighbours.
+		public PesqSettingsG900F()
+		{
+		}
+
 		protected PesqSettingsG900F(SR.SerializationInfo info, SR.StreamingContext context)
 			: base(info, context)
 		{
@@ -149,6 +154,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
 	[SC.SettingsProvider(typeof(Configuration.PersistentSettingsProvider))]
 	public class PesqSettingsGtI9210 : Pesq.Settings.PesqSettings
 	{
+		// PesqFactorySettings makes it with no arguments, as its neighbours.
+		public PesqSettingsGtI9210()
+		{
+		}
+
 		protected PesqSettingsGtI9210(SR.SerializationInfo info, SR.StreamingContext context)
 			: base(info, context)
 		{
@@ -273,6 +283,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
 	[SC.SettingsProvider(typeof(Configuration.PersistentSettingsProvider))]
 	public class PesqSettingsSghI257 : Pesq.Settings.PesqSettings
 	{
+		// PesqFactorySettings makes it with no arguments, as its neighbours.
+		public PesqSettingsSghI257()
+		{
+		}
+
 		protected PesqSettingsSghI257(SR.SerializationInfo info, SR.StreamingContext context)
 			: base(info, context)
 		{
@@ -294,6 +309,11 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
 	[SC.SettingsProvider(typeof(Configuration.PersistentSettingsProvider))]
 	public class PesqSettingsVS980 : Pesq.Settings.PesqSettings
 	{
+		// PesqFactorySettings makes it with no arguments, as its neighbours.
+		public PesqSettingsVS980()
+		{
+		}
+
 		protected PesqSettingsVS980(SR.SerializationInfo info, SR.StreamingContext context)
 			: base(info, context)
 		{

@@ -91,7 +91,7 @@ namespace NORRIRA.Equipment.Qualcomm.Utility
         private static string GetParentDeviceId(string deviceInstanceId)
         {
             string grandParentDeviceInstanceId = string.Empty;
-            Tracer.Write(TTrace.Application.Debug, "DeviceSpecificDetectorHelper.GetParentDeviceId(" +
+            Tracer.Write(TraceCategory.Debug, TraceEventType.Verbose, "DeviceSpecificDetectorHelper.GetParentDeviceId(" +
                 "Parameter - parentDeviceInstanceId = {0})", deviceInstanceId);
 
             uint devNode = 0;
@@ -119,11 +119,11 @@ namespace NORRIRA.Equipment.Qualcomm.Utility
             }
             catch (Exception exception)
             {
-                Tracer.Write(TTrace.Application.Debug, "DeviceSpecificDetectorHelper.GetParentDeviceId: Exception: {0}",
+                Tracer.Write(TraceCategory.Debug, TraceEventType.Verbose, "DeviceSpecificDetectorHelper.GetParentDeviceId: Exception: {0}",
                     exception.Message);
             }
 
-            Tracer.Write(TTrace.Application.Debug, "DeviceSpecificDetectorHelper.GetParentDeviceId: " +
+            Tracer.Write(TraceCategory.Debug, TraceEventType.Verbose, "DeviceSpecificDetectorHelper.GetParentDeviceId: " +
                 "grandParentDeviceInstanceId = {0}", grandParentDeviceInstanceId);
 
             return grandParentDeviceInstanceId;

@@ -4,6 +4,8 @@
 namespace NORRIRA.Equipment.Qualcomm.Additions
 {
     using System;
+    using System.Collections.Generic;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Core;
     using NORRIRA.Core.Synchronization;
     using NORRIRA.Equipment.Framework;
@@ -28,6 +30,16 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
     public partial class VolumeAddition
     {
+        // The constructor stood nowhere (VolumeFactory makes it with no arguments, then sets its keys): it names no
+        // channel nor service (it is an addition, driven through SetVolume); a key is given 1 s, as CreateSession.
+        public VolumeAddition()
+            : base(NORRIRA.IdentityRepository.Identity.Empty, ServiceIdentity.None, TimeSpan.FromMilliseconds(1000.0))
+        {
+            this.m_prevolumeKey = new List<Key>();
+            this.m_postvolumeKey = new List<Key>();
+            this.session = new Lazy<VolumeAdditionSession>(CreateSession);
+        }
+
         internal override BaseHandsetKeySequenceSession<ServiceSettings, SessionResult> OnCreateSession(SessionContext<ServiceSettings> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, QualcommAtSupervisor qualcommAtSupervisor, TimeSpan timeout)
         {
             return new VolumeAdditionSession(sessionContext, equipmentMonitor, synchronizer, qualcommAtSupervisor, SendRequest, timeout);
@@ -53,6 +65,14 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
     public partial class DtmfAddition
     {
+        // The constructor stood nowhere (DtmfFactory makes it with no arguments): an addition driven through SendDtmf,
+        // naming no channel nor service; a key is given 1 s, as the volume addition's.
+        public DtmfAddition()
+            : base(NORRIRA.IdentityRepository.Identity.Empty, ServiceIdentity.None, TimeSpan.FromMilliseconds(1000.0))
+        {
+            this.session = new Lazy<DtmfAdditionSession>(GetNewSession);
+        }
+
         internal override BaseHandsetDialSession OnCreateDialSession(SessionContext<DialSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, QualcommAtSupervisor qualcommAtSupervisor, TimeSpan timeout)
         {
             return new DtmfAdditionSession(sessionContext, equipmentMonitor, synchronizer, qualcommAtSupervisor, SendRequest);

@@ -20,6 +20,9 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
         /// <summary>Text of the error reported when the phone does not answer the adb commands.</summary>
         protected const string TROUBLESHOOTINGLINK_UNABLETOPULLPHONEDATAFROMPHONE = "Unable to pull phone data from phone.";
 
+        /// <summary>Text of the error reported when the phone's QChat status message tells of a failure.</summary>
+        protected const string TROUBLESHOOTINGLINK_CIQ_STATUS_INVALID = "The phone's QChat status is invalid.";
+
         // Guess: the PTT key's scan code on the phone's key input device.
         private const string PttKeyDevice = "/dev/input/event0";
         private const int PttKeyCode = 249;

@@ -89,6 +89,17 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataSer
         }
     }
 
+    /// <summary>Aborts the request of a transaction (TLV 0x01: its transaction id), as NetworkAccessService's Abort.</summary>
+    [Serializable]
+    internal class Abort : Message
+    {
+        internal Abort(ushort transactionId, ushort abortTransactionId)
+            : base(MessageType.Request, transactionId, MessageIdentity.Abort, 0)
+        {
+            AddValue(0x01, (ushort?)abortTransactionId);
+        }
+    }
+
     [Serializable]
     internal class GetPacketServiceStatus : Message
     {
@@ -155,12 +166,13 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.WirelessDataSer
         {
         }
 
-        internal ConnectionStatus ConnectionStatus
+        // None where the response carries no status (the NDIS connect executer tells "undefined" so).
+        internal ConnectionStatus? ConnectionStatus
         {
             get
             {
                 byte status;
-                return TryGetFromType(ConnectionStatusType, out status) ? (ConnectionStatus)status : default(ConnectionStatus);
+                return TryGetFromType(ConnectionStatusType, out status) ? (ConnectionStatus?)status : null;
             }
         }
     }
@@ -222,7 +234,35 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Re
         internal BurstDtmf(ushort transactionId, byte callId, byte digitCount, string digits)
             : base(MessageType.Request, transactionId, MessageIdentity.BurstDtmf, 0)
         {
+            CallId = callId;
+            Dtmf = digits;
             AddValue(0x01, callId, digitCount, digits);
+        }
+
+        internal byte CallId { get; private set; }
+
+        internal string Dtmf { get; private set; }
+    }
+
+    /// <summary>Starts a continuous DTMF tone (TLV 0x01: call id, digit).</summary>
+    [Serializable]
+    internal class StartContinuousDtmf : Message
+    {
+        internal StartContinuousDtmf(ushort transactionId, byte callId, byte digit)
+            : base(MessageType.Request, transactionId, MessageIdentity.StartContinousDtmf, 0)
+        {
+            AddValue(0x01, callId, digit);
+        }
+    }
+
+    /// <summary>Stops the continuous DTMF tone (TLV 0x01: call id).</summary>
+    [Serializable]
+    internal class StopContinuousDtmf : Message
+    {
+        internal StopContinuousDtmf(ushort transactionId, byte callId)
+            : base(MessageType.Request, transactionId, MessageIdentity.StopContinousDtmf, 0)
+        {
+            AddValue(0x01, new[] { callId });
         }
     }
 }

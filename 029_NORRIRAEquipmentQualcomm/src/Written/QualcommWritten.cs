@@ -35,6 +35,20 @@ namespace NORRIRA.Equipment.Qualcomm.Port
     public partial class QualcommSerialPort
     {
         /// <summary>
+        /// A port at a baud rate with the read threshold, timeout and capacity ProductConfigurator gives its ports (4000
+        /// bytes, 100 ms, 5000 bytes; the callers that name only the baud rate leave them out).
+        /// </summary>
+        public QualcommSerialPort(string portName, NORRIRA.DataModel.BaudRate baudRate)
+            : this(portName, baudRate, 4000, System.TimeSpan.FromMilliseconds(100), 5000, false)
+        {
+        }
+
+        public QualcommSerialPort(NORRIRA.DataModel.PortName portName, NORRIRA.DataModel.BaudRate baudRate)
+            : this((string)portName, baudRate)
+        {
+        }
+
+        /// <summary>
         /// Opens the port and starts reading (it stood nowhere; written as the reverse of <see cref="Deactivate"/>): the
         /// inactivity timer runs from the first byte read.
         /// </summary>

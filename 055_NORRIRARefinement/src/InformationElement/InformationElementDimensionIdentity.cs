@@ -482,5 +482,7 @@ namespace NORRIRA.Refinement.InformationElement
         HspaDschStreamDimension = 433,
         EpsRlcRadioBearerIdUplinkDimension = 434,
         HspaDschHarqProcessDimension = 435,
+        // The WiFi refinement's (317) name of the dimension of its BSSIDs, the service set index (1 to 64).
+        WifiBssid = WifiServiceSetIndex,
     }
 }

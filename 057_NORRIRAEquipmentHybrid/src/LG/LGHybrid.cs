@@ -28,7 +28,6 @@ using NORRIRA.Equipment.LG.Settings;
 using NORRIRA.Equipment.OnDevice;
 using NORRIRA.Equipment.QualityMeasurement;
 using NORRIRA.Equipment.Qualcomm;
-using NORRIRA.Equipment.Service;
 
 using NORRIRA.ServiceModel;
 

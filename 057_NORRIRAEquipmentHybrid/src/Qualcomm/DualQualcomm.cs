@@ -17,8 +17,6 @@ namespace NORRIRA.Equipment.Hybrid.Qualcomm
   using Domain.ServiceModel;
   using NORRIRA.DataModel;
   using NORRIRA.Domain.License;
-  using NORRIRA.Domain.Measurement;
-  using NORRIRA.Services.Logging;
   using Data;
   using Domain.Decoder;
   using DeviceInformation = Framework.DeviceInformation;
@@ -36,7 +34,7 @@ namespace NORRIRA.Equipment.Hybrid.Qualcomm
   using AirInterfaceDescriptor = NORRIRA.Equipment.Qualcomm.AirInterfaceDescriptor;
 
   [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-  public class DualQualcomm : Equipment
+  public partial class DualQualcomm : Equipment
   {
     #region Private data member
     private IProductConfigurator configurator1;
@@ -75,12 +73,12 @@ namespace NORRIRA.Equipment.Hybrid.Qualcomm
             AirInterfaceDescriptor airInterfaceDescriptor = equipmentChannelDescriptor as AirInterfaceDescriptor;
             if (airInterfaceDescriptor != null)
             {
-              if (airInterfaceDescriptor.Type == AirInterfaceDescriptor.ChannelType.Primary)
+              if (airInterfaceDescriptor.Type == AirInterfaceDescriptor.ChannelType.First)
               {
                 serviceProviderChannel = new AirInterfaceChannel(equipmentChannelDescriptor, Settings.Settings1);
                 Configurator1.Configure(serviceProviderChannel);
               }
-              else if (airInterfaceDescriptor.Type == AirInterfaceDescriptor.ChannelType.Secondary && Configurator2 != null)
+              else if (airInterfaceDescriptor.Type == AirInterfaceDescriptor.ChannelType.Second && Configurator2 != null)
               {
                 serviceProviderChannel = new AirInterfaceChannel(equipmentChannelDescriptor, Settings.Settings2);
                 Configurator2.Configure(serviceProviderChannel);

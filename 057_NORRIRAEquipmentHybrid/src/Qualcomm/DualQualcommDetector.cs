@@ -15,7 +15,6 @@ namespace NORRIRA.Equipment.Hybrid.Qualcomm
   using NORRIRA.Domain.Equipment;
   using NORRIRA.Core.Trace;
   using NORRIRA.Equipment.ADB;
-  using NORRIRA.Domain.Software;
   using NORRIRA.Equipment.Qualcomm.ProductConfiguration;
   using NORRIRA.Equipment.AT;
   using NORRIRA.Equipment.LG;

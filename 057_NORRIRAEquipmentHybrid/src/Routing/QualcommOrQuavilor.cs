@@ -34,7 +34,7 @@ namespace NORRIRA.Equipment.Hybrid.Routing
         {
             foreach (var channel in deviceInformation.Channels)
             {
-                var atPort = new PortName(channel.ChannelName);
+                var atPort = channel.PortName;
                 Tracer.Write(TraceCategory.Debug, TraceEventType.Information, "*** AT Port Name ===> {0}", atPort);
                 yield return new IterativeTask<PortName>(atPort, this.DetectUsingAT);
                 NORRIRA.Core.Trace.Tracer.Write(NORRIRA.Core.Trace.TraceCategory.Debug, NORRIRA.Core.Trace.TraceEventType.Information, "IMEI Response has arrived ===> {0} with port {1}", new object[] { this.cgmm, atPort });
@@ -48,7 +48,7 @@ namespace NORRIRA.Equipment.Hybrid.Routing
                 this.RestoreDeviceInformation(deviceInformation, mapping);
                 if (detectionInfo != null && detectionInfo.IsEquipmentSupported)
                 {
-                    responsePort.Post(detectionInfo.Descriptor);
+                    responsePort.Post(detectionInfo.EquipmentDescriptor);
 
                     yield break;
                 }
@@ -84,16 +84,18 @@ namespace NORRIRA.Equipment.Hybrid.Routing
         private IEnumerator<ITask> DetectUsingAT(PortName atPort)
         {
             NORRIRA.Core.Trace.Tracer.Write(NORRIRA.Core.Trace.TraceCategory.Debug, NORRIRA.Core.Trace.TraceEventType.Information, "DetectUsingAT started");
-            var uePort = new Port<DateTime>();
-            Port.Timeout<DateTime>(10000, uePort);
-            var ue3GppHandler = new NORRIRA.Equipment.AT.Ue3GppHandler(atPort, uePort, null, new NORRIRA.Equipment.Settings.Ue3GppSettings(null), this.messageIdentificationManager, null);
-            var response = new Port<string>();
-            ue3GppHandler.SendCommand3GPP("AT+CGMM", response);
-            yield return Arbiter.Receive(false, response, delegate(string result) { this.cgmm = result; });
-
-            var serial = (NORRIRA.Equipment.Quavilor.QuavilorSerialPortLayer)ue3GppHandler.SerialPortLayer;
-            var portLayer = Tasks.Execute(() => serial.Open());
+            // Mended to 236's Ue3GppHandler, which works on an opened port layer: the AT port is opened, asked its model
+            // (AT+CGMM, 10 s timeout) and freed again for the detector chosen (the order and the freeing are guesses).
+            var serial = new NORRIRA.Equipment.Quavilor.QuavilorSerialPortLayer(atPort.Content, BaudRate.Baud115200);
+            var portLayer = new Port<bool>();
+            portLayer.Post(serial.Open());
             yield return Arbiter.Receive(false, portLayer, delegate(bool val) { });
+            var ue3GppHandler = new NORRIRA.Equipment.AT.Ue3GppHandler(serial) { Timeout = TimeSpan.FromMilliseconds(10000) };
+            var response = new Port<string>();
+            ue3GppHandler.QueryModelIdentification(response.Post);
+            yield return Arbiter.Receive(false, response, delegate(string result) { this.cgmm = result; });
+            ue3GppHandler.Dispose();
+            ((IDisposable)serial).Dispose();
         }
         /// <summary>
         /// Updates the device information.

@@ -14,7 +14,7 @@ namespace NORRIRA.Equipment.Hybrid.Settings
 	/// </summary>
 	[Serializable]
 	[SettingsProvider(typeof(NORRIRA.Configuration.PersistentSettingsProvider))]
-	public abstract class LGHybridSettings : SettingsCombo
+	public abstract partial class LGHybridSettings : SettingsCombo
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="LGHybridSettings"/> class.
@@ -47,7 +47,7 @@ namespace NORRIRA.Equipment.Hybrid.Settings
     [Serializable]
     [CLSCompliant(false)]
 	[SettingsProvider(typeof(NORRIRA.Configuration.PersistentSettingsProvider))]
-	public class LGQualcommSettings : LGHybridSettings
+	public partial class LGQualcommSettings : LGHybridSettings
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="LGQualcommSettings"/> class.
@@ -82,7 +82,7 @@ namespace NORRIRA.Equipment.Hybrid.Settings
 	/// </summary>
 	[Serializable]
 	[SettingsProvider(typeof(NORRIRA.Configuration.PersistentSettingsProvider))]
-	public class LGPelrebexSettings : LGHybridSettings
+	public partial class LGPelrebexSettings : LGHybridSettings
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="LGPelrebexSettings"/> class.
@@ -118,7 +118,7 @@ namespace NORRIRA.Equipment.Hybrid.Settings
 	[Serializable]
 	[SettingsProvider(typeof(NORRIRA.Configuration.PersistentSettingsProvider))]
     [CLSCompliant(false)]
-	public class QualcommQualcommSettings : SettingsCombo
+	public partial class QualcommQualcommSettings : SettingsCombo
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="QualcommQualcommSettings"/> class.

@@ -1,7 +1,8 @@
 namespace NORRIRA.Refinement.EMP
 {
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.InformationElement;
+    using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.IdentityRepository;
 

@@ -1,6 +1,6 @@
 namespace NORRIRA.Refinement.EMP
 {
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;

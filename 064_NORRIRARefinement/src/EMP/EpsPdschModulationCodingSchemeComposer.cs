@@ -1,7 +1,7 @@
 namespace NORRIRA.Refinement.EMP
 {
 	using DataModel;
-	using Decoder.Messages.SonyEricsson;
+	using Decoder.Messages.BraneNia;
 	using Domain.Refinement;
 	using IdentityRepository;
 	using Refinement.Composer;

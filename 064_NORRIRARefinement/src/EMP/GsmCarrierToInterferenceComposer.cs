@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -96,7 +96,7 @@ namespace NORRIRA.Refinement.EMP
                     msg => msg.IsMessage(MessageIdentity.HANDOVER_COMMAND), OnHandoverCommandMessage),
                 ComposerTaskBuilder.Receive<HandoverComplete>(
                     msg => msg.IsMessage(MessageIdentity.HANDOVER_COMPLETE), OnHandoverCompleteMessage),
-                ComposerTaskBuilder.Receive<HandoverFailure>(
+                ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.L3.HandoverFailure>(
                     msg => msg.IsMessage(MessageIdentity.HANDOVER_FAILURE), OnHandoverFailureMessage),
                 BaseComposerTask);
         }
@@ -168,7 +168,7 @@ namespace NORRIRA.Refinement.EMP
             }
         }
 
-        private void OnHandoverFailureMessage(HandoverFailure msg)
+        private void OnHandoverFailureMessage(NORRIRA.Decoder.Messages.L3.HandoverFailure msg)
         {
             if (msg.TryDecodeMessage())
             {

@@ -1,11 +1,9 @@
 namespace NORRIRA.Refinement.EMP
 {
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
-    using NORRIRA.InformationElement.Refinement;
-    using NORRIRA.DataModel.Refinement;
     using NORRIRA.Refinement.Composer;
     
     [ComposerDependency(MessageIdentity.TvpRrCellReport)]

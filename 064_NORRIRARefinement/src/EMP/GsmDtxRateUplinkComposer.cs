@@ -5,7 +5,7 @@ namespace NORRIRA.Refinement.EMP
 	using DataModel;
 	using Decoder.Framework.MessageIdentification;
 	using Decoder.Messages.Internal;
-	using Decoder.Messages.SonyEricsson;
+	using Decoder.Messages.BraneNia;
 	using Domain.Refinement;
 	using IdentityRepository;
 

@@ -7,15 +7,13 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Generated;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Message;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Shared;
 
@@ -57,7 +55,7 @@ namespace NORRIRA.Refinement.EMP
         {
             return
                 ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.SonyEricsson.TvpMphBAListReport>(EvaluateBAListReport, OnBAListReport),
+                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.BraneNia.TvpMphBAListReport>(EvaluateBAListReport, OnBAListReport),
                     ComposerTaskBuilder.Receive<TvpMphMeasurementReport>(EvaluateMphMeasurementReport, OnMphMeasurementReport),
                     ComposerTaskBuilder.Receive<TvpMphC1C2Report>(EvaluateMphC1C2Report, OnMphC1C2Report),
                     ComposerTaskBuilder.Receive<TvpRrState>(ie => ie.IsInformationElement(InformationElementIdentity.TvpRrState), OnRrStateChange),
@@ -110,7 +108,7 @@ namespace NORRIRA.Refinement.EMP
             return false;
         }
 
-        private void OnBAListReport(NORRIRA.Decoder.Messages.SonyEricsson.TvpMphBAListReport msg)
+        private void OnBAListReport(NORRIRA.Decoder.Messages.BraneNia.TvpMphBAListReport msg)
         {
             // Reports that fail to decode, or that arrive while the states are not usable and no
             // scan runs, leave both lists unchanged.

@@ -1,6 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.DataModel;
 using System;
@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.EMP
     /// Counts ACK, NACK and DTX reports from HS-DPCCH log messages and derives their rates, keyed
     /// by carrier and stream.
     /// </summary>
-    [ComposerProducerIdentity((int)EmpProducerIdentity.InformationElementComposerProducer)]
-    [ComposerDependency((int)SonyEricssonIdentity.TvpHsDpcchLog)]
+    [ComposerProducerIdentity(EmpProducerIdentity.InformationElementComposerProducer)]
+    [ComposerDependency(SonyEricssonIdentity.TvpHsDpcchLog)]
     public class HspaDschAckNackDtxRateComposer : Shared.HspaDschAckNackDtxRateComposer
     {
         /// <summary>

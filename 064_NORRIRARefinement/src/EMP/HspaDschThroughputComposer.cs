@@ -1,20 +1,21 @@
+using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.EMP
 {
-    [ComposerDependency(21262)]
-    [ComposerProducerIdentity(4083)]
+    [ComposerDependency((MessageIdentity)21262)]
+    [ComposerProducerIdentity((ProducerIdentity)4083)]
     public class HspaDschThroughputComposer : Shared.HspaDschThroughputComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder
                 .Choice(BaseComposerTask
-                      , ComposerTaskBuilder.Receive<TvpHsDschThroughput>(msg => msg.IsMessage(21262),
+                      , ComposerTaskBuilder.Receive<TvpHsDschThroughput>(msg => msg.IsMessage((MessageIdentity)21262),
                                                                          OnTvpHsDschThroughput));
         }
 

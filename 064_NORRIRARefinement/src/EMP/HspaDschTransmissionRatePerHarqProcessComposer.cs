@@ -1,5 +1,5 @@
-using NORRIRA.Business.Umts;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
@@ -7,8 +7,8 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.Refinement.EMP
 {
-    [ComposerDependency(21260)]
-    [ComposerProducerIdentity(4083)]
+    [ComposerDependency((MessageIdentity)21260)]
+    [ComposerProducerIdentity((ProducerIdentity)4083)]
     public class HspaDschTransmissionRatePerHarqProcessComposer : Shared.HspaDschTransmissionRatePerHarqProcessComposer
     {
         protected override IComposerTask OnActivate()
@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.EMP
             return ComposerTaskBuilder.
                 Choice(SharedComposerTask,
                        ComposerTaskBuilder
-                           .Receive<Decoder.Messages.SonyEricsson.TvpHsScchData>(msg => msg.IsMessage(21260),
+                           .Receive<Decoder.Messages.BraneNia.TvpHsScchData>(msg => msg.IsMessage((MessageIdentity)21260),
                                                                                  OnTvpHsScchData));
         }
 
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.EMP
             return new HspaDschTransmissionRatePerHarqProcessComposer();
         }
 
-        private void OnTvpHsScchData(Decoder.Messages.SonyEricsson.TvpHsScchData msg)
+        private void OnTvpHsScchData(Decoder.Messages.BraneNia.TvpHsScchData msg)
         {
             // A missing session or a failed decode creates neither rate.
             if (LatestHspaSessionType.IsNotNullAndInContext() && msg.TryDecodeMessage())

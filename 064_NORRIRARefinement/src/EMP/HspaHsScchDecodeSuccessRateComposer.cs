@@ -1,6 +1,6 @@
-using NORRIRA.Business.Umts;
+using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.EMP
     /// Counts the HS-SCCH entries addressed to this UE and how many of those passed CRC, giving one
     /// sample per message.
     /// </summary>
-    [ComposerDependency(21260)]
-    [ComposerProducerIdentity(4083)]
+    [ComposerDependency((MessageIdentity)21260)]
+    [ComposerProducerIdentity((ProducerIdentity)4083)]
     public class HspaHsScchDecodeSuccessRateComposer : Shared.HspaHsScchDecodeSuccessRateComposer
     {
         protected override IComposerTask OnActivate()
@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.EMP
             return ComposerTaskBuilder.
                        Choice(BaseComposerTask,
                               ComposerTaskBuilder
-                                  .Receive<Decoder.Messages.SonyEricsson.TvpHsScchData>(msg => msg.IsMessage(21260),
+                                  .Receive<Decoder.Messages.BraneNia.TvpHsScchData>(msg => msg.IsMessage((MessageIdentity)21260),
                                                                                         OnTvpHsScchData));
         }
 
@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.EMP
             return new HspaHsScchDecodeSuccessRateComposer();
         }
 
-        private void OnTvpHsScchData(Decoder.Messages.SonyEricsson.TvpHsScchData msg)
+        private void OnTvpHsScchData(Decoder.Messages.BraneNia.TvpHsScchData msg)
         {
             // A null entry list counts as out of context. A list with no entries for this UE
             // yields no sample at all.
@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.EMP
                 // denominator.
                 if (nTTI > 0)
                 {
-                    Create(msg.UtcTime, nTTI, crcOkCount);
+                    Create(msg.UtcTime, nTTI, crcOkCount, null, null);
                 }
             }
             else

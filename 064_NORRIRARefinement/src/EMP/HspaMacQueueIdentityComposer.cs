@@ -1,14 +1,15 @@
+using NORRIRA.IdentityRepository;
 using System.Collections.Generic;
 
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.EMP
 {
-    [ComposerDependency(20746)]
-    [ComposerProducerIdentity(4083)]
+    [ComposerDependency((MessageIdentity)20746)]
+    [ComposerProducerIdentity((ProducerIdentity)4083)]
     public class HspaMacQueueIdentityComposer : Shared.HspaMacQueueIdentityComposer
     {
         protected override IComposerTask OnActivate()
@@ -16,8 +17,8 @@ namespace NORRIRA.Refinement.EMP
             return ComposerTaskBuilder.
                 Choice(BaseComposerTask,
                        ComposerTaskBuilder
-                           .Receive<Decoder.Messages.SonyEricsson.TvpTransportChannelBitrateReport>(msg =>
-                                                                                                        msg.IsMessage(20746),
+                           .Receive<Decoder.Messages.BraneNia.TvpTransportChannelBitrateReport>(msg =>
+                                                                                                        msg.IsMessage((MessageIdentity)20746),
                                                                                                     OnTvpTransportChannelBitrateReport));
         }
 

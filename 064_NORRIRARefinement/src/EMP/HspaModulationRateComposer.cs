@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.EMP
     /// Reports, per decoded HS-SCCH message, how many transport blocks addressed to this phone used
     /// each modulation.
     /// </summary>
-    [ComposerDependency((int)SonyEricssonIdentity.TvpHSPA_SCCHData)]
-    [ComposerProducerIdentity((int)EmpProducerIdentity.InformationElementComposerProducer)]
+    [ComposerDependency(SonyEricssonIdentity.TvpHSPA_SCCHData)]
+    [ComposerProducerIdentity(EmpProducerIdentity.InformationElementComposerProducer)]
     public class HspaModulationRateComposer : Shared.HspaModulationRateComposer
     {
         protected override IComposerTask OnActivate()

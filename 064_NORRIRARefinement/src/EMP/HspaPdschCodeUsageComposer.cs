@@ -5,10 +5,9 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.Exception;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Core;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
 namespace NORRIRA.Refinement.EMP
 {

@@ -1,17 +1,17 @@
+using NORRIRA.IdentityRepository;
 using System.Collections.Generic;
 using System.Linq;
 
 using NORRIRA.Business;
-using NORRIRA.Business.Umts;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.EMP
 {
-    [ComposerDependency(20740)]
-    [ComposerProducerIdentity(4083)]
+    [ComposerDependency((MessageIdentity)20740)]
+    [ComposerProducerIdentity((ProducerIdentity)4083)]
     public class HspaServingCellScramblingCodeComposer : Shared.HspaServingCellScramblingCodeComposer
     {
 
@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.EMP
         {
             return ComposerTaskBuilder.
                 Choice(ComposerTaskBuilder
-                           .Receive<Decoder.Messages.SonyEricsson.TvpRrcMeasurementReport>(msg => msg.IsMessage(20740),
+                           .Receive<Decoder.Messages.BraneNia.TvpRrcMeasurementReport>(msg => msg.IsMessage((MessageIdentity)20740),
                                                                                            OnTvpRrcMeasurementReport),
                        SharedComposerTask);
         }
@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.EMP
             return new HspaServingCellScramblingCodeComposer();
         }
 
-        private void OnTvpRrcMeasurementReport(Decoder.Messages.SonyEricsson.TvpRrcMeasurementReport msg)
+        private void OnTvpRrcMeasurementReport(Decoder.Messages.BraneNia.TvpRrcMeasurementReport msg)
         {
             // A missing session or a failed decode creates no sample, unlike the empty-match case
             // below.

@@ -1,20 +1,21 @@
+using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.EMP
 {
-    [ComposerDependency(20740)]
-    [ComposerProducerIdentity(4083)]
+    [ComposerDependency((MessageIdentity)20740)]
+    [ComposerProducerIdentity((ProducerIdentity)4083)]
     public class HspaServingCellUarfcnComposer : Shared.HspaServingCellUarfcnComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder
                 .Choice(ComposerTaskBuilder
-                            .Receive<Decoder.Messages.SonyEricsson.TvpRrcMeasurementReport>(msg => msg.IsMessage(20740),
+                            .Receive<Decoder.Messages.BraneNia.TvpRrcMeasurementReport>(msg => msg.IsMessage((MessageIdentity)20740),
                                                                                             OnTvpRrcMeasurementReport)
                       , SharedComposerTask);
         }
@@ -24,7 +25,7 @@ namespace NORRIRA.Refinement.EMP
             return new HspaServingCellUarfcnComposer();
         }
 
-        private void OnTvpRrcMeasurementReport(Decoder.Messages.SonyEricsson.TvpRrcMeasurementReport msg)
+        private void OnTvpRrcMeasurementReport(Decoder.Messages.BraneNia.TvpRrcMeasurementReport msg)
         {
             // When the session is out of context or the report does not decode, the stored carrier
             // is left untouched.

@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Domain.Refinement;

@@ -1,5 +1,5 @@
 using System;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Domain.Refinement;

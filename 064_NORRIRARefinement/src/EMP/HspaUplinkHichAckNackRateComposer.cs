@@ -1,5 +1,5 @@
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.EMP
         private void OnTvpEulPhyInfo(TvpEulPhyInfo msg)
 		{
             // Nothing is produced outside an HSPA session or when the message fails to decode.
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 if (msg.OptionalPhyInformation2 != null)
                 {

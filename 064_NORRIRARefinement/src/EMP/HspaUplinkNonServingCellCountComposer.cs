@@ -1,5 +1,5 @@
 using System.Linq;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -32,7 +32,7 @@ namespace NORRIRA.Refinement.EMP
         /// </summary>
         private void OnTvpEulPhyInfo(TvpEulPhyInfo msg)
 		{
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 if (msg.OptionalPhyInformation2 != null)
                 {

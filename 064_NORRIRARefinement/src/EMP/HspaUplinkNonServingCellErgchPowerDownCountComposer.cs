@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.EMP
 
         private void OnTvpEulPhyInfo(TvpEulPhyInfo msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 // Missing PHY information produces nothing at all, not an out-of-context value.
                 if (msg.OptionalPhyInformation2 != null)

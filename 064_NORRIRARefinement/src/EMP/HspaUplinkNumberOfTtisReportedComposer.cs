@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.EMP
 
 		private void OnTvpEulEtfciSelectionScheduling(TvpEulEtfciSelectionScheduling msg)
 		{
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 // Null information and an empty array both go out of context, so a count of 0 is
                 // never produced.

@@ -1,5 +1,5 @@
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.EMP
 
 		private void OnTvpEulEtfciSelectionScheduling(TvpEulEtfciSelectionScheduling msg)
 		{
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 // Missing E-DPCCH information gives an out-of-context value rather than a rate of
                 // 0.

@@ -1,12 +1,11 @@
 using System;
 using System.Linq;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Exception;
 using NORRIRA.InformationElement.Hspa;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Decoder.Messages.L3;

@@ -1,10 +1,11 @@
 using System.Collections.Generic;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.Refinement.MIVOTO;
 using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
 
 namespace NORRIRA.Refinement.EMP
@@ -42,7 +43,7 @@ namespace NORRIRA.Refinement.EMP
         {
             // Nothing is produced unless an HSPA session type is known and in context, and the
             // message decodes.
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) && msg.TryDecodeMessage())
             {
                 // Called once per message, before any of its elements are added.
                 hspaUplinkTransmissionDistributionCalculator.NewReport();

@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.EMP
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Business;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.IdentityRepository;

@@ -1,7 +1,7 @@
 namespace NORRIRA.Refinement.EMP
 {
     using NORRIRA.Business;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;

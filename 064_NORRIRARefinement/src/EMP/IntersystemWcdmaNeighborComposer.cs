@@ -2,7 +2,7 @@ namespace NORRIRA.Refinement.EMP
 {
 	using System.Collections.Generic;
 	using DataModel;
-	using Decoder.Messages.SonyEricsson;
+	using Decoder.Messages.BraneNia;
 	using Domain.Refinement;
 	using IdentityRepository;
 	using Refinement.Composer;

@@ -3,7 +3,7 @@ namespace NORRIRA.Refinement.EMP
     using System.Linq;
 
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;

@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.EMP
 {
     [ComposerProducerIdentity(ProducerIdentity.Tp)]
     [ComposerDependency(MessageIdentity.TpStandardIdentity)]
-    public class MmStateComposer : InformationElement.MmStateComposer
+    public class MmStateComposer : NORRIRA.InformationElement.MmStateComposer
     {
         #region ComposerBase Overrides
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using Unit = NORRIRA.DataModel.Unit;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Utility;

@@ -6,7 +6,7 @@ using NORRIRA.DataModel;
 using Unit = NORRIRA.DataModel.Unit;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Business;

@@ -1,12 +1,10 @@
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Domain.Extensions;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Detail;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.EMP

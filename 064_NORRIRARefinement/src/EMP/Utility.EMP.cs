@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.InformationElement.Hspa;
 
 namespace NORRIRA.Refinement.EMP

@@ -1,7 +1,7 @@
 namespace NORRIRA.Refinement.EMP
 {
     using global::NORRIRA.Refinement.Shared;
-    using global::NORRIRA.Decoder.Messages.SonyEricsson;
+    using global::NORRIRA.Decoder.Messages.BraneNia;
     using global::NORRIRA.Refinement.Composer;
     using global::NORRIRA.DataModel;
     using global::NORRIRA.IdentityRepository;

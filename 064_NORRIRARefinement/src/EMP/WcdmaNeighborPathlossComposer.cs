@@ -4,7 +4,7 @@ namespace NORRIRA.Refinement.EMP
     using global::NORRIRA.IdentityRepository;
     using global::NORRIRA.Refinement.Composer;
     using global::NORRIRA.DataModel;
-    using global::NORRIRA.Decoder.Messages.SonyEricsson;
+    using global::NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Business;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Utility.Wcdma;

@@ -5,8 +5,7 @@ using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Messages.SonyEricsson.WCDMA;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
@@ -130,7 +129,7 @@ namespace NORRIRA.Refinement.EMP
 
         private void CreateDebugInformation(UtcTime utcTime, string debugText)
         {
-            InformationElement.DebugInformation.Create(utcTime, ProviderInstanceIdentity, new DebugInformation(DebugInformationKey.Info, debugText));
+            NORRIRA.InformationElement.DebugInformation.Create(utcTime, ProviderInstanceIdentity, new DebugInformation(DebugInformationKey.Info, debugText));
         }
 
         private void OnTvpCommandReq(TvpCommandReq msg)
@@ -364,7 +363,7 @@ namespace NORRIRA.Refinement.EMP
                 double? ioInDb = rssi.ToDouble(Unit.dBm);
                 if (ioInDb != null)
                 {
-                    EcIo result = new EcIo(rscp.Value - ioInDb.Value);
+                    EcIo result = new EcIo(rscp.Value - ioInDb.Value, Unit.Db);
                     if (result.IsValid)
                         ecIo = result;
                 }

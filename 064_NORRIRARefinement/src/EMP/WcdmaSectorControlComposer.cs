@@ -1,7 +1,6 @@
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RefinedEvent;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;

@@ -2,7 +2,7 @@ namespace NORRIRA.Refinement.EMP
 {
 	using NORRIRA.Business;
 	using NORRIRA.DataModel;
-	using NORRIRA.Decoder.Messages.SonyEricsson;
+	using NORRIRA.Decoder.Messages.BraneNia;
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Refinement.Composer;
@@ -90,7 +90,7 @@ namespace NORRIRA.Refinement.EMP
 					}
 
 					var rrcCellGsm = content.OptionalRrcCellGsm;
-					if (rrcCellGsm.GsmArfcn.ARFCN != GsmArfcn.InvalidValue && rrcCellGsm.GsmSignalStrength.Value != GsmSignalStrength.InvalidValue)
+					if (!GsmArfcn.InvalidValue.Equals(new GsmArfcn((short)rrcCellGsm.GsmArfcn.ARFCN)) && !GsmSignalStrength.InvalidValue.Equals(new GsmSignalStrength(rrcCellGsm.GsmSignalStrength.Value)))
 					{
 						hasGsmCellMeasurement = true;
 					}

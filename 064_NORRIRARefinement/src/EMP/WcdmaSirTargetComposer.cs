@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using DecoderMessages = NORRIRA.Decoder.Messages.SonyEricsson;
+using DecoderMessages = NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.RadioMeasurement;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -12,11 +11,11 @@ using NorriraMessages = NORRIRA.Decoder.Messages;
 
 namespace NORRIRA.Refinement.EMP
 {
-    [ComposerDependency((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpTransportChannelBitrateReport)]
-    [ComposerDependency((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpDpdchBler)]
-    [ComposerDependency((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpGmmStatusReport)]
-    [ComposerDependency((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpRrcStatusReport)]
-    [ComposerDependency((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpTransportChannelDescription)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.TvpTransportChannelBitrateReport)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.TvpDpdchBler)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.TvpGmmStatusReport)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.TvpRrcStatusReport)]
+    [ComposerDependency((MessageIdentity)MessageIdentity.TvpTransportChannelDescription)]
     [ComposerProducerIdentity(ProducerIdentity.EmpWcdmaTransportChannelDownlinkBlockCountComposer)]
     public class WcdmaTransportChannelDownlinkBlockCountComposer : Shared.WcdmaTransportChannelDownlinkBlockCountComposer
     {
@@ -72,13 +71,13 @@ namespace NORRIRA.Refinement.EMP
 
         #region OnTvpRrcStatusReportMessage
 
-        private void OnTvpRrcStatusReportMessage(NorriraMessages.SonyEricsson.TvpRrcStatusReport msg)
+        private void OnTvpRrcStatusReportMessage(NorriraMessages.BraneNia.TvpRrcStatusReport msg)
         {
             if (msg.TryDecodeMessage() && null != msg.Optionalstate)
             {
                 // Returning to Idle drops all counts, so stale values from the previous connection
                 // are never carried over.
-                if (NorriraMessages.SonyEricsson.TvpRrcState.Idle == msg.Optionalstate.RrcState)
+                if (NorriraMessages.BraneNia.TvpRrcState.Idle == msg.Optionalstate.RrcState)
                 {
                     //We are in Idle, clear the dictionary
                     this.dictChannelIdTransportedBlocks.Clear();
@@ -91,7 +90,7 @@ namespace NORRIRA.Refinement.EMP
 
         #region OnTvpTransportChannelBitrateReport
 
-        private void OnTvpTransportChannelBitrateReport(NorriraMessages.SonyEricsson.TvpTransportChannelBitrateReport msg)
+        private void OnTvpTransportChannelBitrateReport(NorriraMessages.BraneNia.TvpTransportChannelBitrateReport msg)
         {
             if (msg.TryDecodeMessage())
             {
@@ -256,7 +255,7 @@ namespace NORRIRA.Refinement.EMP
 
         #region OnTvpDpdchBler
 
-        private void OnTvpDpdchBler(NorriraMessages.SonyEricsson.TvpDpdchBler msg)
+        private void OnTvpDpdchBler(NorriraMessages.BraneNia.TvpDpdchBler msg)
         {
             // BLER reports are ignored while the PMM state is 1. In that case the counts come only
             // from bitrate reports.
@@ -270,7 +269,7 @@ namespace NORRIRA.Refinement.EMP
                     {
                         for (int i = 0; i < msg.BLERPairArray.Count; i++)
                         {
-                            NorriraMessages.SonyEricsson.TvpDpdchBler.BLERPairArrayElement ie = msg.BLERPairArray[i];
+                            NorriraMessages.BraneNia.TvpDpdchBler.BLERPairArrayElement ie = msg.BLERPairArray[i];
                             // Counts are split into 16-bit halves. For example, high 2 and low 100
                             // give 2 * 65536 + 100 = 131172.
                             int numOfBlocksTransported = (ie.NumberOfBlocksHigh * 65536) + ie.NumberOfBlocksLow;
@@ -340,7 +339,7 @@ namespace NORRIRA.Refinement.EMP
             {
                 Tuple<int, byte> dlOrBoth = listOfTcDescArrayIdChnlType[index];
 
-                if (dlOrBoth.Item2 != (int)NorriraMessages.SonyEricsson.IeTransportChannelDescr.ALL.DownLink && dlOrBoth.Item2 != (int)NorriraMessages.SonyEricsson.IeTransportChannelDescr.ALL.Both)
+                if (dlOrBoth.Item2 != (int)NorriraMessages.BraneNia.IeTransportChannelDescr.ALL.DownLink && dlOrBoth.Item2 != (int)NorriraMessages.BraneNia.IeTransportChannelDescr.ALL.Both)
                 {
                     index++;
                     continue;
@@ -364,7 +363,7 @@ namespace NORRIRA.Refinement.EMP
 
         #region OnTvpTransportChannelDescription
 
-        private void OnTvpTransportChannelDescription(NorriraMessages.SonyEricsson.TvpTransportChannelDescription msg)
+        private void OnTvpTransportChannelDescription(NorriraMessages.BraneNia.TvpTransportChannelDescription msg)
         {
             if (msg.TryDecodeMessage())
             {
@@ -387,7 +386,7 @@ namespace NORRIRA.Refinement.EMP
 
         #region OnTvpGmmStatusReport
 
-        private void OnTvpGmmStatusReport(NorriraMessages.SonyEricsson.TvpGmmStatusReport msg)
+        private void OnTvpGmmStatusReport(NorriraMessages.BraneNia.TvpGmmStatusReport msg)
         {
             if (msg.TryDecodeMessage())
             {
@@ -407,9 +406,9 @@ namespace NORRIRA.Refinement.EMP
 
         #region OnActivate
 
-        private static bool CheckTvpDpdchBlerValid(NorriraMessages.SonyEricsson.TvpDpdchBler msg)
+        private static bool CheckTvpDpdchBlerValid(NorriraMessages.BraneNia.TvpDpdchBler msg)
         {
-            foreach (NorriraMessages.SonyEricsson.TvpDpdchBler.BLERPairArrayElement blockObj in msg.BLERPairArray)
+            foreach (NorriraMessages.BraneNia.TvpDpdchBler.BLERPairArrayElement blockObj in msg.BLERPairArray)
             {
                 // 1- DPDCH channel not in the range 0..64
                 if (blockObj.TransportChannelID > 64)
@@ -430,13 +429,13 @@ namespace NORRIRA.Refinement.EMP
         {
             return 
                 ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<NorriraMessages.SonyEricsson.TvpTransportChannelBitrateReport>(msg => msg.IsMessage((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpTransportChannelBitrateReport), OnTvpTransportChannelBitrateReport),
-                    ComposerTaskBuilder.Receive<NorriraMessages.SonyEricsson.TvpDpdchBler>(msg => msg.IsMessage((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpDpdchBler), OnTvpDpdchBler),
-                    ComposerTaskBuilder.Receive<NorriraMessages.SonyEricsson.TvpGmmStatusReport>(msg => msg.IsMessage((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpGmmStatusReport), OnTvpGmmStatusReport),
-                    ComposerTaskBuilder.Receive<NorriraMessages.SonyEricsson.TvpRrcStatusReport>(msg => msg.IsMessage((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpRrcStatusReport), OnTvpRrcStatusReportMessage),
+                    ComposerTaskBuilder.Receive<NorriraMessages.BraneNia.TvpTransportChannelBitrateReport>(msg => msg.IsMessage((MessageIdentity)MessageIdentity.TvpTransportChannelBitrateReport), OnTvpTransportChannelBitrateReport),
+                    ComposerTaskBuilder.Receive<NorriraMessages.BraneNia.TvpDpdchBler>(msg => msg.IsMessage((MessageIdentity)MessageIdentity.TvpDpdchBler), OnTvpDpdchBler),
+                    ComposerTaskBuilder.Receive<NorriraMessages.BraneNia.TvpGmmStatusReport>(msg => msg.IsMessage((MessageIdentity)MessageIdentity.TvpGmmStatusReport), OnTvpGmmStatusReport),
+                    ComposerTaskBuilder.Receive<NorriraMessages.BraneNia.TvpRrcStatusReport>(msg => msg.IsMessage((MessageIdentity)MessageIdentity.TvpRrcStatusReport), OnTvpRrcStatusReportMessage),
 
                     ComposerTaskBuilder.Receive<WcdmaTransportChannelDownlinkIdentity>(ie => ie.IsInformationElement(InformationElementIdentity.WcdmaTransportChannelDownlinkIdentity), OnWcdmaTransportChannelDownlinkIdentity),
-                    ComposerTaskBuilder.Receive<NorriraMessages.SonyEricsson.TvpTransportChannelDescription>(msg => msg.IsMessage((MessageIdentity)NorriraMessages.SonyEricsson.MessageIdentity.TvpTransportChannelDescription), OnTvpTransportChannelDescription)
+                    ComposerTaskBuilder.Receive<NorriraMessages.BraneNia.TvpTransportChannelDescription>(msg => msg.IsMessage((MessageIdentity)MessageIdentity.TvpTransportChannelDescription), OnTvpTransportChannelDescription)
                 );
         }
 

@@ -1,12 +1,11 @@
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Refinement.Resources;
 
 namespace NORRIRA.Refinement.MIVOTO
 {
@@ -78,13 +77,13 @@ namespace NORRIRA.Refinement.MIVOTO
 		{
 			if (msg.TryDecodeMessage())
 			{
-				CommandAck ackType = msg.ackType;
+				var ackType = msg.ackType;
 
 				if (ackType.OptionalTCAI_ExecuteTestCode != null)
 				{
 					if (ackType.OptionalTCAI_ExecuteTestCode.OptionalNORRIRA_CC != null)
 					{
-						IeInternalCommonControl optionalNORRIRA_CC = ackType.OptionalTCAI_ExecuteTestCode.OptionalNORRIRA_CC;
+						var optionalNORRIRA_CC = ackType.OptionalTCAI_ExecuteTestCode.OptionalNORRIRA_CC;
 
 						if (optionalNORRIRA_CC.OptionalcasControl != null)
 						{

@@ -1,11 +1,10 @@
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Refinement.Resources;
 
 namespace NORRIRA.Refinement.MIVOTO
 {

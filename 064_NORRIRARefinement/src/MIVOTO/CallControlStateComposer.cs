@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.MIVOTO
     /// MIVOTO variant of the shared call control state composer. It reads CC status reports on
     /// top of the base task.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Emp)]
     [ComposerDependency(Dependency.UmtsCallControlStateReport)]
     public class CallControlStateComposer : Shared.CallControlStateComposer
     {

@@ -1,7 +1,7 @@
 namespace NORRIRA.Refinement.MIVOTO
 {
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared;

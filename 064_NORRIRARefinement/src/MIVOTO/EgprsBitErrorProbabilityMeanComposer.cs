@@ -1,24 +1,19 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.Composer.InformationElement.Context;
 using NORRIRA.Refinement.MIVOTO;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Context;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utility.Exceptions;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.InformationElement.Context;
-using NORRIRA.Domain.Refinement.Utility.Exceptions;
 
 namespace NORRIRA.Refinement.MIVOTO
 {
-    [ComposerProducerIdentity(4083)]
-    [ComposerDependency(37123)]
+    [ComposerProducerIdentity((ProducerIdentity)4083)]
+    [ComposerDependency((MessageIdentity)37123)]
     public class EgprsBitErrorProbabilityMeanComposer : NORRIRA.Refinement.Shared.EgprsBitErrorProbabilityMeanComposer
     {
         protected override IComposerTask OnActivate()

@@ -1,21 +1,16 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.Composer.InformationElement.Context;
 using NORRIRA.Refinement.MIVOTO;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Context;
 using NORRIRA.Refinement.InformationElement;
 using System;
-using NORRIRA.Refinement.Utility.Exceptions;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.InformationElement.Context;
-using NORRIRA.Domain.Refinement.Utility.Exceptions;
 
 namespace NORRIRA.Refinement.MIVOTO
 {
@@ -24,14 +19,14 @@ namespace NORRIRA.Refinement.MIVOTO
     /// rounds publish once every timeslot in use has reported. TCH blocks publish on each block
     /// report.
     /// </summary>
-    [ComposerDependency(37139)]
-    [ComposerDependency(37160)]
-    [ComposerDependency((int)InformationElementIdentity.GsmAmrBlockDownlinkVector)]
-    [ComposerDependency((int)InformationElementIdentity.Mode)]
-    [ComposerDependency(37122)]
-    [ComposerProducerIdentity(4083)]
-    [ComposerDependency((int)InformationElementIdentity.GsmTchBlockDownlinkVector)]
-    [ComposerDependency((int)InformationElementIdentity.GsmTimeslotUsedDownlink)]
+    [ComposerDependency((MessageIdentity)37139)]
+    [ComposerDependency((MessageIdentity)37160)]
+    [ComposerDependency(InformationElementIdentity.GsmAmrBlockDownlinkVector)]
+    [ComposerDependency(InformationElementIdentity.Mode)]
+    [ComposerDependency((MessageIdentity)37122)]
+    [ComposerProducerIdentity((ProducerIdentity)4083)]
+    [ComposerDependency(InformationElementIdentity.GsmTchBlockDownlinkVector)]
+    [ComposerDependency(InformationElementIdentity.GsmTimeslotUsedDownlink)]
     public class EgprsBitErrorProbabilityTotalComposer : NORRIRA.Refinement.Shared.EgprsBitErrorProbabilityTotalComposer
     {
         /// <summary>

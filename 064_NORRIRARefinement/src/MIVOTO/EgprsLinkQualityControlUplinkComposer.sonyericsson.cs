@@ -1,6 +1,7 @@
 namespace NORRIRA.Refinement.MIVOTO
 {
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using Refinement.Shared;
 
@@ -8,7 +9,7 @@ namespace NORRIRA.Refinement.MIVOTO
     /// Uplink TBF reports from this phone family, handled on top of the shared EGPRS uplink
     /// link-quality composer.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.SonyEricssonBase)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.SonyEricssonBase)]
     [ComposerDependency(MessageIdentities.SonyEricssonTvpGprsTbfRpt)]
     public class EgprsLinkQualityControlUplinkComposer : Refinement.Shared.EgprsLinkQualityControlUplinkComposer
     {
@@ -16,7 +17,7 @@ namespace NORRIRA.Refinement.MIVOTO
         {
             return ComposerTaskBuilder.Choice(
                     BaseComposerTask,
-                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.SonyEricsson.TvpGprsTbfRpt>(msg => msg.IsMessage(MessageIdentities.SonyEricssonTvpGprsTbfRpt), OnTvpGprsTbfRpt));
+                    ComposerTaskBuilder.Receive<NORRIRA.Decoder.Messages.BraneNia.TvpGprsTbfRpt>(msg => msg.IsMessage(MessageIdentities.SonyEricssonTvpGprsTbfRpt), OnTvpGprsTbfRpt));
         }
 
         protected  override IComposer OnCreateDefault()
@@ -24,7 +25,7 @@ namespace NORRIRA.Refinement.MIVOTO
             return new EgprsLinkQualityControlUplinkComposer();
         }
 
-        private void OnTvpGprsTbfRpt(NORRIRA.Decoder.Messages.SonyEricsson.TvpGprsTbfRpt msg)
+        private void OnTvpGprsTbfRpt(NORRIRA.Decoder.Messages.BraneNia.TvpGprsTbfRpt msg)
         {
             if (msg.TryDecodeMessage() && msg.OptionalrrTbfUl != null)
             {

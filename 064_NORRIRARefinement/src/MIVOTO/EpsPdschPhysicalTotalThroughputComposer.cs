@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyCalvalin;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;

@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.MIVOTO
     /// <summary>
     /// Turns CC event reports that carry a timer into expired-timer values.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Emp)]
     [ComposerDependency(Dependency.UmtsCcSignalling)]
     public class ExpiredCcEventTimerComposer : NORRIRA.InformationElement.ExpiredCcEventTimerComposer
     {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.MIVOTO
     /// </summary>
     [ComposerDependency(Dependency.UmtsEecReport)]
     [ComposerDependency(Dependency.GsmTvpChannelModeReport)]
-    [ComposerProducerIdentity(ProducerIdentity)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Emp)]
     public class GsmAmrActiveSetComposer : Shared.GsmAmrActiveSetComposer
     {
         protected override IComposerTask OnActivate()

@@ -259,7 +259,7 @@ namespace NORRIRA.Refinement.MIVOTO
 					this.lastKnownCmiDlAmrWb = cmode;
 				}
 
-				blockVector.Items[i + count].AmrCodec = MivotoUtility.AmrWbCodecModeToAmrCodecValue.Lookup(cmode);
+				blockVector.Items[i + count].AmrCodec = NORRIRA.Refinement.EMP.EmpUtility.AmrWbCodecModeToAmrCodecValue.Lookup(cmode);
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace NORRIRA.Refinement.MIVOTO
 					this.lastKnownCmiDlAmrNb = cmode;
 				}
 
-				blockVector.Items[i + count].AmrCodec = MivotoUtility.AmrNbCodecModeToAmrCodecValue.Lookup(cmode);
+				blockVector.Items[i + count].AmrCodec = NORRIRA.Refinement.EMP.EmpUtility.AmrNbCodecModeToAmrCodecValue.Lookup(cmode);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.MIVOTO
     /// Derives average, minimum and maximum C/I from the downlink AMR block vector. A decoded MPH
     /// channel report marks all three out of context.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Emp)]
     [ComposerDependency(Dependency.GsmVectorDownlink)]
     [ComposerDependency(Dependency.UmtsEecReport)]
     [ComposerDependency(Dependency.InformationElementGsmAmrBlockDownlinkVector)]

@@ -1,8 +1,9 @@
+using NORRIRA.Refinement.Composer;
 using System.Collections.Generic;
 using ComposerHandler = NORRIRA.Refinement.Composer.ComposerHandler;
 using ComposerTaskBuilder = NORRIRA.Refinement.Composer.ComposerTaskBuilder;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyCalvalin;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

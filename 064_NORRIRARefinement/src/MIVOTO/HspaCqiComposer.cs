@@ -2,7 +2,7 @@ namespace NORRIRA.Refinement.MIVOTO
 {
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement.Hspa;
     using NORRIRA.Refinement.Composer;

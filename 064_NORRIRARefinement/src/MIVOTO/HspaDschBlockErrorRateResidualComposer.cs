@@ -1,6 +1,5 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.DataModel.SessionAbstract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
@@ -32,7 +31,7 @@ namespace NORRIRA.Refinement.MIVOTO
 
         void OnTvpRrcPhysicalChannelDescription(TvpRrcPhysicalChannelDescription msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 // Any element with an HS-DPCCH DL part counts as more than one carrier. An empty
@@ -57,7 +56,7 @@ namespace NORRIRA.Refinement.MIVOTO
 
         private void OnTvpHsDschHarqRetransmissions(TvpHsDschHarqRetransmissions msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 const int HRQ_TYPES = 8;

@@ -1,6 +1,5 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Refinement.MIVOTO.Utility;
-using NORRIRA.DataModel.SessionAbstract;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
@@ -32,7 +31,7 @@ namespace NORRIRA.Refinement.MIVOTO
 
         void OnTvpHsScchData(TvpHsScchData msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
             msg.TryDecodeMessage())
             {
                 blerCalculator.Process(msg);

@@ -1,6 +1,6 @@
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.MIVOTO
                 {
                     // Example: 10 blocks with none, 4 with one and 1 with two give 6
                     // retransmissions of 16 transmissions, a rate of 0.375.
-                    CreateRate(msg.UtcTime, new PercentageValue(((double)nrOfRetransmissions / (double)totalNrOfTransmissions)));
+                    CreateRate(msg.UtcTime, new[] { new PercentageValue(((double)nrOfRetransmissions / (double)totalNrOfTransmissions)) });
                 }
                 else
                 {
@@ -88,7 +88,7 @@ namespace NORRIRA.Refinement.MIVOTO
 
                 // The count is produced for every decoded message, also when it is 0 and all
                 // values were just set out of context.
-                CreateCount(msg.UtcTime, nrOfRetransmissions);
+                CreateCount(msg.UtcTime, new[] { nrOfRetransmissions });
             }
         }
     }

@@ -1,6 +1,6 @@
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 
@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.MIVOTO
             } 
             else 
             {
-                CreateOutOfContext(msg.UtcTime);
+                SetOutOfContext();
             }
         }
     }

@@ -1,5 +1,5 @@
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
 

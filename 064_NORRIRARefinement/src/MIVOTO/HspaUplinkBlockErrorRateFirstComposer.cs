@@ -1,5 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.DataModel.SessionAbstract;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
@@ -32,7 +31,7 @@ namespace NORRIRA.Refinement.MIVOTO
 
         void OnTvpEulEtfciSelectionScheduling(TvpEulEtfciSelectionScheduling msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 // Only transmission numbers 2 to 5 are counted. First transmissions and any number

@@ -1,6 +1,5 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.DataModel.SessionAbstract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
@@ -30,7 +29,7 @@ namespace NORRIRA.Refinement.MIVOTO
 
         private void OnTvpEulEtfciSelectionScheduling(TvpEulEtfciSelectionScheduling msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 if (msg.OptionalEdpcchInformation != null)

@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.MIVOTO
     using Refinement.Shared;
     using Refinement.Utility;
     using NORRIRA.InformationElement;
-    using Decoder.Messages.SonyEricsson;
+    using Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
 
 

@@ -4,7 +4,7 @@ namespace NORRIRA.Refinement.MIVOTO
     using Domain.Refinement;
     using Refinement.Composer;
     using Refinement.Shared;
-    using Decoder.Messages.SonyEricsson;
+    using Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
 
 

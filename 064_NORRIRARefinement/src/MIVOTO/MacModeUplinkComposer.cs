@@ -1,7 +1,8 @@
+using NORRIRA.Refinement.Composer;
 using ComposerHandler = NORRIRA.Refinement.Composer.ComposerHandler;
 using ComposerTaskBuilder = NORRIRA.Refinement.Composer.ComposerTaskBuilder;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyCalvalin;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Shared;

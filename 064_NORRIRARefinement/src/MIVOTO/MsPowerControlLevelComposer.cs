@@ -3,8 +3,7 @@
 
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Message;
-using NORRIRA.Decoder.Messages.SonyCalvalin;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
@@ -63,7 +62,7 @@ namespace NORRIRA.Refinement.MIVOTO
             // and valid.
             if (ie.IsNotNullAndIsValid() && LatestRadioTechnology.IsNotNullAndIsValid())
             {
-                if (LatestRadioTechnology.Value == RadioTechnology.GSM)
+                if (LatestRadioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.GSM)
                 {
                     // Any other state emits nothing, so the previously composed levels stay as
                     // they were.

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Composer.Dependencies;
-using NORRIRA.Refinement.Composer.Producers;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

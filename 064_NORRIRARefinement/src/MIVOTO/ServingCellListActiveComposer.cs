@@ -1,14 +1,12 @@
 using System;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Dependencies;
-using NORRIRA.Refinement.Composer.Producers;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Decoder.Framework.MessageIdentification;

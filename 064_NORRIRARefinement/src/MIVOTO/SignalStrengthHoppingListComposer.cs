@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.GprsMeasurement;
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.MIVOTO
         NORRIRA.Refinement.Shared.SignalStrengthHoppingListComposer
     {
         private GsmHoppingFrequency m_hoppingFrequencies;
-        private GsmCarrierToInterference m_carrierToInterference;
+        private NORRIRA.InformationElement.GsmCarrierToInterference m_carrierToInterference;
 
         public SignalStrengthHoppingListComposer()
         {
@@ -51,7 +51,7 @@ namespace NORRIRA.Refinement.MIVOTO
                 ComposerTaskBuilder.Receive<GsmHoppingFrequency>(
                     ie => ie.IsInformationElement(InformationElementIdentity.GsmHoppingFrequency), OnGsmHoppingFrequency),
 
-                ComposerTaskBuilder.Receive<GsmCarrierToInterference>(
+                ComposerTaskBuilder.Receive<NORRIRA.InformationElement.GsmCarrierToInterference>(
                     ie => ie.IsInformationElement(InformationElementIdentity.GsmCarrierToInterference), OnGsmCarrierToInterference),
 
                 BaseComposerTask
@@ -151,7 +151,7 @@ namespace NORRIRA.Refinement.MIVOTO
             m_hoppingFrequencies = ie;
         }
 
-        private void OnGsmCarrierToInterference(GsmCarrierToInterference ie)
+        private void OnGsmCarrierToInterference(NORRIRA.InformationElement.GsmCarrierToInterference ie)
         {
             m_carrierToInterference = ie;
         }

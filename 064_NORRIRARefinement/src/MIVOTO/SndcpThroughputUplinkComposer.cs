@@ -1,5 +1,5 @@
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
@@ -7,7 +7,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Refinement.Resources;
 
 namespace NORRIRA.Refinement.MIVOTO
 {	
@@ -35,7 +34,7 @@ namespace NORRIRA.Refinement.MIVOTO
 				return;
 			}
 			
-			IeSBul sb = msg.OptionalsbUl;
+			var sb = msg.OptionalsbUl;
 			
 			// A report without sbUl changes nothing, whereas one without CONTAINS_DATA clears the
 			// values.

@@ -1,4 +1,5 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
@@ -8,7 +9,7 @@ namespace NORRIRA.Refinement.MIVOTO
     /// <summary>
     /// Control and handling the Speech Codec restrictions depending on the Radio Conditions. Because of the proprietary MIVOTO changes in the messaging interface this is not in the standard stack.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.SpeechCodecControlComposer)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.SpeechCodecControlComposer)]
     [ComposerDependency(MessageIdentities.TvpCommandAck)]
     [ComposerDependency(MessageIdentities.TvpInternalCommonControlReportRsp)]
     public class SpeechCodecControlComposer : Shared.SpeechCodecControlComposer

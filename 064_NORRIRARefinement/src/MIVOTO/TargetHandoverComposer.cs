@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
@@ -10,7 +11,7 @@ namespace NORRIRA.Refinement.MIVOTO
     /// <summary>
     /// Control the handling of Target Handover during RSCP restrictions. Because of the proprietary MIVOTO changes in the messaging interface this is not in the standard stack.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.TargetHandoverComposer)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.TargetHandoverComposer)]
     [ComposerDependency(MessageIdentities.TvpCommandAck)]
     [ComposerDependency(MessageIdentities.TvpInternalCommonControlReportRsp)]
     [ComposerDependency(MessageIdentities.TvpMphChannelReport)]
@@ -148,9 +149,9 @@ namespace NORRIRA.Refinement.MIVOTO
 
             // This check must come before the dedicated-part check, which would otherwise return
             // first. An idle-only report during an ongoing target handover keeps reporting it.
-            if (msg.OptionalIDLE != null && msg.OptionalCSDEDICATED == null && LatestTargetHandover != null && LatestTargetHandover.IsValid() && LatestTargetHandover.Value == TargetHandover.True)
+            if (msg.OptionalIDLE != null && msg.OptionalCSDEDICATED == null && LatestTargetHandover != null && LatestTargetHandover.IsValid() && LatestTargetHandover.Value == (byte)MobileBehaviorModified.OutOfSynchronization)
             {   //In Idle Control Channel Reconfig no Message is sent from MIVOTO...
-                CreateIfChanged(msg.UtcTime, (byte)TargetalvoZoBehaviorValue.OutOfSynchronization); //Ongoing Target Handover
+                CreateIfChanged(msg.UtcTime, (byte)MobileBehaviorModified.OutOfSynchronization); //Ongoing Target Handover
                 return;
             }
 

@@ -6,7 +6,7 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;

@@ -23,5 +23,9 @@ namespace NORRIRA.Business.Positioning
         NoFix = None,
         Fix2D = TwoDimensional,
         Fix3D = ThreeDimensional,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        NotAvailable = 3,
+        ThreeD = 4,
+        TwoD = 5,
     }
 }

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
     /// Represents Eps(Lte) cell scanning data item.
     /// </summary>
     [Serializable]
-    public class EpsCellScanDataItem : BusinessEntity<EpsCellScanDataItem>, ICloneable<EpsCellScanDataItem>
+    public partial class EpsCellScanDataItem : BusinessEntity<EpsCellScanDataItem>, ICloneable<EpsCellScanDataItem>
     {
         /// <summary>
         /// TIME_OFFSET invalid값.

@@ -279,6 +279,8 @@ namespace NORRIRA.Refinement.Utility
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         Idle = 3,
         Connected = 4,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Close = 5,
     }
 
     public enum EvdoOverheadMessageStateValue
@@ -296,6 +298,8 @@ namespace NORRIRA.Refinement.Utility
         Updating = 9,
         UpdateFailure = 10,
         Value5 = 11,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        Decoding = 12,
     }
 
     public enum EvdoRouteUpdateStateValue
@@ -311,6 +315,10 @@ namespace NORRIRA.Refinement.Utility
         ConnectionSetupRegistration = 7,
         ReducedActiveSet = 8,
         ChannelAssignmentTca = 9,
+        // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
+        RouteUpdate = 10,
+        Sync = 11,
+        RouteUpdateWr = 12,
     }
 
     public enum FrameSizeValue

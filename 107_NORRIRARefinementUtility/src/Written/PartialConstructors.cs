@@ -112,5 +112,21 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
             : this(earfcn, ReceivedSignalStrength.InvalidValue, null)
         {
         }
+
+        /// <summary>A scan of the channel with its RSSI, bandwidth and duplex mode and no cells yet (353's DRT cell scan
+        /// composer makes one and adds the cells).</summary>
+        public EpsCellScanData(Earfcn earfcn, ReceivedSignalStrength channelRssi, ScannedBandwidth scannedBandwidth, EpsDuplexMode duplexMode)
+            : this(earfcn, ScannedBand.BandInvalid, scannedBandwidth, duplexMode, channelRssi, null)
+        {
+        }
+    }
+
+    public partial class EpsCellScanDataItem
+    {
+        /// <summary>An item with invalid values, which the object initializers of 353's DRT cell scan composer fill.</summary>
+        public EpsCellScanDataItem()
+            : this(null, null, null, null, 0, null, null, null, null, null, null)
+        {
+        }
     }
 }

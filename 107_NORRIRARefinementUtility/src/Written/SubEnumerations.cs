@@ -29,12 +29,28 @@ namespace NORRIRA.Refinement.Utility.CdmaScanning
         CdmaLower700MHz = 19,
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         Unknown = 20,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        BandClass0 = 21,
+        BandClass1 = 22,
+        BandClass6 = 23,
+        BandClassUnknown = 24,
+        BandClass4 = 25,
+        BandClass3 = 26,
+        BandClass9 = 27,
+        BandClass8 = 28,
+        BandClass5 = 29,
+        BandClass15 = 30,
+        BandClass19 = 31,
     }
 
     public enum InterfererTypeValue
     {
         NotInterfering,
         Interferer,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        ScanningInterferer = 2,
+        NarrowBandInterferer = 3,
+        NonInterferer = 4,
     }
 }
 
@@ -45,6 +61,43 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
         BandInvalid = -1,
         // The name 329's EpsScannedBand gives the band that is not known (alias; guess).
         Undefined = BandInvalid,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        Invalid = BandInvalid,
+        LteUsLower700MHz = 0,
+        LteUsLower700MHzNew = 1,
+        LteUs1700New = 2,
+        LteUs1700New2 = 3,
+        EutraBand38 = 4,
+        EutraBand40 = 5,
+        EutraBand3 = 6,
+        EutraBand4 = 7,
+        EutraBand7 = 8,
+        LteUs700 = 9,
+        LteUs700New = 10,
+        LteUs700New2 = 11,
+        LteUsUpper700MHz = 12,
+        // Names that 353 RefinementDRT uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = BandInvalid,
+        IBand1 = 13,
+        IBand2 = 14,
+        IIIBand3 = 15,
+        VBand4 = 16,
+        VIIBand5 = 17,
+        VIIIBand6 = 18,
+        XIBand7 = 19,
+        XIVBand10 = 20,
+        XVIBand12 = 21,
+        XVIIBand13 = 22,
+        XVIIIBand14 = 23,
+        XXVBand17 = 24,
+        XXV = 25,
+        XXXVI = 26,
+        XXXVIII = 27,
+        // Names that 250 RefinementGarterio uses (aliases of the E-UTRA bands above; band 39 a new number).
+        Band7 = EutraBand7,
+        Band38 = EutraBand38,
+        Band40 = EutraBand40,
+        Band39 = 28,
     }
 
     public enum ScannedBandwidth
@@ -59,6 +112,27 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
         Bandwidth20MHz,
         Bandwidth100kHz,
         Bandwidth250kHz,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        Invalid = 9,
+        BANDWIDTH_1_4_MHZ = 10,
+        BANDWIDTH_3_MHZ = Bandwidth3MHz,
+        BANDWIDTH_5_MHZ = Bandwidth5MHz,
+        BANDWIDTH_10_MHZ = Bandwidth10MHz,
+        BANDWIDTH_15_MHZ = Bandwidth15MHz,
+        BANDWIDTH_20_MHZ = Bandwidth20MHz,
+        BANDWIDTH_1_4_MHZ_REDUCED_GUARD_TIME = 11,
+        // Names that 353 RefinementDRT uses (aliases of the member they name, else new numbers; guesses: its bandwidth
+        // switch lists them from 15 MHz down to 1.4 MHz, then 20 MHz).
+        Scan25 = 12,
+        BandwidthThirdThenHalf = Bandwidth15MHz,
+        BandwidthNinePointSixMhz = Bandwidth10MHz,
+        BandwidthSixPointFiveMhz = Bandwidth5MHz,
+        BandwidthThreePointFiveMHz = Bandwidth3MHz,
+        BandwidthOnePointFourMhz = Bandwidth1p4MHz,
+        BandwidthTwenty = Bandwidth20MHz,
+        Undetected = BandwidthInvalid,
+        // The name 250 RefinementGarterio uses.
+        Bandwidth20 = Bandwidth20MHz,
     }
 }
 

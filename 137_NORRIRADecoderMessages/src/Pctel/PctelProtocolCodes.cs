@@ -37,5 +37,17 @@ using System.CodeDom.Compiler;
 		Tdlte                       = 11,
 
 		Wifi                        = 12,
+		// Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+		WCDMA = 13,
+		Wcdma = WCDMA,
+		GSM = Gsm,
+		Tdscdma = TdScdma,
+		Success = 14,
+		CdmaRssiScan = 15,
+		EvdoRssiScan = 16,
+		ReportControlResponse = 17,
+		ControlResponse = 18,
+		PctelAsn1DerScan = 19,
+		PctelAsn1DerProtocol = 20,
 	}
 }

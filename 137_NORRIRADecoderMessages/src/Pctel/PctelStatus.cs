@@ -185,5 +185,11 @@ using System.CodeDom.Compiler;
 		QUERY_COMMAND_DONE = Normal,
 		OUTMASGTYPE_START = 0x100,
 		OUTMASGTYPE_END = 0x200,
+		// Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+		Success = 513,
+		Ok = 514,
+		ACCEPTED = 515,
+		Stopped = 516,
+		Idle = 517,
 	}
 }

@@ -36,5 +36,27 @@ namespace NORRIRA.Common.LANSARO.Codes
             int status = (int)value;
             return status > 0 && status < 133 && value != MessageStatus.NoDataAvailable;
         }
+
+        /// <summary>
+        /// Whether the status tells of a fault of the scanner itself, by which the PCTEL refinement's (088) equipment
+        /// health composers mark the equipment in error (written: it stood nowhere). Guess: the statuses that name the
+        /// device (error, overflow, busy, and a message the device cannot take while scanning, suspended or in
+        /// maintenance).
+        /// </summary>
+        public static bool IsDeviceError(this MessageStatus value)
+        {
+            switch (value)
+            {
+                case MessageStatus.DeviceError:
+                case MessageStatus.DeviceOverflow:
+                case MessageStatus.DeviceBusy:
+                case MessageStatus.DeviceScanningMessageNotValid:
+                case MessageStatus.DeviceSuspendedMessageNotValid:
+                case MessageStatus.DeviceInMaintenanceModeMessageNotValid:
+                    return true;
+                default:
+                    return false;
+            }
+        }
     }
 }

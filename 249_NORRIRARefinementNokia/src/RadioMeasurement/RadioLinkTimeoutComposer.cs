@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.Nokia.RadioMeasurement
                 base.CreateGsmRadioLinkTimeoutCurrentOutOfContext(msg.UtcTime);
                 return;
             }
-            base.CreateGsmRadioLinkTimeoutCurrent(msg.UtcTime, (int)msg.RLT_Value);
+            base.CreateGsmRadioLinkTimeoutCurrent(msg.UtcTime, (byte)msg.RLT_Value);
         }
 
         private void OnNokiaGsmRltCounterMessage(NokiaGsmRltCounter msg)
@@ -69,7 +69,7 @@ namespace NORRIRA.Refinement.Nokia.RadioMeasurement
                 return;
             }
             // Unlike RltInformation, the counter is passed on without any sentinel check.
-            base.CreateGsmRadioLinkTimeoutCurrent(msg.UtcTime, (int)msg.Counter);
+            base.CreateGsmRadioLinkTimeoutCurrent(msg.UtcTime, (byte)msg.Counter);
         }
 
         private void OnNokiaFtdGprsReportMessage(NokiaFtdGprsReport msg)
@@ -114,9 +114,9 @@ namespace NORRIRA.Refinement.Nokia.RadioMeasurement
 
         private void HandleNokiaDataFailList(UtcTime utcTime, System.Collections.ObjectModel.ReadOnlyCollection<IeNokiaFtdDataFail> dataFailList)
         {
-            // Only an Invalid verdict for the radio link timeout element marks the value out of
+            // Only an Always verdict for the radio link timeout element marks the value out of
             // context. Other verdicts emit nothing.
-            if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.NokiaRadioLinkTimeout, dataFailList) == InvalidationReason.Invalid)
+            if (NokiaUtility.ShouldInvalidate(InformationElementIdentity.NokiaRadioLinkTimeout, dataFailList) == ShouldInvalidateValue.Always)
             {
                 base.CreateGsmRadioLinkTimeoutCurrentOutOfContext(utcTime);
             }

@@ -57,12 +57,12 @@ namespace NORRIRA.Refinement.Garterio.Scanning
                 {
                     foreach (LteScanResponseData lteScanResponseData in msg.ScanResponseDataList.ScanResponseDatas)
                     {
-                        Frequency frequency = new Frequency(lteScanResponseData.Frequency, Unit.None);
+                        Frequency frequency = new Frequency(lteScanResponseData.Frequency, NORRIRA.DataModel.Unit.None);
                         Band band = EpsScannedRsrpDiversityComposer.GetBandFromFrequency(frequency);
 
                         Earfcn earfcn = Earfcn.InvalidValue;
 
-                        if (Lte.TryGetEarfcn(band, frequency, ref earfcn))
+                        if (Lte.TryGetEarfcn(band, frequency, out earfcn))
                         {
                             // Every value on the channel is cleared first. Cells absent from this
                             // response leave nothing stale, and neither does a response without

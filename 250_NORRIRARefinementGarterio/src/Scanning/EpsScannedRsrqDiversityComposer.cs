@@ -57,12 +57,12 @@ namespace NORRIRA.Refinement.Garterio.Scanning
                 {
                     foreach (LteScanResponseData lteScanResponseData in msg.ScanResponseDataList.ScanResponseDatas)
                     {
-                        Frequency frequency = new Frequency(lteScanResponseData.Frequency, Unit.None);
+                        Frequency frequency = new Frequency(lteScanResponseData.Frequency, NORRIRA.DataModel.Unit.None);
                         Band band = EpsScannedRsrqDiversityComposer.GetBandFromFrequency(frequency);
 
                         Earfcn earfcn = Earfcn.InvalidValue;
 
-                        if (Lte.TryGetEarfcn(band, frequency, ref earfcn))
+                        if (Lte.TryGetEarfcn(band, frequency, out earfcn))
                         {
                             // The whole channel is cleared before adding. Cells missing from this
                             // response, or a response without RS0/RS1 data, keep no old values.

@@ -11,7 +11,6 @@ namespace NORRIRA.Refinement.QualityMeasurement.SpeechQuality
     using NORRIRA.Equipment.Frames.QualityMeasurement.Enums;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Services.Logging;
 
     #endregion
 

@@ -371,3 +371,61 @@ namespace NORRIRA.Refinement.InformationElement
         }
     }
 }
+
+namespace NORRIRA.InformationElement
+{
+    // The average MOS scores of a streaming session (243's StreamingQualityMosInformationComposer makes it when the
+    // streaming service stops), over 305's StreamingQualityMosValue; as FirstAck above.
+    [MeasurementCategory(MeasurementCategory.Qos)]
+    [ContractType(typeof(ComplexEventContract))]
+    [Description(InformationElementIdentity.StreamingQualityMos)]
+    [SinglePropertyAccessor(int.MaxValue, "StreamingQualityMos", PropertyAccessorType.Count)]
+    public sealed class StreamingQualityMosDescriptor : EventDescriptor<NotApplicable>
+    {
+        private static readonly StreamingQualityMosDescriptor OneAndOnlyInstance = new StreamingQualityMosDescriptor();
+
+        private StreamingQualityMosDescriptor()
+        {
+            Initialize();
+        }
+
+        public static StreamingQualityMosDescriptor Instance { get { return OneAndOnlyInstance; } }
+
+        protected override Domain.Refinement.InformationElement FromContract(InformationElementContract contract)
+        {
+            return new StreamingQualityMos((ComplexEventContract)contract);
+        }
+    }
+
+    /// <summary>The average audio, video and audio-video MOS scores of a streaming session.</summary>
+    public sealed class StreamingQualityMos : Event<StreamingQualityMos, StreamingQualityMosValue>
+    {
+        public StreamingQualityMos(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity)
+            : base(StreamingQualityMosDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public StreamingQualityMos(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity, StreamingQualityMosValue value)
+            : base(value, StreamingQualityMosDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal StreamingQualityMos(ComplexEventContract contract)
+            : base(new StreamingQualityMosValue(contract), StreamingQualityMosDescriptor.Instance, contract.Time, new ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+
+        public override string ToString() { return Value.ToString(); }
+
+        protected override InformationElementContract ToContract() { return Value.Data.ToContract(this); }
+    }
+
+    [NORRIRA.Refinement.Composer.ComposesInformationElement(InformationElementIdentity.StreamingQualityMos)]
+    public abstract class StreamingQualityMosInformationComposer : NORRIRA.Refinement.Composer.Composer
+    {
+        protected void Create(UtcTime utcTime, StreamingQualityMosValue value)
+        {
+            Send(new StreamingQualityMos(utcTime, ProviderInstanceIdentity, value));
+        }
+    }
+}

@@ -8,7 +8,6 @@ namespace NORRIRA.Refinement.WiFi.NetworkParameters
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.WiFi;
-    using NORRIRA.Refinement.WiFi.Sample;
 
     /// <summary>
     /// Handles a <code>Norrira-WiFi-Connection-Info.report</code> and <code>T-Ucis-Wifi-ScanResult.report</code> messages
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.WiFi.NetworkParameters
     /// <para>Produces <see cref="WifiBssid"/> messages.</para>
     /// </remarks>
     /// <copydoc cref="NORRIRA.Refinement.WiFi.WifiBssidComposer"/>
-    [ComposerProducerIdentity(ProducerIdentity.Norrira)]
+    [ComposerProducerIdentity(ProducerIdentity.NorriraWiFi)] // was Norrira: its messages come from 341's WiFi producer only
     [ComposerDependency(MessageIdentity.NorriraWiFiConnectionInfoReport)]
     [ComposerDependency(MessageIdentity.NorriraWiFiScanResultReport)]
     public class WifiBssidComposer : Shared.WifiBssidComposer

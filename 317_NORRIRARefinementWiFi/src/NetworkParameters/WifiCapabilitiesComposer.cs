@@ -5,14 +5,13 @@ namespace NORRIRA.Refinement.WiFi.NetworkParameters
     using NORRIRA.Decoder.Messages.WiFi;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.WiFi.Sample;
 
     /// <summary>
     /// Handles <code>Norrira-WiFi-ScanResult.report</code> messages and maintain the
     /// <code><see cref="PseudoMighty.InformationElement.WifiCapabilities"/></code> status.
     /// </summary>
     /// <copydoc cref="NORRIRA.Refinement.WiFi.WifiCapabilityComposer"/>
-    [ComposerProducerIdentity(ProducerIdentity.Norrira)]
+    [ComposerProducerIdentity(ProducerIdentity.NorriraWiFi)] // was Norrira: its messages come from 341's WiFi producer only
     [ComposerDependency(MessageIdentity.NorriraWiFiScanResultReport)]
     public class WifiCapabilitiesComposer : Shared.WifiCapabilitiesComposer
     {

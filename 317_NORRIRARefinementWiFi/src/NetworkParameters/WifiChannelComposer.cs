@@ -6,14 +6,13 @@ namespace NORRIRA.Refinement.WiFi.NetworkParameters
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.WiFi;
-    using NORRIRA.Refinement.WiFi.Sample;
 
     /// <summary>
     /// Handles <code>Norrira-WiFi-ScanResult.report</code> messages and maintain the
     /// <code><see cref="Business.PseudoMighty.InformationElement.WifiChannel"/></code> status.
     /// </summary>
     /// <copydoc cref="NORRIRA.Refinement.WiFi.WifiChannelComposer"/>
-    [ComposerProducerIdentity(ProducerIdentity.Norrira)]
+    [ComposerProducerIdentity(ProducerIdentity.NorriraWiFi)] // was Norrira: its messages come from 341's WiFi producer only
     [ComposerDependency(MessageIdentity.NorriraWiFiScanResultReport)]
     public class WifiChannelComposer : Shared.WifiChannelComposer
     {

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.WiFi.NetworkParameters
     /// <code><see cref="PseudoMighty.InformationElement.WifiLinkSpeed"/></code> status.
     /// </summary>
     /// <copydoc cref="NORRIRA.Refinement.WiFi.WifiLinkSpeedComposer"/>
-    [ComposerProducerIdentity(ProducerIdentity.Norrira)]
+    [ComposerProducerIdentity(ProducerIdentity.NorriraWiFi)] // was Norrira: its messages come from 341's WiFi producer only
     [ComposerDependency(MessageIdentity.NorriraWiFiConnectionInfoReport)]
     public class WifiLinkSpeedComposer : Shared.WifiLinkSpeedComposer
     {

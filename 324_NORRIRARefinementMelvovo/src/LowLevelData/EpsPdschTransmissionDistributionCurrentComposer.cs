@@ -10,9 +10,9 @@ namespace NORRIRA.Refinement.Melvovo.LowLevelData
     /// </summary>
     [ComposerDependency(MessageIdentity.MelvovoHarqStats)]
     [ComposerProducerIdentity(ProducerIdentity.Melvovo)]
-    public class EpsPdschTransmissionDistributionCurrentComposer : NORRIRA.Refinement.Shared.EpsPdschTransmissionDistributionCurrentComposer
+    public class EpsPdschTransmissionDistributionCurrentComposer : NORRIRA.Refinement.Shared.LowLevelData.EpsPdschTransmissionDistributionCurrentComposer
     {
-        private InformationElement.EpsPdschTransmissionDistributionInput previousBlockCounts;
+        private NORRIRA.InformationElement.EpsPdschTransmissionDistributionInput previousBlockCounts;
 
         protected override IComposerTask OnActivate()
         {
@@ -30,12 +30,12 @@ namespace NORRIRA.Refinement.Melvovo.LowLevelData
         {
             if (msg.TryDecodeMessage())
             {
-                InformationElement.EpsPdschTransmissionDistributionInput blockCounts = BuildBlockCountsFromMessage(msg.HarqStatistics);
+                NORRIRA.InformationElement.EpsPdschTransmissionDistributionInput blockCounts = BuildBlockCountsFromMessage(msg.HarqStatistics);
 
                 // The first report only sets the baseline.
                 if (previousBlockCounts != null)
                 {
-                    InformationElement.EpsPdschTransmissionDistributionInput countDifference = blockCounts.CalculateDifference(previousBlockCounts);
+                    NORRIRA.InformationElement.EpsPdschTransmissionDistributionInput countDifference = blockCounts.CalculateDifference(previousBlockCounts);
 
                     // Invalid differences and reports with no new blocks produce no value.
                     if (countDifference.IsValid && !countDifference.IsAllZero)
@@ -47,9 +47,9 @@ namespace NORRIRA.Refinement.Melvovo.LowLevelData
             }
         }
 
-        private static InformationElement.EpsPdschTransmissionDistributionInput BuildBlockCountsFromMessage(NORRIRA.Equipment.Frames.Melvovo.Items.HarqStatistics info)
+        private static NORRIRA.InformationElement.EpsPdschTransmissionDistributionInput BuildBlockCountsFromMessage(NORRIRA.Equipment.Frames.Melvovo.Items.HarqStatistics info)
         {
-            InformationElement.EpsPdschTransmissionDistributionInput result = new InformationElement.EpsPdschTransmissionDistributionInput();
+            NORRIRA.InformationElement.EpsPdschTransmissionDistributionInput result = new NORRIRA.InformationElement.EpsPdschTransmissionDistributionInput();
             // The counters are offset by one: the first counter is the first transmission, the
             // second is the first retransmission, and so on. The ninth counter is residual errors.
             result.BlockCountFirstTransmission = (int)info.ReTx1stCount;

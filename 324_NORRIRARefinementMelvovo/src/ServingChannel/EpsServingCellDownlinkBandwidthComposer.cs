@@ -38,22 +38,22 @@ namespace NORRIRA.Refinement.Melvovo.ServingChannel
 
             switch (melvovoBw)
             {
-                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.BW5Mhz:
+                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.Bandwidth5000KHz:
                     bw = EpsBandwidth.Bw5Mhz;
                     break;
-                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.BW20Mhz:
+                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.Bandwidth20000KHz:
                     bw = EpsBandwidth.Bw20Mhz;
                     break;
-                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.BW10Mhz:
+                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.Bandwidth10000KHz:
                     bw = EpsBandwidth.Bw10Mhz;
                     break;
-                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.BW1Dot4Mhz:
+                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.Bandwidth1400KHz:
                     bw = EpsBandwidth.Bw1Dot4Mhz;
                     break;
-                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.BW15Mhz:
+                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.Bandwidth15000KHz:
                     bw = EpsBandwidth.Bw15Mhz;
                     break;
-                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.BW3Mhz:
+                case NORRIRA.Equipment.Frames.Melvovo.Enums.DownlinkBandwidthType.Bandwidth3000KHz:
                     bw = EpsBandwidth.Bw3Mhz;
                     break;
                 // An unlisted type keeps the 1.4 MHz starting value.

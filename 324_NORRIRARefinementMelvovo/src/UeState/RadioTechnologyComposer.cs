@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.Melvovo.UeState
                 // no LTE value for composers that require one.
                 switch (msg.CampedCellInfo.Rat)
                 {
-                    case EpsRat.E_Utra:
+                    case EpsRat.EmmRatEutran:
                         this.SetValue(RadioTechnology.Lte);
                         break;
                     default:

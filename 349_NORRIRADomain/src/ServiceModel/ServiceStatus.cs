@@ -77,5 +77,11 @@ namespace NORRIRA.Domain.ServiceModel
         // Names that 352 RefinementQualcomm uses (aliases of the member they name, else new numbers; guesses).
         FailWithErrorCause = 19,
         Failure = 20,
+        // Names that 243 RefinementData uses (aliases of the status they name; a missing stop trigger is a status of its
+        // own; guesses).
+        EndOk = Executed,
+        Ok = Executed,
+        Cancelled = Canceled,
+        MissingStopTrigger = 21,
     }
 }

@@ -346,11 +346,11 @@ namespace NORRIRA.Refinement.DRT.Internal
                 case NORRIRA.Decoder.Messages.Drt.Duplexing.DuplexingFdd:
                     return EpsDuplexMode.Fdd;
 
-                case NORRIRA.Decoder.Messages.Drt.Duplexing.DuplexingTdd:
+                case NORRIRA.Decoder.Messages.Drt.Duplexing.DuplexingTDD:
                     return EpsDuplexMode.Tdd;
             }
 
-            return EpsDuplexMode.Undetected;
+            return EpsDuplexMode.Invalid;
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility.WcdmaScanning;
 using CC = NORRIRA.Business;
-using NORRIRA.Refinement.Helpers;
 using DI = NORRIRA.Decoder.Framework.MessageIdentification;
 using IDE = NORRIRA.IdentityRepository;
 using MD = NORRIRA.DataModel;
@@ -25,9 +24,9 @@ namespace NORRIRA.Refinement.DRT.Internal
         /// </summary>
         readonly static int MaxScannedUarfcns =
             ExtendsInformationElementDimensionIdentity.MaxIndex(
-                InformationElementDimensionIdentity.WCDMA_SCAN_LIST) -
+                InformationElementDimensionIdentity.ScannedUarfcnIndex) -
             ExtendsInformationElementDimensionIdentity.MinIndex(
-                InformationElementDimensionIdentity.WCDMA_SCAN_LIST) + 1;
+                InformationElementDimensionIdentity.ScannedUarfcnIndex) + 1;
 
         /// <summary>
         /// Slots are handed out in order of first appearance and are never released. A channel
@@ -104,7 +103,7 @@ namespace NORRIRA.Refinement.DRT.Internal
 
                     // A pilot is kept only if at least one field is set and it passes the
                     // code-range and Ec/Io plausibility check.
-                    if (IsAnyScanDataFullValid(scanData) && IsValidityOfScanDataOk(scanData, (short)dataBlock.Psc, new CC.ReceivedSignalStrength(record.ChannelRssi.RealValue, MD.UnitMap.dBm)))
+                    if (IsAnyScanDataFullValid(scanData) && IsValidityOfScanDataOk(scanData, (short)dataBlock.Psc, new CC.ReceivedSignalStrength(record.ChannelRssi.RealValue, MD.Unit.dBm)))
                     {
                         wcdmaScan.AddItem(scanData);
                     }
@@ -165,7 +164,7 @@ namespace NORRIRA.Refinement.DRT.Internal
             }
 
             scanData.ScramblingCode = sc;
-            scanData.Io = new CC.ReceivedSignalStrength(rssi, MD.UnitMap.dBm);
+            scanData.Io = new CC.ReceivedSignalStrength(rssi, MD.Unit.dBm);
             scanData.RakeFingers = (short)dataBlock.RakeCount;
 
             if (dataBlock.CpichSir != null)
@@ -175,22 +174,22 @@ namespace NORRIRA.Refinement.DRT.Internal
 
             if (dataBlock.PeakCpichEcIo != null)
             {
-                scanData.PeakEcIo = new CC.EcIo(dataBlock.PeakCpichEcIo.RealValue, MD.UnitMap.Decibels);
+                scanData.PeakEcIo = new CC.EcIo(dataBlock.PeakCpichEcIo.RealValue, MD.Unit.Decibels);
             }
 
             if (dataBlock.AggregateCpichEcIo != null)
             {
-                scanData.AggregatedEcIo = new CC.EcIo(dataBlock.AggregateCpichEcIo.RealValue, MD.UnitMap.Decibels);
+                scanData.AggregatedEcIo = new CC.EcIo(dataBlock.AggregateCpichEcIo.RealValue, MD.Unit.Decibels);
             }
 
             if (dataBlock.PeakSschEcIo != null)
             {
-                scanData.SschEcIo = new CC.EcIo(dataBlock.PeakSschEcIo.RealValue, MD.UnitMap.Decibels);
+                scanData.SschEcIo = new CC.EcIo(dataBlock.PeakSschEcIo.RealValue, MD.Unit.Decibels);
             }
 
             if (dataBlock.PeakPschEcIo != null)
             {
-                scanData.PschEcIo = new CC.EcIo(dataBlock.PeakPschEcIo.RealValue, MD.UnitMap.Decibels);
+                scanData.PschEcIo = new CC.EcIo(dataBlock.PeakPschEcIo.RealValue, MD.Unit.Decibels);
             }
 
             if (dataBlock.CpichDelaySpread != null)
@@ -235,8 +234,8 @@ namespace NORRIRA.Refinement.DRT.Internal
             }
             else
             {
-                double? IoValue = io.ToDouble(MD.UnitMap.dBm);
-                double? EcIoValue = dataBlock.PeakEcIo.ToDouble(MD.UnitMap.Decibels);
+                double? IoValue = io.ToDouble(MD.Unit.dBm);
+                double? EcIoValue = dataBlock.PeakEcIo.ToDouble(MD.Unit.Decibels);
 
                 if (EcIoValue != null && IoValue != null && ((IoValue + EcIoValue) > 0))
                 {

@@ -35,6 +35,16 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
             this.RadioInterface = new List<RadioInterface>().AsEnumerable();
         }
 
+        // The serving system indication carries the same values as the response (the API wrappers pass either).
+        internal ServingSystemInformation(Indication.ServingSystem indication)
+        {
+            this.RegistrationState = indication.RegistrationState;
+            this.CsAttachState = indication.CsAttachState;
+            this.PsAttachState = indication.PsAttachState;
+            this.SelectedNetwork = indication.SelectedNetwork;
+            this.RadioInterface = indication.RadioInterface;
+        }
+
         internal ServingSystemInformation(Response.GetServingSystem response)
         {
             this.RegistrationState = response.RegistrationState;

@@ -11,6 +11,7 @@ using NORRIRA.Equipment.OnDevice.Messages.ModemControl.Requests;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService;
 using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Indication;
+using NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.Request;
 
 namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.OnDevice {
     using Data = NORRIRA.Core.Data;
@@ -33,6 +34,27 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.OnDevice {
         private readonly InterceptSpecification resetResponseSuccess;
         private readonly InterceptSpecification resetResponseFailure;
         private ServingSystemInformation servingSystem;
+
+        // The constructor stood nowhere (ApiWrapperFactory passes these three). The modem control service's answers are
+        // intercepted on its port (the context the connect and reset requests are sent on): the connect and reset
+        // responses, success and failure, and the QMI messages it logs (its data operation).
+        internal OdmApiWrapper(FriendlyName friendlyName, string deviceIdentity, OdmDataLinkMediator mediator) {
+            FriendlyName = friendlyName;
+            DeviceIdentity = deviceIdentity;
+            this.mediator = mediator;
+            connectedServiceTypes = new HashSet<ServiceType>();
+            tidLock = new object();
+            callId = UnknownId;
+            callState = CallState.Unknown;
+            servingSystem = new ServingSystemInformation();
+            var serviceId = NORRIRA.Decoder.Messages.OnDeviceGeneral.ServiceId.ModemControl;
+            var contextId = (NORRIRA.Decoder.Messages.OnDeviceGeneral.ContextId)ModemControlPort;
+            connectResponseSuccess = InterceptSpecification.Create(serviceId, contextId, NORRIRA.Equipment.OnDevice.Messages.Enums.MessageType.ResponseSuccess, NORRIRA.Equipment.OnDevice.Messages.ModemControl.Enums.OperationIdModemControl.ModemControlConnect);
+            connectResponseFailure = InterceptSpecification.Create(serviceId, contextId, NORRIRA.Equipment.OnDevice.Messages.Enums.MessageType.ResponseFailure, NORRIRA.Equipment.OnDevice.Messages.ModemControl.Enums.OperationIdModemControl.ModemControlConnect);
+            resetResponseSuccess = InterceptSpecification.Create(serviceId, contextId, NORRIRA.Equipment.OnDevice.Messages.Enums.MessageType.ResponseSuccess, NORRIRA.Equipment.OnDevice.Messages.ModemControl.Enums.OperationIdModemControl.ServiceReset);
+            resetResponseFailure = InterceptSpecification.Create(serviceId, contextId, NORRIRA.Equipment.OnDevice.Messages.Enums.MessageType.ResponseFailure, NORRIRA.Equipment.OnDevice.Messages.ModemControl.Enums.OperationIdModemControl.ServiceReset);
+            sduLogData = InterceptSpecification.Create(serviceId, contextId, NORRIRA.Equipment.OnDevice.Messages.Enums.MessageType.Log, NORRIRA.Equipment.OnDevice.Messages.ModemControl.Enums.OperationIdModemControl.SendModemControlData);
+        }
 
         /// <summary> Initializes the wapper </summary>
         /// <returns> true if initialisation was successful else false </returns>

@@ -22,6 +22,12 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.OnDevice
     /// </summary>
     internal class OdmMessageStatus
     {
+        // Written from its callers (OdmApiWrapper: a connect/reset success or failure).
+        internal OdmMessageStatus(bool success)
+        {
+            Success = success;
+        }
+
         /// <summary>
         /// Success true else failure.
         /// </summary>

@@ -13,6 +13,9 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService
         StdOtasp = 0x07,
         NonStdOtasp = 0x08,
         Emergency = 0x09,
-        SupplementaryService = 0x0A
+        SupplementaryService = 0x0A,
+        // The names DialApi gives a normal voice call and a VoIP call.
+        Normal = Voice,
+        VoIP = VoiceIp
     }
 }

@@ -18,6 +18,12 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
     /// </summary>
     public class EvdoHspa : Msm6800
     {
+        // The constructor stood nowhere; the configurators are made with these two (as its base).
+        public EvdoHspa(NORRIRA.Domain.Notification.INotificationBroker notificationBroker, NORRIRA.Equipment.ADB.IAdbWrapper adbWrapper)
+            : base(notificationBroker, adbWrapper)
+        {
+        }
+
         protected override void ConfigureSettings(QualcommSettings settings)
         {
             // Base sets LogMask1. UpdateVisibleLogMasks is called again after masks 4, 5 and 7 are

@@ -8,6 +8,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Equipment.Qualcomm.Message;
     using NORRIRA.Equipment.Qualcomm.Requests;
+    using NORRIRA.Equipment.Qualcomm.Settings;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -92,7 +93,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
             ProductConfigurator.AddActivateSequenceMessage(channel, this.Settings.LogMask7, null);
             // LogMaskB is enabled only on the second channel. The same test guards its disable
             // message and applier, so the three stay paired.
-            if (channel.ChannelDescriptor.Type == AirInterfaceDescriptor.ChannelType.Second)
+            if (((AirInterfaceDescriptor)channel.ChannelDescriptor).Type == AirInterfaceDescriptor.ChannelType.Second)
             {
                 ProductConfigurator.AddActivateSequenceMessage(channel, this.Settings.LogMaskB, null);
             }
@@ -110,7 +111,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
             ProductConfigurator.AddDeactivateSequenceMessage(channel, this.Settings.LogMask4);
             ProductConfigurator.AddDeactivateSequenceMessage(channel, this.Settings.LogMask5);
             ProductConfigurator.AddDeactivateSequenceMessage(channel, this.Settings.LogMask7);
-            if (channel.ChannelDescriptor.Type == AirInterfaceDescriptor.ChannelType.Second)
+            if (((AirInterfaceDescriptor)channel.ChannelDescriptor).Type == AirInterfaceDescriptor.ChannelType.Second)
             {
                 ProductConfigurator.AddDeactivateSequenceMessage(channel, this.Settings.LogMaskB);
             }
@@ -128,7 +129,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
             ProductConfigurator.AddLogMaskApplier(channel, this.Settings.LogMask4);
             ProductConfigurator.AddLogMaskApplier(channel, this.Settings.LogMask5);
             ProductConfigurator.AddLogMaskApplier(channel, this.Settings.LogMask7);
-            if (channel.ChannelDescriptor.Type == AirInterfaceDescriptor.ChannelType.Second)
+            if (((AirInterfaceDescriptor)channel.ChannelDescriptor).Type == AirInterfaceDescriptor.ChannelType.Second)
             {
                 ProductConfigurator.AddLogMaskApplier(channel, this.Settings.LogMaskB);
             }
@@ -160,7 +161,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
         {
             // Only the second channel gets UMTS dial and hang-up. No answer service is added, and
             // base services are never added on either channel.
-            if (channel.ChannelDescriptor.Type == AirInterfaceDescriptor.ChannelType.Second)
+            if (((AirInterfaceDescriptor)channel.ChannelDescriptor).Type == AirInterfaceDescriptor.ChannelType.Second)
             {
                 channel.AddChannelModules(DialFactory.Instance.GetExecuters(ProductIdentity, channel.ChannelDescriptor.InstanceIdentity, DialFactory.Instance.QualcommDialUmts));
                 channel.AddChannelModules(HangUpFactory.Instance.GetExecuters(ProductIdentity, channel.ChannelDescriptor.InstanceIdentity, HangUpFactory.Instance.QualcommHangUpUmts));

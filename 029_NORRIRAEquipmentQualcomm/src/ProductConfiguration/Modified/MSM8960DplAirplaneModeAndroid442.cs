@@ -7,6 +7,12 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
     [SuppressMessage("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification = "Must have this inheritance")]
     public class Msm8960DplAirplaneModeAndroid442 : Msm8960Dpl
     {
+        // The constructor stood nowhere; the configurators are made with these two (as its base).
+        public Msm8960DplAirplaneModeAndroid442(NORRIRA.Domain.Notification.INotificationBroker notificationBroker, NORRIRA.Equipment.ADB.IAdbWrapper adbWrapper)
+            : base(notificationBroker, adbWrapper)
+        {
+        }
+
         protected override void AirInterfaceActivateSequenceActions(AirInterfaceChannel channel)
         {
             channel.AddPreActivateSequenceActions(() =>

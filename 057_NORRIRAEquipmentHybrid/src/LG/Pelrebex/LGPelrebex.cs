@@ -17,7 +17,7 @@ using NORRIRA.Core.Trace;
 namespace NORRIRA.Equipment.Hybrid.LG.Pelrebex
 {
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public class LGPelrebex : LGHybrid
+    public partial class LGPelrebex : LGHybrid
     {
         PelrebexAtSupervisor m_atSupervisor = null;
 

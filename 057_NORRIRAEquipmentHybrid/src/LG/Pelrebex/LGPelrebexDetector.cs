@@ -11,7 +11,6 @@ using NORRIRA.Equipment.Framework.Settings;
 using NORRIRA.Equipment.Hybrid.LG.Pelrebex.Products;
 using NORRIRA.Equipment.Hybrid.LG.Products;
 using NORRIRA.Equipment.Pelrebex;
-using NORRIRA.Equipment.Pelrebex.Configurator;
 using NORRIRA.Equipment.LG;
 using NORRIRA.Equipment.LG.LgProducts;
 using NORRIRA.Equipment.LG.Settings;

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.Hybrid.LG.Products
     /// Encapsulates information about a certain supported LG product.
     /// This class is an internal because no reason exists for a clients to use the revealed information.
     /// </summary>
-    internal class Product
+    internal partial class Product
     {
         #region Constructors
 

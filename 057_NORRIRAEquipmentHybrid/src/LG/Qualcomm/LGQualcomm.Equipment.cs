@@ -6,7 +6,6 @@ using NORRIRA.Configuration;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Addition;
-using NORRIRA.Domain.CAL;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
@@ -23,7 +22,7 @@ namespace NORRIRA.Equipment.Hybrid.LG.Qualcomm
     /// </summary>
     [CLSCompliant(false)]
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public class LGQualcomm : LGHybrid
+    public partial class LGQualcomm : LGHybrid
     {
         #region Fields
 

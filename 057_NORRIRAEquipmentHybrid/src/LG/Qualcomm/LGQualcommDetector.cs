@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Ccr.Core;
-using NORRIRA.Core.Ccr;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.Equipment;

@@ -4,7 +4,7 @@ namespace NORRIRA.Equipment.Hybrid.Qualcomm.Products
 
   using NORRIRA.IdentityRepository;
 
-  internal class Product : NORRIRA.Equipment.Qualcomm.Product
+  internal partial class Product : NORRIRA.Equipment.Qualcomm.Product
   {
     private Type m_type2 = null;
     /// <summary>

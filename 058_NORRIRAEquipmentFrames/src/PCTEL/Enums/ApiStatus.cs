@@ -163,5 +163,12 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Enums
         IgnitionNotSensed = 19,
         ResponseRateAdjusted = 20,
         NoLteInformationBlocksFound = 21,
+        // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
+        Ok = 22,
+        PctelErrNoerr = 23,
+        ApiStatusOk = 24,
+        Executed = 25,
+        Normal = 26,
+        level_SUCCESS_STOP_SCAN = 27,
     }
 }

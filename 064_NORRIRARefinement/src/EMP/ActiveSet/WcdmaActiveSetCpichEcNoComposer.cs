@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -112,12 +112,12 @@ namespace NORRIRA.Refinement.EMP.ActiveSet
                         if (reportFormat.CpichEcNo > -25 && reportFormat.CpichEcNo <= 0)
                         {
                             // CPICH Ec/No in roll.
-                            latestValues[uarfcnSc] = new EcNo(reportFormat.CpichEcNo);
+                            latestValues[uarfcnSc] = new EcNo(reportFormat.CpichEcNo, Unit.EcNo);
                         }
                         else if (reportFormat.CpichEcNo > 0 && reportFormat.CpichEcNo <= 50)
                         {
                             // CPICH Ec/No mapped from value 0 to 50 (refer to TS 25.133, chapter 9.1.2.3).
-                            latestValues[uarfcnSc] = new EcNo(reportFormat.CpichEcNo / 2.0f - 25.0f);
+                            latestValues[uarfcnSc] = new EcNo(reportFormat.CpichEcNo / 2.0f - 25.0f, Unit.EcNo);
                         }
                         else
                         {

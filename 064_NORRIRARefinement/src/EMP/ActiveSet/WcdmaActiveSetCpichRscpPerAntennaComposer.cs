@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;

@@ -151,7 +151,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
                 if (this.LastAtCommand.Length > 0)
                 {
                     Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Repeated at ()", this.LastAtCommand);
-                    this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.PossiblyImpaired);
+                    this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.PossiblyImpaired);
                     this.baseTime = null;
                 }
                 else
@@ -177,7 +177,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
                         msg.atResponse.ToString().Trim() == "+ctzr: 0")
                 {
                     Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Ct @ctzr time zone configuration not supported");
-                    this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.PossiblyImpaired);
+                    this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.PossiblyImpaired);
                 }
 
                 this.LastAtCommand = string.Empty;
@@ -196,7 +196,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
                 if (msg.DisconnectCause == 2)
                 {
                     Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Port unexpectedly closed");
-                    this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.PossiblyImpaired);
+                    this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.PossiblyImpaired);
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
             if (msg.TryDecodeMessage())
             {
                 Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Protocol no data timeout at ()", msg.Timestamp);
-                this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.PossiblyImpaired);
+                this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.PossiblyImpaired);
             }
         }
 
@@ -239,7 +239,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
                 if (msg.EmmCause.CauseValue == 3)
                 {
                     Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Attach reject due to", msg.EmmCause.CauseValue);
-                    this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.PossiblyImpaired);
+                    this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.PossiblyImpaired);
                 }
                 else if (msg.EmmCause.CauseValue == 6 ||
                     msg.EmmCause.CauseValue == 2)
@@ -260,7 +260,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
                 if (msg.GmmCause.CauseValue == 3)
                 {
                     Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Attach reject due to", msg.GmmCause.CauseValue);
-                    this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.PossiblyImpaired);
+                    this.CreateIfMoreSevere(msg.UtcTime, NORRIRA.Business.EquipmentHealth.PossiblyImpaired);
                 }
                 else if (msg.GmmCause.CauseValue == 6 ||
                     msg.GmmCause.CauseValue == 2)
@@ -279,7 +279,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
             if (this.baseTime != null)
             {
                 Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Timeout ()", t);
-                this.CreateIfMoreSevere(t.UtcTime, EquipmentHealth.PossiblyImpaired);
+                this.CreateIfMoreSevere(t.UtcTime, NORRIRA.Business.EquipmentHealth.PossiblyImpaired);
                 this.LastAtCommand = string.Empty;
                 this.baseTime = null;
             }
@@ -292,18 +292,18 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
         /// <param name="networkConnectError">The NetworkConnectError protocol message deocder.</param>
         private void OnNetworkConnectError(NetworkConnectError networkConnectError)
         {
-            EquipmentHealth healthState = EquipmentHealth.Unknown;
+            NORRIRA.Business.EquipmentHealth healthState = NORRIRA.Business.EquipmentHealth.Unknown;
 
             // If the connect error cause identity is IP
             if (networkConnectError.ErrorCause.Identity == ErrorCauseIdentity.IP)
             {
-                healthState = EquipmentHealth.PossiblyImpaired;
+                healthState = NORRIRA.Business.EquipmentHealth.PossiblyImpaired;
 
                 // A generic mobile broadband failure during a voice call is ignored
                 if ((UInt32)networkConnectError.ErrorCause.SubCause == GenericMobileBroadbandFailure && this.IsVoiceCallInProgress)
                 {
                     Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Voice call In progress - ignoring Generic mobile broadband failure");
-                    healthState = EquipmentHealth.Unknown;
+                    healthState = NORRIRA.Business.EquipmentHealth.Unknown;
                 }
                 else
                 {
@@ -318,7 +318,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
                 }
             }
 
-            if (healthState != EquipmentHealth.Unknown)
+            if (healthState != NORRIRA.Business.EquipmentHealth.Unknown)
             {
                 this.CreateIfMoreSevere(networkConnectError.UtcTime, healthState);
             }
@@ -334,7 +334,7 @@ namespace NORRIRA.Refinement.EMP.EquipmentInformation
             if ((uint)networkDisconnectError.ErrorCause.Identity == (uint)ErrorCauseIdentity.IP)
             {
                 Tracer.Write(TraceCategory.Business, TraceEventType.Debug, "Module deactivated - unregistered Intune Network Disconnect Error");
-                this.CreateIfMoreSevere(networkDisconnectError.UtcTime, EquipmentHealth.PossiblyImpaired);
+                this.CreateIfMoreSevere(networkDisconnectError.UtcTime, NORRIRA.Business.EquipmentHealth.PossiblyImpaired);
             }
         }
 

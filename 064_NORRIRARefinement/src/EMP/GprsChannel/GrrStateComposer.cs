@@ -3,12 +3,11 @@ namespace NORRIRA.Refinement.EMP.GprsChannel
     using System.Linq;
 
     using NORRIRA.Business;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
-    using NORRIRA.DataModel.Refinement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
 

@@ -1,4 +1,4 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using System.Linq;
 using NORRIRA.Decoder.Framework;
@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.EMP.Hspa
     /// Works out downlink physical throughput per HS-SCCH message from the transport block sizes of
     /// the entries addressed to this phone.
     /// </summary>
-    [ComposerDependency((int)SonyEricssonIdentity.TvpHSPA_SCCHData)]
-    [ComposerProducerIdentity((int)EmpProducerIdentity.InformationElementComposerProducer)]
+    [ComposerDependency(SonyEricssonIdentity.TvpHSPA_SCCHData)]
+    [ComposerProducerIdentity(EmpProducerIdentity.InformationElementComposerProducer)]
     public class HspaPhysicalServedAndScheduledThroughputDownlinkComposer : Shared.HspaPhysicalServedAndScheduledThroughputDownlinkComposer
     {
         protected override IComposerTask OnActivate()
@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.EMP.Hspa
 
                     // The size is computed for every entry but used only for entries addressed to
                     // this phone. A scheme value above 1 reaches CalculateTbs as Unknown.
-                    var tbs = HspaHelperFunctions.CalculateTbs(groupBitField.TrBlockSize, ExtractModulation(groupBitField.ModulationScheme, isChannelCodeOffsetBit0Set, newTransportBlockSizeExists), codes, false);
+                    var tbs = HspaHelperFunctions.CalculateTbs(groupBitField.TrBlockSize, ExtractModulation(groupBitField.ModulationScheme, isChannelCodeOffsetBit0Set, newTransportBlockSizeExists), (byte)codes, false);
                     
                     if (isHsScchForUserOfInterest)
                     {

@@ -2,7 +2,7 @@ using System;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.EMP.Internal
             // receivers.
             return ComposerTaskBuilder.Choice(
                 base.BaseComposerTask, 
-                ComposerTaskBuilder.Receive<Decoder.Messages.SonyEricsson.TvpMphChannelReport> (
+                ComposerTaskBuilder.Receive<Decoder.Messages.BraneNia.TvpMphChannelReport> (
                     msg => msg.IsMessage (MessageIdentity.TvpMphChannelReport),
                     OnTvpMphChannelReportMessage),
 
@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.EMP.Internal
         /// GsmCellChange when the serving cell has changed.
         /// </summary>
         /// <param name="msg">Incoming TvpMphChannelReport.</param>
-        private void OnTvpMphChannelReportMessage(Decoder.Messages.SonyEricsson.TvpMphChannelReport msg)
+        private void OnTvpMphChannelReportMessage(Decoder.Messages.BraneNia.TvpMphChannelReport msg)
         {
             // An undecodable message is dropped and leaves the tracked cell unchanged.
             if (!msg.TryDecodeMessage ())

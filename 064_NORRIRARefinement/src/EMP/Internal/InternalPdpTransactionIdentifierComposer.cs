@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;

@@ -5,7 +5,7 @@ namespace NORRIRA.Refinement.EMP.Internal
     using NORRIRA.Business;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility.Wcdma;

@@ -4,7 +4,7 @@ namespace NORRIRA.Refinement.EMP.Internal
 
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Business;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.IdentityRepository;

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Core;
 
 namespace NORRIRA.Refinement.EMP.LowLevelData
 {

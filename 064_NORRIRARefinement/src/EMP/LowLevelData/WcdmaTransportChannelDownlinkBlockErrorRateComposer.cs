@@ -11,8 +11,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Shared;
     using NORRIRA.InformationElement;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
-    using NORRIRA.Business.Refinement.InformationElement;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Refinement.EMP.Utility;
 
     using NORRIRA.Refinement.Utility;

@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
     using System.Collections.Generic;
     using System.Linq;
 
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;

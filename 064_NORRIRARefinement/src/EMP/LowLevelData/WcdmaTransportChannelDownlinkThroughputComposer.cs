@@ -5,7 +5,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
     using System.Linq;
     using Composer;
     using DataModel;
-    using Decoder.Messages.SonyEricsson;
+    using Decoder.Messages.BraneNia;
     using Domain.Refinement;
     using IdentityRepository;
     using InformationElement;
@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
         /// </summary>
         private byte pmmState = 0;
 
-        private InformationElement.WcdmaTransportChannelDownlinkIdentity LatestWcdmaTransportChannelDownlinkIdentity
+        private NORRIRA.InformationElement.WcdmaTransportChannelDownlinkIdentity LatestWcdmaTransportChannelDownlinkIdentity
         {
             get;
             set;
@@ -57,11 +57,11 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-             ComposerTaskBuilder.Receive<RadioTechnology>(
+             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
             ie =>
             ie.IsInformationElement(InformationElementIdentity.RadioTechnology), 
             OnRadioTechnology),
-             ComposerTaskBuilder.Receive<WcdmaTransportChannelDownlinkIdentity>(
+             ComposerTaskBuilder.Receive<NORRIRA.InformationElement.WcdmaTransportChannelDownlinkIdentity>(
             ie =>
             ie.IsInformationElement(InformationElementIdentity.WcdmaTransportChannelDownlinkIdentity),
             OnWcdmaTransportChannelDownlinkIdentity),
@@ -92,7 +92,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
             return new WcdmaTransportChannelDownlinkThroughputComposer();
         }
 
-        private void OnRadioTechnology(RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // Only a valid WCDMA value keeps state. Anything else, including null or
             // out-of-context, clears channels and PMM state.
@@ -105,7 +105,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnWcdmaTransportChannelDownlinkIdentity(InformationElement.WcdmaTransportChannelDownlinkIdentity ie)
+        private void OnWcdmaTransportChannelDownlinkIdentity(NORRIRA.InformationElement.WcdmaTransportChannelDownlinkIdentity ie)
         {
             // Stored even when invalid, so bitrate and BLER handlers ignore reports until a valid
             // identity arrives.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using NORRIRA.Decoder.Messages;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;

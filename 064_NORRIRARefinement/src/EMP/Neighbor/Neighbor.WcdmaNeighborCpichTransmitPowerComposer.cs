@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.EMP.Neighbor
     using System.Linq;
     using NORRIRA.InformationElement;
     using System.Collections.Generic;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.DataModel;
     using global::NORRIRA.Decoder.Framework.MessageIdentification;
     using global::NORRIRA.Domain.Refinement;

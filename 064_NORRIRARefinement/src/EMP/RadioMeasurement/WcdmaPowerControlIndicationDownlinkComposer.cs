@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Shared.Refinement.Utility;
 
 namespace NORRIRA.Refinement.EMP.RadioMeasurement
 {

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Shared.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Wcdma;
 
 namespace NORRIRA.Refinement.EMP.RadioMeasurement

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
-using DecoderMessages = NORRIRA.Decoder.Messages.SonyEricsson;
+using DecoderMessages = NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;

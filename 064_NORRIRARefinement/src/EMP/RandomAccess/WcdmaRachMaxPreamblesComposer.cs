@@ -1,5 +1,5 @@
 using System.Text;
-using DecoderMessages = NORRIRA.Decoder.Messages.SonyEricsson;
+using DecoderMessages = NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;

@@ -10,10 +10,9 @@ namespace NORRIRA.Refinement.EMP.Scanning
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Shared.Internals;
     using NORRIRA.Refinement.Utility;
 
     /// <summary>
@@ -109,7 +108,7 @@ namespace NORRIRA.Refinement.EMP.Scanning
         /// <returns>
         /// The Refinement Composer Task..
         /// </returns>
-        protected override Composer.IComposerTask OnActivate()
+        protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,

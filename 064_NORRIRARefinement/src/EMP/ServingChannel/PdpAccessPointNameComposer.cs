@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.EMP.ServingChannel
 	using Composer;
 	using DataModel;
 	using Decoder.Framework.MessageIdentification;
-	using Decoder.Messages.SonyEricsson;
+	using Decoder.Messages.BraneNia;
 	using Domain.Refinement;
 	using IdentityRepository;
 

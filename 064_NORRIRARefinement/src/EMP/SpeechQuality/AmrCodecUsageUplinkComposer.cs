@@ -1,5 +1,5 @@
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;

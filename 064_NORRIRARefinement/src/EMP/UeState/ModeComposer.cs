@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Shared.UeState;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Business;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.InformationElement;
 using ModeValue = NORRIRA.Business.ModeValue;
 
@@ -299,7 +299,7 @@ namespace NORRIRA.Refinement.EMP.UeState
             // service; both states must be valid.
             if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(currentMmState) && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(CurrentRat))
             {
-                if (CurrentRat.Value == global::NORRIRA.IdentityRepository.RadioTechnology.TECH_GSM)
+                if (CurrentRat.Value == global::NORRIRA.IdentityRepository.RadioTechnology.Gsm)
                 {
                     if (currentMmState.Value == MmStateValue.Service_Limited || currentMmState.Value == MmStateValue.Service_Normal)
                     {

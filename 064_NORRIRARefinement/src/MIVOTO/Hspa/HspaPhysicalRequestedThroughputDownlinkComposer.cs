@@ -4,7 +4,7 @@ namespace NORRIRA.Refinement.MIVOTO.Hspa
     using NORRIRA.Business;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement.Hspa.PhysicalThroughputInformation;
     using NORRIRA.Refinement.Composer;

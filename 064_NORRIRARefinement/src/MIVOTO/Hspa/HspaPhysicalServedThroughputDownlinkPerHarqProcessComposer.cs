@@ -5,14 +5,14 @@ namespace NORRIRA.Refinement.MIVOTO.Hspa
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement.Hspa.HarqProcessInformation;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.MIVOTO;
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Refinement.Utility;
-    using TargetMessage = Decoder.Messages.SonyEricsson.TvpHsScchData;
+    using TargetMessage = Decoder.Messages.BraneNia.TvpHsScchData;
 
     [ComposerDependency(MessageIdentity.TvpHsScchDataId)]
     [ComposerProducerIdentity(ProducerIdentity.NORRIRAInternalProducer)]

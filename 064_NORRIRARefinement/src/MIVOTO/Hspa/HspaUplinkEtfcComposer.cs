@@ -1,8 +1,8 @@
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.DataModel.SessionAbstract;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.EMP.Utility;
 using NORRIRA.Refinement.MIVOTO.Utility;
 using NORRIRA.Refinement.Utility;
 
@@ -38,7 +38,7 @@ namespace NORRIRA.Refinement.MIVOTO.Hspa
         /// </summary>
         void OnTvpEulEtfciSelectionScheduling(TvpEulEtfciSelectionScheduling msg)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaSessionType) &&
                 msg.TryDecodeMessage())
             {
                 calculator.NewReport();

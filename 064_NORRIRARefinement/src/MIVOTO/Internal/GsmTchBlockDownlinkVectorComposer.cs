@@ -6,7 +6,7 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
@@ -144,7 +144,7 @@ namespace NORRIRA.Refinement.MIVOTO.Internal
             {
                 string text = string.Empty;
                 NORRIRA.Business.DebugInformation debugInformation = new NORRIRA.Business.DebugInformation(DebugInformationKey.MessageMissing, text);
-                InformationElement.DebugInformation.Create(utcTime, ProviderCompoundIdentity.Empty, debugInformation);
+                NORRIRA.InformationElement.DebugInformation.Create(utcTime, ProviderCompoundIdentity.Empty, debugInformation);
             }
         }
         /// <summary>

@@ -1,12 +1,13 @@
 namespace NORRIRA.Refinement.MIVOTO.Internal
 {
     using System.Linq;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
 
-    [ComposerProducerIdentity(ProducerIdentities.SonyEricssonBase)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.SonyEricssonBase)]
     [ComposerDependency(MessageIdentities.SonyEricssonTvpPathSearcherNORRIRA)]
     [ComposerDependency(MessageIdentities.SonyEricssonTvpPathSearcherTEMSA2)]
     [ComposerDependency(MessageIdentities.SonyEricssonTvpFingerDelay)]
@@ -54,7 +55,7 @@ namespace NORRIRA.Refinement.MIVOTO.Internal
         	return new InternalWcdmaFingerComposer();
         }
 
-        private void OnTvpFingerDelay(Decoder.Messages.SonyEricsson.TvpFingerDelay msg)
+        private void OnTvpFingerDelay(Decoder.Messages.BraneNia.TvpFingerDelay msg)
         {
             // The finger delay report carries no UARFCN, so it is ignored until a current UARFCN
             // is known, and no compose is flagged.

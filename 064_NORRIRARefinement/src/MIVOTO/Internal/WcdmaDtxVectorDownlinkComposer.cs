@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.MIVOTO.Internal
     using Refinement.Composer;
     using Refinement.Utility;
     using NORRIRA.InformationElement.UeState;
-    using Decoder.Messages.SonyEricsson;
+    using Decoder.Messages.BraneNia;
     using NORRIRA.Core.Trace;
     using NORRIRA.IdentityRepository;
 
@@ -222,7 +222,7 @@ namespace NORRIRA.Refinement.MIVOTO.Internal
 
                     for (byte i = 0; i < ieTfci.TfciListDl.Count; i++)
                     {
-                        dtxTfciToSpeechTypeDl.AddAllowedCtfc(i, ieTfci.TfciListDl[i]);
+                        dtxTfciToSpeechTypeDl.AddAllowedCtfc(i, (int)ieTfci.TfciListDl[i]);
                     }
                 }
 

@@ -1,13 +1,14 @@
 namespace NORRIRA.Refinement.MIVOTO.Internal
 {
     using System.Collections.Generic;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.Utility.Wcdma;
 
-    [ComposerProducerIdentity(ProducerIdentities.SonyEricssonBase)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.SonyEricssonBase)]
     [ComposerDependency(MessageIdentities.SonyEricssonTvpRrcMeasurementReport)]
     public class WcdmaNeighborUarfcnScramblingCodeComposer : Shared.Internal.WcdmaNeighborUarfcnScramblingCodeComposer
     {
@@ -83,7 +84,7 @@ namespace NORRIRA.Refinement.MIVOTO.Internal
             if (msg.TryDecodeMessage())
             {
                 IList<WcdmaNeighbor> neighbors = new List<WcdmaNeighbor>();
-                Decoder.Messages.SonyEricsson.IeRLC_TvpMeasurementReportFormat2 initialUtran = null;
+                Decoder.Messages.BraneNia.IeRLC_TvpMeasurementReportFormat2 initialUtran = null;
                 NORRIRA.Business.Uarfcn initialUarfcn = null;
                 NORRIRA.Business.ScramblingCode initialScramblingCode = null;
                 bool gsmFoundAndValid = false;

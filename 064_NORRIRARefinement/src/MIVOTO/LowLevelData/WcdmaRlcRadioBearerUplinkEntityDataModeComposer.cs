@@ -4,7 +4,7 @@ namespace NORRIRA.Refinement.MIVOTO.LowLevelData
     using System.Collections.Generic;
     using Business;
     using Composer;
-    using Decoder.Messages.SonyEricsson;
+    using Decoder.Messages.BraneNia;
     using IdentityRepository;
     using DataModel;
     using Domain.Refinement;

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Message;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Message;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
 
@@ -198,11 +196,11 @@ namespace NORRIRA.Refinement.MIVOTO.LowLevelData
                             if (channelIdIndex < throughputList.Count)
                             {
                                 throughputList.Insert(channelIdIndex,
-                                    new Business.Throughput(tp, TrafficRateUnit.KilobitPerSecond));
+                                    new Business.Throughput(tp, Unit.KilobitPerSecond));
                             }
                             else
                             {
-                                throughputList.Add(new Business.Throughput(tp, TrafficRateUnit.KilobitPerSecond));
+                                throughputList.Add(new Business.Throughput(tp, Unit.KilobitPerSecond));
                             }
                         }
                     }
@@ -220,12 +218,12 @@ namespace NORRIRA.Refinement.MIVOTO.LowLevelData
                         if (channelIdIndexHsupa < throughputList.Count)
                         {
                             throughputList.Insert(channelIdIndexHsupa,
-                                new Business.Throughput(tpHsupa, TrafficRateUnit.KilobitPerSecond));
+                                new Business.Throughput(tpHsupa, Unit.KilobitPerSecond));
                         }
                         else
                         {
                             throughputList.Add(new Business.Throughput(tpHsupa,
-                                TrafficRateUnit.KilobitPerSecond));
+                                Unit.KilobitPerSecond));
                         }
                     }
                 }

@@ -3,8 +3,7 @@
 
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Message;
-using NORRIRA.Decoder.Messages.SonyCalvalin;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

@@ -7,14 +7,12 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Domain.Refinement.Helper;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Business;
 using NORRIRA.Refinement.InformationElement;
-using Utility = NORRIRA.Decoder.Framework.Utility;
 
 namespace NORRIRA.Refinement.MIVOTO.RadioMeasurement
 {

@@ -4,7 +4,7 @@ namespace NORRIRA.Refinement.MIVOTO.RandomAccess
 {
 	using System;
 	using Composer;
-	using Decoder.Messages.SonyEricsson;
+	using Decoder.Messages.BraneNia;
 	using Domain.Refinement;
 	using IdentityRepository;
 	using DataModel;

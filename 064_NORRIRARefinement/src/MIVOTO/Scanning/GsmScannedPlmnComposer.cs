@@ -3,7 +3,7 @@ namespace NORRIRA.Refinement.MIVOTO.Scanning
 	using Composer;
 	using DataModel;
 	using Decoder.Framework.MessageIdentification;
-	using Decoder.Messages.SonyEricsson;
+	using Decoder.Messages.BraneNia;
 	using Domain;
 	using Domain.Refinement;
 	using Business;

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.MIVOTO.Scanning
 	using NORRIRA.Business;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Messages.Internal;
-	using NORRIRA.Decoder.Messages.SonyEricsson;
+	using NORRIRA.Decoder.Messages.BraneNia;
 	using NORRIRA.Refinement.Shared;
 	using IdentityRepository;
 	

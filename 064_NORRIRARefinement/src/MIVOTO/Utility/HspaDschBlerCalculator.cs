@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Refinement.MIVOTO.Utility;
 using NORRIRA.Refinement.Utility;
 

@@ -17,6 +17,8 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
     [ComposerDependency(InformationElementIdentity.RlcThroughput)]
     [ComposerDependency(InformationElementIdentity.ActiveSetInfo)]
     [ComposerDependency(true)]
+    // Mended: 055 runs OnFinalCompose2 (which creates the events) only for composers that depend on this message.
+    [ComposerDependency(MessageIdentity.RilFinalComposeMessage)]
     [ComposerDependency(InformationElementIdentity.RadioChannel)]
     [ComposerDependency(InformationElementIdentity.TcioState)]
     [ComposerDependency(InformationElementIdentity.St2mState)]
@@ -27,6 +29,13 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
     [ComposerDependency(InformationElementIdentity.LteRrcTargetCell)]
     [ComposerDependency(InformationElementIdentity.LteEventReportConfiguration)]
     [ComposerDependency(InformationElementIdentity.EutranInfo)]
+    // Mended: 055 hands a composer only the elements it depends on, and none of those above is one the generator handles
+    // (so OnGsmHandoverCommand found no BCCH ARFCN); these are the elements of the generator's handler table.
+    [ComposerDependency(InformationElementIdentity.GsmChannelType), ComposerDependency(InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(InformationElementIdentity.GsmServingBsic), ComposerDependency(InformationElementIdentity.GsmArfcnBcch)]
+    [ComposerDependency(InformationElementIdentity.Mode), ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.GsmNeighborArfcn), ComposerDependency(InformationElementIdentity.GsmNeighborBsic)]
+    [ComposerDependency(InformationElementIdentity.EpsServingCellDownlinkEarfcn), ComposerDependency(InformationElementIdentity.EpsServingCellIdentity)]
     public sealed class HandoverEventComposer : NORRIRA.InformationElement.HandoverEventComposer, IHandoverEventSink
     {
         #region "Private data members"

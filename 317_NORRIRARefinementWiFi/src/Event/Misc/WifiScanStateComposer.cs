@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.WiFi.Event.Misc
     /// Handles <code>NorriraWiFiStateChangeReport</code> messages.
     /// </summary>
     /// <copydoc cref="NORRIRA.Refinement.WiFi.WifiScanStateComposer"/>
-    [ComposerProducerIdentity(ProducerIdentity.Norrira)]
+    [ComposerProducerIdentity(ProducerIdentity.NorriraWiFi)] // was Norrira: its messages come from 341's WiFi producer only
     [ComposerDependency(MessageIdentity.NorriraWiFiStateChangeReport)]
     public class WifiScanStateComposer : NORRIRA.InformationElement.WifiScanStateComposer
     {

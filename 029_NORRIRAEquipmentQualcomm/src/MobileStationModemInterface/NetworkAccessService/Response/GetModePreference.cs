@@ -6,6 +6,12 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
     [SuppressMessage("Microsoft.Maintainability", "CA1501", Justification = "This is the hierarchy")]
     internal class GetModePreference : Base
     {
+        // The constructor the message factory reads a response with (as the other responses').
+        internal GetModePreference(byte[] value, int size)
+            : base(value, size)
+        {
+        }
+
         private const byte Index0ModePreferenceType = 16;
         private const byte Index1ModePreferenceType = 17;
         internal ModePreferences? Index0ModePreference

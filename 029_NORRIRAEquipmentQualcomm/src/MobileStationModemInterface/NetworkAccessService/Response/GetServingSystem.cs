@@ -90,11 +90,11 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
                 {
                     for (byte i = 1; i <= count; i++)
                     {
-                        Qualcomm.MobileStationModemInterface.NetworkAccessService.RadioInterface ri = Qualcomm.MobileStationModemInterface.NetworkAccessService.RadioInterface.NoService;
+                        NetworkAccessService.RadioInterface ri = NetworkAccessService.RadioInterface.NoService;
                         byte value = 0;
                         if (this.TryGetFromTypeAtPosition(ServingSystemType, (byte)(4 + i), out value))
                         {
-                            ri = (Qualcomm.MobileStationModemInterface.NetworkAccessService.RadioInterface)value;
+                            ri = (NetworkAccessService.RadioInterface)value;
                         }
 
                         radioInterfaceList.Add(ri);

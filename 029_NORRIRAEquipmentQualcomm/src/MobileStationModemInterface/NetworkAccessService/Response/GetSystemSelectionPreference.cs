@@ -7,6 +7,12 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
     [SuppressMessage("Microsoft.Maintainability", "CA1501", Justification = "This is the hierarchy")]
     internal class GetSystemSelectionPreference : Base
     {
+        // The constructor the message factory reads a response with (as the other responses').
+        internal GetSystemSelectionPreference(byte[] value, int size)
+            : base(value, size)
+        {
+        }
+
         private const byte ModePreferenceType = 0x11;
         private const byte BandPreferenceType = 0x12;
         private const byte LteBandPreferenceType = 0x15;

@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.Hybrid.LG.Pelrebex.Products
         public override IProduct GetSecondaryConfigurator(Microsoft.Practices.Unity.IUnityContainer container, NORRIRA.Equipment.Hybrid.LG.Products.Product product, Framework.EquipmentDescriptor descriptor, Framework.Settings.EquipmentSettings settings)
         {
             var productConfigurator = new GenericPelrebex();
-            productConfigurator.Settings = settings as NORRIRA.Equipment.Pelrebex.Settings.PelrebexSettings;
+            productConfigurator.Settings = settings as NORRIRA.Equipment.Pelrebex.PelrebexSettings;
             return productConfigurator;
         }
 

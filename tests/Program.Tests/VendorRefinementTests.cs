@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using Xunit;
+
+namespace Program.Tests
+{
+    // The vendor refinement parts: a vendor message decoded by the vendor's identification decoder is composed into
+    // information elements by the composer resolver that the vendor's service provider module registers, through 055's
+    // composer group resolver (as RefinementSharedTests does for 311).
+    public class VendorRefinementTests
+    {
+        // The composers take their generation from the application's configuration, read once per domain: all vendor
+        // cases run in one domain whose configuration gives every composer of the vendor parts generation 1, but those
+        // that read elements other composers of the part make (generation 2).
+        private static readonly string[] SecondGeneration =
+        {
+            "NORRIRA.Refinement.NMEA.Position.HeadingComposer", "NORRIRA.Refinement.NMEA.Position.NumberOfSatellitesComposer",
+            "NORRIRA.Refinement.NMEA.Position.PositionComposer", "NORRIRA.Refinement.NMEA.Position.SpeedComposer",
+        };
+
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
+        {
+            var composers = new[] { typeof(NORRIRA.Refinement.NMEA.Resolver), typeof(NORRIRA.Refinement.Pesq.Resolver),
+                typeof(NORRIRA.Refinement.QualityMeasurement.Resolver), typeof(NORRIRA.Refinement.Rendalor.Resolver),
+                typeof(NORRIRA.Refinement.WiFi.Resolver), typeof(NORRIRA.Refinement.Garterio.Resolver) }
+                .SelectMany(resolver => resolver.Assembly.GetTypes())
+                .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
+                .Select(type => "<add name=\"" + type.FullName + "\" generation=\"" + (SecondGeneration.Contains(type.FullName) ? 2 : 1) + "\" />");
+            string config = Path.Combine(Path.GetTempPath(), "VendorRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><configSections>"
+                + "<section name=\"composerGenerationConfiguration\" type=\"NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement\" />"
+                + "</configSections><composerGenerationConfiguration><composers>" + string.Concat(composers)
+                + "</composers></composerGenerationConfiguration></configuration>");
+            return AppDomain.CreateDomain("VendorRefinementTests", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = config,
+            });
+        });
+
+        private static string Run(CrossAppDomainDelegate compose)
+        {
+            lock (Domain)
+            {
+                Domain.Value.DoCallBack(compose);
+                return (string)Domain.Value.GetData("Composed");
+            }
+        }
+
+        // In the test domain: identifies each frame with the decoders the container holds, composes the messages in turn
+        // with the composers of the producer, and keeps what they compose as "identity=value" texts.
+        private static void Compose(IUnityContainer container, ProducerIdentity producer, params Frame[] frames)
+        {
+            var composed = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, producer);
+            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
+            foreach (Frame frame in frames)
+            {
+                refinement.Compose(new ComposerGroupContainer(container.Resolve<IMessageIdentificationManager>().GetIdentifiers(frame.ProducerIdentity)
+                    .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null)));
+            }
+            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed.OrderBy(text => text, StringComparer.Ordinal)));
+        }
+
+        private static Frame DataFrame(ProducerIdentity producer, byte[] bytes)
+        {
+            return Frame.CreateFromBytes(producer, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+        }
+
+        private static IUnityContainer Container(NORRIRA.Domain.ServiceModel.ServiceProviderModule module)
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            module.InitModule(container);
+            return container;
+        }
+
+        private static Frame NmeaSentence(string body)
+        {
+            byte checksum = Encoding.ASCII.GetBytes(body).Aggregate((byte)0, (x, b) => (byte)(x ^ b));
+            return DataFrame(ProducerIdentity.NMEA, Encoding.ASCII.GetBytes("$" + body + "*" + checksum.ToString("X2")));
+        }
+
+        // 363 through 145's module: a VTG sentence in autonomous mode gives the mode indicator (generation 1), which the fix
+        // validator of the satellites composer (generation 2) needs before it sends the count of the GGA sentence that follows.
+        // (The speed and position descriptors need WPF's PresentationCore for their units, which Mono lacks.)
+        [Fact]
+        public void NmeaModuleResolverComposesTheModeAndTheFixDataOfNmeaSentences()
+        {
+            Assert.Equal("GpsUtcTime=12:35:19;ModeIndicator=;NumberOfSatellites=8;QualityIndicator=Gps", Run(ComposeNmea));
+        }
+
+        private static void ComposeNmea()
+        {
+            Compose(Container(new NORRIRA.ServiceProvider.NMEA.UDPModule()), ProducerIdentity.NMEA,
+                NmeaSentence("GPVTG,054.7,T,034.4,M,005.5,N,010.2,K,A"),
+                NmeaSentence("GPGGA,123519,4807.038,N,01131.000,E,1,08,0.9,545.4,M,46.9,M,,"));
+        }
+   
+        // 187 through 102's module: a PESQ "AQM ready" report (type 90) with algorithm 0 gives the algorithm (POLQA narrowband),
+        // the audio channel (circuit switched), the source (no RTP: no frequent AQM or synch status before it) and the sentence.
+        // (Its score and volume elements are not composed under Mono: their descriptors' units need WPF's PresentationCore.)
+        [Fact]
+        public void PesqModuleResolverComposesTheScoreOfAnAqmReadyReport()
+        {
+            Assert.Equal("AqmAlgorithmDownlink=" + NORRIRA.Business.ExtendsAqmAlgorithmType.StringValue(NORRIRA.Business.AqmAlgorithmType.PolqaNb)
+                + ";AqmAudioChannelTypeDownlink=CS;AqmSourceDownlink=;AqmWordsDownlink=3", Run(ComposePesq));
+        }
+
+        private static void ComposePesq()
+        {
+            var stream = new MemoryStream();
+            var w = new BinaryWriter(stream);
+            // The PESQ header: direction 1, reserved, length, message type 90, checksum, frame number; then the report:
+            // algorithm 0, report version 0, reserved (16 bits), the score, calculation time, volume -12, sentence 3.
+            w.Write((ushort)1); w.Write(0u); w.Write(40u); w.Write(90u); w.Write(0u); w.Write(1u);
+            w.Write((byte)0); w.Write((byte)0); w.Write((ushort)0); w.Write(31250u); w.Write(8000u); w.Write(-12); w.Write(3u);
+            w.Flush();
+            Compose(Container(new NORRIRA.ServiceProvider.Pesq.Module()), ProducerIdentity.PesqGsm, DataFrame(ProducerIdentity.PesqGsm, stream.ToArray()));
+        }
+
+        // 277 through 024's module: an audio MOS downlink object frame (version 1.1, as 119 reads it) with POLQA (algorithm 3),
+        // result OK and MOS 3.5 from the AQM source gives the algorithm, the bearer and source (AQM is in neither of 277's
+        // tables), and the sentence of its reference. (The score is not composed under Mono: its descriptor's units need WPF.)
+        [Fact]
+        public void QualityMeasurementModuleResolverComposesAnAudioMosDownlinkReport()
+        {
+            Assert.Equal("AqmAlgorithmDownlink=" + NORRIRA.Business.ExtendsAqmAlgorithmType.StringValue(NORRIRA.Business.AqmAlgorithmType.PolqaNb)
+                + ";AqmAudioChannelTypeDownlink=Any;AqmSourceDownlink=Unknown;AqmWordsDownlink=ref_f1.wav", Run(ComposeQualityMeasurement));
+        }
+
+        private static void ComposeQualityMeasurement()
+        {
+            DateTime start = new DateTime(2026, 3, 1, 12, 0, 0, DateTimeKind.Utc);
+            var stream = new MemoryStream();
+            var w = new BinaryWriter(stream);
+            // Media source 6 (AQM), MOS algorithm 3, result type 1 (OK), MOS 3.5, the audio reference, optional fields
+            // (id byte, value) up to a zero byte, then the start and stop times of the calculation.
+            ObjectFrameSerializationHelper.Serialize(w, new Version(1, 1));
+            w.Write(6); w.Write(3); w.Write(1); w.Write(3.5f);
+            byte[] name = Encoding.UTF8.GetBytes("ref_f1.wav");
+            w.Write(name.Length); w.Write(name);
+            w.Write((byte)2); w.Write(-26.0);
+            w.Write((byte)0);
+            w.Write(start.ToBinary()); w.Write(start.AddSeconds(8).ToBinary());
+            w.Flush();
+            Compose(Container(new NORRIRA.ServiceProvider.QualityMeasurement.Module()), ProducerIdentity.AudioQuality,
+                Frame.CreateFromBytes(ProducerIdentity.AudioQuality, MessageIdentity.AudioMosDownlink, 0, UtcTime.Now, FrameType.ObjectFrame, stream.ToArray()));
+        }
+
+        // 135 through 343's module: the resolver it registers holds the part's composers. (What they compose, positions and
+        // pilot scans, is not composed under Mono: the position descriptors' units need WPF's PresentationCore.)
+        [Fact]
+        public void RendalorModuleRegistersTheResolverOfItsComposers()
+        {
+            Assert.Equal("InternalWcdmaFingerComposer;PositionComposer;WcdmaPilotScanComposer", Run(ResolveRendalor));
+        }
+
+        private static void ResolveRendalor()
+        {
+            Resolve(new NORRIRA.ServiceProvider.Rendalor.Module(), "Rendalor");
+        }
+
+        // 250 through 030's module, as 135 (its scan responses come as object frames of the scanner).
+        [Fact]
+        public void GarterioModuleRegistersTheResolverOfItsComposers()
+        {
+            Assert.Equal("EpsCellScanComposer;EpsRssiScanComposer;EpsScannedRsrpDiversityComposer;EpsScannedRsrqDiversityComposer;EpsSpectrumScanComposer",
+                Run(ResolveGarterio));
+        }
+
+        private static void ResolveGarterio()
+        {
+            Resolve(new NORRIRA.ServiceProvider.Garterio.Module(), "Garterio");
+        }
+
+        private static void Resolve(NORRIRA.Domain.ServiceModel.ServiceProviderModule module, string name)
+        {
+            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", Container(module).Resolve<IComposerResolver>(name).Composers
+                .Select(composer => composer.GetType().Name).OrderBy(text => text, StringComparer.Ordinal)));
+        }
+
+        // 317 through 225's module: a Wi-Fi connection info report (as Decoders3Tests builds it) gives the BSSID (its element
+        // shows no text) and the link speed of the connection.
+        [Fact]
+        public void WiFiModuleResolverComposesAConnectionInfoReport()
+        {
+            Assert.Equal("WifiBssid=;WifiLinkSpeed=433", Run(ComposeWiFi));
+        }
+
+        private static void ComposeWiFi()
+        {
+            var stream = new MemoryStream();
+            var w = new BinaryWriter(stream);
+            // A byte, the report type 1 (connection info); the SSID as a little-endian length and its bytes, the BSSID, the
+            // network id, the IP address as its length and bytes, the MAC address and the link speed in Mbps.
+            w.Write(new byte[] { 0, 1 });
+            w.Write((ushort)6); w.Write(Encoding.ASCII.GetBytes("office"));
+            w.Write(new byte[] { 0x00, 0x1A, 0x2B, 0x3C, 0x4D, 0x5E });
+            w.Write(7);
+            w.Write(new byte[] { 4, 192, 168, 1, 20 });
+            w.Write(new byte[] { 0x02, 0x11, 0x22, 0x33, 0x44, 0x55 });
+            w.Write(433u);
+            w.Flush();
+            Compose(Container(new NORRIRA.ServiceProvider.WiFi.Module()), ProducerIdentity.NorriraWiFi, DataFrame(ProducerIdentity.NorriraWiFi, stream.ToArray()));
+        }
+    }
+}
