@@ -3,7 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.OnDevice;
 using NORRIRA.Decoder.Messages.OnDeviceHttp;
-using NORRIRA.Decoder.Messages.SessionStartingEvent;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.OnDevice
     /// Derives per-download HTTP transfer time for on-device logs from get-log reports (both
     /// versions), the first received TCP packet, and HTTP session start/stop events.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.HTTP)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpGetLogReport_Ver1)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpGetLogReport_Ver2)]
     [ComposerDependency(InformationElementIdentity.TCPPacket_10cd)]
@@ -31,8 +30,8 @@ namespace NORRIRA.Refinement.OnDevice
 
         public HttpTransferTimeComposer()
         {
-            isSessionRunning = new SessionHashSet(ProducerIdentity.OnDevice, ServiceIdentity.HTTP);
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.OnDevice, ServiceIdentity.HTTP);
+            isSessionRunning = new SessionHashSet(ProducerIdentity.OnDevice, ServiceIdentity.HttpGet);
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.OnDevice, ServiceIdentity.HttpGet);
         }
 
         protected override IComposerTask OnActivate()
@@ -55,7 +54,7 @@ namespace NORRIRA.Refinement.OnDevice
                 ),
                 ComposerTaskBuilder.Receive<ServiceInformation>
                 (
-                    iid => iid.IsServiceInformation(ServiceIdentity.HTTP),
+                    iid => iid.IsServiceInformation(ServiceIdentity.HttpGet),
                     OnServiceInformation
                 )
             );

@@ -1,4 +1,3 @@
-using NORRIRA.Decoder.Framework.FrameTypes.Fixed;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.OnDeviceMtsi;
 using NORRIRA.Domain.Refinement;

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
     using Domain.ServiceModel;
     using NORRIRA.InformationElement;
     using IdentityRepository;
-    using Utility;
+    using Refinement.Utility;
     using Decoder.Messages.OnDeviceYouTube;
 
     /// <summary>
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
     [ComposerDependency(ServiceIdentity.FtpUpload)]
     [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(ServiceIdentity.HttpPost)]
-    [ComposerDependency(ServiceIdentity.YouTube)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpGetLogReport)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpGetLogReportVer2)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpPostLogReport)]
@@ -151,7 +151,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
             {
                 case ServiceIdentity.HttpGet:
                 case ServiceIdentity.FtpDownload:
-                case ServiceIdentity.YouTube:
+                case ServiceIdentity.Streaming:
                     {
                         int sessionIdentity = MapSessionIdentity(si.Identity, si.SessionIdentity, sessionIdentityMap);
                         isSessionRunningDownlink.Add(sessionIdentity);
@@ -192,7 +192,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
             {
                 case ServiceIdentity.HttpGet:
                 case ServiceIdentity.FtpDownload:
-                case ServiceIdentity.YouTube:
+                case ServiceIdentity.Streaming:
                     {
                         int sessionIdentity = MapSessionIdentity(si.Identity, si.SessionIdentity, sessionIdentityMap);
                         isSessionRunningDownlink.Remove(sessionIdentity);
@@ -375,7 +375,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
                 return;
             }
 
-            int sessionIdentity = MapSessionIdentity(ServiceIdentity.YouTube, msg.SessionIdentity, sessionIdentityMap);
+            int sessionIdentity = MapSessionIdentity(ServiceIdentity.Streaming, msg.SessionIdentity, sessionIdentityMap);
 
             // YouTube reports have no first-packet time or transfer duration, so the message time
             // is always used.

@@ -7,7 +7,6 @@ using NORRIRA.Domain.ServiceModel;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.ServiceModel;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.OnDevice;
 
@@ -22,7 +21,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
     /// out of context.
     /// </summary>
     [ComposerDependency(MessageIdentity.OnDeviceFtpDownloadLogReport)]
-    [ComposerDependency(ServiceIdentity.FtpServiceStart)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadFirstPacket)]
     [ComposerProducerIdentity(ProducerIdentity.Data)]
     public class FtpDownloadInformationComposer : NORRIRA.InformationElement.FtpDownloadInformationComposer
@@ -40,12 +39,12 @@ namespace NORRIRA.Refinement.OnDevice.Data
             // Intervals shorter than this produce no throughput value, so a byte count is never
             // divided by a near-zero duration.
             minimumDuration = TimeSpan.FromMilliseconds(100);
-            firstPacketTimePerSession = new SessionDictionary<UtcTime>(ProducerIdentity.Data, ServiceIdentity.FtpServiceStart);
-            fileSizePerSession = new SessionDictionary<FileSize>(ProducerIdentity.Data, ServiceIdentity.FtpServiceStart);
-            messageTimePerSession = new SessionDictionary<UtcTime>(ProducerIdentity.Data, ServiceIdentity.FtpServiceStart);
-            currentThroughputPerSession = new SessionDictionary<Throughput>(ProducerIdentity.Data, ServiceIdentity.FtpServiceStart);
-            isSessionRunning = new SessionHashSet(ProducerIdentity.Data, new[] { ServiceIdentity.FtpServiceStart });
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.Data, new[] { ServiceIdentity.FtpServiceStart });
+            firstPacketTimePerSession = new SessionDictionary<UtcTime>(ProducerIdentity.Data, ServiceIdentity.FtpDownload);
+            fileSizePerSession = new SessionDictionary<FileSize>(ProducerIdentity.Data, ServiceIdentity.FtpDownload);
+            messageTimePerSession = new SessionDictionary<UtcTime>(ProducerIdentity.Data, ServiceIdentity.FtpDownload);
+            currentThroughputPerSession = new SessionDictionary<Throughput>(ProducerIdentity.Data, ServiceIdentity.FtpDownload);
+            isSessionRunning = new SessionHashSet(ProducerIdentity.Data, new[] { ServiceIdentity.FtpDownload });
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.Data, new[] { ServiceIdentity.FtpDownload });
         }
 
         protected override IComposerTask OnActivate()
@@ -61,7 +60,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
                     OnFtpDownloadFirstPacket
                 ),
                 ComposerTaskBuilder.Receive<ServiceInformation>(
-                    (IIdentifiable iid) => iid.IsServiceInformation(ServiceIdentity.FtpServiceStart),
+                    (IIdentifiable iid) => iid.IsServiceInformation(ServiceIdentity.FtpDownload),
                     OnServiceInformation
                 )
             );

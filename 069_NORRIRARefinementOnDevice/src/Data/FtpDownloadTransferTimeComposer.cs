@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.ServiceModel;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.OnDevice;
 
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
     /// of context when the last session completes or stops.
     /// </summary>
     [ComposerDependency(MessageIdentity.OnDeviceFtpDownloadLogReport)]
-    [ComposerDependency(ServiceIdentity.FtpServiceStart)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadFirstPacket)]
     [ComposerProducerIdentity(ProducerIdentity.Data)]
     public class FtpDownloadTransferTimeComposer : NORRIRA.InformationElement.FtpDownloadTransferTimeComposer
@@ -33,8 +32,8 @@ namespace NORRIRA.Refinement.OnDevice.Data
 
         public FtpDownloadTransferTimeComposer()
         {
-            isSessionRunning = new SessionHashSet(ProducerIdentity.Data, new[] { ServiceIdentity.FtpServiceStart });
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.Data, new[] { ServiceIdentity.FtpServiceStart });
+            isSessionRunning = new SessionHashSet(ProducerIdentity.Data, new[] { ServiceIdentity.FtpDownload });
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.Data, new[] { ServiceIdentity.FtpDownload });
         }
 
         protected override IComposerTask OnActivate()
@@ -50,7 +49,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
                     OnFtpDownloadFirstPacket
                 ),
                 ComposerTaskBuilder.Receive<ServiceInformation>(
-                    (IIdentifiable iid) => iid.IsServiceInformation(ServiceIdentity.FtpServiceStart),
+                    (IIdentifiable iid) => iid.IsServiceInformation(ServiceIdentity.FtpDownload),
                     OnServiceInformation
                 )
             );

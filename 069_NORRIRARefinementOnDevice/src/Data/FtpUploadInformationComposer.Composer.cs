@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
     [ComposerDependency(InformationElementIdentity.OnDeviceFtpUploadFirstPacket)]
     [ComposerDependency(MessageIdentity.OnDeviceFtpUploadLogReport)]
     [ComposerProducerIdentity(ProducerIdentity.OnDeviceRefinementDataProcessor)]
-    [ComposerDependency(ServiceIdentity.OnDeviceFtp)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
     public class FtpUploadInformationComposer : NORRIRA.InformationElement.FtpUploadInformationComposer
     {
         /// <summary>
@@ -34,40 +34,40 @@ namespace NORRIRA.Refinement.OnDevice.Data
         /*
          * Defines a datastructure that maps a session identity (int) to a UtcTime object.
          */
-        private readonly SessionDictionary<UtcTime> firstPacketTimePerSession = new SessionDictionary<UtcTime>(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.OnDeviceFtp);
+        private readonly SessionDictionary<UtcTime> firstPacketTimePerSession = new SessionDictionary<UtcTime>(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.FtpUpload);
 
         /*
          * Defines a datastructure that maps a session identity (int) to a FileSize object.
          */
-        private readonly SessionDictionary<FileSize> fileSizePerSession = new SessionDictionary<FileSize>(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.OnDeviceFtp);
+        private readonly SessionDictionary<FileSize> fileSizePerSession = new SessionDictionary<FileSize>(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.FtpUpload);
 
         /*
          * Defines a datastructure that maps a session identity (int) to a UtcTime object.
          */
-        private readonly SessionDictionary<UtcTime> messageTimePerSession = new SessionDictionary<UtcTime>(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.OnDeviceFtp);
+        private readonly SessionDictionary<UtcTime> messageTimePerSession = new SessionDictionary<UtcTime>(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.FtpUpload);
 
         /*
          * Defines a datastructure that maps a session identity (int) to a Throughput object.
          */
-        private readonly SessionDictionary<Throughput> currentThroughputPerSession = new SessionDictionary<Throughput>(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.OnDeviceFtp);
+        private readonly SessionDictionary<Throughput> currentThroughputPerSession = new SessionDictionary<Throughput>(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.FtpUpload);
 
         /// <summary>
         /// Holds the running sessions. Its first entry and its emptying trigger the start value and
         /// the out-of-context values.
         /// </summary>
-        private readonly SessionHashSet isSessionRunning = new SessionHashSet(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.OnDeviceFtp);
+        private readonly SessionHashSet isSessionRunning = new SessionHashSet(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.FtpUpload);
 
         /*
           * Defines a SessionExecuterLabelFilter which ensures that only session with supported session executers are regarded.
           */
-        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.OnDeviceFtp);
+        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.FtpUpload);
 
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Decoder.Messages.OnDeviceFtp.OnDeviceFtpUploadLogReport>(msg => msg.IsMessage(MessageIdentity.OnDeviceFtpUploadLogReport), OnOnDeviceFtpUploadLogReport),
                 ComposerTaskBuilder.Receive<FtpUploadFirstPacket>(ie => ie.IsInformationElement(InformationElementIdentity.OnDeviceFtpUploadFirstPacket), OnFtpUploadFirstPacket),
-                ComposerTaskBuilder.Receive<ServiceInformation>(iid => iid.IsServiceInformation(ServiceIdentity.OnDeviceFtp), OnServiceInformation));
+                ComposerTaskBuilder.Receive<ServiceInformation>(iid => iid.IsServiceInformation(ServiceIdentity.FtpUpload), OnServiceInformation));
         }
 
         protected override IComposer OnCreateDefault()

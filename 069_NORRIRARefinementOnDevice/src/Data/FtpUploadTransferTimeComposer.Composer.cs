@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
     /// </summary>
     [ComposerDependency(InformationElementIdentity.OnDeviceFtpUploadFirstPacket)]
     [ComposerDependency(MessageIdentity.OnDeviceFtpUploadLogReport)]
-    [ComposerDependency(ServiceIdentity.OnDeviceFtp)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
     [ComposerProducerIdentity(ProducerIdentity.OnDeviceRefinementDataProcessor)]
     public class FtpUploadTransferTimeComposer : NORRIRA.InformationElement.FtpUploadTransferTimeComposer
     {
@@ -28,19 +28,19 @@ namespace NORRIRA.Refinement.OnDevice.Data
         /// </summary>
         private UtcTime startTime;
 
-        private readonly SessionHashSet isSessionRunning = new SessionHashSet(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.OnDeviceFtp);
+        private readonly SessionHashSet isSessionRunning = new SessionHashSet(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.FtpUpload);
 
         /*
          * Defines a SessionExecuterLabelFilter which ensures that only session with supported session executers are regarded.
          */
-        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.OnDeviceFtp);
+        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.OnDeviceRefinementDataProcessor, ServiceIdentity.FtpUpload);
 
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<Decoder.Messages.OnDeviceFtp.OnDeviceFtpUploadLogReport>(msg => msg.IsMessage(MessageIdentity.OnDeviceFtpUploadLogReport), OnOnDeviceFtpUploadLogReport),
                 ComposerTaskBuilder.Receive<FtpUploadFirstPacket>(ie => ie.IsInformationElement(InformationElementIdentity.OnDeviceFtpUploadFirstPacket), OnFtpUploadFirstPacket),
-                ComposerTaskBuilder.Receive<ServiceInformation>(iid => iid.IsServiceInformation(ServiceIdentity.OnDeviceFtp), OnServiceInformation));
+                ComposerTaskBuilder.Receive<ServiceInformation>(iid => iid.IsServiceInformation(ServiceIdentity.FtpUpload), OnServiceInformation));
         }
 
         protected override IComposer OnCreateDefault()

@@ -3,9 +3,7 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.DI;
 using NORRIRA.Refinement.OnDevice.Event;
-using NORRIRA.Refinement.OnDevice.MessageProcessing;
 using NORRIRA.Refinement.Shared;
 using ODYT = NORRIRA.Decoder.Messages.OnDeviceYouTube;
 

@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Text.OnDeviceAbm.Tables;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Event;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.DI;
 
 namespace NORRIRA.Refinement.OnDevice.Event
 {
@@ -19,7 +18,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     [ComposerDependencyAttribute((MessageIdentity)MessageIdConstant.OnDeviceSetAbmInformationResponseFailure)]
     [ComposerDependencyAttribute((MessageIdentity)MessageIdConstant.OnDeviceSetAbmLogConfigurationResponseFailure)]
     [ComposerDependencyAttribute((MessageIdentity)MessageIdConstant.OnDeviceAbmEventReport)]
-    public class AvailableBandwidthMeasurementsErrorComposer : InformationElement.AvailableBandwidthMeasurementsErrorComposer
+    public class AvailableBandwidthMeasurementsErrorComposer : NORRIRA.InformationElement.AvailableBandwidthMeasurementsErrorComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.OnDeviceAbm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Event;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.DI;
 using NORRIRA.Refinement.Utility.Event.Data;
 
 namespace NORRIRA.Refinement.OnDevice.Event
@@ -13,7 +12,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// </summary>
     [ComposerProducerIdentityAttribute((ProducerIdentity)ProducerIdentityConstant.OnDevice)]
     [ComposerDependencyAttribute((MessageIdentity)MessageIdConstant.OnDeviceAbmStartRequest)]
-    public class AvailableBandwidthMeasurementsStartComposer : InformationElement.AvailableBandwidthMeasurementsStartComposer
+    public class AvailableBandwidthMeasurementsStartComposer : NORRIRA.InformationElement.AvailableBandwidthMeasurementsStartComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.OnDeviceAbm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Event;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.DI;
 
 namespace NORRIRA.Refinement.OnDevice.Event
 {
@@ -12,7 +11,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// </summary>
     [ComposerProducerIdentityAttribute((ProducerIdentity)ProducerIdentityConstant.OnDevice)]
     [ComposerDependencyAttribute((MessageIdentity)MessageIdConstant.OnDeviceAbmStopRequest)]
-    public class AvailableBandwidthMeasurementsStopComposer : InformationElement.AvailableBandwidthMeasurementsStopComposer
+    public class AvailableBandwidthMeasurementsStopComposer : NORRIRA.InformationElement.AvailableBandwidthMeasurementsStopComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 	/// </summary>
 	[ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceSessionEventReport)]
 	[ComposerProducerIdentity(ProducerIdentity.OnDevice)]
-	public class CsCallInitiatedOnIPCallRequestComposer : InformationElement.CsCallInitiatedOnIPCallRequestComposer
+	public class CsCallInitiatedOnIPCallRequestComposer : NORRIRA.InformationElement.CsCallInitiatedOnIPCallRequestComposer
 	{
 		#region ADAPTIVE TASK ACTIVATION
 		/// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 	/// </summary>
 	[ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceSessionEventReport)]
 	[ComposerProducerIdentity(ProducerIdentity.OnDevice)]
-	public class CsfbDuringIPCallSetupComposer : InformationElement.CsfbDuringIPCallSetupComposer
+	public class CsfbDuringIPCallSetupComposer : NORRIRA.InformationElement.CsfbDuringIPCallSetupComposer
 	{
 		#region ADAPTIVE TASK ACTIVATION
 		/// <summary>

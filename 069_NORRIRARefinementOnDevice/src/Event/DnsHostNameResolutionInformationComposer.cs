@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     [ComposerProducerIdentity(Decoder.Messages.OnDevice.Identity.Producer.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpDnsReport)]
     [ComposerDependency(true)]
-    public class DnsHostNameResolutionInformationComposer : InformationElement.DnsHostNameResolutionInformationComposer
+    public class DnsHostNameResolutionInformationComposer : NORRIRA.InformationElement.DnsHostNameResolutionInformationComposer
     {
         /// <summary>
         /// Pending queries keyed by DNS message id. An entry stays until a successful response or a

@@ -4,8 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.DataModel.Event.Smtp;
 using NORRIRA.Decoder.Messages.OnDeviceFtp;
 using NORRIRA.Decoder.Messages.OnDeviceHttp;
-using NORRIRA.Decoder.Messages.OnDeviceMsf;
-using NORRIRA.Decoder.Messages.OnDeviceSmtp;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;

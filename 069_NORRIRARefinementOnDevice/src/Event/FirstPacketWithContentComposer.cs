@@ -6,8 +6,6 @@ using NORRIRA.DataModel.Event.Smtp;
 using NORRIRA.Decoder.Messages.OnDeviceCommon;
 using NORRIRA.Decoder.Messages.OnDeviceFtp;
 using NORRIRA.Decoder.Messages.OnDeviceHttp;
-using NORRIRA.Decoder.Messages.OnDeviceMsf;
-using NORRIRA.Decoder.Messages.OnDeviceSmtp;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
@@ -15,7 +13,6 @@ using NORRIRA.Refinement.Utility;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel.Event.Ftp;
 using NORRIRA.DataModel.Event.Http;
-using NORRIRA.Decoder.Messages.OnDeviceMmsMms4;
 
 
 namespace NORRIRA.Refinement.OnDevice.Event

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     [ComposerProducerIdentity(ProducerIdentity.FtpDataTransferTimeComposer)]
     [ComposerDependency(MessageIdentity.UploadFirstAck)]
     [ComposerDependency(InformationElementIdentity.FtpUploadLastPacket)]
-    [ComposerDependency(ServiceIdentity.FtpBulk)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
     [ComposerDependency(InformationElementIdentity.FtpUploadFirstPacket)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadFirstPacket)]
     [ComposerDependency(InformationElementIdentity.FirstAck)]
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     [ComposerDependency(InformationElementIdentity.FtpDownloadEnd)]
     [ComposerDependency(InformationElementIdentity.FtpUploadError)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadError)]
-    [ComposerDependency(ServiceIdentity.Ftp)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     public class FtpDataTransferTimeComposer : IEFtpDataTransferTimeComposer
     {
         const int DefaultSessionIdentity = 0;
@@ -49,19 +49,19 @@ namespace NORRIRA.Refinement.OnDevice.Event
 
         public FtpDataTransferTimeComposer():base()
         {
-            ftpUploadFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpBulk);
-            ftpUploadFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpBulk);
-            ftpUploadInfo = new SessionDictionary<DataTransferInfo>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpBulk);
-            ftpUploadErrorMessageReceived = new SessionHashSet(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpBulk);
+            ftpUploadFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpUpload);
+            ftpUploadFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpUpload);
+            ftpUploadInfo = new SessionDictionary<DataTransferInfo>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpUpload);
+            ftpUploadErrorMessageReceived = new SessionHashSet(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpUpload);
 
-            ftpDownloadFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.Ftp);
-            ftpDownloadFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.Ftp);
-            ftpDownloadInfo = new SessionDictionary<DataTransferInfo>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.Ftp);
-            ftpDownloadErrorMessageReceived = new SessionHashSet(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.Ftp);
+            ftpDownloadFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpDownload);
+            ftpDownloadFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpDownload);
+            ftpDownloadInfo = new SessionDictionary<DataTransferInfo>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpDownload);
+            ftpDownloadErrorMessageReceived = new SessionHashSet(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpDownload);
 
-            sessionIdentitiesExcludedFromKpiEvents = new SessionHashSet(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.Ftp, ServiceIdentity.FtpBulk);
-            isTimeBasedMeasurementSessions = new SessionDictionary<bool>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.Ftp, ServiceIdentity.FtpBulk);
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.Ftp, ServiceIdentity.FtpBulk);
+            sessionIdentitiesExcludedFromKpiEvents = new SessionHashSet(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpDownload, ServiceIdentity.FtpUpload);
+            isTimeBasedMeasurementSessions = new SessionDictionary<bool>(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpDownload, ServiceIdentity.FtpUpload);
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.FtpDataTransferTimeComposer, ServiceIdentity.FtpDownload, ServiceIdentity.FtpUpload);
         }
 
         protected override IComposerTask OnActivate()
@@ -329,8 +329,8 @@ namespace NORRIRA.Refinement.OnDevice.Event
         {
             switch(si.Identity)
             {
-                case ServiceIdentity.Ftp:
-                case ServiceIdentity.FtpBulk:
+                case ServiceIdentity.FtpDownload:
+                case ServiceIdentity.FtpUpload:
                     if(!isTimeBasedMeasurementSessions.ContainsKey(si.SessionIdentity))
                     {
                         object setting = si.GetSetting(SettingsKeyT.FtpIsTimeBasedMeasurementBoolean);
@@ -344,8 +344,8 @@ namespace NORRIRA.Refinement.OnDevice.Event
         {
             switch(si.Identity)
             {
-                case ServiceIdentity.Ftp:
-                case ServiceIdentity.FtpBulk:
+                case ServiceIdentity.FtpDownload:
+                case ServiceIdentity.FtpUpload:
                     if(isTimeBasedMeasurementSessions.ContainsKey(si.SessionIdentity))
                     {
                         isTimeBasedMeasurementSessions.Remove(si.SessionIdentity);

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 {
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.ActivateDefaultEpsBearerContextRequest)]
-    [ComposerDependency(ServiceIdentity.FTPDL)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(InformationElementIdentity.FirstAck)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadFirstPacket)]
     [ComposerDependency(MessageIdentity.ActivatePdpContextRequest)]
@@ -25,22 +25,22 @@ namespace NORRIRA.Refinement.OnDevice.Event
     {
         private UtcTime pdpContextRequestTime;
         private readonly SessionDictionary<MultiMethodDurationValue> setupTimes =
-            new SessionDictionary<MultiMethodDurationValue>(ProducerIdentity.OnDevice, ServiceIdentity.FTPDL);
+            new SessionDictionary<MultiMethodDurationValue>(ProducerIdentity.OnDevice, ServiceIdentity.FtpDownload);
 
         private readonly SessionHashSet ftpDownloadStartReceived =
-            new SessionHashSet(ServiceIdentity.FTPDL);
+            new SessionHashSet(ServiceIdentity.FtpDownload);
         private readonly SessionHashSet firstPacketMessageCreatedIe =
-            new SessionHashSet(ServiceIdentity.FTPDL);
+            new SessionHashSet(ServiceIdentity.FtpDownload);
         private readonly SessionHashSet firstAckMessageCreatedIe =
-            new SessionHashSet(ServiceIdentity.FTPDL);
+            new SessionHashSet(ServiceIdentity.FtpDownload);
         private readonly SessionHashSet validFtpDownloadKpiSessionStarted =
-            new SessionHashSet(ServiceIdentity.FTPDL);
+            new SessionHashSet(ServiceIdentity.FtpDownload);
         private readonly SessionDictionary<bool> isTimeBasedMeasurementSessions =
-            new SessionDictionary<bool>(ProducerIdentity.OnDevice, ServiceIdentity.FTPDL);
+            new SessionDictionary<bool>(ProducerIdentity.OnDevice, ServiceIdentity.FtpDownload);
         private readonly SessionHashSet sessionIdentitiesExcludedFromKpiEvents =
-           new SessionHashSet(ProducerIdentity.OnDevice, ServiceIdentity.FTPDL);
+           new SessionHashSet(ProducerIdentity.OnDevice, ServiceIdentity.FtpDownload);
         private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter
-            = new SessionExecuterLabelFilter(ProducerIdentity.OnDevice, ServiceIdentity.FTPDL);
+            = new SessionExecuterLabelFilter(ProducerIdentity.OnDevice, ServiceIdentity.FtpDownload);
 
         protected override IComposerTask OnActivate()
         {
@@ -61,7 +61,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
                     msg => msg.IsMessage(MessageIdentity.OnDeviceFtpDownloadLogReport),
                     OnOnDeviceFtpDownloadLogReport),
                 ComposerTaskBuilder.Receive<ServiceInformation>(
-                    iid => iid.IsServiceInformation(ServiceIdentity.FTPDL),
+                    iid => iid.IsServiceInformation(ServiceIdentity.FtpDownload),
                     OnServiceInformation));
         }
 

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     using IdentityRepository;
     using NORRIRA.InformationElement;
     using Decoder.Messages.OnDeviceFtp;
-    using Utility;
+    using Refinement.Utility;
     using ServiceModel;
 
     [ComposerProducerIdentity(ProducerIdentity.OnDeviceRefinement)]

@@ -11,7 +11,6 @@ using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.MethodBasedMean;
 
 namespace NORRIRA.Refinement.OnDevice.Event
 {

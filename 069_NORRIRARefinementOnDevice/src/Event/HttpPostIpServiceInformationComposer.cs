@@ -12,7 +12,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.MethodBasedMean;
 
 namespace NORRIRA.Refinement.OnDevice.Event
 {

@@ -16,12 +16,12 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// <summary>
     /// Compose InformationElement Events from Sessionbased timing InformationElement. 
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Ftp)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(InformationElementIdentity.HttpPostTransferTime)]
     [ComposerDependency(InformationElementIdentity.HttpDataTransferTime)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(ServiceIdentity.Http)]
-    [ComposerDependency(ServiceIdentity.HttpPostTransfer)]
+    [ComposerDependency(ServiceIdentity.HttpPost)]
     [ComposerDependency(ServiceIdentity.HttpDataTransfer)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadDataTransferTime)]
     [ComposerDependency(InformationElementIdentity.FtpUploadDataTransferTime)]
@@ -38,11 +38,11 @@ namespace NORRIRA.Refinement.OnDevice.Event
         {
             this.sessionTransferTime = new SessionDictionary<Duration>(
                 ProducerIdentity.OnDevice,
-                ServiceIdentity.Ftp,
-                new ServiceIdentity[] { ServiceIdentity.HttpDataTransfer, ServiceIdentity.Http, ServiceIdentity.HttpPostTransfer });
+                ServiceIdentity.FtpDownload,
+                new ServiceIdentity[] { ServiceIdentity.HttpDataTransfer, ServiceIdentity.Http, ServiceIdentity.HttpPost });
             this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(
                 ProducerIdentity.OnDevice,
-                new ServiceIdentity[] { ServiceIdentity.Ftp, ServiceIdentity.HttpDataTransfer, ServiceIdentity.Http, ServiceIdentity.HttpPostTransfer });
+                new ServiceIdentity[] { ServiceIdentity.FtpDownload, ServiceIdentity.HttpDataTransfer, ServiceIdentity.Http, ServiceIdentity.HttpPost });
         }
         
         /// <summary>

@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     [ComposerDependency(ServiceIdentity.Ping)]
     [ComposerDependency(ServiceIdentity.HttpPost)]
     [ComposerDependency(ServiceIdentity.HttpGet)]
-    public class ServiceErrorInformationComposer : InformationElement.ServiceErrorInformationComposer
+    public class ServiceErrorInformationComposer : NORRIRA.InformationElement.ServiceErrorInformationComposer
     {
         private readonly ActiveSessionTracker activeSessions;
         private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter;

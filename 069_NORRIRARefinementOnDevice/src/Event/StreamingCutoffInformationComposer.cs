@@ -17,10 +17,10 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// This information element compiles the streaming cutoff information from the OnDeviceYouTubeEndReport or ServiceEvent
     /// </summary>
     [ComposerDependency(MessageIdentity.OnDeviceYouTubePlayerStateReport)]
-    [ComposerDependency(ServiceIdentity.YouTubeManager)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceYouTubeEndReport)]
-    public class StreamingCutoffInformationComposer : InformationElement.StreamingCutoffInformationComposer
+    public class StreamingCutoffInformationComposer : NORRIRA.InformationElement.StreamingCutoffInformationComposer
     {
         private enum StreamingState
         {

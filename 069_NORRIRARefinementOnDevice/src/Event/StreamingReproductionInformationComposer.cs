@@ -18,11 +18,11 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// This information element compiles the streaming reproduction information from the start report, the player
     /// state reports and the service stop information.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.YouTubeManager)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     [ComposerDependency(MessageIdentity.OnDeviceYouTubeStartReport)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceYouTubePlayerStateReport)]
-    public class StreamingReproductionInformationComposer : InformationElement.StreamingReproductionInformationComposer
+    public class StreamingReproductionInformationComposer : NORRIRA.InformationElement.StreamingReproductionInformationComposer
     {
         private bool prebufferingOccurred;
         private bool reproducing;
@@ -49,7 +49,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 
         private void OnServiceInformation(ServiceInformation si)
         {
-            if (si.Identity != ServiceIdentity.YouTubeManager)
+            if (si.Identity != ServiceIdentity.Streaming)
             {
                 return;
             }

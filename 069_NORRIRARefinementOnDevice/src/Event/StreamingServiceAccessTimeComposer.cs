@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceYouTubeStartReport)]
-    public class StreamingServiceAccessTimeComposer : InformationElement.StreamingServiceAccessTimeComposer
+    public class StreamingServiceAccessTimeComposer : NORRIRA.InformationElement.StreamingServiceAccessTimeComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -45,7 +45,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 
         private static bool IsHttpUe(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.YouTubeManager)
+            if (si.Identity == ServiceIdentity.Streaming)
             {
                 string service = Utility.DataRefinementHelperFunctions.GetSetting<string>(si.ServiceSettings, Literals.ServiceSelection);
                 return service == Literals.ServiceSelectionYouTubeHttp;

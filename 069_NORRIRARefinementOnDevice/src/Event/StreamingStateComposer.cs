@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceYouTubePlayerStateReport)]
     [ComposerDependency(MessageIdentity.OnDeviceYouTubeStartRequest)]
-    public class StreamingStateComposer : InformationElement.StreamingStateComposer
+    public class StreamingStateComposer : NORRIRA.InformationElement.StreamingStateComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// Internal version of the composer. Revise versions as necessary.
     /// </summary>
     [ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeStartReport)]
-    [ComposerDependency(ServiceIdentity.StreamingVideoIdentifiers.Msf)]
+    [ComposerDependency(ServiceIdentity.Streaming.Msf)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
-    public class StreamingVideoPlayStartTimeComposer : InformationElement.StreamingVideoPlayStartTimeComposer
+    public class StreamingVideoPlayStartTimeComposer : NORRIRA.InformationElement.StreamingVideoPlayStartTimeComposer
     {
         #region ADAPTIVE TASK ACTIVATION
         /// <summary>

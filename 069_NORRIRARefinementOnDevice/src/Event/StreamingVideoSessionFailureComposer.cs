@@ -14,9 +14,9 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// Internal version of the composer. Revise versions as necessary.
     /// </summary>
     [ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeEndReport)]
-    [ComposerDependency(ServiceIdentity.StreamingVideoIdentifiers.Msf)]
+    [ComposerDependency(ServiceIdentity.Streaming.Msf)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
-    public class StreamingVideoSessionFailureComposer : InformationElement.StreamingVideoSessionFailureComposer
+    public class StreamingVideoSessionFailureComposer : NORRIRA.InformationElement.StreamingVideoSessionFailureComposer
     {
         #region ADAPTIVE TASK ACTIVATION
         /// <summary>

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// </summary>
     [ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeEndReport)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
-    public class StreamingVideoSessionTimeComposer : InformationElement.StreamingVideoSessionTimeComposer
+    public class StreamingVideoSessionTimeComposer : NORRIRA.InformationElement.StreamingVideoSessionTimeComposer
     {
         #region ADAPTIVE TASK ACTIVATION
         /// <summary>

@@ -2,7 +2,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.OnDeviceMtsi;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationElement.Event.VccHandover;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
@@ -11,7 +10,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 {
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceMtsiSessionEventReport)]
-    public class VccHandoverFromEutranComposer : InformationElement.VccHandoverFromEutranComposer
+    public class VccHandoverFromEutranComposer : NORRIRA.InformationElement.VccHandoverFromEutranComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Decoder.Messages.OnDeviceCommon;
 using NORRIRA.Decoder.Messages.OnDeviceFtp;
-using NORRIRA.Decoder.Text.OnDevice.FtpUpload;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Network;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Domain.Terminal;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Routing;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.DataModel;
 
@@ -20,7 +16,7 @@ namespace NORRIRA.Refinement.OnDevice.Internal
     [ComposerProducerIdentity( ProducerIdentity.OnDeviceNorrira )]
     [ComposerDependency( ServiceIdentity.FtpUpload )]
     [ComposerDependency( MessageIdentity.OnDeviceFtpUploadKpiReport )]
-    public class FtpUploadFirstAndLastPacketComposer : InformationElement.FtpUploadFirstAndLastPacketComposer
+    public class FtpUploadFirstAndLastPacketComposer : NORRIRA.InformationElement.FtpUploadFirstAndLastPacketComposer
     {
 		/// <summary>
 		/// (Re)activator for the composer. This activator is invoked when the composer is activated. It should setup the 

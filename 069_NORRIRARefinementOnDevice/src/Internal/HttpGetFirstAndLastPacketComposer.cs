@@ -3,18 +3,12 @@ using System.Data.SqlTypes;
 using System.Linq;
 using NORRIRA.Decoder.Messages.OnDeviceCommon;
 using NORRIRA.Decoder.Messages.OnDeviceHttp;
-using NORRIRA.Decoder.Text.OnDevice.HttpGet;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Network;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Routing;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Domain.Terminal;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.OnDevice.Shared;
-using NORRIRA.Refinement.Routing;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.DataModel;
 
@@ -23,7 +17,7 @@ namespace NORRIRA.Refinement.OnDevice.Internal
     [ComposerProducerIdentity( ProducerIdentity.OnDeviceNorrira )]
     [ComposerDependency( ServiceIdentity.Http )]
     [ComposerDependency( MessageIdentity.OnDeviceHttpGetKpiReport )]
-    public class HttpGetFirstAndLastPacketComposer : InformationElement.HttpGetFirstAndLastPacketComposer
+    public class HttpGetFirstAndLastPacketComposer : NORRIRA.InformationElement.HttpGetFirstAndLastPacketComposer
     {
         /// <summary>
         /// (Re)activator for the composer. This activator is invoked when the composer is activated. It should setup the 

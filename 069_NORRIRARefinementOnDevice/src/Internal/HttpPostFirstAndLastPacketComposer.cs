@@ -6,9 +6,6 @@ using NORRIRA.Decoder.Messages.OnDeviceCommon;
 using NORRIRA.Decoder.Messages.OnDeviceHttp;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.OnDevice.Constants;
-using NORRIRA.InformationElement.Event.HttpSetup;
-using NORRIRA.InformationElement.Event.HttpTransfer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
@@ -21,8 +18,8 @@ namespace NORRIRA.Refinement.OnDevice.Internal
 
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpKpiDownload)]
-    [ComposerDependency(ServiceIdentity.HttpService)]
-    public class HttpPostFirstAndLastPacketComposer : InformationElement.HttpPostFirstAndLastPacketComposer
+    [ComposerDependency(ServiceIdentity.HttpPost)]
+    public class HttpPostFirstAndLastPacketComposer : NORRIRA.InformationElement.HttpPostFirstAndLastPacketComposer
     {
         private enum HttpPostSessionState
         {
@@ -43,7 +40,7 @@ namespace NORRIRA.Refinement.OnDevice.Internal
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<ServiceInformation>(
-                    iid => iid.IsServiceInformation(ServiceIdentity.HttpService),
+                    iid => iid.IsServiceInformation(ServiceIdentity.HttpPost),
                     OnServiceInformation),
 
                 ComposerTaskBuilder.Receive<OnDeviceHttpPostKpiReport>(

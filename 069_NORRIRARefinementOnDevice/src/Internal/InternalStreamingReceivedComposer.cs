@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.OnDevice.Internal
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceYouTubeDataReport)]
-    public class InternalStreamingReceivedComposer : InformationElement.InternalStreamingReceivedComposer
+    public class InternalStreamingReceivedComposer : NORRIRA.InformationElement.InternalStreamingReceivedComposer
     {
         protected override IComposerTask OnActivate()
         {

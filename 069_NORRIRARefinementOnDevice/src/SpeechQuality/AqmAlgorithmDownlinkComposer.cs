@@ -9,7 +9,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Utility;
 
 namespace NORRIRA.Refinement.OnDevice.SpeechQuality
 {

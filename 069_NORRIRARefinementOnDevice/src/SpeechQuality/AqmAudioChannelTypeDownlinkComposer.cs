@@ -10,7 +10,6 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Utility;
 
 namespace NORRIRA.Refinement.OnDevice.SpeechQuality
 {

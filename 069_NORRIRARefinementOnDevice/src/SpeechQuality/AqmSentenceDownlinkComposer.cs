@@ -8,7 +8,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
-using NORRIRA.Utility;
 
 namespace NORRIRA.Refinement.OnDevice.SpeechQuality
 {

@@ -6,8 +6,6 @@ using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Utility.Extensions;
-using NORRIRA.Refinement.Utility.Reflection;
 
 namespace NORRIRA.Refinement.PCTEL.Scanning
 {

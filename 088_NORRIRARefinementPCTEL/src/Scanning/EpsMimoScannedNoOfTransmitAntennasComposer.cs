@@ -3,8 +3,6 @@ using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Utility.Extensions;
-using NORRIRA.Refinement.Utility.Reflection;
 
 namespace NORRIRA.Refinement.PCTEL.Scanning
 {

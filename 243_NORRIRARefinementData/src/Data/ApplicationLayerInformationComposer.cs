@@ -75,7 +75,7 @@ namespace NORRIRA.Refinement.Data.Data
     [ComposerDependency(InformationElementIdentity.InternalVoipApplicationLayerSent)]
     [ComposerDependency(MessageIdentity.NetworkConnect)]
     [ComposerDependency(MessageIdentity.NetworkDisconnect)]
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [SuppressMessage(
         "Microsoft.Maintainability", 
         "CA1506:AvoidExcessiveClassCoupling", 

@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Data.Data
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
 
-    [ComposerProducerIdentity(ProducerIdentity.Refinement), ComposerDependency(true), ComposerDependency(ServiceIdentity.QuicktransferHttpTransfer), ComposerDependency(MessageIdentity.NetworkConnect)]
-    public class ConnectionDurationComposer : InformationElement.ConnectionDurationComposer
+    [ComposerProducerIdentity(ProducerIdentity.Refinement), ComposerDependency(true), ComposerDependency(ServiceIdentity.HttpGet), ComposerDependency(MessageIdentity.NetworkConnect)]
+    public class ConnectionDurationComposer : NORRIRA.InformationElement.ConnectionDurationComposer
     {
         private UtcTime connectionStartTime;
         private UtcTime lastTimeoutTime;
@@ -68,7 +68,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStop(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.QuicktransferHttpTransfer)
+            if (si.Identity == ServiceIdentity.HttpGet)
             {
                 base.CreateOutOfContext(si.UtcTime);
                 this.connectionStartTime = null;

@@ -7,7 +7,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Data.Utility;
-using NORRIRA.Refinement.Domain;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Services;
 using Service = NORRIRA.Domain.ServiceModel;
@@ -18,9 +17,9 @@ namespace NORRIRA.Refinement.Data.Data
     /// The dependencies name the inputs routed in OnActivate: email receive messages, email receive
     /// service information and first packets.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Refinement_Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.Email_Receive)]
-    [ComposerDependency(ServiceIdentity.Email_Receive)]
+    [ComposerDependency(ServiceIdentity.EmailReceive)]
     [ComposerDependency(InformationElementIdentity.First_Packet)]
     public class EmailReceiveInformationComposer : NORRIRA.InformationElement.EmailReceiveInformationComposer
     {
@@ -54,7 +53,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         public EmailReceiveInformationComposer()
         {
-            sessions = new SessionDictionary<SessionStatistics>(ServiceIdentity.Email_Receive);
+            sessions = new SessionDictionary<SessionStatistics>(ServiceIdentity.EmailReceive);
         }
 
         private void OnServiceInformation(Service.ServiceInformation si)
@@ -85,7 +84,7 @@ namespace NORRIRA.Refinement.Data.Data
         {
             //
             // check service interface
-            if (si.Identity == ServiceIdentity.Email_Receive)
+            if (si.Identity == ServiceIdentity.EmailReceive)
             {
                 //
                 // create default session
@@ -97,8 +96,8 @@ namespace NORRIRA.Refinement.Data.Data
                     //
                     // the first session indicates that the service has started, report default compositions
                     CreateEmailReceiveReceived(si.UtcTime, new FileSize(0, Unit.Bytes));
-                    CreateEmailReceiveThroughput(si.UtcTime, new Throughput(0, NORRIRA.Business.ThroughputUnit.Kbit_per_s));
-                    CreateEmailReceiveAverageThroughput(si.UtcTime, new Throughput(0, NORRIRA.Business.ThroughputUnit.Kbit_per_s));
+                    CreateEmailReceiveThroughput(si.UtcTime, new Throughput(0, Unit.KiloBitPerSecond));
+                    CreateEmailReceiveAverageThroughput(si.UtcTime, new Throughput(0, Unit.KiloBitPerSecond));
                 }
             }
         }
@@ -109,7 +108,7 @@ namespace NORRIRA.Refinement.Data.Data
         {
             //
             // check service interface
-            if (si.Identity == ServiceIdentity.Email_Receive)
+            if (si.Identity == ServiceIdentity.EmailReceive)
             {
                 //
                 // remove service session when reached

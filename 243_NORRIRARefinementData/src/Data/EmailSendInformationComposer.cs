@@ -7,7 +7,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Data.Utility;
-using NORRIRA.Refinement.Domain;
 using NORRIRA.Refinement.Utility;
 using Service = NORRIRA.Domain.ServiceModel;
 
@@ -17,9 +16,9 @@ namespace NORRIRA.Refinement.Data.Data
     /// The dependencies list the inputs handled below: email send messages, email send service
     /// information and first packets.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Refinement_Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.Email_Send)]
-    [ComposerDependency(ServiceIdentity.Email_Send)]
+    [ComposerDependency(ServiceIdentity.EmailSend)]
     [ComposerDependency(InformationElementIdentity.First_Packet)]
     public class EmailSendInformationComposer : NORRIRA.InformationElement.EmailSendInformationComposer
     {
@@ -51,7 +50,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         public EmailSendInformationComposer()
         {
-            sessions = new SessionDictionary<SessionStatistics>(ServiceIdentity.Email_Send);
+            sessions = new SessionDictionary<SessionStatistics>(ServiceIdentity.EmailSend);
         }
 
         private void OnServiceInformation(Service.ServiceInformation si)
@@ -82,7 +81,7 @@ namespace NORRIRA.Refinement.Data.Data
         {
             //
             // check service interface
-            if (si.Identity == ServiceIdentity.Email_Send)
+            if (si.Identity == ServiceIdentity.EmailSend)
             {
                 //
                 // create default session
@@ -95,8 +94,8 @@ namespace NORRIRA.Refinement.Data.Data
                     // These are reported once, when the first concurrent session appears: zero
                     // bytes sent and both throughputs at zero kbit/s.
                     CreateEmailSendSent(si.UtcTime, new FileSize(0, Unit.Bytes));
-                    CreateEmailSendThroughput(si.UtcTime, new Throughput(0, NORRIRA.Business.ThroughputUnit.Kbit_per_s));
-                    CreateEmailSendAverageThroughput(si.UtcTime, new Throughput(0, NORRIRA.Business.ThroughputUnit.Kbit_per_s));
+                    CreateEmailSendThroughput(si.UtcTime, new Throughput(0, Unit.KiloBitPerSecond));
+                    CreateEmailSendAverageThroughput(si.UtcTime, new Throughput(0, Unit.KiloBitPerSecond));
                 }
             }
         }
@@ -107,7 +106,7 @@ namespace NORRIRA.Refinement.Data.Data
         {
             //
             // check service interface
-            if (si.Identity == ServiceIdentity.Email_Send)
+            if (si.Identity == ServiceIdentity.EmailSend)
             {
                 //
                 // remove service session when reached

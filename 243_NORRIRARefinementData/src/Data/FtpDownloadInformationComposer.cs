@@ -15,10 +15,10 @@ using TimeSpan = System.TimeSpan;
 
 namespace NORRIRA.Refinement.Data.Data
 {
-	[ComposerProducerIdentity(ProducerIdentity.MstPS)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(InformationElementIdentity.FtpDownloadFirstPacket)]
 	[ComposerDependency(MessageIdentity.FtpDownloadMessage)]
-	[ComposerDependency(ServiceIdentity.FTPDownload)]
+	[ComposerDependency(ServiceIdentity.FtpDownload)]
 	public class FtpDownloadInformationComposer : NORRIRA.InformationElement.FtpDownloadInformationComposer
 	{
 		#region OnActivate
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.Data.Data
 					ComposerTaskBuilder.Receive<FtpDownloadFirstPacket>
 						(ie => ie.IsInformationElement(InformationElementIdentity.FtpDownloadFirstPacket), OnFtpDownloadFirstPacket),
 					ComposerTaskBuilder.Receive<ServiceInformation>
-						(iid => iid.IsServiceInformation(ServiceIdentity.FTPDownload), OnServiceInformation)
+						(iid => iid.IsServiceInformation(ServiceIdentity.FtpDownload), OnServiceInformation)
 				);
 		}
 		#endregion
@@ -47,12 +47,12 @@ namespace NORRIRA.Refinement.Data.Data
 		{
 			firstUpdatedFileSize = new FileSize(0.0, Unit.Byte);
 			minimumDuration = TimeSpan.FromMilliseconds(100);
-			firstPacketTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.FTPDownload);
-			fileSizePerSession = new SessionDictionary<FileSize>(ServiceIdentity.FTPDownload);
-			messageTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.FTPDownload);
-			currentThroughputPerSession = new SessionDictionary<Throughput>(ServiceIdentity.FTPDownload);
-			isSessionRunning = new SessionHashSet(ServiceIdentity.FTPDownload);
-			sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.MstPS, ServiceIdentity.FTPDownload);
+			firstPacketTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.FtpDownload);
+			fileSizePerSession = new SessionDictionary<FileSize>(ServiceIdentity.FtpDownload);
+			messageTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.FtpDownload);
+			currentThroughputPerSession = new SessionDictionary<Throughput>(ServiceIdentity.FtpDownload);
+			isSessionRunning = new SessionHashSet(ServiceIdentity.FtpDownload);
+			sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, ServiceIdentity.FtpDownload);
 		}
 		#endregion
 

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Data.Data
 	/// <summary>
 	/// Reports elapsed FTP download transfer time, starting at zero.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.NORRIRAVocodecCalculator)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(ServiceIdentity.FtpDownload)]
 	[ComposerDependency(true)]
 	[ComposerDependency(InformationElementIdentity.FtpDownloadFirstPacket)]
@@ -146,7 +146,7 @@ namespace NORRIRA.Refinement.Data.Data
 		public FtpDownloadTransferTimeComposer()
 		{
 			isSessionRunning = new SessionHashSet(ServiceIdentity.FtpDownload);
-			sessionExecuterLabelFilter = new SessionExecuterLabelFilter(NORRIRA.IdentityRepository.ProducerIdentity.NORRIRAVocodecCalculator, ServiceIdentity.FtpDownload);
+			sessionExecuterLabelFilter = new SessionExecuterLabelFilter(NORRIRA.IdentityRepository.ProducerIdentity.RefinementData, ServiceIdentity.FtpDownload);
 		}
 	}
 }

@@ -13,9 +13,9 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Data
 {
-    [ComposerProducerIdentity(ProducerIdentity.EtsiCore)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.FtpUploadFirstPacket)]
-    [ComposerDependency(ServiceIdentity.Session)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
     [ComposerDependency(MessageIdentity.FtpUpload)]
     public class FtpUploadInformationComposer : global::NORRIRA.InformationElement.FtpUploadInformationComposer
     {
@@ -34,12 +34,12 @@ namespace NORRIRA.Refinement.Data.Data
         {
             firstUpdatedFileSize = new FileSize(0, Unit.Byte);
             minimumDuration = TimeSpan.FromMilliseconds(100);
-            firstPacketTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.Session);
-            fileSizePerSession = new SessionDictionary<FileSize>(ServiceIdentity.Session);
-            messageTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.Session);
-            currentThroughputPerSession = new SessionDictionary<Throughput>(ServiceIdentity.Session);
-            isSessionRunning = new SessionHashSet(ServiceIdentity.Session);
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.EtsiCore, new[] { ServiceIdentity.Session });
+            firstPacketTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.FtpUpload);
+            fileSizePerSession = new SessionDictionary<FileSize>(ServiceIdentity.FtpUpload);
+            messageTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.FtpUpload);
+            currentThroughputPerSession = new SessionDictionary<Throughput>(ServiceIdentity.FtpUpload);
+            isSessionRunning = new SessionHashSet(ServiceIdentity.FtpUpload);
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, new[] { ServiceIdentity.FtpUpload });
         }
 
         protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
@@ -58,7 +58,7 @@ namespace NORRIRA.Refinement.Data.Data
                     ),
                     ComposerTaskBuilder.Receive<ServiceInformation>
                     (
-                        iid => iid.IsServiceInformation(ServiceIdentity.Session),
+                        iid => iid.IsServiceInformation(ServiceIdentity.FtpUpload),
                         OnServiceInformation
                     )
                 );

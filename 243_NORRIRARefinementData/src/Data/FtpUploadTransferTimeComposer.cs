@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Data.Data
 	/// Reports elapsed FTP upload transfer time, beginning at zero.
 	/// </summary>
 	[ComposerDependency(ServiceIdentity.FtpUpload)]
-	[ComposerProducerIdentity(ProducerIdentity.NORRIRAVocodecCalculator)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(MessageIdentity.FtpUploadError)]
 	[ComposerDependency(true)]
 	[ComposerDependency(InformationElementIdentity.FtpUploadFirstPacket)]
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.Data.Data
 		public FtpUploadTransferTimeComposer()
 		{
 			this.isSessionRunning = new SessionHashSet(ServiceIdentity.FtpUpload);
-			this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(NORRIRA.IdentityRepository.ProducerIdentity.NORRIRAVocodecCalculator, ServiceIdentity.FtpDownload);
+			this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(NORRIRA.IdentityRepository.ProducerIdentity.RefinementData, ServiceIdentity.FtpUpload);
 		}
 
 		protected override IComposerTask OnActivate()

@@ -12,8 +12,8 @@ namespace NORRIRA.Refinement.Data.Data
     using NORRIRA.Business;
 
     [ComposerDependency(MessageIdentity.HttpGetCompletion)]
-    [ComposerDependency(ServiceIdentity.HttpBrowser)]
-    [ComposerProducerIdentity(ProducerIdentity.WirelessDeviceLayer2)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class HttpBrowserDocumentSizeComposer : NORRIRA.Refinement.Shared.HttpBrowserDocumentSizeComposer
     {
         protected override IComposerTask OnActivate()
@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.HttpBrowser)
+            if (si.Identity == ServiceIdentity.HttpGet)
             {
                 Create(si.UtcTime, new FileSize(0, Unit.kB));
             }
@@ -51,7 +51,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStop(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.HttpBrowser)
+            if (si.Identity == ServiceIdentity.HttpGet)
             {
                 CreateOutOfContext(si.UtcTime);
             }

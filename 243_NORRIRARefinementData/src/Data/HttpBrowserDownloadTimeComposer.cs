@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Data.Data
     using NORRIRA.Business;
 
     [ComposerDependency(MessageIdentity.HttpGetCompletion)]
-    [ComposerProducerIdentity(ProducerIdentity.WirelessDeviceLayer2)]
-    [ComposerDependency(ServiceIdentity.HttpBrowser)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
     public class HttpBrowserDownloadTimeComposer : NORRIRA.Refinement.Shared.HttpBrowserDownloadTimeComposer
     {
         protected override IComposerTask OnActivate()
@@ -42,7 +42,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.HttpBrowser)
+            if (si.Identity == ServiceIdentity.HttpGet)
             {
                 Create(si.UtcTime, new Duration(new TimeSpan(0, 0, 0)));
             }
@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStop(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.HttpBrowser)
+            if (si.Identity == ServiceIdentity.HttpGet)
             {
                 CreateOutOfContext(si.UtcTime);
             }

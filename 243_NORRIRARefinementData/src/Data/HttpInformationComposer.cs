@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Messages.Domain;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceModel;
@@ -13,28 +12,27 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Event;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Performance.Evaluator;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Data
 {
-    [ComposerDependency(Data.IE.HttpGetFirstPacket)]
-    [ComposerProducerIdentity(Producer.Wcdma.Data)]
-    [ComposerDependency(Service.Http.Get)]
-    [ComposerDependency(Message.HttpGet)]
+    [ComposerDependency(InformationElementIdentity.HttpGetFirstPacket)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
+    [ComposerDependency(MessageIdentity.HttpGetMessage)]
     public class HttpInformationComposer : global::NORRIRA.InformationElement.HttpInformationComposer
     {
         private bool skipUseOfKpiMarker;
         private bool firstPacketReceived;
         private FileSize firstUpdatedFileSize = new FileSize(0, Unit.B);
         private readonly TimeSpan minimumDuration = TimeSpan.FromMilliseconds(100);
-        private readonly SessionDictionary<UtcTime> firstPacketTimePerSession = new SessionDictionary<UtcTime>(Service.Http.Get);
-        private readonly SessionDictionary<FileSize> fileSizePerSession = new SessionDictionary<FileSize>(Service.Http.Get);
-        private readonly SessionDictionary<UtcTime> messageTimePerSession = new SessionDictionary<UtcTime>(Service.Http.Get);
-        private readonly SessionDictionary<Throughput> currentThroughputPerSession = new SessionDictionary<Throughput>(Service.Http.Get);
-        private readonly SessionHashSet isSessionRunning = new SessionHashSet(Service.Http.Get);
+        private readonly SessionDictionary<UtcTime> firstPacketTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.HttpGet);
+        private readonly SessionDictionary<FileSize> fileSizePerSession = new SessionDictionary<FileSize>(ServiceIdentity.HttpGet);
+        private readonly SessionDictionary<UtcTime> messageTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.HttpGet);
+        private readonly SessionDictionary<Throughput> currentThroughputPerSession = new SessionDictionary<Throughput>(ServiceIdentity.HttpGet);
+        private readonly SessionHashSet isSessionRunning = new SessionHashSet(ServiceIdentity.HttpGet);
         private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(
-            Producer.Wcdma.Data, Service.Http.Get);
+            ProducerIdentity.RefinementData, ServiceIdentity.HttpGet);
 
         #region Composition
 
@@ -42,13 +40,13 @@ namespace NORRIRA.Refinement.Data.Data
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<HttpGetMessage>(
-                    msg => msg.IsMessage(Message.HttpGet),
+                    msg => msg.IsMessage(MessageIdentity.HttpGetMessage),
                     OnHttpGetMessage),
                 ComposerTaskBuilder.Receive<HttpGetFirstPacket>(
-                    ie => ie.IsInformationElement(Data.IE.HttpGetFirstPacket),
+                    ie => ie.IsInformationElement(InformationElementIdentity.HttpGetFirstPacket),
                     OnHttpGetFirstPacket),
                 ComposerTaskBuilder.Receive<ServiceInformation>(
-                    iid => iid.IsServiceInformation(Service.Http.Get),
+                    iid => iid.IsServiceInformation(ServiceIdentity.HttpGet),
                     OnServiceInformation));
         }
 

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Data.Data
 	/// <summary>
 	/// Reports elapsed HTTP POST transfer time, starting at zero.
 	/// </summary>
-	[ComposerProducerIdentity(ProducerIdentity.NORRIRAVocodecCalculator)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(InformationElementIdentity.HttpPostFirstPacket)]
 	[ComposerDependency(MessageIdentity.HttpPostError)]
 	[ComposerDependency(ServiceIdentity.HttpPost)]  
@@ -148,7 +148,7 @@ namespace NORRIRA.Refinement.Data.Data
 		public HttpPostTransferTimeComposer()
 		{
 			isSessionRunning = new SessionHashSet(ServiceIdentity.HttpPost);
-			sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.NORRIRAVocodecCalculator, ServiceIdentity.HttpPost);
+			sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, ServiceIdentity.HttpPost);
 		}
 	}
 }

@@ -67,7 +67,7 @@ namespace NORRIRA.Refinement.Data.Data
                 return;
             }
 
-            Create(iid.UtcTime, new Duration(iid.UtcTime, startTime ?? iid.UtcTime));
+            Create(iid.UtcTime, new Duration(iid.UtcTime.Time - (startTime ?? iid.UtcTime).Time));
         }
 
         private void OnHttpGetErrorMessage(HttpGetErrorMessage msg)

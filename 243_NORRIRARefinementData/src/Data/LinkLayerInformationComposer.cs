@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Data.Data
     [ComposerDependency(MessageIdentity.IntermediateIPSniffer)]
     [ComposerDependency(MessageIdentity.NetworkConnect)]
     [ComposerDependency(MessageIdentity.NetworkConnectedWireless)]
-    [ComposerProducerIdentity(ProducerIdentity.TA)]
-    [ComposerDependency(General.Identities.ServicesService.InformationServices)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.INFORMATION)]
     [ComposerDependency(MessageIdentity.EventPropertyUInt32)]
     [ComposerDependency(MessageIdentity.EventPropertyText)]
     [ComposerDependency(MessageIdentity.EventPropertySInt32)]
@@ -141,7 +141,7 @@ namespace NORRIRA.Refinement.Data.Data
         {
             // Only a stop of the information services ends the session. Stops of other services
             // are ignored.
-            if (si.Identity == General.Identities.ServicesService.InformationServices)
+            if (si.Identity == ServiceIdentity.INFORMATION)
             {
                 serviceActive = false;
                 // Both times are cleared so that timing restarts only from the next

@@ -12,10 +12,10 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Data.Data
 {
     [ComposerDependency(MessageIdentity.NetworkConnectMessage)]
-    [ComposerDependency(ServiceIdentity.LocalIPAddress)]
+    [ComposerDependency(ServiceIdentity.NetworkConnect)]
     [ComposerDependency(MessageIdentity.NetworkStatusMessage)]
-    [ComposerProducerIdentity(ProducerIdentity.TCPPacketLoss)]
-    public class LocalIPAddressComposer : InformationElement.LocalIPAddressComposer
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    public class LocalIPAddressComposer : NORRIRA.InformationElement.LocalIPAddressComposer
     {
         protected override IComposerTask OnActivate()
         {
@@ -45,7 +45,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStop(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.LocalIPAddress)
+            if (si.Identity == ServiceIdentity.NetworkConnect)
             {
                 CreateOutOfContext(si.UtcTime);
             }

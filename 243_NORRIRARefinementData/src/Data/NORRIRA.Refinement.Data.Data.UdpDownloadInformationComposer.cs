@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Aggregation;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Data
@@ -21,9 +20,9 @@ namespace NORRIRA.Refinement.Data.Data
     /// Creates StatofStates of UDP download related Information Elements
     /// </para>
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_9_1_3_Domain)]
-    [ComposerDependency(ServiceIdentity.Genesys_AnyTraffic)]
-    [ComposerDependency(ServiceIdentity.Genesys_UdpDownload)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.NetworkBandwidth)]
+    [ComposerDependency(ServiceIdentity.Udp)]
     [ComposerDependency(InformationElementIdentity.FirstPacket)]
     [ComposerDependency(MessageIdentity.Genesys_UdpDownloadMessage)]
     [ComposerDependency(MessageIdentity.Genesys_UdpDownloadErrorMessage)]
@@ -126,7 +125,7 @@ namespace NORRIRA.Refinement.Data.Data
         private void OnServiceStart(ServiceInformation si)
         {
             // Intiate running averages for GenesysAnyTraffic
-            if (si.Identity == ServiceIdentity.Genesys_AnyTraffic || si.Identity == ServiceIdentity.Genesys_UdpDownload)
+            if (si.Identity == ServiceIdentity.NetworkBandwidth || si.Identity == ServiceIdentity.Udp)
                 initialReceivedBytes = new FileSize(0, Unit.Byte);
             else
                 return;
@@ -154,7 +153,7 @@ namespace NORRIRA.Refinement.Data.Data
         private void OnServiceStop(ServiceInformation si)
         {
             // Only for Genesys_AnyTraffic and Genesys_UdpDownload
-            if (si.Identity != ServiceIdentity.Genesys_AnyTraffic && si.Identity != ServiceIdentity.Genesys_UdpDownload)
+            if (si.Identity != ServiceIdentity.NetworkBandwidth && si.Identity != ServiceIdentity.Udp)
                 return;
 
             CreateUdpDownloadReceivedOutOfContext(si.UtcTime);
@@ -163,7 +162,7 @@ namespace NORRIRA.Refinement.Data.Data
             CreateUdpDownloadAverageThroughputOutOfContext(si.UtcTime);
 
             // Packet loss and jitter are closed only for AnyTraffic, not for UdpDownload.
-            if (si.Identity == ServiceIdentity.Genesys_AnyTraffic)
+            if (si.Identity == ServiceIdentity.NetworkBandwidth)
             {
                 CreateUdpDownloadPacketLossOutOfContext(si.UtcTime);
                 CreateUdpDownloadJitterOutOfContext(si.UtcTime);
@@ -176,10 +175,10 @@ namespace NORRIRA.Refinement.Data.Data
         /// <param name="ie">First packet information (Serversid and clientside)</param>
         private void OnFirstPacket(NORRIRA.InformationElement.FirstPacket ie)
         {
-            // Only the server-side first packet sets the start time here; client-side first
-            // packets are ignored. The byte baseline is not touched, so it stays at the zero set
+            // Only the first packet of the UDP download session (its value is the session type) sets
+            // the start time here; other first packets are ignored. The byte baseline is not touched, so it stays at the zero set
             // on service start.
-            if (ie.Value == (int)FirstPacket.EnumFirstPacket.SERVER)
+            if (ie.Value == (int)NORRIRA.Decoder.Messages.Data.ServiceType.UdpDownload)
             {
                 firstPacketTime = ie.UtcTime;
                 previousTime = firstPacketTime;

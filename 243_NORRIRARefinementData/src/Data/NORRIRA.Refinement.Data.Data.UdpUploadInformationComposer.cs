@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Aggregation;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Data
@@ -21,9 +20,9 @@ namespace NORRIRA.Refinement.Data.Data
     /// Creates StatofStates of UDP upload related Information Elements
     /// </para>
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_9_1_3_Domain)]
-    [ComposerDependency(ServiceIdentity.Genesys_AnyTraffic)]
-    [ComposerDependency(ServiceIdentity.Genesys_UdpDownload)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.NetworkBandwidth)]
+    [ComposerDependency(ServiceIdentity.Udp)]
     [ComposerDependency(InformationElementIdentity.FirstPacket)]
     [ComposerDependency(MessageIdentity.Genesys_UdpUploadMessage)]
     [ComposerDependency(MessageIdentity.Genesys_UdpUploadErrorMessage)]
@@ -118,7 +117,7 @@ namespace NORRIRA.Refinement.Data.Data
         private void OnServiceStart(ServiceInformation si)
         {
             // Intiate running averages for GenesysAnyTraffic
-            if (si.Identity == ServiceIdentity.Genesys_AnyTraffic || si.Identity == ServiceIdentity.Genesys_UdpDownload)
+            if (si.Identity == ServiceIdentity.NetworkBandwidth || si.Identity == ServiceIdentity.Udp)
                 initialSentBytes = new FileSize(0, Unit.Byte);
             else
                 return;
@@ -143,7 +142,7 @@ namespace NORRIRA.Refinement.Data.Data
         private void OnServiceStop(ServiceInformation si)
         {
             // Only for Genesys_AnyTraffic and Genesys_UdpDownload
-            if (si.Identity != ServiceIdentity.Genesys_AnyTraffic && si.Identity != ServiceIdentity.Genesys_UdpDownload)
+            if (si.Identity != ServiceIdentity.NetworkBandwidth && si.Identity != ServiceIdentity.Udp)
                 return;
 
             CreateUdpUploadSentOutOfContext(si.UtcTime);
@@ -158,9 +157,9 @@ namespace NORRIRA.Refinement.Data.Data
         /// <param name="ie"></param>
         private void OnFirstPacket(NORRIRA.InformationElement.FirstPacket ie)
         {
-            // Unlike download, the client-side first packet is the one that sets the start time
+            // Unlike download, the first packet of the UDP upload session is the one that sets the start time
             // here.
-            if (ie.Value == (int)FirstPacket.EnumFirstPacket.CLIENT)
+            if (ie.Value == (int)NORRIRA.Decoder.Messages.Data.ServiceType.UdpUpload)
             {
                 firstPacketTime = ie.UtcTime;
                 previousTime = firstPacketTime;

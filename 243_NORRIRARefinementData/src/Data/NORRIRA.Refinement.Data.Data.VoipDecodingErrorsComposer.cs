@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Data.Data
     /// Creates InformationElement for VoIP Decoding Errors
     /// </para>
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_9_1_3_Domain)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.VoipJitterbuffer)]
     public class VoipDecodingErrorsComposer : NORRIRA.Refinement.Shared.VoipDecodingErrorsComposer
     {

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Data.Data
     /// Creates InformationElement for Combined Packet Loss
     /// </para>
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRA_9_1_3_Domain)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.VoipJitterbuffer)]
     public class VoipFerCombinedPacketLossComposer : NORRIRA.Refinement.Shared.VoipFerCombinedPacketLossComposer
     {

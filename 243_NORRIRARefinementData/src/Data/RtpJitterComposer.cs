@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Data.Data
     using MediaType = NORRIRA.Business.MediaType;
 
     [SuppressMessage("NORRIRA.StyleCopRules.RegionRule", "TS1003:RegionOrder", Justification = "Reviewed. Suppression is OK here.")]
-    [ComposerProducerIdentity(ProducerIdentity.DataComposerProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.RTPMessage)]
     [ComposerDependency(MessageIdentity.SIP200Response)]
     public class RtpJitterComposer : Shared.RtpJitterComposer

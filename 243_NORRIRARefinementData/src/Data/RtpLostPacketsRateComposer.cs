@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Data.Data
     /// </para>
     /// </summary>
     [SuppressMessage("NORRIRA.StyleCopRules.RegionRule", "TS1003:RegionOrder", Justification = "Reviewed. Suppression is OK here.")]
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.VoipJitterbuffer)]
     [ComposerDependency(MessageIdentity.Rtp)]
     [ComposerDependency(InformationElementIdentity.CallDomain)]

@@ -4,7 +4,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Data.Data
 {
-    [ComposerProducerIdentity(ProducerIdentity.DataFileReader)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(MessageIdentity.RtpMessage)]
     public class RtpRelativePacketDelayVideoComposer : Shared.RtpRelativePacketDelayVideoComposer
     {

@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Data.Data
     /// Running count of social network log-on messages, restarting at zero on each Performer
     /// service start.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Performer)]
-    [ComposerProducerIdentity(ProducerIdentity.Performer)]
+    [ComposerDependency(ServiceIdentity.SocialNetwork)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.SocialNetworkAuthentication)]
     public class SocialNetworkLogOnAttemptCountComposer : NORRIRA.Refinement.Shared.SocialNetworkLogOnAttemptCountComposer
     {
@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Performer)
+            if (si.Identity == ServiceIdentity.SocialNetwork)
             {
                 // Only a Performer service start resets the count to zero.
                 Create(si.UtcTime, 0);

@@ -15,8 +15,8 @@ namespace NORRIRA.Refinement.Data.Data
     /// service start.
     /// </summary>
     [ComposerDependency(MessageIdentity.SocialNetworkAuthentication)]
-    [ComposerProducerIdentity(ProducerIdentity.Performer)]
-    [ComposerDependency(ServiceIdentity.Performer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.SocialNetwork)]
     public class SocialNetworkLogOnSuccessCountComposer : NORRIRA.Refinement.Shared.SocialNetworkLogOnSuccessCountComposer
     {
         #region Overrides of TaskComposer
@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Performer)
+            if (si.Identity == ServiceIdentity.SocialNetwork)
             {
                 // Only a Performer service start resets the count to zero.
                 Create(si.UtcTime, 0);

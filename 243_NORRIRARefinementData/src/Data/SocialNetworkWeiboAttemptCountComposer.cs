@@ -13,8 +13,8 @@ namespace NORRIRA.Refinement.Data.Data
     /// Running count of Weibo updates completed with a successful result, restarting at zero on
     /// each Performer service start.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Performer)]
-    [ComposerProducerIdentity(ProducerIdentity.Performer)]
+    [ComposerDependency(ServiceIdentity.SocialNetwork)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.SocialNetworkWeiboUpdate)]
     public class SocialNetworkWeiboAttemptCountComposer : NORRIRA.Refinement.Shared.SocialNetworkWeiboAttemptCountComposer
     {
@@ -54,7 +54,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Performer)
+            if (si.Identity == ServiceIdentity.SocialNetwork)
             {
                 // Only a Performer service start resets the count to zero.
                 Create(si.UtcTime, 0);

@@ -11,16 +11,16 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Data.Data
 {
-    [ComposerDependency(ServiceIdentity.Weibo)]
+    [ComposerDependency(ServiceIdentity.SocialNetwork)]
     [ComposerProducerIdentity(ProducerIdentity.DataRefinement)]
-    [ComposerDependency(MessageIdentity.Data.Response.SocialNetworkWeiboUpdateMsg)]
+    [ComposerDependency(MessageIdentity.SocialNetworkWeiboUpdate)]
     public class SocialNetworkWeiboFailureCountComposer : Shared.SocialNetworkWeiboFailureCountComposer
     {
         // OnActivate
         protected override IComposerTask OnActivate()
         {
             IComposerTask[] composerTasks = new IComposerTask[3];
-            composerTasks[0] = ComposerTaskBuilder.Receive<SocialNetworkWeiboUpdateMessage>(msg => (msg.IsMessage(MessageIdentity.Data.Response.SocialNetworkWeiboUpdateMsg)), OnSocialNetworkWeiboUpdateMessage);
+            composerTasks[0] = ComposerTaskBuilder.Receive<SocialNetworkWeiboUpdateMessage>(msg => (msg.IsMessage(MessageIdentity.SocialNetworkWeiboUpdate)), OnSocialNetworkWeiboUpdateMessage);
             composerTasks[1] = ComposerTaskBuilder.Receive<ServiceInformation>(iid => iid.IsServiceInformation(), OnServiceInformation);
             // The base composer's own task stays in the choice alongside the two receivers.
             composerTasks[2] = BaseComposerTask;
@@ -49,7 +49,7 @@ namespace NORRIRA.Refinement.Data.Data
         private void OnServiceStart(ServiceInformation si)
         {
             // Each Weibo service start reports a count of zero, restarting the count.
-            if (si.Identity == (Int64)(ServiceIdentity.Weibo))
+            if (si.Identity == ServiceIdentity.SocialNetwork)
             {
                 base.Create(si.UtcTime, 0);
             }

@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Data.Data
     /// Performer service start.
     /// </summary>
     [ComposerDependency(MessageIdentity.SocialNetworkWeiboUpdate)]
-    [ComposerProducerIdentity(ProducerIdentity.Performer)]
-    [ComposerDependency(ServiceIdentity.Performer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.SocialNetwork)]
     public class SocialNetworkWeiboSuccessCountComposer : NORRIRA.Refinement.Shared.SocialNetworkWeiboSuccessCountComposer
     {
         #region Overrides of TaskComposer
@@ -54,7 +54,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Performer)
+            if (si.Identity == ServiceIdentity.SocialNetwork)
             {
                 // Only a Performer service start resets the count to zero. Other service
                 // identities are ignored.

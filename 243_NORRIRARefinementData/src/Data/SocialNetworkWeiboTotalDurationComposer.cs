@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Data.Data
     /// Running total of master test time for successful Weibo updates, reset to zero on each
     /// Performer service start.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Performer)]
-    [ComposerDependency(ServiceIdentity.Performer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.SocialNetwork)]
     [ComposerDependency(MessageIdentity.SocialNetworkWeiboUpdate)]
     public class SocialNetworkWeiboTotalDurationComposer : NORRIRA.Refinement.Shared.SocialNetworkWeiboTotalDurationComposer
     {
@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Performer)
+            if (si.Identity == ServiceIdentity.SocialNetwork)
             {
                 // Only a Performer service start resets the total, to a zero duration.
                 Create(si.UtcTime, new Duration(new TimeSpan(0, 0, 0)));

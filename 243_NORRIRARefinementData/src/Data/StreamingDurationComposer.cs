@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Data.Data
     [ComposerDependency(MessageIdentity.HttpStreamingState)]
     [ComposerDependency(InformationElementIdentity.StreamingFirstPacket)]
     [ComposerDependency(InformationElementIdentity.StreamingLastPacket)]
-    [ComposerDependency(ServiceIdentity.YotHttpProgressiveDownloading)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     public class StreamingDurationComposer : NORRIRA.InformationElement.StreamingDurationComposer
     {
         private bool isMumca;
@@ -35,7 +35,7 @@ namespace NORRIRA.Refinement.Data.Data
 
         public StreamingDurationComposer()
         {
-            isSessionRunning = new SessionHashSet(ServiceIdentity.YotHttpProgressiveDownloading);
+            isSessionRunning = new SessionHashSet(ServiceIdentity.Streaming);
             videoPlayTime = new Dictionary<int, UtcTime>();
         }
 
@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Data.Data
                      ie => ie.IsInformationElement(InformationElementIdentity.StreamingLastPacket),
                      OnStreamingLastPacket),
                   ComposerTaskBuilder.Receive<ServiceInformation>(
-                     iid => iid.IsServiceInformation(ServiceIdentity.YotHttpProgressiveDownloading),
+                     iid => iid.IsServiceInformation(ServiceIdentity.Streaming),
                      OnServiceInformation));
 
             return ComposerTaskBuilder.Multi(messageTask,

@@ -5,10 +5,8 @@ using NORRIRA.Domain;
 using NORRIRA.Business;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using Core = NORRIRA.Domain.DataManagement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 
@@ -17,10 +15,10 @@ namespace NORRIRA.Refinement.Data.Data
     /// <summary>
     /// Composer that handles streaming information elements
     /// </summary>
-    [ComposerDependency(MessageIdentity.StreamingMessage), ComposerDependency(ServiceIdentity.MediaStreamLive),
+    [ComposerDependency(MessageIdentity.StreamingMessage), ComposerDependency(ServiceIdentity.Streaming),
     ComposerDependency(MessageIdentity.StreamingNetworkCentricMessage), ComposerDependency(MessageIdentity.StreamingStatisticsMessage),
-    ComposerProducerIdentity(ProducerIdentity.NORRIRA_8_3)]
-    public class StreamingInformationComposer : InformationElement.StreamingInformationComposer
+    ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    public class StreamingInformationComposer : NORRIRA.InformationElement.StreamingInformationComposer
     {
         private bool streamingActive;
         private FileSize previousDataSize;
@@ -39,7 +37,7 @@ namespace NORRIRA.Refinement.Data.Data
                                     OnStreamingNetworkCentricMessage
                                  ),
                                ComposerTaskBuilder.Receive<ServiceInformation>(
-                                    iid => iid.IsServiceInformation(ServiceIdentity.MediaStreamLive),
+                                    iid => iid.IsServiceInformation(ServiceIdentity.Streaming),
                                     OnServiceInformation
                                  )
                     );

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Data.Data
     /// This is the data producer for streaming service
     /// </summary>
     [ComposerDependency(ServiceIdentity.Streaming)]
-    [ComposerProducerIdentity(ProducerIdentity.StreamingMediaCentric)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.StreamingMediaCentric)]
     public class StreamingMediaCentricComposer : Shared.StreamingMediaCentricComposer
     {

@@ -19,10 +19,10 @@ namespace NORRIRA.Refinement.Data.Data
 
     #endregion Using Directives
 
-    [ComposerProducerIdentity((ProducerIdentity.StreamingNetworkCentricComposer))]
+    [ComposerProducerIdentity((ProducerIdentity.RefinementData))]
     [ComposerDependency(MessageIdentity.StreamingNetworkCentric)]
     [ComposerDependency(MessageIdentity.HttpStreamingState)]
-    [ComposerDependency(ServiceIdentity.StreamingNetworkCentric)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     [ComposerDependency(true)]
     public class StreamingNetworkCentricComposer : global::NORRIRA.Refinement.Shared.StreamingNetworkCentricComposer
     {
@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Data.Data
                     OnHttpStreamingStateMessage),
 
                     ComposerTaskBuilder.Receive<Domain.ServiceModel.ServiceInformation>(
-                    iid => iid.IsServiceInformation(ServiceIdentity.StreamingNetworkCentric),
+                    iid => iid.IsServiceInformation(ServiceIdentity.Streaming),
                     OnServiceInformation),
 
                     ComposerTaskBuilder.Receive<IIdentifiable>(CheckTimeout, OnTimeout),

@@ -16,9 +16,9 @@ namespace NORRIRA.Refinement.Data.Data
 
     #endregion Using Directives
 
-    [ComposerProducerIdentity((ProducerIdentity.StreamingNetworkCentricComposer))]
+    [ComposerProducerIdentity((ProducerIdentity.RefinementData))]
     [ComposerDependency(MessageIdentity.StreamingPlayerSessionMessage)]
-    [ComposerDependency(ServiceIdentity.StreamingNetworkCentric)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     public class StreamingPlayerSessionComposer : global::NORRIRA.InformationElement.StreamingPlayerSessionComposer
     {
         #region Fields
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Data.Data
                     this.OnStreamingPlayerSessionMessageMessage),
 
                     ComposerTaskBuilder.Receive<global::NORRIRA.Domain.ServiceModel.ServiceInformation>(
-                    iid => iid.IsServiceInformation(ServiceIdentity.StreamingNetworkCentric),
+                    iid => iid.IsServiceInformation(ServiceIdentity.Streaming),
                     this.OnServiceInformation));
         }
 

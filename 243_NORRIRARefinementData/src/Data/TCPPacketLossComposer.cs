@@ -16,14 +16,14 @@ namespace NORRIRA.Refinement.Data.Data
     [ComposerDependency(MessageIdentity.TcpDownlink)]
     [ComposerDependency(MessageIdentity.TcpUplink)]
     [ComposerDependency(MessageIdentity.IPSnifferInjection)]
-    [ComposerProducerIdentity(ProducerIdentity.TCPPacketLoss)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.IPSnifferData)]
     [ComposerDependency(true)]
     [ComposerDependency(ServiceIdentity.HSPAPacketSwitched)]
     [ComposerDependency(ServiceIdentity.EPSBearerService)]
-    [ComposerDependency(ServiceIdentity.FTPDownload)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(MessageIdentity.DemoMessage)]
-    public class TcpPacketLossComposer : InformationElement.TcpPacketLossComposer
+    public class TcpPacketLossComposer : NORRIRA.InformationElement.TcpPacketLossComposer
     {
         /// <summary>
         /// Next downlink sequence number expected per connection. Keys depend on port order, so the
@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.Data.Data
         private static readonly Dictionary<ServiceType, ServiceIdentity> TypeToIdentityMap = new Dictionary<ServiceType, ServiceIdentity>
         {
             { ServiceType.WcdmaPacketSwitchedService, ServiceIdentity.HSPAPacketSwitched },
-            { ServiceType.HSDSCSFTP, ServiceIdentity.FTPDownload },
+            { ServiceType.HSDSCSFTP, ServiceIdentity.FtpDownload },
             { ServiceType.LTEDataService, ServiceIdentity.EPSBearerService }
         };
 

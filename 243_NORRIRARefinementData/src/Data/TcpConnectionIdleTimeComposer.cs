@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Data.Data
     /// <summary>
     /// TcpConnectionIdleTimeComposer
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.TcpConnectionIdleTime)]
     public class TcpConnectionIdleTimeComposer : NORRIRA.InformationElement.TcpConnectionIdleTimeComposer
     {

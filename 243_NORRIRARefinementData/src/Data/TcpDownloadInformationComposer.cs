@@ -17,8 +17,8 @@ namespace NORRIRA.Refinement.Data.Data
     /// </summary>
     [ComposerDependency(MessageIdentity.TcpDownloadErrorMessage)]
     [ComposerDependency(InformationElementIdentity.FirstPacket)]
-    [ComposerDependency(ServiceIdentity.Data)]
-    [ComposerProducerIdentity(ProducerIdentity.NetLogTimeDecoder)]
+    [ComposerDependency(ServiceIdentity.Tcp)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.TcpDownloadMessage)]
     public class TcpDownloadInformationComposer : NORRIRA.InformationElement.TcpDownloadInformationComposer
     {
@@ -98,7 +98,7 @@ namespace NORRIRA.Refinement.Data.Data
         /// </summary>
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Data)
+            if (si.Identity == ServiceIdentity.Tcp)
             {
                 initialReceivedBytes = new FileSize(0, Unit.Byte);
                 firstPacketTime = null;
@@ -119,7 +119,7 @@ namespace NORRIRA.Refinement.Data.Data
         {
 	        switch (si.Identity)
 	        {
-	        	 case ServiceIdentity.Data:
+	        	 case ServiceIdentity.Tcp:
                 CreateTcpDownloadReceivedOutOfContext(si.UtcTime);
                 CreateTcpDownloadThroughputOutOfContext(si.UtcTime);
                 CreateTcpDownloadAverageThroughputOutOfContext(si.UtcTime);

@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.Data.Data
     /// average throughput per Data session.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.FirstPacket)]
-    [ComposerDependency(ServiceIdentity.Data)]
-    [ComposerProducerIdentity(ProducerIdentity.NetLogTimeDecoder)]
+    [ComposerDependency(ServiceIdentity.Tcp)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.TcpUploadMessage)]
     [ComposerDependency(MessageIdentity.TcpUploadErrorMessage)]
     public class TcpUploadInformationComposer : NORRIRA.InformationElement.TcpUploadInformationComposer
@@ -88,7 +88,7 @@ namespace NORRIRA.Refinement.Data.Data
         /// </summary>
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Data)
+            if (si.Identity == ServiceIdentity.Tcp)
             {
                 
                 initialSentBytes =
@@ -113,7 +113,7 @@ namespace NORRIRA.Refinement.Data.Data
         {
 	        switch (si.Identity)
 	        { 
-				case ServiceIdentity.Data:
+				case ServiceIdentity.Tcp:
 	                CreateTcpUploadSentOutOfContext(si.UtcTime);
 	                CreateTcpUploadThroughputOutOfContext(si.UtcTime);
 	                CreateTcpUploadAverageThroughputOutOfContext(si.UtcTime);

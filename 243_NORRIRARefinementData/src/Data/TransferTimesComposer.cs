@@ -12,7 +12,6 @@ namespace NORRIRA.Refinement.Data.Data
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Workflow.Composers;
     using NORRIRA.Services;
 
     [ComposerDependency(true)]

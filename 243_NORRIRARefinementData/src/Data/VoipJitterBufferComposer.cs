@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Data
 {
-  [ComposerProducerIdentity(ProducerIdentity.PesqApplication)]
+  [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
   [ComposerDependency(MessageIdentity.VoipJitterbufferMessage)]
   public class VoipJitterBufferComposer : Shared.VoipJitterBufferComposer
   {

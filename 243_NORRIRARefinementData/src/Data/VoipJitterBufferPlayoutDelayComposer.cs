@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Data.Data
     /// <summary>
     /// VoipJitterBufferPlayOutDelayComposer
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.VoipJitterbuffer)]
     public class VoipJitterBufferPlayoutDelayComposer : NORRIRA.Refinement.Shared.VoipJitterBufferPlayoutDelayComposer
     {

@@ -15,9 +15,9 @@ namespace NORRIRA.Refinement.Data.Data
     /// WAP information composer
     /// </summary>
     [ComposerDependency(MessageIdentity.WapGet)]
-    [ComposerDependency(ServiceIdentity.Wap)]
+    [ComposerDependency(ServiceIdentity.WapGet)]
     [ComposerDependency(InformationElementIdentity.FirstPacket)]
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class WapInformationComposer : NORRIRA.InformationElement.WapInformationComposer
     {
         /// <summary>
@@ -94,7 +94,7 @@ namespace NORRIRA.Refinement.Data.Data
         /// <param name="si">Service information</param>
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Wap)
+            if (si.Identity == ServiceIdentity.WapGet)
             {
                 this.CreateWapReceived(si.UtcTime, new FileSize(0, Unit.Byte));
                 this.CreateWapThroughput(si.UtcTime, new Throughput(0, Unit.KbitsPerSecond));
@@ -109,7 +109,7 @@ namespace NORRIRA.Refinement.Data.Data
         /// <param name="si">Service information</param>
         private void OnServiceStop(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Wap)
+            if (si.Identity == ServiceIdentity.WapGet)
             {
                 this.CreateWapReceivedOutOfContext(si.UtcTime);
                 this.CreateWapThroughputOutOfContext(si.UtcTime);

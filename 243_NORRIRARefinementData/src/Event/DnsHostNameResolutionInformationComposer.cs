@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Data.Event
 {
     [ComposerDependency(MessageIdentity.DnsMessage)]
     [ComposerDependency(true)]
-    [ComposerProducerIdentity(ProducerIdentity.Dns)]
-    public class DnsHostNameResolutionInformationComposer : InformationElement.DnsHostNameResolutionInformationComposer
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    public class DnsHostNameResolutionInformationComposer : NORRIRA.InformationElement.DnsHostNameResolutionInformationComposer
     {
         /// <summary>
         /// Pending queries keyed by transaction id, so at most one per id.

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerProducerIdentity(ProducerIdentity.DataFileReader)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.FirstPacket)]
     [ComposerDependency(MessageIdentity.EmailReceiveErrorMessage)]
     public class EmailReceiveDataInformationComposer : NORRIRA.InformationElement.EmailReceiveDataInformationComposer

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerProducerIdentity(ProducerIdentity.DataFileReader)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.FirstPacket)]
     [ComposerDependency(MessageIdentity.EmailSendErrorMessage)]
     public class EmailSendDataInformationComposer : NORRIRA.InformationElement.EmailSendDataInformationComposer

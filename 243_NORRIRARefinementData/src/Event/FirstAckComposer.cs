@@ -12,8 +12,8 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.Refinement.Data.Utility;
     using Refinement.Utility;
 
-    [ComposerProducerIdentity(ProducerIdentity.Refinement), ComposerDependency(ServiceIdentity.QuicktransferFtpDownload), ComposerDependency(ServiceIdentity.QuicktransferFtpUpload), ComposerDependency(MessageIdentity.FtpDownloadData), ComposerDependency(MessageIdentity.FtpUploadData), ComposerDependency(MessageIdentity.DataServicesKpiMarker)]
-    public class FirstAckComposer : InformationElement.FirstAckComposer
+    [ComposerProducerIdentity(ProducerIdentity.Refinement), ComposerDependency(ServiceIdentity.FtpDownload), ComposerDependency(ServiceIdentity.FtpUpload), ComposerDependency(MessageIdentity.FtpDownloadData), ComposerDependency(MessageIdentity.FtpUploadData), ComposerDependency(MessageIdentity.DataServicesKpiMarker)]
+    public class FirstAckComposer : NORRIRA.InformationElement.FirstAckComposer
     {
         private readonly Dictionary<int, bool> isKpiMarkerTriggered;
         private readonly Dictionary<int, State> ftpDownloadStates;
@@ -59,11 +59,11 @@ namespace NORRIRA.Refinement.Data.Event
             }
             if (si.Action == ServiceAction.Start)
             {
-                if (si.Identity == ServiceIdentity.QuicktransferFtpDownload)
+                if (si.Identity == ServiceIdentity.FtpDownload)
                 {
                     ftpDownloadStates[si.SessionIdentity] = State.WaitingForSynAck;
                 }
-                else if (si.Identity == ServiceIdentity.QuicktransferFtpUpload)
+                else if (si.Identity == ServiceIdentity.FtpUpload)
                 {
                     ftpUploadStates[si.SessionIdentity] = State.WaitingForSynAck;
                 }
@@ -126,7 +126,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnDataServicesKpiMarkerMessage(DataServicesKpiMarkerMessage msg)
         {
-            if (msg.TryDecodeMessage() && HasPermissionToPresentKpiEvents(msg.SessionIdentity) && msg.KpiMarker == DataServicesKpiMarker.Ack && (!isKpiMarkerTriggered.ContainsKey(msg.SessionIdentity) || !isKpiMarkerTriggered[msg.SessionIdentity]))
+            if (msg.TryDecodeMessage() && HasPermissionToPresentKpiEvents(msg.SessionIdentity) && msg.KpiMarker == DataServicesKpiMarker.FirstAck && (!isKpiMarkerTriggered.ContainsKey(msg.SessionIdentity) || !isKpiMarkerTriggered[msg.SessionIdentity]))
             {
                 isKpiMarkerTriggered[msg.SessionIdentity] = true;
                 DataServiceTypeAndSessionIdentity sessionAndServiceType = new DataServiceTypeAndSessionIdentity(DataServiceTypeConverter.Convert(msg.ServiceType), msg.SessionIdentity);

@@ -12,9 +12,9 @@ using ServiceType = NORRIRA.Decoder.Messages.Data.ServiceType;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.ContentEventsProducer)]
-    [ComposerDependency(NORRIRA.IdentityRepository.ServiceIdentity.eMail)]
-    [ComposerDependency(NORRIRA.IdentityRepository.ServiceIdentity.HttpDownloadAndWebbBrowsing)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.RefinementData)]
+    [ComposerDependency(NORRIRA.IdentityRepository.ServiceIdentity.HttpGet)]
+    [ComposerDependency(NORRIRA.IdentityRepository.ServiceIdentity.WapGet)]
     [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HttpsRequest)]
     [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.DataServicesKpiMarker)]
     [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HttpGetRequest)]
@@ -85,7 +85,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.eMail || si.Identity == ServiceIdentity.HttpDownloadAndWebbBrowsing)
+            if (si.Identity == ServiceIdentity.HttpGet || si.Identity == ServiceIdentity.WapGet)
             {
                 this.firstHttpGetIsCreated.Remove(si.SessionIdentity);
                 if (this.isKpiMarkerTriggered.ContainsKey(si.SessionIdentity))
@@ -97,7 +97,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnDataServicesKpiMarkerMessage(DataServicesKpiMarkerMessage msg)
         {
-            if (msg.TryDecodeMessage() && msg.KpiMarker == NORRIRA.Business.DataServicesKpiMarker.Http11GetStart)
+            if (msg.TryDecodeMessage() && msg.KpiMarker == NORRIRA.Business.DataServicesKpiMarker.FirstHttpGet)
             {
                 if (!isKpiMarkerTriggered.ContainsKey(msg.SessionIdentity) || !isKpiMarkerTriggered[msg.SessionIdentity])
                 {

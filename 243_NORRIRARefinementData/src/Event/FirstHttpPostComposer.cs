@@ -13,7 +13,7 @@ using ServiceType = NORRIRA.Decoder.Messages.Data.ServiceType;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.ContentEventsProducer)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.RefinementData)]
 	[ComposerDependency(NORRIRA.IdentityRepository.ServiceIdentity.HttpPost)]
 	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.DataServicesKpiMarker)]
 	[ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.HttpPostRequest)]
@@ -108,7 +108,7 @@ namespace NORRIRA.Refinement.Data.Event
 
 		private void OnDataServicesKpiMarkerMessage(DataServicesKpiMarkerMessage msg)
 		{
-			if (msg.TryDecodeMessage() && msg.KpiMarker == NORRIRA.Business.DataServicesKpiMarker.Http11PostStart)
+			if (msg.TryDecodeMessage() && msg.KpiMarker == NORRIRA.Business.DataServicesKpiMarker.FirstHttpPost)
 			{
 				if (!isKpiMarkerTriggered.ContainsKey(msg.SessionIdentity) || !isKpiMarkerTriggered[msg.SessionIdentity])
 				{

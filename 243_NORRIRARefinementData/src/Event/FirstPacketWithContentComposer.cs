@@ -12,9 +12,9 @@ using NORRIRA.Refinement.Data.Utility;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.ContentEventsProducer)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.RefinementData)]
     [ComposerDependency(ServiceIdentity.Http)]
-    [ComposerDependency(ServiceIdentity.FTPdownload)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(MessageIdentity.DataServicesKpiMarker)]
     public class FirstPacketWithContentComposer : NORRIRA.InformationElement.FirstPacketWithContentComposer
     {
@@ -49,7 +49,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnDataServicesKpiMarkerMessage(DataServicesKpiMarkerMessage msg)
         {
-            if (msg.TryDecodeMessage() && HasPermissionToPresentKpiEvents(msg.SessionIdentity) && msg.KpiMarker == NORRIRA.Business.DataServicesKpiMarker.GetMessageData)
+            if (msg.TryDecodeMessage() && HasPermissionToPresentKpiEvents(msg.SessionIdentity) && msg.KpiMarker == NORRIRA.Business.DataServicesKpiMarker.FirstPacketWithContent)
             {
                 if (!isKpiMarkerTriggered.ContainsKey(msg.SessionIdentity) || !isKpiMarkerTriggered[msg.SessionIdentity])
                 {

@@ -24,12 +24,12 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency(MessageIdentity.HttpRequestMessage)]
     [ComposerDependency(MessageIdentity.HttpPostRequest)]
     [ComposerDependency(MessageIdentity.TcpHttpResponse)]
-    [ComposerDependency(ServiceIdentity.ServiceInformation)]
-    [ComposerDependency(ServiceIdentity.FtpDownloadEvent)]
-    [ComposerDependency(ServiceIdentity.FtpUploadEvent)]
-    [ComposerDependency(ServiceIdentity.HttpEvent)]
-    [ComposerDependency(ServiceIdentity.HttpGetEvent)]
-    [ComposerProducerIdentity(ProducerIdentity.FirstSynAckComposer)]
+    [ComposerDependency(ServiceIdentity.Https)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
+    [ComposerDependency(ServiceIdentity.HttpPost)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class FirstSynAckComposer : InformationElement.FirstSynAckComposer
     {
         /// <summary>
@@ -216,7 +216,7 @@ namespace NORRIRA.Refinement.Data.Event
             // Only the "sending SYN" marker counts. Every other marker kind is ignored and leaves
             // the flag unchanged.
             if (msg.TryDecodeMessage() &&
-                msg.KpiMarker == DataServicesKpiMarker.SendingSyn)
+                msg.KpiMarker == DataServicesKpiMarker.FirstSynAck)
             {
                 if (isKpiMarkerTriggered.ContainsKey(msg.SessionIdentity))
                 {

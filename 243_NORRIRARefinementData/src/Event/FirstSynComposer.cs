@@ -32,11 +32,11 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency(MessageIdentity.HttpPostRequest)]
     [ComposerDependency(MessageIdentity.TcpHttpResponse)]
     [ComposerDependency(MessageIdentity.DataServicesKpiMarkerMessage)]
-    [ComposerDependency(ServiceIdentity.Ftp)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(ServiceIdentity.HttpGet)]
     [ComposerDependency(ServiceIdentity.HttpPost)]
-    [ComposerDependency(ServiceIdentity.HttpsGet)]
-    [ComposerDependency(ServiceIdentity.Dns)]
+    [ComposerDependency(ServiceIdentity.Https)]
+    [ComposerDependency(ServiceIdentity.ResolveDomainName)]
     public class FirstSynComposer : InformationElement.FirstSynComposer
     {
         /// <summary>
@@ -224,7 +224,7 @@ namespace NORRIRA.Refinement.Data.Event
             }
 
             // Only the Start marker counts. Every other marker value is ignored.
-            if (msg.KpiMarker != DataServicesKpiMarker.Start)
+            if (msg.KpiMarker != DataServicesKpiMarker.FirstSyn)
             {
                 return;
             }

@@ -14,9 +14,9 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency(MessageIdentity.FTP)]
     [ComposerDependency(InformationElementIdentity.FTP_UPLOAD_LAST_PACKET)]
     [ComposerDependency(InformationElementIdentity.FTP_UPLOAD_FIRST_PACKET)]
-    [ComposerDependency(ServiceIdentity.FTP_DOWNLOAD)]
-    [ComposerDependency(ServiceIdentity.FTP_UPLOAD)]
-    [ComposerProducerIdentity(ProducerIdentity.Fma)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.FTP_UPLOAD_ERROR)]
     [ComposerDependency(InformationElementIdentity.FTP_DOWNLOAD_ERROR)]
     [ComposerDependency(InformationElementIdentity.FTP_UPLOAD_END)]
@@ -70,17 +70,17 @@ namespace NORRIRA.Refinement.Data.Event
 
         public FtpDataTransferTimeComposer()
         {
-            this.ftpUploadFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ServiceIdentity.FTP_UPLOAD);
-            this.ftpUploadFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ServiceIdentity.FTP_UPLOAD);
-            this.ftpUploadInfo = new SessionDictionary<DataTransferInfo>(ServiceIdentity.FTP_UPLOAD);
-            this.ftpUploadErrorMessageReceived = new SessionHashSet(ServiceIdentity.FTP_UPLOAD);
-            this.ftpDownloadFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ServiceIdentity.FTP_DOWNLOAD);
-            this.ftpDownloadFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ServiceIdentity.FTP_DOWNLOAD);
-            this.ftpDownloadInfo = new SessionDictionary<DataTransferInfo>(ServiceIdentity.FTP_DOWNLOAD);
-            this.ftpDownloadErrorMessageReceived = new SessionHashSet(ServiceIdentity.FTP_DOWNLOAD);
+            this.ftpUploadFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ServiceIdentity.FtpUpload);
+            this.ftpUploadFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ServiceIdentity.FtpUpload);
+            this.ftpUploadInfo = new SessionDictionary<DataTransferInfo>(ServiceIdentity.FtpUpload);
+            this.ftpUploadErrorMessageReceived = new SessionHashSet(ServiceIdentity.FtpUpload);
+            this.ftpDownloadFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ServiceIdentity.FtpDownload);
+            this.ftpDownloadFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ServiceIdentity.FtpDownload);
+            this.ftpDownloadInfo = new SessionDictionary<DataTransferInfo>(ServiceIdentity.FtpDownload);
+            this.ftpDownloadErrorMessageReceived = new SessionHashSet(ServiceIdentity.FtpDownload);
             this.sessionIdentitiesExcludedFromKpiEvents = new HashSet<int>();
             this.isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
-            this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.Fma, new[] { ServiceIdentity.FTP_DOWNLOAD, ServiceIdentity.FTP_UPLOAD });
+            this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, new[] { ServiceIdentity.FtpDownload, ServiceIdentity.FtpUpload });
         }
 
         protected override IComposerTask OnActivate()
@@ -304,8 +304,8 @@ namespace NORRIRA.Refinement.Data.Event
         {
             switch (si.Identity)
             {
-                case ServiceIdentity.FTP_DOWNLOAD:
-                case ServiceIdentity.FTP_UPLOAD:
+                case ServiceIdentity.FtpDownload:
+                case ServiceIdentity.FtpUpload:
                     if (!this.isTimeBasedMeasurementSessions.ContainsKey(si.SessionIdentity))
                     {
                         object setting = si.GetSetting(FtpSettingIdentities.ENABLE_TIME_BASED_MEASUREMENTS);
@@ -317,8 +317,8 @@ namespace NORRIRA.Refinement.Data.Event
        
         private void OnServiceStop(ServiceInformation si)
         {
-            if ((si.Identity == ServiceIdentity.FTP_DOWNLOAD
-                || si.Identity == ServiceIdentity.FTP_UPLOAD) && this.isTimeBasedMeasurementSessions.ContainsKey(si.SessionIdentity))
+            if ((si.Identity == ServiceIdentity.FtpDownload
+                || si.Identity == ServiceIdentity.FtpUpload) && this.isTimeBasedMeasurementSessions.ContainsKey(si.SessionIdentity))
             {
                 this.isTimeBasedMeasurementSessions.Remove(si.SessionIdentity);
             }

@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// and a per-session minimum transfer time taken from the service start settings.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.FtpDownloadDataTransferTime)]
-    [ComposerProducerIdentity(ProducerIdentity.RefinementDataEventComposer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadDataTransferTimeMethodB)]
     [ComposerDependency(MessageIdentity.FtpDownload)]
     [ComposerDependency(ServiceIdentity.FtpDownload)]

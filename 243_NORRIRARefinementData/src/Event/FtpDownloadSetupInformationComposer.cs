@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(InformationElementIdentity.FirstAck)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadFirstPacket)]
-    [ComposerProducerIdentity(ProducerIdentity.FtpDownloadSetupInformationProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class FtpDownloadSetupInformationComposer : NORRIRA.InformationElement.FtpDownloadSetupInformationComposer
     {
         private UtcTime pdpContextRequestTime;
@@ -340,17 +340,17 @@ namespace NORRIRA.Refinement.Data.Event
                 }
                 else if (!this.firstPacketMessageCreatedIe.Contains(sessionIdentity))
                 {
-                    this.CreateFtpDownloadServiceNotAccessible(time, new NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger.ErrorMessageOrTimeOutOrFailByServer, sessionIdentity, this.isTimeBasedMeasurementSessions.TryGetValue(sessionIdentity, out result) ? result : false));
+                    this.CreateFtpDownloadServiceNotAccessible(time, new NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger.ErrorMessageOrTimeOutOrFailByServer, sessionIdentity, this.isTimeBasedMeasurementSessions.TryGetValue(sessionIdentity, out var result) ? result : false));
                 }
 
                 if (!this.firstAckMessageCreatedIe.Contains(sessionIdentity))
                 {
-                    this.CreateFtpDownloadServiceNotAccessibleMethodB(time, new NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger.LastRelevantConditionMessageOrInformationElement, sessionIdentity, this.isTimeBasedMeasurementSessions.TryGetValue(sessionIdentity, out result) ? result : false));
+                    this.CreateFtpDownloadServiceNotAccessibleMethodB(time, new NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger.LastRelevantConditionMessageOrInformationElement, sessionIdentity, this.isTimeBasedMeasurementSessions.TryGetValue(sessionIdentity, out var result) ? result : false));
                 }
 
                 if (!this.firstPacketMessageCreatedIe.Contains(sessionIdentity))
                 {
-                    this.CreateFtpDownloadServiceNotAccessibleMethodA(time, new NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger.ErrorMessageOrTimeOutOrFailByServer, sessionIdentity, this.isTimeBasedMeasurementSessions.TryGetValue(sessionIdentity, out result) ? result : false));
+                    this.CreateFtpDownloadServiceNotAccessibleMethodA(time, new NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger.ErrorMessageOrTimeOutOrFailByServer, sessionIdentity, this.isTimeBasedMeasurementSessions.TryGetValue(sessionIdentity, out var result) ? result : false));
                 }
             }
         }

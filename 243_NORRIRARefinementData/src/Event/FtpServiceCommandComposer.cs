@@ -18,10 +18,10 @@ namespace NORRIRA.Refinement.Data.Event {
 		/// Emits FTP start commands only for sessions that an FTP or FTP18 service start has
 		/// registered and no stop has removed.
 		/// </summary>
-		[ComposerProducerIdentity(ProducerIdentity.DataFileReader)]
+		[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 		[ComposerDependency(MessageIdentity.DataServicesKpiMarkerMessage)]
-		[ComposerDependency(ServiceIdentity.Ftp)]
-		[ComposerDependency(ServiceIdentity.Ftp18)]
+		[ComposerDependency(ServiceIdentity.FtpDownload)]
+		[ComposerDependency(ServiceIdentity.FtpUpload)]
 		public class FtpServiceCommandComposer : NORRIRA.InformationElement.FtpServiceCommandComposer
 		{
 				/// <summary>
@@ -55,8 +55,8 @@ namespace NORRIRA.Refinement.Data.Event {
 	    {
 		    switch (si.Identity)
 		    {
-                case ServiceIdentity.Ftp:
-                case ServiceIdentity.Ftp18:
+                case ServiceIdentity.FtpDownload:
+                case ServiceIdentity.FtpUpload:
 			    activeSessions.Add(si.SessionIdentity);
 			    break;
 		    }
@@ -65,8 +65,8 @@ namespace NORRIRA.Refinement.Data.Event {
 	    {
 		    switch (si.Identity)
 		    {
-			    case ServiceIdentity.Ftp:
-			    case ServiceIdentity.Ftp18:
+			    case ServiceIdentity.FtpDownload:
+			    case ServiceIdentity.FtpUpload:
 			    activeSessions.Remove(si.SessionIdentity);
 			    break;
 		    }
@@ -77,7 +77,7 @@ namespace NORRIRA.Refinement.Data.Event {
             {
                 // Only the DisplaySessionActive marker of a tracked session produces a command.
                 // Markers for sessions never started, or already stopped, are dropped.
-                if (msg.KpiMarker == DataServicesKpiMarker.DisplaySessionActive && activeSessions.Contains(msg.SessionIdentity))
+                if (msg.KpiMarker == DataServicesKpiMarker.FtpServiceCommand && activeSessions.Contains(msg.SessionIdentity))
                 {
 	                // Only ServiceType.Ftp maps to a download start. Any other service type
 	                // becomes an upload start.

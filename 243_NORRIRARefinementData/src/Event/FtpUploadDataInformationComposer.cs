@@ -11,11 +11,10 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.InformationElement;
     using Refinement.Utility;
     using Refinement.InformationElement;
-    using Refinement.Utility.extension;
     using Decoder.Messages.Data;
 
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
-    [ComposerDependency(ServiceIdentity.Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
     [ComposerDependency(InformationElementIdentity.FtpUploadDataTransferTime)]
     [ComposerDependency(InformationElementIdentity.FtpUploadDataTransferTimeMethodA)]
     [ComposerDependency(InformationElementIdentity.FtpUploadDataTransferTimeMethodB)]
@@ -35,8 +34,8 @@ namespace NORRIRA.Refinement.Data.Event
             // Durations under 100 ms never produce a rate.
             minimumDuration = Duration.FromMilliseconds( 100 );
             sessionTransferTime = new Dictionary<Int32, Duration>();
-            fileSizePerSession = new SessionDictionary<FileSize>( ServiceIdentity.Data );
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter( ProducerIdentity.Data, new[] { ServiceIdentity.Data } );
+            fileSizePerSession = new SessionDictionary<FileSize>( ServiceIdentity.FtpUpload );
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter( ProducerIdentity.RefinementData, new[] { ServiceIdentity.FtpUpload } );
         }
 
         protected override IComposerTask OnActivate()

@@ -13,10 +13,9 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.ServiceModel;
-    using NORRIRA.InformationElement.General;
 
-    [ComposerProducerIdentityAttribute(ProducerIdentity.Executer)]
-    [ComposerDependencyAttribute(ServiceIdentity.Ftp)]
+    [ComposerProducerIdentityAttribute(ProducerIdentity.RefinementData)]
+    [ComposerDependencyAttribute(ServiceIdentity.FtpUpload)]
     [ComposerDependencyAttribute(InformationElementIdentity.FtpUploadFirstPacket)]
     [ComposerDependencyAttribute(MessageIdentity.FtpUpload)]
     [ComposerDependencyAttribute(InformationElementIdentity.FirstSyn)]
@@ -33,14 +32,14 @@ namespace NORRIRA.Refinement.Data.Event
 
         public FtpUploadIpServiceInformationComposer()
         {
-            startTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.Ftp);
-            firstPacketIsReceived = new SessionHashSet(ServiceIdentity.Ftp);
-            firstAckIsReceived = new SessionHashSet(ServiceIdentity.Ftp);
+            startTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.FtpUpload);
+            firstPacketIsReceived = new SessionHashSet(ServiceIdentity.FtpUpload);
+            firstAckIsReceived = new SessionHashSet(ServiceIdentity.FtpUpload);
             isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
             ftpUploadSentWithData = new HashSet<int>();
             sessionIdentitiesExcludedFromKpiEvents = new HashSet<int>();
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(IdentityRepository.ProducerIdentity.Executer,
-                                                                        IdentityRepository.ServiceIdentity.Ftp);
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(IdentityRepository.ProducerIdentity.RefinementData,
+                                                                        IdentityRepository.ServiceIdentity.FtpUpload);
         }
 
         protected override IComposerTask OnActivate()
@@ -71,7 +70,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnServiceStop(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.Ftp && HasPermissionToPresentKpiEvents(si.SessionIdentity))
+            if (si.Identity == ServiceIdentity.FtpUpload && HasPermissionToPresentKpiEvents(si.SessionIdentity))
             {
                 if (!ftpUploadSentWithData.Contains(si.SessionIdentity))
                 {

@@ -16,7 +16,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerProducerIdentity(ProducerIdentity.FtpUploadSetupInformation)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.FtpUploadFirstPacket)]
     [ComposerDependency(MessageIdentity.ActivateDefaultEpsBearerContextRequest)]
     [ComposerDependency(ServiceIdentity.FtpUpload)]

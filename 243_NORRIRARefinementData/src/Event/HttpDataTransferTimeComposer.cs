@@ -16,15 +16,15 @@ namespace NORRIRA.Refinement.Data.Event
     /// Composable that calculates HTTP transfer delays.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.HttpPostError)]
-    [ComposerDependency(ServiceIdentity.DlHttpService)]
-    [ComposerDependency(ServiceIdentity.UlHttpService)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
+    [ComposerDependency(ServiceIdentity.HttpPost)]
     [ComposerDependency(MessageIdentity.FirstHttpGetMessage)]
     [ComposerDependency(InformationElementIdentity.HttpPostEnd)]
     [ComposerDependency(InformationElementIdentity.HttpGetLastPacketTime)]
     [ComposerDependency(InformationElementIdentity.HttpPostLastPackeTime)]
     [ComposerDependency(InformationElementIdentity.HttpGetFirstPacketTime)]
     [ComposerDependency(InformationElementIdentity.FirstHttpGetMessage)]
-    [ComposerProducerIdentity(ProducerIdentity.FileTransferSessionComposer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.HttpEnd)]
     [ComposerDependency(InformationElementIdentity.HttpGetErrorCause)]
     [ComposerDependency(InformationElementIdentity.HttpPostFirstPacket)]
@@ -429,8 +429,8 @@ namespace NORRIRA.Refinement.Data.Event
         {
             switch (si.Identity)
             {
-                case ServiceIdentity.DlHttpService:
-                case ServiceIdentity.UlHttpService:
+                case ServiceIdentity.HttpGet:
+                case ServiceIdentity.HttpPost:
                     {
                         // Only the first start of a session sets the flag. A repeated start keeps
                         // the earlier value.
@@ -451,8 +451,8 @@ namespace NORRIRA.Refinement.Data.Event
         {
             switch (si.Identity)
             {
-                case ServiceIdentity.DlHttpService:
-                case ServiceIdentity.UlHttpService:
+                case ServiceIdentity.HttpGet:
+                case ServiceIdentity.HttpPost:
                     {
                         // Only Dl and Ul HTTP services clear the flag here.
                         if (isTimeBasedMeasurementSessions.ContainsKey(si.SessionIdentity))
@@ -513,21 +513,21 @@ namespace NORRIRA.Refinement.Data.Event
         {
             // The POST tables follow only the UL HTTP service. The GET tables also follow
             // AbstractHttpService. The time-based flags follow all three.
-            this.httpPostInfo = new SessionDictionary<DataTransferInfo>(ServiceIdentity.UlHttpService);
-            this.httpGetInfo = new SessionDictionary<DataTransferInfo>(ServiceIdentity.DlHttpService, ServiceIdentity.AbstractHttpService);
-            this.isTimeBasedMeasurementSessions = new SessionDictionary<bool>(ServiceIdentity.DlHttpService, ServiceIdentity.AbstractHttpService, ServiceIdentity.UlHttpService);
-            this.httpGetFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ServiceIdentity.DlHttpService, ServiceIdentity.AbstractHttpService);
-            this.httpGetFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ServiceIdentity.DlHttpService, ServiceIdentity.AbstractHttpService);
-            this.httpPostFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ServiceIdentity.UlHttpService);
-            this.httpPostFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ServiceIdentity.UlHttpService);
+            this.httpPostInfo = new SessionDictionary<DataTransferInfo>(ServiceIdentity.HttpPost);
+            this.httpGetInfo = new SessionDictionary<DataTransferInfo>(ServiceIdentity.HttpGet, ServiceIdentity.WapGet);
+            this.isTimeBasedMeasurementSessions = new SessionDictionary<bool>(ServiceIdentity.HttpGet, ServiceIdentity.WapGet, ServiceIdentity.HttpPost);
+            this.httpGetFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ServiceIdentity.HttpGet, ServiceIdentity.WapGet);
+            this.httpGetFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ServiceIdentity.HttpGet, ServiceIdentity.WapGet);
+            this.httpPostFirstPacketTimeMethodA = new SessionDictionary<UtcTime>(ServiceIdentity.HttpPost);
+            this.httpPostFirstPacketTimeMethodB = new SessionDictionary<UtcTime>(ServiceIdentity.HttpPost);
             // The error sets follow a single service each, so GET and POST errors are tracked
             // apart.
-            this.httpPostErrorMessageReceived = new SessionHashSet(ServiceIdentity.UlHttpService);
-            this.httpGetErrorMessageReceived = new SessionHashSet(ServiceIdentity.DlHttpService);
+            this.httpPostErrorMessageReceived = new SessionHashSet(ServiceIdentity.HttpPost);
+            this.httpGetErrorMessageReceived = new SessionHashSet(ServiceIdentity.HttpGet);
 
             // Only sessions from FileTransferSessionComposer for Dl or Ul HTTP pass this filter.
             // Every handler checks it before touching state.
-            this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.FileTransferSessionComposer, ServiceIdentity.DlHttpService, ServiceIdentity.UlHttpService);
+            this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, ServiceIdentity.HttpGet, ServiceIdentity.HttpPost);
         }
 
         /// <summary>

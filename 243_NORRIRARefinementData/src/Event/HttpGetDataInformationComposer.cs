@@ -12,9 +12,9 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.Refinement.Utility;
     using NORRIRA.DataModel;
 
-    [ComposerDependency(ServiceIdentity.HttpGetMessageDecoder)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
     [ComposerDependency(InformationElementIdentity.HttpDataTransferTime)]
-    [ComposerProducerIdentity(ProducerIdentity.EventProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.HttpDataTransferTimeMethodA)]
     [ComposerDependency(InformationElementIdentity.HttpDataTransferTimeMethodB)]
     [ComposerDependency(MessageIdentity.HttpGetMessage)]
@@ -173,8 +173,8 @@ namespace NORRIRA.Refinement.Data.Event
             this.minimumDuration = Duration.FromMilliseconds(100);
             this.sessionTransferTime = new Dictionary<int, Duration>();
             // File sizes are kept per session and added or removed on service Start and Stop.
-            this.fileSizePerSession = new SessionDictionary<FileSize>(ServiceIdentity.HttpGetMessageDecoder, new[] { ServiceIdentity.HttpPage });
-            this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.EventProducer, new[] { ServiceIdentity.HttpGetMessageDecoder });
+            this.fileSizePerSession = new SessionDictionary<FileSize>(ServiceIdentity.HttpGet, new[] { ServiceIdentity.WapGet });
+            this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, new[] { ServiceIdentity.HttpGet });
         }
     }
 }

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
+using JetBrains.Annotations;
 
 using NORRIRA.Business;
 using NORRIRA.DataModel;
@@ -16,7 +17,6 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 
-using ServiceFactory = NORRIRA.Domain.ServiceModel.Service;
 
 #endregion
 
@@ -27,10 +27,10 @@ namespace NORRIRA.Refinement.Data.Event
     /// dependency.
     /// </summary>
     [ComposerDependency(MessageIdentity.HttpGet)]
-    [ComposerDependency(ServiceIdentity.ConnectionBasedHttpIpService)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
     [ComposerDependency(InformationElementIdentity.FirstSyn)]
     [ComposerDependency(InformationElementIdentity.FirstHttpGet)]
-    [ComposerProducerIdentity(ProducerIdentity.Local)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.HttpGetFirstPacket)]
 
     public class HttpIpServiceInformationComposer : NORRIRA.InformationElement.HttpIpServiceInformationComposer
@@ -133,7 +133,7 @@ namespace NORRIRA.Refinement.Data.Event
         {
             // Only a stop of the connection-based service for a started session is evaluated;
             // other stops leave the session active.
-            if (activeHttpGetSession.Contains(si.SessionIdentity) && si.Identity == ServiceIdentity.ConnectionBasedHttpIpService)
+            if (activeHttpGetSession.Contains(si.SessionIdentity) && si.Identity == ServiceIdentity.HttpGet)
             {
                 if (!httpGetMessageWithDataReceived.Contains(si.SessionIdentity))
                 {
@@ -271,13 +271,13 @@ namespace NORRIRA.Refinement.Data.Event
 
         public HttpIpServiceInformationComposer()
         {
-            startTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.ConnectionBasedHttpIpService, new[] { ServiceIdentity.ConnectionLessHttpIpService });
-            firstPacketIsReceived = new SessionHashSet(ServiceIdentity.ConnectionBasedHttpIpService, new[] { ServiceIdentity.ConnectionLessHttpIpService });
-            firstHttpGetIsReceived = new SessionHashSet(ServiceIdentity.ConnectionBasedHttpIpService, new[] { ServiceIdentity.ConnectionLessHttpIpService });
+            startTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.HttpGet, new[] { ServiceIdentity.WapGet });
+            firstPacketIsReceived = new SessionHashSet(ServiceIdentity.HttpGet, new[] { ServiceIdentity.WapGet });
+            firstHttpGetIsReceived = new SessionHashSet(ServiceIdentity.HttpGet, new[] { ServiceIdentity.WapGet });
             activeHttpGetSession = new HashSet<int>();
             isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
             httpGetMessageWithDataReceived = new HashSet<int>();
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.Local, new[] { ServiceIdentity.ConnectionBasedHttpIpService });
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, new[] { ServiceIdentity.HttpGet });
         }
         #endregion
     }

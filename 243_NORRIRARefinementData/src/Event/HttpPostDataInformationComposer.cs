@@ -6,7 +6,8 @@ namespace NORRIRA.Refinement.Data.Event
     using Decoder.Messages.Data;
     using Domain.ServiceModel;
     using IdentityRepository;
-    using InformationElement;
+    using NORRIRA.InformationElement;
+    using NORRIRA.Domain.Refinement;
     using Refinement.Composer;
     using Refinement.Utility;
     using System;
@@ -15,13 +16,13 @@ namespace NORRIRA.Refinement.Data.Event
     /// <summary>
     /// Responsible for composing HTTP Post data related information elements
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.HttpPostIpServiceInformationComposer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(ServiceIdentity.HttpPost)]
     [ComposerDependency(InformationElementIdentity.HttpPostTransferTime)]
     [ComposerDependency(InformationElementIdentity.HttpPostTransferTimeMethodA)]
     [ComposerDependency(InformationElementIdentity.HttpPostTransferTimeMethodB)]
     [ComposerDependency(MessageIdentity.HttpPostMessage)]
-    public class HttpPostDataInformationComposer : InformationElement.HttpPostDataInformationComposer
+    public class HttpPostDataInformationComposer : NORRIRA.InformationElement.HttpPostDataInformationComposer
     {
         #region Fields
         private readonly Duration minimumDuration;

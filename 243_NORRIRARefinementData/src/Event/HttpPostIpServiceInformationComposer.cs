@@ -7,20 +7,21 @@ namespace NORRIRA.Refinement.Data.Event
     using Domain.ServiceModel;
     using DataModel;
     using IdentityRepository;
-    using InformationElement;
+    using NORRIRA.InformationElement;
+    using NORRIRA.Domain.Refinement;
     using Refinement.Composer;
     using Refinement.Utility;
 
     /// <summary>
     /// Responsible for composing HTTP Post ip service information related information elements
     /// </summary>   
-    [ComposerProducerIdentity(ProducerIdentity.HttpPostIpServiceInformationComposer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(ServiceIdentity.HttpPost)]
     [ComposerDependency(InformationElementIdentity.HttpPostFirstPacket)]
     [ComposerDependency(InformationElementIdentity.FirstSyn)]
     [ComposerDependency(MessageIdentity.HttpPostMessage)]
 
-    public class HttpPostIpServiceInformationComposer : InformationElement.HttpPostIpServiceInformationComposer
+    public class HttpPostIpServiceInformationComposer : NORRIRA.InformationElement.HttpPostIpServiceInformationComposer
     {
         #region Fields
         /// <summary>
@@ -41,7 +42,7 @@ namespace NORRIRA.Refinement.Data.Event
             firstHttpPostIsReceived = new SessionHashSet(ServiceIdentity.HttpPost);
             isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
             httpPostMessageContainingData = new HashSet<int>();
-            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.HttpPostIpServiceInformationComposer, new[] { ServiceIdentity.HttpPost });
+            sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, new[] { ServiceIdentity.HttpPost });
         }
         #endregion
 

@@ -18,8 +18,8 @@ namespace NORRIRA.Refinement.Data.Event
 
     [ComposerDependency(MessageIdentity.HttpGetErrorMessage)]
     [ComposerDependency(ServiceIdentity.NetworkConnect)]
-    [NORRIRA.Refinement.Composer.ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.SessionExecuter)]
-    [ComposerDependency(ServiceIdentity.HttpService)]
+    [NORRIRA.Refinement.Composer.ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
 
     // Using aggregation method B
     [ComposerDependency(InformationElementIdentity.FirstHttpGet)]
@@ -48,15 +48,15 @@ namespace NORRIRA.Refinement.Data.Event
 
         public HttpSetupInformationComposer()
         {
-            this.httpStartReceived = new SessionHashSet(ServiceIdentity.HttpService);
-            this.validHttpGetKpiSessionStarted = new SessionHashSet(ServiceIdentity.HttpService);
-            this.firstPacketIsReceived = new SessionHashSet(ServiceIdentity.HttpService);
-            this.firstHttpGetIsReceived = new SessionHashSet(ServiceIdentity.HttpService);
-            this.setupTimes = new SessionDictionary<MultiMethodDurationValue>(ServiceIdentity.HttpService);
+            this.httpStartReceived = new SessionHashSet(ServiceIdentity.HttpGet);
+            this.validHttpGetKpiSessionStarted = new SessionHashSet(ServiceIdentity.HttpGet);
+            this.firstPacketIsReceived = new SessionHashSet(ServiceIdentity.HttpGet);
+            this.firstHttpGetIsReceived = new SessionHashSet(ServiceIdentity.HttpGet);
+            this.setupTimes = new SessionDictionary<MultiMethodDurationValue>(ServiceIdentity.HttpGet);
             this.isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
             this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(
-                NORRIRA.IdentityRepository.ProducerIdentity.SessionExecuter,
-                new ServiceIdentity[] { ServiceIdentity.HttpService });
+                NORRIRA.IdentityRepository.ProducerIdentity.RefinementData,
+                new ServiceIdentity[] { ServiceIdentity.HttpGet });
         }
 
         protected override IComposerTask OnActivate()
@@ -234,7 +234,7 @@ namespace NORRIRA.Refinement.Data.Event
                     }
                 }
             }
-            else if ((int)si.Identity == (int)ServiceIdentity.HttpService)
+            else if ((int)si.Identity == (int)ServiceIdentity.HttpGet)
             {
                 if (this.isTimeBasedMeasurementSessions.ContainsKey(si.SessionIdentity))
                 {
@@ -251,7 +251,7 @@ namespace NORRIRA.Refinement.Data.Event
             {
                 this.networkConnectTime = si.UtcTime;
             }
-            else if ((int)si.Identity == (int)ServiceIdentity.HttpService)
+            else if ((int)si.Identity == (int)ServiceIdentity.HttpGet)
             {
                 if (this.PdpContextRequestHasOccured && this.NetworkConnectServiceEndOrStartFailedHasOccured)
                 {
@@ -282,7 +282,7 @@ namespace NORRIRA.Refinement.Data.Event
 
                 this.httpStartReceived.Add(si.SessionIdentity);
             }
-            else if ((int)si.Identity == (int)ServiceIdentity.PingService)
+            else if ((int)si.Identity == (int)ServiceIdentity.Ping)
             {
                 // A ping start ends the use of the network connect time as a fallback start point.
                 this.networkConnectTime = null;
@@ -305,7 +305,7 @@ namespace NORRIRA.Refinement.Data.Event
                     this.ResetSession(si.SessionIdentity);
                 }
             }
-            else if ((int)si.Identity == (int)ServiceIdentity.HttpService)
+            else if ((int)si.Identity == (int)ServiceIdentity.HttpGet)
             {
                 if (this.PdpContextRequestHasOccured && this.NetworkConnectServiceEndOrStartFailedHasOccured)
                 {

@@ -10,8 +10,8 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
-    [ComposerProducerIdentity(ProducerIdentity.KpiData)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.CdmaForwardFchFrame)]
     [ComposerDependency(MessageIdentity.CdmaForwardSchFrame)]
     [ComposerDependency(MessageIdentity.MobileNetworkGetInformationResponse)]
@@ -84,7 +84,7 @@ namespace NORRIRA.Refinement.Data.Event
         // Every instance, including those from OnCreateDefault, is built with the KpiData
         // producer.
         public IPInterruptionTimeComposer()
-            : base(ProducerIdentity.KpiData)
+            : base(ProducerIdentity.RefinementData)
         {
 
         }

@@ -4,9 +4,11 @@ namespace NORRIRA.Refinement.Data.Event
     using System;
     using System.Collections.Generic;
     using NORRIRA.Business;
-    using NORRIRA.Composers;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.ServiceModel;
+// NORRIRA.ServiceModel (319) holds a ServiceInformation and a Duration too; these are the Domain and Business ones.
+using ServiceInformation = NORRIRA.Domain.ServiceModel.ServiceInformation;
+using Duration = NORRIRA.Business.Duration;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
@@ -18,9 +20,9 @@ namespace NORRIRA.Refinement.Data.Event
     /// <summary>
     /// Composer producing event that insufficient measurement sampling occurs.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.DataServiceInformationElement)]
-    [ComposerDependency(ServiceIdentity.FileTransferFtpDownload)]
-    [ComposerDependency(ServiceIdentity.FileTransferFtpUpload)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
     [ComposerDependency(InformationElementIdentity.FileTransferFtpDownloadDataTransferTime)]
     [ComposerDependency(ServiceIdentity.HttpGet)]
     [ComposerDependency(InformationElementIdentity.HttpDataTransferTime)]
@@ -38,13 +40,13 @@ namespace NORRIRA.Refinement.Data.Event
         {
             this.sessionTransferTime = new Dictionary<int, NORRIRA.Business.Duration>();
             this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(
-                ProducerIdentity.DataServiceInformationElement,
+                ProducerIdentity.RefinementData,
                 new ServiceIdentity[]
                 {
                     ServiceIdentity.HttpGet,
                     ServiceIdentity.HttpPost,
-                    ServiceIdentity.FileTransferFtpDownload,
-                    ServiceIdentity.FileTransferFtpUpload
+                    ServiceIdentity.FtpDownload,
+                    ServiceIdentity.FtpUpload
                 });
         }
         #endregion

@@ -16,14 +16,14 @@ namespace NORRIRA.Refinement.Data.Event
     /// Remembers the last TCP FIN or RST seen in each tracked service session. When that service
     /// stops, it reports the last one as an event.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.DataFileReader)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.TcpSignalPacketMessage)]
-    [ComposerDependency(ServiceIdentity.Database)]
-    [ComposerDependency(ServiceIdentity.Device)]
-    [ComposerDependency(ServiceIdentity.Ftp)]
-    [ComposerDependency(ServiceIdentity.Ftp18)]
-    [ComposerDependency(ServiceIdentity.Ip)]
-    [ComposerDependency(ServiceIdentity.Signaling)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
+    [ComposerDependency(ServiceIdentity.HttpPost)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
+    [ComposerDependency(ServiceIdentity.Ping)]
+    [ComposerDependency(ServiceIdentity.WapGet)]
     public class LastFinRstComposer : NORRIRA.InformationElement.LastFinRstComposer
     {
         private const int TcpFlagRst = 0x04;
@@ -65,12 +65,12 @@ namespace NORRIRA.Refinement.Data.Event
 	    {
 		    switch (si.Identity)
 		    {
-				case ServiceIdentity.Database:
-				case ServiceIdentity.Device:
-				case ServiceIdentity.Ftp:
-				case ServiceIdentity.Ftp18:
-				case ServiceIdentity.Ip:
-				case ServiceIdentity.Signaling:
+				case ServiceIdentity.HttpGet:
+				case ServiceIdentity.HttpPost:
+				case ServiceIdentity.FtpDownload:
+				case ServiceIdentity.FtpUpload:
+				case ServiceIdentity.Ping:
+				case ServiceIdentity.WapGet:
 			        // A second start for the same session overwrites the identity but keeps any
 			        // FIN or RST already recorded.
 			        serviceIdPerSession[si.SessionIdentity] = si.Identity;
@@ -82,12 +82,12 @@ namespace NORRIRA.Refinement.Data.Event
 	    {
 		    switch (si.Identity)
 		    {
-				case ServiceIdentity.Database:
-				case ServiceIdentity.Device:
-				case ServiceIdentity.Ftp:
-				case ServiceIdentity.Ftp18:
-				case ServiceIdentity.Ip:
-				case ServiceIdentity.Signaling:
+				case ServiceIdentity.HttpGet:
+				case ServiceIdentity.HttpPost:
+				case ServiceIdentity.FtpDownload:
+				case ServiceIdentity.FtpUpload:
+				case ServiceIdentity.Ping:
+				case ServiceIdentity.WapGet:
 			        // If a session stops without a recorded FIN or RST, nothing is emitted. Its
 			        // identity entry is then kept.
 			        if (serviceIdPerSession.ContainsKey(si.SessionIdentity) && lastFinRstPerSession.ContainsKey(si.SessionIdentity) && lastFinRstTimePerSession.ContainsKey(si.SessionIdentity))

@@ -16,7 +16,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3Eps;
 
 using mms_event = NORRIRA.InformationElement;
-using NORRIRA.Refinement.Field;
 
 namespace NORRIRA.Refinement.Data.Event
 {
@@ -26,7 +25,7 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency(ServiceIdentity.NetworkConnect)]
     [ComposerDependency(MessageIdentity.L3_CC_ACTIVATE_PDP_CONTEXT_REQUEST)]
     [ComposerDependency(MessageIdentity.L3EPS_CC_ACTIVATE_DEFAULT_EPS_BEARER_CONTEXT_REQUEST)]
-    [ComposerProducerIdentity(ProducerIdentity.SessionExecuterApplicationLayer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.MMS_SEND_ERROR)]
     [ComposerDependency(MessageIdentity.MMS_SEND)]
     [ComposerDependency(ServiceIdentity.MmsSend)]
@@ -133,7 +132,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnServiceStop(ServiceInformation si)
         {
-            if (si.Identity == (int)ServiceIdentity.NetworkConnect &&
+            if (si.Identity == ServiceIdentity.NetworkConnect &&
                 si.GetServiceExecutionSummary<NetworkConnectExecutionSummary>().Status == ServiceStatus.Success)
             {
                 if (PdpContextRequestHasOccured)
@@ -145,7 +144,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity != (int)ServiceIdentity.MmsSend) return;
+            if (si.Identity != ServiceIdentity.MmsSend) return;
             if (PdpContextRequestHasOccured && NetworkConnectServiceEndOrStartFailedHasOccured)
             {
                 if ((si.UtcTime - m_TimeOfNetworkConnectServiceEndOrStartFailed) < TimeSpan.FromSeconds(1))
@@ -157,7 +156,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnServiceStartFailed(ServiceInformation si)
         {
-            if (si.Identity == (int)ServiceIdentity.NetworkConnect)
+            if (si.Identity == ServiceIdentity.NetworkConnect)
             {
                 if (PdpContextRequestHasOccured)
                 {
@@ -167,7 +166,7 @@ namespace NORRIRA.Refinement.Data.Event
                     ResetState();
             }
 
-            if (si.Identity == (int)ServiceIdentity.MmsSend)
+            if (si.Identity == ServiceIdentity.MmsSend)
             {
                 if (PdpContextRequestHasOccured && NetworkConnectServiceEndOrStartFailedHasOccured)
                 {

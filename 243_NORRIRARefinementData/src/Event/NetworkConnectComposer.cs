@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// <summary>
     /// This composer retrieves network connect event views.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.SRPDataProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.NetworkConnectAttempt)]
     [ComposerDependency(MessageIdentity.NetworkDisconnect)]
     [ComposerDependency(MessageIdentity.NetworkConnect)]

@@ -25,6 +25,9 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 
 using NORRIRA.ServiceModel;
+// NORRIRA.ServiceModel (319) holds a ServiceInformation and a Duration too; these are the Domain and Business ones.
+using ServiceInformation = NORRIRA.Domain.ServiceModel.ServiceInformation;
+using Duration = NORRIRA.Business.Duration;
 
 using IComposerTask = NORRIRA.Refinement.Composer.IComposerTask;
 using ComposerProducer = NORRIRA.Refinement.Composer.ComposerProducerIdentityAttribute;
@@ -32,15 +35,15 @@ using ComposerProducer = NORRIRA.Refinement.Composer.ComposerProducerIdentityAtt
 namespace NORRIRA.Refinement.Data.Event
 {
 
-	[ComposerProducer(ProducerIdentity.NORRIRA_COMPOSER)]
+	[ComposerProducer(ProducerIdentity.RefinementData)]
 
 	[Refinement.Composer.ComposerDependency(InformationElementIdentity.LOCAL_IP_ADDRESS)]
 
 	[Refinement.Composer.ComposerDependency(MessageIdentity.NETWORK_STATUS_MESSAGE)]
 
-	[Refinement.Composer.ComposerDependency(ServiceIdentity.NETWORK_CONNECT_SERVICE)]
+	[Refinement.Composer.ComposerDependency(ServiceIdentity.NetworkConnect)]
 
-	[Refinement.Composer.ComposerDependency(ServiceIdentity.NETWORK_DISCONNECT_SERVICE)]
+	[Refinement.Composer.ComposerDependency(ServiceIdentity.NetworkDisconnect)]
 
 	public class NetworkConnectionLostComposer : NORRIRA.InformationElement.NetworkConnectionLostComposer
 	{
@@ -89,7 +92,7 @@ namespace NORRIRA.Refinement.Data.Event
 
 				( IIdentifiable iid ) =>
 				{
-					return iid.IsServiceInformation( ServiceIdentity.NETWORK_DISCONNECT_SERVICE );
+					return iid.IsServiceInformation( ServiceIdentity.NetworkDisconnect );
 				},
 
 				( ServiceInformation si ) =>
@@ -101,7 +104,7 @@ namespace NORRIRA.Refinement.Data.Event
 
 				( IIdentifiable iid ) =>
 				{
-					return iid.IsServiceInformation( ServiceIdentity.NETWORK_CONNECT_SERVICE );
+					return iid.IsServiceInformation( ServiceIdentity.NetworkConnect );
 				},
 
 				( ServiceInformation si ) =>

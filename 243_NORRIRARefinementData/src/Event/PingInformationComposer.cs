@@ -4,16 +4,13 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Data.Adapter;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Services;
 
 using NORRIRA.Decoder.Messages.Data;
 
 using mms_event = NORRIRA.InformationElement;
-using Field = NORRIRA.Refinement.Field;
 using NORRIRA.Business;
-using NORRIRA.Refinement.Field;
 namespace NORRIRA.Refinement.Data.Event
 {
     /// <summary>
@@ -21,15 +18,15 @@ namespace NORRIRA.Refinement.Data.Event
     /// </summary>
     [ComposerDependency(MessageIdentity.PING)]
     [ComposerDependency(MessageIdentity.PING_TIMEOUT)]
-    [ComposerDependency(ServiceIdentity.PingService)]
-    [ComposerProducerIdentity(ProducerIdentity.SessionExecuterApplicationLayer)]
+    [ComposerDependency(ServiceIdentity.Ping)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class PingInformationComposer : mms_event.PingInformationComposer
     {
         public PingInformationComposer()
         {
             sessionExecuterLabelFilter = new SessionExecuterLabelFilter(
-                ProducerIdentity.SessionExecuterApplicationLayer,
-                ServiceIdentity.PingService);
+                ProducerIdentity.RefinementData,
+                ServiceIdentity.Ping);
         }
 
         #region Predicates
@@ -91,7 +88,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity != (int) ServiceIdentity.PingService)
+            if (si.Identity != ServiceIdentity.Ping)
                 return;
 
             address = si.GetSetting(PingServiceSettings.NetworkAddress) as NetworkAddress;

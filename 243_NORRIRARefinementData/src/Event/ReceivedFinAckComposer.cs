@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.IPSniffer)]
     [ComposerDependency(MessageIdentity.FtpUploadData)]
-    [ComposerDependency(ServiceIdentity.Ftp)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     public class ReceivedFinAckComposer : InformationElement.ReceivedFinAckComposer
     {
         /// <summary>
@@ -38,7 +38,7 @@ namespace NORRIRA.Refinement.Data.Event
                     msg => msg.IsMessage(MessageIdentity.FtpUploadData),
                     OnFtpUploadDataMessage),
                 ComposerTaskBuilder.Receive<ServiceInformation>(
-                    iid => iid.IsServiceInformation(ServiceIdentity.Ftp),
+                    iid => iid.IsServiceInformation(ServiceIdentity.FtpDownload),
                     OnServiceInformation));
         }
 

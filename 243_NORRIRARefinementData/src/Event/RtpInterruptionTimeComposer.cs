@@ -5,12 +5,11 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Composer.Tasks;
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Domain.Refinement;
 
     [ComposerDependency(MessageIdentity.RTP_Message)]
-    [ComposerProducerIdentity(ProducerIdentity.SharedModel)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class RtpInterruptionTimeComposer : global::NORRIRA.Refinement.Shared.RtpInterruptionTimeComposer
     {
         protected override IComposerTask OnActivate()

@@ -12,9 +12,9 @@ using EventData = NORRIRA.Refinement.Utility.Event.Data;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [Composers.ComposerDependency(ServiceIdentity.Wap)]
+    [Composers.ComposerDependency(ServiceIdentity.WapGet)]
     [Composers.ComposerDependency(ServiceIdentity.MmsSend)]
-    [Composers.ComposerProducerIdentity(ProducerIdentity.ActivationTerminalAdapter)]
+    [Composers.ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [Composers.ComposerDependency(ServiceIdentity.Streaming)]
     [Composers.ComposerDependency(ServiceIdentity.FtpDownload)]
     [Composers.ComposerDependency(ServiceIdentity.FtpUpload)]
@@ -35,7 +35,7 @@ namespace NORRIRA.Refinement.Data.Event
     [Composers.ComposerDependency(InformationElementIdentity.Streaming)]
     [Composers.ComposerDependency(InformationElementIdentity.Udp)]
     [Composers.ComposerDependency(InformationElementIdentity.TraceRoute)]
-    public class ServiceActivationInformationComposer : InformationElement.ServiceActivationInformationComposer
+    public class ServiceActivationInformationComposer : NORRIRA.InformationElement.ServiceActivationInformationComposer
     {
         private UdpDirection latestUdpDirectionInCaseOfFailure;
         private NetworkBandwidthDirection latestNwBwDirectionInCaseOfFailure;
@@ -109,7 +109,7 @@ namespace NORRIRA.Refinement.Data.Event
                     }
                     break;
 
-                case ServiceIdentity.Wap:
+                case ServiceIdentity.WapGet:
                     string address = si.GetSetting(NORRIRA.Services.WapSettingName.Address) as string;
                     NORRIRA.Services.WapConnectionMode wapSettings = (NORRIRA.Services.WapConnectionMode)si.GetSetting(NORRIRA.Services.WapSettingName.ConnMode);
                     if (address != null)
@@ -181,7 +181,7 @@ namespace NORRIRA.Refinement.Data.Event
                 fixedDuration = this.fixedDurationSessions[si.SessionIdentity];
 
             if (filePath != null && FtpServerAddress != null && FtpServerPort != null)
-                CreateFtpUploadStart(si.UtcTime, new InformationElement.UriAndSessionIdentity(new UriBuilder(
+                CreateFtpUploadStart(si.UtcTime, new NORRIRA.InformationElement.UriAndSessionIdentity(new UriBuilder(
                     "ftp://", FtpServerAddress.Address, FtpServerPort.Port, filePath).Uri,
                     si.SessionIdentity, fixedDuration));
         }
@@ -196,7 +196,7 @@ namespace NORRIRA.Refinement.Data.Event
                 fixedDuration = this.fixedDurationSessions[si.SessionIdentity];
 
             if (filePath != null && FtpServerAddress != null && FtpServerPort != null)
-                CreateFtpDownloadStart(si.UtcTime, new InformationElement.UriAndSessionIdentity(new UriBuilder(
+                CreateFtpDownloadStart(si.UtcTime, new NORRIRA.InformationElement.UriAndSessionIdentity(new UriBuilder(
                     "ftp://", FtpServerAddress.Address, FtpServerPort.Port, filePath).Uri,
                     si.SessionIdentity, fixedDuration));
 
@@ -211,7 +211,7 @@ namespace NORRIRA.Refinement.Data.Event
             if (uri != null)
             {
                 string agent = si.GetSetting(HttpSettingName.UserAgent) as string ?? string.Empty;
-                CreateHttpStart(si.UtcTime, new InformationElement.HttpStartValue(uri, agent, si.SessionIdentity, fixedDuration));
+                CreateHttpStart(si.UtcTime, new NORRIRA.InformationElement.HttpStartValue(uri, agent, si.SessionIdentity, fixedDuration));
             }
         }
 
@@ -223,7 +223,7 @@ namespace NORRIRA.Refinement.Data.Event
             Uri uri = GetUri(si, HttpPostSettingName.Uri, HttpCommand.HttpProtocol);
             if (uri != null)
             {
-                CreateHttpPostStart(si.UtcTime, new InformationElement.UriAndSessionIdentity(uri, si.SessionIdentity, fixedDuration));
+                CreateHttpPostStart(si.UtcTime, new NORRIRA.InformationElement.UriAndSessionIdentity(uri, si.SessionIdentity, fixedDuration));
             }
         }
 
@@ -368,7 +368,7 @@ namespace NORRIRA.Refinement.Data.Event
                     OnServiceStopFtpUpload(si, status, fixedDuration);
                     break;
 
-                case ServiceIdentity.Wap:
+                case ServiceIdentity.WapGet:
                     OnServiceStopWapGet(si, status);
                     break;
 
@@ -449,7 +449,7 @@ namespace NORRIRA.Refinement.Data.Event
             ServiceStatus status, NORRIRA.Business.Duration fixedDuration)
         {
             var executionSummary = si.GetServiceExecutionSummary<NORRIRA.Services.HttpGetExecutionSummary>();
-            CreateHttpEnd(si.UtcTime, new InformationElement.FileSizeAndSessionIdentity(status,
+            CreateHttpEnd(si.UtcTime, new NORRIRA.InformationElement.FileSizeAndSessionIdentity(status,
                 executionSummary != null && status.IsExecuted() ? executionSummary.Transfer.Payload :
                     NORRIRA.Business.FileSize.InvalidValue, si.SessionIdentity, fixedDuration));
         }
@@ -457,7 +457,7 @@ namespace NORRIRA.Refinement.Data.Event
         private void OnServiceStopHttpPost(ServiceInformation si, ServiceStatus status, NORRIRA.Business.Duration fixedDuration)
         {
             var executionSummary = si.GetServiceExecutionSummary<NORRIRA.Services.HttpPostExecutionSummary>();
-            CreateHttpPostEnd(si.UtcTime, new InformationElement.FileSizeAndSessionIdentity(status,
+            CreateHttpPostEnd(si.UtcTime, new NORRIRA.InformationElement.FileSizeAndSessionIdentity(status,
                 executionSummary != null && status.IsExecuted() ? executionSummary.Transfer.Payload :
                     NORRIRA.Business.FileSize.InvalidValue, si.SessionIdentity, fixedDuration));
         }
@@ -465,7 +465,7 @@ namespace NORRIRA.Refinement.Data.Event
         private void OnServiceStopFtpUpload(ServiceInformation si, ServiceStatus status, NORRIRA.Business.Duration fixedDuration)
         {
             var executionSummary = si.GetServiceExecutionSummary<NORRIRA.Services.FtpUploadExecutionSummary>();
-            CreateFtpUploadEnd(si.UtcTime, new InformationElement.FileSizeAndSessionIdentity(status,
+            CreateFtpUploadEnd(si.UtcTime, new NORRIRA.InformationElement.FileSizeAndSessionIdentity(status,
                 executionSummary != null && status.IsExecuted() ? executionSummary.Transfer.Payload :
                     NORRIRA.Business.FileSize.InvalidValue, si.SessionIdentity, fixedDuration));
         }
@@ -473,7 +473,7 @@ namespace NORRIRA.Refinement.Data.Event
         private void OnServiceStopFtpDownload(ServiceInformation si, ServiceStatus status, NORRIRA.Business.Duration fixedDuration)
         {
             var executionSummary = si.GetServiceExecutionSummary<NORRIRA.Services.FtpDownloadExecutionSummary>();
-            CreateFtpDownloadEnd(si.UtcTime, new InformationElement.FileSizeAndSessionIdentity(status,
+            CreateFtpDownloadEnd(si.UtcTime, new NORRIRA.InformationElement.FileSizeAndSessionIdentity(status,
                 executionSummary != null && status.IsExecuted() ? executionSummary.Transfer.Payload :
                     NORRIRA.Business.FileSize.InvalidValue, si.SessionIdentity, fixedDuration));
         }
@@ -481,9 +481,9 @@ namespace NORRIRA.Refinement.Data.Event
         private void OnServiceStopStreaming(ServiceInformation si, ServiceStatus status)
         {
             var executionSummary = si.GetServiceExecutionSummary<NORRIRA.Services.StreamingExecutionSummary>();
-            var information = executionSummary == null ? new InformationElement.StreamingEndValue(status, si.SessionIdentity,
+            var information = executionSummary == null ? new NORRIRA.InformationElement.StreamingEndValue(status, si.SessionIdentity,
                 NORRIRA.Business.FileSize.InvalidValue, string.Empty, string.Empty) :
-                new InformationElement.StreamingEndValue(status, si.SessionIdentity, NORRIRA.Business.FileSize.InvalidValue,
+                new NORRIRA.InformationElement.StreamingEndValue(status, si.SessionIdentity, NORRIRA.Business.FileSize.InvalidValue,
                 executionSummary.Limitation, executionSummary.LimitationCause);
             CreateStreamingEnd(si.UtcTime, information);
         }

@@ -23,30 +23,30 @@ namespace NORRIRA.Refinement.Data.Event
     /// <summary>
     ///   Composer for service errors. Maps service information and lower level errors to service errors.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.WapPageService)]
+    [ComposerDependency(ServiceIdentity.WapGet)]
     [ComposerDependency(MessageIdentity.EmailReceiveError)]
     [ComposerDependency(MessageIdentity.PingError)]
     [ComposerDependency(MessageIdentity.EmailSendError)]
     [ComposerDependency(InformationElementIdentity.FtpUploadServiceError)]
     [ComposerDependency(MessageIdentity.HttpGetError)]
     [ComposerDependency(InformationElementIdentity.FtpDownloadServiceError)]
-    [ComposerDependency(ServiceIdentity.EmailReceiveService)]
-    [ComposerDependency(ServiceIdentity.EmailSendDataService)]
-    [ComposerDependency(ServiceIdentity.FtpDownloadDataService)]
-    [ComposerDependency(ServiceIdentity.FtpUploadDataService)]
-    [ComposerDependency(ServiceIdentity.HttpGetDataService)]
-    [ComposerDependency(ServiceIdentity.HttpPostDataService)]
-    [ComposerDependency(ServiceIdentity.MmsReceiveDataService)]
-    [ComposerDependency(ServiceIdentity.MmsSendDataService)]
-    [ComposerDependency(ServiceIdentity.PingService)]
-    [ComposerDependency(ServiceIdentity.SocialNetworkService)]
-    [ComposerDependency(ServiceIdentity.StreamingDataService)]
-    [ComposerDependency(ServiceIdentity.TraceRouteService)]
-    [ComposerDependency(ServiceIdentity.NetworkConnectDataService)]
-    [ComposerDependency(ServiceIdentity.WapGetService)]
+    [ComposerDependency(ServiceIdentity.EmailReceive)]
+    [ComposerDependency(ServiceIdentity.EmailSend)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
+    [ComposerDependency(ServiceIdentity.FtpUpload)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
+    [ComposerDependency(ServiceIdentity.HttpPost)]
+    [ComposerDependency(ServiceIdentity.MmsReceive)]
+    [ComposerDependency(ServiceIdentity.MmsSend)]
+    [ComposerDependency(ServiceIdentity.Ping)]
+    [ComposerDependency(ServiceIdentity.SocialNetwork)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
+    [ComposerDependency(ServiceIdentity.TraceRoute)]
+    [ComposerDependency(ServiceIdentity.NetworkConnect)]
+    [ComposerDependency(ServiceIdentity.WapStreaming)]
     [ComposerDependency(MessageIdentity.FtpDownloadError)]
     [ComposerDependency(MessageIdentity.FtpUploadError)]
-    [ComposerProducerIdentity(ProducerIdentity.NORRIRAServiceErrorInformationComposer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.HttpPostError)]
     [ComposerDependency(MessageIdentity.WapGetError)]
     [ComposerDependency(MessageIdentity.MmsSendError)]
@@ -83,15 +83,15 @@ namespace NORRIRA.Refinement.Data.Event
 
             this.supportedOdmDataServices = new HashSet<ServiceIdentity>
                                                 {
-                                                    ServiceIdentity.HttpGetDataService,
-                                                    ServiceIdentity.HttpPostDataService,
-                                                    ServiceIdentity.FtpDownloadDataService,
-                                                    ServiceIdentity.FtpUploadDataService,
-                                                    ServiceIdentity.StreamingDataService
+                                                    ServiceIdentity.HttpGet,
+                                                    ServiceIdentity.HttpPost,
+                                                    ServiceIdentity.FtpDownload,
+                                                    ServiceIdentity.FtpUpload,
+                                                    ServiceIdentity.Streaming
                                                 };
 
             this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(
-                ProducerIdentity.NORRIRAServiceErrorInformationComposer, supportedOdmDataServices.ToArray());
+                ProducerIdentity.RefinementData, supportedOdmDataServices.ToArray());
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == ServiceIdentity.NetworkConnectDataService)
+            if (si.Identity == ServiceIdentity.NetworkConnect)
             {
                 this.networkBandwidthProtocol[si.SessionIdentity] = DataRefinementHelperFunctions.GetSetting<TransportLayerProtocol>(si.ServiceSettings, "Protocol");
                 this.networkBandwidthDirection[si.SessionIdentity] = DataRefinementHelperFunctions.GetSetting<NetworkBandwidthDirection>(si.ServiceSettings, "Direction");
@@ -242,47 +242,47 @@ namespace NORRIRA.Refinement.Data.Event
 
             switch (si.Identity)
             {
-                case ServiceIdentity.EmailReceiveService:
+                case ServiceIdentity.EmailReceive:
                     this.CreateEmailReceiveError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.EmailError, status.ToDisplayName()));
                     break;
-                case ServiceIdentity.EmailSendDataService:
+                case ServiceIdentity.EmailSend:
                     this.CreateEmailSendError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.EmailError, status.ToDisplayName()));
                     break;
-                case ServiceIdentity.FtpDownloadDataService:
+                case ServiceIdentity.FtpDownload:
                     this.CreateFtpDownloadError(si.UtcTime, new ErrorCauseAndSessionIdentity(new ErrorCause(ErrorCauseIdentity.FtpError, status.ToDisplayName()), si.SessionIdentity, fixedDuration));
                     break;
-                case ServiceIdentity.FtpUploadDataService:
+                case ServiceIdentity.FtpUpload:
                     this.CreateFtpUploadError(si.UtcTime, new ErrorCauseAndSessionIdentity(new ErrorCause(ErrorCauseIdentity.FtpError, status.ToDisplayName()), si.SessionIdentity, fixedDuration));
                     break;
-                case ServiceIdentity.StreamingDataService:
+                case ServiceIdentity.Streaming:
                     this.CreateStreamingError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.StreamingError, status.ToDisplayName()));
                     break;
-                case ServiceIdentity.HttpGetDataService:
+                case ServiceIdentity.HttpGet:
                     this.CreateHttpError(si.UtcTime, new ErrorCauseAndSessionIdentity(new ErrorCause(ErrorCauseIdentity.HttpError, status.ToDisplayName()), si.SessionIdentity, fixedDuration));
                     break;
-                case ServiceIdentity.HttpPostDataService:
+                case ServiceIdentity.HttpPost:
                     this.CreateHttpPostError(si.UtcTime, new ErrorCauseAndSessionIdentity(new ErrorCause(ErrorCauseIdentity.HttpError, status.ToDisplayName()), si.SessionIdentity, fixedDuration));
                     break;
-                case ServiceIdentity.MmsReceiveDataService:
+                case ServiceIdentity.MmsReceive:
                     this.CreateMmsReceiveError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.MmsError, status.ToDisplayName()));
                     break;
-                case ServiceIdentity.MmsSendDataService:
+                case ServiceIdentity.MmsSend:
                     this.CreateMmsSendError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.MmsError, status.ToDisplayName()));
                     break;
-                case ServiceIdentity.PingService:
+                case ServiceIdentity.Ping:
                     this.CreatePingError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.PingError, status.ToDisplayName()));
                     break;
-                case ServiceIdentity.SocialNetworkService:
+                case ServiceIdentity.SocialNetwork:
                     this.CreateSocialNetworkError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.SocialNetworkError, status.ToDisplayName()));
                     break;
-                case ServiceIdentity.TraceRouteService:
+                case ServiceIdentity.TraceRoute:
                     this.CreateTraceRouteError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.TraceRouteError, status.ToDisplayName()));
                     break;
-                case ServiceIdentity.NetworkConnectDataService:
+                case ServiceIdentity.NetworkConnect:
                     CreateNetworkBandwidthError(si, status);
                     break;
-                case ServiceIdentity.WapPageService:
-                case ServiceIdentity.WapGetService:
+                case ServiceIdentity.WapGet:
+                case ServiceIdentity.WapStreaming:
                     this.CreateWapError(si.UtcTime, new ErrorCause(ErrorCauseIdentity.WapError, status.ToDisplayName()));
                     break;
             }

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// that the application has closed. Unlike the Weibo average, it does not check whether the
     /// behaviour came from the master.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.UserPlaneRefinement)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkLogOnAttemptCount)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkLogOnSuccessCount)]
     [ComposerDependency(MessageIdentity.SocialNetworkProgressUpdate)]

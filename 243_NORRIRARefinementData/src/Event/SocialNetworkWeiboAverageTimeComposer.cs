@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// </summary>
     [ComposerDependency(MessageIdentity.SocialNetworkProgressUpdate)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkWeiboSuccessCount)]
-    [ComposerProducerIdentity(ProducerIdentity.UserPlaneRefinement)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkWeiboTotalDuration)]
     [ComposerDependency(MessageIdentity.SocialNetworkWeiboUpdatePartC)]
     public class SocialNetworkWeiboAverageTimeComposer : NORRIRA.InformationElement.SocialNetworkWeiboAverageTimeComposer

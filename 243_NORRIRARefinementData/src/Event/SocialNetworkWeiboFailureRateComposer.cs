@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// </summary>
     [ComposerDependency(MessageIdentity.SocialNetworkWeiboUpdateMessageId)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkWeiboTimeoutCountId)]
-    [ComposerProducerIdentity(ProducerIdentity.EventProducerId)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.SocialNetworkProgressUpdateMessageId)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkWeiboAttemptCountId)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkWeiboFailureCountId)]

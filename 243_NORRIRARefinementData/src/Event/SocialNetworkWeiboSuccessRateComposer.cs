@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// </summary>
     [ComposerDependency(MessageIdentity.SocialNetworkWeiboUpdateMessageId)]
     [ComposerDependency(MessageIdentity.SocialNetworkProgressUpdateMessageId)]
-    [ComposerProducerIdentity(ProducerIdentity.EventProducerId)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkWeiboSuccessCountId)]
     [ComposerDependency(InformationElementIdentity.SocialNetworkWeiboAttemptCountId)]
     public class SocialNetworkWeiboSuccessRateComposer : NORRIRA.InformationElement.SocialNetworkWeiboSuccessRateComposer

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency((MessageIdentity)476)]
     [ComposerDependency((MessageIdentity)581)]
     [ComposerDependency((ServiceIdentity)8210)]
-    public class StreamingCutoffInformationComposer : InformationElement.StreamingCutoffInformationComposer
+    public class StreamingCutoffInformationComposer : NORRIRA.InformationElement.StreamingCutoffInformationComposer
     {
         private bool reproducingReceived;
         private bool preBufferingReceived;

@@ -15,8 +15,8 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Refinement.Utility;
 
-    [ComposerDependency(ServiceIdentity.ThroughputDownlink)]
-    [ComposerProducerIdentity(ProducerIdentity.WirelessDeviceLayer2)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.DataStreamingReport)]
     [ComposerDependency(MessageIdentity.DataStreamingStart)]
     public class StreamingIntermediateVsqiComposer : NORRIRA.InformationElement.StreamingIntermediateVsqiComposer
@@ -64,7 +64,7 @@ namespace NORRIRA.Refinement.Data.Event
         private void OnServiceStart(ServiceInformation si)
         {
             {
-                if (si.Identity == ServiceIdentity.ThroughputDownlink)
+                if (si.Identity == ServiceIdentity.Streaming)
                 {
                     #region Setup
 
@@ -91,7 +91,7 @@ namespace NORRIRA.Refinement.Data.Event
             #region Cleanup.
 
             {
-                if (si.Identity == ServiceIdentity.ThroughputDownlink)
+                if (si.Identity == ServiceIdentity.Streaming)
                 {
                     streamingActive = false;
                 }

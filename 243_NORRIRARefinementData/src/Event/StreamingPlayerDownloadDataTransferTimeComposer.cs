@@ -2,7 +2,6 @@ namespace NORRIRA.Refinement.Data.Event
 {
     #region Imports
     using NORRIRA.Business;
-    using NORRIRA.Composers;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.IdentityRepository;
@@ -12,7 +11,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// <summary>
     /// Composer producing streaming download data transfer time.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.DataServiceInformationElement)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.StreamingPlayerSession)]
     public class StreamingPlayerDownloadDataTransferTimeComposer : NORRIRA.InformationElement.StreamingPlayerDownloadDataTransferTimeComposer
     {

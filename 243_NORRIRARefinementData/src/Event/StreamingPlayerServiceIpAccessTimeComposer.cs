@@ -9,7 +9,7 @@ using System;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerProducerIdentity(ProducerIdentity.DataFileReader)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.StreamingPlayerSessionMessage)]
     public class StreamingPlayerServiceIpAccessTimeComposer : NORRIRA.InformationElement.StreamingPlayerServiceIpAccessTimeComposer
     {

@@ -13,7 +13,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-	[ComposerProducerIdentity(ProducerIdentity.StreamingClientAnalysis)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(ServiceIdentity.Streaming)]
 	[ComposerDependency(MessageIdentity.StreamingErrorMessage)]
 	[ComposerDependency(MessageIdentity.HttpStreamingStateMessage)]
@@ -71,7 +71,7 @@ namespace NORRIRA.Refinement.Data.Event
 		}
 
 		private void OnServiceInformation(ServiceInformation si){
-			if (si.Action == ServiceAction.Stop && si.Identity== (Identity)ServiceIdentity.Streaming) {
+			if (si.Action == ServiceAction.Stop && si.Identity == ServiceIdentity.Streaming) {
 				CleanUp (si.SessionIdentity);
 			}
 		}

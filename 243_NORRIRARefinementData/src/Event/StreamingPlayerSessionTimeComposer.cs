@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-	[ComposerProducerIdentity(ProducerIdentity.StreamingClientAnalysis)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(ServiceIdentity.Streaming)]
 	[ComposerDependency(MessageIdentity.StreamingPlayerSessionMessage)]
 	[ComposerDependency(MessageIdentity.HttpStreamingStateMessage)]
@@ -23,8 +23,8 @@ namespace NORRIRA.Refinement.Data.Event
 
 		public StreamingPlayerSessionTimeComposer()
 		{
-			playerRequestTime = new SessionDictionary<UtcTime>(ProducerIdentity.StreamingClientAnalysis, ServiceIdentity.Streaming);
-			videoRequestTime = new SessionDictionary<UtcTime>(ProducerIdentity.StreamingClientAnalysis, ServiceIdentity.Streaming);
+			playerRequestTime = new SessionDictionary<UtcTime>(ProducerIdentity.RefinementData, ServiceIdentity.Streaming);
+			videoRequestTime = new SessionDictionary<UtcTime>(ProducerIdentity.RefinementData, ServiceIdentity.Streaming);
 		}
 
 		protected override IComposerTask OnActivate()

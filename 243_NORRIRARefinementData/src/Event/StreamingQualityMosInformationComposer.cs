@@ -10,8 +10,8 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerDependency(MessageIdentity.Data.Response.StreamingMediaCentricMessageApp26)]
-    [ComposerDependency(ServiceIdentity.HttpStreaming)]
+    [ComposerDependency(MessageIdentity.StreamingMediaCentric)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
 	[ComposerProducerIdentity(ProducerIdentity.DataRefinement)]
 	public class StreamingQualityMosInformationComposer : NORRIRA.InformationElement.StreamingQualityMosInformationComposer
 	{
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Data.Event
 		{
 			// Score messages and service information are received in any order through the choice.
 			return ComposerTaskBuilder.Choice(
-				ComposerTaskBuilder.Receive<StreamingMediaCentricMessage>(msg => (msg.IsMessage(MessageIdentity.Data.Response.StreamingMediaCentricMessageApp26)), OnStreamingMediaCentricMessage),
+				ComposerTaskBuilder.Receive<StreamingMediaCentricMessage>(msg => (msg.IsMessage(MessageIdentity.StreamingMediaCentric)), OnStreamingMediaCentricMessage),
 				ComposerTaskBuilder.Receive<ServiceInformation>(iid => (iid.IsServiceInformation()), OnServiceInformation));
 		}
 		/// <summary>
@@ -54,7 +54,7 @@ namespace NORRIRA.Refinement.Data.Event
         {
             // Reports only for HTTP streaming sessions that received at least one decoded score
             // message. A stop without scores produces nothing.
-            if (si.Identity == (Int64)(ServiceIdentity.HttpStreaming) && this.streamingQualityMos.ContainsKey(si.SessionIdentity))
+            if (si.Identity == ServiceIdentity.Streaming && this.streamingQualityMos.ContainsKey(si.SessionIdentity))
             {
                 // The value takes the time of the last score message, not the time of the stop.
                 base.Create(
@@ -103,7 +103,7 @@ namespace NORRIRA.Refinement.Data.Event
         /// </summary>
 		public StreamingQualityMosInformationComposer()
 		{
-            this.streamingQualityMos = new SessionDictionary<StreamingQualityMosMessage>(ServiceIdentity.HttpStreaming);
+            this.streamingQualityMos = new SessionDictionary<StreamingQualityMosMessage>(ServiceIdentity.Streaming);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ using ComposerProducer = NORRIRA.Refinement.Composer.ComposerProducerIdentityAtt
 namespace NORRIRA.Refinement.Data.Event
 {
 
-	[ComposerProducer(ProducerIdentity.NORRIRA_COMPOSER)]
+	[ComposerProducer(ProducerIdentity.RefinementData)]
 	[Refinement.Composer.ComposerDependency(MessageIdentity.STREAMING_END_MESSAGE)]
 
 	public class StreamingQualityMtqiInformationComposer : NORRIRA.InformationElement.StreamingQualityMtqiInformationComposer

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)475)]
     [ComposerDependency((NORRIRA.IdentityRepository.ServiceIdentity)8210)]
     public class StreamingQualityVsqiInformationComposer
-        : InformationElement.StreamingQualityVsqiInformationComposer
+        : NORRIRA.InformationElement.StreamingQualityVsqiInformationComposer
     {
         private bool isMumca = true;
 

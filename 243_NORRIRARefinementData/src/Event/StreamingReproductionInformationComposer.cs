@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)581)]
     [ComposerDependency((NORRIRA.IdentityRepository.ServiceIdentity)8210)]
     public class StreamingReproductionInformationComposer
-        : InformationElement.StreamingReproductionInformationComposer
+        : NORRIRA.InformationElement.StreamingReproductionInformationComposer
     {
         private readonly SessionDictionary<UtcTime> videoTransferStartTimePerSession =
             new SessionDictionary<UtcTime>((NORRIRA.IdentityRepository.ServiceIdentity)8210);

@@ -17,9 +17,9 @@ namespace NORRIRA.Refinement.Data.Event {
 
     [ComposerDependency(MessageIdentity.StreamingStateMessage)]
     [ComposerDependency(MessageIdentity.HttpStreamingStateMessage)]
-    [ComposerProducerIdentity(ProducerIdentity.Generated)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(ServiceIdentity.Streaming)]
-    public class StreamingServiceAccessTimeComposer : InformationElement.StreamingServiceAccessTimeComposer {
+    public class StreamingServiceAccessTimeComposer : NORRIRA.InformationElement.StreamingServiceAccessTimeComposer {
         private UtcTime startTime;
         private readonly SessionDictionary<UtcTime> videoRequestTimePerSession;
         private readonly SessionDictionary<UtcTime> videoTransferStartTimePerSession;

@@ -15,7 +15,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 namespace NORRIRA.Refinement.Data.Event {
     [ComposerDependency(MessageIdentity.HttpStreamingStateMessage)]
     [ComposerDependency(MessageIdentity.StreamingErrorMessage)]
-    [ComposerProducerIdentity(ProducerIdentity.Generated)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class StreamingServiceNotAccessibleComposer : global::NORRIRA.Refinement.Shared.Event.Data.StreamingServiceNotAccessibleComposer {
         private readonly SessionDictionary<UtcTime> videoRequestTimePerSession;
         private readonly SessionHashSet videoTransferStarted;

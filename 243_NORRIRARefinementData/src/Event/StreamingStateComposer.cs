@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
 
-    [ComposerDependency(ServiceIdentity.ThroughputDownlink)]
-    [ComposerProducerIdentity(ProducerIdentity.WirelessDeviceLayer2)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.DataStreamingStart)]
     [ComposerDependency(MessageIdentity.HttpStreamingState)]
     public class StreamingStateComposer : NORRIRA.InformationElement.StreamingStateComposer
@@ -46,7 +46,7 @@ namespace NORRIRA.Refinement.Data.Event
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<StreamingStateMessage>(msg => msg.IsMessage(MessageIdentity.DataStreamingStart), OnStreamingStateMessage),
                 ComposerTaskBuilder.Receive<HttpStreamingStateMessage>(msg => msg.IsMessage(MessageIdentity.HttpStreamingState), OnHttpStreamingStateMessage),
-                ComposerTaskBuilder.Receive<NORRIRA.ServiceModel.ServiceInformation>(iid => iid.IsServiceInformation(ServiceIdentity.ThroughputDownlink), OnServiceInformation));
+                ComposerTaskBuilder.Receive<NORRIRA.ServiceModel.ServiceInformation>(iid => iid.IsServiceInformation(ServiceIdentity.Streaming), OnServiceInformation));
         }
 
         protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
@@ -117,7 +117,7 @@ namespace NORRIRA.Refinement.Data.Event
 
         public StreamingStateComposer()
         {
-            sessionState = new SessionHashSet(ServiceIdentity.ThroughputDownlink);
+            sessionState = new SessionHashSet(ServiceIdentity.Streaming);
         }
     }
 }

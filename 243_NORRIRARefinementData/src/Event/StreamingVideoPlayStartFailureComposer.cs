@@ -13,7 +13,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-	[ComposerProducerIdentity(ProducerIdentity.StreamingClientAnalysis)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(ServiceIdentity.Streaming)]
 	[ComposerDependency(MessageIdentity.HttpStreamingStateMessage)]
 	public class StreamingVideoPlayStartFailureComposer : NORRIRA.InformationElement.StreamingVideoPlayStartFailureComposer

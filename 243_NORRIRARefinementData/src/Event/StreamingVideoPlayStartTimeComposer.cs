@@ -8,16 +8,15 @@ using NORRIRA.Refinement.Utility;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.DataModel.Configuration;
 using NORRIRA.Business;
-using NORRIRA.DataModel.Utilities;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 namespace NORRIRA.Refinement.Data.Event
 {
 	[ComposerDependency(MessageIdentity.Http)]
-	[ComposerDependency(ServiceIdentity.RANAP)]
-	[ComposerProducerIdentity(ProducerIdentity.NorriraVideo)]
-	public class StreamingVideoPlayStartTimeComposer : InformationElement.StreamingVideoPlayStartTimeComposer
+	[ComposerDependency(ServiceIdentity.Streaming)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+	public class StreamingVideoPlayStartTimeComposer : NORRIRA.InformationElement.StreamingVideoPlayStartTimeComposer
 	{
 		private int currentSessionIdentity;
 		private readonly SessionDictionary<UtcTime> videoRequestStartTimePerSession;
@@ -26,9 +25,9 @@ namespace NORRIRA.Refinement.Data.Event
 
 		public StreamingVideoPlayStartTimeComposer()
 		{
-			videoRequestStartTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.RANAP);
-			videoPlayStartTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.RANAP);
-			streamingVideoPlayStartTimeSent = new SessionHashSet(ServiceIdentity.RANAP);
+			videoRequestStartTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.Streaming);
+			videoPlayStartTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.Streaming);
+			streamingVideoPlayStartTimeSent = new SessionHashSet(ServiceIdentity.Streaming);
 		}
 
 		protected override IComposerTask OnActivate()
@@ -107,7 +106,7 @@ namespace NORRIRA.Refinement.Data.Event
 
 		private void OnServiceStop(ServiceInformation si)
 		{
-			if (si.Identity != ServiceIdentity.RANAP)
+			if (si.Identity != ServiceIdentity.Streaming)
 			{
 				return;
 			}
@@ -123,7 +122,7 @@ namespace NORRIRA.Refinement.Data.Event
 		[SuppressMessage("NORRIRA", "TR1001:SpecifySuppressMessageJustification")]
 		private bool IsMumca(ServiceInformation si)
 		{
-			if (si.Identity == ServiceIdentity.RANAP)
+			if (si.Identity == ServiceIdentity.Streaming)
 			{
 				if (si.ServiceSettings.Any())
 				{

@@ -4,23 +4,23 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.DataModel;
+using NORRIRA.DataModel.Configuration;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using IE = NORRIRA.InformationElement;
 using NORRIRA.Business;
-using NORRIRA.DataModel.Utilities;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 namespace NORRIRA.Refinement.Data.Event
 {
 	[ComposerDependency(MessageIdentity.Http)]
-	[ComposerDependency(IE::StreamingError.ConceptOid)]
+	[ComposerDependency(InformationElementIdentity.StreamingError)]
 	[ComposerDependency(MessageIdentity.Streaming)]
-	[ComposerDependency(ServiceIdentity.RANAP)]
-	[ComposerProducerIdentity(ProducerIdentity.NorriraVideo)]
+	[ComposerDependency(ServiceIdentity.Streaming)]
+	[ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	public class StreamingVideoSessionFailureComposer : IE::StreamingVideoSessionFailureComposer
 	{
 		private static readonly HashSet<string> HttpStreamingTypes = new HashSet<string> { nameof(HttpStreamingState), nameof(MediaType.Video) };
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.Data.Event
 
 		public StreamingVideoSessionFailureComposer()
 		{
-			videoRequestStartTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.RANAP);
+			videoRequestStartTimePerSession = new SessionDictionary<UtcTime>(ServiceIdentity.Streaming);
 			activeSessions = new ActiveSessionTracker();
 		}
 
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Data.Event
 			return ComposerTaskBuilder.Choice(
 				 ComposerTaskBuilder.Receive<HttpStreamingStateMessage>(msg => msg.IsMessage(MessageIdentity.Http), OnHttpStreamingStateMessage),
 				 ComposerTaskBuilder.Receive<StreamingErrorMessage>(msg => msg.IsMessage(MessageIdentity.Streaming), OnStreamingErrorMessage),
-				 ComposerTaskBuilder.Receive<IE::StreamingError>(ie => ie.IsInformationElement(IE::StreamingError.ConceptOid), OnStreamingError),
+				 ComposerTaskBuilder.Receive<IE::StreamingError>(ie => ie.IsInformationElement(InformationElementIdentity.StreamingError), OnStreamingError),
 				 ComposerTaskBuilder.Receive<ServiceInformation>(iid => iid.IsServiceInformation(), OnServiceInformation));
 		}
 
@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.Data.Event
 			switch (si.Action)
 			{
 				case ServiceAction.Start:
-					if (si.Identity == ServiceIdentity.RANAP)
+					if (si.Identity == ServiceIdentity.Streaming)
 					{
 						var mediaType = si.GetSetting(ConfigurationParameters.TransportStreamMediaType) as string;
 						if (!HttpStreamingTypes.Contains(mediaType))
@@ -92,7 +92,7 @@ namespace NORRIRA.Refinement.Data.Event
 
 					break;
 				case ServiceAction.Stop:
-					if (si.Identity == ServiceIdentity.RANAP)
+					if (si.Identity == ServiceIdentity.Streaming)
 					{
 						if (activeSessions.IsSessionActive(si.SessionIdentity) && si.ServiceExecutionSummary?.Status == ServiceStatus.MissingStopTrigger)
 						{

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Data.Event
 
     [ComposerProducerIdentity(ProducerIdentity.DataRefinement)]
     [ComposerDependency(MessageIdentity.HttpStreamingState)]
-    [ComposerDependency(ServiceIdentity.YotHttpProgressiveDownloading)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     [ComposerDependency(MessageIdentity.StreamingVideoSession)]
     public class StreamingVideoSessionTimeComposer : NORRIRA.InformationElement.StreamingVideoSessionTimeComposer
     {
@@ -26,9 +26,9 @@ namespace NORRIRA.Refinement.Data.Event
         public StreamingVideoSessionTimeComposer()
         {
             videoRequestTime = new SessionDictionary<UtcTime>(ProducerIdentity.DataRefinement,
-                                                              ServiceIdentity.YotHttpProgressiveDownloading);
+                                                              ServiceIdentity.Streaming);
             videoEndTime = new SessionDictionary<UtcTime>(ProducerIdentity.DataRefinement,
-                                                          ServiceIdentity.YotHttpProgressiveDownloading);
+                                                          ServiceIdentity.Streaming);
         }
 
         protected override IComposerTask OnActivate()

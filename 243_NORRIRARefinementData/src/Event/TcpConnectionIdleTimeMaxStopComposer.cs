@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Data.Event
     /// </summary>
     [ComposerDependency(MessageIdentity.TCPConnectionIdleTimeStop)]
     [ComposerDependency(MessageIdentity.TCPConnectionMaxIdleTimeExceeded)]
-    [ComposerProducerIdentity(ProducerIdentity.UserPlaneRefinement)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class TcpConnectionIdleTimeMaxStopComposer: NORRIRA.InformationElement.TcpConnectionIdleTimeStopComposer
     {
         protected override IComposerTask OnActivate()

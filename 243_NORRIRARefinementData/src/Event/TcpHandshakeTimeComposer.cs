@@ -1,4 +1,3 @@
-using NORRIRA.Business.AddressTranslation;
 using NORRIRA.DataModel;
 
 using NORRIRA.Domain.Refinement;
@@ -12,9 +11,9 @@ using ComposerProducer = NORRIRA.Refinement.Composer.ComposerProducerIdentityAtt
 
 namespace NORRIRA.Refinement.Data.Event
 {
-	[ComposerProducer(ProducerIdentity.NORRIRA_COMPOSER)]
-	[ComposerDependency(InformationElementIdentity.FIRST_SYN)]
-	[ComposerDependency(InformationElementIdentity.FIRST_SYN_ACK)]
+	[ComposerProducer(ProducerIdentity.RefinementData)]
+	[ComposerDependency(InformationElementIdentity.FirstSyn)]
+	[ComposerDependency(InformationElementIdentity.FirstSynAck)]
 
 	public class TcpHandshakeTimeComposer : NORRIRA.InformationElement.TcpHandshakeTimeComposer
 	{
@@ -30,13 +29,13 @@ namespace NORRIRA.Refinement.Data.Event
 
 				NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<FirstSyn>(
 
-					( IIdentifiable ie ) => { return ie.IsInformationElement( InformationElementIdentity.FIRST_SYN ); },
+					( IIdentifiable ie ) => { return ie.IsInformationElement( InformationElementIdentity.FirstSyn ); },
 
 					( FirstSyn ie ) => { this.OnFirstSyn( ie ); }
 
 				), NORRIRA.Refinement.Composer.ComposerTaskBuilder.Receive<FirstSynAck>(
 
-					( IIdentifiable ie ) => { return ie.IsInformationElement( InformationElementIdentity.FIRST_SYN_ACK ); },
+					( IIdentifiable ie ) => { return ie.IsInformationElement( InformationElementIdentity.FirstSynAck ); },
 
 					( FirstSynAck ie ) => { this.OnFirstSynAck( ie ); }
 

@@ -10,9 +10,9 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Data.Event
 {
-    [ComposerProducerIdentity(ProducerIdentity.KpiData)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.TcpSignalPacket)]
-    public class TcpSignalPacketComposer : InformationElement.TcpSignalPacketComposer
+    public class TcpSignalPacketComposer : NORRIRA.InformationElement.TcpSignalPacketComposer
     {
         /// <summary>
         /// Bit mask for the RST flag in the TCP header flags. Flags 0x14 (ACK and RST) give 0x14

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.ComposerEx;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.InformationElement;
 using NORRIRA.DataModel;
@@ -15,15 +14,15 @@ namespace NORRIRA.Refinement.Data.Event
 	/// <summary>
 	/// The message identities here must stay in step with the list in IsInterestingTcpMessage.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.Data.Request.TcpMessageApp1)]
-	[ComposerDependency(MessageIdentity.Data.Response.TcpMessageApp1)]
-	[ComposerDependency(MessageIdentity.Data.Request.TcpMessageMms)]
-	[ComposerDependency(MessageIdentity.Data.Request.TcpMessageRadiusAccessAccept)]
-	[ComposerDependency(MessageIdentity.Data.Response.TcpMessageMms)]
-	[ComposerDependency(MessageIdentity.Context.PendingDns)]
-	[ComposerDependency(MessageIdentity.Data.Response.TcpMessageRadiusAccessAccept)]
-    [ComposerDependency(MessageIdentity.Data.Response.TcpMessageApp2)]
-    [ComposerDependency(MessageIdentity.Event.FTPXferStart)]
+	[ComposerDependency(MessageIdentity.Tcp)]
+	[ComposerDependency(MessageIdentity.Tcp)]
+	[ComposerDependency(MessageIdentity.Tcp)]
+	[ComposerDependency(MessageIdentity.Tcp)]
+	[ComposerDependency(MessageIdentity.Tcp)]
+	[ComposerDependency(MessageIdentity.Tcp)]
+	[ComposerDependency(MessageIdentity.Tcp)]
+    [ComposerDependency(MessageIdentity.Tcp)]
+    [ComposerDependency(MessageIdentity.Tcp)]
     [ComposerProducerIdentity(ProducerIdentity.DataRefinement)]
 	public class TcpWindowScaleFactorInformationComposer : NORRIRA.InformationElement.TcpWindowScaleFactorInformationComposer
 	{
@@ -48,15 +47,15 @@ namespace NORRIRA.Refinement.Data.Event
         // private
         private static bool IsInterestingTcpMessage(IIdentifiable msg)
         {
-            return msg.IsMessage(MessageIdentity.Data.Request.TcpMessageApp1)
-                || msg.IsMessage(MessageIdentity.Data.Response.TcpMessageApp1)
-                || msg.IsMessage(MessageIdentity.Data.Request.TcpMessageMms)
-                || msg.IsMessage(MessageIdentity.Data.Response.TcpMessageMms)
-                || msg.IsMessage(MessageIdentity.Data.Request.TcpMessageRadiusAccessAccept)
-                || msg.IsMessage(MessageIdentity.Context.PendingDns)
-                || msg.IsMessage(MessageIdentity.Data.Response.TcpMessageRadiusAccessAccept)
-                || msg.IsMessage(MessageIdentity.Data.Response.TcpMessageApp2)
-                || msg.IsMessage(MessageIdentity.Event.FTPXferStart)
+            return msg.IsMessage(MessageIdentity.Tcp)
+                || msg.IsMessage(MessageIdentity.Tcp)
+                || msg.IsMessage(MessageIdentity.Tcp)
+                || msg.IsMessage(MessageIdentity.Tcp)
+                || msg.IsMessage(MessageIdentity.Tcp)
+                || msg.IsMessage(MessageIdentity.Tcp)
+                || msg.IsMessage(MessageIdentity.Tcp)
+                || msg.IsMessage(MessageIdentity.Tcp)
+                || msg.IsMessage(MessageIdentity.Tcp)
                 ;
         }
         private void OnTcpMessage(TcpMessage msg)
@@ -65,7 +64,7 @@ namespace NORRIRA.Refinement.Data.Event
             if (msg.TryDecodeMessage())
             {
                 // TCP SYN
-                if (msg.Direction == MessageDirection.AtoB && (msg.TcpHeader.ControlBits & (byte)ControlBit.SYN) == (byte)ControlBit.SYN)
+                if (msg.Direction == MessageDirection.AtoB && ((byte)msg.TcpHeader.ControlBits & (byte)ControlBits.SYN) == (byte)ControlBits.SYN)
                 {
                     // SequenceNo = Ack number on next msg = actual seq no + 1
                     Tuple<Int32, UInt32> key = Tuple.Create(msg.SessionIdentity, msg.TcpHeader.SeqNo);
@@ -90,8 +89,8 @@ namespace NORRIRA.Refinement.Data.Event
                 }
                 // TCP SYN+ACK
                 else if (msg.Direction == MessageDirection.BtoA
-                    && (msg.TcpHeader.ControlBits & (byte)ControlBit.SYN) == (byte)ControlBit.SYN
-                    && (msg.TcpHeader.ControlBits & (byte)ControlBit.ACK) == (byte)ControlBit.ACK)
+                    && ((byte)msg.TcpHeader.ControlBits & (byte)ControlBits.SYN) == (byte)ControlBits.SYN
+                    && ((byte)msg.TcpHeader.ControlBits & (byte)ControlBits.ACK) == (byte)ControlBits.ACK)
                 {
                     // The SYN+ACK acknowledges the SYN's sequence number plus one, so subtracting
                     // one recovers the key. For example, SYN seq 1000 gives ack 1001, which gives

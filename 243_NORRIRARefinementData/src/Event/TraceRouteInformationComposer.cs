@@ -6,13 +6,12 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Composer.Tasks;
     using NORRIRA.Refinement.Utility.Event.Data;
     using NORRIRA.Domain.Refinement;
 
     [ComposerDependency(MessageIdentity.PING_TraceRouteMessage)]
     [ComposerDependency(MessageIdentity.PINGV6_TraceRouteTimeoutMessage)]
-    [ComposerProducerIdentity(ProducerIdentity.UtilityModel)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class TraceRouteInformationComposer : global::NORRIRA.InformationElement.TraceRouteInformationComposer
     {
         protected override IComposerTask OnActivate()

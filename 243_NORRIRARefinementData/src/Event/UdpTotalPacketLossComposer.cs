@@ -5,12 +5,11 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Composer.Tasks;
     using NORRIRA.Domain.Refinement;
 
     [ComposerDependency(MessageIdentity.UDP_UploadEndMessage)]
     [ComposerDependency(MessageIdentity.UDP_DownloadEndMessage)]
-    [ComposerProducerIdentity(ProducerIdentity.UtilityModel)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class UdpTotalPacketLossComposer : global::NORRIRA.InformationElement.UdpTotalPacketLossComposer
     {
         protected override IComposerTask OnActivate()

@@ -11,18 +11,17 @@ namespace NORRIRA.Refinement.Data.Event
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Composer.Tasks;
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Domain.Refinement;
 
     [ComposerDependency(MessageIdentity.SIP_ByeResponseMessage)]
     [ComposerDependency(InformationElementIdentity.ServingChannelTerminationCauseInformation)]
-    [ComposerProducerIdentity(ProducerIdentity.UtilityModel)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.ServingChannelSetupCauseInformation)]
-    [ComposerDependency(ServiceIdentity.InitiateOutgoingMtsiSessionService)]
+    [ComposerDependency(ServiceIdentity.VoipDial)]
     [ComposerDependency(MessageIdentity.VOIP_ErrorMessage)]
-    [ComposerDependency(ServiceIdentity.TerminateMtsiService)]
+    [ComposerDependency(ServiceIdentity.VoipHangUp)]
     [ComposerDependency(MessageIdentity.MTSI_StatusMessage)]
     public class VoipSessionComposer : global::NORRIRA.Refinement.Shared.VoipSessionComposer
     {
@@ -76,10 +75,10 @@ namespace NORRIRA.Refinement.Data.Event
         {
             switch (si.Identity)
             {
-                case ServiceIdentity.InitiateOutgoingMtsiSessionService:
+                case ServiceIdentity.VoipDial:
                     this.usedVoipClient = GetUsedVoipClient(si);
                     break;
-                case ServiceIdentity.TerminateMtsiService:
+                case ServiceIdentity.VoipHangUp:
                     this.usedVoipClient = VoipUsedClient.Undefined;
                     break;
             }

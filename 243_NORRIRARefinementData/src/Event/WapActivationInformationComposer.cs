@@ -12,9 +12,9 @@ namespace NORRIRA.Refinement.Data.Event
   [ComposerProducerIdentity(ProducerIdentity.Refinement)]
   [ComposerDependency(InformationElementIdentity.SolsarenConnectRequest)]
   [ComposerDependency(InformationElementIdentity.SolsarenConnectReply)]
-  [ComposerDependency(ServiceIdentity.Solsaren)]
+  [ComposerDependency(ServiceIdentity.WapGet)]
   [ComposerDependency(ServiceIdentity.Http)]
-  [ComposerDependency(ServiceIdentity.ConnSetup)]
+  [ComposerDependency(ServiceIdentity.WapStreaming)]
   public class WapActivationInformationComposer : global::NORRIRA.InformationElement.WapActivationInformationComposer
   {
     private UtcTime startTime;
@@ -60,9 +60,9 @@ namespace NORRIRA.Refinement.Data.Event
     {
       switch (si.Identity)
       {
-        case ServiceIdentity.Solsaren:
+        case ServiceIdentity.WapGet:
         case ServiceIdentity.Http:
-        case ServiceIdentity.ConnSetup:
+        case ServiceIdentity.WapStreaming:
           // A stop counts only after a request, and fails the activation only when no reply came;
           // clearing both fields makes the next request start fresh.
           if (this.startTime != (UtcTime) null)

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency(MessageIdentity.SOLSARENGetError)]
     [ComposerDependency(InformationElementIdentity.FirstPacket)]
     [ComposerDependency(InformationElementIdentity.LastPacket)]
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class WapPageDataInformationComposer : NORRIRA.InformationElement.WapPageDataInformationComposer
     {
         #region Fields
@@ -68,14 +68,15 @@ namespace NORRIRA.Refinement.Data.Event
         #region Methods
         void OnFirstPacket(FirstPacket ie)
         {
-            // Only OK, Partial and Terminate first packets mark a transfer start. Any other status
+            // Only the first packets of the WAP sessions (connection-oriented, connectionless, HTTP; the
+            // first packet carries its session type) mark a transfer start. Any other type
             // emits nothing and keeps the earlier start time.
-            if (ie.Value == (int)HttpStatus.OK || ie.Value == (int)HttpStatus.Partial)
+            if (ie.Value == (int)ServiceType.WapCO || ie.Value == (int)ServiceType.WapCL)
             {
                 firstPacketReceived = true;
                 startTime = ie.UtcTime;
             }
-            else if (ie.Value == (int)HttpStatus.Terminate)
+            else if (ie.Value == (int)ServiceType.WapHttp)
             {
                 firstPacketReceived = true;
                 startTime = ie.UtcTime;
@@ -92,7 +93,7 @@ namespace NORRIRA.Refinement.Data.Event
             // startTime is never cleared, so each qualifying last packet is timed from the most
             // recent qualifying first packet. A first packet at 2.0 s and a last packet at 3.5 s
             // give 1.5 s.
-            if (startTime != null && (ie.Value == (int) HttpStatus.OK || ie.Value == (int) HttpStatus.Partial || ie.Value == (int)HttpStatus.Terminate))
+            if (startTime != null && (ie.Value == (int) ServiceType.WapCO || ie.Value == (int) ServiceType.WapCL || ie.Value == (int)ServiceType.WapHttp))
             {
                 CreateWapPageLastData(ie.UtcTime);
                 CreateWapPageDataTransferTime(ie.UtcTime, new Duration(ie.UtcTime.Time - startTime.Time));

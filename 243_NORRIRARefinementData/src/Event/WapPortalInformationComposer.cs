@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency(MessageIdentity.SOLSARENGetError)]
     [ComposerDependency(MessageIdentity.ActivatePDPContextRequest)]
     [ComposerDependency(InformationElementIdentity.LastPacket)]
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class WapPortalInformationComposer : NORRIRA.InformationElement.WapPortalInformationComposer
     {
         #region Fields
@@ -238,7 +238,7 @@ namespace NORRIRA.Refinement.Data.Event
         {
             // Last packets with other status values are ignored. State is not cleared after an
             // access time is created.
-            if (ie.Value == (int)HttpStatus.OK || ie.Value == (int)HttpStatus.Partial )
+            if (ie.Value == (int)ServiceType.WapCO || ie.Value == (int)ServiceType.WapCL )
             {
                 if (PdpContextRequestHasOccured && NetworkConnectServiceEndOrStartFailedHasOccured && WapGetServiceStartHasOccured)
                 {
@@ -251,7 +251,7 @@ namespace NORRIRA.Refinement.Data.Event
                     ResetState();
                 }
             }
-            else if (ie.Value == (int)HttpStatus.Terminate)
+            else if (ie.Value == (int)ServiceType.WapHttp)
             {
                 if (PdpContextRequestHasOccured && NetworkConnectServiceEndOrStartFailedHasOccured && WapGetServiceStartHasOccured)
                 {

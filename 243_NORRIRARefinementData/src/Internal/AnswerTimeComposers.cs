@@ -16,14 +16,14 @@ namespace NORRIRA.Refinement.Data.Internal
     /// Each answer-time composer names its message pair twice, once in this attribute and once as
     /// type arguments. Change both together.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Call, MessageIdentity.Paging, MessageIdentity.ConnectionRequest)]
+    [ComposerDependency(ServiceIdentity.Answer, MessageIdentity.Paging, MessageIdentity.ConnectionRequest)]
     [ComposerProducerIdentity(ProducerIdentity.Unknown)]
     [ComposerDependency(InformationElementIdentity.ConnectionEstablished)]
     public sealed class CsCallInitialAnswerTimeComposer : CsCallInitialAnswerTimeComposerGeneric<Paging, ConnectionRequest>
     {
     }
     
-    [ComposerDependency(ServiceIdentity.Call, MessageIdentity.PagingT, MessageIdentity.Setup)]
+    [ComposerDependency(ServiceIdentity.Answer, MessageIdentity.PagingT, MessageIdentity.Setup)]
     [ComposerProducerIdentity(ProducerIdentity.Unknown)]
     [ComposerDependency(InformationElementIdentity.ConnectionEstablished)]
     public sealed class TesCallInitialAnswerTimeComposer : CsCallInitialAnswerTimeComposerGeneric<PagingFromTetraToCalvalin, Setup>
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Data.Internal
     /// <summary>
     /// SIP answer time ends at Final200, whereas SIP call setup ends at Provisional183.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Call, MessageIdentity.Invite, MessageIdentity.Final200)]
+    [ComposerDependency(ServiceIdentity.Answer, MessageIdentity.Invite, MessageIdentity.Final200)]
     [ComposerProducerIdentity(ProducerIdentity.Unknown)]
     [ComposerDependency(InformationElementIdentity.ConnectionEstablished)]
     public sealed class CallInitialAnswerTimeSipComposer : EPSCallInitialAnswerTimeComposerGeneric<Invite, Final200>
@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.Data.Internal
     /// The parallel pair gets its own CDMA generic base, while the paging pairs above share
     /// CsCallInitialAnswerTimeComposerGeneric.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Call, MessageIdentity.ExtendedServiceRequestParallel, MessageIdentity.ConnectionEstablishedParallel)]
+    [ComposerDependency(ServiceIdentity.Answer, MessageIdentity.ExtendedServiceRequestParallel, MessageIdentity.ConnectionEstablishedParallel)]
     [ComposerProducerIdentity(ProducerIdentity.Unknown)]
     [ComposerDependency(InformationElementIdentity.ConnectionEstablished)]
     public sealed class CdmaCallInitialAnswerTimeComposer : CdmaCallInitialAnswerTimeComposerGeneric<ExtendedServiceRequestParallel, ConnectionEstablishedParallel>

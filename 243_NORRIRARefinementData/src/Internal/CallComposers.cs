@@ -17,14 +17,14 @@ namespace NORRIRA.Refinement.Data.Internal
     /// of ConnectionEstablished. Keep the attribute's message identities in step with the type
     /// arguments.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Call, MessageIdentity.Paging, MessageIdentity.ConnectionRequest)]
+    [ComposerDependency(ServiceIdentity.Dial, MessageIdentity.Paging, MessageIdentity.ConnectionRequest)]
     [ComposerProducerIdentity(ProducerIdentity.Unknown)]
     [ComposerDependency(InformationElementIdentity.CallSetup)]
     public sealed class CsCallSetupFirstAndLastPacketComposer : CallSetupFirstAndLastPacketComposerGeneric<Paging, ConnectionRequest>
     {
     }
     
-    [ComposerDependency(ServiceIdentity.Call, MessageIdentity.PagingT, MessageIdentity.Setup)]
+    [ComposerDependency(ServiceIdentity.Dial, MessageIdentity.PagingT, MessageIdentity.Setup)]
     [ComposerProducerIdentity(ProducerIdentity.Unknown)]
     [ComposerDependency(InformationElementIdentity.CallSetup)]
     public sealed class TesCallSetupFirstAndLastPacketComposer : CallSetupFirstAndLastPacketComposerGeneric<PagingFromTetraToCalvalin, Setup>
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Data.Internal
     /// <summary>
     /// For SIP, setup ends at Provisional183, not at the Final200 used for answer time.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Call, MessageIdentity.Invite, MessageIdentity.Provisional183)]
+    [ComposerDependency(ServiceIdentity.Dial, MessageIdentity.Invite, MessageIdentity.Provisional183)]
     [ComposerProducerIdentity(ProducerIdentity.Unknown)]
     [ComposerDependency(InformationElementIdentity.CallSetup)]
     public sealed class CallSetupFirstAndLastPacketSipComposer : EPSCallSetupFirstAndLastPacketComposerGeneric<Invite, Provisional183>
@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.Data.Internal
     /// <summary>
     /// The parallel message pair reuses the same generic base as the paging pairs, not the EPS one.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Call, MessageIdentity.ExtendedServiceRequestParallel, MessageIdentity.ConnectionEstablishedParallel)]
+    [ComposerDependency(ServiceIdentity.Dial, MessageIdentity.ExtendedServiceRequestParallel, MessageIdentity.ConnectionEstablishedParallel)]
     [ComposerProducerIdentity(ProducerIdentity.Unknown)]
     [ComposerDependency(InformationElementIdentity.CallSetup)]
     public sealed class ConcurrentCallSetupFirstAndLastPacketComposer : CallSetupFirstAndLastPacketComposerGeneric<ExtendedServiceRequestParallel, ConnectionEstablishedParallel>

@@ -19,11 +19,11 @@ using IComposerTask = NORRIRA.Refinement.Composer.IComposerTask;
 namespace NORRIRA.Refinement.Data.Internal
 {
     [ComposerDependency(MessageIdentity.Ip)]
-    [ComposerDependency(ServiceIdentity.VideoNetworkBandwidth)]
-    [ComposerDependency(ServiceIdentity.WapGetHttp)]
-    [ComposerDependency(ServiceIdentity.Video)]
-    [ComposerDependency(ServiceIdentity.Wap)]
-    [ComposerProducerIdentity(ProducerIdentity.FirstAndLastPacketComposer)]
+    [ComposerDependency(ServiceIdentity.NetworkBandwidth)]
+    [ComposerDependency(ServiceIdentity.WapGet)]
+    [ComposerDependency(ServiceIdentity.Udp)]
+    [ComposerDependency(ServiceIdentity.WapGet)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.HttpResponse)]
     [ComposerDependency(MessageIdentity.WapGetReplyCoV)]
     [ComposerDependency(MessageIdentity.WapGetReplyClV)]
@@ -33,8 +33,8 @@ namespace NORRIRA.Refinement.Data.Internal
     [ComposerDependency(MessageIdentity.TcpReply)]
     [ComposerDependency(ServiceIdentity.EmailReceive)]
     [ComposerDependency(ServiceIdentity.EmailSend)]
-    [ComposerDependency(ServiceIdentity.WapGetCo)]
-    [ComposerDependency(ServiceIdentity.WapGetCl)]
+    [ComposerDependency(ServiceIdentity.WapGet)]
+    [ComposerDependency(ServiceIdentity.WapGet)]
     public class FirstAndLastPacketComposer : NORRIRA.InformationElement.FirstAndLastPacketComposer
     {
         private readonly Dictionary<ServiceIdentity, List<Session>> activeServices;
@@ -75,7 +75,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.UdpResponderHeaderV,
                 LastPacketMessageIdentity = MessageIdentity.TcpReply,
-                ServiceIdentity = ServiceIdentity.Video,
+                ServiceIdentity = ServiceIdentity.Udp,
                 Type = 14,
                 FirstPacketInstanceIdentityHandler = GetSessionIdentity,
                 LastPacketInstanceIdentityHandler = GetSessionIdentity,
@@ -96,7 +96,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.UdpResponderHeaderV,
                 LastPacketMessageIdentity = MessageIdentity.UdpResponderHeaderV,
-                ServiceIdentity = ServiceIdentity.VideoNetworkBandwidth,
+                ServiceIdentity = ServiceIdentity.NetworkBandwidth,
                 Type = 14,
                 FirstPacketPredicate =
                     msg =>
@@ -116,7 +116,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.UdpResponderHeaderV,
                 LastPacketMessageIdentity = MessageIdentity.TcpReply,
-                ServiceIdentity = ServiceIdentity.Video,
+                ServiceIdentity = ServiceIdentity.Udp,
                 Type = 15,
                 FirstPacketInstanceIdentityHandler = GetSessionIdentity,
                 LastPacketInstanceIdentityHandler = GetSessionIdentity,
@@ -137,7 +137,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.UdpResponderHeaderV,
                 LastPacketMessageIdentity = MessageIdentity.UdpResponderHeaderV,
-                ServiceIdentity = ServiceIdentity.VideoNetworkBandwidth,
+                ServiceIdentity = ServiceIdentity.NetworkBandwidth,
                 Type = 15,
                 FirstPacketPredicate =
                     msg =>
@@ -158,7 +158,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.TcpReply,
                 LastPacketMessageIdentity = MessageIdentity.TcpReply,
-                ServiceIdentity = ServiceIdentity.VideoNetworkBandwidth,
+                ServiceIdentity = ServiceIdentity.NetworkBandwidth,
                 Type = 20,
                 FirstPacketPredicate =
                     msg => msg.TryDecodeMessage()
@@ -177,7 +177,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.TcpReply,
                 LastPacketMessageIdentity = MessageIdentity.TcpReply,
-                ServiceIdentity = ServiceIdentity.VideoNetworkBandwidth,
+                ServiceIdentity = ServiceIdentity.NetworkBandwidth,
                 Type = 19,
                 FirstPacketPredicate =
                     msg => msg.TryDecodeMessage()
@@ -196,7 +196,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.WapGetReplyCoV,
                 LastPacketMessageIdentity = MessageIdentity.WapGetReplyCoV,
-                ServiceIdentity = ServiceIdentity.Wap,
+                ServiceIdentity = ServiceIdentity.WapGet,
                 Type = 6,
                 FirstPacketInstanceIdentityHandler = GetSessionIdentity,
                 LastPacketInstanceIdentityHandler = GetSessionIdentity,
@@ -219,7 +219,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.WapGetReplyClV,
                 LastPacketMessageIdentity = MessageIdentity.WapGetReplyClV,
-                ServiceIdentity = ServiceIdentity.Wap,
+                ServiceIdentity = ServiceIdentity.WapGet,
                 Type = 7,
                 FirstPacketInstanceIdentityHandler = GetSessionIdentity,
                 LastPacketInstanceIdentityHandler = GetSessionIdentity,
@@ -244,7 +244,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                 FirstPacketMessageIdentity = MessageIdentity.HttpResponse,
                 LastPacketMessageIdentity = MessageIdentity.HttpResponse,
-                ServiceIdentity = ServiceIdentity.Wap,
+                ServiceIdentity = ServiceIdentity.WapGet,
                 Type = 8,
                 FirstPacketInstanceIdentityHandler = GetSessionIdentity,
                 LastPacketInstanceIdentityHandler = GetSessionIdentity,
@@ -344,7 +344,7 @@ namespace NORRIRA.Refinement.Data.Internal
                             this.AddActiveService(
                                 si.Identity, CreateEmailSendSession);
                             break;
-                        case ServiceIdentity.Video:
+                        case ServiceIdentity.Udp:
                             UdpDirection udpDirection = si.ServiceSettings.GetSetting
                                 <UdpDirection>(ServiceSetting.NetworkDirection);
                             switch (udpDirection)
@@ -373,7 +373,7 @@ namespace NORRIRA.Refinement.Data.Internal
                                 si.ServiceSettings.GetSetting<IPPort>(
                                     ServiceSetting.RemotePort).Port;
                             break;
-                        case ServiceIdentity.Wap:
+                        case ServiceIdentity.WapGet:
                             WapConnectionMode connectionMode =
                                 (WapConnectionMode)si.GetSetting(ServiceSetting.WapConnectionMode);
                             switch (connectionMode)
@@ -392,7 +392,7 @@ namespace NORRIRA.Refinement.Data.Internal
                                     break;
                             }
                             break;
-                        case ServiceIdentity.VideoNetworkBandwidth:
+                        case ServiceIdentity.NetworkBandwidth:
                             TransportLayerProtocol transportLayerProtocol =
                                 si.ServiceSettings.GetSetting<TransportLayerProtocol>(
                                     ServiceSetting.TransportLayerProtocolType);

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
-using NORRIRA.Domain.DataManagement;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.PDM;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Internal;
 using NORRIRA.Refinement.Composer;
@@ -24,11 +22,11 @@ namespace NORRIRA.Refinement.Data.Internal
     /// SolsarenConnectAttempt/SolsarenConnectSucess:
     /// If any solsarenConnectReply message is made for a session, a solsarenConnectAttempt should also be created
     /// </summary>
-    [ComposerDependency(ServiceIdentity.Wap1SetupCall), ComposerDependency(MessageIdentity.SolsarenConnectReply),
-    ComposerDependency(ServiceIdentity.WapSolsarenHttp), ComposerDependency(MessageIdentity.SolsarenGet),
-    ComposerDependency(ServiceIdentity.Wap2SetupCall), ComposerProducerIdentity(ProducerIdentity.NORRIRA_8_3),
+    [ComposerDependency(ServiceIdentity.WapGet), ComposerDependency(MessageIdentity.SolsarenConnectReply),
+    ComposerDependency(ServiceIdentity.WapGet), ComposerDependency(MessageIdentity.SolsarenGet),
+    ComposerDependency(ServiceIdentity.WapGet), ComposerProducerIdentity(ProducerIdentity.RefinementData),
     ComposerDependency(MessageIdentity.SolsarenConnect)]
-    public class FirstSolsarenGetAndSolsarenConnectComposer : InformationElement.FirstSolsarenGetAndSolsarenConnectComposer
+    public class FirstSolsarenGetAndSolsarenConnectComposer : NORRIRA.InformationElement.FirstSolsarenGetAndSolsarenConnectComposer
     {
         private readonly Dictionary<ServiceType, bool> m_FirstSolsarenGetCreated; 
 
@@ -61,7 +59,7 @@ namespace NORRIRA.Refinement.Data.Internal
             {
                     //When a new session is started, change first gets created to false
                 case ServiceAction.Start:
-                    if (si.Identity == ServiceIdentity.Wap1SetupCall || si.Identity == ServiceIdentity.Wap2SetupCall || si.Identity == ServiceIdentity.WapSolsarenHttp)
+                    if (si.Identity == ServiceIdentity.WapGet || si.Identity == ServiceIdentity.WapGet || si.Identity == ServiceIdentity.WapGet)
                     {
                         m_FirstSolsarenGetCreated[ServiceType.WapSolsarenHttp] = false;
                         m_FirstSolsarenGetCreated[ServiceType.WapSolsarenHttps] = false;

@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Data.Internal
     /// last packet comes from LastPacketTimeMessage or, at Terminate, from the latest recorded data
     /// or status time.
     /// </summary>
-    [ComposerDependency(ServiceIdentity.DataTransfer)]
+    [ComposerDependency(ServiceIdentity.FtpDownload)]
     [ComposerDependency(MessageIdentity.FtpDownloadData)]
     [ComposerDependency(MessageIdentity.FtpDownloadControl)]
     [ComposerDependency(MessageIdentity.LastPacketTime)]
@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.Data.Internal
         /// <summary>
         /// Only DataTransfer services pass this filter. Messages of other sessions are ignored.
         /// </summary>
-        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter((identity) => identity == ServiceIdentity.DataTransfer);
+        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter((identity) => identity == ServiceIdentity.FtpDownload);
 
         protected override IComposerTask OnActivate()
         {
@@ -186,7 +186,7 @@ namespace NORRIRA.Refinement.Data.Internal
 
                 switch (si.Identity)
                 {
-                    case ServiceIdentity.DataTransfer:
+                    case ServiceIdentity.FtpDownload:
                         switch (si.Action)
                         {
                             case ServiceAction.Initiate:

@@ -3,8 +3,6 @@ namespace NORRIRA.Refinement.Data.Internal
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.DataModel.LogFiles;
-    using NORRIRA.DataModel.Measurements;
     using NORRIRA.InformationElement;
     using NORRIRA.InformationElement.Data;
     using NORRIRA.IdentityRepository;
@@ -24,7 +22,7 @@ namespace NORRIRA.Refinement.Data.Internal
     [ComposerDependency(MessageIdentity.FtpUploadData)]
     [ComposerDependency(MessageIdentity.FtpUploadControl)]
     [ComposerDependency(InformationElementIdentity.FirstAndLastFtpPacketWithContent)]
-    [ComposerProducerIdentity(ProducerIdentity.FtpUploadComposer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class FtpUploadFirstAndLastPacketComposer : NORRIRA.InformationElement.FtpUploadFirstAndLastPacketComposer
     {
         /// <summary>
@@ -65,7 +63,7 @@ namespace NORRIRA.Refinement.Data.Internal
             this.activeSessions = new SessionDictionary<FtpUploadSessionState>(ServiceIdentity.FtpUpload);
             this.lastPacketTimes = new SessionDictionary<UtcTime>(ServiceIdentity.FtpUpload);
             this.isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
-            this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.FtpUploadComposer, new[] { ServiceIdentity.FtpUpload });
+            this.sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, new[] { ServiceIdentity.FtpUpload });
         }
 
         protected override IComposerTask OnActivate()

@@ -15,8 +15,8 @@ namespace NORRIRA.Refinement.Data.Internal
     [ComposerDependency(InformationElementIdentity.DataServiceTypeAndSessionIdentity)]
     [ComposerDependency(MessageIdentity.TcpHttpResponse)]
     [ComposerDependency(MessageIdentity.LastPacketTimeMessage)]
-    [ComposerProducerIdentity(ProducerIdentity.HttpGetFirstAndLastPacketComposer)]
-    [ComposerDependency(ServiceIdentity.SessionService)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.HttpGet)]
     [ComposerDependency(MessageIdentity.HttpsResponse)]
     public class HttpGetFirstAndLastPacketComposer : NORRIRA.InformationElement.HttpGetFirstAndLastPacketComposer
     {
@@ -152,7 +152,7 @@ namespace NORRIRA.Refinement.Data.Internal
                 this.activeSessions.OnServiceStartInformation(si);
                 this.lastPacketTimes.OnServiceStartInformation(si);
 
-                if (si.Identity == ServiceIdentity.SessionService)
+                if (si.Identity == ServiceIdentity.HttpGet)
                 {
                     if (si.Action == ServiceAction.ServiceStart)
                     {

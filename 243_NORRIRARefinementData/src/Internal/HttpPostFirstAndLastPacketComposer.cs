@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 using NORRIRA.DataModel;
 namespace NORRIRA.Refinement.Data.Internal
 {
-    [ComposerProducerIdentity(ProducerIdentity.HttpFirstAndLastPacketComposerId)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(ServiceIdentity.HttpGet)]
     [ComposerDependency(MessageIdentity.HttpPostDownloadBegin)]
     [ComposerDependency(MessageIdentity.HttpRequest)]
@@ -61,7 +61,7 @@ namespace NORRIRA.Refinement.Data.Internal
 			lastPacketTimes = new SessionDictionary<UtcTime>(ServiceIdentity.HttpGet);
 			postRequestTimes = new SessionDictionary<UtcTime>(ServiceIdentity.HttpGet);
 			isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
-			sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.HttpFirstAndLastPacketComposerId, new [] { ServiceIdentity.HttpGet });
+			sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, new [] { ServiceIdentity.HttpGet });
 		}
 
 		/// <summary>

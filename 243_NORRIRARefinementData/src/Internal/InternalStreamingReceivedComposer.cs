@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Data.Internal
     /// <summary>
     /// Composer producing internal information element for streaming received.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.DataServiceInformationElement)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.StreamingMessage)]
     public class InternalStreamingReceivedComposer : NORRIRA.InformationElement.InternalStreamingReceivedComposer
     {

@@ -13,9 +13,9 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Data.Internal
 {
-    [ComposerProducerIdentity(ProducerIdentity.InternalVoipApplicationLayerInformationComposer)]
-    [ComposerDependency(ServiceIdentity.VoipClient)]
-    [ComposerDependency(ServiceIdentity.VoipServer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerDependency(ServiceIdentity.VoipDial)]
+    [ComposerDependency(ServiceIdentity.VoipAnswer)]
     [ComposerDependency(MessageIdentity.SipInviteRequest)]
     [ComposerDependency(MessageIdentity.SipInviteResponse)]
     [ComposerDependency(MessageIdentity.SipByeResponse)]
@@ -204,7 +204,7 @@ namespace NORRIRA.Refinement.Data.Internal
 
         private void OnServiceStart(ServiceInformation si)
         {
-            if (si.Identity == (uint)ServiceIdentity.VoipServer)
+            if (si.Identity == ServiceIdentity.VoipAnswer)
             {
                 // The totals and both port sets are cleared before the out-of-context reports, so
                 // the next report counts from zero.
@@ -220,7 +220,7 @@ namespace NORRIRA.Refinement.Data.Internal
         {
             // Reset happens here on a VoipClient stop, while OnServiceStart resets on a VoipServer
             // start.
-            if (si.Identity == (uint)ServiceIdentity.VoipClient)
+            if (si.Identity == ServiceIdentity.VoipDial)
             {
                 Reset();
 

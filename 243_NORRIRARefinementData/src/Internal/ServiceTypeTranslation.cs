@@ -11,20 +11,20 @@ namespace NORRIRA.Refinement.Data.Internal
     {
         private static readonly Dictionary<ServiceType, ServiceIdentity> Translation = new Dictionary<ServiceType, ServiceIdentity>()
         {
-            {ServiceType.MMS_TCPIP, ServiceIdentity.WapMms},
-            {ServiceType.VoLteMmtelCommunication, ServiceIdentity.VoLteCommunication},
-            {ServiceType.Ftp, ServiceIdentity.FileUpload},
-            {ServiceType.FtpServer, ServiceIdentity.FileUpload},
-            {ServiceType.FtpClient, ServiceIdentity.FileDownload},
-            {ServiceType.FtpClientServer, ServiceIdentity.FileDownload},
-            {ServiceType.Http, ServiceIdentity.WapHttp},
+            {ServiceType.MMS_TCPIP, ServiceIdentity.MmsSend},
+            {ServiceType.VoLteMmtelCommunication, ServiceIdentity.VoipDial},
+            {ServiceType.Ftp, ServiceIdentity.FtpUpload},
+            {ServiceType.FtpServer, ServiceIdentity.FtpUpload},
+            {ServiceType.FtpClient, ServiceIdentity.FtpDownload},
+            {ServiceType.FtpClientServer, ServiceIdentity.FtpDownload},
+            {ServiceType.Http, ServiceIdentity.HttpGet},
             {ServiceType.NONE, ServiceIdentity.None},
-            {ServiceType.Streaming, ServiceIdentity.MediaStreamLive},
-            {ServiceType.WapSolsarenHttp, ServiceIdentity.WapSolsarenHttp},
-            {ServiceType.WapSolsarenHttps, ServiceIdentity.WapSolsarenHttp},
-            {ServiceType.WapConnectlessSolsarenHttp, ServiceIdentity.WapSolsarenHttp},
-            {ServiceType.WapConnectlessSolsarenHttps, ServiceIdentity.Wap1SetupCall},
-            {ServiceType.ConnectionOrientatedSolsarenHttps, ServiceIdentity.Wap2SetupCall},
+            {ServiceType.Streaming, ServiceIdentity.Streaming},
+            {ServiceType.WapSolsarenHttp, ServiceIdentity.WapGet},
+            {ServiceType.WapSolsarenHttps, ServiceIdentity.WapGet},
+            {ServiceType.WapConnectlessSolsarenHttp, ServiceIdentity.WapGet},
+            {ServiceType.WapConnectlessSolsarenHttps, ServiceIdentity.WapGet},
+            {ServiceType.ConnectionOrientatedSolsarenHttps, ServiceIdentity.WapGet},
             {ServiceType.PingICMP, ServiceIdentity.Ping}
             
         };

@@ -6,17 +6,18 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Internal;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
+using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.Internal {
 
     #region StreamingFirstAndLastPacket
 
-    [ComposerProducerIdentity(ProducerIdentity.Generated)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
 	[ComposerDependency(ServiceIdentity.Streaming)]
     [ComposerDependency(MessageIdentity.TcpMessage)]
     [ComposerDependency(MessageIdentity.LastPacketTimeMessage)]
-    public class StreamingFirstAndLastPacketComposer : InformationElement.StreamingFirstAndLastPacketComposer {
+    public class StreamingFirstAndLastPacketComposer : NORRIRA.InformationElement.StreamingFirstAndLastPacketComposer {
         private enum StreamingSessionState {
             WaitingForFirstPacket,
             FirstPacketReceived,

@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.Data.SpeechQuality
     /// Composition of InformationElement instance(s) of type AmrCodecUsageDownlink.
     /// </summary>
     [ComposerDependency(MessageIdentity.RtpPacket)]
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
-    [ComposerProducerIdentity(ProducerIdentity.Voip)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class AmrCodecUsageDownlinkComposer : NORRIRA.Refinement.Shared.AmrCodecUsageDownlinkComposer
     {
         #region Overrides of IRefinementComposerTaskBuilder

@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.Data.SpeechQuality
     /// direction reversed.
     /// </summary>
     [ComposerDependency(MessageIdentity.RtpPacket)]
-    [ComposerProducerIdentity(ProducerIdentity.Data)]
-    [ComposerProducerIdentity(ProducerIdentity.Voip)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class AmrCodecUsageUplinkComposer : NORRIRA.Refinement.Shared.AmrCodecUsageUplinkComposer
     {
         #region Methods

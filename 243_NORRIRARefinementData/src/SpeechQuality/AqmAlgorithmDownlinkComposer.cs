@@ -12,8 +12,8 @@ namespace NORRIRA.Refinement.Data.SpeechQuality
 
     [ComposerDependency(MessageIdentity.VoipPesqMessage)]
     [ComposerDependency(InformationElementIdentity.VoipError)]
-    [ComposerProducerIdentity(ProducerIdentity.DataComposerProducer)]
-    [ComposerProducerIdentity(ProducerIdentity.SpNQComposerProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(InformationElementIdentity.VoipEnd)]
     public class AqmAlgorithmDownlinkComposer : NORRIRA.Refinement.Shared.AqmAlgorithmDownlinkComposer
     {

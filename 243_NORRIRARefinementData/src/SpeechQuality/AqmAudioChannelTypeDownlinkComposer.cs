@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.Data.SpeechQuality
 {
   [ComposerDependency(InformationElementIdentity.VoipError)]
   [ComposerDependency(InformationElementIdentity.VoipEnd)]
-  [ComposerProducerIdentity(ProducerIdentity.PesqApplication)]
-  [ComposerProducerIdentity(ProducerIdentity.Snmp)]
+  [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+  [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
   [ComposerDependency(MessageIdentity.VoipPesqMessage)]
   public class AqmAudioChannelTypeDownlinkComposer : Shared.AqmAudioChannelTypeDownlinkComposer
   {

@@ -14,9 +14,9 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.Data.SpeechQuality
 {
   [ComposerDependency(InformationElementIdentity.VoipError)]
-  [ComposerProducerIdentity(ProducerIdentity.Snmp)]
+  [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
   [ComposerDependency(InformationElementIdentity.VoipStart)]
-  [ComposerProducerIdentity(ProducerIdentity.PesqApplication)]
+  [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
   [ComposerDependency(InformationElementIdentity.VoipEnd)]
   [ComposerDependency(MessageIdentity.VoipPesqMessage)]
   public class AqmSourceDownlinkComposer : Shared.AqmSourceDownlinkComposer

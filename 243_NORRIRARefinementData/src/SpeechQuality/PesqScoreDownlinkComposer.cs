@@ -9,10 +9,10 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Data.SpeechQuality
 {
-  [ComposerDependency(IdentityRepository.ServiceIdentity.VoipPesq)]
+  [ComposerDependency(IdentityRepository.ServiceIdentity.VoipVoiceQuality)]
   [ComposerDependency(MessageIdentity.VoipPesqMessage)]
-  [ComposerProducerIdentity(ProducerIdentity.PesqApplication)]
-  [ComposerProducerIdentity(ProducerIdentity.Snmp)]
+  [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+  [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
   public class PesqScoreDownlinkComposer : Shared.PesqScoreDownlinkComposerVoip
   {
     protected override IComposerTask OnActivate()

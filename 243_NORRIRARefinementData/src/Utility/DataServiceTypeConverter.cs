@@ -41,9 +41,10 @@ namespace NORRIRA.Refinement.Data.Utility
         private static readonly Dictionary<ServiceIdentity, DataServiceType> ServiceIdentityTable
             = new Dictionary<ServiceIdentity, DataServiceType>
             {
-                { ServiceIdentity.Ftp,  DataServiceType.FTP },
+                { ServiceIdentity.FtpDownload,  DataServiceType.FTP },
+                { ServiceIdentity.FtpUpload,  DataServiceType.FTP },
                 { ServiceIdentity.Http, DataServiceType.HTTP },
-                { ServiceIdentity.Mms,  DataServiceType.MMS },
+                { ServiceIdentity.MmsSend,  DataServiceType.MMS },
                 { ServiceIdentity.Ping, DataServiceType.ICMP },
                 { ServiceIdentity.Https, DataServiceType.HTTPS },
                 { ServiceIdentity.Dial, DataServiceType.PPP }
@@ -82,7 +83,7 @@ namespace NORRIRA.Refinement.Data.Utility
 
             // Wap is not in ServiceIdentityTable because its report type depends on the configured
             // WAP connection mode. It must therefore be resolved before the table lookup.
-            if (serviceIdentity == ServiceIdentity.Wap)
+            if (serviceIdentity == ServiceIdentity.WapGet)
             {
                 try
                 {

@@ -32,7 +32,7 @@ namespace NORRIRA.Refinement.Data.Utility
             // The starting count is zero bits, so a session whose initial transmitted size is
             // never set counts from nothing. The session is not aborted until abort detection sets
             // the flag.
-            InitialTransmitted = new FileSize(0, FileSize.Units.Bits);
+            InitialTransmitted = new FileSize(0, Unit.Bit);
             IsAborted = false;
         }
 

@@ -150,7 +150,7 @@ namespace NORRIRA.Refinement.Data.Utility
             // This sums the current throughput of every session in bits per second. For example,
             // sessions at 1,000,000 and 500,000 bps give 1,500,000 bps.
             return GetSummarizedThroughput(collection,
-                ss => ss.Throughput.ToDouble(DataRate.Units.BitsPerSecond));
+                ss => ss.Throughput.ToDouble(Unit.BitsPerSecond));
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace NORRIRA.Refinement.Data.Utility
             // The same summation is applied to the average throughput of each session, not to the
             // current one.
             return GetSummarizedThroughput(collection,
-                ss => ss.AverageThroughput.ToDouble(DataRate.Units.BitsPerSecond));
+                ss => ss.AverageThroughput.ToDouble(Unit.BitsPerSecond));
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace NORRIRA.Refinement.Data.Utility
             double val = dSum.HasValue ? dSum.Value : 0.0;
 
             return new Throughput(val,
-                DataRate.Units.BitsPerSecond);
+                Unit.BitsPerSecond);
         }
     }
 }

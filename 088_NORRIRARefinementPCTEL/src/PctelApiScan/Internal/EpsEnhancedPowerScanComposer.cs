@@ -2,6 +2,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
 {
     #region Using Directives
 
+    using Frequency = NORRIRA.Business.Frequency;
     using System.Collections.Generic;
     using NORRIRA.Business;
     using NORRIRA.DataModel;

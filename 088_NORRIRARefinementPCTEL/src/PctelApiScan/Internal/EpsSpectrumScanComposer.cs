@@ -1,5 +1,6 @@
 namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
 {
+    using Frequency = NORRIRA.Business.Frequency;
     using System;
     using System.Collections.Generic;
     using System.Linq;

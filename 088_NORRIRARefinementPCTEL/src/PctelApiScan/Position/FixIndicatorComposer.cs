@@ -1,7 +1,7 @@
 namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
 {
     using NORRIRA.Business.Positioning;
-    using NORRIRA.Common.PCTEL.Gps;
+    using NORRIRA.Common.LANSARO.Gps;
     using NORRIRA.Decoder.Messages.Pctel;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;

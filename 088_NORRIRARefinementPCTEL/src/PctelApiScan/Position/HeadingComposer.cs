@@ -1,3 +1,4 @@
+using Heading = NORRIRA.Business.Positioning.Heading;
 using NORRIRA.Business.Positioning;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Pctel;
@@ -15,8 +16,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// indicator.
     /// </summary>
     [ComposerProducerIdentity(Identities.PctelApiSpeed)]
-    [ComposerDependency((ushort)InformationElementId.Norrira_88_Position_2)]
-    [ComposerDependency((ushort)MessageId.PctelApiGpsData)]
+    [ComposerDependency(InformationElementId.Norrira_88_Position_2)]
+    [ComposerDependency(MessageId.PctelApiGpsData)]
     public class HeadingComposer : NORRIRA.Refinement.Shared.HeadingComposer
     {
         /// <summary>
@@ -34,13 +35,13 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
 
                 ComposerTaskBuilder.Receive<FixIndicator>
                 (
-                    ie => ie.IsInformationElement((ushort)InformationElementId.Norrira_88_Position_2),
+                    ie => ie.IsInformationElement(InformationElementId.Norrira_88_Position_2),
                     OnPositionFixIndicator
                 ),
 
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>
                 (
-                    msg => msg.IsMessage((ushort)MessageId.PctelApiGpsData),
+                    msg => msg.IsMessage(MessageId.PctelApiGpsData),
                     OnPctelApiGpsData
                 )
             );

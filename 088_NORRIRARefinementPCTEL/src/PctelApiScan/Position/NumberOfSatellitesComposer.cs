@@ -13,8 +13,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// Produces the satellite count from scanner GPS data, emitted only while the latest fix
     /// indicator is judged valid.
     /// </summary>
-    [ComposerDependency((ushort)InformationElementId.Norrira_88_Position_2)]
-    [ComposerDependency((ushort)MessageId.PctelApiGpsData)]
+    [ComposerDependency(InformationElementId.Norrira_88_Position_2)]
+    [ComposerDependency(MessageId.PctelApiGpsData)]
     [ComposerProducerIdentity(Identities.PctelApiSpeed)]
     public class NumberOfSatellitesComposer : NORRIRA.Refinement.Shared.NumberOfSatellitesComposer
     {
@@ -31,12 +31,12 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
                 SharedComposerTask,
                 ComposerTaskBuilder.Receive<FixIndicator>
                 (
-                    ie => ie.IsInformationElement((ushort)InformationElementId.Norrira_88_Position_2),
+                    ie => ie.IsInformationElement(InformationElementId.Norrira_88_Position_2),
                     OnPositionFixIndicator
                 ),
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>
                 (
-                    msg => msg.IsMessage((ushort)MessageId.PctelApiGpsData),
+                    msg => msg.IsMessage(MessageId.PctelApiGpsData),
                     OnPctelApiGpsData
                 )
             );

@@ -1,3 +1,6 @@
+using Longitude = NORRIRA.Business.Positioning.Longitude;
+using Latitude = NORRIRA.Business.Positioning.Latitude;
+using Altitude = NORRIRA.Business.Positioning.Altitude;
 using System;
 
 using NORRIRA.Business;
@@ -17,8 +20,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// Produces altitude, latitude and longitude from scanner GPS data while the fix is valid.
     /// </summary>
     [ComposerProducerIdentity(Identities.PctelApiSpeed)]
-    [ComposerDependency((ushort)MessageId.PctelApiGpsData)]
-    [ComposerDependency((ushort)InformationElementId.Norrira_88_Position_2)]
+    [ComposerDependency(MessageId.PctelApiGpsData)]
+    [ComposerDependency(InformationElementId.Norrira_88_Position_2)]
     public class PositionComposer : NORRIRA.Refinement.Shared.PositionComposer
     {
         FixIndicator fixIndicator = null;
@@ -36,13 +39,13 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
 
                 ComposerTaskBuilder.Receive<FixIndicator>
                 (
-                    ie => ie.IsInformationElement((ushort)InformationElementId.Norrira_88_Position_2),
+                    ie => ie.IsInformationElement(InformationElementId.Norrira_88_Position_2),
                     OnPositionFixIndicator
                 ),
 
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>
                 (
-                    msg => msg.IsMessage((ushort)MessageId.PctelApiGpsData),
+                    msg => msg.IsMessage(MessageId.PctelApiGpsData),
                     OnPctelApiGpsData
                 )
             );

@@ -1,3 +1,4 @@
+using Speed = NORRIRA.Business.Positioning.Speed;
 using NORRIRA.Business.Positioning;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Pctel;
@@ -13,9 +14,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// <summary>
     /// Produces speed in km/h from scanner GPS velocity, gated by the latest fix indicator.
     /// </summary>
-    [ComposerDependency((ushort)InformationElementId.Norrira_88_Position_2)]
+    [ComposerDependency(InformationElementId.Norrira_88_Position_2)]
     [ComposerProducerIdentity(Identities.PctelApiSpeed)]
-    [ComposerDependency((ushort)MessageId.PctelApiGpsData)]
+    [ComposerDependency(MessageId.PctelApiGpsData)]
     public class SpeedComposer : NORRIRA.Refinement.Shared.SpeedComposer
     {
         /// <summary>
@@ -32,13 +33,13 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
 
                 ComposerTaskBuilder.Receive<FixIndicator>
                 (
-                    ie => ie.IsInformationElement((ushort)InformationElementId.Norrira_88_Position_2),
+                    ie => ie.IsInformationElement(InformationElementId.Norrira_88_Position_2),
                     OnPositionFixIndicator
                 ),
 
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>
                 (
-                    msg => msg.IsMessage((ushort)MessageId.PctelApiGpsData),
+                    msg => msg.IsMessage(MessageId.PctelApiGpsData),
                     OnPctelApiGpsData
                 )
             );

@@ -1,8 +1,8 @@
+using Frequency = NORRIRA.Business.Frequency;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 using NORRIRA.Business;
-using NORRIRA.Business.Scanning;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
@@ -18,10 +18,10 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
     /// Turns CDMA fast-scan responses into RSSI and frequency lists, using the start frequency and
     /// bandwidth from the latest decoded scan request.
     /// </summary>
-    [ComposerDependency((ushort)MessageId.PhoenixApiStopScanRequest)]
+    [ComposerDependency(MessageId.PhoenixApiStopScanRequest)]
     [ComposerProducerIdentity(Identities.PctelApiScan)]
-    [ComposerDependency((ushort)MessageId.PhoenixApiCdmaFastScanRequest)]
-    [ComposerDependency((ushort)MessageId.PhoenixApiCdmaFastScanResponse)]
+    [ComposerDependency(MessageId.PhoenixApiCdmaFastScanRequest)]
+    [ComposerDependency(MessageId.PhoenixApiCdmaFastScanResponse)]
     public class CdmaScannedSpectrumComposer : NORRIRA.Refinement.Shared.CdmaScannedSpectrumComposer
     {
         /// <summary>
@@ -36,11 +36,11 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
             return ComposerTaskBuilder.Choice(base.BaseComposerTask,
                                              ComposerTaskBuilder.Receive<SpectrumAnalysisRequestMessage>(
                                                  msg => msg.IsMessage(
-                                                     (ushort)MessageId.PhoenixApiCdmaFastScanRequest),
+                                                     MessageId.PhoenixApiCdmaFastScanRequest),
                                                  OnSpectrumAnalysisRequestMessage),
                                              ComposerTaskBuilder.Receive<SpectrumAnalysisResponseMessage>(
                                                  msg => msg.IsMessage(
-                                                     (ushort)MessageId.PhoenixApiCdmaFastScanResponse),
+                                                     MessageId.PhoenixApiCdmaFastScanResponse),
                                                  OnSpectrumAnalysisResponseMessage), ComposerTaskBuilder.Receive<StopScanMessage>(
                                                                                          msg =>
                                                                                          msg.IsMessage(

@@ -1,3 +1,5 @@
+using Frequency = NORRIRA.Business.Frequency;
+using Pctel = NORRIRA.IdentityRepository.MessageIdentity;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;

@@ -1,3 +1,4 @@
+using Pctel = NORRIRA.IdentityRepository.MessageIdentity;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;

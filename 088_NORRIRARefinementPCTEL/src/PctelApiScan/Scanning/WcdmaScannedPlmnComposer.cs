@@ -10,7 +10,6 @@ using NORRIRA.InformationElement.Position;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.InformationElement.Internal;
-using NORRIRA.Common.PCTEL.Pctel.Api;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Refinement.Shared.Scanning;
 using NORRIRA.Business;

@@ -1,5 +1,6 @@
 namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
 {
+    using Frequency = NORRIRA.Business.Frequency;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using Business;

@@ -1,3 +1,4 @@
+using EpsMimoScannedConditionNumber2X2Composer = NORRIRA.Refinement.Shared.EpsMimoScannedConditionNumber2X2Composer;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;

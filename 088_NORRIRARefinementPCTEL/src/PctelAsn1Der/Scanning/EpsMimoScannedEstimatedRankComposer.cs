@@ -1,7 +1,6 @@
 namespace NORRIRA.Refinement.PCTEL.PctelAsn1Der.Scanning
 {
     using NORRIRA.Business;
-    using NORRIRA.Common.PCTEL;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.Pctel;
     using NORRIRA.Domain.Refinement;

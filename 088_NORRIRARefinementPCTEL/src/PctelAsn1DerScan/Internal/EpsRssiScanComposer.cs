@@ -9,13 +9,11 @@ using NORRIRA.InformationElement.Scanning;
 using NORRIRA.Domain.Refinement;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Business;
 
 using NORRIRA.Equipment.Frames.PCTEL;
 
 using NORRIRA.Business;
 
-using NORRIRA.Identity.Shared.Generic;
 
 using NORRIRA.IdentityRepository;
 

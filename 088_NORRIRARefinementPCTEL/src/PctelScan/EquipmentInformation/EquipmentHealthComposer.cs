@@ -1,8 +1,9 @@
 namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
 {
+    using EquipmentHealth = NORRIRA.Business.EquipmentHealth;
     using System.Diagnostics.CodeAnalysis;
     using NORRIRA.Business;
-    using NORRIRA.Common.PCTEL.Codes;
+    using NORRIRA.Common.LANSARO.Codes;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.Decoder.Messages.Pctel;

@@ -14,7 +14,6 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Units;
     #endregion
 
     /// <summary>

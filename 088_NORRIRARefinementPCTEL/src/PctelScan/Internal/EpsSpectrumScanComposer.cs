@@ -10,7 +10,6 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
-    using Units;
     using NORRIRA.Refinement.Utility.EpsScanning;
 
     /// <summary>

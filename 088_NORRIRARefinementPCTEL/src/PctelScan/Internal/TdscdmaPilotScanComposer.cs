@@ -104,7 +104,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
             pilotData.PilotPn = cpi;
             if (dataBlock.OptionalEC_I0 != null)
             {
-                pilotData.EcIo = new EcIo(dataBlock.OptionalEC_I0.EcIoPeak_x100/100d, Unit.Identities.Db);
+                pilotData.EcIo = new EcIo(dataBlock.OptionalEC_I0.EcIoPeak_x100/100d, Unit.Db);
                 if (dataBlock.OptionalEPS_I0 != null)
                 {
                     // Read only when Ec/Io is present, e.g. 40 becomes -5.0.
@@ -130,7 +130,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
             if(pilotData.PilotPn > 127)
                 return false;
 
-            var ecioX100 = pilotData.EcIo.ToDouble(Unit.Identities.Db);
+            var ecioX100 = pilotData.EcIo.ToDouble(Unit.Db);
             if(!ecioX100.HasValue || !((ioX100 + ecioX100.Value) / 100d > 0))
                 return true;
 

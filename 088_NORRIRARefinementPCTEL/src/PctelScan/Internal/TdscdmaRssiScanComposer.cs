@@ -83,7 +83,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
                     // -85.23 dBm.
                     var rssi = new ReceivedSignalStrength(
                         msg.OptionalCORRECT.OptionalScanData[i].Rssi_x100/100d,
-                        Unit.Identities.Dbm);
+                        Unit.Dbm);
                     var frequency = new Earfcn(msg.OptionalCORRECT.OptionalScanData[i].Channel);
 
                     var tdscdmaRssiScanDataItem =

@@ -1,6 +1,5 @@
 using NORRIRA.Business.Positioning;
-using NORRIRA.Common.PCTEL;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;

@@ -1,3 +1,5 @@
+using Longitude = NORRIRA.Business.Positioning.Longitude;
+using Latitude = NORRIRA.Business.Positioning.Latitude;
 using System;
 using NORRIRA.Business.Positioning;
 using NORRIRA.Decoder.Messages.Pctel;

@@ -9,8 +9,8 @@ namespace NORRIRA.Refinement.Data.Event.Misc
     /// <summary>
     /// This composer retrieves MTSI session completion event views.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentity.SRPDataProducer)]
-    [ComposerProducerIdentity(ProducerIdentity.QualcommDataProducer)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
+    [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     [ComposerDependency(MessageIdentity.SIPAdvancedMessage)]
     public class MtsiSessionCompletionComposer : Shared.MtsiSessionCompletionComposer
     {

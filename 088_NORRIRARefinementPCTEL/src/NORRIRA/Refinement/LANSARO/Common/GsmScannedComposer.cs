@@ -4,7 +4,7 @@ using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.Refinement.Utility;
 
-namespace NORRIRA.Refinement.LANSARO.Common
+namespace NORRIRA.Refinement.PCTEL.Common
 {
     public abstract class GsmScannedComposer : Refinement.Shared.GsmScannedComposer
     {

@@ -1,15 +1,9 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Serialization;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Messages.Lansaro;
-using NORRIRA.Domain.Position;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Scanning;
-using NORRIRA.Domain.System;
 using NORRIRA.InformationElement.Scanning;
-using NORRIRA.InformationElement.Utility;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.LANSARO.Utility;
 

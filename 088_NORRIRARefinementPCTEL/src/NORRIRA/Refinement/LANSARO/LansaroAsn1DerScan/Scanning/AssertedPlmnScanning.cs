@@ -1,7 +1,6 @@
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Domain.System.Scanning;
 using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.LANSARO.LansaroAsn1DerScan.Scanning
