@@ -50,7 +50,6 @@ namespace Program.Tests
             }
             finally
             {
-                AppDomain.Unload(domain);
                 File.Delete(config);
             }
         }

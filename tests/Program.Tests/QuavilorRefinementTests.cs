@@ -48,7 +48,6 @@ namespace Program.Tests
             }
             finally
             {
-                AppDomain.Unload(domain);
                 File.Delete(config);
             }
         }

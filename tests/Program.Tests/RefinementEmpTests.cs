@@ -63,7 +63,6 @@ namespace Program.Tests
             }
             finally
             {
-                AppDomain.Unload(domain);
                 File.Delete(config);
             }
         }
