@@ -20,15 +20,17 @@ namespace Program.Tests
     {
         /// <summary>
         /// FileLocator takes the user config folder from LOCALAPPDATA once, when first used: point it at a temp folder
-        /// before any test runs.
+        /// before any test runs. The variables are the process's: a test's own AppDomain runs this again and keeps them.
         /// </summary>
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void PointAtTempFolder()
         {
-            Environment.SetEnvironmentVariable("LOCALAPPDATA", Path.Combine(Path.GetTempPath(), "ProgramTests-" + Guid.NewGuid().ToString("N")));
+            if (Environment.GetEnvironmentVariable("LOCALAPPDATA") == null)
+                Environment.SetEnvironmentVariable("LOCALAPPDATA", Path.Combine(Path.GetTempPath(), "ProgramTests-" + Guid.NewGuid().ToString("N")));
 
             // Mono's EventLog reads its store once, on first use: give it a local one before any test writes to it.
-            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Path.GetTempPath(), "ProgramTests-EventLog-" + Guid.NewGuid().ToString("N")));
+            if (Environment.GetEnvironmentVariable("MONO_EVENTLOG_TYPE") == null)
+                Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Path.GetTempPath(), "ProgramTests-EventLog-" + Guid.NewGuid().ToString("N")));
         }
     }
 

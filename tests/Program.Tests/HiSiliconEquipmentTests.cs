@@ -90,25 +90,14 @@ namespace Program.Tests
             var listeners = Enumerable.Range(0, 4).Select(i => new TcpListener(IPAddress.Loopback, 0)).ToList();
             listeners.ForEach(listener => listener.Start());
             int[] ports = listeners.Select(listener => ((IPEndPoint)listener.LocalEndpoint).Port).ToArray();
+            // The detector waits half a second for the phone and connects again the next period: each try is answered.
             var agentThread = new Thread(() =>
             {
-                Socket[] sockets = listeners.Select(listener => listener.AcceptSocket()).ToArray();
-                Read(sockets[0], 2 + 8 + 32 + 512);
-                sockets[0].Send(Frame(new byte[] { 0x30, 0, 0, 0x50, 0 }, 12));
-                Read(sockets[0], 10);
-                // The phone's channels (16 of 220 bytes; the last holds the AT port 0 and ports 1 to 3 to bind), the
-                // connection information (name and IMEI), and the unbinding and binding acknowledgements.
-                var channels = new byte[3540];
-                channels[0] = 0x60;
-                for (int i = 1; i <= 16; i++)
-                    for (int j = 1; j <= 5; j++)
-                        channels[20 + (i - 1) * 220 + j * 32 + 12 * (j - 1)] = (byte)(i == 16 ? Math.Min(j - 1, 3) : 9);
-                var connection = new byte[112];
-                connection[0] = 0x10;
-                Encoding.ASCII.GetBytes("E5776").CopyTo(connection, 24);
-                Encoding.ASCII.GetBytes("356789012345678").CopyTo(connection, 56);
-                sockets[0].Send(new[] { channels, connection, new byte[] { 0x50, 0, 0, 0, 0 }, new byte[] { 0x40, 0, 0, 0, 0 } }
-                    .SelectMany(frame => Frame(frame, frame.Length > 20 ? frame.Length - 20 : 0)).ToArray());
+                try
+                {
+                    while (true) Answer(listeners.Select(listener => listener.AcceptSocket()).ToArray());
+                }
+                catch (Exception) { }
             }) { IsBackground = true };
             agentThread.Start();
 
@@ -135,6 +124,27 @@ namespace Program.Tests
             public LoopbackDetector(IAgent agent) : base(null) { this.agent = agent; }
 
             protected override IAgent Agent { get { return agent; } }
+        }
+
+        // The agent's answers to the detector: authorized, then the phone.
+        static void Answer(Socket[] sockets)
+        {
+            Read(sockets[0], 2 + 8 + 32 + 512);
+            sockets[0].Send(Frame(new byte[] { 0x30, 0, 0, 0x50, 0 }, 12));
+            Read(sockets[0], 10);
+            // The phone's channels (16 of 220 bytes; the last holds the AT port 0 and ports 1 to 3 to bind), the
+            // connection information (name and IMEI), and the unbinding and binding acknowledgements.
+            var channels = new byte[3540];
+            channels[0] = 0x60;
+            for (int i = 1; i <= 16; i++)
+                for (int j = 1; j <= 5; j++)
+                    channels[20 + (i - 1) * 220 + j * 32 + 12 * (j - 1)] = (byte)(i == 16 ? Math.Min(j - 1, 3) : 9);
+            var connection = new byte[112];
+            connection[0] = 0x10;
+            Encoding.ASCII.GetBytes("E5776").CopyTo(connection, 24);
+            Encoding.ASCII.GetBytes("356789012345678").CopyTo(connection, 56);
+            sockets[0].Send(new[] { channels, connection, new byte[] { 0x50, 0, 0, 0, 0 }, new byte[] { 0x40, 0, 0, 0, 0 } }
+                .SelectMany(frame => Frame(frame, frame.Length > 20 ? frame.Length - 20 : 0)).ToArray());
         }
 
         // An agent frame: the delimiter, then the frame (its 20-byte header, padded, gives the contents' length).
