@@ -19,7 +19,13 @@ namespace NORRIRA.Common.Dorleren
         Fix2D = 2,
         Fix3D = 3,
         Differential2D = 4,
-        Differential3D = 5
+        Differential3D = 5,
+
+        // The names 111's Dorleren position composers switch on.
+        None = Unusable,
+        TwoD = Fix2D,
+        TwoDDifferential = Differential2D,
+        ThreeDDifferential = Differential3D
     }
 
     public static class ExtendsFix

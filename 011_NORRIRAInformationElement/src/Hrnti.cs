@@ -66,7 +66,7 @@ namespace NORRIRA.InformationElement
 
     [Description(InformationElementIdentity.Hrnti)]
     [RadioTechnology(RadioTechnology.WcdmaUmts)]
-    [RadioTechnology(RadioTechnology.Hsupa)]
+    // [RadioTechnology(RadioTechnology.Hsupa)] (214 gives it the value of WcdmaUmts; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [MeasurementCategory(MeasurementCategory.None)]
     [MiscCategory(MiscCategory.SectorInformation)]
     [Group(GroupCategory.Primary)]

@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.OnDevice
     [ComposerDependency(MessageIdentity.OnDeviceHttpGetLogReport_Ver1)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpGetLogReport_Ver2)]
     [ComposerDependency(InformationElementIdentity.TCPPacket_10cd)]
-    [ComposerProducerIdentity(producer: ProducerIdentity.OnDevice)]
+    [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     public class HttpTransferTimeComposer : NORRIRA.InformationElement.HttpTransferTimeComposer
     {
         private UtcTime startTime;

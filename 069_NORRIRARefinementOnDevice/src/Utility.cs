@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.OnDevice
 		/// <summary>
 		/// Only primary or secondary WCDMA maps to Hspa; every other value falls back to CsVoice.
 		/// </summary>
-		internal static MediaBearerType GetMediaBearerType(RadioTechnology radioTechnology)
+		internal static MediaBearerType GetMediaBearerType(this RadioTechnology radioTechnology)
 		{
 			if (radioTechnology.IsNotNullAndInContext())
 			{

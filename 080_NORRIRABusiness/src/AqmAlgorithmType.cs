@@ -26,5 +26,9 @@ namespace NORRIRA.Business
         OPOPDI = 6,
         // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
         OPinionModelPolqa = 7,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        NotDefined = Unknown,
+        Aqm = 8,
+        Papaqi = 9,
     }
 }

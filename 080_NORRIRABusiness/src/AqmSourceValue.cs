@@ -40,5 +40,7 @@ namespace NORRIRA.Business
         Unspecified = Unknown,
         FusionClient = 26,
         PassiveTest = 27,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        OnDevicePolqa = ODM,
     }
 }

@@ -149,5 +149,9 @@ namespace NORRIRA.Business
         MPEG = MPEGL3,
         // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
         None = Unknown,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        MpeG_4_AAC_LC_MovingPicturesExpertsGroup7Advanced__MpegOudio8OdLayer3 = MPEG4AAC,
+        AacLowComplexityObjectAudioCodingLowComplexityProfile = Aac,
+        AdvancedAudioCoding = Aac,
     }
 }

@@ -16,5 +16,7 @@ namespace NORRIRA.Business
         Illegal = Invalid,
         // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
         Unknown = 4,
+        // 097's cell scan composer's name for a mode it cannot tell (alias; guess).
+        NotAvailable = Unknown,
     }
 }

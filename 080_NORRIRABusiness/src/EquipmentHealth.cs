@@ -19,5 +19,8 @@ namespace NORRIRA.Business
         // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
         Error = 6,
         Unhealthy = 7,
+        // 097 RefinementRohdeSchwarz's name for the health after an error report, a no-data timeout or a disconnect
+        // (a new number, above the others: the worst; guess).
+        Severe = 8,
     }
 }

@@ -23,5 +23,9 @@ namespace NORRIRA.Business
         PacketSwitched = IP,
         // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
         Voip = IP,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        CsVoice = CS,
+        Hspa = IP,
+        OnDeviceMeasurement = 4,
     }
 }

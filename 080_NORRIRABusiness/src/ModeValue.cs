@@ -190,5 +190,7 @@ namespace NORRIRA.Business
         Camped = GsmCamped,
         PacketPaging = 137,
         PacketIdleMode = PacketIdle,
+        // Name that 246 RefinementJalmeVik uses for a data call (an alias; guess).
+        Data = Packet,
     }
 }

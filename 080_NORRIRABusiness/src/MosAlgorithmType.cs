@@ -71,5 +71,7 @@ namespace NORRIRA.Business
         OPOR = WhisqSwb_Internal + 1,
         OPOP,
         PolqaWideband,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        DSMOS,
     }
 }

@@ -59,5 +59,8 @@ namespace NORRIRA.Business
         // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
         Amr = AmrNb,
         Wb = AmrWb,
+        // Names that 069 RefinementOnDevice uses (its AMR codec usage composers).
+        AdaptiveMultiRateNarrowband = AmrNb,
+        AdaptiveMultiRateWideband = AmrWb,
     }
 }

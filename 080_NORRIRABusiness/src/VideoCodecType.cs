@@ -75,5 +75,10 @@ namespace NORRIRA.Business
         VP9 = 18,
         // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
         None = Unknown,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        AdobeFlash = 19,
+        H264Advanced = Avc,
+        MpeG_4SimpleProfile = Mpeg4,
+        WindowsMediaVideo_9 = VC1,
     }
 }

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.PCTEL
     /// Holds channels from a continuous-wave scan; rssis and bandwidths are parallel lists kept in
     /// insertion order.
     /// </summary>
-    public class WcdmaContinuousWaveScanData
+    public partial class WcdmaContinuousWaveScanData
     {
         private readonly HashSet<Uarfcn> channels;
         private readonly List<ReceivedSignalStrength> rssis;

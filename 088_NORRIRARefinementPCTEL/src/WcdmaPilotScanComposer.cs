@@ -12,6 +12,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Scanning;
 using NORRIRA.Refinement.Composer;
@@ -27,21 +28,21 @@ namespace NORRIRA.Refinement.PCTEL
     /// mapped to a slot by a fixed table or a dynamic list. Slots are the indexes passed to
     /// AddPilotScanWithZeroBasedScanId, ClearData and Remove.
     /// </summary>
-    [ComposerDependency((MessageIdentity)MIdentifiers.StopScanMessage)]
+    [ComposerDependency((MessageIdentity)MIdentifiers.PctelStopScan)]
     [ComposerDependency((MessageIdentity)MIdentifiers.RouteStart)]
     [ComposerDependency((MessageIdentity)MIdentifiers.PctelPilotScanMessage)]
     [ComposerProducerIdentity((ProducerIdentity)36866)]
     [ComposerDependency((MessageIdentity)MIdentifiers.PctelStopScanMessage)]
     [ComposerDependency((MessageIdentity)MIdentifiers.TopNPilotRequestMessage)]
     [ComposerDependency((MessageIdentity)MIdentifiers.TopNPilotResponseMessage)]
-    [ComposerDependency((MessageIdentity)MIdentifiers.PctelImmediateTopNPilotScanMessage)]
-    [ComposerDependency((MessageIdentity)MIdentifiers.PctelImmediatePilotScanMessage)]
+    [ComposerDependency((MessageIdentity)MIdentifiers.PCTEL_IMMEDIATE_TOPN_PILOT_SCAN)]
+    [ComposerDependency((MessageIdentity)MIdentifiers.Immediate_Pilot_Scan)]
     [ComposerProducerIdentity((ProducerIdentity)36864)]
     [ComposerDependency((MessageIdentity)MIdentifiers.PctelPilotScanDataMessage)]
     [ComposerDependency((MessageIdentity)MIdentifiers.PctelBchTopNScanMessage)]
     [ComposerDependency((MessageIdentity)MIdentifiers.PctelBchTopNDataMessage)]
-    [ComposerDependency((MessageIdentity)MIdentifiers.PctelTopNPilotScanDataMessage)]
-    [ComposerDependency((MessageIdentity)MIdentifiers.PctelTopNPilotScanMessage)]
+    [ComposerDependency((MessageIdentity)MIdentifiers.PctelTopNPilotScanData)]
+    [ComposerDependency((MessageIdentity)MIdentifiers.TOPN_PILOT_SCAN_MESSAGE)]
     public class WcdmaPilotScanComposer : NORRIRA.Refinement.Shared.WcdmaPilotScanComposer
     {
         /// <summary>
@@ -118,15 +119,15 @@ namespace NORRIRA.Refinement.PCTEL
                     OnPctelApiTopNPilotResponse),
 
                 ComposerTaskBuilder.Receive<StopScanMessage>(
-                    msg => msg.IsMessage(MIdentifiers.StopScanMessage),
+                    msg => msg.IsMessage(MIdentifiers.PctelStopScan),
                     OnPctelApiStopScanMessage),
 
                 ComposerTaskBuilder.Receive<PctelImmediateTopNPilotScanMessage>(
-                    msg => msg.IsMessage(MIdentifiers.PctelImmediateTopNPilotScanMessage),
+                    msg => msg.IsMessage(MIdentifiers.PCTEL_IMMEDIATE_TOPN_PILOT_SCAN),
                     OnPctelImmediateTopNPilotScanMessage),
 
                 ComposerTaskBuilder.Receive<PctelImmediatePilotScanMessage>(
-                    msg => msg.IsMessage(MIdentifiers.PctelImmediatePilotScanMessage),
+                    msg => msg.IsMessage(MIdentifiers.Immediate_Pilot_Scan),
                     OnPctelImmediatePilotScanMessage),
 
                 ComposerTaskBuilder.Receive<PctelPilotScanMessage>(
@@ -146,11 +147,11 @@ namespace NORRIRA.Refinement.PCTEL
                     OnPctelBchTopNDataMessage),
 
                 ComposerTaskBuilder.Receive<PctelTopNPilotScanDataMessage>(
-                    msg => msg.IsMessage(MIdentifiers.PctelTopNPilotScanDataMessage),
+                    msg => msg.IsMessage(MIdentifiers.PctelTopNPilotScanData),
                     OnPctelTopNPilotScanDataMessage),
 
                 ComposerTaskBuilder.Receive<PctelTopNPilotScanMessage>(
-                    msg => msg.IsMessage(MIdentifiers.PctelTopNPilotScanMessage),
+                    msg => msg.IsMessage(MIdentifiers.TOPN_PILOT_SCAN_MESSAGE),
                     OnPctelTopNPilotScanMessage),
 
                 ComposerTaskBuilder.Receive<PctelStopScanMessage>(
@@ -275,7 +276,7 @@ namespace NORRIRA.Refinement.PCTEL
                         // accepted status, and passes the validity check against Io.
                         if (scanDataItem.IsAnyScanDataFullValid() &&
                             PctelWcdmaCommon.IsDtiPilotStatusOk(pilotData.Status) &&
-                            PctelWcdmaCommon.IsValidityOfScanDataOk(scanDataItem, (int) pilotData.PilotId, scanDataItem.Io))
+                            PctelWcdmaCommon.IsValidityOfScanDataOk(scanDataItem, (ushort) pilotData.PilotId, scanDataItem.Io))
                         {
                             scanResult.AddItem(scanDataItem);
                         }

@@ -6,6 +6,11 @@ namespace NORRIRA.Refinement.Utility
     public static class Constants
     {
         /// <summary>
+        /// The name of the execution summary property that holds a service's error cause (069's service error composer; a guess).
+        /// </summary>
+        public const string Error = "Error";
+
+        /// <summary>
         /// The number of milliseconds in a day.
         /// </summary>
         public const double MillisecondsInOneDay = 86400000.0;

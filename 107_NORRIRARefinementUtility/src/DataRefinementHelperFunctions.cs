@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Utility
         /// <param name="msg">The message to validate.</param>
         /// <returns>True if the message is a data message.
         /// </returns>
-        public static bool IsDataMessage(IIdentifiable msg)
+        public static bool IsDataMessage(this IIdentifiable msg)
         {
             return (msg.ProducerIdentity == ProducerIdentity.Evdo ||
                 msg.ProducerIdentity == ProducerIdentity.Hspa ||
@@ -40,7 +40,7 @@ namespace NORRIRA.Refinement.Utility
         /// <param name="name">The setting name.</param>
         /// <returns>The setting value or the type's default value if the setting does not exist.</returns>
         /// <exception cref="System.InvalidCastException">If the setting value could not be cast to specified type.</exception>
-        public static T GetSetting<T>(IEnumerable<Property> settings, string name)
+        public static T GetSetting<T>(this IEnumerable<Property> settings, string name)
         {
             Property entry = settings.SingleOrDefault(property => string.Compare(property.Name, name, StringComparison.Ordinal) == 0);
             return entry != null ? (T) entry.Value : default(T);

@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Utility
     /// 
     /// </remarks>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1711:IdentifiersShouldNotHaveIncorrectSuffix", Justification = "Ignore")]
-    public class SessionDictionary<T>
+    public partial class SessionDictionary<T>
     {
         private readonly Dictionary<int, T> dictionary;
         private readonly ServiceIdentity[] serviceIdentities;

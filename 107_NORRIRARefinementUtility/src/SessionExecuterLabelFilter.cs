@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Utility
     /// which servicesettings that is caught.
     /// </summary>
     /// <remarks></remarks>
-    public class SessionExecuterLabelFilter
+    public partial class SessionExecuterLabelFilter
     {
         private const string NullExecuterLabel = null;
         private const string EmptyExecuterLabel = "";

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Utility
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.IdentityRepository;
 
-    public class SessionHashSet
+    public partial class SessionHashSet
     {
         private readonly HashSet<int> hashSet;
 

@@ -5,7 +5,7 @@ namespace NORRIRA.Refinement.Utility
 {
     public static class TimeConverter
     {
-        public static UtcTime FromUnixTime(long time, TimeZoneInfo timeZoneInfo = null)
+        public static UtcTime FromUnixTime(this long time, TimeZoneInfo timeZoneInfo = null)
         {
             var epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             return new UtcTime(epoch.AddMilliseconds(time), timeZoneInfo);

@@ -107,5 +107,7 @@ namespace NORRIRA.DataModel
     RrcStateComposer = 21,
     // The Rendalor refinement's (135) key of its pilot scan composer's debug elements (guess: its pilot scan debug key).
     WcdmaConfiguration = WcdmaPilotScanRendalorDebug,
+    // The Caltavel refinement's (296) name of its spectrum scan composer's debug key.
+    EpsSpectrumScanRefinement = EpsSpectrumScanCaltavelDebug,
   }
 }

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// byte array, and it is accessed per GprsEdgeTimeslotQualityLayer3 dimension.
     /// </summary>
     [RadioTechnology(RadioTechnology.Gsm)]
-    [RadioTechnology(RadioTechnology.GprsEdge)]
+    // [RadioTechnology(RadioTechnology.GprsEdge)] (214 gives it the value of Gsm; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [ContractType(typeof(InformationElementContract<byte?[]>))]
     [Description(InformationElementIdentity.OnAir_GSM_GPRS_PdpQualityOfServicePeakThroughput)]
     [MultiplePropertyAccessor(PropertyAccessorType.Network, InformationElementDimensionIdentity.GprsEdgeTimeslotQualityLayer3)]

@@ -5,7 +5,6 @@ namespace NORRIRA.Refinement.TravelPilot.Position
     using Refinement.Composer;
 
     using NORRIRA.Decoder.Messages.TravelPilot;
-    using NORRIRA.DataModel.Reference;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.DataModel;

@@ -5,7 +5,6 @@ namespace NORRIRA.Refinement.TravelPilot.Position
     using Refinement.Composer;
 
     using NORRIRA.Decoder.Messages.TravelPilot;
-    using NORRIRA.DataModel.Reference;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.DataModel;
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.TravelPilot.Position
     [ComposerDependency(MessageIdentity.Position_Decoded)]
     [ComposerProducerIdentity(ProducerIdentity.NonStandard)]
     [CLSCompliant(false)]
-    public class PositionComposer : InformationElement.PositionComposer
+    public class PositionComposer : NORRIRA.InformationElement.PositionComposer
     {
         /// <summary>
         /// The predicate.

@@ -5,7 +5,6 @@ namespace NORRIRA.Refinement.TravelPilot.Position
     using Refinement.Composer;
 
     using NORRIRA.Decoder.Messages.TravelPilot;
-    using NORRIRA.DataModel.Reference;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.DataModel;
@@ -18,7 +17,7 @@ namespace NORRIRA.Refinement.TravelPilot.Position
     [ComposerDependency(MessageIdentity.HeadingSpeed_Decoded)]
     [ComposerProducerIdentity(ProducerIdentity.NonStandard)]
     [CLSCompliant(false)]
-    public class SpeedComposer : InformationElement.SpeedComposer
+    public class SpeedComposer : NORRIRA.InformationElement.SpeedComposer
     {
         /// <summary>
         /// The predicate.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.InternalGsmServingCellIdentity)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    [RadioTechnology(RadioTechnology.Gprs)]
+    // [RadioTechnology(RadioTechnology.Gprs)] (214 gives it the value of Gsm; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.Serving)]
     public sealed class InternalGsmServingCellIdentityDescriptor : InternalInformationElementDescriptor

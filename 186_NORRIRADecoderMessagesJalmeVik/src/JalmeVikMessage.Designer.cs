@@ -15,6 +15,10 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 		Service = 1,
 		/// <summary>LimitedService</summary>
 		LimitedService = 2,
+		// The service modes that 246's ModeComposer switches on (next free numbers; guesses).
+		Idle = 3,
+		PhoneCall = 4,
+		DataCall = 5,
 	}
 
 	/// <summary><para>JalmeVik.</para><para>ENUMTEXT for EnumField RatState</para></summary>
@@ -34,6 +38,10 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 		Wcdma = 8,
 		/// <summary>LTE</summary>
 		Lte = 16,
+		// The names that 246's RadioTechnologyComposer switches on: no technology, CDMA 1x, and both CDMA 1x and EV-DO.
+		None = NoService,
+		Cdma1x = Cdma,
+		Cdma1xEvdo = Cdma | Evdo,
 	}
 
 	/// <summary><para>JalmeVik.</para><para>ENUMTEXT for EnumField RoamingState</para></summary>

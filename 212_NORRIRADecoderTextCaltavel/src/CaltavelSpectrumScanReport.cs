@@ -4,6 +4,8 @@ namespace NORRIRA.Decoder.Text.Caltavel
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    // NORRIRA.Decoder.Framework holds a MessageAttribute too; a formatter's [Message] is Text's.
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Caltavel;
     using NORRIRA.Decoder.Text.Caltavel.Tables;
     using NORRIRA.IdentityRepository;

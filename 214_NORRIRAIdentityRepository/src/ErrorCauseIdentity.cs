@@ -783,5 +783,12 @@ namespace NORRIRA.IdentityRepository
         CONNECTION_LOST_AUTO = ConnectionFailure,
         CONNECTION_LOST_MANUAL = ConnectionFailure,
         SessionSetupFailure = CallSetupFailure,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        Identity6 = HttpFailure,
+        Identity7 = FtpFailure,
+        Identity8 = StreamingFailure,
+        Identity32 = PingFailure,
+        Identity37 = YouTubeFailure,
+        OnDeviceReportCause = VoipFailure,
     }
 }

@@ -64,5 +64,10 @@ namespace NORRIRA.IdentityRepository
 
         // 064 (the MIVOTO target handover composer).
         public const InformationElementIdentity TvpMphState = InformationElementIdentity.TvpMphState;
+
+        // 069 (the on-device HTTP IP service information composer).
+        public const InformationElementIdentity FirstSynIdentity = InformationElementIdentity.FirstSyn;
+        public const InformationElementIdentity HttpGetFirstPacketIdentity = InformationElementIdentity.HttpGetFirstPacket;
+        public const InformationElementIdentity FirstHttpGetIdentity = InformationElementIdentity.FirstHttpGet;
     }
 }

@@ -853,7 +853,7 @@ namespace NORRIRA.IdentityRepository
         FirstPacketWithContent = 21317,
         FirstSyn = 21318,
         First_Packet = 21319,
-        Fix = 21320,
+        Fix = FixIndicator, // 111's name of the fix indicator element its Dorleren composers receive (stood at 21320, which no element carries)
         FixIndicator = 21321,
         ForcedGprsClass = 21322,
         ForcedMultislotClass = 21323,
@@ -2871,5 +2871,7 @@ namespace NORRIRA.IdentityRepository
         StreamingQualityMos = 131002,
         // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
         Norrira_88_Position_2 = 129002,
+        // 088's narrowband interference event (written in 305; an event: a number of 088's event block).
+        NarrowbandInterference = 115250,
     }
 }

@@ -411,7 +411,7 @@ namespace NORRIRA.IdentityRepository
         CdmaPilotSets = 376,
         CdmaPnScanReport = 55049,
         CdmaProtocolReport = 378,
-        CdmaPseudoNoiseScan = 379,
+        CdmaPseudoNoiseScan = CdmaPnScanReport, // the Caltavel refinement's (296) name of 301's CDMA PN scan report
         CdmaRtchReverseBcch_ExtendedHandoffCompletion55 = 380,
         CdmaRtchReverseBcch_OriginationContinuation45 = 381,
         CdmaRtchSupplementalChannelRequest = 382,
@@ -984,7 +984,8 @@ namespace NORRIRA.IdentityRepository
         EnhancedPowerScanRequestMessage = EnhancedPowerScanRequest,
         EnhancedTopNSignalRequestMessage = RequestEnhancedTopNSignalScan,
         EnhancedTopNSignalResponse = EnhancedTopNSignalStrengthScanResponse,
-        EnhancedTopNSignalResponseMessage = 961,
+        // 088's name of 137's EnhancedTopNSignalResponseMessage (stood at 961, which no message carries).
+        EnhancedTopNSignalResponseMessage = EnhancedTopNSignalStrengthScanResponse,
         EnhancedTopNSignalScanDataMessageResponse = 962,
         EnhancedTopNSignalStrengthScanResponse = 963,
         EnhancedUplinkMulticarrierLinkStatistics = 964,
@@ -1877,7 +1878,8 @@ namespace NORRIRA.IdentityRepository
         HandoverToUtranComplete = 1877,
         HandsetEmulationLocked = 1878,
         HarqHeaderReportMessage = 1879,
-        HeadingSpeed_Decoded = 1880,
+        // The TravelPilot refinement's (124) name of the TravelPilot HeadingSpeed message it composes.
+        HeadingSpeed_Decoded = TravelPilotHeadingSpeed,
         HiDbgGuNasOtaInfo = 1881,
         HiDbgGuPowerControlSIRReq = 1882,
         HiDbgLteUlScheduleStatisticInformation = 1883,
@@ -2779,12 +2781,12 @@ namespace NORRIRA.IdentityRepository
         IntermediateIPSnifferMessageIdentity = IntermediateGprsIPSniffer,
         InternalAdbCommand = 2779,
         InternalAdbResponse = 2780,
-        InternalAtCommand = 2781,
-        InternalAtResponse = 2782,
+        InternalAtCommand = AT_COMMAND_REPORT,
+        InternalAtResponse = AT_RESPONSE_REPORT,
         InternalCallControlEvent = 2783,
         InternalCdmaMessage = 2784,
         InternalDeviceDisconnect = 2785,
-        InternalDialAttempt = 2786,
+        InternalDialAttempt = DIAL_ATTEMPT_REPORT,
         InternalFinalCompose = 2787,
         InternalGsm = 2788,
         InternalHangUp = 2789,
@@ -2793,18 +2795,19 @@ namespace NORRIRA.IdentityRepository
         InternalPdpTransactionIdentifier = 2792,
         InternalProtocolBandLockReport = 2793,
         InternalProtocolCdmaFollowUeAnalyzeParameters = 2794,
-        InternalProtocolCdmaPilotIncrementSettings = 2795,
+        InternalProtocolCdmaPilotIncrementSettings = CDMA_PILOT_INCREMENT_SETTINGS,
         InternalProtocolDisconnect = 2796,
-        InternalProtocolFramesMissing = 2797,
+        InternalProtocolFramesMissing = PROTOCOL_FRAMES_MISSING_REPORT,
         InternalProtocolIncrementDetail = 2798,
         InternalProtocolIpsecKeyReport = 2799,
-        InternalProtocolNoDataTimeout = 2800,
+        InternalProtocolNoDataTimeout = PROTOCOL_NO_DATA_TIMEOUT_REPORT,
         InternalProtocolPerformance = 2801,
-        InternalProtocolRatLockReport = 2802,
+        // The names the composers give 131's internal messages (they stood at free numbers no message carries).
+        InternalProtocolRatLockReport = PROTOCOL_RAT_LOCK_REQUEST_EVENT_REPORT,
         InternalRouteStart = 2803,
         InternalSecondPulse = 2804,
         InternalStatusProbeBegin = 2805,
-        InternalStatusProbeEnd = 2806,
+        InternalStatusProbeEnd = STATUS_PROBE_END,
         InternalUmtsRrcOtaUlHome = 2807,
         InternalUmtsServingCellMeasurementsCompleted = 2808,
         InternalWcdmaCellIdentityReport = 2809,
@@ -2845,42 +2848,42 @@ namespace NORRIRA.IdentityRepository
         JALMEVIK_VOICE_MO_CALL_ATTEMPT = JalmeVikVoiceMOCallAttempt,
         JALMEVIK_VOICE_MO_CALL_END = JalmeVikVoiceMOCallEnd,
         JalmeVikCdmaCellLocation = 2845,
-        JalmeVikCdmaCellLocationId = 2846,
+        JalmeVikCdmaCellLocationId = JalmeVikCdmaCellLocation, // 246 JalmeVik refinement receives 186's JalmeVikCdmaCellLocation under this name (was 2846)
         JalmeVikCdmaSigStr = JalmeVikCdmaSignalStrength,
         JalmeVikCdmaSignalStrength = 2848,
-        JalmeVikCdmaSignalStrengthId = 2849,
+        JalmeVikCdmaSignalStrengthId = JalmeVikCdmaSignalStrength, // 246 JalmeVik refinement receives 186's JalmeVikCdmaSignalStrength under this name (was 2849)
         JalmeVikDataMobileThroughput = JALMEVIK_DATA_MOBILE_THROUGHPUT,
         JalmeVikDataMobileTotal = JALMEVIK_DATA_MOBILE_TOTAL,
         JalmeVikDataWifiThroughput = JALMEVIK_DATA_WIFI_THROUGHPUT,
         JalmeVikDataWifiTotal = JALMEVIK_DATA_WIFI_TOTAL,
         JalmeVikEvdoCellLocation = 2854,
-        JalmeVikEvdoCellLocationId = 2855,
+        JalmeVikEvdoCellLocationId = JalmeVikEvdoCellLocation, // 246 JalmeVik refinement receives 186's JalmeVikEvdoCellLocation under this name (was 2855)
         JalmeVikEvdoSignalStrength = 2856,
-        JalmeVikEvdoSignalStrengthId = 2857,
+        JalmeVikEvdoSignalStrengthId = JalmeVikEvdoSignalStrength, // 246 JalmeVik refinement receives 186's JalmeVikEvdoSignalStrength under this name (was 2857)
         JalmeVikGsmCellLocation = 2858,
-        JalmeVikGsmCellLocationId = 2859,
+        JalmeVikGsmCellLocationId = JalmeVikGsmCellLocation, // 246 JalmeVik refinement receives 186's JalmeVikGsmCellLocation under this name (was 2859)
         JalmeVikGsmSignalStrength = 2860,
-        JalmeVikGsmSignalStrengthId = 2861,
+        JalmeVikGsmSignalStrengthId = JalmeVikGsmSignalStrength, // 246 JalmeVik refinement receives 186's JalmeVikGsmSignalStrength under this name (was 2861)
         JalmeVikLogcode = 2862,
         JalmeVikLteCellLocation = 2863,
-        JalmeVikLteCellLocationId = 2864,
+        JalmeVikLteCellLocationId = JalmeVikLteCellLocation, // 246 JalmeVik refinement receives 186's JalmeVikLteCellLocation under this name (was 2864)
         JalmeVikLteSigStr = JalmeVikLteSignalStrength,
         JalmeVikLteSignalStrength = 2866,
-        JalmeVikLteSignalStrengthId = 2867,
+        JalmeVikLteSignalStrengthId = JalmeVikLteSignalStrength, // 246 JalmeVik refinement receives 186's JalmeVikLteSignalStrength under this name (was 2867)
         JalmeVikRatState = 2868,
-        JalmeVikRatStateId = 2869,
+        JalmeVikRatStateId = JalmeVikRatState, // 246 JalmeVik refinement receives 186's JalmeVikRatState under this name (was 2869)
         JalmeVikRoamingState = 2870,
         JalmeVikServiceMode = 2871,
-        JalmeVikServiceModeId = 2872,
+        JalmeVikServiceModeId = JalmeVikServiceMode, // 246 JalmeVik refinement receives 186's JalmeVikServiceMode under this name (was 2872)
         JalmeVikVoiceMOCallAttempt = 2873,
         JalmeVikVoiceMOCallDropped = 2876,
         JalmeVikVoiceMOCallEnd = 2877,
         JalmeVikVoiceMoCallAttempt = JalmeVikVoiceMOCallAttempt,
         JalmeVikVoiceMoCallEnd = JalmeVikVoiceMOCallEnd,
         JalmeVikWcdmaCellLocation = 2880,
-        JalmeVikWcdmaCellLocationId = 2881,
+        JalmeVikWcdmaCellLocationId = JalmeVikWcdmaCellLocation, // 246 JalmeVik refinement receives 186's JalmeVikWcdmaCellLocation under this name (was 2881)
         JalmeVikWcdmaSignalStrength = 2882,
-        JalmeVikWcdmaSignalStrengthId = 2883,
+        JalmeVikWcdmaSignalStrengthId = JalmeVikWcdmaSignalStrength, // 246 JalmeVik refinement receives 186's JalmeVikWcdmaSignalStrength under this name (was 2883)
         JitterIndication = 2884,
         KEYRESPONSE = 2885,
         KpiEnd = KpiEndReport,
@@ -3793,10 +3796,12 @@ namespace NORRIRA.IdentityRepository
         MtuFilemarkUnicode = 3779,
         MtuGprsEgprsDataDownlinkReport = 3780,
         MtuGprsPrediction = 3781,
-        MtuGpsReport = 3782,
+        // 044's decoder and 085's composers name the MTU GPS report and the MTU log file header so; the message table
+        // (MessageIdentityExtensions.9) names them GpsReport and MTULogFileHeader.
+        MtuGpsReport = GpsReport,
         MtuImprovedIdleMode = 3783,
-        MtuLog = 3784,
-        MtuLogfileHeader = 3785,
+        MtuLog = MTULogFileHeader,
+        MtuLogfileHeader = MTULogFileHeader,
         MtuMessageCiDedicate = MTU_V2_GSM_IRAT_CI_ON_DEDICATED_MODE,
         MtuMessageCiIdle = MTU_V2_GSM_IRAT_CI_ON_IDLE_MODE,
         MtuMessageDlSignalCounter = MTU_V2_GSM_DOWNLINK_SIGNAL_COUNTER,
@@ -3900,14 +3905,14 @@ namespace NORRIRA.IdentityRepository
         NORRIRATvpCommonControlReportRsp = TvpInternalCommonControlReportRsp, // 064's composers receive the message class of this identity under this name (was 3887)
         NORRIRATvpMphMeasurementReport = TvpMphMeasurementReport, // 064's composers receive the message class of this identity under this name (was 3888)
         NORRIRATvpMphStateReport = TvpMphStateReport, // 064's composers receive the message class of this identity under this name (was 3889)
-        NORRIRA_BASICS_RADIO_DATA_MOBILE_THROUGHPUT = 3890,
-        NORRIRA_BASICS_RADIO_DATA_MOBILE_TOTAL = 3891,
-        NORRIRA_BASICS_RADIO_GSM_CELL_LOCATION = 3892,
-        NORRIRA_BASICS_RADIO_LTE_CELL_LOCATION = 3893,
-        NORRIRA_BASICS_RADIO_VOICE_MO_CALL_ATTEMPT = 3894,
-        NORRIRA_BASICS_RADIO_VOICE_MO_CALL_DROPPED = 3895,
-        NORRIRA_BASICS_RADIO_VOICE_MO_CALL_END = 3896,
-        NORRIRA_BASICS_RADIO_WCDMA_CELL_LOCATION = 3897,
+        NORRIRA_BASICS_RADIO_DATA_MOBILE_THROUGHPUT = JALMEVIK_DATA_MOBILE_THROUGHPUT, // 246 JalmeVik refinement receives 186's message of this identity under this name (was 3890)
+        NORRIRA_BASICS_RADIO_DATA_MOBILE_TOTAL = JALMEVIK_DATA_MOBILE_TOTAL, // 246 JalmeVik refinement receives 186's message of this identity under this name (was 3891)
+        NORRIRA_BASICS_RADIO_GSM_CELL_LOCATION = JalmeVikGsmCellLocation, // 246 JalmeVik refinement receives 186's message of this identity under this name (was 3892)
+        NORRIRA_BASICS_RADIO_LTE_CELL_LOCATION = JalmeVikLteCellLocation, // 246 JalmeVik refinement receives 186's message of this identity under this name (was 3893)
+        NORRIRA_BASICS_RADIO_VOICE_MO_CALL_ATTEMPT = JalmeVikVoiceMOCallAttempt, // 246 JalmeVik refinement receives 186's message of this identity under this name (was 3894)
+        NORRIRA_BASICS_RADIO_VOICE_MO_CALL_DROPPED = JalmeVikVoiceMOCallDropped, // 246 JalmeVik refinement receives 186's message of this identity under this name (was 3895)
+        NORRIRA_BASICS_RADIO_VOICE_MO_CALL_END = JalmeVikVoiceMOCallEnd, // 246 JalmeVik refinement receives 186's message of this identity under this name (was 3896)
+        NORRIRA_BASICS_RADIO_WCDMA_CELL_LOCATION = JalmeVikWcdmaCellLocation, // 246 JalmeVik refinement receives 186's message of this identity under this name (was 3897)
         NORRIRA_CDMA_MESSAGE_RTCH_CANDIDATE_FREQ_SEARCH_REPORT = 3898,
         NORRIRA_Decoder_Messages_BraneNia_TvpMphNeighborCellIdentityReport = 3899,
         NORRIRA_Decoder_Messages_BraneNia_TvpRlcStateReport = 3900,
@@ -4001,7 +4006,7 @@ namespace NORRIRA.IdentityRepository
         NmeaDistanceWaypointToWaypoint = 3989,
         NmeaDualGroundAndWaterSpeed = 3990,
         NmeaFrequencySetInformation = 3991,
-        NmeaGGA = 3992,
+        NmeaGGA = Dorleren_Position, // 111's name of 112's Dorleren position packet, which its PositionComposer receives (stood at 3992, which no message carries)
         NmeaGeographicPositionLatitudeLongitude = 3993,
         NmeaGeographicPositionLoranC = 3994,
         NmeaGlobalPositioningSystemFixData = 3995,
@@ -4457,14 +4462,14 @@ namespace NORRIRA.IdentityRepository
         OnDeviceIpRecordingSetLogConfigurationRequest = 4455,
         OnDeviceIpRecordingStopResponseSuccess = 4456,
         OnDeviceIpv4TcpTransmitRequest = 4457,
-        OnDeviceJitterBufferInformation = 4458,
+        OnDeviceJitterBufferInformation = OnDeviceMtsiJitterBufferInformation, // 069's name of 106's jitter buffer report (it stood as 4458, which no message carries)
         OnDeviceModemControlConnectResponseFailure = 35714,
         OnDeviceModemControlSendDataResponseSuccess = 35719,
         OnDeviceMtsiDigitalAudioPlayRequest = 4461,
         OnDeviceMtsiMessage = None,
         OnDeviceMtsiQuerySpeechSentenceConfigurationResponseSuccess = 4463,
         OnDeviceMtsiRtpSignaling = 4464,
-        OnDeviceMtsiSessionEventReport = 4465,
+        OnDeviceMtsiSessionEventReport = OnDeviceSessionEventReport, // 069's name of 106's session event report (it stood as 4465, which no message carries)
         OnDeviceMtsiSipRegistrationResponseSuccess = 4466,
         OnDeviceMtsiSpeechSentenceConfigurationResponseSuccess = 4467,
         OnDeviceMtsiVoipDialResponseFailure = 4468,
@@ -4647,7 +4652,7 @@ namespace NORRIRA.IdentityRepository
         OttawaOutputConfigureReceiver = CaltavelConfigureReceiver,
         OttawaOutputQueryActiveModules = CaltavelQueryActiveModules,
         OttawaOutputScanReportLteCellId = CaltavelLteCellIdScanReport,
-        OttawaOutputScanReportSpectrum = 4650,
+        OttawaOutputScanReportSpectrum = CaltavelSpectrumScanReport, // 212's name of 301's spectrum scan report
         OverheadMessage = 4651,
         OverheadMessagesQuickConfig = 4652,
         OverheadProtocolOverheadMessagesProtocolConfigurationResponse = 4653,
@@ -4814,6 +4819,27 @@ namespace NORRIRA.IdentityRepository
         PctelApiColorCodeResponse = 4814,
         // The name the PCTEL transformation (168) tests 137's message by (the identity that message class carries).
         PctelApiColorCodeResponseMessage = ColorCodeScanResponse,
+        // The PCTEL refinement's (088) names of 137's PCTEL messages: each the identity its message class carries.
+        ColorCodeResponse = ColorCodeScanResponse,
+        EnhancedCellScanResponse = EnhancedTopNSignalStrengthScanResponse,
+        EnhancedPowerScanResponse = PctelEnhancedPowerScanResponse,
+        EnhancedPowerScanResponseMessage = PctelEnhancedPowerScanResponse,
+        EnhancedTopNScanResponse = EnhancedTopNSignalScanDataMessageResponse,
+        EnhancedTopNSignalResponseId = EnhancedTopNSignalStrengthScanResponse,
+        PctelEnhancedTopNSignalScanDataId = EnhancedTopNSignalScanDataMessageResponse,
+        PctelTopNSignalScanDataId = TopNSignalScanDataMessageResponse,
+        PctelGsmIdleBcchScanResponse = PctelColorCodeControlChannelScan,
+        PhoenixApiCdmaFastScanRequest = RequestSpectrumAnalysisMode,
+        PhoenixApiCdmaFastScanResponse = PctelSpectrumAnalysisScanResponse,
+        PhoenixApiStopScanRequest = PctelStopScan,
+        RssiChannelResponseMessage = PctelRssiChannelScanResponse,
+        SpectrumAnalysisRequest = RequestSpectrumAnalysisMode,
+        SpectrumAnalysisResponse = PctelSpectrumAnalysisScanResponse,
+        StopCellScanResponse = PctelStopScan,
+        StopScanRequest = PctelStopScan,
+        TopNSignalResponse = PctelTopNSignalScanResponse,
+        TopNSignalScanDataResponse = TopNSignalScanDataMessageResponse,
+        RouteStart = TupInternalRouteStart,
         PctelApiDeviceInformation = 4816,
         PctelApiEnhancedPowerScanMessageRequest = 4817,
         PctelApiEnhancedPowerScanMessageResponse = 4818,
@@ -5066,7 +5092,8 @@ namespace NORRIRA.IdentityRepository
         PolqaLogConfigurationStatusResponse = 5052,
         PolqaResponse = 5053,
         PositionUpdate = 5054,
-        Position_Decoded = 5055,
+        // The TravelPilot refinement's (124) name of the TravelPilot Position message it composes.
+        Position_Decoded = TravelPilotPosition,
         PppIPMessage = 5056,
         PreferredRoamingListWrite = 5057,
         PreprocessingReady = 5058,
@@ -5211,7 +5238,7 @@ namespace NORRIRA.IdentityRepository
         PttTeamCallReceiveIndication = 5198,
         PttTeamCallResponse = 5199,
         PuschCapacityRequest = 5200,
-        PvtData = 5201,
+        PvtData = Dorleren_Packet_PvtData, // 111's name of 112's Dorleren PVT packet (stood at 5201, which no message carries)
         QCHsdpaMacRenbebexReassembly = 17182,
         QCIncallPTT = 5203,
         QCMulticarrierEulULChannelConfigurationLog = QualcommWcdmaMulticarrierEulUlChannelConfigurationLogPacket,
@@ -6275,10 +6302,11 @@ namespace NORRIRA.IdentityRepository
         RRCellReselectionInformation = 6258,
         RR_STATUS = 1554,
         RSCH_ASSIGN_MINI = 6260,
-        RSLTEMeasurementResult = 6261,
+        // 097's EpsCellScanComposer's names of the Rohde & Schwarz signal scan messages.
+        RSLTEMeasurementResult = RohdeSchwarzLteMeasurementResult,
         RSP_TIMEOUT = 6262,
-        RSStartSignalScan = 6263,
-        RSStopSignalScan = 6264,
+        RSStartSignalScan = RohdeSchwarzStartSignalScan,
+        RSStopSignalScan = RohdeSchwarzStopSignalScan,
         RTCH_3BitMiniSupplementalChannelRequestMini = 6265,
         RTCH_DEVICE_INFORMATION = 6266,
         RTCH_EXTENDED_FLASH_WITH_INFORMATION = 6267,
@@ -6477,7 +6505,8 @@ namespace NORRIRA.IdentityRepository
         Rlcmac_SysInfo_PacketSysInfoType3Bis = 6455,
         RohcDecompressor = QualcommRohcDecompressor,
         RohdeSchwarzGsmMeasurementResult = 6457,
-        RohdeSchwarzGsmMeasurementResultMessage = 6458,
+        // The names 097's GSM and WCDMA scan composers give 031's messages (aliases of the identities 031 registers).
+        RohdeSchwarzGsmMeasurementResultMessage = RohdeSchwarzGsmMeasurementResult,
         // The number 015's LTE measurement result frame casts (its 031 message is found by it).
         RohdeSchwarzLteMeasurementResult = 44291,
         RohdeSchwarzMessageFormatting = None,
@@ -6485,24 +6514,24 @@ namespace NORRIRA.IdentityRepository
         RohdeSchwarzObjectBase = 6462,
         RohdeSchwarzSpectrumMeasurementResult = 6463,
         RohdeSchwarzStartCpichScan = 6464,
-        RohdeSchwarzStartCpichScanMessage = 6465,
+        RohdeSchwarzStartCpichScanMessage = RohdeSchwarzStartCpichScan,
         RohdeSchwarzStartGsmRssiScan = 6466,
-        RohdeSchwarzStartGsmRssiScanMessage = 6467,
+        RohdeSchwarzStartGsmRssiScanMessage = RohdeSchwarzStartGsmRssiScan,
         // 015's start signal scan frame carries NorriraSignalScannerStart; 031's message is found by it.
         RohdeSchwarzStartSignalScan = NorriraSignalScannerStart,
         RohdeSchwarzStartSpectrumScan = 6469,
         RohdeSchwarzStatusInformation = 6470,
         RohdeSchwarzStopCpichScan = 6471,
-        RohdeSchwarzStopCpichScanMessage = 6472,
+        RohdeSchwarzStopCpichScanMessage = RohdeSchwarzStopCpichScan,
         RohdeSchwarzStopGsmRssiScan = 6473,
-        RohdeSchwarzStopGsmRssiScanMessage = 6474,
+        RohdeSchwarzStopGsmRssiScanMessage = RohdeSchwarzStopGsmRssiScan,
         RohdeSchwarzStopSignalScan = 6475,
         RohdeSchwarzStopSpectrumScan = 6476,
         RohdeSchwarzUnspecifiedApiMessage = 6477,
         RohdeSchwarzUnspecifiedMessage = 6478,
         RohdeSchwarzVersionInformation = 6479,
         RohdeSchwarzWcdmaMeasurementResult = 6480,
-        RohdeSchwarzWcdmaMeasurementResultMessage = 6481,
+        RohdeSchwarzWcdmaMeasurementResultMessage = RohdeSchwarzWcdmaMeasurementResult,
         RoundTripDelayRequest_RoundTripDelayRequest = 53257,
         RoundTripDelayResponse = RoundtripDelayResponse,
         RoundtripDelayResponse = 6484,
@@ -6950,7 +6979,7 @@ namespace NORRIRA.IdentityRepository
         SpecifiedBtsDataRequestFingerResponseRendalor = 38421, // the number 135's finger composer gives it (stood at 6919)
         SpecifiedBtsDiversityCommandRendalor = 6920,
         SpectrumAnalysisRequestMessage = RequestSpectrumAnalysisMode,
-        SpectrumScan = 6922,
+        SpectrumScan = CaltavelSpectrumScanReport, // the Caltavel refinement's (296) name of 301's spectrum scan report
         SpectrumScanRequest = 6923,
         SpectrumScanRequestMessage = GarterioSpectrumScanRequest, // the Garterio refinement's (250) name of 234's message class (stood at 6924, which no message carries)
         // 164's frame carries GarterioSpectrumScanDataResponse; 234's message (and 250's composers) name it thus.
@@ -6978,9 +7007,10 @@ namespace NORRIRA.IdentityRepository
         StopScanCommand = PctelStopScan,
         // 164's frame carries GarterioStopScan; 234's message (and 250's composers) name it thus.
         StopScanMessage = GarterioStopScan,
-        StopScanResponse = 6948,
-        StopScanRsp = 6949,
-        StopSpectrumScan = 6950,
+        StopScanResponse = CaltavelStopScanResponse, // 301's stop scan response carries this name, 296 reads it as the other two
+        StopScanRsp = CaltavelStopScanResponse,
+        // 031's name for its stop spectrum scan message, which 097's spectrum composers receive as RohdeSchwarzStopSpectrumScan.
+        StopSpectrumScan = RohdeSchwarzStopSpectrumScan,
         StopTimeParameterChange = 6951,
         Stream0AttributeUpdateAccept = 6952,
         Stream1ApplicationXoffRequest = 6953,
@@ -9378,6 +9408,10 @@ namespace NORRIRA.IdentityRepository
         CdmaDataSolsarenDisconnect = SolsarenDisconnect,
         // 209's names of on-device messages (its formatters name the identities EmpsMessageIdentity or OnDeviceMessageIds).
         NBSCanOnDeviceAbmEventReport = 35092,
+        // 069's names of 106's ABM event report and the ABM configuration failures (the numbers 106 casts).
+        OnDeviceAbmEventReport = NBSCanOnDeviceAbmEventReport,
+        OnDeviceSetAbmConfigurationResponseFailure = 35080,
+        OnDeviceQueryAbmConfigurationResponseFailure = 35083,
         NBSCanOnDeviceAbmStartRequest = OnDeviceAbmStartRequest,
         NBSCanOnDeviceAbmStartResponseSuccess = OnDeviceAbmStartResponseSuccess,
         NBSCanOnDeviceQueryAbmConfigurationResponseSuccess = OnDeviceQueryAbmConfigurationResponseSuccess,

@@ -61,10 +61,23 @@ namespace NORRIRA.IdentityRepository
         // The producer of the LG refinement's (175) composers: the producer of 148's LG frames (a guess).
         public const ProducerIdentity Lg = ProducerIdentity.LGAirInterface;
 
+        // The producer of the Rohde & Schwarz refinement's (097) MIMO composers: the scan producer 031 decodes.
+        public const ProducerIdentity RohdeSchwarz = ProducerIdentity.RohdeSchwarzScan;
+
         // The producers that 064 Refinement's (MIVOTO) composers name through this class: the EMP/MIVOTO composers'
         // producer (4083, as ProducerIdentity.Emp; guesses).
         public const ProducerIdentity SonyEricssonBase = ProducerIdentity.Emp;
         public const ProducerIdentity SpeechCodecControlComposer = ProducerIdentity.Emp;
         public const ProducerIdentity TargetHandoverComposer = ProducerIdentity.Emp;
+
+        // The producers of the PCTEL refinement's (088) composers: the scanner's producers of the frames each reads
+        // (guesses by their messages: the EX scan frames and the API object frames), and the LANSARO scanner's.
+        public const ProducerIdentity ASPCTELComposer = ProducerIdentity.PctelScan;
+        public const ProducerIdentity PctelExIdentityId = ProducerIdentity.PctelScan;
+        public const ProducerIdentity PctelIdentityId = ProducerIdentity.PctelApiScan;
+        public const ProducerIdentity Lansaro = ProducerIdentity.Lansaro;
+        // 069 (the on-device HTTP IP service information and FTP upload setup composers): the on-device producer.
+        public const ProducerIdentity HttpIpServiceInformationComposerIdentity = ProducerIdentity.OnDevice;
+        public const ProducerIdentity OnDevice = ProducerIdentity.OnDevice;
     }
 }

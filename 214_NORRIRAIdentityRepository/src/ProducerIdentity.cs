@@ -483,6 +483,9 @@ namespace NORRIRA.IdentityRepository
         // The name the Caltavel scan channel (229) gives its producer (its frames are the scan reports 301 decodes), and
         // the producer of its position channel (a value of its own, a guess).
         Extract                 = CaltavelScanReports,
+        // The names the Caltavel refinement (296) gives the scan receiver's producer in its composers' producer attributes.
+        CaltavelNonLps          = CaltavelScanReports,
+        EpsCellScanComposer     = CaltavelScanReports,
         CaltavelESGPSChannel    = 0x6231,
 
         //TDSCDMA LogBucket 1
@@ -545,12 +548,17 @@ namespace NORRIRA.IdentityRepository
         PCTELIPV4UDPMessage = 0x900E,
         PCTELIPV6TCPMessage = 0x900F,
         PCTELIPV6UDPMessage = 0x9010,
+        // The PCTEL refinement's (088) name of the ASN.1 DER (ICD) scan producer its PctelAsn1Der composers read.
+        PctelTCP = PctelAsn1DerScan,
+        // The LANSARO scanner's producer that 088's LANSARO composers name (it stands nowhere; a number of 088's block).
+        Lansaro = 71550,
 
         VentureScan           = 0x9100,
         VenturePosition       = 0x9101,
 
         iDEN                  = 0xA000,
         Dorleren                = 0xB000,
+        DorlerenHandheldGPS     = Dorleren, // 111's name of the Dorleren receiver's producer (084's channel produces Dorleren)
         TravelPilot           = 0xB100,
         Filemark              = 0xC000,
         Pinpoint              = 0xC001,
@@ -597,6 +605,12 @@ namespace NORRIRA.IdentityRepository
         RohdeSchwarzScan         = 0xFF31,     //R&S Scan
         // The name the Rohde & Schwarz text decoder (179) registers the scan producer under (031 registers 0xFF31).
         RohdeSchwarzTextDecoder  = RohdeSchwarzScan,
+        // The names the Rohde & Schwarz refinement's (097) composers give the scan producer.
+        RohdeSchwarz = RohdeSchwarzScan,
+        RohdeSchwarzEquipment = RohdeSchwarzScan,
+        RohdeSchwarzScanning = RohdeSchwarzScan,
+        RSScanningC2M = RohdeSchwarzScan,
+        RohdeSchwarzWcdmaScannedPlmnComposer = RohdeSchwarzScan,
         TagAndValueGenericFrame  = 0xFF32,   //Tag And Value Generic Frame
         MelvovoAirInterface      = 0xFF33,     // Melvovo Air Interface 
         // The name the Melvovo message decoder (113) registers the phone's frames under.
@@ -637,6 +651,12 @@ namespace NORRIRA.IdentityRepository
         /// </summary>
         JalmeVik           = 0xFF3A,
         JalmeVikData       = 0xFF3B,     // Data Object Container for the TBR
+        // The JalmeVik refinement's (246) names for its composers' producers: 186 identifies the radio reports
+        // under JalmeVik and the data totals/throughputs under JalmeVikData (guesses by the messages each receives).
+        DATA_PRODUCER            = JalmeVik,
+        NorriraBasicSalesPackage = JalmeVik,
+        NorriraRadioKernel       = JalmeVik,
+        THROUGHPUT_PRODUCER      = JalmeVikData,
         // IMS
         QualcommIms              = 0xFF40,     // IMS Qualcomm
         // IP only (transport and network) (Common)
@@ -699,6 +719,8 @@ namespace NORRIRA.IdentityRepository
         PinpointAndroid = Pinpoint,
         // 018's composers' name for the Pinpoint producer.
         DiscoveryPinpoint = Pinpoint,
+        // The TravelPilot refinement's (124) name for the producer of the TravelPilot telegrams it composes.
+        NonStandard = TravelPilot,
         // The NMEA equipment's name for the producer of the NMEA sentences its channels read.
         Jalnovex = NMEA,
         // 363's NMEA position composers' name for the producer of the NMEA sentences (guess: matched by use).
@@ -721,6 +743,10 @@ namespace NORRIRA.IdentityRepository
         SecondarySonyEricsson3 = PsqmSmsSendLog,
         SecondarySonyEricsson4 = PsqmSmsReceiveLog,
         SecondarySonyEricsson7 = PsqmGpslog,
+        // 085's MTU composers' names for the producers they read (guess: matched by use): the GPS reports come from
+        // the PSQM GPS log producer, the log file header that opens an AQM session from the MTU header producer (1287).
+        MtuGps = PsqmGpslog,
+        MtuUnit = MtuHeader,
         // The PESQ message decoder's names for the eight producers that PesqBaseMessage picks its reports by.
         PesqCommonCmdMessages = PesqGsm,
         PesqPesqModeConfig = PesqWcdma,
@@ -1613,6 +1639,7 @@ namespace NORRIRA.IdentityRepository
         OnDeviceHttpComposer = OnDevice,
         OnDeviceFtpDownloadIpServiceInformationComposer = OnDevice,
         OnDeviceApplicationRefiner = OnDevice,
+        Data = OnDevice,
         // The names the PCTEL refinement (088) gives its composers' producers, aliases of 137's producers by the folder of
         // the composer (PctelScan, PctelScan/Position, PctelApiScan, PctelAsn1Der); guesses.
         PctelScanPosition = PctelPosition,

@@ -248,7 +248,8 @@ namespace NORRIRA.IdentityRepository
         WcdmaFddUe = Wcdma,
         // Names that information element part 329 uses (added by ieenums.py; numbers and aliases are guesses).
         AnyCmda = Cdma | Evdo,
-        CAT_M1 = Lte,
+        // LTE-M: an LTE FDD category (was Lte, which made 329's ScanIndicationDescriptor name LTE twice and fail).
+        CAT_M1 = LteFdd,
         CodeDivisionMultipleAccess = Cdma,
         NBIoT = NbIot,
         // The name 150's technology choice gives WiMAX.
@@ -350,5 +351,8 @@ namespace NORRIRA.IdentityRepository
         IsCdma800 = Cdma,
         // Names that 337 (VIA refinement) uses (aliases of the member they name, else new numbers; guesses).
         Cdma_EVDO = CdmaEvdo,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        PrimaryWcdma = Wcdma,
+        SecondaryWcdma = Wcdma,
     }
 }

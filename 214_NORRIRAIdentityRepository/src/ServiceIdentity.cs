@@ -339,5 +339,13 @@ namespace NORRIRA.IdentityRepository
         // The packet switched data services the TCP packet loss composer tells apart (HSPA, EPS bearer).
         HSPAPacketSwitched = 0x2432,
         EPSBearerService = 0x2433,
+        // Names that 069 RefinementOnDevice uses: the HTTP pull with URL and the HTTP data transfer are the HTTP GET, the
+        // FTP download IP service composer's service (its service information, "Ip") the FTP download (as the upload
+        // composer's is the FTP upload); the FTP over HTTP pull is a value of its own (0x0690; guesses).
+        FirstPacketIPv4HTTPPullWithURL = HttpGet,
+        HttpDataTransfer = HttpGet,
+        ServiceInformation = FtpDownload,
+        Ip = FtpDownload,
+        FirstPacketIPv4HTTPPullWithFTPOverHTTP = 0x0690,
     }
 }

@@ -14,10 +14,10 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Enum)]
     [MeasurementCategory(MeasurementCategory.Undefined)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmUe)]
-    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmCat1Ue)]
+    // [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmCat1Ue)] (214 gives it the value of GsmUe; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.LteEUe)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.WcdmaUe)]
-    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmEcsdUe)]
+    // [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmEcsdUe)] (214 gives it the value of GsmUe; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.TdScdmaUe)]
     public sealed partial class RoamingStatusDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [NORRIRA.Domain.Refinement.Description(NORRIRA.IdentityRepository.InformationElementIdentity.HspaCqiMedian)]
     [NORRIRA.Refinement.InformationElement.MultiplePropertyAccessor(NORRIRA.Domain.Refinement.PropertyAccessorType.Value, NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.Time)]
     [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
-    [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Hsdpa)]
+    // [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Hsdpa)] (214 gives it the value of Wcdma; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [NORRIRA.DataModel.MeasurementCategory(NORRIRA.DataModel.MeasurementCategory.Layer3)]
     public sealed class HspaCqiMedianDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<byte>
     {

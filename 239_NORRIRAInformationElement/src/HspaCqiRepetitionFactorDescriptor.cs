@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Hsdpa)]
     [NORRIRA.Domain.Refinement.Description(NORRIRA.IdentityRepository.InformationElementIdentity.HspaCqiRepetitionFactor)]
     [NORRIRA.Refinement.InformationElement.SinglePropertyAccessor(NORRIRA.Domain.Refinement.PropertyAccessorType.Value)]
-    [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
+    // [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wcdma)] (214 gives it the value of Hsdpa; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     public sealed class HspaCqiRepetitionFactorDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<byte>
     {
         private static readonly NORRIRA.InformationElement.HspaCqiRepetitionFactorDescriptor OneAndOnlyInstance;

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.NoCategory)]
     [Group(GroupCategory.NoGroup)]
     [RadioTechnology(RadioTechnology.RadioTechnologyHsdpa)]
-    [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
+    // [RadioTechnology(RadioTechnology.RadioTechnologyHspad)] (214 gives it the value of RadioTechnologyHsdpa; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [MiscCategory(MiscCategory.InformationSeries)]
     public sealed partial class HspaDschRetransmissionCountDescriptor : ConcreteInformationElementDescriptor<int>
     {

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.JalmeVik
 	[ComposerProducerIdentity(ProducerIdentity.THROUGHPUT_PRODUCER)]
 	[ComposerDependency(MessageIdentity.NORRIRA_BASICS_RADIO_DATA_MOBILE_TOTAL)]
 	[ComposerDependency(MessageIdentity.NORRIRA_BASICS_RADIO_DATA_MOBILE_THROUGHPUT)]
-	public class LinkLayerInformationComposer : InformationElement.LinkLayerInformationComposer
+	public class LinkLayerInformationComposer : NORRIRA.InformationElement.LinkLayerInformationComposer
 	{
 		protected override IComposerTask OnActivate()
 		{

@@ -122,7 +122,7 @@ namespace NORRIRA.Refinement.JalmeVik
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.NorriraRadioKernel)]
     [ComposerDependency(MessageIdentity.JalmeVikLteSignalStrength)]
-    public class EpsServingCellRsSignalToNoiseRatioComposer : InformationElement.EpsServingCellRsSignalToNoiseRatioComposer
+    public class EpsServingCellRsSignalToNoiseRatioComposer : NORRIRA.InformationElement.EpsServingCellRsSignalToNoiseRatioComposer
     {
         /// <summary>
         /// Activate the Composer.
@@ -341,7 +341,7 @@ namespace NORRIRA.Refinement.JalmeVik
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.NorriraRadioKernel)]
     [ComposerDependency(MessageIdentity.JalmeVikLteCellLocation)]
-    public class EpsServingCellRrcCellIdentityComposer : InformationElement.EpsServingCellRrcCellIdentityComposer
+    public class EpsServingCellRrcCellIdentityComposer : NORRIRA.InformationElement.EpsServingCellRrcCellIdentityComposer
     {
         /// <summary>
         /// Activate the Composer.
@@ -393,7 +393,7 @@ namespace NORRIRA.Refinement.JalmeVik
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.NorriraRadioKernel)]
     [ComposerDependency(MessageIdentity.JalmeVikLteCellLocation)]
-    public class EpsServingCellTrackingAreaCodeComposer : InformationElement.EpsServingCellTrackingAreaCodeComposer
+    public class EpsServingCellTrackingAreaCodeComposer : NORRIRA.InformationElement.EpsServingCellTrackingAreaCodeComposer
     {
         /// <summary>
         /// Activate the Composer.

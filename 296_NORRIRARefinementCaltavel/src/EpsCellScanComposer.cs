@@ -171,7 +171,7 @@ namespace NORRIRA.Refinement.Caltavel
 
         private void OnCaltavelStopScanResponse(CaltavelStopScanResponse msg)
         {
-            if (msg.TryDecodeMessage() && (msg.errorCode == CaltavelReturnCodes.Success))
+            if (msg.TryDecodeMessage() && (msg.errorCode == CaltavelReturnCodes.CommandProcessedGood))
             {
                 // Publishes the cleared results, then drops any partial series.
                 Remove(0);

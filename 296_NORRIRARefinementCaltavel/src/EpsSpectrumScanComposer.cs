@@ -118,7 +118,7 @@ namespace NORRIRA.Refinement.Caltavel
 
         private void OnCaltavelStopScanResponse(CaltavelStopScanResponse msg)
         {
-            if (msg.TryDecodeMessage() && (msg.errorCode == CaltavelReturnCodes.Sucess))
+            if (msg.TryDecodeMessage() && (msg.errorCode == CaltavelReturnCodes.CommandProcessedGood))
             {
                 base.CreateOutOfContext(msg.UtcTime);
                 m_dataPoints = null;

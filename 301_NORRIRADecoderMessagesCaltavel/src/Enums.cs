@@ -26,6 +26,25 @@ namespace NORRIRA.Decoder.Messages.Caltavel
         IRX_BAND_1747 = 11,
         IRX_BAND_897 = 12,
         IRX_BAND_1950 = 13,
+        // The names another version of the receiver's interface gives these bands (the Caltavel refinement's (296) band
+        // class lookup lists them in order of frequency): default the downlink, secondary the uplink band.
+        Band700 = IRX_BAND_770,
+        CellSecondary = IRX_BAND_836,
+        CellDefault = IRX_BAND_881,
+        GSM900Secondary = IRX_BAND_897,
+        GSM900 = IRX_BAND_942,
+        DCS1800Secondary = IRX_BAND_1747,
+        DCS1800 = IRX_BAND_1842,
+        PCSSecondary = IRX_BAND_1880,
+        IMT2000Secondary = IRX_BAND_1950,
+        PCSDefault = IRX_BAND_1960,
+        IMT2000 = IRX_BAND_2140,
+        BandInvalid = IRX_BAND_2593,
+        BandInvalid2 = IRX_BAND_2535,
+        BandInvalid3 = IRX_BAND_2595,
+        BandInvalid4 = IRX_BAND_2655,
+        Nordic = IRX_BAND_496,
+        Reserved = IRX_BAND_719,
     }
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable]

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.CDMA)]
     [RadioTechnology(RadioTechnology.EVDO)]
     [RadioTechnology(RadioTechnology.UMTS)]
-    [RadioTechnology(RadioTechnology.WcdmaSignalling)]
+    // [RadioTechnology(RadioTechnology.WcdmaSignalling)] (214 gives it the value of UMTS; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnly)]
     [MeasurementCategory(MeasurementCategory.Aqm)]
     [MiscCategory(MiscCategory.Measurement)]

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 
     [RadioTechnology(RadioTechnology.UMTS)]
     [RadioTechnology(RadioTechnology.LTE)]
-    [RadioTechnology(RadioTechnology.WcdmaSignalling)]
+    // [RadioTechnology(RadioTechnology.WcdmaSignalling)] (214 gives it the value of UMTS; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnly)]
     [MiscCategory(MiscCategory.Measurement)]
     [Group(GroupCategory.Measurement)]

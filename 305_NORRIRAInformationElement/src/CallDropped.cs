@@ -73,7 +73,7 @@ namespace NORRIRA.InformationElement {
     }
 
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.WCDMA)]
-    [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.UMTS)]
+    // [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.UMTS)] (214 gives it the value of WCDMA; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.LTE)]
     [MiscCategory(Domain.MiscCategory.Call)]
     [Group(Domain.GroupCategory.General)]

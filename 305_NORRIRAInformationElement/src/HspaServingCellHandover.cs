@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Handover)]
     [Group(GroupCategory.Handover)]
     [RadioTechnology(RadioTechnology.WcdmaGan)]
-    [RadioTechnology(RadioTechnology.WcdmaHsdpa)]
+    // [RadioTechnology(RadioTechnology.WcdmaHsdpa)] (214 gives it the value of WcdmaGan; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [ContractType(typeof(EventContract<short?>))]
     public sealed partial class HspaServingCellHandoverDescriptor : EventDescriptor<short>
     {

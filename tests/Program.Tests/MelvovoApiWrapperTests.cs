@@ -8,7 +8,9 @@ namespace Program.Tests
 {
     // NORRIRAEquipmentMelvovoApiWrapper connects to the Melvovo daemon, hands out its device and runs commands on it.
     // The device control client here is a stand-in with no daemon: connecting fails through the exception hook, the
-    // device has no handle and does not activate, and commands answer null.
+    // device has no handle and does not activate, and commands answer null. The client's connection is one for the
+    // process: not beside MelvovoEquipmentTests.
+    [Collection("EquipmentDetectors")]
     public class MelvovoApiWrapperTests
     {
         [Fact]

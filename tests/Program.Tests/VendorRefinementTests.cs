@@ -98,7 +98,7 @@ namespace Program.Tests
         [Fact]
         public void NmeaModuleResolverComposesTheModeAndTheFixDataOfNmeaSentences()
         {
-            Assert.Equal("GpsUtcTime=12:35:19;ModeIndicator=;NumberOfSatellites=8;QualityIndicator=Gps", Run(ComposeNmea));
+            Assert.Equal("GpsUtcTime=12:35:19;ModeIndicator=;NumberOfSatellites=8;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix, Run(ComposeNmea));
         }
 
         private static void ComposeNmea()

@@ -20,6 +20,8 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Gsm
 		TotalInbandPower = 0x01,
 		SynchChannelPower = 0x04,
 		CarrierToInterference = 0x06,
+		// 097's GSM scan composer's name for the channel's power measurement (guess: the total in-band power).
+		InstantaneousPower = TotalInbandPower,
 	}
 
 	[NORRIRA.Core.Serialization.Surrogate(typeof(TimeDetectorSurrogate))]

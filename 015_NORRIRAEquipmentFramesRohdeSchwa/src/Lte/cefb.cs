@@ -23,6 +23,8 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
 		Fdd = 0x01,
 		[NORRIRA.Configuration.LocalizedDescription("DuplexModeTdd", typeof(NORRIRA.Equipment.Frames.RohdeSchwarz.Properties.Resources))]
 		Tdd = 0x02,
+		// 097's cell scan composer's name for TDD.
+		TimeDivisionDuplex = Tdd,
 	}
 
 	/// <summary>

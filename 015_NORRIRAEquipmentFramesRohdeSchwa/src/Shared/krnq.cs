@@ -49,6 +49,10 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Shared
 		First = 0x01,
 		[NORRIRA.Configuration.LocalizedDescription("SecondFrontEnd", typeof(NORRIRA.Equipment.Frames.RohdeSchwarz.Properties.Resources))]
 		Second = 0x02,
+		// The names 097's RSRP/RSRQ diversity composers give no front end and the receivers of the two front ends.
+		None = 0x00,
+		Rx1 = First,
+		Rx2 = Second,
 	}
 
 	/// <summary>

@@ -66,7 +66,7 @@ namespace NORRIRA.Refinement.Composer
     /// <summary>
     /// Producer identity definition for IComposer
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true, Inherited = true)]
     public sealed class ComposerProducerIdentityAttribute : Attribute
     {
         /// <summary>

@@ -388,6 +388,7 @@ namespace NORRIRA.Refinement.Composer
             DependentMessageIdentities = dependencyAttributes
                 .Where(dep => dep.MessageIdentity != MessageIdentity.RilAnyMessage)
                 .Select(dep => dep.MessageIdentity)
+                .Concat(dependencyAttributes.Where(dep => dep.LastMessageIdentity != MessageIdentity.None).Select(dep => dep.LastMessageIdentity))
                 .ToList();
 
             DependentInformationElementIdentities = dependencyAttributes

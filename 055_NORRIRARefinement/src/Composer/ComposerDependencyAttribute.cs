@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Composer
     /// is dependent on. It is only possible to set either an MessageIdentity or a
     /// InformationElementIdentity as a dependency.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true)]
     public sealed class ComposerDependencyAttribute : Attribute
     {
         /// <summary>
@@ -55,6 +55,15 @@ namespace NORRIRA.Refinement.Composer
         }
 
         /// <summary>
+        /// The message dependency, identity first, as the Caltavel refinement (296) names it on its assembly (written:
+        /// the class adds nothing to the identity).
+        /// </summary>
+        public ComposerDependencyAttribute(MessageIdentity messageIdentity, Type type)
+            : this(messageIdentity)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the ComposerDependencyAttribute.
         /// </summary>
         /// <param name="serviceIdentity">The service identity that this IComposer
@@ -65,6 +74,17 @@ namespace NORRIRA.Refinement.Composer
             MessageIdentity = MessageIdentity.RilAnyMessage;
             ServiceIdentity = serviceIdentity;
             Timeout = false;
+        }
+
+        /// <summary>
+        /// The dependency on a service and on the first and last message of the exchange timed during it (written: the data
+        /// refinement's (243) call composers name the call service and its message pair so; both messages are dependencies).
+        /// </summary>
+        public ComposerDependencyAttribute(ServiceIdentity serviceIdentity, MessageIdentity firstMessageIdentity, MessageIdentity lastMessageIdentity)
+            : this(serviceIdentity)
+        {
+            MessageIdentity = firstMessageIdentity;
+            LastMessageIdentity = lastMessageIdentity;
         }
 
         /// <summary>
@@ -91,6 +111,11 @@ namespace NORRIRA.Refinement.Composer
         /// is dependent on.
         /// </summary>
         public MessageIdentity MessageIdentity { get; private set; }
+
+        /// <summary>
+        /// Gets the last message of the message pair named with a service (None when the attribute names no pair; written).
+        /// </summary>
+        public MessageIdentity LastMessageIdentity { get; private set; }
 
         /// <summary>
         /// Gets the service identity that the IComposer, that has this attribute attached,

@@ -3,7 +3,6 @@ namespace NORRIRA.Refinement.OnDevice.Data
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Text;
     using NORRIRA.Business;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.DataModel;

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 	/// Event CS call initiated on an IP call request.<br/>
 	/// Internal version of the composer. Revise versions as necessary.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceSessionEventReport)]
+	[ComposerDependency(MessageIdentity.OnDeviceSessionEventReport)]
 	[ComposerProducerIdentity(ProducerIdentity.OnDevice)]
 	public class CsCallInitiatedOnIPCallRequestComposer : NORRIRA.InformationElement.CsCallInitiatedOnIPCallRequestComposer
 	{
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 				(
 					// Description: Handler for a dependee IComposerTask.
 					ComposerTaskBuilder.Receive<OnDeviceSessionEventReport>(
-						msg => msg.IsMessage(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceSessionEventReport),
+						msg => msg.IsMessage(MessageIdentity.OnDeviceSessionEventReport),
 						OnSessionEventReport)
 				);
         }

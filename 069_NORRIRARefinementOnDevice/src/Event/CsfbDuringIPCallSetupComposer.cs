@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 	/// Event CS fall back during IP multimedia session setup (Initial dialling, ringing, and answering of a call) indicating that the mobile has camped on a circuit switched RAT due to the call (Mobile Originated or Mobile Terminated).<br/>
 	/// Internal version of the composer. Revise versions as necessary.
 	/// </summary>
-	[ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceSessionEventReport)]
+	[ComposerDependency(MessageIdentity.OnDeviceSessionEventReport)]
 	[ComposerProducerIdentity(ProducerIdentity.OnDevice)]
 	public class CsfbDuringIPCallSetupComposer : NORRIRA.InformationElement.CsfbDuringIPCallSetupComposer
 	{
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
 				(
 					// Description: Handler for a dependee IComposerTask.
 					ComposerTaskBuilder.Receive<OnDeviceSessionEventReport>(
-						msg => msg.IsMessage(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceSessionEventReport),
+						msg => msg.IsMessage(MessageIdentity.OnDeviceSessionEventReport),
 						OnSessionEventReport)
 				);
         }

@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// Pairs DNS query and response reports by message id. Emits a resolution time on success, and
     /// a failure on an error return code or when no response arrives within two seconds.
     /// </summary>
-    [ComposerProducerIdentity(Decoder.Messages.OnDevice.Identity.Producer.OnDevice)]
+    [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpDnsReport)]
     [ComposerDependency(true)]
     public class DnsHostNameResolutionInformationComposer : NORRIRA.InformationElement.DnsHostNameResolutionInformationComposer

@@ -1,7 +1,5 @@
 using System.Linq;
-using NORRIRA.Business.Messages.Refinement;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Event.Smtp;
 using NORRIRA.Decoder.Messages.OnDeviceFtp;
 using NORRIRA.Decoder.Messages.OnDeviceHttp;
 using NORRIRA.IdentityRepository;
@@ -9,8 +7,6 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.DataModel.Event.Ftp;
-using NORRIRA.DataModel.Event.Http;
 
 namespace NORRIRA.Refinement.OnDevice.Event
 {

@@ -14,9 +14,9 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// Marks the first data packet received in an HTTP GET session, while the POST composer marks
     /// the first one sent.
     /// </summary>
-    [ComposerProducerIdentity(Decoder.Messages.OnDevice.Identity.Producer.OnDevice)]
+    [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpGetKpiReport)]
-    public class FirstHttpGetComposer : InformationElement.FirstHttpGetComposer
+    public class FirstHttpGetComposer : NORRIRA.InformationElement.FirstHttpGetComposer
     {
         protected override IComposerTask OnActivate()
         {

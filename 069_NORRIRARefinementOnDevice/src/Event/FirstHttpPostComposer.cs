@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// <summary>
     /// Marks the first data packet sent in an HTTP POST session.
     /// </summary>
-    [ComposerProducerIdentity(Decoder.Messages.OnDevice.Identity.Producer.OnDevice)]
+    [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpPostMarkerReport)]
-    public class FirstHttpPostComposer : InformationElement.FirstHttpPostComposer
+    public class FirstHttpPostComposer : NORRIRA.InformationElement.FirstHttpPostComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using NORRIRA.Business.Messages.Refinement;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Event.Smtp;
 using NORRIRA.Decoder.Messages.OnDeviceCommon;
 using NORRIRA.Decoder.Messages.OnDeviceFtp;
 using NORRIRA.Decoder.Messages.OnDeviceHttp;
@@ -11,8 +9,6 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.DataModel.Event.Ftp;
-using NORRIRA.DataModel.Event.Http;
 
 
 namespace NORRIRA.Refinement.OnDevice.Event

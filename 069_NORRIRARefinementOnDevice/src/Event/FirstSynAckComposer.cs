@@ -7,15 +7,15 @@ namespace NORRIRA.Refinement.OnDevice.Event
     using IdentityRepository;
     using Refinement.Composer;
     using Refinement.Utility;
-    using InformationElement;
-    using DataService = InformationElement.DataService;
+    using NORRIRA.InformationElement;
+    using DataService = NORRIRA.InformationElement.DataServiceType;
 
     [ComposerProducerIdentity(OnDeviceProducerIdentities.OnDevice)]
     [ComposerDependency(OnDeviceHttpMessageIdentities.OnDeviceHttpGetKpiReport)]
     [ComposerDependency(OnDeviceHttpMessageIdentities.OnDeviceHttpPostKpiReport)]
     [ComposerDependency(OnDeviceFtpMessageIdentities.OnDeviceFtpUploadKpiReport)]
     [ComposerDependency(OnDeviceFtpMessageIdentities.OnDeviceFtpDownloadKpiReport)]
-    public class FirstSynAckComposer : InformationElement.FirstSynAckComposer
+    public class FirstSynAckComposer : NORRIRA.Refinement.InformationElement.FirstSynAckComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -8,14 +8,14 @@ namespace NORRIRA.Refinement.OnDevice.Event
     using IdentityRepository;
     using Refinement.Composer;
     using Refinement.Utility;
-    using DataService = InformationElement.DataService;
+    using DataService = NORRIRA.InformationElement.DataServiceType;
 
     [ComposerProducerIdentity(OnDeviceProducerIdentities.OnDevice)]
     [ComposerDependency(OnDeviceHttpMessageIdentities.OnDeviceHttpGetKpiReport)]
     [ComposerDependency(OnDeviceHttpMessageIdentities.OnDeviceHttpPostKpiReport)]
     [ComposerDependency(OnDeviceFtpMessageIdentities.OnDeviceFtpUploadKpiReport)]
     [ComposerDependency(OnDeviceFtpMessageIdentities.OnDeviceFtpDownloadKpiReport)]
-    public class FirstSynComposer : InformationElement.FirstSynComposer
+    public class FirstSynComposer : NORRIRA.Refinement.InformationElement.FirstSynComposer
     {
         protected override IComposerTask OnActivate()
         {

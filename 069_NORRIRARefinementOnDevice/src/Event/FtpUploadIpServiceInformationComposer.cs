@@ -11,6 +11,8 @@ namespace NORRIRA.Refinement.OnDevice.Event
     using Decoder.Messages.OnDeviceFtp;
     using Refinement.Utility;
     using ServiceModel;
+    using ServiceInformation = NORRIRA.Domain.ServiceModel.ServiceInformation;
+    using Duration = NORRIRA.Business.Duration;
 
     [ComposerProducerIdentity(ProducerIdentity.OnDeviceRefinement)]
     [ComposerDependency(ServiceIdentity.FtpUpload)]

@@ -14,7 +14,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.OnDevice.Event
 {
-    [ComposerProducerIdentity(ProducerIdentities.OnDevice)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.OnDevice)]
     [ComposerDependency(InternalEvent.OnDeviceFtpUploadFirstPacket)]
     [ComposerDependency(InternalEvent.OnDeviceFtpFirstAck)]
     [ComposerDependency(DecodedMessageIdentity.ActivatePdpContextRequest)]
@@ -320,14 +320,14 @@ namespace NORRIRA.Refinement.OnDevice.Event
         }
 
         private UtcTime pdpContextRequestTime;
-        private readonly SessionDictionary<MultiMethodDurationValue> setupTimes = new SessionDictionary<MultiMethodDurationValue>(ProducerIdentities.OnDevice, Services.OnDeviceFtpDownload);
-        private readonly SessionHashSet ftpUploadStartReceived = new SessionHashSet(ProducerIdentities.OnDevice, Services.OnDeviceFtp);
-        private readonly SessionHashSet firstPacketMessageCreatedIe = new SessionHashSet(ProducerIdentities.OnDevice, Services.OnDeviceFtp);
-        private readonly SessionHashSet firstAckMessageCreatedIe = new SessionHashSet(ProducerIdentities.OnDevice, Services.OnDeviceFtp);
-        private readonly SessionHashSet validFtpUploadKpiSessionStarted = new SessionHashSet(ProducerIdentities.OnDevice, Services.OnDeviceFtp);
-        private readonly SessionDictionary<bool> isTimeBasedMeasurementSessions = new SessionDictionary<bool>(ProducerIdentities.OnDevice, Services.OnDeviceFtp);
-        private readonly SessionHashSet sessionIdentitiesExcludedFromKpiEvents = new SessionHashSet(ProducerIdentities.OnDevice, Services.OnDeviceFtp);
+        private readonly SessionDictionary<MultiMethodDurationValue> setupTimes = new SessionDictionary<MultiMethodDurationValue>(IdentityRepository.ProducerIdentities.OnDevice, Services.OnDeviceFtpDownload);
+        private readonly SessionHashSet ftpUploadStartReceived = new SessionHashSet(IdentityRepository.ProducerIdentities.OnDevice, Services.OnDeviceFtp);
+        private readonly SessionHashSet firstPacketMessageCreatedIe = new SessionHashSet(IdentityRepository.ProducerIdentities.OnDevice, Services.OnDeviceFtp);
+        private readonly SessionHashSet firstAckMessageCreatedIe = new SessionHashSet(IdentityRepository.ProducerIdentities.OnDevice, Services.OnDeviceFtp);
+        private readonly SessionHashSet validFtpUploadKpiSessionStarted = new SessionHashSet(IdentityRepository.ProducerIdentities.OnDevice, Services.OnDeviceFtp);
+        private readonly SessionDictionary<bool> isTimeBasedMeasurementSessions = new SessionDictionary<bool>(IdentityRepository.ProducerIdentities.OnDevice, Services.OnDeviceFtp);
+        private readonly SessionHashSet sessionIdentitiesExcludedFromKpiEvents = new SessionHashSet(IdentityRepository.ProducerIdentities.OnDevice, Services.OnDeviceFtp);
         private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(
-            ProducerIdentities.OnDevice, Services.OnDeviceFtp);
+            IdentityRepository.ProducerIdentities.OnDevice, Services.OnDeviceFtp);
     }
 }

@@ -50,37 +50,37 @@ namespace NORRIRA.Refinement.OnDevice.Event
                                                * OnDeviceHttpGetLogReport: This message is used in combination with the ServiceIdentity.HttpGet to get the
                                                * size of the downloaded file.
                                                */
-                                              ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.OnDeviceHttpGetLogReport), OnOnDeviceHttpGetLogReport), 
+                                              ComposerTaskBuilder.Receive<OnDeviceHttpGetLogReport>(msg => msg.IsMessage(MessageIdentity.OnDeviceHttpGetLogReport), OnOnDeviceHttpGetLogReport), 
 
                                               /* 
                                                * OnDeviceHttpGetVer2LogReport: This message is used in combination with the ServiceIdentity.HttpGet to get the
                                                * size of the downloaded file.
                                                */
-                                              ComposerTaskBuilder.Receive(msg => msg.IsMessage(MessageIdentity.OnDeviceHttpGetVer2LogReport), OnOnDeviceHttpGetVer2LogReport),
+                                              ComposerTaskBuilder.Receive<OnDeviceHttpGetVer2LogReport>(msg => msg.IsMessage(MessageIdentity.OnDeviceHttpGetVer2LogReport), OnOnDeviceHttpGetVer2LogReport),
 
                                               /*
                                                * ServiceInformation: filter the service infos and keep track of the session settings
                                                */
-                                              ComposerTaskBuilder.Receive(iid => iid.IsServiceInformation(), OnServiceInformation),
+                                              ComposerTaskBuilder.Receive<ServiceInformation>(iid => iid.IsServiceInformation(), OnServiceInformation),
 
                                               /*
                                                * HttpInformationElements: create a new measurement entity out of HttpDataTransferTime
                                                */
-                                              ComposerTaskBuilder.Receive(
+                                              ComposerTaskBuilder.Receive<HttpDataTransferTime>(
                                                                           ie => ie.IsInformationElement(InformationElementIdentity.UnderlyingHttpDataTransferTime),
                                                                           OnHttpDataTransferTime),
                                               
                                               /*
                                               * HttpInformationElements: create a new measurement entity out of DurationMethodA
                                               */
-                                              ComposerTaskBuilder.Receive(
+                                              ComposerTaskBuilder.Receive<HttpDataTransferTimeMethodA>(
                                                                           ie => ie.IsInformationElement(InformationElementIdentity.UnderlyingMultiRabDataTransferTimeMethodA),
                                                                           OnHttpDataTransferTimeMethodA),
 
                                               /*
                                               * HttpInformationElements: create a new measurement entity out of DurationMethodB
                                               */
-                                              ComposerTaskBuilder.Receive(
+                                              ComposerTaskBuilder.Receive<HttpDataTransferTimeMethodB>(
                                                                           ie => ie.IsInformationElement(InformationElementIdentity.UnderlyingMultiRabDataTransferTimeMethodB),
                                                                           OnHttpDataTransferTimeMethodB)
                                               );

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.OnDevice.Event
 {
-    [ComposerProducerIdentity(ProducerIdentities.HttpIpServiceInformationComposerIdentity)]
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentities.HttpIpServiceInformationComposerIdentity)]
     [ComposerDependency(MessageIdentities.OnDeviceHttpGetLogReportIdentity)]
     [ComposerDependency(MessageIdentities.OnDeviceHttpGetVer2LogReportIdentity)]
     [ComposerDependency(ServiceIdentities.HttpIpServiceIdentity)]

@@ -8,8 +8,8 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// <summary>
     /// Composes event IP interruption time
     /// </summary>
-    [ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceRtpSignaling)]
-    [ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceRtcpSignaling)]
+    [ComposerDependency(MessageIdentity.OnDeviceRtpSignaling)]
+    [ComposerDependency(MessageIdentity.OnDeviceRtcpSignaling)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     public class IPInterruptionTimeComposer : Shared.IPInterruptionTimeComposer
     {
@@ -29,9 +29,9 @@ namespace NORRIRA.Refinement.OnDevice.Event
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<OnDeviceRtpSignaling>(msg =>
-                    msg.IsMessage(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceRtpSignaling), OnRtpSignaling),
+                    msg.IsMessage(MessageIdentity.OnDeviceRtpSignaling), OnRtpSignaling),
                 ComposerTaskBuilder.Receive<OnDeviceRtcpSignaling>(msg =>
-                    msg.IsMessage(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceRtcpSignaling), OnRtcpSignaling),
+                    msg.IsMessage(MessageIdentity.OnDeviceRtcpSignaling), OnRtcpSignaling),
                  base.BaseComposerTask
                 );
         }

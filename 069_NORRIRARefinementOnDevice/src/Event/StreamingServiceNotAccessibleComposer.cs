@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
         {
             if (si.Identity == ServiceIdentity.Streaming)
             {
-                string service = Utility.DataRefinementHelperFunctions.GetSetting<string>(si.ServiceSettings, Literals.ServiceSelection);
+                string service = Refinement.Utility.DataRefinementHelperFunctions.GetSetting<string>(si.ServiceSettings, Literals.ServiceSelection);
                 return service == Literals.ServiceSelectionYouTubeHttp;
             }
             return false;

@@ -12,8 +12,8 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// Event streaming video play start time.<br/>
     /// Internal version of the composer. Revise versions as necessary.
     /// </summary>
-    [ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeStartReport)]
-    [ComposerDependency(ServiceIdentity.Streaming.Msf)]
+    [ComposerDependency(MessageIdentity.OnDeviceYouTubeStartReport)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     public class StreamingVideoPlayStartTimeComposer : NORRIRA.InformationElement.StreamingVideoPlayStartTimeComposer
     {
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Receive<OnDeviceYouTubeStartReport>(msg =>
-                msg.IsMessage(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeStartReport), OnOnDeviceYouTubeStartReport);
+                msg.IsMessage(MessageIdentity.OnDeviceYouTubeStartReport), OnOnDeviceYouTubeStartReport);
         }
         #endregion ADAPTIVE TASK ACTIVATION
 

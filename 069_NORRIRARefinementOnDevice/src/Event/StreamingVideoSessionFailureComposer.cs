@@ -13,10 +13,10 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// Event streaming video session failed.<br/>
     /// Internal version of the composer. Revise versions as necessary.
     /// </summary>
-    [ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeEndReport)]
-    [ComposerDependency(ServiceIdentity.Streaming.Msf)]
+    [ComposerDependency(MessageIdentity.OnDeviceYouTubeEndReport)]
+    [ComposerDependency(ServiceIdentity.Streaming)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
-    public class StreamingVideoSessionFailureComposer : NORRIRA.InformationElement.StreamingVideoSessionFailureComposer
+    public partial class StreamingVideoSessionFailureComposer : NORRIRA.InformationElement.StreamingVideoSessionFailureComposer
     {
         #region ADAPTIVE TASK ACTIVATION
         /// <summary>
@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
                 (
                     // Description: Handler for a dependee IComposerTask.
                     ComposerTaskBuilder.Receive<OnDeviceYouTubeEndReport>(
-                        msg => msg.IsMessage(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeEndReport),
+                        msg => msg.IsMessage(MessageIdentity.OnDeviceYouTubeEndReport),
                         OnOnDeviceYouTubeEndReport),
                     ComposerTaskBuilder.Receive<ServiceInformation>(
                         iid => iid.IsServiceInformation(),

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// Event streaming video session time.<br/>
     /// Internal version of the composer. Revise versions as necessary.
     /// </summary>
-    [ComposerDependency(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeEndReport)]
+    [ComposerDependency(MessageIdentity.OnDeviceYouTubeEndReport)]
     [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
     public class StreamingVideoSessionTimeComposer : NORRIRA.InformationElement.StreamingVideoSessionTimeComposer
     {
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.OnDevice.Event
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Receive<OnDeviceYouTubeEndReport>(
-                msg => msg.IsMessage(MessageIdentity.OnDeviceMessageIdentifiers.OnDeviceYouTubeEndReport),
+                msg => msg.IsMessage(MessageIdentity.OnDeviceYouTubeEndReport),
                 OnOnDeviceYouTubeEndReport);
         }
         #endregion ADAPTIVE TASK ACTIVATION

@@ -7,6 +7,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;

@@ -3,6 +3,7 @@ namespace NORRIRA.Refinement.OnDevice.SpeechQuality
     using NORRIRA.Decoder.Messages.OnDevicePolqa;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
+    using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
     using Business = NORRIRA.Business;

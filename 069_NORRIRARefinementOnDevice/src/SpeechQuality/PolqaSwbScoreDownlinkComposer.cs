@@ -3,6 +3,7 @@ using NORRIRA.Decoder.Messages.OnDevicePolqa;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 using NORRIRA.Refinement.Utility;

@@ -638,6 +638,9 @@ namespace NORRIRA.Business.Positioning
             SupportedNumberUnits = new HashSet<Unit>
             { 
                 Unit.DecimalDegree,
+                // Mended: Latitude's number constructor reads Degree as decimal degrees, and 044's MTU GPS report and 013
+                // give their coordinates so; the check refused it, and every such coordinate threw.
+                Unit.Degree,
                 Unit.Radian
             };
             // UseCase.10240.201.06

@@ -41,6 +41,7 @@ namespace NORRIRA.Business.Positioning
                     DecimalDegree = Positioning.Radian.ToDecimalDegree(value);
                     break;
                 case Unit.Decimal:
+                case Unit.Degree: // as Latitude's
                     DecimalDegree = value;
                     break;
             }

@@ -68,6 +68,9 @@ namespace NORRIRA.Business.Positioning
         PPS = PpsFix,
         FixedRTK = RealTimeKinematic,
         RTKFloat = FloatRealTimeKinematic,
-        DifferentialSBAS = Interpolated
+        DifferentialSBAS = Interpolated,
+        // The names 111's Dorleren quality composer maps a plain and a differential fix to.
+        GpsNormal = GpsFix,
+        GpsDifferential = DifferentialGpsFix
     }
 }

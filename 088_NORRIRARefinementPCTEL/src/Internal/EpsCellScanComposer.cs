@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.PCTEL.Internal
     [ComposerProducerIdentity(ProducerCategories.Observed)]
     [ComposerProducerIdentity(ProducerCategories.Extended)]
     [ComposerDependency(PctelApiMessageID.StopCellScanResponse)]
-    [ComposerDependency(PctelMessageID.StopScanResponse)]
+    [ComposerDependency(PctelMessageID.IdentityPctelMessageStopScan)]
     [ComposerDependency(PctelMessageID.EnhancedTopNScanResponse)]
     public class EpsCellScanComposer : NORRIRA.InformationElement.EpsCellScanComposer
     {
@@ -38,7 +38,7 @@ namespace NORRIRA.Refinement.PCTEL.Internal
                     msg => msg.IsMessage(PctelApiMessageID.EnhancedCellScanResponse),
                     new ComposerHandler<EnhancedTopNSignalResponseMessage>(OnPctelApiEnhancedTopNSignalMessageResponse)),          
                 ComposerTaskBuilder.Receive(
-                    msg => msg.IsMessage(PctelMessageID.StopScanResponse),
+                    msg => msg.IsMessage(PctelMessageID.IdentityPctelMessageStopScan),
                     new ComposerHandler<PctelStopScanMessage>(OnPctelStopScanMessage)),
                 ComposerTaskBuilder.Receive(
                     msg => msg.IsMessage(PctelApiMessageID.StopCellScanResponse),
@@ -376,7 +376,7 @@ namespace NORRIRA.Refinement.PCTEL.Internal
             }
         }
 
-        static void FillScanData(EpsCellScanDataItem scanData, NORRIRA.Equipment.Frames.PCTEL.Items.EnhancedTopNSignalSyncDataBlock syncBlock)
+        static void FillScanData(EpsCellScanDataItem scanData, NORRIRA.Equipment.Frames.LANSARO.Items.EnhancedTopNSignalSyncDataBlock syncBlock)
         {
             // Only status 0x00 or a value above 0x7F is taken as usable. For any other status the
             // item stays as constructed, but the caller still adds it to the scan.
@@ -396,7 +396,7 @@ namespace NORRIRA.Refinement.PCTEL.Internal
             scanData.TimeOffset = (syncBlock.TimeOffset.Count > 0) ? (syncBlock.TimeOffset[0].Value/16D) : double.MinValue;
         }
 
-        static void FillScanData(EpsCellScanDataItem scanData, NORRIRA.Equipment.Frames.PCTEL.Items.EnhancedTopNSignalRefDataBlock refBlock)
+        static void FillScanData(EpsCellScanDataItem scanData, NORRIRA.Equipment.Frames.LANSARO.Items.EnhancedTopNSignalRefDataBlock refBlock)
         {
            // Same status rule as the sync block: 0x00 or above 0x7F is filled, anything else
            // leaves the item untouched.

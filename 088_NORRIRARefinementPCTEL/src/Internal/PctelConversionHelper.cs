@@ -156,7 +156,7 @@ namespace NORRIRA.Refinement.PCTEL.Internal
         /// <param name="bandUsed"></param>
         /// <returns></returns>
         internal static CdmaBandClass ConvertToBandClass(
-            Pctel.PctelBandCodes bandUsed)
+            this Pctel.PctelBandCodes bandUsed)
         {
             // Several PCTEL codes fold into one class, such as the three BandClass0 analog codes.
             // BandClass10 maps to BandClass15 and BandClass11 to BandClass19, so the numbers are
@@ -178,7 +178,7 @@ namespace NORRIRA.Refinement.PCTEL.Internal
         /// </summary>
         /// <param name="bandUsed"></param>
         /// <returns></returns>
-        internal static ScannedBand GetScannedBand(Pctel.PctelBandCodes bandUsed)
+        internal static ScannedBand GetScannedBand(this Pctel.PctelBandCodes bandUsed)
         {
             // This table holds only LTE codes, so unlisted codes such as the CDMA and GSM ones
             // fall through to -1.
@@ -197,7 +197,7 @@ namespace NORRIRA.Refinement.PCTEL.Internal
         /// </summary>
         /// <param name="pctelChannelStyle"></param>
         /// <returns></returns>
-        internal static ScannedBandwidth GetScannedBandwidth(byte pctelChannelStyle)
+        internal static ScannedBandwidth GetScannedBandwidth(this byte pctelChannelStyle)
         {
             // Style keys run from 0 to 6. Style 0 is 1.4 MHz and style 1 is 1.4 MHz with reduced
             // guard time; styles 2 to 6 are 3, 5, 10, 15 and 20 MHz. Example: style 4 gives 10
@@ -218,7 +218,7 @@ namespace NORRIRA.Refinement.PCTEL.Internal
         /// </summary>
         /// <param name="bandUsed"></param>
         /// <returns></returns>
-        internal static PairedBand GetGsmBand(Pctel.PctelBandCodes bandUsed)
+        internal static PairedBand GetGsmBand(this Pctel.PctelBandCodes bandUsed)
         {
             // Extension and plus-extension codes fold into their base band, e.g.
             // GsmBand850Extension to Band850, and PCS block A goes to Band1900.

@@ -2,6 +2,7 @@ using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.PCTEL.Common;

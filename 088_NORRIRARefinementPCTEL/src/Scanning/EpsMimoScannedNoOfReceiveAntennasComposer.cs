@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.PCTEL.Scanning
 {
     [ComposerDependency(MessageIdentities.EnhancedTopNSignalResponseId)]
-    [ComposerProducerIdentity(ProducerIdentities.PctelIdentityId)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.PctelIdentityId)]
     public class EpsMimoScannedNoOfReceiveAntennasComposer : Shared.EpsMimoScannedNoOfReceiveAntennasComposer
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
             return new EpsMimoScannedNoOfReceiveAntennasComposer();
         }
 
-        protected override void OnOutOfContext(InformationElement informationElement)
+        protected override void OnOutOfContext(NORRIRA.Domain.Refinement.InformationElement informationElement)
         {
             base.OnOutOfContext(informationElement);
             // Counts from before the context loss must not be mixed into the list built after it.

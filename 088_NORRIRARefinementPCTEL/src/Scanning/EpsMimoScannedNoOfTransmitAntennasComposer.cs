@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.PCTEL.Scanning
 {
     [ComposerDependency(MessageIdentities.EnhancedTopNSignalResponseId)]
-    [ComposerProducerIdentity(ProducerIdentities.PctelIdentityId)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.PctelIdentityId)]
     public class EpsMimoScannedNoOfTransmitAntennasComposer : Shared.EpsMimoScannedNoOfTransmitAntennasComposer
     {
         protected override IComposerTask OnActivate()

@@ -6,6 +6,7 @@ using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.PCTEL.Scanning
@@ -15,9 +16,9 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
     /// per-EARFCN, per-cell store.
     /// </summary>
     [ComposerDependency(MessageIdentities.PctelTopNSignalScanDataId)]
-    [ComposerProducerIdentity(ProducerIdentities.PctelExIdentityId)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.PctelExIdentityId)]
     [ComposerDependency(MessageIdentities.PctelEnhancedTopNSignalScanDataId)]
-    [ComposerProducerIdentity(ProducerIdentities.PctelIdentityId)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.PctelIdentityId)]
     [ComposerDependency(MessageIdentities.EnhancedTopNSignalResponseId)]
     public class EpsScannedRsrpDiversityComposer : Shared.EpsScannedRsrpDiversityComposer
     {

@@ -8,6 +8,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 
@@ -17,10 +18,10 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
     /// Declares the three message identities it receives and the two producer identities it reports
     /// under. The base task is kept as one branch of the choice below.
     /// </summary>
-    [ComposerDependency(MessageIdentity.TTEMS)]
-    [ComposerDependency(MessageIdentity.TPCTEL_API_ENHANCED_TOP_N_SIGNAL_RESPONSE)]
+    [ComposerDependency(MessageIdentity.TopNSignalScanDataMessageResponse)]
+    [ComposerDependency(MessageIdentity.EnhancedTopNSignalStrengthScanResponse)]
     [ComposerProducerIdentity(ProducerIdentity.TLTE_PCTEL)]
-    [ComposerDependency(MessageIdentity.TLTE_PCTEL)]
+    [ComposerDependency(MessageIdentity.EnhancedTopNSignalScanDataMessageResponse)]
     [ComposerProducerIdentity(ProducerIdentity.TPCTEL_API_ENHANCED_TOP_N_SIGNAL)]
     public class EpsScannedRsrqDiversityComposer : Shared.EpsScannedRsrqDiversityComposer
     {
@@ -29,9 +30,9 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
             // Each receiver also filters on message identity, so a message type is handled only
             // when it arrives with the matching identity.
             return ComposerTaskBuilder.Choice(base.BaseComposerTask,
-                ComposerTaskBuilder.Receive<PctelTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.TTEMS), OnPctelTopNSignalScanDataMessageResponse),
-                ComposerTaskBuilder.Receive<PctelEnhancedTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.TLTE_PCTEL), OnPctelEnhancedTopNSignalScanDataMessageResponse),
-                ComposerTaskBuilder.Receive<EnhancedTopNSignalResponseMessage>(msg => msg.IsMessage(MessageIdentity.TPCTEL_API_ENHANCED_TOP_N_SIGNAL_RESPONSE), OnPctelApiEnhancedTopNSignalMessageResponse));
+                ComposerTaskBuilder.Receive<PctelTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.TopNSignalScanDataMessageResponse), OnPctelTopNSignalScanDataMessageResponse),
+                ComposerTaskBuilder.Receive<PctelEnhancedTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.EnhancedTopNSignalScanDataMessageResponse), OnPctelEnhancedTopNSignalScanDataMessageResponse),
+                ComposerTaskBuilder.Receive<EnhancedTopNSignalResponseMessage>(msg => msg.IsMessage(MessageIdentity.EnhancedTopNSignalStrengthScanResponse), OnPctelApiEnhancedTopNSignalMessageResponse));
         }
 
         protected override IComposer OnCreateDefault()

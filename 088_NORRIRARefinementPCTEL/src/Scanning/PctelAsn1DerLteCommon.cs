@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
         /// </summary>
         /// <param name="ie"></param>
         /// <returns></returns>
-        public static NORRIRA.Business.Earfcn GetScannedEarfcn(IeEnhancedTopNSignalScanResult ie)
+        public static NORRIRA.Business.Earfcn GetScannedEarfcn(this IeEnhancedTopNSignalScanResult ie)
         {
             // This is returned unchanged when any step is missing, so callers compare against
             // Earfcn.InvalidValue, never null.
@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
                     ((PctelProtocolCodes)ie.OptionalChannelOrFrequency.OptionalChannel.OptionalProtocol.Value.Value)
                     .IsLte())
                 {
-                    IeChannelList channelList =
+                    IeChannelListSequence channelList =
                         ie.OptionalChannelOrFrequency.OptionalChannel.OptionalChannels;
                     // Exactly one channel is required. An empty list or several channels give the
                     // invalid value, as no single EARFCN can be chosen.
@@ -92,7 +92,7 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
         /// <param name="result"></param>
         /// <returns></returns>
         public static bool TryGetLteTopNSignalScanResult(
-            PctelIcdEnhancedTopNSignalScanResultMessage msg,
+            this PctelIcdEnhancedTopNSignalScanResultMessage msg,
             out IeEnhancedTopNSignalScanResult result)
         {
             result = GetLteTopNBodyOrNull(msg);

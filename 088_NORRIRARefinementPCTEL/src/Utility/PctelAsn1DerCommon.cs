@@ -17,12 +17,12 @@ namespace NORRIRA.Refinement.PCTEL.Utility
             return asn1DerInteger == null ? (int?)null : asn1DerInteger.Value;
         }
 
-        public static float? GetValueAsFloat(IeAsn1DerInteger asn1DerInteger)
+        public static float? GetValueAsFloat(this IeAsn1DerInteger asn1DerInteger)
         {
             return asn1DerInteger == null ? (float?)null : asn1DerInteger.Value;
         }
 
-        public static void ProcessValueIfExists(IeSampledValue sampledValue, Action<int> action)
+        public static void ProcessValueIfExists(this IeSampledValue sampledValue, Action<int> action)
         {
             if (sampledValue != null)
             {
@@ -36,7 +36,7 @@ namespace NORRIRA.Refinement.PCTEL.Utility
         /// <summary>
         /// Absent samples and values failing the predicate are both skipped silently.
         /// </summary>
-        public static void ProcessValueIfExists(IeSampledValue sampledValue, Predicate<int> predicate, Action<int> action)
+        public static void ProcessValueIfExists(this IeSampledValue sampledValue, Predicate<int> predicate, Action<int> action)
         {
             if (sampledValue != null && sampledValue.OptionalValue != null)
             {
@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.PCTEL.Utility
             }
         }
 
-        public static void ProcessValueIfExists(IeSampledValueX100 sampledValue, Predicate<int> predicate,
+        public static void ProcessValueIfExists(this IeSampledValueX100 sampledValue, Predicate<int> predicate,
                                                 Action<int> action)
         {
             if (sampledValue != null)
@@ -81,7 +81,7 @@ namespace NORRIRA.Refinement.PCTEL.Utility
         /// <summary>
         /// ie must not be null. On false scanId is 0, which must not be read as a real scan ID.
         /// </summary>
-        public static bool TryGetScanId(IeDataResponsInfo ie, out int scanId)
+        public static bool TryGetScanId(this IeDataResponsInfo ie, out int scanId)
         {
             if (ie.OptionalScanId == null)
             {

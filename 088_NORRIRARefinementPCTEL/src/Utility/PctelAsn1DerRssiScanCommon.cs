@@ -45,7 +45,7 @@ namespace NORRIRA.Refinement.PCTEL.Utility
         /// <param name="rssiScanResult"></param>
         /// <returns></returns>
         public static bool TryGetRssiResultBody(
-            PctelIcdRssiScanResultMessage msg,
+            this PctelIcdRssiScanResultMessage msg,
             out IeRssiScanResult rssiScanResult)
         {
             rssiScanResult = GetRssiResultBodyOrNull(msg);

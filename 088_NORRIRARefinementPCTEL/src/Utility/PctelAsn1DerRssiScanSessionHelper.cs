@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.PCTEL.Utility
     /// This is just a specialization of the normal techscan helper to better deal with scanning
     /// ASN1 DER RSSI messages.
     /// </summary>
-    public class PctelAsn1DerRssiScanSessionHelper :
+    public partial class PctelAsn1DerRssiScanSessionHelper :
         PctelAsn1DerTechnologyScanSessionHelper
     {
         /// <summary>

@@ -5,6 +5,7 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 using NORRIRA.Refinement.PCTEL.Internal;
 using NORRIRA.Refinement.Utility.EpsScanning;
 

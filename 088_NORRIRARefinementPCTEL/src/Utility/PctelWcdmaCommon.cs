@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.PCTEL.Utility
         /// </summary>
         /// <param name="scanDataItem"></param>
         /// <returns></returns>
-        public static bool IsAnyScanDataFullValid(Pctel.WcdmaPilotScanDataItem scanDataItem)
+        public static bool IsAnyScanDataFullValid(this Pctel.WcdmaPilotScanDataItem scanDataItem)
         {
             // Each field has its own absent marker: int.MinValue, -32768, zero, or the validity
             // flag. A real Sir or RakeFingers of zero therefore counts as absent.

@@ -47,6 +47,9 @@ namespace NORRIRA.Refinement.RohdeSchwarz.EquipmentInformation
         #region Private methods
         private IEnumerator<IComposerTask> Handler()
         {
+            // Mended: without the loop the task ended after its first message (a receive is done once handled), so no
+            // later report was counted; the other vendors' health composers loop so.
+            while (true)
             yield return ComposerTaskBuilder.Choice
                 (
                 ComposerTaskBuilder.Receive<InternalProtocolNoDataTimeout>(msg => msg.IsMessage(MessageIdentity.InternalProtocolNoDataTimeout), OnInternalNoDataTimeout),

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using NORRIRA.Business;
-using NORRIRA.Business.Lte;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.RohdeSchwarz;
 using NORRIRA.Domain.Refinement;
@@ -20,7 +19,7 @@ namespace NORRIRA.Refinement.RohdeSchwarz.Internal
     [ComposerDependency(MessageIdentity.RSLTEMeasurementResult)]
     [ComposerDependency(MessageIdentity.RSStartSignalScan)]
     [ComposerDependency(MessageIdentity.RSStopSignalScan)]
-    public class EpsCellScanComposer : InformationElement.EpsCellScanComposer
+    public class EpsCellScanComposer : NORRIRA.InformationElement.EpsCellScanComposer
     {
         /// <summary>
         /// Maps a channel number to the scan id from the start message that listed it. Channels not
@@ -430,7 +429,7 @@ namespace NORRIRA.Refinement.RohdeSchwarz.Internal
                         // The result of TryGetFrequency is ignored. When no frequency is found,
                         // centerFrequency is passed on as null and the carrier frequency offset
                         // stays unset.
-                        earfcn.TryGetFrequency(out centerFrequency);
+                        NORRIRA.Business.Lte.TryGetFrequency(earfcn, out centerFrequency);
 
                         var scanItem = ParseNarrowbandSignal(earfcn, centerFrequency, scanId, msg);
 

@@ -7,16 +7,14 @@ using NORRIRA.Decoder.Messages.RohdeSchwarz;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Extensions;
 using NORRIRA.Refinement.Utility.EpsScanning;
-using NORRIRA.Utility;
 
 namespace NORRIRA.Refinement.RohdeSchwarz.Internal
 {
     [ComposerDependency(MessageIdentity.RohdeSchwarzSpectrumMeasurementResult)]
     [ComposerDependency(MessageIdentity.RohdeSchwarzStopSpectrumScan)]
     [ComposerProducerIdentity(ProducerIdentity.RohdeSchwarz)]
-    public class EpsSpectrumScanComposer : InformationElement.EpsSpectrumScanComposer
+    public class EpsSpectrumScanComposer : NORRIRA.InformationElement.EpsSpectrumScanComposer
     {
         private readonly List<Int32> activeSessions;
         private readonly Dictionary<Int32, EpsSpectrumScanData> spectrumScanPerSession;
@@ -107,6 +105,13 @@ namespace NORRIRA.Refinement.RohdeSchwarz.Internal
                 spectrumScanPerSession.Remove(msg.SessionIdentity);
                 this.CreateOrCreateOutOfContext(msg.UtcTime);
             }
+        }
+
+        // Written: the constructor that fills the two readonly fields stood nowhere (as WcdmaScannedSpectrumComposer's).
+        public EpsSpectrumScanComposer()
+        {
+            activeSessions = new List<Int32>();
+            spectrumScanPerSession = new Dictionary<Int32, EpsSpectrumScanData>();
         }
     }
 }

@@ -113,7 +113,7 @@ namespace NORRIRA.Refinement.RohdeSchwarz.Internal
                 }
 
                 // The instantaneous power is the only we are interested in
-                if (powerResult.MeasurementType == MeasurementType.InstantaneousPower)
+                if (powerResult.MeasurementType == NORRIRA.Equipment.Frames.RohdeSchwarz.Gsm.MeasurementType.InstantaneousPower)
                 {
                     gsmFrequencyBand = gsmArfcn.GuessFrequencyBand(band1800Scanned, band1900Scanned);
                     signalStrength = powerResult.MeasuredPower;

@@ -2,12 +2,13 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.RohdeSchwarz;
+using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.RohdeSchwarz.Scanning
 {
-    [ComposerProducerIdentity(ProducerIdentities.RohdeSchwarz)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.RohdeSchwarz)]
     [ComposerDependency(MessageIdentities.RohdeSchwarzLteMeasurementResultIdentity)]
     public class EpsMimoScannedEstimatedRankComposer : Shared.EpsMimoScannedEstimatedRankComposer
     {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.RohdeSchwarz;
+using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Equipment.Frames.RohdeSchwarz.Lte;
 using NORRIRA.Equipment.Frames.RohdeSchwarz.Shared;
@@ -10,7 +11,7 @@ using NORRIRA.Refinement.Shared;
 
 namespace NORRIRA.Refinement.RohdeSchwarz.Scanning
 {
-    [ComposerProducerIdentity(ProducerIdentities.RohdeSchwarz)] // Hard-coded because the produced KPI is for R&S only
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.RohdeSchwarz)] // Hard-coded because the produced KPI is for R&S only
     [ComposerDependency(MessageIdentities.RohdeSchwarzStartSignalScan)]
     [ComposerDependency(MessageIdentities.RohdeSchwarzLteMeasurementResultIdentity)]
     [ComposerDependency(MessageIdentities.RohdeSchwarzStopSignalScan)]

@@ -3,7 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.RohdeSchwarz;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Scanning.Internal;
 using NORRIRA.Refinement.Shared.Scanning;
 
 namespace NORRIRA.Refinement.RohdeSchwarz.Scanning

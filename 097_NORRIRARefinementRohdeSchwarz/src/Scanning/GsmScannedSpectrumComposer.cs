@@ -7,14 +7,13 @@ using NORRIRA.Decoder.Messages.RohdeSchwarz;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Extensions;
 
 namespace NORRIRA.Refinement.RohdeSchwarz.Scanning
 {
     [ComposerDependency(MessageIdentity.RohdeSchwarzSpectrumMeasurementResult)]
     [ComposerDependency(MessageIdentity.RohdeSchwarzStopSpectrumScan)]
     [ComposerProducerIdentity(ProducerIdentity.RohdeSchwarz)]
-    public class GsmScannedSpectrumComposer : InformationElement.GsmScannedSpectrumComposer
+    public class GsmScannedSpectrumComposer : NORRIRA.InformationElement.GsmScannedSpectrumComposer
     {
         /// <summary>
         /// Per session, the frequency grid fixed by its first sweep, with the latest power per bin.

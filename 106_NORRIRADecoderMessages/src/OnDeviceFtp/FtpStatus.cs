@@ -16,5 +16,10 @@ public enum FtpStatus
 	RemovingFile = 0x40,
 	// The on-device driver's (036) names for the values above (guesses from the names).
 	Ok = Successful,
-	Success = Successful
+	Success = Successful,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	Completed = Successful,
+	ResponseOK = Successful,
+	ConnectionError = Failed,
+	Rejected = Failed
 }

@@ -16,5 +16,10 @@ public enum DownloadStatus
 	Done = Successful,
 	Success = Successful,
 	Error = Failed,
-	Fail = Failed
+	Fail = Failed,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	Complete = Successful,
+	Completed = Successful,
+	StatusCodeOK = Successful,
+	ThreadFailed = Failed
 }

@@ -294,7 +294,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
     [ParentMessage(new byte[] {
                 22,
                 4}, typeof(OnDeviceMtsiMessage))]
-    public class OnDeviceSessionEventReport : OnDeviceMtsiMessage
+    public partial class OnDeviceSessionEventReport : OnDeviceMtsiMessage
     {
         
         private SessionEvent m_sessionEvent;

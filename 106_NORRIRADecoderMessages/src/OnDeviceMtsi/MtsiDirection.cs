@@ -8,5 +8,8 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi;
 public enum MtsiDirection
 {
 	Sent,
-	Received
+	Received,
+	// 069's names: the packets the device received are the downlink, those it sent the uplink.
+	Downlink = Received,
+	Uplink = Sent
 }

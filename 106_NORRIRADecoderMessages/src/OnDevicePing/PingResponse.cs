@@ -11,5 +11,7 @@ public enum PingResponse
 	GeneralFailure,
 	RequestTimeOut,
 	PacketTooBig,
-	TimeToLiveExceeded
+	TimeToLiveExceeded,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	Timeout = RequestTimeOut
 }

@@ -13,5 +13,7 @@ public enum PingStatus
 	// The on-device driver's (036) names for the values above (guesses from the names).
 	PingSuccess = Success,
 	PingFailure = Failed,
-	PingUpdate = Running
+	PingUpdate = Running,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	FragmentationNeeded = 4
 }

@@ -24,5 +24,8 @@ public enum PolqaCalculationStatus
 	Ok = Success,
 	SilencePercentageTooHigh = HighSilencePercentage,
 	NoSpeechActivityInFile = CompleteSilence,
-	UnexpectedProblemsWithCalculations = UndefinedCalculationError
+	UnexpectedProblemsWithCalculations = UndefinedCalculationError,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	OK = Success,
+	NoError = Success
 }

@@ -14,5 +14,18 @@ public enum PolqaMeasurementMode
 	NarrowbandDLUL,
 	SuperwidebandDLUL,
 	NarrowbandULDL,
-	SuperwidebandULDL
+	SuperwidebandULDL,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	LiveNB = NarrowbandDLOnly,
+	LiveNBTESTbitInCall = NarrowbandDLUL,
+	FileSWB = SuperwidebandDLOnly,
+	Handheld = 8,
+	SourceSpeechHandheld,
+	RawIqHandheld,
+	Hands_free,
+	SourceSpeechHandsFree,
+	DriveTest,
+	Nb5khzScore,
+	AwbSwb16khzScore,
+	SwbSwb32khzScore
 }

@@ -15,5 +15,8 @@ public enum AudioCodec
 	Adts,
 	// The on-device driver's (036) names for the values above (guesses from the names).
 	AacLc = Aac,
-	He = 0x10
+	He = 0x10,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	M4a = 0x11,
+	Ogg = Vorbis
 }

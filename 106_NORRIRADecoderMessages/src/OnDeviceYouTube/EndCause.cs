@@ -69,5 +69,15 @@ public enum EndCause
 	FfmpegNotInstalled,
 	UnableToCreateFFMPEGCommandForResolution,
 	// The on-device driver's (036) names for the values above (guesses from the names) (a value of its own).
-	SuccessWhileCapping = 0x40
+	SuccessWhileCapping = 0x40,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	Completed = Success,
+	Finished = Success,
+	FinishedStill = SuccessWhileCapping,
+	Eos = Success,
+	Normal = Success,
+	OtherTeardown = UnspecifiedClientInitiatedShutdown,
+	Unknown = UnknownError,
+	UserAbort = AbortedByUser,
+	UserStopped = AbortedByUser
 }

@@ -10,5 +10,10 @@ public enum PlayerState
 	Prebuffering = 1,
 	Reproducing,
 	Rebuffering,
-	VideoRequest
+	VideoRequest,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	Buffering = Rebuffering,
+	Playing = Reproducing,
+	StartRequest = VideoRequest,
+	Stopped = 5
 }

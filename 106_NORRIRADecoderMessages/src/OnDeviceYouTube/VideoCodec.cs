@@ -37,5 +37,16 @@ public enum VideoCodec
 	V18 = 0x45,
 	V6 = 0x46,
 	V7 = 0x47,
-	Vp9 = 0x48
+	Vp9 = 0x48,
+	// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+	On2Vp6Flv = Flv,
+	H263H264Avc_Baseline = H264Baseline,
+	H264Avc_Main = H264Main,
+	H264Avc_High = H264High,
+	H264Avc_Main3D = H264_3D,
+	MpeG_4_SimpleProfileLevel0OneDataPerGroupOfVop = MPEG4SimpleProfileLevel0,
+	H264Avc1_Baseline = 0x50,
+	H264Avc_Extended = 0x51,
+	MpeG_4_AdvancedSimpleProfile = 0x52,
+	WindowsMediaHdMainUnknown = 0x53
 }

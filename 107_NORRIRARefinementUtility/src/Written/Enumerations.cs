@@ -441,6 +441,14 @@ namespace NORRIRA.Refinement.Utility
         // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
         A = MethodA,
         B = MethodB,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        General = MethodA,
+        TimeBased = MethodA,
+        MethodBasedOnCet1 = MethodA,
+        FtpDownloadFromFirstSyn = MethodA,
+        OnlyAppLayer = MethodB,
+        NeedBased = MethodB,
+        FtpDownloadFromFirstAck = MethodB,
     }
 
     public enum LteProtocolVersion
@@ -617,6 +625,8 @@ namespace NORRIRA.Refinement.Utility
     {
         SrVcc,
         DrVcc,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        OnDevice,
     }
 
     public enum VoipEndCause
@@ -634,6 +644,12 @@ namespace NORRIRA.Refinement.Utility
         IncomingCallLocalEnd = 7,
         OutgoingCallLocalEnd = 8,
         IncomingCallRemoteEnd = 9,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        VoipEnd = RegularStop,
+        ClientEnd = 10,
+        NorriraEnd = 11,
+        ClientAbort = 12,
+        NorriraAbort = 13,
     }
 
     public enum VoipStartCause
@@ -645,6 +661,9 @@ namespace NORRIRA.Refinement.Utility
         // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
         IncomingCall = MtCall,
         OutgoingCall = MoCall,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        SessionStart = CallOriginated,
+        PreviousSessionLost = 3,
     }
 
     /// <summary>The client that ran a VoIP call; the members are those the refinement parts name.</summary>

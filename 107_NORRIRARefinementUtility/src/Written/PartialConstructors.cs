@@ -119,6 +119,13 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
             : this(earfcn, ScannedBand.BandInvalid, scannedBandwidth, duplexMode, channelRssi, null)
         {
         }
+
+        /// <summary>A scan of the channel in the duplex mode and no cells yet (097's Rohde &amp; Schwarz cell scan composer
+        /// makes one and adds the cells).</summary>
+        public EpsCellScanData(Earfcn earfcn, EpsDuplexMode duplexMode)
+            : this(earfcn, duplexMode, ReceivedSignalStrength.InvalidValue, null)
+        {
+        }
     }
 
     public partial class EpsCellScanDataItem
@@ -126,6 +133,13 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
         /// <summary>An item with invalid values, which the object initializers of 353's DRT cell scan composer fill.</summary>
         public EpsCellScanDataItem()
             : this(null, null, null, null, 0, null, null, null, null, null, null)
+        {
+        }
+
+        /// <summary>An item of the synchronisation signal values and the time offset, the rest invalid; the Caltavel
+        /// refinement's (296) cell scan composer makes one and sets its RSRP and RSRQ.</summary>
+        public EpsCellScanDataItem(ReceivedSignalStrength pschRp, ReceivedSignalStrength sschRp, double? schRq, double? cfo, double timeOffset)
+            : this(pschRp, sschRp, schRq, cfo, timeOffset, null, null, null, null, null, null)
         {
         }
     }

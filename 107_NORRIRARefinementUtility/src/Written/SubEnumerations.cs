@@ -41,6 +41,8 @@ namespace NORRIRA.Refinement.Utility.CdmaScanning
         BandClass5 = 29,
         BandClass15 = 30,
         BandClass19 = 31,
+        // The Caltavel refinement's (296) name of band class 7.
+        BandClass7 = Cdma700,
     }
 
     public enum InterfererTypeValue

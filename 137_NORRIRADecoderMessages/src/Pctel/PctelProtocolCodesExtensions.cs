@@ -7,7 +7,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
 	/// <summary>
 	/// Provides method(s) for <see cref="PctelProtocolCodes"/> type.
 	/// </summary>
-	public static class PctelProtocolCodesExtensions
+	public static partial class PctelProtocolCodesExtensions
 	{
 		#region Fields
 

@@ -10,5 +10,8 @@ namespace NORRIRA.IdentityRepository
         public const MessageIdentity OnDeviceVoipAnswerResponseSuccess = MessageIdentity.OnDeviceVoipAnswerResponseSuccess;
         public const MessageIdentity OnDeviceSessionEventReport = MessageIdentity.OnDeviceSessionEventReport;
         public const MessageIdentity OnDeviceSpeechSentenceConfigurationResponseFailure = MessageIdentity.OnDeviceSpeechSentenceConfigurationResponseFailure;
+        // 069 (the on-device HTTP IP service information composer): the HTTP GET log reports.
+        public const MessageIdentity OnDeviceHttpGetLogReportIdentity = MessageIdentity.OnDeviceHttpGetLogReport;
+        public const MessageIdentity OnDeviceHttpGetVer2LogReportIdentity = MessageIdentity.OnDeviceHttpGetVer2LogReport;
     }
 }

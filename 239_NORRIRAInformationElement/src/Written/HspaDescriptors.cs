@@ -13,7 +13,6 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HspaCqiMax)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.Time)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    [RadioTechnology(RadioTechnology.Hsdpa)]
     [MeasurementCategory(MeasurementCategory.Layer3)]
     public sealed class HspaCqiMaxDescriptor : ConcreteInformationElementDescriptor<byte>
     {
@@ -45,7 +44,6 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HspaMimoCqiTypeAMax)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.Time)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    [RadioTechnology(RadioTechnology.Hsdpa)]
     [MeasurementCategory(MeasurementCategory.Layer3)]
     public sealed class HspaMimoCqiTypeAMaxDescriptor : ConcreteInformationElementDescriptor<byte>
     {
@@ -77,7 +75,6 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HspaMimoCqiTypeAMedian)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.Time)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    [RadioTechnology(RadioTechnology.Hsdpa)]
     [MeasurementCategory(MeasurementCategory.Layer3)]
     public sealed class HspaMimoCqiTypeAMedianDescriptor : ConcreteInformationElementDescriptor<byte>
     {
@@ -109,7 +106,6 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HspaMimoCqiTypeAMin)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.Time)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    [RadioTechnology(RadioTechnology.Hsdpa)]
     [MeasurementCategory(MeasurementCategory.Layer3)]
     public sealed class HspaMimoCqiTypeAMinDescriptor : ConcreteInformationElementDescriptor<byte>
     {
@@ -141,7 +137,6 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HspaCqiAverage)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.Time)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    [RadioTechnology(RadioTechnology.Hsdpa)]
     [MeasurementCategory(MeasurementCategory.Layer3)]
     public sealed class HspaCqiAverageDescriptor : ConcreteInformationElementDescriptor<double>
     {
@@ -173,7 +168,6 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HspaHsScchDecodeSuccessCount)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.Time)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    [RadioTechnology(RadioTechnology.Hsdpa)]
     [MeasurementCategory(MeasurementCategory.Layer3)]
     public sealed class HspaHsScchDecodeSuccessCountDescriptor : ConcreteInformationElementDescriptor<int>
     {

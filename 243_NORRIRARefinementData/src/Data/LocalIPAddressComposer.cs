@@ -11,9 +11,9 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Data.Data
 {
-    [ComposerDependency(MessageIdentity.NetworkConnectMessage)]
+    [ComposerDependency(MessageIdentity.NetworkConnect)]
     [ComposerDependency(ServiceIdentity.NetworkConnect)]
-    [ComposerDependency(MessageIdentity.NetworkStatusMessage)]
+    [ComposerDependency(MessageIdentity.NetworkStatus)]
     [ComposerProducerIdentity(ProducerIdentity.RefinementData)]
     public class LocalIPAddressComposer : NORRIRA.InformationElement.LocalIPAddressComposer
     {
@@ -21,8 +21,8 @@ namespace NORRIRA.Refinement.Data.Data
         {
             return ComposerTaskBuilder.Choice
             (
-                ComposerTaskBuilder.Receive<NetworkConnectMessage>(static msg => msg.IsMessage(MessageIdentity.NetworkConnectMessage), OnNetworkConnectMessage),
-                ComposerTaskBuilder.Receive<NetworkStatusMessage>(static msg => msg.IsMessage(MessageIdentity.NetworkStatusMessage), OnNetworkStatusMessage),
+                ComposerTaskBuilder.Receive<NetworkConnectMessage>(static msg => msg.IsMessage(MessageIdentity.NetworkConnect), OnNetworkConnectMessage),
+                ComposerTaskBuilder.Receive<NetworkStatusMessage>(static msg => msg.IsMessage(MessageIdentity.NetworkStatus), OnNetworkStatusMessage),
                 ComposerTaskBuilder.Receive<ServiceInformation>(static iid => iid.IsServiceInformation(), OnServiceInformation)
             );
         }

@@ -15,6 +15,7 @@ namespace NORRIRA.Refinement.Data.Data
     using NORRIRA.Business;
     using NORRIRA.Domain.ServiceModel;
     using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.Refinement.Data.Properties;
 
     /// <summary>
     /// Rtp Lost Packet Rate Composer

@@ -28,8 +28,8 @@ namespace NORRIRA.Refinement.Data.Event
         private readonly Duration minimumDuration = new Duration(1.0, Unit.Millisecond);
         private readonly Dictionary<int, Duration> sessionTransferTime = new Dictionary<int, Duration>();
 
-        private readonly SessionDictionary<FileSize> fileSizePerSession = new SessionDictionary<FileSize>();
-        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter();
+        private readonly SessionDictionary<FileSize> fileSizePerSession = new SessionDictionary<FileSize>(ServiceIdentity.FtpDownload);
+        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, ServiceIdentity.FtpDownload);
 
         protected override IComposerTask OnActivate()
         {

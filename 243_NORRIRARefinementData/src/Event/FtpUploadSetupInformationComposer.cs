@@ -29,14 +29,14 @@ namespace NORRIRA.Refinement.Data.Event
         private UtcTime pdpContextRequestTime;
         private UtcTime networkConnectTime;
         private UtcTime timeOfNetworkConnectServiceEndOrStartFailed;
-        private readonly SessionDictionary<MultiMethodDurationValue> setupTimes = new SessionDictionary<MultiMethodDurationValue>();
-        private readonly SessionHashSet ftpUploadStartReceived = new SessionHashSet();
-        private readonly SessionHashSet firstPacketMessageCreatedIe = new SessionHashSet();
-        private readonly SessionHashSet firstAckMessageCreatedIe = new SessionHashSet();
-        private readonly SessionHashSet validFtpDownloadKpiSessionStarted = new SessionHashSet();
+        private readonly SessionDictionary<MultiMethodDurationValue> setupTimes = new SessionDictionary<MultiMethodDurationValue>(ServiceIdentity.FtpUpload);
+        private readonly SessionHashSet ftpUploadStartReceived = new SessionHashSet(ServiceIdentity.FtpUpload);
+        private readonly SessionHashSet firstPacketMessageCreatedIe = new SessionHashSet(ServiceIdentity.FtpUpload);
+        private readonly SessionHashSet firstAckMessageCreatedIe = new SessionHashSet(ServiceIdentity.FtpUpload);
+        private readonly SessionHashSet validFtpDownloadKpiSessionStarted = new SessionHashSet(ServiceIdentity.FtpUpload);
         private readonly Dictionary<int, bool> isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
         private readonly HashSet<int> sessionIdentitiesExcludedFromKpiEvents = new HashSet<int>();
-        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter("CSL Upload", "HSPA+ Data Upload", "LTE Data Upload", "WiMAX Upload");
+        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, ServiceIdentity.FtpUpload);
 
         protected override IComposerTask OnActivate()
         {

@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.Data.Event
             if (msg.TryDecodeMessage() &&
                 ((msg.TcpHeaderFlags & TcpFlagRst) != 0))
             {
-                var packetValue = new TcpSignalPacketValue(msg.TcpHeaderFlags, msg.Direction, msg.SessionIdentity);
+                var packetValue = new TcpSignalPacketValue(msg.TcpHeaderFlags, (NORRIRA.Business.IPPacketDirection)msg.PacketDirection, msg.SessionIdentity);
                 CreateTcpResetPacket(msg.UtcTime, packetValue);
             }
         }

@@ -30,21 +30,21 @@ namespace NORRIRA.Refinement.Data.Internal
         /// Holds sessions between Initiate and their last-packet event. Finished sessions are
         /// removed, not marked.
         /// </summary>
-        private readonly SessionDictionary<FtpDownloadSessionState> activeSessions = new SessionDictionary<FtpDownloadSessionState>();
+        private readonly SessionDictionary<FtpDownloadSessionState> activeSessions = new SessionDictionary<FtpDownloadSessionState>(ServiceIdentity.FtpDownload);
         /// <summary>
         /// Holds the latest candidate last-packet time per session. Each later data packet
         /// overwrites it.
         /// </summary>
-        private readonly SessionDictionary<UtcTime> lastPacketTimes = new SessionDictionary<UtcTime>();
+        private readonly SessionDictionary<UtcTime> lastPacketTimes = new SessionDictionary<UtcTime>(ServiceIdentity.FtpDownload);
         /// <summary>
         /// This is a plain dictionary, so the service start and stop hooks do not touch it. Entries
         /// are dropped only after a last-packet event is created.
         /// </summary>
         private readonly Dictionary<int, bool> isTimeBasedMeasurementSessions = new Dictionary<int, bool>();
         /// <summary>
-        /// Only DataTransfer services pass this filter. Messages of other sessions are ignored.
+        /// Only FtpDownload services pass this filter. Messages of other sessions are ignored.
         /// </summary>
-        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter((identity) => identity == ServiceIdentity.FtpDownload);
+        private readonly SessionExecuterLabelFilter sessionExecuterLabelFilter = new SessionExecuterLabelFilter(ProducerIdentity.RefinementData, ServiceIdentity.FtpDownload);
 
         protected override IComposerTask OnActivate()
         {

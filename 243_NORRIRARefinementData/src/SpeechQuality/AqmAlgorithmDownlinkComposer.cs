@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.Data.SpeechQuality
         {
             // Only a stop of this one service ends the marking. Stops of other services leave it
             // in place.
-            if (si.Identity == (ServiceIdentity)ServiceProvider.XCAL_SpNQ)
+            if (si.Identity == ServiceIdentity.VoipVoiceQuality)
             {
                 this.CreateOutOfContext(si.UtcTime);
             }

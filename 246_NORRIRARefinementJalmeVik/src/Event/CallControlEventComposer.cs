@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.JalmeVik.Event
 	[ComposerDependency(MessageIdentity.NORRIRA_BASICS_RADIO_VOICE_MO_CALL_ATTEMPT)]
 	[ComposerDependency(MessageIdentity.NORRIRA_BASICS_RADIO_VOICE_MO_CALL_END)]
 	[ComposerDependency(MessageIdentity.NORRIRA_BASICS_RADIO_VOICE_MO_CALL_DROPPED)]
-    public class CallControlEventComposer : InformationElement.CallControlEventComposer
+    public class CallControlEventComposer : NORRIRA.InformationElement.CallControlEventComposer
 	{
 		/// <summary>
 		/// Null means no call is open. An attempt sets it, and a reported drop or end clears it

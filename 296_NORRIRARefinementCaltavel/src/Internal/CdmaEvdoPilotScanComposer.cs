@@ -89,7 +89,7 @@ namespace NORRIRA.Refinement.Caltavel.Internal
 
         private void OnCaltavelStopScanResponse(CaltavelStopScanResponse msg)
         {
-            if (msg.TryDecodeMessage() && (msg.errorCode == NORRIRA.Decoder.Messages.Caltavel.CaltavelReturnCodes.Sucess))
+            if (msg.TryDecodeMessage() && (msg.errorCode == NORRIRA.Decoder.Messages.Caltavel.CaltavelReturnCodes.CommandProcessedGood))
             {
                 base.CreateOutOfContext(msg.UtcTime);
                 Reset();

@@ -74,6 +74,8 @@ namespace NORRIRA.InformationElement
         UnexpectedHttpError,
         UploadConnectionError,
         UploadSpeedNotZero,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        FtpDownloadFirstPacket,
     }
 
     /// <summary>The data service of a session (this part's and 243's members).</summary>
@@ -118,6 +120,14 @@ namespace NORRIRA.InformationElement
         WapConnection,
         WapConnectionLess,
         WapSecured,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        Get = HttpGet,
+        Post = HttpPost,
+        HttpDownload = HttpGet,
+        HttpUpload = HttpPost,
+        Ftp = FTP,
+        FtpFastDownload = FtpDownload,
+        DataSubmission = WapSecured + 1,
     }
 
     /// <summary>Why an AQM session lost its synchronisation.</summary>
@@ -280,6 +290,9 @@ namespace NORRIRA.InformationElement
         ServiceRejected = 20,
         Disconnected = 21,
         PlayingBackSelected = 22,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        PreBuffering = Prebuffering,
+        Reproduction = Reproducing,
     }
 
     /// <summary>The FTP server command of a session.</summary>

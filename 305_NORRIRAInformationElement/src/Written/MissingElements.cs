@@ -327,7 +327,7 @@ namespace NORRIRA.InformationElement
             }
         }
 
-        public DataServiceType ServiceType { get; private set; }
+        public DataServiceType ServiceType { get; set; }
 
         public int SessionIdentity { get; private set; }
 

@@ -4,6 +4,8 @@ namespace NORRIRA.Equipment.Frames.OnDevice.Enums
 	{
 		Ok,
 		Silence,
-		HighSilencePercentage
+		HighSilencePercentage,
+		// Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+		UInt8
 	}
 }

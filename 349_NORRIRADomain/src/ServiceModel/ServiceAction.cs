@@ -51,7 +51,7 @@ namespace NORRIRA.Domain.ServiceModel
         Stopped = Stop,
         ServiceStart = Start,
         ServiceStop = Stop,
-        Abort = Cancel,
+        Abort = 20, // a value of its own: 069's service error composer tells it apart from Cancel (it stood as Cancel)
         End = Stop,
         Delete = Stop,
         NoPreferredAction = None,
@@ -65,5 +65,7 @@ namespace NORRIRA.Domain.ServiceModel
         Initiate = Start,
         Terminate = Stop,
         Update = Reconfigure,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        Remove = Destroy,
     }
 }

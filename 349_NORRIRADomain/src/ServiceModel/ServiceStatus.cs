@@ -83,5 +83,8 @@ namespace NORRIRA.Domain.ServiceModel
         Ok = Executed,
         Cancelled = Canceled,
         MissingStopTrigger = 21,
+        // Names that 069 RefinementOnDevice uses (aliases of the member they name, else new numbers; guesses).
+        UserStop = UserStopped,
+        Timeout = 22,
     }
 }

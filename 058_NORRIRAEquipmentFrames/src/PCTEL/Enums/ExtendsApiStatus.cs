@@ -13,6 +13,30 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Enums
             return value < ApiStatus.Success;
         }
 
+        /// <summary>
+        /// Whether the status tells of a fault of the scanner itself, by which the PCTEL refinement's (088) API equipment
+        /// health composer marks the equipment unhealthy (written: it stood nowhere). Guess: the statuses that name the
+        /// device (USB device, device initialization, disconnected, error, not booted/found/initialized, overflow).
+        /// </summary>
+        public static bool IsDeviceError(this ApiStatus value)
+        {
+            switch (value)
+            {
+                case ApiStatus.USBDeviceBusy:
+                case ApiStatus.USBDeviceError:
+                case ApiStatus.USBDeviceMissing:
+                case ApiStatus.DeviceDisconnected:
+                case ApiStatus.DeviceError:
+                case ApiStatus.DeviceNotBooted:
+                case ApiStatus.DeviceNotFound:
+                case ApiStatus.DeviceNotInitialized:
+                case ApiStatus.DeviceOverflow:
+                    return true;
+                default:
+                    return value >= ApiStatus.DeviceInitializationErrorType11 && value <= ApiStatus.DeviceInitializationError;
+            }
+        }
+
         /// <summary>The status name in words, e.g. "Device not found".</summary>
         public static string ShortDescription(this ApiStatus value)
         {

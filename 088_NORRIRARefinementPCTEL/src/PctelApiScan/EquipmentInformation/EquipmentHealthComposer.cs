@@ -14,16 +14,16 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.EquipmentInformation
     [ComposerProducerIdentity(ProducerIdentity.PctelScanEquipment)]
     [ComposerDependency(MessageIdentity.InternalDeviceConnect)]
     [ComposerDependency(MessageIdentity.InternalProtocolDisconnect)]
-    [ComposerDependency(MessageIdentity.InternalProtocolNoDataTimeout)]
+    [ComposerDependency(MessageIdentity.PROTOCOL_NO_DATA_TIMEOUT_REPORT)]
     [ComposerDependency(MessageIdentity.PctelScanStatusResponse)]
-    public class EquipmentHealthComposer : InformationElement.EquipmentHealthComposer
+    public class EquipmentHealthComposer : NORRIRA.InformationElement.EquipmentHealthComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice
             (
                 ComposerTaskBuilder.Receive<InternalDeviceConnect>(msg => msg.IsMessage(MessageIdentity.InternalDeviceConnect), OnInternalDeviceConnect),
-                ComposerTaskBuilder.Receive<InternalProtocolNoDataTimeout>(msg => msg.IsMessage(MessageIdentity.InternalProtocolNoDataTimeout), OnInternalNoDataTimeout),
+                ComposerTaskBuilder.Receive<InternalProtocolNoDataTimeout>(msg => msg.IsMessage(MessageIdentity.PROTOCOL_NO_DATA_TIMEOUT_REPORT), OnInternalNoDataTimeout),
                 ComposerTaskBuilder.Receive<PctelScanStatusResponseMessage>(msg => msg.IsMessage(MessageIdentity.PctelScanStatusResponse), OnPctelScanStatusResponseMessage)
             );
         }

@@ -22,9 +22,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
     /// Represents the composer that produces the complete cdma pilot scan data
     /// and scan information.
     /// </summary>
-    [ComposerDependency(MessageIdentity.PctelApiTopNPilotResponseMessage)]
-    [ComposerDependency(MessageIdentity.PctelApiStopScanMessage)]
-    [ComposerDependency(MessageIdentity.InternalProtocolIncrementDetail)]
+    [ComposerDependency(MessageIdentity.PctelTopNPilotResponse)]
+    [ComposerDependency(MessageIdentity.PctelStopScan)]
+    [ComposerDependency(MessageIdentity.CDMA_PILOT_INCREMENT_SETTINGS)]
     [ComposerProducerIdentity(ProducerIdentity.NORRIRAIdleQualcommComposerCdmaEvdoCompletePilotScan)]
     public class CdmaEvdoPilotScanComposer : IS.CdmaEvdoPilotScanComposer
     {
@@ -87,9 +87,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
                 BaseComposerTask,
                 
                 // PCTELAPI
-                ComposerTaskBuilder.Receive<TopNPilotResponseMessage>(msg => msg.IsMessage(MessageIdentity.PctelApiTopNPilotResponseMessage), OnPctelApiTopNPilotResponse),
-                ComposerTaskBuilder.Receive<StopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelApiStopScanMessage), OnPctelApiStopScanMessage),
-                ComposerTaskBuilder.Receive<InternalProtocolCdmaPilotIncrementSettings>(msg => msg.IsMessage(MessageIdentity.InternalProtocolIncrementDetail), OnInternalProtocolCdmaPilotIncrementSettings)
+                ComposerTaskBuilder.Receive<TopNPilotResponseMessage>(msg => msg.IsMessage(MessageIdentity.PctelTopNPilotResponse), OnPctelApiTopNPilotResponse),
+                ComposerTaskBuilder.Receive<StopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelStopScan), OnPctelApiStopScanMessage),
+                ComposerTaskBuilder.Receive<InternalProtocolCdmaPilotIncrementSettings>(msg => msg.IsMessage(MessageIdentity.CDMA_PILOT_INCREMENT_SETTINGS), OnInternalProtocolCdmaPilotIncrementSettings)
             };
 
             return ComposerTaskBuilder.Choice(baseTasks);

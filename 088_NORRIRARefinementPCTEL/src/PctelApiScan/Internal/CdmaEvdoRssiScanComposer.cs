@@ -11,16 +11,18 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
     using Decoder.Messages.SharedUtility;
     using Domain.Refinement;
     using Equipment.Frames.PCTEL.Items;
+    using Equipment.Frames.LANSARO.Items;
     using IdentityRepository;
     using InformationElement;
+    using NORRIRA.InformationElement;
     using Refinement.PCTEL.Utility;
     using Refinement.Shared;
     using Refinement.Utility.CdmaScanning;
 
     [ComposerProducerIdentity(ProducerIdentity.Pctel)]
-    [ComposerDependency(MessageIdentity.PctelApiRssiChannelRequest)]
-    [ComposerDependency(MessageIdentity.PctelApiRssiChannelResponse)]
-    [ComposerDependency(MessageIdentity.PctelApiStopScanRequest)]
+    [ComposerDependency(MessageIdentity.RssiChannelScanRequest)]
+    [ComposerDependency(MessageIdentity.PctelRssiChannelScanResponse)]
+    [ComposerDependency(MessageIdentity.PctelStopScan)]
     public class CdmaEvdoRssiScanComposer :
         Refinement.Shared.CdmaEvdoRssiScanComposer
     {
@@ -38,13 +40,13 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<RssiChannelRequestMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiRssiChannelRequest),
+                    msg => msg.IsMessage(MessageIdentity.RssiChannelScanRequest),
                     this.OnPctelApiRssiChannelRequest),
                 ComposerTaskBuilder.Receive<RssiChannelResponseMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiRssiChannelResponse),
+                    msg => msg.IsMessage(MessageIdentity.PctelRssiChannelScanResponse),
                     this.OnPctelApiRssiChannelResponse),
                 ComposerTaskBuilder.Receive<StopScanMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiStopScanRequest),
+                    msg => msg.IsMessage(MessageIdentity.PctelStopScan),
                     this.OnPctelApiStopScanMessage));
         }
 

@@ -9,6 +9,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
     using NORRIRA.Decoder.Messages.Pctel;
     using NORRIRA.Equipment.Frames.PCTEL.Enums;
     using NORRIRA.Equipment.Frames.PCTEL.Items;
+    using NORRIRA.Equipment.Frames.LANSARO.Items;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility.EpsScanning;
@@ -17,10 +18,10 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
 
     // Produces ENP
     /*not to be modified*/
-    [ComposerDependency(PctelMessageIdentity.StopScanMessage)]
+    [ComposerDependency(PctelMessageIdentity.PctelStopScan)]
     [ComposerDependency(PctelMessageIdentity.EnhancedPowerScanResponseMessage)]
     [ComposerProducerIdentity((ProducerIdentity) PctelProducerIdentity.PctelApiProducer)]
-    public class EpsEnhancedPowerScanComposer : InformationElement.EpsEnhancedPowerScanComposer
+    public class EpsEnhancedPowerScanComposer : NORRIRA.InformationElement.EpsEnhancedPowerScanComposer
     {
         /// <summary>
         /// ScanId of the LTE sweep whose results were last published. A stop message closes the
@@ -46,7 +47,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
                     msg => msg.IsMessage(PctelMessageIdentity.EnhancedPowerScanResponseMessage),
                     OnPctelApiEnhancedPowerScanMessageResponse),
                 ComposerTaskBuilder.Receive<StopScanMessage>(
-                     msg => msg.IsMessage(PctelMessageIdentity.StopScanMessage),
+                     msg => msg.IsMessage(PctelMessageIdentity.PctelStopScan),
                     OnPctelApiStopScanMessageMessage));
         }
 

@@ -19,12 +19,12 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
 
     // Produces ERS
     /*not to be modified*/
-    [ComposerDependency(PctelMessageIdentity.StopScanMessage)]
+    [ComposerDependency(PctelMessageIdentity.PctelStopScan)]
     [ComposerDependency(PctelMessageIdentity.RssiChannelResponseMessage)]
     [ComposerDependency(PctelMessageIdentity.EnhancedTopNSignalResponseMessage)]
     [ComposerDependency(PctelMessageIdentity.RssiChannelRequestMessage)]
     [ComposerProducerIdentity((ProducerIdentity) PctelProducerIdentity.PctelApiProducer)]
-    public class EpsRssiScanComposer : InformationElement.EpsRssiScanComposer
+    public partial class EpsRssiScanComposer : NORRIRA.InformationElement.EpsRssiScanComposer
     {
         /// <summary>
         /// Latest RSSI channel result per ScanId. A new response replaces the stored one instead of
@@ -54,7 +54,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
                     msg => msg.IsMessage(PctelMessageIdentity.EnhancedTopNSignalResponseMessage),
                     OnPctelApiEnhancedTopNSignalMessageResponse),
                 ComposerTaskBuilder.Receive<StopScanMessage>(
-                    msg => msg.IsMessage(PctelMessageIdentity.StopScanMessage),
+                    msg => msg.IsMessage(PctelMessageIdentity.PctelStopScan),
                     OnPctelApiStopScanMessage));
         }
 

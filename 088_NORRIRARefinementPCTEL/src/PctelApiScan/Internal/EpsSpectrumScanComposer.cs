@@ -19,9 +19,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
     /// producing the EPS information element <see cref="NORRIRA.InformationElement.Eps.EpsSpectrumScan"/>.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PctelApiScanDataRetriever)]
-    [ComposerDependency(MessageIdentity.PctelApiSpectrumAnalysisRequest)]
-    [ComposerDependency(MessageIdentity.PctelApiSpectrumAnalysisResponse)]
-    [ComposerDependency(MessageIdentity.PctelApiStopScan)]
+    [ComposerDependency(MessageIdentity.RequestSpectrumAnalysisMode)]
+    [ComposerDependency(MessageIdentity.PctelSpectrumAnalysisScanResponse)]
+    [ComposerDependency(MessageIdentity.PctelStopScan)]
     public class EpsSpectrumScanComposer : NORRIRA.InformationElement.EpsSpectrumScanComposer
     {
         /// <summary>
@@ -57,13 +57,13 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<SpectrumAnalysisRequestMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiSpectrumAnalysisRequest),
+                    msg => msg.IsMessage(MessageIdentity.RequestSpectrumAnalysisMode),
                     this.OnPctelApiSpectrumAnalysisRequest),
                 ComposerTaskBuilder.Receive<SpectrumAnalysisResponseMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiSpectrumAnalysisResponse),
+                    msg => msg.IsMessage(MessageIdentity.PctelSpectrumAnalysisScanResponse),
                     this.OnPctelApiSpectrumAnalysisResponse),
                 ComposerTaskBuilder.Receive<StopScanMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiStopScan),
+                    msg => msg.IsMessage(MessageIdentity.PctelStopScan),
                     this.OnPctelApiStopScanMessage));
         }
 
@@ -83,7 +83,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
                 return;
             }
 
-            Frequency startFrequency = new Frequency(msg.StartFrequency);
+            Frequency startFrequency = new Frequency((long)msg.StartFrequency);
             // The request's resolution bandwidth is halved before it is stored; for example, 30000
             // becomes 15000.
             Frequency rbw = new Frequency(msg.ResolutionBandwidth / 2);

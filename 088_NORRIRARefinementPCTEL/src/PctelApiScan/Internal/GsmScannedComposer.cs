@@ -9,6 +9,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Equipment.Frames.PCTEL.Enums;
     using NORRIRA.Equipment.Frames.PCTEL.Items;
+    using NORRIRA.Equipment.Frames.LANSARO.Items;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement.Internal;
     using NORRIRA.Refinement.Composer;
@@ -20,9 +21,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
     /// producing the GSM information elements such as channels, BSIC etc.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PctelApiScanDataRetriever)]
-    [ComposerDependency(MessageIdentity.PctelApiStopScan)]
-    [ComposerDependency(MessageIdentity.PctelApiRssiChannelResponse)]
-    [ComposerDependency(MessageIdentity.PctelApiColorCodeResponse)]
+    [ComposerDependency(MessageIdentity.PctelStopScan)]
+    [ComposerDependency(MessageIdentity.PctelRssiChannelScanResponse)]
+    [ComposerDependency(MessageIdentity.ColorCodeScanResponse)]
     public class GsmScannedComposer : NORRIRA.Refinement.PCTEL.Common.GsmScannedComposer
     {
         /// <summary>
@@ -43,13 +44,13 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
                 ComposerTaskBuilder.Receive<ColorCodeResponseMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiColorCodeResponse),
+                    msg => msg.IsMessage(MessageIdentity.ColorCodeScanResponse),
                     this.OnPctelApiColorCodeResponseMessage),
                 ComposerTaskBuilder.Receive<RssiChannelResponseMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiRssiChannelResponse),
+                    msg => msg.IsMessage(MessageIdentity.PctelRssiChannelScanResponse),
                     this.OnPctelApiRssiChannelResponseMessage),
                 ComposerTaskBuilder.Receive<StopScanMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelApiStopScan),
+                    msg => msg.IsMessage(MessageIdentity.PctelStopScan),
                     this.OnPctelApiStopScanMessage));
         }
 
@@ -87,7 +88,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
                 var dataBlock = msg.DataBlocks[dataBlockIndex];
 
                 GsmArfcn arfcn = new GsmArfcn((short)dataBlock.Channel.ChannelId);
-                GsmSignalStrength rxLev = new GsmSignalStrength((short)dataBlock.CarrierRssi.Value, Unit.Db);
+                GsmSignalStrength rxLev = new GsmSignalStrength((short)dataBlock.CarrierRssi.Value, Unit.Dbm);
 
                 // If no control channel entry yields a color code or a valid C/I, the channel is
                 // reported with an invalid BSIC and no C/I.
@@ -156,7 +157,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
             {
                 var dataBlock = msg.DataBlocks[dataBlockIndex];
 
-                GsmSignalStrength rxLev = new GsmSignalStrength((short)dataBlock.Value.Value, Unit.Db);
+                GsmSignalStrength rxLev = new GsmSignalStrength((short)dataBlock.Value.Value, Unit.Dbm);
                 var arfcn = new GsmArfcn((short)dataBlock.Channel.ChannelId);
 
                 // We don't care if the channel is invalid.

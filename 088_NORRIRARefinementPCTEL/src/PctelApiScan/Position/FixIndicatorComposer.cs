@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// producing the FixIndicator information elements.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PctelApiFixIndicator)]
-    [ComposerDependency(MessageIdentity.PctelApiFixIndicator)]
+    [ComposerDependency(MessageIdentity.GpsData)]
     public class FixIndicatorComposer : Refinement.Shared.FixIndicatorComposer
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
             return ComposerTaskBuilder.Choice(
                 this.SharedComposerTask,
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>(
-                msg => msg.IsMessage(MessageIdentity.PctelApiFixIndicator),
+                msg => msg.IsMessage(MessageIdentity.GpsData),
                 this.OnPctelApiGpsData));
         }
 

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// </summary>
     [ComposerProducerIdentity(Identities.PctelApiSpeed)]
     [ComposerDependency(InformationElementId.Norrira_88_Position_2)]
-    [ComposerDependency(MessageId.PctelApiGpsData)]
+    [ComposerDependency(MessageId.GpsData)]
     public class HeadingComposer : NORRIRA.Refinement.Shared.HeadingComposer
     {
         /// <summary>
@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
 
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>
                 (
-                    msg => msg.IsMessage(MessageId.PctelApiGpsData),
+                    msg => msg.IsMessage(MessageId.GpsData),
                     OnPctelApiGpsData
                 )
             );

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// indicator is judged valid.
     /// </summary>
     [ComposerDependency(InformationElementId.Norrira_88_Position_2)]
-    [ComposerDependency(MessageId.PctelApiGpsData)]
+    [ComposerDependency(MessageId.GpsData)]
     [ComposerProducerIdentity(Identities.PctelApiSpeed)]
     public class NumberOfSatellitesComposer : NORRIRA.Refinement.Shared.NumberOfSatellitesComposer
     {
@@ -36,7 +36,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
                 ),
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>
                 (
-                    msg => msg.IsMessage(MessageId.PctelApiGpsData),
+                    msg => msg.IsMessage(MessageId.GpsData),
                     OnPctelApiGpsData
                 )
             );

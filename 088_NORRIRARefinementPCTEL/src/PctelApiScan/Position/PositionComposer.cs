@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// Produces altitude, latitude and longitude from scanner GPS data while the fix is valid.
     /// </summary>
     [ComposerProducerIdentity(Identities.PctelApiSpeed)]
-    [ComposerDependency(MessageId.PctelApiGpsData)]
+    [ComposerDependency(MessageId.GpsData)]
     [ComposerDependency(InformationElementId.Norrira_88_Position_2)]
     public class PositionComposer : NORRIRA.Refinement.Shared.PositionComposer
     {
@@ -45,7 +45,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
 
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>
                 (
-                    msg => msg.IsMessage(MessageId.PctelApiGpsData),
+                    msg => msg.IsMessage(MessageId.GpsData),
                     OnPctelApiGpsData
                 )
             );

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
     /// </summary>
     [ComposerDependency(InformationElementId.Norrira_88_Position_2)]
     [ComposerProducerIdentity(Identities.PctelApiSpeed)]
-    [ComposerDependency(MessageId.PctelApiGpsData)]
+    [ComposerDependency(MessageId.GpsData)]
     public class SpeedComposer : NORRIRA.Refinement.Shared.SpeedComposer
     {
         /// <summary>
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Position
 
                 ComposerTaskBuilder.Receive<PctelApiGpsDataMessage>
                 (
-                    msg => msg.IsMessage(MessageId.PctelApiGpsData),
+                    msg => msg.IsMessage(MessageId.GpsData),
                     OnPctelApiGpsData
                 )
             );

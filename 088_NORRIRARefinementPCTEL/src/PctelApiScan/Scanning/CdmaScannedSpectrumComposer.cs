@@ -8,6 +8,7 @@ using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.PCTEL.Common;
 using NORRIRA.Refinement.Shared;
@@ -44,7 +45,6 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
                                                  OnSpectrumAnalysisResponseMessage), ComposerTaskBuilder.Receive<StopScanMessage>(
                                                                                          msg =>
                                                                                          msg.IsMessage(
-                                                                                             (ushort)
                                                                                              MessageId.
                                                                                                  PhoenixApiStopScanRequest), OnPctelApiStopScanMessage));
         }

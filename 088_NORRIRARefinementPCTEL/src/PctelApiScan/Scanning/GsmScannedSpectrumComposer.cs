@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
     [ComposerDependency(Pctel.SpectrumAnalysisRequest)]
     [ComposerDependency(Pctel.SpectrumAnalysisResponse)]
     [ComposerDependency(Pctel.StopScanRequest)]
-    [ComposerProducerIdentity(ProducerId)]
+    [ComposerProducerIdentity(ProducerId.PctelApiScan)]
     public class GsmScannedSpectrumComposer : Shared.GsmScannedSpectrumComposer
     {
         #region Fields

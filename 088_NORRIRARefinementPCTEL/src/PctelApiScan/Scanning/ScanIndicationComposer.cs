@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
     [ComposerDependency(Pctel.TopNPilotResponse)]
     [ComposerDependency(Pctel.EnhancedTopNSignalResponse)]
     [ComposerDependency(Pctel.StopScanRequest)]
-    [ComposerProducerIdentity(ProducerId)]    
+    [ComposerProducerIdentity(ProducerId.PctelApiScan)]    
     public class ScanIndicationComposer : Shared.ScanIndicationComposer
     {
         /// <summary>

@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
     /// <summary>
     /// This class only sets the producer identity. It registers no message handlers of its own.
     /// </summary>
-    [ComposerProducerIdentity(ProducerId)]
+    [ComposerProducerIdentity(ProducerId.PctelApiScan)]
     public class WcdmaScannedPlmnComposer : NORRIRA.Refinement.Shared.Scanning.WcdmaScannedPlmnComposer
     {
         #region Protected methods

@@ -14,15 +14,16 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
     using Equipment.Frames.PCTEL.Enums;
     using NORRIRA.Refinement.Shared;
     using NORRIRA.Equipment.Frames.PCTEL.Items;
+    using NORRIRA.Equipment.Frames.LANSARO.Items;
 
     /// <summary>
     /// Handles the Measurement Data of WCDMA Spectrum Analysis from the PCTEL API, and creates scanned Spectrum IEs
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PctelApi)]
-    [ComposerDependency(MessageIdentity.PctelApiWcdmaSpectrumScanRequest)]
-    [ComposerDependency(MessageIdentity.WcdmaSpectrumAnalysisResponse)]
-    [ComposerDependency(MessageIdentity.PctelApiStopScan)]
-    public class WcdmaScannedSpectrumComposer : Shared.WcdmaScannedSpectrumComposer
+    [ComposerDependency(MessageIdentity.RequestSpectrumAnalysisMode)]
+    [ComposerDependency(MessageIdentity.PctelSpectrumAnalysisScanResponse)]
+    [ComposerDependency(MessageIdentity.PctelStopScan)]
+    public partial class WcdmaScannedSpectrumComposer : Shared.WcdmaScannedSpectrumComposer
     {
         /// <summary>
         /// Running spectrum scans keyed by scan id. An entry is added when a WCDMA request arrives
@@ -34,9 +35,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<SpectrumAnalysisRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelApiWcdmaSpectrumScanRequest), OnSpectrumAnalysisRequestMessage),
-                ComposerTaskBuilder.Receive<SpectrumAnalysisResponseMessage>(msg => msg.IsMessage(MessageIdentity.WcdmaSpectrumAnalysisResponse), OnSpectrumAnalysisResponseMessage),
-                ComposerTaskBuilder.Receive<StopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelApiStopScan), OnPctelApiStopScanMessage));
+                ComposerTaskBuilder.Receive<SpectrumAnalysisRequestMessage>(msg => msg.IsMessage(MessageIdentity.RequestSpectrumAnalysisMode), OnSpectrumAnalysisRequestMessage),
+                ComposerTaskBuilder.Receive<SpectrumAnalysisResponseMessage>(msg => msg.IsMessage(MessageIdentity.PctelSpectrumAnalysisScanResponse), OnSpectrumAnalysisResponseMessage),
+                ComposerTaskBuilder.Receive<StopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelStopScan), OnPctelApiStopScanMessage));
         }
 
         protected override IComposer OnCreateDefault()

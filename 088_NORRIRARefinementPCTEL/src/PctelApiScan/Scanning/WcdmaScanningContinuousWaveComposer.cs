@@ -14,8 +14,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
     /// Handles the Rssi Channel Response and Stop Scan messages from the PCTEL API
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PctelApi)]
-    [ComposerDependency(MessageIdentity.PctelApiNarrowbandData)]
-    [ComposerDependency(MessageIdentity.PctelApiStopScan)]
+    [ComposerDependency(MessageIdentity.PctelRssiChannelScanResponse)]
+    [ComposerDependency(MessageIdentity.PctelStopScan)]
     public class WcdmaScanningContinuousWaveComposer : Shared.WcdmaScanningContinuousWaveComposer
     {
         /// <summary>
@@ -32,8 +32,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Scanning
         {
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
-                ComposerTaskBuilder.Receive<RssiChannelResponseMessage>(msg => msg.IsMessage(MessageIdentity.PctelApiNarrowbandData), OnRssiChannelResponseMessage),
-                ComposerTaskBuilder.Receive<StopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelApiStopScan), OnStopScanMessage));
+                ComposerTaskBuilder.Receive<RssiChannelResponseMessage>(msg => msg.IsMessage(MessageIdentity.PctelRssiChannelScanResponse), OnRssiChannelResponseMessage),
+                ComposerTaskBuilder.Receive<StopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelStopScan), OnStopScanMessage));
         }
 
         protected override IComposer OnCreateDefault()

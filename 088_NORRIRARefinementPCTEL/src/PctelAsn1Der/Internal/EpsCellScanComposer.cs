@@ -18,9 +18,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1Der.Internal
     /// with no input.
     /// </summary>
     [ComposerDependency(MessageIdentity.PctelIcdEnhancedTopNSignalScanResult)]
-    [ComposerDependency(MessageIdentity.PctelIcdControlRequest)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ControlRequest)]
     [ComposerDependency(MessageIdentity.PctelIcdControlResponse)]
-    [ComposerDependency(MessageIdentity.PctelIcdScanRequest)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ScanRequest)]
     [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequestMessage)]
     [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequestMessage)]
     [ComposerProducerIdentity(ProducerIdentity.Pctel)]
@@ -39,9 +39,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1Der.Internal
         {
             return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<PctelIcdEnhancedTopNSignalScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdEnhancedTopNSignalScanResult), this.OnPctelIcdEnhancedTopNSignalScanResultMessage),
-                    ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlRequest), this.OnPctelIcdControlRequest),
+                    ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ControlRequest), this.OnPctelIcdControlRequest),
                     ComposerTaskBuilder.Receive<PctelIcdControlResponse>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlResponse), this.OnPctelIcdControlResponse),
-                    ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdScanRequest), this.OnPctelIcdScanRequest),
+                    ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ScanRequest), this.OnPctelIcdScanRequest),
                     ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequestMessage), this.scanSessionHelper.OnNorriraScanStartRequest),
                     ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequestMessage), this.scanSessionHelper.OnNorriraScanStopRequest));
         }
@@ -73,7 +73,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1Der.Internal
 
             // Scans that are not LTE, or that have no protocol, yield null, and the caller drops
             // the result.
-            if (ie.OptionalChannelOrFrequency.OptionalChannel.OptionalProtocol == null || !ie.OptionalChannelOrFrequency.OptionalChannel.OptionalProtocol.Value.Value.IsLte())
+            if (ie.OptionalChannelOrFrequency.OptionalChannel.OptionalProtocol == null || !((PctelProtocolCodes)ie.OptionalChannelOrFrequency.OptionalChannel.OptionalProtocol.Value.Value).IsLte())
             {
                 return null;
             }
@@ -92,13 +92,13 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1Der.Internal
 
                 if (channel.OptionalStyle != null)
                 {
-                    scannedBandwidth = channel.OptionalStyle.Value.Value.GetScannedBandwidth();
+                    scannedBandwidth = ((byte)channel.OptionalStyle.Value.Value).GetScannedBandwidth();
                 }
             }
 
             if (ie.OptionalChannelOrFrequency.OptionalChannel.OptionalBand != null)
             {
-                scannedBand = ie.OptionalChannelOrFrequency.OptionalChannel.OptionalBand.Value.Value.GetScannedBand();
+                scannedBand = ((PctelBandCodes)ie.OptionalChannelOrFrequency.OptionalChannel.OptionalBand.Value.Value).GetScannedBand();
             }
 
             if (ie.OptionalAntennaPortCarrierRssi != null)

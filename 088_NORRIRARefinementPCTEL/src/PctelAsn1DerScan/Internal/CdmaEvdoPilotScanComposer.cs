@@ -19,8 +19,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
     [ComposerProducerIdentity(ProducerIdentity.PcTel_Asn1DerScan)]
     [ComposerDependency(MessageIdentity.PctelIcdTopNPilotScanResultMessage)]
     [ComposerDependency(MessageIdentity.PctelIcdControlResponse)]
-    [ComposerDependency(MessageIdentity.PctelIcdScanRequest)]
-    [ComposerDependency(MessageIdentity.PctelIcdControlRequest)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ScanRequest)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ControlRequest)]
     [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequestMessage)]
     [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequestMessage)]
     public class CdmaEvdoPilotScanComposer : global::NORRIRA.Refinement.Shared.CdmaEvdoPilotScanComposer
@@ -43,9 +43,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<PctelIcdTopNPilotScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdTopNPilotScanResultMessage), OnPctelIcdTopNPilotScanResultMessage),
-                ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlRequest), OnPctelIcdControlRequest),
+                ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ControlRequest), OnPctelIcdControlRequest),
                 ComposerTaskBuilder.Receive<PctelIcdControlResponse>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlResponse), OnPctelIcdControlResponse),
-                ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdScanRequest), OnPctelIcdScanRequest),
+                ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ScanRequest), OnPctelIcdScanRequest),
                 ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequestMessage), scanSessionHelper.OnNorriraScanStartRequest),
                 ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequestMessage), scanSessionHelper.OnNorriraScanStopRequest)
             );

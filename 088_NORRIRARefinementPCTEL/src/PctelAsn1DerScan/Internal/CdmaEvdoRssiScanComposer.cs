@@ -18,13 +18,13 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
     using NORRIRA.Refinement.Utility.CdmaScanning;
 
     [ComposerProducerIdentity(ProducerIdentity.Pctel)]
-    [ComposerDependency(MessageIdentity.PctelIcdControlRequest)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ControlRequest)]
     [ComposerDependency(MessageIdentity.PctelIcdControlResponse)]
-    [ComposerDependency(MessageIdentity.PctelIcdRssiScanResult)]
-    [ComposerDependency(MessageIdentity.PctelIcdScanRequest)]
-    [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequest)]
-    [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequest)]
-    public class CdmaEvdoRssiScanComposer : InformationElement.CdmaEvdoRssiScanComposer
+    [ComposerDependency(MessageIdentity.PctelIcdRssiScanResultMessage)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ScanRequest)]
+    [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequestMessage)]
+    [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequestMessage)]
+    public class CdmaEvdoRssiScanComposer : NORRIRA.InformationElement.CdmaEvdoRssiScanComposer
     {
         private readonly PctelAsn1DerRssiScanSessionHelper scanSessionHelper;
         private readonly SortedDictionary<int, CdmaRssiScanDataItem> cdmaEvdoRssiScanDataList;
@@ -47,22 +47,22 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<PctelIcdRssiScanResultMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelIcdRssiScanResult),
+                    msg => msg.IsMessage(MessageIdentity.PctelIcdRssiScanResultMessage),
                     OnPctelIcdRssiScanResultMessage),
                 ComposerTaskBuilder.Receive<PctelIcdControlRequest>(
-                    msg => msg.IsMessage(MessageIdentity.PctelIcdControlRequest),
+                    msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ControlRequest),
                     scanSessionHelper.OnControlRequest),
                 ComposerTaskBuilder.Receive<PctelIcdControlResponse>(
                     msg => msg.IsMessage(MessageIdentity.PctelIcdControlResponse),
                     scanSessionHelper.OnControlResponse),
                 ComposerTaskBuilder.Receive<PctelIcdScanRequest>(
-                    msg => msg.IsMessage(MessageIdentity.PctelIcdScanRequest),
+                    msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ScanRequest),
                     scanSessionHelper.OnPctelScanRequest),
                 ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequest),
+                    msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequestMessage),
                     scanSessionHelper.OnNorriraScanStartRequest),
                 ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequest),
+                    msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequestMessage),
                     scanSessionHelper.OnNorriraScanStopRequest));
         }
 

@@ -33,13 +33,13 @@ using NORRIRA.Refinement.PCTEL.Utility;
 namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
 {
     [ComposerProducerIdentity(ProducerIdentity.PctelAsn1DerRssiCompositionProducerIdentity)]
-    [ComposerDependency(MessageIdentity.PctelIcdControlResponseMessageIdentity)]
-    [ComposerDependency(MessageIdentity.PctelIcdRssiScanResultMessageIdentity)]
-    [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequestMessageIdentity)]
-    [ComposerDependency(MessageIdentity.PctelIcdControlRequestMessageIdentity)]
-    [ComposerDependency(MessageIdentity.PctelIcdScanRequestMessageIdentity)]
-    [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequestMessageIdentity)]
-    public class EpsRssiScanComposer : InformationElement.EpsRssiScanComposer
+    [ComposerDependency(MessageIdentity.PctelIcdControlResponse)]
+    [ComposerDependency(MessageIdentity.PctelIcdRssiScanResultMessage)]
+    [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequestMessage)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ControlRequest)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ScanRequest)]
+    [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequestMessage)]
+    public class EpsRssiScanComposer : NORRIRA.InformationElement.EpsRssiScanComposer
     {
         #region Attributes
 
@@ -69,17 +69,17 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<PctelIcdRssiScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdRssiScanResultMessageIdentity),
+                ComposerTaskBuilder.Receive<PctelIcdRssiScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdRssiScanResultMessage),
                     OnPctelIcdRssiScanResultMessage),
-                ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlRequestMessageIdentity),
+                ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ControlRequest),
                     this.scanSessionHelper.OnControlRequest),
-                ComposerTaskBuilder.Receive<PctelIcdControlResponse>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlResponseMessageIdentity),
+                ComposerTaskBuilder.Receive<PctelIcdControlResponse>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlResponse),
                     this.scanSessionHelper.OnControlResponse),
-                ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdScanRequestMessageIdentity),
+                ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ScanRequest),
                     this.scanSessionHelper.OnPctelScanRequest),
-                ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequestMessageIdentity),
+                ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequestMessage),
                     this.scanSessionHelper.OnNorriraScanStartRequest),
-                ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequestMessageIdentity),
+                ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequestMessage),
                     this.scanSessionHelper.OnNorriraScanStopRequest));
         }
 

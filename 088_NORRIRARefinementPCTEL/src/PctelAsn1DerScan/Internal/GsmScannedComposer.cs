@@ -22,12 +22,12 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PctelAsn1DerScan)]
     [ComposerDependency(MessageIdentity.PctelIcdColorCodeScanResult)]
-    [ComposerDependency(MessageIdentity.PctelIcdRssiScanResult)]
-    [ComposerDependency(MessageIdentity.PctelIcdControlRequest)]
+    [ComposerDependency(MessageIdentity.PctelIcdRssiScanResultMessage)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ControlRequest)]
     [ComposerDependency(MessageIdentity.PctelIcdControlResponse)]
-    [ComposerDependency(MessageIdentity.PctelIcdScanRequest)]
-    [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequest)]
-    [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequest)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ScanRequest)]
+    [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequestMessage)]
+    [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequestMessage)]
     public class GsmScannedComposer : Common.GsmScannedComposer
     {
         private readonly PctelAsn1DerRssiScanSessionHelper scanSessionHelper;
@@ -43,12 +43,12 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<PctelIcdColorCodeScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdColorCodeScanResult), OnPctelIcdColorCodeScanResultMessage),
-                ComposerTaskBuilder.Receive<PctelIcdRssiScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdRssiScanResult), OnPctelIcdRssiScanResultMessage),
-                ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlRequest), scanSessionHelper.OnControlRequest),
+                ComposerTaskBuilder.Receive<PctelIcdRssiScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdRssiScanResultMessage), OnPctelIcdRssiScanResultMessage),
+                ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ControlRequest), scanSessionHelper.OnControlRequest),
                 ComposerTaskBuilder.Receive<PctelIcdControlResponse>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlResponse), scanSessionHelper.OnControlResponse),
-                ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdScanRequest), OnPctelScanRequest),
-                ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequest), scanSessionHelper.OnNorriraScanStartRequest),
-                ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequest), scanSessionHelper.OnNorriraScanStopRequest)
+                ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ScanRequest), OnPctelScanRequest),
+                ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequestMessage), scanSessionHelper.OnNorriraScanStartRequest),
+                ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequestMessage), scanSessionHelper.OnNorriraScanStopRequest)
                 );
         }
 

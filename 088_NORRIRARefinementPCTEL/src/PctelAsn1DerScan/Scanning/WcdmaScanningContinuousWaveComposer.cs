@@ -6,6 +6,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.PCTEL.Utility;
@@ -19,12 +20,12 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Scanning
     /// the session helper reports that id as active.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PctelTCP)]
-    [ComposerDependency(MessageIdentity.NorriraScanStartRequest)]
-    [ComposerDependency(MessageIdentity.NorriraScanStopRequest)]
-    [ComposerDependency(MessageIdentity.PctelIcdRssiScanResult)]
-    [ComposerDependency(MessageIdentity.PctelIcdControl)]
+    [ComposerDependency(MessageIdentity.PctelNorriraScanStartRequestMessage)]
+    [ComposerDependency(MessageIdentity.PctelNorriraScanStopRequestMessage)]
+    [ComposerDependency(MessageIdentity.PctelIcdRssiScanResultMessage)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ControlRequest)]
     [ComposerDependency(MessageIdentity.PctelIcdControlResponse)]
-    [ComposerDependency(MessageIdentity.PctelIcdScan)]
+    [ComposerDependency(MessageIdentity.Pctel_Icd_ScanRequest)]
     public class WcdmaScanningContinuousWaveComposer : global::NORRIRA.InformationElement.WcdmaScanningContinuousWaveComposer
     {
         /// <summary>
@@ -51,12 +52,12 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Scanning
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<PctelIcdRssiScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdRssiScanResult), OnPctelIcdRssiScanResultMessage),
-                ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdControl), scanSessionHelper.OnControlRequest),
+                ComposerTaskBuilder.Receive<PctelIcdRssiScanResultMessage>(msg => msg.IsMessage(MessageIdentity.PctelIcdRssiScanResultMessage), OnPctelIcdRssiScanResultMessage),
+                ComposerTaskBuilder.Receive<PctelIcdControlRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ControlRequest), scanSessionHelper.OnControlRequest),
                 ComposerTaskBuilder.Receive<PctelIcdControlResponse>(msg => msg.IsMessage(MessageIdentity.PctelIcdControlResponse), scanSessionHelper.OnControlResponse),
-                ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.PctelIcdScan), scanSessionHelper.OnPctelScanRequest),
-                ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(msg => msg.IsMessage(MessageIdentity.NorriraScanStartRequest), scanSessionHelper.OnNorriraScanStartRequest),
-                ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(msg => msg.IsMessage(MessageIdentity.NorriraScanStopRequest), scanSessionHelper.OnNorriraScanStopRequest));
+                ComposerTaskBuilder.Receive<PctelIcdScanRequest>(msg => msg.IsMessage(MessageIdentity.Pctel_Icd_ScanRequest), scanSessionHelper.OnPctelScanRequest),
+                ComposerTaskBuilder.Receive<PctelNorriraScanStartRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStartRequestMessage), scanSessionHelper.OnNorriraScanStartRequest),
+                ComposerTaskBuilder.Receive<PctelNorriraScanStopRequestMessage>(msg => msg.IsMessage(MessageIdentity.PctelNorriraScanStopRequestMessage), scanSessionHelper.OnNorriraScanStopRequest));
         }
 
         protected override IComposer OnCreateDefault()

@@ -17,31 +17,31 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
     /// The logic for equipment health is based on the device status in messages, so all messages that contains the device status
     /// are registered in the activation.
     /// </summary>
-    [ComposerProducerIdentity(EquipmentHealthComposerProducerIdentity.EquipmentHealthComposer)]
+    [ComposerProducerIdentity(ProducerIdentity.PctelScan)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelPilotScanMessage)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelScanDataDropMessage)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelStopScanMessage)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelPilotScanDataMessage)]
-    [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelTopNPilotScanMessage)]
-    [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelTopNPilotScanDataMessage)]
+    [ComposerDependencyAttribute(PctelScanMessageIdentity.TOPN_PILOT_SCAN_MESSAGE)]
+    [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelTopNPilotScanData)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelTimeslotScanMessage)]
-    [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelTimeslotScanDataMessage)]
+    [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelWcdmaScanUsingRfPathProtocol)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelSpectrumAnalysisMessage)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelSpectrumAnalysisDataMessage)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelRssiScanMessage)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelRssiScanDataMessage)]
-    [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelCodeDomainScanMessageResponse)]
-    [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelCodeDomainScanDataMessageResponse)]
+    [ComposerDependencyAttribute(PctelScanMessageIdentity.PCTEL_CDMA_CODE_DOMAIN_SCAN_RESPONSE)]
+    [ComposerDependencyAttribute(PctelScanMessageIdentity.PCTEL_Code_Domain_Scan_Data_Message_Response)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelEnhancedPowerScanMessageResponse)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelEnhancedPowerScanDataMessageResponse)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelBchTopNScanMessage)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelBchTopNDataMessage)]
-    [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelImmediatePilotScanMessage)]
+    [ComposerDependencyAttribute(PctelScanMessageIdentity.Immediate_Pilot_Scan)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelTopNSignalScanMessageResponse)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelTopNSignalScanDataMessageResponse)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelUserConfigureReceiverResponse)]
     [ComposerDependencyAttribute(PctelScanMessageIdentity.PctelUnsolicitedErrorMessageResponse)]
-    [ComposerDependencyAttribute(InternalMessageIdentity.InternalProtocolNoDataTimeout)]
+    [ComposerDependencyAttribute(InternalMessageIdentity.PROTOCOL_NO_DATA_TIMEOUT_REPORT)]
     [ComposerDependencyAttribute(InternalMessageIdentity.InternalDeviceConnect)]
     [ComposerDependencyAttribute(InternalMessageIdentity.InternalDeviceDisconnect)]
     public class EquipmentHealthComposer : NORRIRA.InformationElement.EquipmentHealthComposer
@@ -153,9 +153,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
         {
             if (msg.TryDecodeMessage() == true)
             {
-                // This Status goes to IsDeviceError with no int cast, so its type already fits
-                // what IsDeviceError takes.
-                if (ExtendsMessageStatus.IsDeviceError(msg.Status))
+                // This Status is the scanner's PctelStatus, whose codes are MessageStatus's.
+                if (ExtendsMessageStatus.IsDeviceError((MessageStatus)msg.Status))
                 {
                     CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
                 }
@@ -173,7 +172,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
             if (msg.TryDecodeMessage() == true)
             {
                 // No cast is needed here; the status is passed to IsDeviceError as it is.
-                if (ExtendsMessageStatus.IsDeviceError(msg.Status))
+                if (ExtendsMessageStatus.IsDeviceError((MessageStatus)msg.Status))
                 {
                     CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
                 }
@@ -190,7 +189,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
             if (msg.TryDecodeMessage() == true)
             {
                 // The same status check applies to the RSSI scan response as to its data messages.
-                if (ExtendsMessageStatus.IsDeviceError(msg.Status))
+                if (ExtendsMessageStatus.IsDeviceError((MessageStatus)msg.Status))
                 {
                     CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
                 }
@@ -208,7 +207,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
             {
                 // A data-drop message counts as an error only when its status reports a device
                 // error. The drop by itself changes nothing here.
-                if (ExtendsMessageStatus.IsDeviceError(msg.Status))
+                if (ExtendsMessageStatus.IsDeviceError((MessageStatus)msg.Status))
                 {
                     CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
                 }
@@ -225,7 +224,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
             if (msg.TryDecodeMessage() == true)
             {
                 // Spectrum-analysis responses use the status type directly, with no int cast.
-                if (ExtendsMessageStatus.IsDeviceError(msg.Status))
+                if (ExtendsMessageStatus.IsDeviceError((MessageStatus)msg.Status))
                 {
                     CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
                 }
@@ -242,7 +241,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
             {
                 // Spectrum data follows the same rule: only a device error status records an
                 // error.
-                if (ExtendsMessageStatus.IsDeviceError(msg.Status))
+                if (ExtendsMessageStatus.IsDeviceError((MessageStatus)msg.Status))
                 {
                     CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
                 }
@@ -430,7 +429,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
         {
             // The && checks the status only after a successful decode. Swapping the operands would
             // read Status from a message that has not been decoded.
-            if (msg.TryDecodeMessage() == true && ExtendsMessageStatus.IsDeviceError(msg.Status))
+            if (msg.TryDecodeMessage() == true && ExtendsMessageStatus.IsDeviceError((MessageStatus)msg.Status))
             {
                 CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
             }
@@ -445,7 +444,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
         {
             // As above, the status is checked only once decoding has succeeded. An unsolicited
             // error that reports no device error leaves health unchanged.
-            if (msg.TryDecodeMessage() == true && ExtendsMessageStatus.IsDeviceError(msg.Status))
+            if (msg.TryDecodeMessage() == true && ExtendsMessageStatus.IsDeviceError((MessageStatus)msg.Status))
             {
                 CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
             }
@@ -497,8 +496,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
             // never called.
             return ComposerTaskBuilder.Choice(
 
-                ComposerTaskBuilder.Receive<PctelCodeDomainScanDataMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelCodeDomainScanDataMessageResponse), OnPctelCodeDomainScanDataMessageResponse),
-                  ComposerTaskBuilder.Receive<PctelCodeDomainScanMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelCodeDomainScanMessageResponse), OnPctelCodeDomainScanMessageResponse),
+                ComposerTaskBuilder.Receive<PctelCodeDomainScanDataMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PCTEL_Code_Domain_Scan_Data_Message_Response), OnPctelCodeDomainScanDataMessageResponse),
+                  ComposerTaskBuilder.Receive<PctelCodeDomainScanMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PCTEL_CDMA_CODE_DOMAIN_SCAN_RESPONSE), OnPctelCodeDomainScanMessageResponse),
                   ComposerTaskBuilder.Receive<PctelEnhancedPowerScanDataMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelEnhancedPowerScanDataMessageResponse), OnPctelEnhancedPowerScanDataMessageResponse),
                   ComposerTaskBuilder.Receive<PctelEnhancedPowerScanMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelEnhancedPowerScanMessageResponse), OnPctelEnhancedPowerScanMessageResponse),
                   ComposerTaskBuilder.Receive<PctelPilotScanDataMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelPilotScanDataMessage), OnPctelPilotScanDataMessage),
@@ -509,18 +508,18 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
                   ComposerTaskBuilder.Receive<PctelScanDataDropMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelScanDataDropMessage), OnPctelScanDataDropMessage),
                   ComposerTaskBuilder.Receive<PctelSpectrumAnalysisMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelSpectrumAnalysisMessage), OnPctelSpectrumAnalysisMessage),
                   ComposerTaskBuilder.Receive<PctelSpectrumAnalysisDataMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelSpectrumAnalysisDataMessage), OnPctelSpectrumAnalysisDataMessage),
-                  ComposerTaskBuilder.Receive<PctelTimeslotScanDataMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelTimeslotScanDataMessage), OnPctelTimeslotScanDataMessage),
+                  ComposerTaskBuilder.Receive<PctelTimeslotScanDataMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelWcdmaScanUsingRfPathProtocol), OnPctelTimeslotScanDataMessage),
                   ComposerTaskBuilder.Receive<PctelTimeslotScanMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelTimeslotScanMessage), OnPctelTimeslotScanMessage),
-                  ComposerTaskBuilder.Receive<PctelTopNPilotScanDataMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelTopNPilotScanDataMessage), OnPctelTopNPilotScanDataMessage),
-                  ComposerTaskBuilder.Receive<PctelTopNPilotScanMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelTopNPilotScanMessage), OnPctelTopNPilotScanMessage),
+                  ComposerTaskBuilder.Receive<PctelTopNPilotScanDataMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelTopNPilotScanData), OnPctelTopNPilotScanDataMessage),
+                  ComposerTaskBuilder.Receive<PctelTopNPilotScanMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.TOPN_PILOT_SCAN_MESSAGE), OnPctelTopNPilotScanMessage),
                   ComposerTaskBuilder.Receive<PctelBchTopNDataMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelBchTopNDataMessage), OnPctelBchTopNDataMessage),
                   ComposerTaskBuilder.Receive<PctelBchTopNScanMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelBchTopNScanMessage), OnPctelBchTopNScanMessage),
-                  ComposerTaskBuilder.Receive<PctelImmediatePilotScanMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelImmediatePilotScanMessage), OnPctelImmediatePilotScanMessage),
+                  ComposerTaskBuilder.Receive<PctelImmediatePilotScanMessage>(msg => msg.IsMessage(PctelScanMessageIdentity.Immediate_Pilot_Scan), OnPctelImmediatePilotScanMessage),
                   ComposerTaskBuilder.Receive<PctelTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelTopNSignalScanDataMessageResponse), OnPctelTopNSignalScanDataMessageResponse),
                   ComposerTaskBuilder.Receive<PctelTopNSignalScanMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelTopNSignalScanMessageResponse), OnPctelTopNSignalScanMessageResponse),
                   ComposerTaskBuilder.Receive<PctelUserConfigureReceiverResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelUserConfigureReceiverResponse), OnPctelUserConfigureReceiverResponse),
                   ComposerTaskBuilder.Receive<PctelUnsolicitedErrorMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelUnsolicitedErrorMessageResponse), OnPctelUnsolicitedErrorMessageResponse),
-                  ComposerTaskBuilder.Receive<InternalProtocolNoDataTimeout>(msg => msg.IsMessage(InternalMessageIdentity.InternalProtocolNoDataTimeout), OnInternalNoDataTimeout),
+                  ComposerTaskBuilder.Receive<InternalProtocolNoDataTimeout>(msg => msg.IsMessage(InternalMessageIdentity.PROTOCOL_NO_DATA_TIMEOUT_REPORT), OnInternalNoDataTimeout),
                   ComposerTaskBuilder.Receive<InternalDeviceConnect>(msg => msg.IsMessage(InternalMessageIdentity.InternalDeviceConnect), OnInternalDeviceConnect));
         }
         /// <summary>

@@ -20,10 +20,10 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
     /// for its scan number.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.CdmaEvdoPilotScanComposer)]
-    [ComposerDependency(MessageIdentity.PctelTopNPilotScanDataMessage)]
+    [ComposerDependency(MessageIdentity.PctelTopNPilotScanData)]
     [ComposerDependency(MessageIdentity.PctelPilotScanDataMessage)]
     [ComposerDependency(MessageIdentity.PctelStopScanMessage)]
-    [ComposerDependency(MessageIdentity.InternalProtocolCdmaPilotIncrementSettings)]
+    [ComposerDependency(MessageIdentity.CDMA_PILOT_INCREMENT_SETTINGS)]
     public class CdmaEvdoPilotScanComposer : Shared.CdmaEvdoPilotScanComposer
     {
         /// <summary>
@@ -62,7 +62,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
                 (
                     BaseComposerTask,
                     ComposerTaskBuilder.Receive<PctelTopNPilotScanDataMessage>(
-                                msg => msg.IsMessage(MessageIdentity.PctelTopNPilotScanDataMessage),
+                                msg => msg.IsMessage(MessageIdentity.PctelTopNPilotScanData),
                                 OnPctelTopNPilotScanDataMessage
                             ),
                     ComposerTaskBuilder.Receive<PctelPilotScanDataMessage>(
@@ -74,7 +74,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
                                 OnPctelStopScanMessage
                             ),
                     ComposerTaskBuilder.Receive<InternalProtocolCdmaPilotIncrementSettings>(
-                                msg => msg.IsMessage(MessageIdentity.InternalProtocolCdmaPilotIncrementSettings),
+                                msg => msg.IsMessage(MessageIdentity.CDMA_PILOT_INCREMENT_SETTINGS),
                                 OnInternalProtocolCdmaPilotIncrementSettings
                         )
                 );

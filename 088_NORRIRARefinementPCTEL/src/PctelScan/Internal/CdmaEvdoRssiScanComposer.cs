@@ -13,8 +13,8 @@ using NORRIRA.Refinement.Utility.CdmaScanning;
 namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
 {
     [ComposerProducerIdentity(ProducerIdentity.PCTEL)]
-    [ComposerDependency(MessageIdentity.PCTEL_RSSI_SCAN_DATA)]
-    [ComposerDependency(MessageIdentity.PCTEL_STOP_SCAN_REQUEST)]
+    [ComposerDependency(MessageIdentity.PctelRssiScanDataMessage)]
+    [ComposerDependency(MessageIdentity.IdentityPctelMessageStopScan)]
     public class CdmaEvdoRssiScanComposer : Shared.CdmaEvdoRssiScanComposer
     {
         private const int MillisecondsToBeConsideredOld = 100;
@@ -71,11 +71,11 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
 
                 // Receive a scan data
                 ComposerTaskBuilder.Receive<PctelRssiScanDataMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PCTEL_RSSI_SCAN_DATA), OnPctelRssiScanDataMessage),
+                    msg => msg.IsMessage(MessageIdentity.PctelRssiScanDataMessage), OnPctelRssiScanDataMessage),
 
                 // Receive stop scan request
                 ComposerTaskBuilder.Receive<PctelStopScanMessage>(
-                    msg => msg.IsMessage(MessageIdentity.PCTEL_STOP_SCAN_REQUEST), OnPctelStopScanMessage));
+                    msg => msg.IsMessage(MessageIdentity.IdentityPctelMessageStopScan), OnPctelStopScanMessage));
         }
 
         /// <summary>

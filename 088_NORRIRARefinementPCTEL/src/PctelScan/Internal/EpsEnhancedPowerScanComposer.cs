@@ -16,8 +16,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
     /// Handles enhanced power scan data and stop requests; a stop closes the scan only when its
     /// scan number matches the last one seen.
     /// </summary>
-    [ComposerDependency(MessageIdentity.PctelStopScanMessageRequest)]
-    [ComposerDependency(MessageIdentity.PctelEnhancedPowerScanDataMessage)]
+    [ComposerDependency(MessageIdentity.IdentityPctelMessageStopScan)]
+    [ComposerDependency(MessageIdentity.PCTEL_ENHANCED_POWER_SCAN_DATA_MSG_RESP)]
     [ComposerProducerIdentity(ProducerIdentity.PctelScan)]
     public class EpsEnhancedPowerScanComposer : NORRIRA.InformationElement.EpsEnhancedPowerScanComposer
     {
@@ -30,8 +30,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
         {
             var tasks = new IComposerTask[]
             {
-                ComposerTaskBuilder.Receive<PctelEnhancedPowerScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelEnhancedPowerScanDataMessage), OnPctelEnhancedPowerScanDataMessageResponseMessage),
-                ComposerTaskBuilder.Receive<PctelStopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelStopScanMessageRequest), OnPctelStopScanMessageMessage),
+                ComposerTaskBuilder.Receive<PctelEnhancedPowerScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PCTEL_ENHANCED_POWER_SCAN_DATA_MSG_RESP), OnPctelEnhancedPowerScanDataMessageResponseMessage),
+                ComposerTaskBuilder.Receive<PctelStopScanMessage>(msg => msg.IsMessage(MessageIdentity.IdentityPctelMessageStopScan), OnPctelStopScanMessageMessage),
             };
 
             return ComposerTaskBuilder.Choice(tasks);

@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
     [ComposerDependency(MessageIdentity.PctelTopNSignalScanDataMessageResponse)]
     [ComposerDependency(MessageIdentity.PctelRssiScanDataMessageRequest)]
     [ComposerDependency(MessageIdentity.PctelRssiScanDataMessage)]
-    [ComposerDependency(MessageIdentity.PctelStopScan)]
+    [ComposerDependency(MessageIdentity.IdentityPctelMessageStopScan)]
     [ComposerDependency(MessageIdentity.PctelEnhancedTopNSignalScanDataMessageResponse)]
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Pctel)]
     public class EpsRssiScanComposer : NORRIRA.InformationElement.EpsRssiScanComposer
@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
                 ComposerTaskBuilder.Receive<PctelRssiScanDataMessage>((msg) => msg.IsMessage(MessageIdentity.PctelRssiScanDataMessage), this.OnPctelRssiScanDataMessage),
                 ComposerTaskBuilder.Receive<PctelTopNSignalScanDataMessageResponse>((msg) => msg.IsMessage(MessageIdentity.PctelTopNSignalScanDataMessageResponse), this.OnPctelTopNSignalScanDataMessageResponse),
                 ComposerTaskBuilder.Receive<PctelEnhancedTopNSignalScanDataMessageResponse>((msg) => msg.IsMessage(MessageIdentity.PctelEnhancedTopNSignalScanDataMessageResponse), this.OnPctelEnhancedTopNSignalScanDataMessageResponse),
-                ComposerTaskBuilder.Receive<PctelStopScanMessage>((msg) => msg.IsMessage(MessageIdentity.PctelStopScan), this.OnPctelStopScanMessage));
+                ComposerTaskBuilder.Receive<PctelStopScanMessage>((msg) => msg.IsMessage(MessageIdentity.IdentityPctelMessageStopScan), this.OnPctelStopScanMessage));
         }
 
         protected override IComposer OnCreateDefault()

@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
     /// </summary>
     [ComposerDependency(MessageIdentity.PctelSpectrumAnalysisDataMessage)]
 
-    [ComposerDependency(MessageIdentity.PctelStopScan)]
+    [ComposerDependency(MessageIdentity.IdentityPctelMessageStopScan)]
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.Pctel)]
     public class EpsSpectrumScanComposer : NORRIRA.InformationElement.EpsSpectrumScanComposer
     {
@@ -38,7 +38,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<PctelSpectrumAnalysisDataMessage>((msg) => msg.IsMessage(MessageIdentity.PctelSpectrumAnalysisDataMessage), this.OnPctelSpectrumAnalysisDataMessage),
-                ComposerTaskBuilder.Receive<PctelStopScanMessage>((msg) => msg.IsMessage(MessageIdentity.PctelStopScan), this.OnPctelStopScanMessage));
+                ComposerTaskBuilder.Receive<PctelStopScanMessage>((msg) => msg.IsMessage(MessageIdentity.IdentityPctelMessageStopScan), this.OnPctelStopScanMessage));
         }
 
         protected override IComposer OnCreateDefault()
@@ -87,7 +87,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
             // Both dictionaries are written for the same scan number, and each packet replaces
             // that scan's previous data rather than appending to it.
             this.spectrumStartFrequency[scanNumber] = startFreq;
-            this.spectrumScanPerScanId[scanNumber] = new EpsSpectrumScanData(res: freq, start: startFreq, data: rssiScanValues);
+            this.spectrumScanPerScanId[scanNumber] = new EpsSpectrumScanData(resolutionBandWidth: freq, startFrequency: startFreq, rssiValues: rssiScanValues);
 
             this.CreateOrCreateOutOfContext(msg.UtcTime);
         }

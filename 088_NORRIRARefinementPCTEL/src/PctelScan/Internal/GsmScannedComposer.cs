@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
 	[ComposerDependency(MessageIdentities.PctelRssiScanDataMessage)]
 	[ComposerDependency(MessageIdentities.PctelGsmIdleBcchScanResponse)]
 	[ComposerDependency(MessageIdentities.PctelStopScanMessage)]
-	[ComposerProducerIdentity(ProducerIdentities.ASPCTELComposer)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.ASPCTELComposer)]
 	public class GsmScannedComposer : Shared.GsmScannedComposer
 	{
 		/// <summary>

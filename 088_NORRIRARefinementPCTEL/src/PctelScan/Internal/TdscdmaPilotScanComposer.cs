@@ -13,8 +13,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
     /// Publishes TD-SCDMA top-N pilot readings for every scan seen in data. A successful stop for
     /// one of those scans closes them.
     /// </summary>
-    [ComposerDependency(MessageIdentity.Mt.PctelStopScan)]
-    [ComposerDependency(MessageIdentity.Mt.PctelTopNPilotScanData)]
+    [ComposerDependency(MessageIdentity.IdentityPctelMessageStopScan)]
+    [ComposerDependency(MessageIdentity.PctelTopNPilotScanData)]
     [ComposerProducerIdentity(ProducerIdentity.PctelProducer)]
     public class
         TdscdmaPilotScanComposer : Shared.TdscdmaPilotScanComposer
@@ -35,10 +35,10 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
             return ComposerTaskBuilder.Choice(
                 BaseComposerTask,
                 ComposerTaskBuilder.Receive<MSG.PctelTopNPilotScanDataMessage>(
-                    msg => msg.IsMessage(MessageIdentity.Mt.PctelTopNPilotScanData),
+                    msg => msg.IsMessage(MessageIdentity.PctelTopNPilotScanData),
                     OnPctelTopNPilotScanDataMessageResponse),
                 ComposerTaskBuilder.Receive<MSG.PctelStopScanMessage>(
-                    msg => msg.IsMessage(MessageIdentity.Mt.PctelStopScan),
+                    msg => msg.IsMessage(MessageIdentity.IdentityPctelMessageStopScan),
                     OnPctelStopScanMessage));
         }
 

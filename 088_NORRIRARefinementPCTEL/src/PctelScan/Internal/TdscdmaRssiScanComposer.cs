@@ -14,11 +14,11 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
     /// Publishes TD-SCDMA RSSI readings and closes them when the scan it last saw data for reports
     /// a successful stop.
     /// </summary>
-    [ComposerDependency(MessageIdentity.Mt.PctelStopScan)]
-    [ComposerDependency(MessageIdentity.Mt.PctelRssiScanData)]
+    [ComposerDependency(MessageIdentity.IdentityPctelMessageStopScan)]
+    [ComposerDependency(MessageIdentity.PctelRssiScanDataMessage)]
     [ComposerProducerIdentity(ProducerIdentity.PctelProducer)]
     public class
-        TdscdmaRssiScanComposer : InformationElement.
+        TdscdmaRssiScanComposer : NORRIRA.InformationElement.
             TdscdmaRssiScanComposer
     {
         /// <summary>
@@ -39,10 +39,10 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
         {
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<MSG.PctelRssiScanDataMessage>(
-                    msg => msg.IsMessage(MessageIdentity.Mt.PctelRssiScanData),
+                    msg => msg.IsMessage(MessageIdentity.PctelRssiScanDataMessage),
                     OnPctelRssiScanDataMessage),
                 ComposerTaskBuilder.Receive<MSG.PctelStopScanMessage>(
-                    msg => msg.IsMessage(MessageIdentity.Mt.PctelStopScan),
+                    msg => msg.IsMessage(MessageIdentity.IdentityPctelMessageStopScan),
                     OnPctelStopScanMessage));
         }
 

@@ -1,5 +1,6 @@
 using NORRIRA.Business.Positioning;
 using NORRIRA.Common.LANSARO.Codes;
+using Gps = NORRIRA.Common.LANSARO.Gps;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -14,7 +15,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Position
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.PCTELGpsReceiver)]
     [ComposerProducerIdentity(ProducerIdentity.PctelScanPosition)]
-    [ComposerDependency(MessageIdentity.PctelGpsMessage)]
+    [ComposerDependency(MessageIdentity.GpsMessageReponse)]
     public class FixIndicatorComposer : Shared.FixIndicatorComposer
     {
         protected override IComposerTask OnActivate()
@@ -22,7 +23,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Position
             return ComposerTaskBuilder.Choice
             (
                 SharedComposerTask,
-                ComposerTaskBuilder.Receive<GpsMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelGpsMessage), OnPctelGpsMessageResponse)
+                ComposerTaskBuilder.Receive<GpsMessageResponse>(msg => msg.IsMessage(MessageIdentity.GpsMessageReponse), OnPctelGpsMessageResponse)
             );
         }
 

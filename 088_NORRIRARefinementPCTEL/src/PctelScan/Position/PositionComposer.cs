@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Position
 {
     [ComposerProducerIdentity(ProducerIdentity.PCTELGpsReceiver)]
     [ComposerProducerIdentity(ProducerIdentity.PctelScanPosition)]
-    [ComposerDependency(MessageIdentity.PctelGpsMessage)]
+    [ComposerDependency(MessageIdentity.GpsMessageReponse)]
     [ComposerDependency(InformationElementIdentity.FixIndicator)]
     public class PositionComposer : Shared.PositionComposer
     {
@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Position
             (
                 SharedComposerTask,
                 ComposerTaskBuilder.Receive<FixIndicator>(ie => ie.IsInformationElement(InformationElementIdentity.FixIndicator), OnPositionFixIndicator),
-                ComposerTaskBuilder.Receive<GpsMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelGpsMessage), OnGpsMessageResponse)
+                ComposerTaskBuilder.Receive<GpsMessageResponse>(msg => msg.IsMessage(MessageIdentity.GpsMessageReponse), OnGpsMessageResponse)
             );
         }
 

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Position
 {
     [ComposerProducerIdentity(ProducerIdentity.PCTELGpsReceiver)]
     [ComposerProducerIdentity(ProducerIdentity.PctelScanPosition)]
-    [ComposerDependency(MessageIdentity.PctelGpsMessage)]
+    [ComposerDependency(MessageIdentity.GpsMessageReponse)]
     [ComposerDependency(InformationElementIdentity.FixIndicator)]
     public class SpeedComposer : Shared.SpeedComposer
     {
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Position
             (
                 SharedComposerTask,
                 ComposerTaskBuilder.Receive<FixIndicator>(ie => ie.IsInformationElement(InformationElementIdentity.FixIndicator), OnPositionFixIndicator),
-                ComposerTaskBuilder.Receive<GpsMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelGpsMessage), OnPctelGpsMessageResponse)
+                ComposerTaskBuilder.Receive<GpsMessageResponse>(msg => msg.IsMessage(MessageIdentity.GpsMessageReponse), OnPctelGpsMessageResponse)
             );
         }
 

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Scanning
 {
     [ComposerProducerIdentity(ProducerIdentity.Pctel)]
     [ComposerProducerIdentity(ProducerIdentity.PctelScan)]
-    [ComposerDependency(MessageIdentity.PctelCodeDomainScanDataMessageResponse)]
+    [ComposerDependency(MessageIdentity.PCTEL_Code_Domain_Scan_Data_Message_Response)]
     [ComposerDependency(MessageIdentity.PctelStopScanMessage)]
     public class CdmaScannedCodeDomainComposer : Shared.CdmaScannedCodeDomainComposer
     {
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Scanning
         {
             return ComposerTaskBuilder.Choice(
                 this.BaseComposerTask,
-                ComposerTaskBuilder.Receive<PctelCodeDomainScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelCodeDomainScanDataMessageResponse), this.OnCodeDomainScanDataMessageResponse),
+                ComposerTaskBuilder.Receive<PctelCodeDomainScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PCTEL_Code_Domain_Scan_Data_Message_Response), this.OnCodeDomainScanDataMessageResponse),
                 ComposerTaskBuilder.Receive<PctelStopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelStopScanMessage), this.OnStopScanMessage));
         }
 

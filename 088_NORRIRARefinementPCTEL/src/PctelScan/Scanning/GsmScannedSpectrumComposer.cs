@@ -13,14 +13,14 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Scanning
     /// The system-info identity carries spectrum sweeps, and a stop-scan acknowledgement ends the
     /// context.
     /// </summary>
-    [ComposerDependency(MessageIdentity.TPCTEL_STOP_SCAN_ACK)]
+    [ComposerDependency(MessageIdentity.IdentityPctelMessageStopScan)]
     [ComposerProducerIdentity(ProducerIdentity.TLTE_PCTEL)]
-    [ComposerDependency(MessageIdentity.TPCTEL_SYSTEM_INFO)]
+    [ComposerDependency(MessageIdentity.PctelSpectrumAnalysisDataMessage)]
     public class GsmScannedSpectrumComposer : Shared.GsmScannedSpectrumComposer
     {
         protected override IComposerTask OnActivate()
         {
-            return ComposerTaskBuilder.Choice(base.BaseComposerTask, ComposerTaskBuilder.Receive<PctelSpectrumAnalysisDataMessage>(msg => msg.IsMessage(MessageIdentity.TPCTEL_SYSTEM_INFO), OnPctelSpectrumAnalysisDataMessage), ComposerTaskBuilder.Receive<PctelStopScanMessage>(msg => msg.IsMessage(MessageIdentity.TPCTEL_STOP_SCAN_ACK), OnPctelStopScanMessage));
+            return ComposerTaskBuilder.Choice(base.BaseComposerTask, ComposerTaskBuilder.Receive<PctelSpectrumAnalysisDataMessage>(msg => msg.IsMessage(MessageIdentity.PctelSpectrumAnalysisDataMessage), OnPctelSpectrumAnalysisDataMessage), ComposerTaskBuilder.Receive<PctelStopScanMessage>(msg => msg.IsMessage(MessageIdentity.IdentityPctelMessageStopScan), OnPctelStopScanMessage));
         }
 
         protected override IComposer OnCreateDefault()

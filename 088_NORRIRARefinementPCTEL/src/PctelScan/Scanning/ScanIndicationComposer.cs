@@ -14,15 +14,15 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Scanning
     /// when adding or removing a scan type.
     /// </summary>
     [ComposerDependency(MessageIdentity.PctelColorCodeControlChannelScan)]
-    [ComposerDependency(MessageIdentity.PctelEnhancedPowerScan)]
-    [ComposerDependency(MessageIdentity.PctelEnhancedTopNSignalScan)]
-    [ComposerDependency(MessageIdentity.PctelPilotScan)]
-    [ComposerDependency(MessageIdentity.PctelSpectrumAnalysisUplink)]
-    [ComposerDependency(MessageIdentity.PctelStopScan)]
-    [ComposerDependency(MessageIdentity.PctelTimeslotScan)]
-    [ComposerDependency(MessageIdentity.PctelTopNPilotPnScan)]
-    [ComposerDependency(MessageIdentity.PctelTopNSignalScan)]
-    [ComposerDependency(MessageIdentity.PctelCodeDomainPowerScanResponse)]
+    [ComposerDependency(MessageIdentity.PCTEL_ENHANCED_POWER_SCAN_DATA_MSG_RESP)]
+    [ComposerDependency(MessageIdentity.EnhancedTopNSignalScanDataMessageResponse)]
+    [ComposerDependency(MessageIdentity.PilotScanDataMessage)]
+    [ComposerDependency(MessageIdentity.RF_MODES_WCDMA_SPECTRUM_ANALYSIS_UL_DATA_NEW)]
+    [ComposerDependency(MessageIdentity.IdentityPctelMessageStopScan)]
+    [ComposerDependency(MessageIdentity.PctelWcdmaScanUsingRfPathProtocol)]
+    [ComposerDependency(MessageIdentity.PctelTopNPilotScanData)]
+    [ComposerDependency(MessageIdentity.TopNSignalScanDataMessageResponse)]
+    [ComposerDependency(MessageIdentity.PCTEL_Code_Domain_Scan_Data_Message_Response)]
 
     [ComposerProducerIdentity(ProducerIdentity.PctelScan)]
     public class ScanIndicationComposer : NORRIRA.Refinement.Shared.ScanIndicationComposer
@@ -45,16 +45,16 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Scanning
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(SharedComposerTask,
-                ComposerTaskBuilder.Receive<PctelPilotScanDataMessage>(msg => msg.IsMessage(MessageIdentity.PctelPilotScan), OnPctelPilotScanDataMessage),
-                ComposerTaskBuilder.Receive<PctelTopNPilotScanDataMessage>(msg => msg.IsMessage(MessageIdentity.PctelTopNPilotPnScan), OnPctelTopNPilotScanDataMessage),
-                ComposerTaskBuilder.Receive<PctelCodeDomainScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelCodeDomainPowerScanResponse), OnPctelCodeDomainScanDataMessageResponse),
-                ComposerTaskBuilder.Receive<PctelEnhancedPowerScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelEnhancedPowerScan), OnPctelEnhancedPowerScanDataMessageResponse),
+                ComposerTaskBuilder.Receive<PctelPilotScanDataMessage>(msg => msg.IsMessage(MessageIdentity.PilotScanDataMessage), OnPctelPilotScanDataMessage),
+                ComposerTaskBuilder.Receive<PctelTopNPilotScanDataMessage>(msg => msg.IsMessage(MessageIdentity.PctelTopNPilotScanData), OnPctelTopNPilotScanDataMessage),
+                ComposerTaskBuilder.Receive<PctelCodeDomainScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PCTEL_Code_Domain_Scan_Data_Message_Response), OnPctelCodeDomainScanDataMessageResponse),
+                ComposerTaskBuilder.Receive<PctelEnhancedPowerScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PCTEL_ENHANCED_POWER_SCAN_DATA_MSG_RESP), OnPctelEnhancedPowerScanDataMessageResponse),
                 ComposerTaskBuilder.Receive<PctelColorCodeControlChannelScan>(msg => msg.IsMessage(MessageIdentity.PctelColorCodeControlChannelScan), OnPctelColorCodeControlChannelScan),
-                ComposerTaskBuilder.Receive<PctelTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelTopNSignalScan), OnPctelTopNSignalScanDataMessageResponse),
-                ComposerTaskBuilder.Receive<PctelEnhancedTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.PctelEnhancedTopNSignalScan), OnPctelEnhancedTopNSignalScanDataMessageResponse),
-                ComposerTaskBuilder.Receive<PctelSpectrumAnalysisUplinkDataMessage>(msg => msg.IsMessage(MessageIdentity.PctelSpectrumAnalysisUplink), OnPctelSpectrumAnalysisUplinkDataMessage),
-                ComposerTaskBuilder.Receive<PctelTimeslotScanDataMessage>(msg => msg.IsMessage(MessageIdentity.PctelTimeslotScan), OnPctelTimeslotScanDataMessage),
-                ComposerTaskBuilder.Receive<PctelStopScanMessage>(msg => msg.IsMessage(MessageIdentity.PctelStopScan), OnPctelStopScanMessage));
+                ComposerTaskBuilder.Receive<PctelTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.TopNSignalScanDataMessageResponse), OnPctelTopNSignalScanDataMessageResponse),
+                ComposerTaskBuilder.Receive<PctelEnhancedTopNSignalScanDataMessageResponse>(msg => msg.IsMessage(MessageIdentity.EnhancedTopNSignalScanDataMessageResponse), OnPctelEnhancedTopNSignalScanDataMessageResponse),
+                ComposerTaskBuilder.Receive<PctelSpectrumAnalysisUplinkDataMessage>(msg => msg.IsMessage(MessageIdentity.RF_MODES_WCDMA_SPECTRUM_ANALYSIS_UL_DATA_NEW), OnPctelSpectrumAnalysisUplinkDataMessage),
+                ComposerTaskBuilder.Receive<PctelTimeslotScanDataMessage>(msg => msg.IsMessage(MessageIdentity.PctelWcdmaScanUsingRfPathProtocol), OnPctelTimeslotScanDataMessage),
+                ComposerTaskBuilder.Receive<PctelStopScanMessage>(msg => msg.IsMessage(MessageIdentity.IdentityPctelMessageStopScan), OnPctelStopScanMessage));
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
     [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Hsdpa)]
     [NORRIRA.Domain.Refinement.Description(NORRIRA.IdentityRepository.InformationElementIdentity.HspaCqiFeedbackCycle)]
     [NORRIRA.Refinement.InformationElement.SinglePropertyAccessor(NORRIRA.Domain.Refinement.PropertyAccessorType.Value)]
-    [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
+    // [NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wcdma)] (214 gives it the value of Hsdpa; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     public sealed class HspaCqiFeedbackCycleDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<int>
     {
         private static readonly HspaCqiFeedbackCycleDescriptor OneAndOnlyInstance = new HspaCqiFeedbackCycleDescriptor();

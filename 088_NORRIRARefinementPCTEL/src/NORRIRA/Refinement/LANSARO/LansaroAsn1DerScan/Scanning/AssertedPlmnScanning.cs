@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.LANSARO.LansaroAsn1DerScan.Scanning
     /// GSM scanned-operator composer that does only the shared layer 3 handling, with no
     /// producer-specific messages.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Lansaro)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Lansaro)]
     public class GsmScannedPlmnComposer : Shared.Scanning.GsmScannedPlmnComposer
     {
         protected override IComposerTask OnActivate()
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.LANSARO.LansaroAsn1DerScan.Scanning
     /// <summary>
     /// WCDMA counterpart of the GSM composer, also limited to the shared layer 3 task.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Lansaro)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Lansaro)]
     public class WcdmaScannedPlmnComposer : Shared.Scanning.WcdmaScannedPlmnComposer
     {
         protected override IComposerTask OnActivate()
