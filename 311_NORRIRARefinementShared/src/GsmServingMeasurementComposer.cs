@@ -21,8 +21,6 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(MessageIdentity.GsmRrMeasurementReport)]
     [ComposerDependency(InformationElementIdentity.L3SecondaryMessageDetails)]
     [ComposerDependency(InformationElementIdentity.Mode)]
-    // Mended: 055 runs 312's OnFinalCompose2 (which sends the signal strengths) only for composers that depend on this message.
-    [ComposerDependency(MessageIdentity.RilFinalComposeMessage)]
     public abstract class GsmServingMeasurementComposer : NORRIRA.InformationElement.GsmServingMeasurementComposer
     {
         /// <summary>

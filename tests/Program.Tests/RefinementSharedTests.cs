@@ -31,6 +31,7 @@ namespace Program.Tests
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer>("CallControlEvent");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer>("HandoverEvent");
                 RegisterType<IComposer, GsmArfcnBcchComposer>("GsmArfcnBcch");
+                RegisterType<IComposer, NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer>("ServingMobileCountryCode");
             }
         }
 
@@ -51,6 +52,7 @@ namespace Program.Tests
   <composerGenerationConfiguration>
     <composers>
       <add name=""NORRIRA.Refinement.Shared.CcCauseComposer"" generation=""1"" />
+      <add name=""NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer"" generation=""2"" />
       <add name=""NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer"" generation=""2"" />
@@ -103,6 +105,52 @@ namespace Program.Tests
             {
                 File.Delete(config);
             }
+        }
+
+        // A composer that sends only in its final compose (the serving MCC from the serving cell's PLMN): its group runs the
+        // final compose after the input it took, and an unchanged PLMN sends nothing.
+        [Fact]
+        public void FinalComposeSendsWhatTheComposerGatheredFromItsInput()
+        {
+            string config = Path.Combine(Path.GetTempPath(), "RefinementSharedTests-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, GenerationsConfig);
+            AppDomain domain = AppDomain.CreateDomain("RefinementSharedTests", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = config,
+            });
+            try
+            {
+                domain.DoCallBack(ComposePlmnInThisDomain);
+                Assert.Equal(new[] { "ServingMobileCountryCode=240", "" }, (string[])domain.GetData("Composed"));
+            }
+            finally
+            {
+                File.Delete(config);
+            }
+        }
+
+        private static void ComposePlmnInThisDomain()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
+
+            var composed = new List<string>();
+            var published = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.DeviceController);
+            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.Select(ie =>
+                ie.GetType().Name + "=" + ((NORRIRA.InformationElement.ServingMobileCountryCode)ie).Value)));
+            UtcTime time = UtcTime.Now;
+            for (int i = 1; i <= 2; i++)
+            {
+                published.Clear();
+                var plmn = new NORRIRA.Refinement.Utility.PlmnIdentity(new NORRIRA.Business.MobileCountryCode(240), new NORRIRA.Business.MobileNetworkCode(1));
+                refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.InternalEpsServingCellPlmn(time.AddSeconds(i), provider, plmn)));
+                composed.Add(string.Join(" ", published));
+            }
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
         }
 
         private static void ComposeInThisDomain()

@@ -404,6 +404,13 @@ namespace NORRIRA.Refinement.Composer
             DependentTimeout = dependencyAttributes
                 .Any(dep => dep.Timeout);
 
+            // A composer that overrides OnFinalCompose2 sends there what its handlers gathered: its group runs it after
+            // each input that it took (written: no composer names the final compose message itself).
+            if (GetType().GetMethod("OnFinalCompose2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).DeclaringType != typeof(Composer))
+            {
+                DependentMessageIdentities = DependentMessageIdentities.Union(new[] { MessageIdentity.RilFinalComposeMessage }).ToList();
+            }
+
             // Ensure some dependency exists 
             if (!DependentMessageIdentities.Any() &&
                 !DependentInformationElementIdentities.Any() &&

@@ -21,8 +21,6 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
     // Messages
     [ComposerDependency(MessageIdentity.InternalCallControlEvent)]
     [ComposerDependency(true)]
-    // Mended: 055 runs OnFinalCompose2 (which creates the events) only for composers that depend on this message.
-    [ComposerDependency(MessageIdentity.RilFinalComposeMessage)]
 
     // InformationElements
     [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]

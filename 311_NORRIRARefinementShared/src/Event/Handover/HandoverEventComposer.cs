@@ -17,8 +17,6 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
     [ComposerDependency(InformationElementIdentity.RlcThroughput)]
     [ComposerDependency(InformationElementIdentity.ActiveSetInfo)]
     [ComposerDependency(true)]
-    // Mended: 055 runs OnFinalCompose2 (which creates the events) only for composers that depend on this message.
-    [ComposerDependency(MessageIdentity.RilFinalComposeMessage)]
     [ComposerDependency(InformationElementIdentity.RadioChannel)]
     [ComposerDependency(InformationElementIdentity.TcioState)]
     [ComposerDependency(InformationElementIdentity.St2mState)]
