@@ -1,7 +1,7 @@
 namespace NORRIRA.Business
 {
     /// <summary>
-    /// Written: the time constant the HiSilicon random access composers take their hardware times modulo (a day); it
+    /// Written: the time constant 183's HiSilicon random access composers take their hardware times modulo (a day); it
     /// stood nowhere.
     /// </summary>
     public static class TimeConstants
