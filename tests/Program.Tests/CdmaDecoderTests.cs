@@ -5,11 +5,10 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Cdma;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
-    // The CDMA message decoder 101, registered by name through 215 as SmallDecodersTests registers the others.
+    // The CDMA message decoder 101, registered by the shared decoders' module (issue 35) as the program registers it.
     public class CdmaDecoderTests
     {
         [Fact]
@@ -17,7 +16,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3CdmaMessageIdentificationDecoder>("Cdma"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             // PcGeneratedCdmaMessage: 17 = a PC-generated layer 3 message; PcGeneratedLayer3CdmaMessage: direction 1 (reverse),
             // logical channel 1 (r-dsch, so Layer3RtchMessage), a reserved byte; Layer3RtchMessage: message type 35 (Call Cancel);
             // then the layer 2 header ACK_SEQ 5, MSG_SEQ 2, ACK_REQ 1, ENCRYPTION 0 and TAG 9: 101 010 1 00 1001 (000).

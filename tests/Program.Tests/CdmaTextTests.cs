@@ -5,12 +5,10 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
-using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // The CDMA text decoder 310, registered by name beside 101's message decoder as TextDecodersTests registers the others.
+    // The CDMA text decoder 310, registered beside 101's message decoder by the shared decoders' module.
     public class CdmaTextTests
     {
         [Fact]
@@ -18,9 +16,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Cdma.Layer3CdmaMessageIdentificationDecoder>("Cdma"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Cdma.Layer3CdmaTextDecoder>("Cdma")).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             // The PC-generated reverse traffic channel Call Cancel of CdmaDecoderTests: ACK_SEQ 5, MSG_SEQ 2, ACK_REQ 1, TAG 9.
             byte[] bytes = { 17, 1, 1, 0, 35, 0xAA, 0x48 };
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Cdma, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);

@@ -12,7 +12,8 @@ using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.De
 
 namespace Program.Tests
 {
-    // The MTR record decoder 218 and the LPP decoder 262, registered by name through 215 as SmallDecodersTests registers the others.
+    // The MTR record decoder 218, registered by name through 215 as SmallDecodersTests registers the others, and the LPP
+    // decoder 262, registered by the shared decoders' module.
     public class Decoders4Tests
     {
         static Message Identify(Action<IUnityContainer> register, ProducerIdentity producer, byte[] bytes)
@@ -50,7 +51,7 @@ namespace Program.Tests
             // extension (0), optional bits 00100 (only otdoa-RequestCapabilities), which is empty and not extended (0).
             byte[] bytes = { 18, 0x10, 0x00, 0x80 };
 
-            var message = Identify(c => c.RegisterType<IdentificationDecoder, Layer3EpsLppMessageIdentificationDecoder>("LPP"), ProducerIdentity.Layer3Downlink, bytes);
+            var message = Identify(c => new NORRIRA.ServiceProvider.Shared.Module().InitModule(c), ProducerIdentity.Layer3Downlink, bytes);
 
             var request = Assert.IsType<EpsLppRequestCapabilities>(message);
             Assert.True(request.TryDecodeMessage());

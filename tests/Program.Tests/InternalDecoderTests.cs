@@ -6,11 +6,10 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Internal;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
-    // The internal message decoder 131, registered by name through 215 as SmallDecodersTests registers the others.
+    // The internal message decoder 131, registered by the shared decoders' module (issue 35) as the program registers it.
     public class InternalDecoderTests
     {
         [Fact]
@@ -18,7 +17,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, InternalMessageIdentificationDecoder>("Internal"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             // A common internal message (producer Common, branch 1, child 0): type 0, then the response "OK" as length 2 and its bytes.
             byte[] bytes = { 0, 2, (byte)'O', (byte)'K' };
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.Common, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);

@@ -5,21 +5,17 @@ using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
-using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // 170's text of the internal messages that 131 decodes, registered by name beside 131's decoder as the other text
-    // decoders are registered.
+    // 170's text of the internal messages that 131 decodes, registered beside 131's decoder by the shared decoders' module.
     public class InternalTextTests
     {
         private static IUnityContainer Container()
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, InternalMessageIdentificationDecoder>("Internal"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Internal.InternalTextDecoder>("Internal")).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             return container;
         }
 

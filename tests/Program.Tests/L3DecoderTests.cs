@@ -5,11 +5,10 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
-    // The layer 3 message decoder 354, registered by name through 215 as SmallDecodersTests registers the others.
+    // The layer 3 message decoder 354, registered by the shared decoders' module (issue 35) as the program registers it.
     public class L3DecoderTests
     {
         [Fact]
@@ -17,7 +16,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3MessageIdentificationDecoder>("L3"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             // PcGeneratedLayer3Message: 2 = a downlink layer 3 message without header; then the GSM RR message (3GPP TS 44.018):
             // skip indicator 0 and protocol discriminator 6 (RR), message type 0x0D (Channel Release), RR cause 0x05,
             // and the type 1 IE GPRS Resumption: IEI 0xC, spare 000, ACK 1.

@@ -6,11 +6,10 @@ using NORRIRA.IdentityRepository;
 using Layer3Protocol = NORRIRA.Decoder.Messages.L3.Layer3Protocol;
 using NORRIRA.Decoder.Messages.L3Eps;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
-    // The EPS layer 3 decoder 306 (LTE RRC and NAS), registered by name through 215 as L3DecoderTests registers 354.
+    // The EPS layer 3 decoder 306 (LTE RRC and NAS), registered by the shared decoders' module as L3DecoderTests registers 354.
     // Its frames begin with the generated message type (117's GeneratedMessageType), then the message.
     public class L3EpsDecoderTests
     {
@@ -18,7 +17,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3EpsMessageIdentificationDecoder>("L3Eps"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Eps, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
             return container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Eps)
                 .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);

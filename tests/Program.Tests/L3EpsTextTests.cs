@@ -6,21 +6,18 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3Eps;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
-using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // 267's text of the LTE RRC and NAS messages that 306 decodes, registered by name beside 306's decoder as
-    // L3TextTests registers 155 beside 354. Frames are made as L3EpsDecoderTests makes them.
+    // 267's text of the LTE RRC and NAS messages that 306 decodes, registered beside 306's decoder by the shared decoders'
+    // module. Frames are made as L3EpsDecoderTests makes them.
     public class L3EpsTextTests
     {
         static (Message Message, string Text) Format(params byte[] bytes)
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3EpsMessageIdentificationDecoder>("L3Eps"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.L3Eps.Layer3EpsTextDecoder>("L3Eps")).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Eps, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
             var message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Eps)
                 .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);

@@ -5,13 +5,10 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
-using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // 155's text of the layer 3 messages that 354 decodes, registered by name beside 354's decoder as the other
-    // text decoders are registered.
+    // 155's text of the layer 3 messages that 354 decodes, registered beside 354's decoder by the shared decoders' module.
     public class L3TextTests
     {
         [Fact]
@@ -19,8 +16,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.L3.Layer3MessageIdentificationDecoder>("L3"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.L3.Layer3TextDecoder>("L3")).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             // As L3DecoderTests: RR Channel Release (3GPP TS 44.018) with RR cause 5 and GPRS Resumption ACK 1.
             byte[] bytes = { 2, 0x06, 0x0D, 0x05, 0xC1 };
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);

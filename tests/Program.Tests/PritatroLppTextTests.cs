@@ -7,12 +7,11 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Pritatro;
 using Xunit;
 using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
-using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // The Pritatro message decoder 051 and the LPP text decoder 256, registered by name through 215 as
-    // SmallDecodersTests registers the others.
+    // The Pritatro message decoder 051, registered by name through 215 as SmallDecodersTests registers the others, and
+    // the LPP text decoder 256, registered by the shared decoders' module.
     public class PritatroLppTextTests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification, Action<IUnityContainer> text = null)
@@ -91,9 +90,7 @@ namespace Program.Tests
         [Fact]
         public void LppRequestCapabilitiesDecodedBy262IsFormattedToText()
         {
-            var container = Container(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.L3EpsLpp.Layer3EpsLppMessageIdentificationDecoder>("LPP"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.L3EpsLpp.Layer3EpsLppTextDecoder>("LPP"));
+            var container = Container(c => new NORRIRA.ServiceProvider.Shared.Module().InitModule(c));
             // As Decoders4Tests builds it: type 18 (EpsLppMessageDownlink), then the LPP-Message in PER (3GPP TS 36.355):
             // only the body, endTransaction 0, requestCapabilities, r9, only otdoa-RequestCapabilities.
             var message = Identify(container, ProducerIdentity.Layer3Downlink, new byte[] { 18, 0x10, 0x00, 0x80 });

@@ -26,10 +26,9 @@ namespace Program.Tests
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.DataReduction.DomainModule().InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             new SmallDecoderModule(c =>
             {
-                c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.L3.Layer3MessageIdentificationDecoder>("L3");
-                c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.L3Eps.Layer3EpsMessageIdentificationDecoder>("L3Eps");
                 c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Pctel.PctelApiMessageIdentificationDecoder>("PctelApi");
                 c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Pelrebex.PelrebexMessageIdentificationDecoder>("Pelrebex");
                 c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Altair.AltairMessageIdentificationDecoder>("Altair");

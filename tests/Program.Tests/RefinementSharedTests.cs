@@ -10,7 +10,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
@@ -157,7 +156,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3MessageIdentificationDecoder>("L3"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
             container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
 

@@ -17,7 +17,6 @@ using NORRIRA.Refinement.Subscription;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.CallControl;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
@@ -74,7 +73,7 @@ namespace Program.Tests
         {
             var decoders = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(decoders);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3MessageIdentificationDecoder>("L3"), null).InitModule(decoders);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(decoders);
             // PcGeneratedLayer3Message 3 (uplink) and 2 (downlink) without header, then the CC message (3GPP TS 24.008):
             // TI 0 and PD 3; SETUP (0x05) with the bearer capability IE (0x04, length 1: speech, GSM full rate);
             // CONNECT (0x07) from the network side of the transaction (TI flag set), 2.5 s later.

@@ -68,7 +68,9 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
 
                     if (messageAttribute != null)
                     {
-                        identity = messageAttribute.Identity;
+                        // Undefined marks the base messages of several parts' hierarchies (101, 131, 181, 234, 306): it names
+                        // no one message type, so it is left unresolved as Unknown is.
+                        identity = messageAttribute.Identity == MessageIdentity.Undefined ? MessageIdentity.Unknown : messageAttribute.Identity;
 
                         if (identity == MessageIdentity.Unknown)
                         {
