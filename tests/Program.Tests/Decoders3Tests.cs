@@ -13,7 +13,7 @@ namespace Program.Tests
 {
     // The message decoders 043 PESQ, 044 MTU and 341 WiFi, each registered by name through 215 the way
     // SmallDecodersTests registers the others (SmallDecoderModule): PESQ as 102's module does, Wi-Fi as 225's does,
-    // and MTU, which no module in the tree registers, the same way.
+    // and MTU by its module.
     public class Decoders3Tests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification)
@@ -61,7 +61,7 @@ namespace Program.Tests
         [Fact]
         public void MtuWcdmaSirReportIsIdentifiedThroughItsFamilyAndTypeByteAndDecoded()
         {
-            var container = Container(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Mtu.MtuMessageIdentificationDecoder>("Mtu"));
+            var container = Container(new NORRIRA.ServiceProvider.Mtu.Module().InitModule);
             // Type byte 0 (SIR report); the SIR and its target times 100 as little-endian int16s, the uplink and
             // downlink power control steps as signed bytes.
             byte[] bytes = new byte[] { 0 }.Concat(BitConverter.GetBytes((short)1250)).Concat(BitConverter.GetBytes((short)-350))

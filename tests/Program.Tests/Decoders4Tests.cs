@@ -12,7 +12,8 @@ using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.De
 
 namespace Program.Tests
 {
-    // The MTR record decoder 218 and the LPP decoder 262, registered by name through 215 as SmallDecodersTests registers the others.
+    // The MTR record decoder 218, registered by its module, and the LPP decoder 262, registered by name through 215 as
+    // SmallDecodersTests registers the others.
     public class Decoders4Tests
     {
         static Message Identify(Action<IUnityContainer> register, ProducerIdentity producer, byte[] bytes)
@@ -32,7 +33,7 @@ namespace Program.Tests
             // (Recordings Lost); then start time 10:20:30 and end time 10:25:00, and the record's 57 octets to its end.
             var bytes = new byte[] { 0x02, 0x01, 220, 0, 0, 0, 0, 0, 7, 10, 20, 30, 10, 25, 0 }.Concat(new byte[57]).ToArray();
 
-            var message = Identify(c => c.RegisterType<IdentificationDecoder, MtrMessageIdentificationDecoder>("MTR"), ProducerIdentity.MTRPRODUCER, bytes);
+            var message = Identify(new NORRIRA.ServiceProvider.Mtr.Module().InitModule, ProducerIdentity.MTRPRODUCER, bytes);
 
             var lost = Assert.IsType<MtrRecordingsLost>(message);
             Assert.True(lost.TryDecodeMessage());

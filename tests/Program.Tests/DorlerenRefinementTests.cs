@@ -8,15 +8,13 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Composer;
 using Xunit;
 
 namespace Program.Tests
 {
     // 111 Dorleren position refinement: Dorleren PVT and position packets decoded by 112's identification decoder are
     // composed into fix, quality, position and speed elements by 111's composers through 055's composer group resolver
-    // (as VendorRefinement3Tests). No module in the tree registers a Dorleren composer resolver, so the test registers
-    // the composers as a module registers them. Under Mono the position, speed and heading elements cannot be made
+    // (as VendorRefinement3Tests), the decoder and the composers' resolver registered by the Dorleren module. Under Mono the position, speed and heading elements cannot be made
     // (their descriptors' units need WPF's PresentationCore): the composers that send them are seen by that failure.
     public class DorlerenRefinementTests
     {
@@ -50,27 +48,12 @@ namespace Program.Tests
             }
         }
 
-        public class DorlerenResolver : ComposerResolver
-        {
-            public DorlerenResolver(IUnityContainer container)
-                : base(container.CreateChildContainer())
-            {
-                RegisterType<IComposer, NORRIRA.Refinement.Dorleren.FixIndicatorComposer>("FixIndicator");
-                RegisterType<IComposer, NORRIRA.Refinement.Dorleren.QualityIndicatorComposer>("QualityIndicator");
-                RegisterType<IComposer, NORRIRA.Refinement.Dorleren.PositionComposer>("Position");
-                RegisterType<IComposer, NORRIRA.Refinement.Dorleren.SpeedComposer>("Speed");
-                RegisterType<IComposer, NORRIRA.Refinement.Dorleren.HeadingComposer>("Heading");
-            }
-        }
-
         private static IUnityContainer Container()
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder,
-                NORRIRA.Decoder.Messages.Dorleren.DorlerenMessageIdentificationDecoder>("Dorleren"), null).InitModule(container);
-            container.RegisterType<IComposerResolver, DorlerenResolver>("Dorleren");
+            new NORRIRA.ServiceProvider.Dorleren.Module().InitModule(container);
             return container;
         }
 

@@ -47,7 +47,7 @@ namespace Program.Tests
         [Fact]
         public void DorlerenChannelStartsPvtDataAndHandsTheReceiversPvtPacketToTheDorlerenDecoder()
         {
-            var container = Decoders(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Dorleren.DorlerenMessageIdentificationDecoder>("Dorleren"));
+            var container = Decoders(new NORRIRA.ServiceProvider.Dorleren.Module().InitModule);
             var receiver = new DorlerenReceiver(PvtPacket());
             var context = new SessionContext<ActivateDeactivateAllSettingsParameters>(
                 ActivateDeactivateAllSettings.Create().CreateParameterSet("Gps"), CancellationToken.None, p => { },

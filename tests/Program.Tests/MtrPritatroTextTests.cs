@@ -5,20 +5,19 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
-using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
     // The MTR text 070 and the Pritatro text 072: records and reports decoded by 218 and 051 (made as Decoders4Tests and
-    // PritatroLppTextTests make them) formatted through 215's text decoder manager, each decoder registered by name.
+    // PritatroLppTextTests make them) formatted through 215's text decoder manager, the decoders registered by their
+    // vendors' modules.
     public class MtrPritatroTextTests
     {
-        static string DecodeAndFormat<T>(Action<IUnityContainer> identification, Action<IUnityContainer> text, ProducerIdentity producer, byte[] bytes)
+        static string DecodeAndFormat<T>(NORRIRA.Domain.IDomainModule module, ProducerIdentity producer, byte[] bytes)
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(identification, text).InitModule(container);
+            module.InitModule(container);
             Frame frame = Frame.CreateFromBytes(producer, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
             var message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(producer)
                 .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
@@ -32,10 +31,7 @@ namespace Program.Tests
         {
             var bytes = new byte[] { 0x02, 0x01, 220, 0, 0, 0, 0, 0, 5, 24, 1, 2, 10, 20, 30, 0, eventCode, (byte)causeCode, (byte)(causeCode >> 8) }
                 .Concat(new byte[80]).ToArray();
-            return DecodeAndFormat<NORRIRA.Decoder.Messages.Mtr.MtrEventData>(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Mtr.MtrMessageIdentificationDecoder>("MTR"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Mtr.MtrTextDecoder>("MTR"),
-                ProducerIdentity.MTRPRODUCER, bytes);
+            return DecodeAndFormat<NORRIRA.Decoder.Messages.Mtr.MtrEventData>(new NORRIRA.ServiceProvider.Mtr.Module(), ProducerIdentity.MTRPRODUCER, bytes);
         }
 
         [Fact]
@@ -65,9 +61,7 @@ namespace Program.Tests
             // report's state and the stop sync pattern 0x1234.
             var bytes = new byte[] { 0x00, 0x00, 0x12, 0x34, 0x00, 0x0C, 4, 0, 0x30, 10, 0x00, 0x00, 0x10, 0x00, 2, 0x12, 0x34 };
 
-            string text = DecodeAndFormat<NORRIRA.Decoder.Messages.Pritatro.PritatroRrcStateReport>(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Pritatro.PritatroMessageIdentificationDecoder>("Pritatro"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Pritatro.PritatroTextDecoder>("Pritatro"),
+            string text = DecodeAndFormat<NORRIRA.Decoder.Messages.Pritatro.PritatroRrcStateReport>(new NORRIRA.ServiceProvider.Pritatro.Module(),
                 ProducerIdentity.PritatroWcdma, bytes);
 
             Assert.Contains("RRC State : 2 (", text);

@@ -7,15 +7,14 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Composer;
 using Xunit;
 
 namespace Program.Tests
 {
     // 085 MTU refinement: an MTU GPS report decoded by 044's MTU identification decoder is composed into position elements
     // (the satellites and the fix quality), and an MTU log file header with the call events into AQM session events, by
-    // 085's composers through 055's composer group resolver (as VendorRefinement3Tests). No module in the tree registers
-    // the MTU decoder or these composers (there is no MTU resolver), so the test registers them as a module would.
+    // 085's composers through 055's composer group resolver (as VendorRefinement3Tests), the decoder and the composers'
+    // resolver registered by the MTU module.
     public class MtuRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain
@@ -46,31 +45,15 @@ namespace Program.Tests
             }
         }
 
-        // The composers that a module would register for the MTU producers. The position, speed and heading composers
-        // are left out: their elements' descriptors load WPF's PresentationCore for their units, which Mono lacks, and
-        // the first failure ends the group's compose.
-        public class MtuResolver : ComposerResolver
-        {
-            public MtuResolver(IUnityContainer container)
-                : base(container.CreateChildContainer())
-            {
-                RegisterType<IComposer, NORRIRA.Refinement.Mtu.Position.NumberOfSatellitesComposer>("MtuNumberOfSatellites");
-                RegisterType<IComposer, NORRIRA.Refinement.Mtu.Position.QualityIndicatorComposer>("MtuQualityIndicator");
-                RegisterType<IComposer, NORRIRA.Refinement.Mtu.AqmSessionComposer>("MtuAqmSession");
-            }
-        }
-
-        // In the test domain: registers 044's identification decoder and the composers, identifies each frame with the
-        // MTU decoder (other inputs are elements), composes the inputs in turn with the composers of the producer, and
-        // keeps what each input gives as "element type=value" texts, the inputs' results parted by '|'.
+        // In the test domain: registers the MTU module, identifies each frame with the MTU decoder (other inputs are
+        // elements), composes the inputs in turn with the composers of the producer, and keeps what each input gives as
+        // "element type=value" texts, the inputs' results parted by '|'.
         private static void Compose(ProducerIdentity producer, params object[] inputs)
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder,
-                NORRIRA.Decoder.Messages.Mtu.MtuMessageIdentificationDecoder>("Mtu"), null).InitModule(container);
-            container.RegisterType<IComposerResolver, MtuResolver>("Mtu");
+            new NORRIRA.ServiceProvider.Mtu.Module().InitModule(container);
 
             // 044's decoder registers none of the PSQM log producers by which it keys its internal reports (the GPS report
             // by 0x500F): it is asked for by the MTU internal message producer that it registers, and reads each frame by

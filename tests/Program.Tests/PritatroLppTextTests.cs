@@ -11,8 +11,8 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // The Pritatro message decoder 051 and the LPP text decoder 256, registered by name through 215 as
-    // SmallDecodersTests registers the others.
+    // The Pritatro message decoder 051, registered by its module, and the LPP text decoder 256, registered by name
+    // through 215 as SmallDecodersTests registers the others.
     public class PritatroLppTextTests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification, Action<IUnityContainer> text = null)
@@ -33,7 +33,7 @@ namespace Program.Tests
 
         static Message IdentifyPritatro(params byte[] bytes)
         {
-            return Identify(Container(c => c.RegisterType<IdentificationDecoder, PritatroMessageIdentificationDecoder>("Pritatro")),
+            return Identify(Container(new NORRIRA.ServiceProvider.Pritatro.Module().InitModule),
                 ProducerIdentity.PritatroWcdma, bytes);
         }
 

@@ -147,7 +147,7 @@ namespace Program.Tests
         [Fact]
         public void TravelPilotPositionTelegramIsIdentifiedByItsTypeAndDecoded()
         {
-            var container = Container(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.TravelPilot.MessageIdentificationDecoder>("TravelPilot"));
+            var container = Container(new NORRIRA.ServiceProvider.TravelPilot.Module().InitModule);
             // Length, type 48 (Position) and its complement, 'N' 59 and 329300 millionths, 'W' 18 and 68600, checksum.
             byte[] bytes = new byte[] { 19, 48, 0xCF, (byte)'N' }
                 .Concat(BitConverter.GetBytes((ushort)59)).Concat(BitConverter.GetBytes(329300u))
@@ -166,7 +166,7 @@ namespace Program.Tests
         [Fact]
         public void DorlerenPvtPacketIsIdentifiedThroughItsLinkFamilyAndDecoded()
         {
-            var container = Container(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Dorleren.DorlerenMessageIdentificationDecoder>("Dorleren"));
+            var container = Container(new NORRIRA.ServiceProvider.Dorleren.Module().InitModule);
             // Packet type, reserved, packet id 51 (PVT data), reserved, size; then the record: altitude, three errors,
             // fix 3D, time of week, latitude and longitude in radians, east/north/up speed, mean sea level height,
             // leap seconds and the days to the start of the week.

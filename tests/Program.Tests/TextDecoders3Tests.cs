@@ -13,7 +13,7 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 namespace Program.Tests
 {
     // The text decoders 200 Wi-Fi, 091 MTU and 100 PESQ, each registered by name beside its message decoder as
-    // TextDecodersTests registers the others (225's and 102's modules register Wi-Fi and PESQ so); and 061's PESQ
+    // TextDecodersTests registers the others (225's, 102's and MTU's modules register Wi-Fi, PESQ and MTU so); and 061's PESQ
     // transformation. The decoders' labels are hidden in their code: the tests look for the values.
     public class TextDecoders3Tests
     {
@@ -72,9 +72,7 @@ namespace Program.Tests
         [Fact]
         public void MtuSirReportIsFormattedWithItsSirsInDecibels()
         {
-            var container = Container(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Mtu.MtuMessageIdentificationDecoder>("Mtu"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Mtu.MtuTextDecoder>("Mtu"));
+            var container = Container(new NORRIRA.ServiceProvider.Mtu.Module().InitModule, null);
             // As Decoders3Tests builds it: type byte 0, SIR and SIR target times 100, the power control steps.
             byte[] bytes = new byte[] { 0 }.Concat(BitConverter.GetBytes((short)1250)).Concat(BitConverter.GetBytes((short)-350))
                 .Concat(new byte[] { 2, 0xFF }).ToArray();

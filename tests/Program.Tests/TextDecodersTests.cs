@@ -18,8 +18,8 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 namespace Program.Tests
 {
     // The text decoders 219 NMEA, 224 TravelPilot, 232 Pinpoint, 273 Filemark and 356 Dorleren, each registered by name
-    // beside its message decoder the way SmallDecodersTests registers 205 (145, 211 and 359 register the first ones so);
-    // and 323's formatters of the shared IEs.
+    // beside its message decoder the way SmallDecodersTests registers 205 (145, 211 and 359 register the first ones so;
+    // TravelPilot and Dorleren by their modules); and 323's formatters of the shared IEs.
     public class TextDecodersTests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification, Action<IUnityContainer> text)
@@ -88,9 +88,7 @@ namespace Program.Tests
         [Fact]
         public void TravelPilotPositionIsFormattedWithItsCoordinates()
         {
-            var container = Container(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.TravelPilot.MessageIdentificationDecoder>("TravelPilot"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.TravelPilot.TextDecoder>("TravelPilot"));
+            var container = Container(new NORRIRA.ServiceProvider.TravelPilot.Module().InitModule, null);
             // Length, type 48 (Position) and its complement, 'N' 59 and 329300 millionths, 'W' 18 and 68600, checksum.
             byte[] bytes = new byte[] { 19, 48, 0xCF, (byte)'N' }
                 .Concat(BitConverter.GetBytes((ushort)59)).Concat(BitConverter.GetBytes(329300u))
@@ -146,9 +144,7 @@ namespace Program.Tests
         [Fact]
         public void DorlerenPvtPacketIsFormattedWithItsFixAndPosition()
         {
-            var container = Container(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Dorleren.DorlerenMessageIdentificationDecoder>("Dorleren"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Dorleren.DorlerenTextDecoder>("Dorleren"));
+            var container = Container(new NORRIRA.ServiceProvider.Dorleren.Module().InitModule, null);
             // Packet type 20, packet id 51 (PVT data), size 64; altitude, three errors, fix 3D, time of week,
             // latitude and longitude in radians, east/north/up speed, mean sea level height, leap seconds, week days.
             var record = new MemoryStream();

@@ -12,9 +12,9 @@ using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.De
 namespace Program.Tests
 {
     // The shared transformations 348 in the vendors' transformation providers (092 LG, 166 Pritatro, 140 Pelrebex,
-    // 283 Altair), each registered as the service providers' modules register theirs (331 Pelrebex, 288 EMP) and
-    // created by 202's data reduction manager for the producer of a channel. The layer 3 decoders 354 and 306 read
-    // the frames the filters generate; 051 decodes the Pritatro reports.
+    // 283 Altair), each registered as the service providers' modules register theirs (331 Pelrebex, 288 EMP; Pritatro's
+    // module) and created by 202's data reduction manager for the producer of a channel. The layer 3 decoders 354 and
+    // 306 read the frames the filters generate; 051 decodes the Pritatro reports.
     public class TransformationTests
     {
         static IUnityContainer Container(Action<IUnityContainer> register)
@@ -78,7 +78,7 @@ namespace Program.Tests
         [Fact]
         public void PritatroTransformationTakesTheNasMessageOutOfADownlinkDirectTransfer()
         {
-            var container = Container(c => c.RegisterType<ITransformationProvider, NORRIRA.Transformation.Pritatro.TransformationProvider>("Pritatro"));
+            var container = Container(new NORRIRA.ServiceProvider.Pritatro.Module().InitModule);
             // A Pritatro RRC report (general format version 4, type 3, report id 0): logical channel 0 (DCCH), direction 1
             // (downlink), two octets, then the DL-DCCH message (3GPP TS 25.331, unaligned PER): no integrity check info,
             // message type 5 (downlinkDirectTransfer), r3 without extensions, transaction 0, CN domain PS (1), NAS message

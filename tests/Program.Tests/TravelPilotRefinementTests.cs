@@ -13,8 +13,8 @@ using Xunit;
 namespace Program.Tests
 {
     // 124 TravelPilot position refinement: TravelPilot telegrams identified and decoded by 041's decoder are composed by
-    // 124's heading, speed and position composers. No module in the tree registers a TravelPilot composer resolver, so the
-    // test registers the composers as a module registers a resolver and takes those of the TravelPilot producer.
+    // 124's heading, speed and position composers, the decoder and the composers' resolver registered by the TravelPilot
+    // module; the test takes the resolver's composers of the TravelPilot producer.
     // Under Mono no heading, speed or position element can be made (their descriptors' units need WPF's PresentationCore,
     // and 055's composer group swallows the failure), so each composer composes on its own, as the group has it do, and
     // an element counts as recorded when the composer sends it or goes to make it and its descriptor fails to load.
@@ -38,17 +38,6 @@ namespace Program.Tests
                 ConfigurationFile = config,
             });
         });
-
-        public class TravelPilotResolver : ComposerResolver
-        {
-            public TravelPilotResolver(IUnityContainer container)
-                : base(container.CreateChildContainer())
-            {
-                RegisterType<IComposer, NORRIRA.Refinement.TravelPilot.Position.HeadingComposer>("TravelPilotHeading");
-                RegisterType<IComposer, NORRIRA.Refinement.TravelPilot.Position.SpeedComposer>("TravelPilotSpeed");
-                RegisterType<IComposer, NORRIRA.Refinement.TravelPilot.Position.PositionComposer>("TravelPilotPosition");
-            }
-        }
 
         // What each composer of the TravelPilot producer records from the telegram (by composer class name).
         private static Dictionary<string, List<InformationElementIdentity>> Run(CrossAppDomainDelegate compose)
@@ -79,8 +68,7 @@ namespace Program.Tests
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder, NORRIRA.Decoder.Messages.TravelPilot.MessageIdentificationDecoder>("TravelPilot"), null).InitModule(container);
-            container.RegisterType<IComposerResolver, TravelPilotResolver>("TravelPilot");
+            new NORRIRA.ServiceProvider.TravelPilot.Module().InitModule(container);
 
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.TravelPilot, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, telegram);
             Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.TravelPilot)

@@ -5,11 +5,10 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Tup;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
-    // The TUP message decoder 241, registered by name through 215 as SmallDecodersTests registers the others.
+    // The TUP message decoder 241, registered by the TUP module.
     public class TupDecoderTests
     {
         [Fact]
@@ -17,7 +16,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, TupMessageIdentificationDecoder>("Tup"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Tup.Module().InitModule(container);
             // A TUP GSM channel report (producer 321): IEI 2 (idle), then BCCH ARFCN 62 (10 bits), BSIC 37 (7 bits),
             // service mode 1, band index present 1, band index 5 (3 bits) and 2 reserved bits:
             // 0000111110 0100101 1 1 101 00.

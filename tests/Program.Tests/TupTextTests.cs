@@ -6,21 +6,17 @@ using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
-using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // 227's text of the TUP messages that 241 decodes, registered by name beside 241's decoder as the other text
-    // decoders are registered.
+    // 227's text of the TUP messages that 241 decodes, both registered by the TUP module.
     public class TupTextTests
     {
         private static IUnityContainer Container()
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, TupMessageIdentificationDecoder>("Tup"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Tup.TupTextDecoder>("Tup")).InitModule(container);
+            new NORRIRA.ServiceProvider.Tup.Module().InitModule(container);
             return container;
         }
 
