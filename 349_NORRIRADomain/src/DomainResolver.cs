@@ -28,6 +28,8 @@ namespace NORRIRA.Domain
         private List<IDomainInstance> domainInstances;
         private bool disposed;
         private static Identity identity;
+        private static readonly object PostResolvedLock = new object();
+        private static INotificationBroker postResolvedBroker;
         private const string DomainObjectConfigurationSection = "domainObjectConfiguration";
         private const string DomainObjectContainerName = "DomainObjects";
 
@@ -116,8 +118,9 @@ namespace NORRIRA.Domain
         }
 
         /// <summary>
-        /// Initializes every located domain module on the container, then creates the domain instances that the
-        /// modules registered.
+        /// Initializes every located domain module on the container, then creates the domain instances and the
+        /// managers that the modules registered, and last publishes the locator's verdict on the modules, which
+        /// those objects (the route reader manager among them) wait for.
         /// </summary>
         public void Initialize()
         {
@@ -125,10 +128,33 @@ namespace NORRIRA.Domain
             foreach (System.Type rootType in locator.RootTypes)
             {
                 var module = (IDomainModule)System.Activator.CreateInstance(rootType);
-                module.InitModule(Container);
+                try
+                {
+                    module.InitModule(Container);
+                }
+                catch (System.TypeLoadException)
+                {
+                    // What it registers needs an assembly that is not here (under Mono, 251's workflow runtime): the
+                    // domain goes on without the module.
+                    continue;
+                }
                 modules.Add(module);
             }
             domainInstances = ResolveAll<IDomainInstance>().ToList();
+            var managers = new object[] { RouteReaderManager, RouteWriterManager, MergeManager, MessageIdentificationManager, DataReductionManager,
+                ServiceProviderManager, ServiceProviderInformationManager, InformationElementManager, UserDefinedEventManager, ServiceManager, PositionManager };
+            lock (PostResolvedLock)
+            {
+                postResolvedBroker = NotificationBroker;
+                try
+                {
+                    OnPostResolved(locator.Cause);
+                }
+                finally
+                {
+                    postResolvedBroker = null;
+                }
+            }
         }
 
         /// <summary>
@@ -206,6 +232,10 @@ namespace NORRIRA.Domain
 
         internal static void OnPostResolved(int cause)
         {
+            if (postResolvedBroker != null)
+            {
+                postResolvedBroker.Publish(new ModuleNotification(cause));
+            }
         }
 
         #endregion

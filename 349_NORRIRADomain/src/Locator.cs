@@ -40,6 +40,12 @@ namespace NORRIRA.Domain
             return true;
         }
 
+        /// <summary>
+        /// The locator's verdict on the modules it found (0: every module authenticated, 1: not every one), which the
+        /// domain publishes once it has resolved what the modules registered.
+        /// </summary>
+        internal int Cause { get; private set; }
+
         private const string ModuleFilter = "*.dll";
 
         /// <summary>
@@ -127,10 +133,9 @@ namespace NORRIRA.Domain
 
         private void NotifyInitial(bool authenticated)
         {
-            if (notificationBroker != null)
-            {
-                notificationBroker.Publish(new ModuleNotification(authenticated ? 0 : 1));
-            }
+            // Kept for the domain, which publishes it through DomainResolver.OnPostResolved once the objects that the
+            // modules registered for it exist (the route reader manager among them waits for it).
+            Cause = authenticated ? 0 : 1;
         }
 
         public Locator()

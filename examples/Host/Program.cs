@@ -40,8 +40,8 @@ namespace NORRIRA.Host
             {
                 foreach (string file in args)
                 {
-                    // 063's reader manager ends the program on an open unless the module locator's verdict has reached
-                    // it; the locator publishes it while the domain initialises, before the reader manager exists.
+                    // 063's reader manager ends the program on an open unless the domain's verdict on its modules has
+                    // reached it; the domain publishes it once the reader manager exists.
                     Console.WriteLine(file + ": opening");
                     try
                     {

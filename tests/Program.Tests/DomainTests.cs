@@ -24,8 +24,8 @@ namespace Program.Tests
             using (var resolver = new DomainResolver())
             {
                 Assert.Contains(resolver.Modules, module => module is DomainTestModule);
-                Assert.IsType<DomainTestIdentificationManager>(resolver.MessageIdentificationManager);
-                Assert.IsType<DomainTestFormatter>(resolver.TextMessageFormatter);
+                Assert.IsType<DomainTestIdentificationManager>(resolver.Resolve<IMessageIdentificationManager>(DomainTestModule.Name));
+                Assert.IsType<DomainTestFormatter>(resolver.Resolve<IMessageFormatter<string>>(DomainTestModule.Name));
                 // Not registered by any module: the resolver gives nothing rather than failing.
                 Assert.Null(resolver.RouteWriterManager);
             }
@@ -39,9 +39,9 @@ namespace Program.Tests
             {
                 module.InitModule(container);
 
-                Assert.True(container.IsRegistered(typeof(IMessageIdentificationManager), null));
+                Assert.True(container.IsRegistered(typeof(IMessageIdentificationManager), DomainTestModule.Name));
                 // Text formatting belongs to post processing only.
-                Assert.False(container.IsRegistered(typeof(IMessageFormatter<string>), null));
+                Assert.False(container.IsRegistered(typeof(IMessageFormatter<string>), DomainTestModule.Name));
             }
         }
 
@@ -77,18 +77,21 @@ namespace Program.Tests
     /// </summary>
     public class DomainTestModule : ServiceProviderModule
     {
+        // Its registrations are named, so that the domains the tests build keep the program's own managers.
+        public const string Name = "DomainTest";
+
         protected override void OnRegisterEquipment(IUnityContainer container)
         {
         }
 
         protected override void OnRegisterMessageIdentification(IUnityContainer container)
         {
-            container.RegisterType<IMessageIdentificationManager, DomainTestIdentificationManager>(new ContainerControlledLifetimeManager());
+            container.RegisterType<IMessageIdentificationManager, DomainTestIdentificationManager>(Name, new ContainerControlledLifetimeManager());
         }
 
         protected override void OnRegisterTextFormatting(IUnityContainer container)
         {
-            container.RegisterType<IMessageFormatter<string>, DomainTestFormatter>();
+            container.RegisterType<IMessageFormatter<string>, DomainTestFormatter>(Name);
         }
 
         protected override void OnRegisterDataReduction(IUnityContainer container)

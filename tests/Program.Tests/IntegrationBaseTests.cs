@@ -14,7 +14,7 @@ namespace Program.Tests
 
             Assert.Same(resolver, NORRIRA.Integration.Base.DomainResolver.Instance);
             Assert.Contains(resolver.Modules, module => module is DomainTestModule);
-            Assert.IsType<DomainTestIdentificationManager>(resolver.MessageIdentificationManager);
+            Assert.IsType<DomainTestIdentificationManager>(resolver.Resolve<NORRIRA.Domain.Decoder.IMessageIdentificationManager>(DomainTestModule.Name));
         }
     }
 

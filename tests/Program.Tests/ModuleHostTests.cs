@@ -74,7 +74,7 @@ namespace Program.Tests
                     string initialised = initialize((ModuleHost*)host) ? "initialised" : "refused";
                     var resolver = NORRIRA.Integration.Base.DomainResolver.Instance;
                     string modules = string.Join(",", resolver.Modules.OfType<DomainTestModule>().Select(module => module.GetType().Name));
-                    string resolves = resolver.MessageIdentificationManager is DomainTestIdentificationManager ? "resolves" : "resolves nothing";
+                    string resolves = resolver.Resolve<NORRIRA.Domain.Decoder.IMessageIdentificationManager>(DomainTestModule.Name) is DomainTestIdentificationManager ? "resolves" : "resolves nothing";
                     *(int*)host = 1;
                     shutdown((ModuleHost*)host);
                     string shutDown = resolver.MessageIdentificationManager == null ? "shut down" : "still resolves";

@@ -123,7 +123,6 @@ namespace Program.Tests
             {
                 Assert.Contains(resolver.Modules, module => module is NORRIRA.Route.Player.DomainModule);
                 IRouteReaderManager readers = resolver.RouteReaderManager;
-                resolver.NotificationBroker.Publish(new ModuleNotification(1));
 
                 Assert.Throws<RouteException>(() => readers.Open(new Uri(file)));
                 Assert.Empty(readers.Readers);

@@ -44,10 +44,8 @@ namespace Program.Tests
                 IRouteReaderManager readers = resolver.RouteReaderManager;
                 Assert.IsType<ReaderManager>(readers);
 
-                // The module locator's verdict (1: not every module authenticated), which the reader manager waits
-                // for before it opens anything; the locator published it before the manager existed.
-                resolver.NotificationBroker.Publish(new ModuleNotification(1));
-
+                // The reader manager opens nothing before the domain's verdict on its modules has reached it (else it ends
+                // the process); the domain publishes that verdict once it has created the managers.
                 Assert.Throws<RouteException>(() => readers.Open(new Uri(file)));
                 Assert.Empty(readers.Readers);
                 Assert.Empty(readers.OpenRouteIdentities);

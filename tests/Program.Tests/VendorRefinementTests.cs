@@ -191,8 +191,9 @@ namespace Program.Tests
                 .Select(composer => composer.GetType().Name).OrderBy(text => text, StringComparer.Ordinal)));
         }
 
-        // 317 through 225's module: a Wi-Fi connection info report (as Decoders3Tests builds it) gives the BSSID (its element
-        // shows no text) and the link speed of the connection.
+        // 317 through 225's module, as the program joins them: the domain's locator finds 225's module and 055's beside the
+        // program, and the refinement the domain resolves composes a Wi-Fi connection info report (as Decoders3Tests builds
+        // it) into the BSSID (its element shows no text) and the link speed of the connection.
         [Fact]
         public void WiFiModuleResolverComposesAConnectionInfoReport()
         {
@@ -213,7 +214,10 @@ namespace Program.Tests
             w.Write(new byte[] { 0x02, 0x11, 0x22, 0x33, 0x44, 0x55 });
             w.Write(433u);
             w.Flush();
-            Compose(Container(new NORRIRA.ServiceProvider.WiFi.Module()), ProducerIdentity.NorriraWiFi, DataFrame(ProducerIdentity.NorriraWiFi, stream.ToArray()));
+            using (var domain = new NORRIRA.Domain.DomainResolver())
+            {
+                Compose(domain.Container, ProducerIdentity.NorriraWiFi, DataFrame(ProducerIdentity.NorriraWiFi, stream.ToArray()));
+            }
         }
     }
 }

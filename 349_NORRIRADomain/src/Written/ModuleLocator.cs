@@ -44,14 +44,41 @@ namespace NORRIRA.Module.Locator
                 Type[] types;
                 Type[] modules;
                 Assembly assembly;
+                bool partial = false;
                 try
                 {
                     assembly = Assembly.LoadFrom(file);
-                    types = assembly.GetTypes();
-                    // A type whose fields name an assembly that is not here fails when it is looked at.
-                    modules = types.Where(IsRootType).ToArray();
+                    try
+                    {
+                        types = assembly.GetTypes();
+                    }
+                    catch (ReflectionTypeLoadException e)
+                    {
+                        types = e.Types.Where(type => type != null).ToArray();
+                        partial = true;
+                    }
+                    // A type whose fields name an assembly that is not here fails when it is looked at (under Mono,
+                    // 055's colour settings need PresentationCore): the module types among those that load are found.
+                    modules = types.Where(type =>
+                    {
+                        try
+                        {
+                            return IsRootType(type);
+                        }
+                        catch (TypeLoadException)
+                        {
+                            partial = true;
+                            return false;
+                        }
+                    }).ToArray();
                 }
                 catch (Exception)
+                {
+                    located(Path.GetFileName(file), SourceFolder, ResultInvalid);
+                    continue;
+                }
+
+                if (modules.Length == 0 && partial)
                 {
                     located(Path.GetFileName(file), SourceFolder, ResultInvalid);
                     continue;
