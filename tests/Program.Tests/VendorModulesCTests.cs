@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
@@ -18,46 +17,30 @@ namespace Program.Tests
     // through the domain's composer group resolver, which reaches the module's resolver (TravelPilot's composers make
     // only heading, speed and position elements, whose units need WPF's PresentationCore, which Mono lacks); the
     // detectors the modules register are among those of the domain's detector manager. The domain runs in an
-    // application domain of its own, over the test's folder without this assembly (its DomainTestModule stands in for
-    // the domain's message managers; the assembly is reached from a folder below), with a configuration that gives the
-    // modules' composers their generations.
+    // application domain of its own, whose configuration gives the modules' composers their generations.
     [Collection("DomainResolver")]
     public class VendorModulesCTests
     {
-        [DllImport("libc", SetLastError = true)]
-        private static extern int symlink(string target, string link);
-
         private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
         {
-            string bin = AppDomain.CurrentDomain.BaseDirectory;
-            // One folder for each test folder, made anew on each run.
-            string folder = Path.Combine(Path.GetTempPath(), "VendorModulesCTests-" + bin.GetHashCode().ToString("X8"));
-            if (Directory.Exists(folder))
-            {
-                Directory.Delete(folder, true);
-            }
-            Directory.CreateDirectory(Path.Combine(folder, "tests"));
-            string self = Path.GetFileName(typeof(VendorModulesCTests).Assembly.Location);
-            foreach (string file in Directory.GetFiles(bin))
-            {
-                string name = Path.GetFileName(file);
-                symlink(file, Path.Combine(folder, name == self ? "tests" : "", name));
-            }
             var generations = new[] { typeof(NORRIRA.Refinement.Dorleren.Resolver), typeof(NORRIRA.Refinement.Mtu.Resolver) }
                 .SelectMany(resolver => resolver.Assembly.GetTypes())
                 .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
-                .Select(type => "<add name=\"" + type.FullName + "\" generation=\""
-                    + (type.Name == "HeadingComposer" && type.Namespace == "NORRIRA.Refinement.Dorleren" ? 3
-                    : (type.Name == "PositionComposer" || type.Name == "SpeedComposer") && type.Namespace == "NORRIRA.Refinement.Dorleren" ? 2 : 1) + "\" />");
-            string config = Path.Combine(folder, "tests", "VendorModulesCTests.config");
+                .Select(type =>
+                {
+                    // Dorleren's position and speed read the fix (generation 2), its heading the position and speed (3).
+                    int generation = type.Namespace != "NORRIRA.Refinement.Dorleren" ? 1 : type.Name == "HeadingComposer" ? 3
+                        : type.Name == "PositionComposer" || type.Name == "SpeedComposer" ? 2 : 1;
+                    return "<add name=\"" + type.FullName + "\" generation=\"" + generation + "\" />";
+                });
+            string config = Path.Combine(Path.GetTempPath(), "VendorModulesCTests-" + Guid.NewGuid().ToString("N") + ".config");
             File.WriteAllText(config, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><configSections>"
                 + "<section name=\"composerGenerationConfiguration\" type=\"NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement\" />"
                 + "</configSections><composerGenerationConfiguration><composers>" + string.Concat(generations)
                 + "</composers></composerGenerationConfiguration></configuration>");
             return AppDomain.CreateDomain("VendorModulesCTests", null, new AppDomainSetup
             {
-                ApplicationBase = folder,
-                PrivateBinPath = "tests",
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
                 ConfigurationFile = config,
             });
         });
@@ -72,7 +55,8 @@ namespace Program.Tests
         [InlineData("Tup", "TupChannelReport", "BCCH ARFCN : 62", "", "")]
         [InlineData("Mtr", "MtrEventData", "Event Code : 22", "", "")]
         [InlineData("Location", "", "", "", "LocationDetector")]
-        public void ModuleIsLocatedAndItsVendorsMessageIsIdentifiedFormattedAndRefined(string vendor, string message, string text, string refined, string detectors)
+        public void ModuleIsLocatedAndItsVendorsMessageIsIdentifiedFormattedAndRefined(string vendor, string message, string text,
+            string refined, string detectors)
         {
             string[] result;
             lock (Domain)
@@ -89,13 +73,10 @@ namespace Program.Tests
             Assert.Equal(detectors, result[4]);
         }
 
-        private static DomainResolver resolver;
-
-        // In the test domain (one domain resolver for all cases): the vendor's frame identified and formatted; where the
-        // vendor is refined, the message composed, then the inputs after it.
+        // In the test domain: the vendor's frame identified and formatted; where the vendor is refined, the message composed,
+        // then the inputs after it.
         private static void Run()
         {
-            resolver = resolver ?? new DomainResolver();
             string vendor = (string)AppDomain.CurrentDomain.GetData("Vendor");
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
             ProducerIdentity producer;
@@ -122,8 +103,9 @@ namespace Program.Tests
                 case "TravelPilot":
                     // As TextDecodersTests: a position telegram (type 48), 'N' 59 and 329300 millionths, 'W' 18 and 68600.
                     producer = ProducerIdentity.TravelPilot;
-                    bytes = new byte[] { 19, 48, 0xCF, (byte)'N' }.Concat(BitConverter.GetBytes((ushort)59)).Concat(BitConverter.GetBytes(329300u))
-                        .Concat(new[] { (byte)'W' }).Concat(BitConverter.GetBytes((ushort)18)).Concat(BitConverter.GetBytes(68600u))
+                    bytes = new byte[] { 19, 48, 0xCF, (byte)'N' }.Concat(BitConverter.GetBytes((ushort)59))
+                        .Concat(BitConverter.GetBytes(329300u)).Concat(new[] { (byte)'W' }).Concat(BitConverter.GetBytes((ushort)18))
+                        .Concat(BitConverter.GetBytes(68600u))
                         .Concat(new byte[] { 0, 0 }).ToArray();
                     break;
                 case "Tup":
@@ -142,29 +124,37 @@ namespace Program.Tests
                     break;
             }
 
-            string module = resolver.Modules.Select(m => m.GetType().FullName).SingleOrDefault(name => name == "NORRIRA.ServiceProvider." + vendor + ".Module");
-            Message message = null;
-            string text = "";
-            var refined = new List<string>();
-            if (bytes != null)
+            using (var resolver = new DomainResolver())
             {
-                Frame frame = Frame.CreateFromBytes(producer, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
-                message = resolver.MessageIdentificationManager.GetIdentifiers(producer).Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
-                text = resolver.TextMessageFormatter.FormatMessage(message);
-            }
-            if (after != null)
-            {
-                IComposerGroupAggregator refinement = resolver.ComposerGroupResolver.GetComposers(Identity.Empty, producer);
-                refinement.Activate(provider, result => refined.AddRange(result.ProducerResult.Select(ie => ie.GetType().Name).OrderBy(name => name, StringComparer.Ordinal)));
-                foreach (IIdentifiable input in new IIdentifiable[] { message }.Concat(after))
+                string module = resolver.Modules.Select(m => m.GetType().FullName)
+                    .SingleOrDefault(name => name == "NORRIRA.ServiceProvider." + vendor + ".Module");
+                Message message = null;
+                string text = "";
+                var refined = new List<string>();
+                if (bytes != null)
                 {
-                    refinement.Compose(new ComposerGroupContainer(input));
+                    Frame frame = Frame.CreateFromBytes(producer, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+                    message = resolver.MessageIdentificationManager.GetIdentifiers(producer)
+                        .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+                    text = resolver.TextMessageFormatter.FormatMessage(message);
                 }
+                if (after != null)
+                {
+                    IComposerGroupAggregator refinement = resolver.ComposerGroupResolver.GetComposers(Identity.Empty, producer);
+                    refinement.Activate(provider, result => refined.AddRange(result.ProducerResult.Select(ie => ie.GetType().Name)
+                        .OrderBy(name => name, StringComparer.Ordinal)));
+                    foreach (IIdentifiable input in new IIdentifiable[] { message }.Concat(after))
+                    {
+                        refinement.Compose(new ComposerGroupContainer(input));
+                    }
+                }
+                var detectorManager = resolver.Resolve<DetectorManager>();
+                string detectors = string.Join(",", detectorManager.AllPeriodicDetectors.Cast<Detector>()
+                    .Concat(detectorManager.AutoDetectors).Select(detector => detector.GetType())
+                    .Where(type => type.Assembly.GetName().Name.Contains(vendor)).Select(type => type.Name));
+                AppDomain.CurrentDomain.SetData("Result",
+                    new[] { module, message == null ? "" : message.GetType().Name, text, string.Join(",", refined), detectors });
             }
-            var detectorManager = resolver.Resolve<DetectorManager>();
-            string detectors = string.Join(",", detectorManager.AllPeriodicDetectors.Cast<Detector>().Concat(detectorManager.AutoDetectors)
-                .Select(detector => detector.GetType()).Where(type => type.Assembly.GetName().Name.Contains(vendor)).Select(type => type.Name));
-            AppDomain.CurrentDomain.SetData("Result", new[] { module, message == null ? "" : message.GetType().Name, text, string.Join(",", refined), detectors });
         }
 
         // As DorlerenRefinementTests: a PVT data packet with a 3D fix.
