@@ -8,12 +8,10 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3EpsLpp;
 using NORRIRA.Decoder.Messages.Mtr;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
-    // The MTR record decoder 218, registered by name through 215 as SmallDecodersTests registers the others, and the LPP
-    // decoder 262, registered by the shared decoders' module.
+    // The MTR record decoder 218 and the LPP decoder 262, each registered by its module.
     public class Decoders4Tests
     {
         static Message Identify(Action<IUnityContainer> register, ProducerIdentity producer, byte[] bytes)
@@ -33,7 +31,7 @@ namespace Program.Tests
             // (Recordings Lost); then start time 10:20:30 and end time 10:25:00, and the record's 57 octets to its end.
             var bytes = new byte[] { 0x02, 0x01, 220, 0, 0, 0, 0, 0, 7, 10, 20, 30, 10, 25, 0 }.Concat(new byte[57]).ToArray();
 
-            var message = Identify(c => c.RegisterType<IdentificationDecoder, MtrMessageIdentificationDecoder>("MTR"), ProducerIdentity.MTRPRODUCER, bytes);
+            var message = Identify(new NORRIRA.ServiceProvider.Mtr.Module().InitModule, ProducerIdentity.MTRPRODUCER, bytes);
 
             var lost = Assert.IsType<MtrRecordingsLost>(message);
             Assert.True(lost.TryDecodeMessage());
@@ -51,7 +49,7 @@ namespace Program.Tests
             // extension (0), optional bits 00100 (only otdoa-RequestCapabilities), which is empty and not extended (0).
             byte[] bytes = { 18, 0x10, 0x00, 0x80 };
 
-            var message = Identify(c => new NORRIRA.ServiceProvider.Shared.Module().InitModule(c), ProducerIdentity.Layer3Downlink, bytes);
+            var message = Identify(new NORRIRA.ServiceProvider.Shared.Module().InitModule, ProducerIdentity.Layer3Downlink, bytes);
 
             var request = Assert.IsType<EpsLppRequestCapabilities>(message);
             Assert.True(request.TryDecodeMessage());

@@ -6,12 +6,10 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Pritatro;
 using Xunit;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
-    // The Pritatro message decoder 051, registered by name through 215 as SmallDecodersTests registers the others, and
-    // the LPP text decoder 256, registered by the shared decoders' module.
+    // The Pritatro message decoder 051 and the LPP text decoder 256, each registered by its module.
     public class PritatroLppTextTests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification, Action<IUnityContainer> text = null)
@@ -32,7 +30,7 @@ namespace Program.Tests
 
         static Message IdentifyPritatro(params byte[] bytes)
         {
-            return Identify(Container(c => c.RegisterType<IdentificationDecoder, PritatroMessageIdentificationDecoder>("Pritatro")),
+            return Identify(Container(new NORRIRA.ServiceProvider.Pritatro.Module().InitModule),
                 ProducerIdentity.PritatroWcdma, bytes);
         }
 
@@ -90,7 +88,7 @@ namespace Program.Tests
         [Fact]
         public void LppRequestCapabilitiesDecodedBy262IsFormattedToText()
         {
-            var container = Container(c => new NORRIRA.ServiceProvider.Shared.Module().InitModule(c));
+            var container = Container(new NORRIRA.ServiceProvider.Shared.Module().InitModule);
             // As Decoders4Tests builds it: type 18 (EpsLppMessageDownlink), then the LPP-Message in PER (3GPP TS 36.355):
             // only the body, endTransaction 0, requestCapabilities, r9, only otdoa-RequestCapabilities.
             var message = Identify(container, ProducerIdentity.Layer3Downlink, new byte[] { 18, 0x10, 0x00, 0x80 });

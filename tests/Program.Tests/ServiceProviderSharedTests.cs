@@ -11,8 +11,8 @@ using Xunit;
 namespace Program.Tests
 {
     // The module of the shared decoders (issue 35) is found beside the application by the DomainResolver's locator; a
-    // message of each of its decoders, made as that decoder's tests make it, is identified, decoded and formatted through
-    // 215's managers over the resolver's container (resolved by their own types, as ServiceProviders4Tests resolves them).
+    // message of each of its decoders, made as that decoder's tests make it, is identified and decoded through the
+    // domain's message identification manager and formatted through its text formatter.
     [Collection("DomainResolver")]
     public class ServiceProviderSharedTests
     {
@@ -77,20 +77,16 @@ namespace Program.Tests
             using (var resolver = new DomainResolver())
             {
                 Assert.Contains(resolver.Modules, module => module is NORRIRA.ServiceProvider.Shared.Module);
-                IUnityContainer container = resolver.Container.CreateChildContainer();
-                container.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.DecoderManager>();
-                var identification = container.Resolve<NORRIRA.Decoder.Framework.MessageIdentification.DecoderManager>();
-                var text = container.Resolve<NORRIRA.Decoder.Framework.Text.DecoderManager>();
 
-                var message = (NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage)identification.GetIdentifiers(c.Producer)
-                    .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+                var message = (NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage)resolver.MessageIdentificationManager
+                    .GetIdentifiers(c.Producer).Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
                 Assert.IsType(c.Message, message);
                 Assert.True(message.TryDecodeMessage());
                 // The message manager knows the message types of the registered decoders, relayed SIP too.
-                Assert.Equal(c.Message, container.Resolve<NORRIRA.Domain.Decoder.IMessageManager>().MessageDescriptor(message.Identity).MessageType);
+                Assert.Equal(c.Message, resolver.Container.Resolve<NORRIRA.Domain.Decoder.IMessageManager>().MessageDescriptor(message.Identity).MessageType);
                 if (c.Expected != null)
                 {
-                    Assert.Contains(c.Expected, text.FormatMessage(message));
+                    Assert.Contains(c.Expected, resolver.TextMessageFormatter.FormatMessage(message));
                 }
             }
         }
