@@ -13,9 +13,9 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // The vendor text decoders 001 Quavilor, 066 VIA, 169 Altair, 179 Rohde & Schwarz, 212 Caltavel, 222 Garterio and
-    // 274 Melvovo: a message decoded by its Messages part (made as SmallVendorDecoderTests and PhoneVendorDecoderTests
-    // make it) formatted through 215's text decoder manager, both decoders registered by name.
+    // The vendor text decoders 001 Quavilor, 169 Altair, 179 Rohde & Schwarz, 212 Caltavel and 222 Garterio: a message
+    // decoded by its Messages part (made as SmallVendorDecoderTests and PhoneVendorDecoderTests make it) formatted
+    // through 215's text decoder manager, both decoders registered by name. (066 VIA and 274 Melvovo: VendorModulesATests.)
     public class VendorText1Tests
     {
         sealed class Case
@@ -50,26 +50,6 @@ namespace Program.Tests
                 Producer = ProducerIdentity.AltairVsMsg, FrameType = FrameType.DataFrame,
                 Bytes = new byte[] { 0x00, 1, 0x00, 0x00, 0x05, 0x00 }.Concat(Encoding.ASCII.GetBytes("7 1234: 5 RB 0-9, 10 Mcs CW0,27")).ToArray(),
                 Expected = new[] { "1234", "RetransmissionSps" },
-            },
-            // The Melvovo cell measurement report (item version 1.1): no serving cell, one neighbour (EARFCN 1300, PCI 7,
-            // RSRP -101, RSRQ -14); 274's formatter names its identity through EID_Melvovo.
-            ["Melvovo"] = new Case
-            {
-                Identification = typeof(NORRIRA.Decoder.Messages.Melvovo.MelvovoMessageIdentificationDecoder),
-                Text = typeof(NORRIRA.Decoder.Text.Melvovo.MelvovoTextDecoder),
-                Message = typeof(NORRIRA.Decoder.Messages.Melvovo.MelvovoCellMeasReport),
-                Producer = ProducerIdentity.Melvovo, Identity = MessageIdentity.MelvovoCellMeasReport, FrameType = FrameType.ObjectFrame,
-                Bytes = ObjectFrameBytes(w =>
-                {
-                    w.Write((byte)1); w.Write((byte)0);
-                    w.Write((byte)1); w.Write((byte)1);
-                    w.Write(false);
-                    w.Write(1);
-                    w.Write((byte)1); w.Write((byte)0);
-                    w.Write((byte)1); w.Write((byte)0); w.Write(1300u); w.Write(7u);
-                    w.Write((byte)1); w.Write((byte)0); w.Write(-101); w.Write(-14);
-                }),
-                Expected = new[] { "1300", "-101" },
             },
             // A Garterio raw RSSI response (scan id 5, device 2, scan number 77, one block at 1850000 with -71.5 dBm):
             // its formatter adds the response part through the formatter of its base (TextUtility.GetFormatMessageMethod).
@@ -124,17 +104,6 @@ namespace Program.Tests
                 Bytes = new byte[] { 0x08, 0x7E, 27, 0, 0, 23, 0, 1, 0, 0, 3, 12 }.Concat(BitConverter.GetBytes(1000u))
                     .Concat(new byte[] { 10, 11, 12, 13, 14, 15, 16, 17 }).Concat(BitConverter.GetBytes(3u)).Concat(BitConverter.GetBytes(1u)).ToArray(),
                 Expected = new[] { "Tx MCS : NbMcs3", "17" },
-            },
-            // VIA mobile id response (ETS response, version 1, message id 1329, MEID); its labels and formats are
-            // numbers into the generator's string table, whose reader hands the numbers back.
-            ["VIA"] = new Case
-            {
-                Identification = typeof(NORRIRA.Decoder.Messages.VIA.VIAMessageIdentificationDecoder),
-                Text = typeof(NORRIRA.Decoder.Text.VIA.ViaTextDecoder),
-                Message = typeof(NORRIRA.Decoder.Messages.VIA.ViaCpGetalvoZoIdRsp),
-                Producer = ProducerIdentity.Via, FrameType = FrameType.DataFrame,
-                Bytes = new byte[] { 0, 1, 0x31, 0x05, 2, 0x88, 0x77, 0x66, 0x55, 0x44, 0x33, 0x22, 0x11 },
-                Expected = new[] { "33 : 1187", "667 : 1693" },
             },
         };
 

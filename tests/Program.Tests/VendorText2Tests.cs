@@ -11,9 +11,9 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // The vendor texts 320 (Rendalor), 074 (Pelrebex), 335 (LG) and 007 (Nokia): messages decoded by their Messages parts
-    // (made as PhoneVendorDecoderTests, SmallVendorDecoderTests and NokiaDataDecoderTests make them) formatted through
-    // 215's text decoder manager, each decoder registered by name.
+    // The vendor texts 320 (Rendalor), 074 (Pelrebex) and 007 (Nokia): messages decoded by their Messages parts (made as
+    // PhoneVendorDecoderTests, SmallVendorDecoderTests and NokiaDataDecoderTests make them) formatted through 215's text
+    // decoder manager, each decoder registered by name. (335 LG: VendorModulesATests.)
     public class VendorText2Tests
     {
         static string DecodeAndFormat<T>(Action<IUnityContainer> identification, Action<IUnityContainer> text, ProducerIdentity producer, byte[] bytes,
@@ -96,29 +96,6 @@ namespace Program.Tests
             Assert.Contains("RADIO_FREQ_NO : 62", formatData.FormattedMessage);
             Assert.Contains("BSIC : 43", formatData.FormattedMessage);
             Assert.Contains("RXLEV : 40", formatData.FormattedMessage);
-        }
-
-        [Fact]
-        public void LgServingCellLogIsFormattedWithItsCellAndPlmn()
-        {
-            // As PhoneVendorDecoderTests makes it: an LG log (control code 0xFFFF) with log code 0xB462.
-            byte[] bytes = new byte[] { 0, 0xFF, 0xFF, 44, 0, 40, 0, 0x62, 0xB4 }
-                .Concat(new byte[12])
-                .Concat(new byte[] { 2, 0, 0, 0 })
-                .Concat(BitConverter.GetBytes(18300u)).Concat(BitConverter.GetBytes(300u))
-                .Concat(BitConverter.GetBytes(257u)).Concat(BitConverter.GetBytes(4660u))
-                .Concat(new byte[] { 0x10, 0xF0, 0x42, 0x00 })
-                .Concat(BitConverter.GetBytes(0x01234567u)).ToArray();
-
-            string text = DecodeAndFormat<NORRIRA.Decoder.Messages.LG.LGLteServingCellInformation>(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.LG.LGMessageIdentificationDecoder>("LG"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.LG.LGTextDecoder>("LG"),
-                ProducerIdentity.DISCRIMINATOR_LG, bytes);
-
-            Assert.Contains("Downlink Frequency : 300", text);
-            Assert.Contains("Physical Cell Id : 257", text);
-            Assert.Contains("Tac : 4660", text);
-            Assert.Contains("Mobile Network Code (MNC) : 01", text);
         }
 
         [Fact]

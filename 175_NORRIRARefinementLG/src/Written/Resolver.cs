@@ -6,9 +6,8 @@ namespace NORRIRA.Refinement.LG
 
     /// <summary>
     /// The LG composer resolver: this part's composers, registered in a container of their own (it stood nowhere;
-    /// written from 055's ComposerResolver as the other vendors' resolvers, e.g. 104's). No service provider module in
-    /// the tree registers the LG decoders, text, transformation or this resolver (083's hybrid module registers only the
-    /// LG detectors); a module would register it as IComposerResolver "LG".
+    /// written from 055's ComposerResolver as the other vendors' resolvers, e.g. 104's). The LG service provider module
+    /// registers it as IComposerResolver "LG".
     /// </summary>
     public class Resolver : ComposerResolver
     {

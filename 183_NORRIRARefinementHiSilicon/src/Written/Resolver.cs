@@ -6,8 +6,8 @@ namespace NORRIRA.Refinement.HiSilicon
 
     /// <summary>
     /// The HiSilicon composer resolver: every concrete composer of this part, registered in a container of its own (it
-    /// stood nowhere; written as 018's and 311's resolvers, from 055's ComposerResolver). No service provider module of
-    /// the tree registers it: a HiSilicon module would register it as IComposerResolver, as the other vendors' modules do.
+    /// stood nowhere; written as 018's and 311's resolvers, from 055's ComposerResolver). The HiSilicon service provider
+    /// module registers it as IComposerResolver "HiSilicon".
     /// </summary>
     public class Resolver : ComposerResolver
     {

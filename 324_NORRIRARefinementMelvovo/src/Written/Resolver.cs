@@ -7,9 +7,8 @@ namespace NORRIRA.Refinement.Melvovo
     /// <summary>
     /// The composer resolver of the Melvovo composers of this part, registered in a container of their own. It stood
     /// nowhere; written from 055's ComposerResolver as the other vendors' resolvers (018, 134), under the name a service
-    /// provider module registers (NORRIRA.Refinement.&lt;Vendor&gt;.Resolver as IComposerResolver). No module in the tree
-    /// registers it: a Melvovo service provider module (which would register 113's decoder, 274's texts and this) stands
-    /// nowhere.
+    /// provider module registers (NORRIRA.Refinement.&lt;Vendor&gt;.Resolver as IComposerResolver). The Melvovo service
+    /// provider module registers it.
     /// </summary>
     public class Resolver : ComposerResolver
     {

@@ -7,8 +7,8 @@ namespace NORRIRA.Refinement.VIA
     /// <summary>
     /// The composer resolver of the VIA composers of this part, registered in a container of their own. It stood nowhere;
     /// written from 055's ComposerResolver as the other vendors' resolvers (018, 134), under the name a service provider
-    /// module registers (NORRIRA.Refinement.&lt;Vendor&gt;.Resolver as IComposerResolver). No module in the tree registers
-    /// it: a VIA service provider module (which would register 322's decoder, 066's texts and this) stands nowhere.
+    /// module registers (NORRIRA.Refinement.&lt;Vendor&gt;.Resolver as IComposerResolver). The VIA service provider module
+    /// registers it.
     /// </summary>
     public class Resolver : ComposerResolver
     {
