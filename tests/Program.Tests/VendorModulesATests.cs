@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
@@ -14,10 +13,9 @@ using Xunit;
 namespace Program.Tests
 {
     // The LG, HiSilicon, Melvovo and VIA service provider modules (issue 36) are found by 349's locator beside the
-    // program, in a domain of the test's folder: the equipment loader finds each detector under its device family, a
-    // vendor message (made as its decoder's tests make it) is identified and formatted by 215's managers over the
-    // domain's container (resolved by their own types, as in ServiceProviderPerformanceTests), and composed by the
-    // vendor's resolver through 055's composer group resolver.
+    // program, in a domain of the test's folder: the equipment loader finds each detector under its device family, and a
+    // vendor message (made as its decoder's tests make it) is identified and formatted through the domain's managers and
+    // composed by the vendor's resolver through the domain's composer group resolver.
     [Collection("DomainResolver")]
     public class VendorModulesATests
     {
@@ -164,25 +162,20 @@ namespace Program.Tests
                 result[0] = resolver.Modules.Select(module => module.GetType()).FirstOrDefault(type => type == c.Module)?.FullName;
 
                 // The equipment loader looks a device's detector up by the device's family.
-                var detectors = resolver.Container.Resolve<DetectorManager>();
+                var detectors = resolver.Resolve<DetectorManager>();
                 result[1] = string.Join(",", new Detector[] { detectors.GetAutoDetector(vendor), detectors.GetPeriodicDetector(vendor) }
                     .Where(detector => detector != null).Select(detector => detector.GetType().FullName));
 
-                IUnityContainer container = resolver.Container.CreateChildContainer();
-                container.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.DecoderManager>();
-                var identification = container.Resolve<NORRIRA.Decoder.Framework.MessageIdentification.DecoderManager>();
-                var text = container.Resolve<NORRIRA.Decoder.Framework.Text.DecoderManager>();
                 Frame frame = Frame.CreateFromBytes(c.Producer, c.Identity, 0, UtcTime.Now, c.FrameType, c.Bytes);
-                Message message = identification.GetIdentifiers(c.Producer).Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+                Message message = resolver.MessageIdentificationManager.GetIdentifiers(c.Producer)
+                    .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
                 result[2] = message.GetType().FullName;
-                result[3] = text.FormatMessage(message);
+                result[3] = resolver.TextMessageFormatter.FormatMessage(message);
 
-                IComposerGroupResolver groups = resolver.ComposerGroupResolver;
-                if (groups == null) { new NORRIRA.Refinement.DomainModule().InitModule(container); groups = container.Resolve<IComposerGroupResolver>(); }
-                if (c.Composed != null && groups != null)
+                if (c.Composed != null)
                 {
                     var composed = new List<string>();
-                    IComposerGroupAggregator refinement = groups.GetComposers(Identity.Empty, c.Producer);
+                    IComposerGroupAggregator refinement = resolver.ComposerGroupResolver.GetComposers(Identity.Empty, c.Producer);
                     refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()),
                         r => composed.AddRange(r.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
                     refinement.Compose(new ComposerGroupContainer(message));
