@@ -12,7 +12,9 @@ namespace NORRIRA.Decoder.Messages.Melvovo
 	/// <summary>
 	/// Base for all Melvovo reports. Frames it cannot identify produce no message.
 	/// </summary>
-	[MessageAttribute(MessageIdentity.UnknownMessage)]
+	// A base names no message (Unknown, as 322's ETS bases and 354's relays): UnknownMessage is 051's RR system
+	// information placeholder, and one identity declared by two decoders' types stops the message manager.
+	[MessageAttribute(MessageIdentity.Unknown)]
 	[ParentMessage(0, typeof(DecodedMessage))]
     [MessagePath("Mode Reports;Melvovo")]
 	[Serializable]
