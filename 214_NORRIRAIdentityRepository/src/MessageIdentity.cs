@@ -663,12 +663,14 @@ namespace NORRIRA.IdentityRepository
         DatangBasicRadioParametersGeneric = 646,
         DatangBcchBchMessage = 647,
         // The Datang (Norvelio) messages (181) that the code marked with Undefined or Undetermined, as it marked the
-        // placeholders beside them: three the decoder creates by their type, and the BCCH-FACH placeholder beside the
-        // BCCH-BCH one; free numbers keep them apart.
+        // placeholders beside them: three the decoder creates by their type, the BCCH-FACH placeholder beside the
+        // BCCH-BCH one, and the PCCH-PCH carrier of paging (Undefined, as 234's GarterioMessage, made them clash when
+        // their decoders load together); free numbers keep them apart.
         DatangGsmMessage = 65532,
         DatangControlChannelUplinkMessage = 65533,
         DatangControlChannelDownlinkMessage = 65534,
         DatangBcchFachMessage = 65535,
+        DatangPcchPchMessage = 65530,
         DatangCcState = 648,
         DatangDedicatedChannelConfiguration = DatangMessageDcch, // the 134_NORRIRARefinement composers receive the message under this name (joined to its identity)
         DatangEventIndicationFromUe = DATANG_EVENT_INDICATION_FROM_UE,

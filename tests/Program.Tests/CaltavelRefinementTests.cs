@@ -124,7 +124,7 @@ namespace Program.Tests
         // its reserved half, technology LTE, scan time, E-UTRA RSSI -70 dBm), the message flag, the channel, the total and
         // reported cell counts; then each cell: ID, Ipss, PSS/SSS/EPSS/ESSS Io, reserved, RSRP of ports 0 and 1 (tenths of a
         // dBm), reserved, RSRQ of ports 0 and 1, reserved, carrier frequency offset, flags, reserved.
-        private static byte[] LteCellIdScanReport(byte flag, ushort total, params short[][] cells)
+        internal static byte[] LteCellIdScanReport(byte flag, ushort total, params short[][] cells)
         {
             return Packet(57, w =>
             {

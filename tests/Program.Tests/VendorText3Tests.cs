@@ -29,7 +29,7 @@ namespace Program.Tests
             public string[] Expected;
         }
 
-        static Frame DatangReport(uint messageId, params byte[] parameters)
+        internal static Frame DatangReport(uint messageId, params byte[] parameters)
         {
             // The report header: header type 1, total length, frame type, message id, time stamp and the parameters'
             // length (big endian), then the parameters.
@@ -40,7 +40,7 @@ namespace Program.Tests
             return Frame.CreateFromBytes(ProducerIdentity.DatangGeneric, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes.ToArray());
         }
 
-        static Frame DrtFrame(params byte[] unitMessage)
+        internal static Frame DrtFrame(params byte[] unitMessage)
         {
             // As 213's scan channel hands on what the unit sent: the common header filled in (LTE scan).
             var message = new DataMessage(unitMessage, unitMessage.Length);

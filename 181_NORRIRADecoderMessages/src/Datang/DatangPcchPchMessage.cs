@@ -9,7 +9,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.Datang {
 	[Serializable]
 	[ParentMessage(2021, typeof(DatangReport))]
-	[Message(MessageIdentity.Undefined)]
+	[Message(MessageIdentity.DatangPcchPchMessage)]
 	public class DatangPcchPchMessage : DatangReport {
 		public byte RadioBearerId { get; private set; }
 		public UInt16 NumberOfTransportBlocks { get; private set; }
