@@ -21,7 +21,6 @@ using NORRIRA.ServiceModel;
 using NORRIRA.Services.Settings;
 using Xunit;
 using CaltavelMessages = NORRIRA.Decoder.Messages.Caltavel;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
@@ -46,7 +45,7 @@ namespace Program.Tests
 
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, CaltavelMessages.CaltavelMessageIdentificationDecoder>("Caltavel"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Caltavel.Module().InitModule(container);
 
             using (var scanner = new Scanner())
             using (var detector = new CaltavelDetector(container.Resolve<IMessageIdentificationManager>(), null))
@@ -120,7 +119,7 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, CaltavelMessages.CaltavelMessageIdentificationDecoder>("Caltavel"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Caltavel.Module().InitModule(container);
             return container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.CaltavelScanReports)
                 .Select(identifier => identifier.IdentifyMessage(frame)).FirstOrDefault(m => m != null);
         }

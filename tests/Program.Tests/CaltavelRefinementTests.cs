@@ -16,9 +16,8 @@ using Xunit;
 namespace Program.Tests
 {
     // 296 Caltavel refinement: scan receiver packets decoded by 301's identification decoder are composed into scan
-    // elements by 296's composer resolver through 055's composer group resolver (as VendorRefinement3Tests). No module
-    // in the tree registers the Caltavel resolver (no Caltavel service provider module stands in the tree), so the test
-    // registers it as a module registers one, beside the vendor's decoder.
+    // elements by 296's composer resolver through 055's composer group resolver (as VendorRefinement3Tests), both
+    // registered by the Caltavel service provider module.
     public class CaltavelRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain
@@ -47,8 +46,8 @@ namespace Program.Tests
             });
         });
 
-        // In the test domain: registers 301's identification decoder and 296's resolver, identifies the packets in turn,
-        // composes each with the composers of the scan receiver's producer, and keeps the scan elements as texts.
+        // In the test domain: the Caltavel module registers 301's identification decoder and 296's resolver; the packets are
+        // identified in turn, each composed with the composers of the scan receiver's producer, the scan elements kept as texts.
         private static string Compose(params byte[][] packets)
         {
             lock (Domain)
@@ -64,9 +63,7 @@ namespace Program.Tests
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder,
-                NORRIRA.Decoder.Messages.Caltavel.CaltavelMessageIdentificationDecoder>("Caltavel"), null).InitModule(container);
-            container.RegisterType<IComposerResolver, NORRIRA.Refinement.Caltavel.Resolver>("Caltavel");
+            new NORRIRA.ServiceProvider.Caltavel.Module().InitModule(container);
 
             var composed = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
@@ -82,7 +79,7 @@ namespace Program.Tests
             AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
         }
 
-        private static string Text(object ie)
+        internal static string Text(object ie)
         {
             var cellScan = ie as EpsCellScan;
             if (cellScan != null)

@@ -20,7 +20,6 @@ using NORRIRA.Equipment.Norvelio.Configuration;
 using NORRIRA.Equipment.Norvelio.Port;
 using Xunit;
 using Data = NORRIRA.Core.Data;
-using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
 namespace Program.Tests
 {
@@ -42,7 +41,7 @@ namespace Program.Tests
 
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Datang.DatangMessageIdentificationDecoder>("Datang"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.Datang.Module().InitModule(container);
 
             using (var detector = new DatangInterfaceDetector(container.Resolve<IMessageIdentificationManager>(), typeof(Handset)))
             using (var queue = new DispatcherQueue())

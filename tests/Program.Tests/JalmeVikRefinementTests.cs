@@ -13,9 +13,8 @@ using Xunit;
 namespace Program.Tests
 {
     // 246 (JalmeVik refinement): JalmeVik reports decoded by 186's identification decoder are composed into information
-    // elements by 246's composer resolver through 055's composer group resolver (as VendorRefinement3Tests). No module in
-    // the tree registers that resolver (no JalmeVik service provider module stands in the tree), so the test registers it
-    // as a module registers one, beside the vendor's decoder.
+    // elements by 246's composer resolver through 055's composer group resolver (as VendorRefinement3Tests), both
+    // registered by the JalmeVik service provider module.
     public class JalmeVikRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain
@@ -74,17 +73,16 @@ namespace Program.Tests
             }
         }
 
-        // In the test domain: registers 186's JalmeVik identification decoder and the resolver, identifies each report
-        // (stamped at the given second), composes the messages in turn with the composers of the JalmeVik producer, and
-        // keeps what they compose as "identity number=value" texts.
+        // In the test domain: the JalmeVik module registers 186's identification decoder and 246's resolver, in whose place
+        // the given resolver is put; identifies each report (stamped at the given second), composes the messages in turn
+        // with the composers of the JalmeVik producer, and keeps what they compose as "identity number=value" texts.
         private static void Compose<TResolver>(params Tuple<int, byte[]>[] reports)
             where TResolver : IComposerResolver
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder,
-                NORRIRA.Decoder.Messages.JalmeVik.JalmeVikMessageIdentificationDecoder>("JalmeVik"), null).InitModule(container);
+            new NORRIRA.ServiceProvider.JalmeVik.Module().InitModule(container);
             container.RegisterType<IComposerResolver, TResolver>("JalmeVik");
 
             var composed = new List<string>();

@@ -21,9 +21,9 @@ using UnknownMessage = NORRIRA.Decoder.Framework.MessageIdentification.UnknownMe
 
 namespace Program.Tests
 {
-    // The scanner vendors' message decoders, registered by name through 215 as their service providers register them:
-    // 137 PCTEL (the API scan channel's object frames of 257), 158 DRT (the frames with the DRT header of 213) and 181
-    // Datang/Norvelio (the phone's reports).
+    // The scanner vendors' message decoders, registered through 215 by name as their service providers register them (137
+    // PCTEL: the API scan channel's object frames of 257) or by their service provider modules (158 DRT: the frames with
+    // the DRT header of 213; 181 Datang/Norvelio: the phone's reports).
     public class ScannerVendorDecoderTests
     {
         static Message Identify(Action<IUnityContainer> register, ProducerIdentity producer, Frame frame)
@@ -71,7 +71,7 @@ namespace Program.Tests
             Assert.IsType<UnknownMessage>(Identify(Pctel, ProducerIdentity.PctelApiScan, frame));
         }
 
-        static void Drt(IUnityContainer c) { c.RegisterType<IdentificationDecoder, DrtMessageIdentificationDecoder>("Decoder"); }
+        static void Drt(IUnityContainer c) { new NORRIRA.ServiceProvider.DRT.Module().InitModule(c); }
 
         static Frame DrtFrame(params byte[] unitMessage)
         {
@@ -105,7 +105,7 @@ namespace Program.Tests
             Assert.IsType<UnknownMessage>(Identify(Drt, ProducerIdentity.DrtScan, tooShort));
         }
 
-        static void Datang(IUnityContainer c) { c.RegisterType<IdentificationDecoder, DatangMessageIdentificationDecoder>("Decoder"); }
+        static void Datang(IUnityContainer c) { new NORRIRA.ServiceProvider.Datang.Module().InitModule(c); }
 
         static Frame DatangReport(uint messageId, params byte[] parameters)
         {

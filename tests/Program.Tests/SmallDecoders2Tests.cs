@@ -15,7 +15,7 @@ using IdentifiedAs = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttr
 namespace Program.Tests
 {
     // The message decoders 035 NMEA, 119 quality measurement, 186 JalmeVik and 269 SIP, each registered by name
-    // through 215 the way SmallDecodersTests registers the others (SmallDecoderModule).
+    // through 215 the way SmallDecodersTests registers the others (SmallDecoderModule), 186 by the JalmeVik module.
     // A packet carrying a SIP message after one type byte, hung under DecoderFrameworkTests' root message (type 2). It hands
     // the payload to the SIP decoder as 038 Data's SipMessage does for a UDP payload: the relayed root SipBaseMessage, a
     // SIP identification context that holds the carrying message, and SipBaseMessage.RelayedIdentifyMessage.
@@ -137,7 +137,7 @@ namespace Program.Tests
         [Fact]
         public void JalmeVikLteCellLocationIsIdentifiedByItsLogCodeAndDecoded()
         {
-            var container = Container(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.JalmeVik.JalmeVikMessageIdentificationDecoder>("JalmeVik"));
+            var container = Container(new NORRIRA.ServiceProvider.JalmeVik.Module().InitModule);
             // Log code 58375 (0xE407) little-endian, then MCC, MNC, TAC and cell identity as little-endian int32s.
             byte[] bytes = new byte[] { 0x07, 0xE4 }.Concat(new[] { 240, 8, 1234, 0x1A2B3C }.SelectMany(BitConverter.GetBytes)).ToArray();
 

@@ -11,7 +11,8 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 namespace Program.Tests
 {
     // The text decoders 087 JalmeVik and 338 SIP: a message identified by its message decoder (186, 269) is formatted
-    // to text through 215's text decoder manager, both registered by name as SmallDecodersTests does (SmallDecoderModule).
+    // to text through 215's text decoder manager, both registered by name as SmallDecodersTests does (SmallDecoderModule),
+    // JalmeVik's by the JalmeVik module.
     // 338's SIP text decoder for the producer that carries SIP, as 078's IPSniffer text decoder takes in the SIP formatters.
     public class SipCarrierTextDecoder : NORRIRA.Decoder.Text.Sip.SipTextDecoder
     {
@@ -41,9 +42,7 @@ namespace Program.Tests
         [Fact]
         public void JalmeVikCellLocationAndRatStateAreFormattedWithTheirFields()
         {
-            var container = Container(
-                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.JalmeVik.JalmeVikMessageIdentificationDecoder>("JalmeVik"),
-                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.JalmeVik.JalmeVikTextDecoder>("JalmeVik"));
+            var container = Container(new NORRIRA.ServiceProvider.JalmeVik.Module().InitModule, null);
             var formatter = container.Resolve<IMessageFormatter<string>>();
             // Log code 58375 (0xE407): MCC, MNC, TAC and cell identity; log code 58369 (0xE401): the RAT state byte, 16 (LTE).
             byte[] cell = new byte[] { 0x07, 0xE4 }.Concat(new[] { 240, 8, 1234, -1 }.SelectMany(BitConverter.GetBytes)).ToArray();

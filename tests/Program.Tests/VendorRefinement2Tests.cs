@@ -13,16 +13,16 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The vendor refinement parts 033 (Altair) and 134 (Datang, Norvelio): a vendor message decoded by the vendor's
-    // identification decoder is composed into information elements by the vendor's composer resolver, registered as the
-    // program registers it, through 055's composer group resolver (as VendorRefinementTests).
+    // The vendor refinement part 033 (Altair): a vendor message decoded by the vendor's identification decoder is composed
+    // into information elements by the vendor's composer resolver, registered as the program registers it, through 055's
+    // composer group resolver (as VendorRefinementTests). 134 (Datang) is refined through its module in VendorModulesBTests.
     public class VendorRefinement2Tests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain
         // whose configuration gives every composer of the vendor parts generation 1 (the composers tested need no other).
         private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
         {
-            var names = new[] { typeof(NORRIRA.Refinement.Altair.Resolver).Assembly, typeof(NORRIRA.Refinement.Datang.Resolver).Assembly }
+            var names = new[] { typeof(NORRIRA.Refinement.Altair.Resolver).Assembly }
                 .SelectMany(assembly => assembly.GetTypes())
                 .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
                 .Select(type => "      <add name=\"" + type.FullName + "\" generation=\"1\" />");
@@ -91,29 +91,6 @@ namespace Program.Tests
         {
             Compose(Container(new NORRIRA.ServiceProvider.Altair.Module()), ProducerIdentity.AltairVsMsg,
                 new byte[] { 0x00, 1, 0x00, 0x00, 0x02, 0x00 }.Concat(Encoding.ASCII.GetBytes("7 1234: PUSCH 5888")).ToArray());
-        }
-
-        // 134: no module in the tree registers its resolvers (the Datang service provider module stands nowhere), so the
-        // test registers the Datang resolver as a module registers one, beside 181's identification decoder. A Datang
-        // report (as VendorText3Tests builds it) of the other radio parameters (12126) led by the CC protocol state IE
-        // (0x80, length 3): module state 202, transaction 5, gives the call control state U10 Active.
-        [Fact]
-        public void DatangResolverComposesTheCallControlStateOfACcStateReport()
-        {
-            Assert.Equal("CallControlStateId=U10 Active", Run(ComposeDatang));
-        }
-
-        private static void ComposeDatang()
-        {
-            var container = new UnityContainer();
-            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new NORRIRA.Refinement.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder,
-                NORRIRA.Decoder.Messages.Datang.DatangMessageIdentificationDecoder>("Datang"), null).InitModule(container);
-            container.RegisterType<IComposerResolver, NORRIRA.Refinement.Datang.Resolver>("Datang");
-            byte[] parameters = { 0x80, 3, 202, 0, 5 };
-            var bytes = new List<byte> { 1, 0, (byte)(14 + parameters.Length), 0, 0, 0, 0x2F, 0x5E, 0, 0, 0x03, 0xE8, 0, (byte)parameters.Length };
-            Compose(container, ProducerIdentity.DatangGeneric, bytes.Concat(parameters).ToArray());
         }
     }
 }

@@ -14,8 +14,7 @@ namespace Program.Tests
 {
     // The small vendor refinement parts (353 DRT, ...): a vendor message decoded by the vendor's identification decoder is
     // composed into information elements by the vendor's composer resolver through 055's composer group resolver (as
-    // MelvovoViaRefinementTests). No module in the tree registers these resolvers (no service provider module of these
-    // vendors stands in the tree), so the test registers each as a module registers one, beside the vendor's decoder.
+    // MelvovoViaRefinementTests), both registered by the vendor's service provider module.
     public class VendorRefinement3Tests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain
@@ -54,16 +53,16 @@ namespace Program.Tests
             }
         }
 
-        // In the test domain: registers the vendor's identification decoder and composer resolver, identifies the frame,
-        // composes the message with the composers of the producer, and keeps what they compose as "identity=value" texts.
-        private static void Compose<TDecoder, TResolver>(string vendor, ProducerIdentity producer, MessageIdentity identity, FrameType type, byte[] bytes)
-            where TDecoder : NORRIRA.Decoder.Framework.MessageIdentification.Decoder
+        // In the test domain: the vendor's module registers its identification decoder and composer resolver, in whose
+        // place the given resolver is put; identifies the frame, composes the message with the composers of the producer,
+        // and keeps what they compose as "identity=value" texts.
+        private static void Compose<TResolver>(NORRIRA.Domain.ServiceModel.ServiceProviderModule module, string vendor, ProducerIdentity producer, MessageIdentity identity, FrameType type, byte[] bytes)
             where TResolver : IComposerResolver
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder, TDecoder>(vendor), null).InitModule(container);
+            module.InitModule(container);
             container.RegisterType<IComposerResolver, TResolver>(vendor);
 
             Frame frame = Frame.CreateFromBytes(producer, identity, 0, UtcTime.Now, type, bytes);
@@ -106,7 +105,7 @@ namespace Program.Tests
             writer.Write(57.5); writer.Write(11.25); writer.Write(40.0); writer.Write((ushort)7); writer.Write(1.5);
             writer.Write((byte)1); writer.Write(1000u); writer.Write(30.0); writer.Write(90.0);
             writer.Flush();
-            Compose<NORRIRA.Decoder.Messages.Drt.DrtMessageIdentificationDecoder, DrtSatellitesResolver>(
+            Compose<DrtSatellitesResolver>(new NORRIRA.ServiceProvider.DRT.Module(),
                 "DRT", ProducerIdentity.DrtPosition, MessageIdentity.None, FrameType.DataFrame, stream.ToArray());
         }
     }

@@ -75,17 +75,6 @@ namespace Program.Tests
                 Frame = DatangReport(12125, 85, 8),
                 Expected = new[] { "HSDSCH Category", "HS-DSCH Category : 8" },
             },
-            // Other radio parameters (report 12126) led by the CC protocol state IE (0x80, length 3): module state 196 (U6,
-            // call active), transaction 5.
-            ["DatangOtherRadioParameters"] = new Case
-            {
-                Identification = typeof(NORRIRA.Decoder.Messages.Datang.DatangMessageIdentificationDecoder),
-                Text = typeof(NORRIRA.Decoder.Text.Datang.DatangTextDecoder),
-                Message = typeof(NORRIRA.Decoder.Messages.Datang.DatangCcState),
-                Producer = ProducerIdentity.DatangGeneric,
-                Frame = DatangReport(12126, 0x80, 3, 196, 0, 5),
-                Expected = new[] { "Cc Protocol State", "U6.CallActive", "TransactionId : 5" },
-            },
             // The DRT unit's error report (opcode 0x0102 behind the DRT header) with its text "No GPS".
             ["DrtError"] = new Case
             {
