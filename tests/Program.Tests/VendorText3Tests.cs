@@ -29,7 +29,7 @@ namespace Program.Tests
             public string[] Expected;
         }
 
-        static Frame DatangReport(uint messageId, params byte[] parameters)
+        internal static Frame DatangReport(uint messageId, params byte[] parameters)
         {
             // The report header: header type 1, total length, frame type, message id, time stamp and the parameters'
             // length (big endian), then the parameters.
@@ -40,7 +40,7 @@ namespace Program.Tests
             return Frame.CreateFromBytes(ProducerIdentity.DatangGeneric, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes.ToArray());
         }
 
-        static Frame DrtFrame(params byte[] unitMessage)
+        internal static Frame DrtFrame(params byte[] unitMessage)
         {
             // As 213's scan channel hands on what the unit sent: the common header filled in (LTE scan).
             var message = new DataMessage(unitMessage, unitMessage.Length);
@@ -74,17 +74,6 @@ namespace Program.Tests
                 Producer = ProducerIdentity.DatangGeneric,
                 Frame = DatangReport(12125, 85, 8),
                 Expected = new[] { "HSDSCH Category", "HS-DSCH Category : 8" },
-            },
-            // Other radio parameters (report 12126) led by the CC protocol state IE (0x80, length 3): module state 196 (U6,
-            // call active), transaction 5.
-            ["DatangOtherRadioParameters"] = new Case
-            {
-                Identification = typeof(NORRIRA.Decoder.Messages.Datang.DatangMessageIdentificationDecoder),
-                Text = typeof(NORRIRA.Decoder.Text.Datang.DatangTextDecoder),
-                Message = typeof(NORRIRA.Decoder.Messages.Datang.DatangCcState),
-                Producer = ProducerIdentity.DatangGeneric,
-                Frame = DatangReport(12126, 0x80, 3, 196, 0, 5),
-                Expected = new[] { "Cc Protocol State", "U6.CallActive", "TransactionId : 5" },
             },
             // The DRT unit's error report (opcode 0x0102 behind the DRT header) with its text "No GPS".
             ["DrtError"] = new Case
