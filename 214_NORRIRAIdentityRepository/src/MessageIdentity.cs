@@ -847,7 +847,9 @@ namespace NORRIRA.IdentityRepository
         DrtUcdDataListVersion2 = 820,
         csCCStartDTMF = 821,
         DrtWcdmaMeasurementDataVersion1 = 822,
-        DrtWcdmaStartScanMessage = 823,
+        // 823 is CcStartDtmfReject's too: with both decoders in one domain the message manager refused them; a free
+        // number keeps them apart.
+        DrtWcdmaStartScanMessage = 65529,
         DrtWcdmaStopScanMessage = 824,
         CongestionControl = 825,
         DrtWimaxPreambleScanData = 827,
