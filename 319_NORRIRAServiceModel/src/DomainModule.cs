@@ -3,8 +3,10 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using NORRIRA.Configuration.SettingsModel;
 using NORRIRA.Core.Serialization;
+using NORRIRA.Core.Timers;
 using NORRIRA.Domain;
 using NORRIRA.Domain.ServiceModel;
+using NORRIRA.Instrumentation.ServiceModel;
 using NORRIRA.ServiceModel.Settings;
 using NORRIRA.ServiceModel.SettingsModel;
 using NORRIRA.ServiceModel.SettingsUpgrade;
@@ -43,6 +45,10 @@ namespace NORRIRA.ServiceModel
       container.RegisterType<IServiceProviderManager, ServiceProviderManager>(new ContainerControlledLifetimeManager());
       container.RegisterType<IServiceProviderInformationManager, ServiceProviderInformationManager>(new ContainerControlledLifetimeManager());
       container.RegisterType<IServiceFactory, ServiceFactory>();
+      // What a provider and the sessions of its services are given (ContainerInitialization, ServiceSessionFactory).
+      container.RegisterType<ILabelInstrumentationProvider, LabelInstrumentationProvider>();
+      container.RegisterType<IServiceInstrumentationProvider, ServiceInstrumentationProvider>();
+      container.RegisterType<ISharedTimer, SharedTimer>(new ContainerControlledLifetimeManager(), new InjectionConstructor(new Timer()));
       container.RegisterType<ISettingsStore, ServiceSettingsStore>(Names.SettingsStoreServiceName, new ContainerControlledLifetimeManager());
       container.RegisterType<SettingsUpgrader, SettingsModelSettingsUpgrader>(Names.SettingsStoreServiceName + Names.SettingsModelUpgraderServiceName);
 

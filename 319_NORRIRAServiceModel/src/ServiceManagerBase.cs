@@ -66,6 +66,8 @@ namespace NORRIRA.ServiceModel
             foreach (var sa in GetServiceIdentityAttributes(declaring))
             {
                 RegisterInstance(sa, sa.ServiceIdentity.ToString());
+                // The service factory creates a service by its identity's name.
+                RegisterType(typeof(IService), sa.ServiceType, sa.ServiceIdentity.ToString());
                 settingsManager.RegisterSettings(sa);
             }
         }

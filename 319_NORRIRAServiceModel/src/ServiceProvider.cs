@@ -3,6 +3,7 @@
 // summary:	Implements the service provider class
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics.Contracts;
 using Microsoft.Practices.Unity;
 using NORRIRA.Configuration;
@@ -20,6 +21,7 @@ using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Instrumentation.ServiceModel;
+using NORRIRA.Notification.ServiceModel;
 using NORRIRA.ServiceModel.Settings;
 
 namespace NORRIRA.ServiceModel
@@ -71,6 +73,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public void Dispose()
         {
+            Dispose(true);
+            GC.SuppressFinalize(this);
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -80,7 +84,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         PersistentSettingsBase ISettingsConfigurable<PersistentSettingsBase>.Settings
         {
-            get { return null; }
+            get { return settings; }
         }
 
 		#region IServiceProvider.AttachChannel
@@ -113,6 +117,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public void DetachChannel(Identity attachIdentity)
 		{
+            OnDetachChannel(attachIdentity);
         }
         #endregion
 
@@ -122,6 +127,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public void DetachAllChannels()
 		{
+            OnDetachAllChannels();
         }
         #endregion
 
@@ -129,7 +135,7 @@ namespace NORRIRA.ServiceModel
         /// <summary>
         /// Gets the channels.
         /// </summary>
-        public IDictionary<Identity, Channel> Channels { get { return null; } }
+        public IDictionary<Identity, Channel> Channels { get { return channels; } }
         #endregion
 
         #region Label
@@ -142,7 +148,9 @@ namespace NORRIRA.ServiceModel
 		{
 			get
 			{
-				return null;
+				return labelManager == null
+					? new Label(ProviderDescriptor.InstanceIdentity.ToString())
+					: labelManager.GetLabel(this);
 			}
 		}
         #endregion
@@ -155,9 +163,11 @@ namespace NORRIRA.ServiceModel
 		{
 			add
 			{
+                channelStateChanged += value;
             }
             remove
             {
+                channelStateChanged -= value;
             }
         }
         #endregion
@@ -182,7 +192,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public bool Active
         {
-            get { return true; }
+            get { return ServiceProviderChannels.Any(channel => channel.IsActive); }
         }
         #endregion
 
@@ -198,7 +208,30 @@ namespace NORRIRA.ServiceModel
         public void InitializeProvider(IServiceProviderManager providerManager, ILiveLabelManager labelManager,
 		                       IMessageIdentificationManager messageIdentificationManager,
 		                       IDataReductionManager dataReductionManager)
-		{               
+		{
+			ProviderManager = providerManager;
+			LabelManager = labelManager;
+			if (labelManager != null)
+				labelManager.AssignLabel(this);
+			OnInitialize();
+			foreach (var descriptor in ProviderDescriptor.ChannelDescriptors.OfType<ServiceProviderChannelDescriptor>())
+			{
+				foreach (var channel in OnCreateChannel(descriptor))
+				{
+					AddChannel(channel, added =>
+					{
+						added.LabelManager = labelManager;
+						added.SetProviderInstanceIdentity(ProviderDescriptor.InstanceIdentity);
+						if (labelInstrumentationProvider != null)
+							added.InitializeIntrumentation(labelInstrumentationProvider);
+						OnChannelInitialize(added);
+						added.InitializeChannel(ServiceFactory, messageIdentificationManager, dataReductionManager);
+					});
+				}
+			}
+			CreateService(OnCreateActivationCountHandler());
+			OnCreateAddition();
+			OnInitializeComplete();
 		}
 		#endregion
 
@@ -210,9 +243,10 @@ namespace NORRIRA.ServiceModel
 		///-------------------------------------------------------------------------------------------------
 		public ServiceProviderSettings Settings
         {
-            get { return null; }
+            get { return settings; }
             internal set
             {
+                settings = value;
             }
         }
         #endregion
@@ -227,7 +261,7 @@ namespace NORRIRA.ServiceModel
 		{
 			get
 			{
-                return null;
+                return services;
 			}
 		}
 		#endregion
@@ -241,7 +275,7 @@ namespace NORRIRA.ServiceModel
 		///-------------------------------------------------------------------------------------------------
 		public IList<IService> GetService(ServiceIdentity identity)
         {
-            return null;
+            return services.Where(service => service.Identity == identity).ToList();
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -253,7 +287,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public bool HasService(ServiceIdentity identity)
 		{
-			return true;
+			return services.Any(service => service.Identity == identity);
 		}
         #endregion
 
@@ -265,7 +299,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public virtual IList<IAddition> Additions
 		{
-			get { return null; }
+			get { return GetAdditions().ToList(); }
 		}
 		#endregion
 		#region IServiceProvider.GetAddition
@@ -278,7 +312,7 @@ namespace NORRIRA.ServiceModel
 		///-------------------------------------------------------------------------------------------------
 		public IList<IAddition> GetAddition(Type type)
         {
-            return null;
+            return GetAdditions().Where(type.IsInstanceOfType).ToList();
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -290,7 +324,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public bool HasAddition(Type type)
 		{
-			return true;
+			return GetAdditions().Any(type.IsInstanceOfType);
 		}
         #endregion
 
@@ -302,8 +336,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public ServiceProviderDescriptor ProviderDescriptor
 		{
-			get { return null; }
-			protected set { }
+			get { return providerDescriptor; }
+			protected set { providerDescriptor = value; }
 		}
 		#endregion
 
@@ -330,6 +364,10 @@ namespace NORRIRA.ServiceModel
 											IServiceManager serviceManagerParameter,
                                             IUserAccountControl userAccountControlParam)
 		{
+			labelInstrumentationProvider = labelInstrumentationProviderParameter;
+			sessionFactory = sessionFactoryParameter;
+			serviceManager = serviceManagerParameter;
+			userAccountControl = userAccountControlParam;
 		}
         #endregion
 
@@ -341,6 +379,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         public void SetAdditionWrapperFactory(AdditionWrapperFactory factory) 
 			{
+				additionWrapperFactory = factory;
 			}
         #endregion
 
@@ -383,6 +422,25 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected void Dispose(bool disposing)
         {
+            if (disposed)
+                return;
+            disposed = Disposed = true;
+            if (disposing)
+            {
+                StopAllExecutingServices();
+                DetachAllChannels();
+                RemoveAllServices();
+                RemoveAllAdditions();
+                RemoveAllChannels();
+                var disposableFactory = ServiceFactory as IDisposable;
+                if (disposableFactory != null)
+                    disposableFactory.Dispose();
+                if (labelManager != null)
+                    labelManager.ReleaseLabel(this);
+                if (license != null)
+                    license.Dispose();
+            }
+            OnDispose(disposing);
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -397,6 +455,13 @@ namespace NORRIRA.ServiceModel
 		///-------------------------------------------------------------------------------------------------
 		protected void RemoveAllChannels()
         {
+            foreach (var channel in channels.Values)
+            {
+                channel.ChannelStateChanged -= OnChannelNotification;
+                channel.Dispose();
+            }
+            channels.Clear();
+            attachedChannels.Clear();
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -416,7 +481,12 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected virtual Identity OnAttachChannel(ChannelDescriptor channelDescriptor, Action<IIdentifiable> messageSink)
 		{
-            return new Identity();
+            var channel = GetChannel(channelDescriptor.InstanceIdentity);
+            if (channel == null)
+                return new Identity();
+            var attachIdentity = channel.Attach(messageSink);
+            attachedChannels.Add(attachIdentity, channel);
+            return attachIdentity;
 		}
 
         ///-------------------------------------------------------------------------------------------------
@@ -426,6 +496,12 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected virtual void OnDetachChannel(Identity attachIdentity)
 		{
+            Channel channel;
+            if (attachedChannels.TryGetValue(attachIdentity, out channel))
+            {
+                attachedChannels.Remove(attachIdentity);
+                channel.Detach(attachIdentity);
+            }
 		}
 
         ///-------------------------------------------------------------------------------------------------
@@ -433,6 +509,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected virtual void OnDetachAllChannels()
 		{
+            foreach (var attachIdentity in attachedChannels.Keys.ToList())
+                OnDetachChannel(attachIdentity);
 		}
         #region GetChannel
         ///-------------------------------------------------------------------------------------------------
@@ -444,7 +522,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected Channel GetChannel(ChannelCategory category)
         {
-            return null;
+            return channels.Values.FirstOrDefault(channel => channel.ChannelDescriptor.ChannelCategory == category);
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -456,7 +534,9 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected Channel GetChannel(Identity identity)
         {
-            return null;
+            Channel channel;
+            channels.TryGetValue(identity, out channel);
+            return channel;
         }
         #endregion
 
@@ -468,6 +548,11 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected void Notify(ChannelStateEventArgs notification)
         {
+            var handler = channelStateChanged;
+            if (handler != null)
+                handler(this, notification);
+            if (notificationBroker != null)
+                notificationBroker.Publish(new ChannelStateChangedNotification(notification));
         }
         #endregion
 
@@ -480,7 +565,7 @@ namespace NORRIRA.ServiceModel
 		{
 			get
 			{
-				return null;
+				return channels.Values.OfType<ServiceProviderChannel>();
 			}
 		}
 
@@ -499,8 +584,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected IServiceProviderManager ProviderManager
         {
-            get { return null; }
-            private set { }
+            get { return providerManager; }
+            private set { providerManager = value; }
         }
         #region Label Manager
         ///-------------------------------------------------------------------------------------------------
@@ -510,8 +595,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected ILiveLabelManager LabelManager
 		{
-            get { return null; }
-            private set { }
+            get { return labelManager; }
+            private set { labelManager = value; }
         }
         #endregion
 
@@ -557,7 +642,10 @@ namespace NORRIRA.ServiceModel
         /// <returns>	true if it succeeds, false if it fails.</returns>
         ///-------------------------------------------------------------------------------------------------
         protected bool AddAddition(IAddition addition)
-        {            
+        {
+            if (addition == null)
+                return false;
+            additions.Add(addition);
             return true;
         }
 
@@ -568,7 +656,11 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected void RemoveAddition(Type type)
         {
-
+            foreach (var addition in additions.Where(type.IsInstanceOfType).ToList())
+            {
+                additions.Remove(addition);
+                DisposeAddition(addition);
+            }
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -576,6 +668,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         protected void RemoveAllAdditions()
         {
+            additions.ForEach(DisposeAddition);
+            additions.Clear();
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -608,6 +702,11 @@ namespace NORRIRA.ServiceModel
 		///-------------------------------------------------------------------------------------------------
 		private void Init()
 		{
+            license = NORRIRA.Domain.License.LicenseManager.GetLicense(this) as Domain.License.License;
+            if (ProviderDescriptor == null)
+                ProviderDescriptor = OnCreateProviderDescriptor();
+            if (Settings == null)
+                Settings = OnCreateSettings(ProviderDescriptor);
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -617,6 +716,14 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private void CreateService(IActivateCountHandler activateCountHandler)
         {
+            if (sessionFactory != null)
+            {
+                var activateDeactivate = ServiceProviderChannels.Cast<IActivateDeactivate>().ToList();
+                services.Add(new ActivateAll(activateDeactivate, ProviderDescriptor.InstanceIdentity, activateCountHandler, sessionFactory, serviceManager, userAccountControl));
+                services.Add(new DeactivateAll(activateDeactivate, ProviderDescriptor.InstanceIdentity, activateCountHandler, sessionFactory, serviceManager));
+            }
+            OnCreateService(ServiceFactory);
+            services.AddRange(ServiceFactory.CreateServices(ProviderDescriptor.InstanceIdentity));
         }
 
         #region AddChannel
@@ -630,6 +737,9 @@ namespace NORRIRA.ServiceModel
         private void AddChannel<TChannel>(TChannel channel, Action<TChannel> initializer)
             where TChannel : Channel
         {
+            channels.Add(channel.Identity, channel);
+            channel.ChannelStateChanged += OnChannelNotification;
+            initializer(channel);
         }
         #endregion
 
@@ -642,6 +752,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private void OnChannelNotification(object sender, ChannelStateEventArgs e)
         {
+            OnNotification(sender, e);
+            Notify(e);
         }
         #endregion
 
@@ -662,6 +774,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private void StopAllExecutingServices(SessionStopCause cause = SessionStopCause.NormalStop)
         {
+            services.ForEach(service => service.StopAllAsync(cause));
         }
         #endregion
 
@@ -671,6 +784,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private void RemoveAllServices()
         {
+            services.OfType<IDisposable>().ToList().ForEach(service => service.Dispose());
+            services.Clear();
         }
         #endregion
 
@@ -681,7 +796,8 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private IEnumerable<IAddition> GetAdditions()
         {
-            return null;
+            var all = additions.Concat(ServiceProviderChannels.SelectMany(channel => channel.Additions)).ToList();
+            return all.Concat(additionWrapperFactory.WrapAdditions(all));
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -691,6 +807,9 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private static void DisposeAddition(IAddition addition)
         {
+            var disposable = addition as IDisposable;
+            if (disposable != null)
+                disposable.Dispose();
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -698,6 +817,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private void CreateAndConfigureWrapperFactory()
         {
+            additionWrapperFactory = new AdditionWrapperFactory();
         }
 
         ///-------------------------------------------------------------------------------------------------
@@ -707,9 +827,10 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private IServiceFactory ServiceFactory
         {
-            get { return null; }
+            get { return serviceFactory; }
             set
             {
+                serviceFactory = value;
             }
         }
         #endregion

@@ -107,7 +107,7 @@ namespace NORRIRA.ServiceModel
         {
             ValidationResults results = new ValidationResults();
 
-            if (this.ChannelState != ChannelState.Active)
+            if (!this.IsActive)
             {
                 results.AddResult(
                     new ValidationResult(
@@ -316,7 +316,7 @@ namespace NORRIRA.ServiceModel
         /// </summary>
         public bool IsActive
         {
-            get { return this.ChannelState == ChannelState.Active; }
+            get { return this.ChannelState == ChannelState.Active || this.ChannelState == ChannelState.Activated; }
         }
         #endregion
 
@@ -648,6 +648,8 @@ namespace NORRIRA.ServiceModel
                     this.ActiveStateLost();
                     break;
 
+                // The channels tell of their activation as Activated.
+                case ChannelState.Activated:
                 case ChannelState.Active:
                     if (this.serviceInvocationResult != null)
                         this.serviceInvocationResult.Done(true);

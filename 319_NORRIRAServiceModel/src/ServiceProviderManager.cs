@@ -40,6 +40,22 @@ namespace NORRIRA.ServiceModel
     [Serializable]
     public class ServiceProviderManager : IServiceProviderManager, IDisposable
     {
+        /// <summary>
+        /// A manager of the providers registered in <paramref name="container"/> and of those its suppliers detect, each
+        /// initialised with the label, message identification and data reduction managers of the container, where it
+        /// has them.
+        /// </summary>
+        public ServiceProviderManager(IUnityContainer container, INotificationBroker notificationBroker)
+        {
+            this.container = container;
+            this.notificationBroker = notificationBroker;
+            serviceProviderLabelManager = container.ResolveSafe<ILiveLabelManager>();
+            messageIdentificationManager = container.ResolveSafe<IMessageIdentificationManager>();
+            dataReductionManager = container.ResolveSafe<IDataReductionManager>();
+            serviceProvidersResolver = ResolveServiceProviders;
+            serviceProviderSupplierFactoriesResolver = ResolveServiceProviderSupplierFactories;
+        }
+
         #region IServiceProviderManager Members
 
         public void Dispose()

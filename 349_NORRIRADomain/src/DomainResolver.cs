@@ -112,6 +112,7 @@ namespace NORRIRA.Domain
             RegisterExternalInstance(this);
             Container.RegisterType<Microsoft.Practices.Prism.PubSubEvents.IEventAggregator, ConcurrentEventAggregator>(new ContainerControlledLifetimeManager());
             Container.RegisterType<INotificationBroker, NotificationBroker>(new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<NORRIRA.Core.Security.IUserAccountControl>(NORRIRA.Core.Security.UserAccountControl.Instance);
             ConfigurationLoader.LoadConfiguration(Container, null, DomainObjectConfigurationSection, DomainObjectContainerName);
         }
 

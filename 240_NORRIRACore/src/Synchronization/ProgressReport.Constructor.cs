@@ -16,10 +16,10 @@ namespace NORRIRA.Core.Synchronization
         /// <param name="percentage">The percentage done, 0 to 100.</param>
         /// <param name="text">The progress text.</param>
         /// <param name="tooltipAction">Whether the progress method execution should be considered as task.</param>
-        /// <exception cref="ArgumentNullException"><paramref name="text"/> is <see langword="null"/> or empty.</exception>
+        /// <exception cref="ArgumentNullException"><paramref name="text"/> is <see langword="null"/>.</exception>
         public ProgressReport(bool isContinuous, int percentage, string text, bool tooltipAction)
         {
-            if (string.IsNullOrEmpty(text))
+            if (text == null)
             {
                 throw new ArgumentNullException("text");
             }

@@ -28,10 +28,11 @@ namespace NORRIRA.ServiceModel
         private bool disposed;
 
         /// <summary>
-        /// Creates a factory over <paramref name="container"/>.
+        /// Creates a factory over a child of <paramref name="container"/>: the executers registered are the factory's own,
+        /// and disposing the factory disposes that child.
         /// </summary>
         public ServiceFactory(IUnityContainer container)
-            : base(container)
+            : base(container.CreateChildContainer())
         {
             this.postProcesses = new Dictionary<ServiceIdentity, Action<IService>>();
             this.services = new List<ServiceIdentity>();

@@ -3,13 +3,14 @@ using System.Security.Principal;
 namespace NORRIRA.Core.Security
 {
     /// <summary>
-    /// Tells whether this process runs with the rights of an administrator.
+    /// Tells whether this process runs with the rights of an administrator (the domain registers it, the mediator client
+    /// asks it).
     /// </summary>
-    internal sealed class UserAccountControl : IUserAccountControl
+    public sealed class UserAccountControl : IUserAccountControl
     {
         private static readonly UserAccountControl OneAndOnlyInstance = new UserAccountControl();
 
-        internal static UserAccountControl Instance
+        public static UserAccountControl Instance
         {
             get { return OneAndOnlyInstance; }
         }
