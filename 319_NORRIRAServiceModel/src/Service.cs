@@ -235,7 +235,7 @@ namespace NORRIRA.ServiceModel
     {
       get
       {
-        return null;
+        return this.labelManager == null ? null : this.labelManager.GetLabel(new ProviderCompoundIdentity(this.serviceProviderInstanceIdentity));
       }
     }
 
@@ -343,6 +343,13 @@ namespace NORRIRA.ServiceModel
 
     private void ExtractServiceAttributes()
     {
+      // A service's [Service] gives its description and categories.
+      var attribute = (ServiceAttribute)Attribute.GetCustomAttribute(this.GetType(), typeof(ServiceAttribute));
+      if (attribute != null)
+      {
+        this.Description = attribute.Description;
+        this.Categories = attribute.Categories;
+      }
     }
 
     private ValidationResults CheckMaxConcurrentSessions(TSettingsSet settingsSet)

@@ -702,6 +702,8 @@ namespace NORRIRA.ServiceModel
 		///-------------------------------------------------------------------------------------------------
 		private void Init()
 		{
+            // A provider is made under its licence (the class's LicenseProvider), which the licence manager grants or
+            // refuses with a LicenseException.
             license = NORRIRA.Domain.License.LicenseManager.GetLicense(this) as Domain.License.License;
             if (ProviderDescriptor == null)
                 ProviderDescriptor = OnCreateProviderDescriptor();
@@ -716,6 +718,7 @@ namespace NORRIRA.ServiceModel
         ///-------------------------------------------------------------------------------------------------
         private void CreateService(IActivateCountHandler activateCountHandler)
         {
+            // The provider's own activation and deactivation of its channels, then the services its channels registered.
             if (sessionFactory != null)
             {
                 var activateDeactivate = ServiceProviderChannels.Cast<IActivateDeactivate>().ToList();

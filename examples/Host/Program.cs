@@ -2,19 +2,23 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Route;
+using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Route.Storage;
 using NORRIRA.Equipment.Frames.Garterio.Response;
+using IServiceProvider = NORRIRA.Domain.ServiceModel.IServiceProvider;
 
 namespace NORRIRA.Host
 {
     // The main program's managed part (written as an example): what the native host, Investigation.exe, does through
     // 094's entries. TryInitializeDomain takes 346's one DomainResolver, whose locator finds and initialises the modules
     // beside the program; ShutdownDomain disposes its container. Between them each route file is opened through what
-    // the domain resolves, and each recorded message is identified, decoded, formatted to text and refined.
+    // the domain resolves, and each recorded message is identified, decoded, formatted to text and refined; then the
+    // domain's service providers measure live.
     internal static class Program
     {
         private static int Main(string[] args)
@@ -63,6 +67,7 @@ namespace NORRIRA.Host
                         exit = 1;
                     }
                 }
+                Measure(domain);
             }
             finally
             {
@@ -89,16 +94,74 @@ namespace NORRIRA.Host
                     Console.WriteLine("{0}: not identified", frame.ProducerIdentity);
                     continue;
                 }
-                Console.WriteLine(domain.TextMessageFormatter.FormatMessage(message));
-                if (domain.ComposerGroupResolver == null)
+                Describe(domain, message);
+            }
+        }
+
+        // An identified message formatted to text and fed to the refinement's composers of its producer.
+        private static void Describe(NORRIRA.Domain.DomainResolver domain, Message message)
+        {
+            Console.WriteLine(domain.TextMessageFormatter.FormatMessage(message));
+            if (domain.ComposerGroupResolver == null)
+            {
+                return;
+            }
+            IComposerGroupAggregator refinement = domain.ComposerGroupResolver.GetComposers(Identity.Empty, message.Frame.ProducerIdentity);
+            refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()),
+                result => Console.WriteLine(string.Join(Environment.NewLine, result.ProducerResult.Select(element => "  " + element.Identity + " = " + element))));
+            refinement.Compose(new ComposerGroupContainer(message));
+            refinement.Deactivate();
+        }
+
+        // Live measurement: the domain's service provider manager is activated and each provider it attaches printed
+        // with its services (its suppliers detect equipment for a few seconds); the first scan service offered runs a
+        // few seconds with its provider's channels attached and activated, and each message that arrives is described;
+        // then the manager deactivates, detaching its providers.
+        private static void Measure(NORRIRA.Domain.DomainResolver domain)
+        {
+            IServiceProviderManager manager = domain.ServiceProviderManager;
+            manager.ProviderAttached += (sender, e) => Console.WriteLine("attached: {0} {1}", e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
+            manager.ProviderNoLicense += (sender, e) => Console.WriteLine("not attached, no licence: {0} {1}", e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
+            manager.ActivationFailed += (sender, e) => Console.WriteLine("equipment supplier {0}: not activated", e.SupplierIdentity);
+            Console.WriteLine("service providers: activating");
+            manager.Activate();
+            Thread.Sleep(5000);
+            foreach (IServiceProvider provider in manager.ServiceProviders)
+            {
+                Console.WriteLine("{0} ({1} {2}): {3}", provider.Label, provider.ProviderDescriptor.Manufacturer, provider.ProviderDescriptor.Model,
+                    string.Join(", ", provider.Services.Select(service => service.Identity)));
+            }
+            IService scan = manager.ServiceProviders.SelectMany(provider => provider.Services).FirstOrDefault(service => (service.Categories & ServiceCategories.Scan) != 0);
+            if (scan == null)
+            {
+                Console.WriteLine("service providers: {0} attached, no scan service offered", manager.ServiceProviders.Count());
+            }
+            else
+            {
+                IServiceProvider provider = manager.GetServiceProvider(scan.ServiceProviderInstanceIdentity);
+                foreach (ChannelDescriptor channel in provider.ProviderDescriptor.ChannelDescriptors)
                 {
-                    continue;
+                    provider.AttachChannel(channel, item => Describe(domain, (Message)item));
                 }
-                IComposerGroupAggregator refinement = domain.ComposerGroupResolver.GetComposers(Identity.Empty, frame.ProducerIdentity);
-                refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()),
-                    result => Console.WriteLine(string.Join(Environment.NewLine, result.ProducerResult.Select(element => "  " + element.Identity + " = " + element))));
-                refinement.Compose(new ComposerGroupContainer(message));
-                refinement.Deactivate();
+                Run(provider.GetService(ServiceIdentity.ActivateAll).First(), 20000);
+                Console.WriteLine("{0}: {1} for 5 s", provider.Label, scan.Identity);
+                Run(scan, 5000);
+                provider.DetachAllChannels();
+            }
+            manager.Deactivate();
+            Console.WriteLine("service providers: deactivated");
+        }
+
+        // A service started with a new settings set; it is stopped after the time given, unless it ended before.
+        private static void Run(IService service, int milliseconds)
+        {
+            IServiceSettingsSet settings = service.Settings.CreateSet();
+            service.Settings.TryAddSet(settings);
+            ServiceSession session = service.StartAsync(settings);
+            if (!session.Wait(TimeSpan.FromMilliseconds(milliseconds)))
+            {
+                service.StopAllAsync();
+                session.Wait(TimeSpan.FromSeconds(10));
             }
         }
 

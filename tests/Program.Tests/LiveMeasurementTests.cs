@@ -1,29 +1,43 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using Microsoft.Practices.Unity;
+using NORRIRA.Configuration;
+using NORRIRA.Core.Timers;
 using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Domain;
+using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.PCTEL.ApiDevices;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
+using NORRIRA.ServiceProvider.PerformanceCounter;
+using NORRIRA.ServiceProvider.PerformanceCounter.Settings;
+using NORRIRA.Services.Settings;
 using Xunit;
+using IServiceProvider = NORRIRA.Domain.ServiceModel.IServiceProvider;
+using ServiceProvider = NORRIRA.ServiceModel.ServiceProvider;
 
 namespace Program.Tests
 {
     // Live measurement from the domain's start: the domain's service provider manager activates the equipment server
-    // (025) that its supplier factory gives; a device the device manager reports is handed to the detector of its
-    // family, 257's ApiDetector (registered by 073's module), which finds the simulated PCTEL MX scanner. The
-    // equipment for it is refused by its licence, as every provider here is: the manager lists it as unlicensed.
+    // (025) that its supplier factory gives; a device that the device manager reports is handed to the detector of its
+    // family, 257's ApiDetector (registered by 073's module), which finds the simulated PCTEL MX scanner. Every provider
+    // here is refused by its licence (the equipment for the scanner, and the performance counter, pinpoint and filemark
+    // providers that their modules register); behind the licence, providers of the tests' own that make the same
+    // channels are attached by a manager: a channel attached hands its messages on, activated by the provider's
+    // activation service, and a scan service started on it runs.
     [Collection("DomainResolver")]
     public class LiveMeasurementTests
     {
         [Fact]
-        public void TheDomainsManagerDetectsTheSimulatedScannerAndListsItUnlicensed()
+        public void TheDomainsManagerDetectsTheSimulatedScannerAndListsItsEquipmentUnlicensed()
         {
             using (var resolver = new DomainResolver())
             using (var refused = new ManualResetEvent(false))
@@ -37,8 +51,10 @@ namespace Program.Tests
 
                 var descriptor = Assert.IsType<PctelEquipmentDescriptor>(manager.NoLicenseProviders.Single());
                 Assert.Equal(typeof(PctelEquipment), descriptor.ProviderInstanceType);
-                Assert.Single(descriptor.GetChannelDescriptors(ChannelCategory.Scan));
+                Assert.NotNull(descriptor.Device);
                 Assert.Empty(manager.ServiceProviders);
+                // Why: the equipment is not made without its licence.
+                Assert.Throws<LicenseException>(() => new PctelEquipment(descriptor, resolver.NotificationBroker, resolver.ServiceFactory));
 
                 manager.Deactivate();
                 Assert.False(manager.IsActive);
@@ -47,82 +63,147 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void BehindTheLicenceTheScannersChannelHandsItsMessagesOnAndAnRssiScanRuns()
+        public void TheProvidersThatTheModulesRegisterAreRefusedByTheirLicences()
+        {
+            using (var resolver = new DomainResolver())
+            {
+                IServiceProviderManager manager = resolver.ServiceProviderManager;
+                Assert.True(manager.Activate());
+                Assert.Empty(manager.ServiceProviders);
+                manager.Deactivate();
+
+                IServiceFactory factory = resolver.ServiceFactory;
+                Assert.Throws<LicenseException>(() => new NORRIRA.ServiceProvider.PerformanceCounter.PerformanceCounter(resolver.NotificationBroker, factory, null));
+                Assert.Throws<LicenseException>(() => new NORRIRA.ServiceProvider.Pinpoint.Pinpoint(resolver.NotificationBroker, factory));
+                Assert.Throws<LicenseException>(() => new NORRIRA.ServiceProvider.Filemark.Filemark(resolver.NotificationBroker, factory));
+            }
+        }
+
+        [Fact]
+        public void BehindTheLicenceTheScannerIsAttachedItsChannelHandsItsMessagesOnAndAnRssiScanRuns()
         {
             var descriptor = new PctelEquipmentDescriptor { Device = MXDeviceSimulator.Create() };
             descriptor.AddChannelDescriptor(new PctelScanChannelDescriptor());
             using (var resolver = new DomainResolver())
             {
-                IUnityContainer container = resolver.Container.CreateChildContainer();
-                // The domain of these tests registers DomainTestModule's identification manager for the interface.
-                container.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.DecoderManager>();
-                container.RegisterInstance<NORRIRA.Domain.Decoder.IMessageIdentificationManager>(container.Resolve<NORRIRA.Decoder.Framework.MessageIdentification.DecoderManager>());
-                container.RegisterType<NORRIRA.Domain.ServiceModel.IServiceProvider, Scanner>("Scanner", new InjectionConstructor(descriptor, typeof(NORRIRA.Domain.Notification.INotificationBroker), typeof(IServiceFactory)));
-                var manager = new ServiceProviderManager(container, resolver.NotificationBroker)
-                {
-                    ServiceProvidersResolver = () => new[] { container.Resolve<NORRIRA.Domain.ServiceModel.IServiceProvider>("Scanner") },
-                    ServiceProviderSupplierFactoriesResolver = () => new ServiceProviderSupplierFactory[0]
-                };
                 var detached = new List<ServiceProviderDescriptor>();
+                ServiceProviderManager manager = Manager(resolver, container => new Scanner(descriptor, resolver.NotificationBroker, container.Resolve<IServiceFactory>()));
                 manager.ProviderDetached += (s, e) => detached.Add(e.ServiceProviderDescriptor);
 
                 Assert.True(manager.Activate());
-                var provider = manager.ServiceProviders.Single();
-                Console.WriteLine("label " + provider.Label + " services " + string.Join(",", provider.Services.Select(x => x.Identity)));
+                IServiceProvider provider = manager.ServiceProviders.Single();
+                Assert.Same(descriptor, provider.ProviderDescriptor);
+                Assert.Same(provider, manager.GetServiceProvider(provider.Label));
+                Assert.Equal(new[] { ServiceIdentity.ActivateAll, ServiceIdentity.DeactivateAll, ServiceIdentity.RssiScan }, provider.Services.Select(s => s.Identity).ToArray());
+                Assert.Equal(ServiceCategories.Scan, provider.GetService(ServiceIdentity.RssiScan).Single().Categories);
                 var channel = provider.Channels.Values.OfType<PctelScanChannel>().Single();
-                var messages = new System.Collections.Concurrent.BlockingCollection<IIdentifiable>();
+
+                var messages = new BlockingCollection<IIdentifiable>();
                 provider.AttachChannel(channel.ChannelDescriptor, messages.Add);
-                var activate = provider.GetService(NORRIRA.IdentityRepository.ServiceIdentity.ActivateAll).Single();
-                var aset = activate.Settings.CreateSet();
-                activate.Settings.TryAddSet(aset);
-                Console.WriteLine("activate can " + activate.CanStart(aset).IsValid + string.Join(";", activate.CanStart(aset).Select(r => r.Message)));
-                var activation = activate.StartAsync(aset);
-                Console.WriteLine("activate " + activation.Wait(TimeSpan.FromSeconds(20)) + " " + activation.Result.Status + " active " + provider.Active);
-                IIdentifiable m;
-                while (messages.TryTake(out m, 5000)) Console.WriteLine("message " + m);
-                var rssi = provider.GetService(NORRIRA.IdentityRepository.ServiceIdentity.RssiScan).Single();
-                var set = rssi.Settings.CreateSet();
-                rssi.Settings.TryAddSet(set);
-                Console.WriteLine("set " + set.GetType());
-                var rs = (NORRIRA.Services.Settings.RssiScanSettings)set;
-                Console.WriteLine("techs " + (rs.Technologies == null ? -1 : rs.Technologies.Count) + " descs " + rs.TechnologyDescriptors.Count + " root " + ((NORRIRA.Services.Settings.RssiScanSettings)rssi.Settings).Technologies.Count);
-                rs.TechnologyDescriptors.Select(NORRIRA.Business.Gsm.TechnologyDescriptor);
-                rs.BandDescriptors.SelectAll();
-                Console.WriteLine("bands " + rs.BandDescriptors.Count + " chans " + rs.BandChannelDescriptors.Count);
-                rs.BandChannelDescriptors.Select(rs.BandChannelDescriptors[0].Item);
-                // canstart
-                var scan = rssi.StartAsync(set);
-                for (int i = 0; i < 40 && messages.TryTake(out m, 5000); i++) Console.WriteLine("scan message " + m + " " + m.GetType().Name);
+                Activate(provider);
+                Assert.True(WaitFor<DeviceInformationMessage>(messages));
+
+                IService rssi = provider.GetService(ServiceIdentity.RssiScan).Single();
+                var settings = (RssiScanSettings)rssi.Settings.CreateSet();
+                settings.TechnologyDescriptors.Select(NORRIRA.Business.Gsm.TechnologyDescriptor);
+                settings.BandDescriptors.SelectAll();
+                settings.BandChannelDescriptors.Select(settings.BandChannelDescriptors[0].Item);
+                ServiceSession scan = rssi.StartAsync(settings);
+                Assert.True(WaitFor<RssiChannelResponseMessage>(messages));
                 rssi.StopAllAsync();
-                Console.WriteLine("scan " + scan.Wait(TimeSpan.FromSeconds(20)) + " " + scan.Result.Status);
+                Assert.True(scan.Wait(TimeSpan.FromSeconds(20)));
 
                 manager.Deactivate();
-                Console.WriteLine("detached " + detached.Count + " channels " + provider.Channels.Count);
+                Assert.Same(descriptor, detached.Single());
+                Assert.Empty(provider.Channels);
             }
         }
 
-        // The scanner's equipment as 257's PctelEquipment makes it, of the test's own: PctelEquipment's licence
-        // refuses it.
-        sealed class Scanner : Equipment
+        [Fact]
+        public void BehindItsLicenceThePerformanceCounterChannelDeliversFramesThatItsDecodersIdentify()
         {
-            readonly IPctelDevice device;
-
-            public Scanner(PctelEquipmentDescriptor descriptor, NORRIRA.Domain.Notification.INotificationBroker broker, IServiceFactory factory)
-                : base(descriptor, broker, factory)
+            using (var resolver = new DomainResolver())
             {
-                device = descriptor.Device;
-            }
+                ServiceProviderManager manager = Manager(resolver, container => new Counters(resolver.NotificationBroker, container.Resolve<IServiceFactory>(), container.Resolve<ISharedTimer>()));
+                Assert.True(manager.Activate());
+                IServiceProvider provider = manager.ServiceProviders.Single();
+                var items = new List<PerformanceCounterItem> { new PerformanceCounterItem { Name = @"\Processor(_Total)\% Processor Time", Interval = "00:00:01" } };
+                foreach (Channel channel in provider.Channels.Values)
+                {
+                    ((PerformanceCounterSettings)((ISettingsConfigurable<PersistentSettingsBase>)channel).Settings)["CounterItems"] = items;
+                }
 
-            protected override ServiceProviderDescriptor OnCreateProviderDescriptor()
-            {
-                return null;
-            }
+                var messages = new BlockingCollection<IIdentifiable>();
+                provider.AttachChannel(provider.ProviderDescriptor.GetChannelDescriptors(ChannelCategory.PerformanceCounter).Single(), messages.Add);
+                Activate(provider);
 
-            protected override IEnumerable<ServiceProviderChannel> OnCreateChannel(ServiceProviderChannelDescriptor channelDescriptor)
-            {
-                var scan = channelDescriptor as PctelScanChannelDescriptor;
-                return scan == null ? new ServiceProviderChannel[0] : new ServiceProviderChannel[] { new PctelScanChannel(scan, Settings, device) };
+                Assert.True(WaitFor<NORRIRA.Decoder.Messages.PerformanceCounter.PerformanceCounterMessage>(messages));
+                manager.Deactivate();
             }
+        }
+
+        [Fact]
+        public void AChannelIsLeftWhenItsLastAttachmentIsDetachedAndOnlyTheProvidersOwnChannelsAreAttached()
+        {
+            using (var resolver = new DomainResolver())
+            {
+                ServiceProviderManager manager = Manager(resolver, container => new Counters(resolver.NotificationBroker, container.Resolve<IServiceFactory>(), container.Resolve<ISharedTimer>()));
+                Assert.True(manager.Activate());
+                IServiceProvider provider = manager.ServiceProviders.Single();
+                ChannelDescriptor counters = provider.ProviderDescriptor.GetChannelDescriptors(ChannelCategory.PerformanceCounter).Single();
+                var channel = (ServiceProviderChannel)provider.Channels[counters.InstanceIdentity];
+
+                Identity first = provider.AttachChannel(counters, item => { });
+                provider.AttachChannel(counters, item => { });
+                provider.DetachChannel(first);
+                Assert.Equal(ChannelState.Inactive, channel.State);
+                provider.DetachAllChannels();
+                Assert.Equal(ChannelState.Unknown, channel.State);
+
+                // A channel of another provider's descriptor is none of this provider's.
+                Assert.Equal(Identity.Empty, provider.AttachChannel(new PerformanceCounterDescriptor().ChannelDescriptors.Last(), item => { }));
+                manager.Deactivate();
+            }
+        }
+
+        // A manager over the domain's container that attaches the provider given, and no supplier's (the domain's own
+        // providers are refused by their licences).
+        static ServiceProviderManager Manager(DomainResolver resolver, Func<IUnityContainer, ServiceProvider> create)
+        {
+            IUnityContainer container = resolver.Container.CreateChildContainer();
+            return new ServiceProviderManager(container, resolver.NotificationBroker)
+            {
+                ServiceProvidersResolver = () =>
+                {
+                    ServiceProvider provider = create(container);
+                    provider.ContainerInitialization(container.Resolve<NORRIRA.Instrumentation.ServiceModel.ILabelInstrumentationProvider>(),
+                        container.Resolve<ServiceSessionFactory>(), resolver.ServiceManager, container.Resolve<NORRIRA.Core.Security.IUserAccountControl>());
+                    return new IServiceProvider[] { provider };
+                },
+                ServiceProviderSupplierFactoriesResolver = () => new ServiceProviderSupplierFactory[0]
+            };
+        }
+
+        // The provider's channels activated through its activation service.
+        static void Activate(IServiceProvider provider)
+        {
+            IService activation = provider.GetService(ServiceIdentity.ActivateAll).Single();
+            ServiceSession session = activation.StartAsync(activation.Settings.CreateSet());
+            Assert.True(session.Wait(TimeSpan.FromSeconds(20)));
+            Assert.True(provider.Active);
+        }
+
+        static bool WaitFor<TMessage>(BlockingCollection<IIdentifiable> messages)
+        {
+            IIdentifiable message;
+            while (messages.TryTake(out message, 20000))
+            {
+                if (message is TMessage)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         // The device manager of a machine with the simulated scanner: once started it reports it.
@@ -140,6 +221,52 @@ namespace Program.Tests
             public void Detect() { }
             public void Refresh() { }
             public void Dispose() { }
+        }
+
+        // The scanner's equipment as 257's PctelEquipment makes its channels, of the tests' own (no licence is asked
+        // for it).
+        sealed class Scanner : Equipment
+        {
+            readonly IPctelDevice device;
+
+            public Scanner(PctelEquipmentDescriptor descriptor, INotificationBroker broker, IServiceFactory factory)
+                : base(descriptor, broker, factory)
+            {
+                device = descriptor.Device;
+            }
+
+            protected override ServiceProviderDescriptor OnCreateProviderDescriptor()
+            {
+                return null;
+            }
+
+            protected override IEnumerable<ServiceProviderChannel> OnCreateChannel(ServiceProviderChannelDescriptor channelDescriptor)
+            {
+                var scan = channelDescriptor as PctelScanChannelDescriptor;
+                return scan == null ? new ServiceProviderChannel[0] : new ServiceProviderChannel[] { new PctelScanChannel(scan, Settings, device) };
+            }
+        }
+
+        // The performance counter provider as 103's makes its channels, of the tests' own.
+        sealed class Counters : ServiceProvider
+        {
+            readonly ISharedTimer timer;
+
+            public Counters(INotificationBroker broker, IServiceFactory factory, ISharedTimer timer)
+                : base(new PerformanceCounterDescriptor(), broker, factory)
+            {
+                this.timer = timer;
+            }
+
+            protected override ServiceProviderDescriptor OnCreateProviderDescriptor()
+            {
+                return null;
+            }
+
+            protected override IEnumerable<ServiceProviderChannel> OnCreateChannel(ServiceProviderChannelDescriptor channelDescriptor)
+            {
+                return new ServiceProviderChannel[] { new PerformanceCounterChannel(channelDescriptor, timer) };
+            }
         }
     }
 }

@@ -18,7 +18,7 @@ namespace NORRIRA.ServiceProvider.PerformanceCounter.Settings
         {
             get
             {
-                return (List<PerformanceCounterItem>)this[@"PerformanceCounterItems"];
+                return (List<PerformanceCounterItem>)this[@"CounterItems"];
             }
         }
 

@@ -1,11 +1,13 @@
 namespace NORRIRA.ServiceProvider.PerformanceCounter
 {
     using System;
+    using NORRIRA.DataModel;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
-    /// Describes the performance counter service provider: its model identity, which the activator waits for.
+    /// Describes the performance counter service provider: its model identity, which the activator waits for, and the
+    /// channel its provider creates.
     /// </summary>
     [Serializable]
     public class PerformanceCounterDescriptor : ServiceProviderDescriptor
@@ -14,6 +16,7 @@ namespace NORRIRA.ServiceProvider.PerformanceCounter
             : base(typeof(PerformanceCounter), default(Identity))
         {
             ModelIdentity = IdentityRepository.ServiceProvider.PerformanceCounter;
+            AddChannelDescriptor(new ServiceProviderChannelDescriptor(ChannelCategory.PerformanceCounter, ProducerIdentity.PerformanceCounter));
         }
     }
 }

@@ -1,11 +1,12 @@
 namespace NORRIRA.ServiceProvider.Pinpoint
 {
     using System;
+    using NORRIRA.DataModel;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
-    /// Describes the pinpoint service provider: its model identity.
+    /// Describes the pinpoint service provider: its model identity and the channel its provider creates.
     /// </summary>
     [Serializable]
     public class PinpointDescriptor : ServiceProviderDescriptor
@@ -14,6 +15,7 @@ namespace NORRIRA.ServiceProvider.Pinpoint
             : base(typeof(Pinpoint), default(Identity))
         {
             ModelIdentity = IdentityRepository.ServiceProvider.Pinpoint;
+            AddChannelDescriptor(new ServiceProviderChannelDescriptor(ChannelCategory.Register, ProducerIdentity.Pinpoint));
         }
     }
 }
