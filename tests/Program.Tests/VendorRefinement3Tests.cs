@@ -14,7 +14,7 @@ namespace Program.Tests
 {
     // The small vendor refinement parts (353 DRT, ...): a vendor message decoded by the vendor's identification decoder is
     // composed into information elements by the vendor's composer resolver through 055's composer group resolver (as
-    // MelvovoViaRefinementTests), both registered by the vendor's service provider module.
+    // VendorModulesATests), both registered by the vendor's service provider module.
     public class VendorRefinement3Tests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain
