@@ -142,6 +142,7 @@ namespace NORRIRA.Domain
                 modules.Add(module);
             }
             domainInstances = ResolveAll<IDomainInstance>().ToList();
+            // The managers the modules registered are created here, so that each has subscribed before the verdict.
             var managers = new object[] { RouteReaderManager, RouteWriterManager, MergeManager, MessageIdentificationManager, DataReductionManager,
                 ServiceProviderManager, ServiceProviderInformationManager, InformationElementManager, UserDefinedEventManager, ServiceManager, PositionManager };
             lock (PostResolvedLock)

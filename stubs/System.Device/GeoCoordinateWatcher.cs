@@ -6,15 +6,11 @@ namespace System.Device.Location
 {
     public enum GeoPositionStatus
     {
-        Ready,
-        Initializing,
-        NoData,
         Disabled,
     }
 
     public enum GeoPositionAccuracy
     {
-        Default,
         High,
     }
 
