@@ -70,8 +70,9 @@ namespace NORRIRA.DataModel
     // Another name the Caltavel scanner driver (229) uses for Position.
     Positioning = Position,
 
-    // Guess: another name 159's position manager uses for Register, the channel a provider takes pinpoints in by.
-    IncomingMessage = Register,
+    // Another name 159's position manager uses for Position: a provider attached with such a channel becomes the live
+    // position's preferred provider (the pinpoint provider, whose channel is Register, is made so by 150's service).
+    IncomingMessage = Position,
 
     // Another name the scanner drivers (R&S, Caltavel) and the route views use for Scan.
     Scanner = Scan,

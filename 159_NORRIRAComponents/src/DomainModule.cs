@@ -24,8 +24,8 @@ namespace NORRIRA.Components
             container.RegisterType<IImagePositionReferenceReader, ImagePositionReferenceReader>();
             container.RegisterType<IImagePositionReferenceRepository, ImagePositionReferenceRepository>(new ContainerControlledLifetimeManager());
             container.RegisterType<IPositionInstrumentationProvider, PositionInstrumentationProvider>();
-            // Not IPositionManager: each of its providers takes the refinement's ISubscriptionBroker, which 055's module
-            // gives, and a route read where 055 is not loaded (under Mono) would then fail on its preferred provider.
+            // One position manager, whose providers take the refinement's ISubscriptionBroker (055's module gives it).
+            container.RegisterType<IPositionManager, PositionManager>(new ContainerControlledLifetimeManager());
             container.RegisterType<ILiveLabelManager, LiveManager>(new ContainerControlledLifetimeManager());
             container.RegisterType<IPostProcessingLabelManager, PostProcessingManager>(new ContainerControlledLifetimeManager());
             container.RegisterType<IVideoMonitorManager, VideoMonitorManager>(new ContainerControlledLifetimeManager());

@@ -14,6 +14,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Instrumentation.Components;
 using NORRIRA.Refinement.Subscription;
 using SubscriptionToken = NORRIRA.Domain.Refinement.SubscriptionToken;
+using IServiceProvider = NORRIRA.Domain.ServiceModel.IServiceProvider;
 
 namespace NORRIRA.Components
 {
@@ -32,6 +33,10 @@ namespace NORRIRA.Components
         private readonly IImagePositionReferenceRepository imagePositionReferenceRepository;
 
         private readonly object syncRoot;
+
+		private readonly Settings.PositionProviderSettings settings;
+
+		private ProviderCompoundIdentity preferredProvider;
 		#endregion Fields
 
 		#region Events
@@ -44,6 +49,8 @@ namespace NORRIRA.Components
 		public PositionProvider(ISubscriptionBroker broker, IPositionInstrumentationProvider instrumentationProvider, IServiceProviderManager serviceProviderManager, IImagePositionReferenceRepository imagePositionReferenceRepository)
 		{
 			this.activeProvider = ProviderCompoundIdentity.Empty;
+			this.preferredProvider = ProviderCompoundIdentity.Empty;
+			this.settings = new Settings.PositionProviderSettings();
 			this.tokens = new List<SubscriptionToken>();
 			this.syncRoot = new object();
 			this.instrumentationProvider = instrumentationProvider;
@@ -244,7 +251,9 @@ namespace NORRIRA.Components
 		#region Position queries
 		public GeographicalPosition GetPosition(UtcTime time)
 		{
-			return this.CurrentPosition;
+			// A route's provider answers from the route's track, the live one with its current position.
+			ITrack routeTrack = this.track;
+			return null != routeTrack ? routeTrack.GetPositionAt(time) : this.CurrentPosition;
 		}
 
 		public Speed GetSpeed(UtcTime time)
@@ -381,55 +390,138 @@ namespace NORRIRA.Components
             }
         }
 
+		// The handlers: an element out of context (no fix) leaves its current value unknown; a valid position is also
+		// kept, with its time, as the last valid one.
 		private void SetPosition(InformationElement.GeographicalPosition geographicalPosition)
 		{
+			GeographicalPosition position = geographicalPosition.InContext ? geographicalPosition.Value : GeographicalPosition.Invalid;
+			this.CurrentPosition = position;
+			if (null != position && position.ValidTwoDimensional)
+			{
+				this.LastValidPositionTime = new UtcTime(geographicalPosition.PerceivedTime.ToUniversalTime());
+				this.LastValidPosition = position;
+			}
 		}
 
+		// A pinpoint gives a geographical or a pixel position, or both; the image's reference points give the other.
 		private void SetPinpoint(InformationElement.Pinpoint pinpoint)
 		{
+			if (!pinpoint.InContext || null == pinpoint.Value)
+			{
+				return;
+			}
+
+			GeographicalPosition position = pinpoint.Value.GeographicalPosition;
+			PixelPosition pixelPosition = pinpoint.Value.PixelPosition;
+			IImagePositionReference imageReference;
+			if ((null == position || null == pixelPosition) && null != this.imagePositionReferenceRepository
+				&& pinpoint.Value.ImageReference != NORRIRA.IdentityRepository.Identity.Empty && this.imagePositionReferenceRepository.TryGetValue(pinpoint.Value.ImageReference, out imageReference))
+			{
+				position = position ?? pixelPosition.ConvertTo<GeographicalPosition>(imageReference.ReferencePoints);
+				pixelPosition = pixelPosition ?? position.ConvertTo<PixelPosition>(imageReference.ReferencePoints);
+			}
+
+			if (null != position)
+			{
+				this.CurrentPosition = position;
+				this.LastValidPositionTime = new UtcTime(pinpoint.PerceivedTime.ToUniversalTime());
+				this.LastValidPosition = position;
+			}
+
+			if (null != pixelPosition)
+			{
+				this.CurrentPixelPosition = pixelPosition;
+				this.lastValidPixelPosition = pixelPosition;
+				this.PropertyChanged(this, new PropertyChangedEventArgs("LastValidPixelPosition"));
+			}
 		}
 
 		private void SetSpeed(InformationElement.Speed speed)
 		{
+			this.CurrentSpeed = speed.InContext ? speed.Value : null;
 		}
 
 		private void SetFixIndicator(InformationElement.FixIndicator fixIndicator)
 		{
+			this.CurrentFixIndicator = fixIndicator.InContext ? (FixIndicator)fixIndicator.Value : FixIndicator.None;
 		}
 
 		private void SetHeading(InformationElement.Heading heading)
 		{
+			this.CurrentHeading = heading.InContext ? heading.Value : null;
 		}
 
 		private void SetNumberOfSatellites(InformationElement.NumberOfSatellites numberOfSatellites)
 		{
+			this.CurrentNumberOfSatellites = numberOfSatellites.InContext ? numberOfSatellites.Value : 0;
 		}
 
 		private void SetQualityIndicator(InformationElement.QualityIndicator qualityIndicator)
 		{
+			this.CurrentQualityIndicator = qualityIndicator.InContext ? (QualityIndicator)qualityIndicator.Value : QualityIndicator.FixNotAvailable;
 		}
 		#endregion Information Element handlers
 
 		#region IPositionProvider Members
 
+        /// <summary>
+        /// Makes <paramref name="identity"/> the preferred provider; with <paramref name="save"/> the provider's
+        /// recurring identity is kept in the settings, so that it is preferred again when it is next attached.
+        /// </summary>
         public void AssignPreferredProvider(ProviderCompoundIdentity identity, bool save) {
+            this.PreferredProvider = identity;
+            if (save) {
+                IServiceProvider provider = this.FindServiceProvider(this.PreferredProvider);
+                this.settings.Preferred = null != provider ? provider.ProviderDescriptor.RecurringIdentity : null;
+                this.settings.Save();
+            }
         }
 
         public string PersistentPreferredProvider {
-            get { return null; }
+            get { return this.settings.Preferred; }
         }
 
+        /// <summary>
+        /// The provider whose elements give the position: its instance identity becomes <see cref="Identity"/>, which
+        /// the elements are compared with.
+        /// </summary>
         public ProviderCompoundIdentity PreferredProvider {
-            get { return null; }
-            set { }
+            get { return this.preferredProvider; }
+            set {
+                if (null == value) {
+                    value = ProviderCompoundIdentity.Empty;
+                }
+
+                lock (this.syncRoot) {
+                    if (value == this.preferredProvider) {
+                        return;
+                    }
+
+                    this.preferredProvider = value;
+                    this.Identity = value;
+                    IServiceProvider provider = this.FindServiceProvider(value);
+                    this.IsPinpointProvider = null != provider && provider.ProviderDescriptor.ModelIdentity == NORRIRA.IdentityRepository.ServiceProvider.Pinpoint;
+                }
+
+                this.PropertyChanged(this, new PropertyChangedEventArgs("PreferredProvider"));
+                this.PreferredProviderChanged(this, EventArgs.Empty);
+            }
+        }
+
+        private IServiceProvider FindServiceProvider(ProviderCompoundIdentity identity) {
+            return null == this.serviceProviderManager || identity.ProviderInstanceIdentity == NORRIRA.IdentityRepository.Identity.Empty
+                ? null
+                : this.serviceProviderManager.GetServiceProvider(identity.ProviderInstanceIdentity);
         }
 
 		#endregion IPositionProvider Members
 
 		#region Track handling
         private void InitializeTrack() {
+            this.track = null;
         }
         public void InitializeTrack(NORRIRA.Domain.Route.IWaypointSet waypoints) {
+            this.track = null == waypoints ? null : Track.Create(waypoints, this.imagePositionReferenceRepository);
         }
         public bool HasTrack
         {

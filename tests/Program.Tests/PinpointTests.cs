@@ -8,6 +8,7 @@ using Microsoft.Practices.Unity;
 using NORRIRA.Business.Positioning;
 using NORRIRA.Components.Position;
 using NORRIRA.Domain.Components;
+using NORRIRA.IdentityRepository;
 using NORRIRA.Windows.Pinpoint.Common;
 using NORRIRA.Windows.Pinpoint.Common.Events;
 using NORRIRA.Windows.Pinpoint.Common.IndoorData;
@@ -222,6 +223,112 @@ namespace Program.Tests
             subscriptions.Stop();
             Assert.False(subscriptions.Active);
             Assert.Equal(identities, broker.Cancelled);
+        }
+
+        // 159's position manager, registered by its module: a provider attached to the domain with a position channel
+        // becomes the live position's preferred provider, whose elements alone (and in context) give the position.
+        [Fact]
+        public void TheDomainsPositionManagerFollowsTheAttachedPositionProvidersElementsOnly()
+        {
+            using (var resolver = new NORRIRA.Domain.DomainResolver())
+            {
+                Assert.IsType<NORRIRA.Components.PositionManager>(resolver.PositionManager);
+                Assert.Same(resolver.PositionManager, resolver.Container.Resolve<IPositionManager>());
+                var manager = Attach(resolver, new NORRIRA.Equipment.NMEA.NMEADescriptor("COM7", NORRIRA.DataModel.BaudRate.Baud4800));
+                IPositionProvider live = resolver.PositionManager.LivePositionProvider;
+                Assert.Contains(live, resolver.PositionManager.PositionProviders);
+                var gps = new ProviderCompoundIdentity(manager.ServiceProviders.Single().ProviderDescriptor.InstanceIdentity);
+                Assert.Equal(gps, live.PreferredProvider);
+                Assert.False(live.IsPinpointProvider);
+
+                var changed = new List<string>();
+                live.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+                var time = new NORRIRA.DataModel.UtcTime(new DateTime(2024, 5, 1, 12, 0, 0, DateTimeKind.Utc));
+                var position = new GeographicalPosition(new Latitude(57.7), new Longitude(11.97));
+                var publisher = resolver.InformationElementPublisher;
+                publisher.Publish(new NORRIRA.InformationElement.GeographicalPosition(time, gps, position));
+                publisher.Publish(new NORRIRA.InformationElement.NumberOfSatellites(time, gps, 8));
+                publisher.Publish(new NORRIRA.InformationElement.QualityIndicator(time, gps, QualityIndicator.DifferentialGpsFix));
+                Assert.Same(position, live.CurrentPosition);
+                Assert.Same(position, live.LastValidPosition);
+                Assert.Equal(time, live.LastValidPositionTime);
+                Assert.Equal(8, live.CurrentNumberOfSatellites);
+                Assert.Equal(QualityIndicator.DifferentialGpsFix, live.CurrentQualityIndicator);
+                Assert.Equal(new[] { "CurrentPosition", "LastValidPositionTime", "LastValidPosition", "CurrentNumberOfSatellites", "CurrentQualityIndicator" }, changed);
+
+                // Another provider's position is not taken; one out of context (no fix) leaves the last valid one.
+                var other = new ProviderCompoundIdentity(Identity.NewIdentity());
+                publisher.Publish(new NORRIRA.InformationElement.GeographicalPosition(time, other, new GeographicalPosition(new Latitude(1.0), new Longitude(2.0))));
+                Assert.Same(position, live.CurrentPosition);
+                publisher.Publish(new NORRIRA.InformationElement.GeographicalPosition(time, gps));
+                Assert.False(live.CurrentPosition.ValidTwoDimensional);
+                Assert.Same(position, live.LastValidPosition);
+                manager.Deactivate();
+            }
+        }
+
+        // The pinpoint provider, once preferred (as 150's pinpoint service makes it), gives the position by its pinpoints
+        // only, each later than the last.
+        [Fact]
+        public void APreferredPinpointProviderGivesThePositionByItsNewerPinpointsOnly()
+        {
+            using (var resolver = new NORRIRA.Domain.DomainResolver())
+            {
+                var manager = Attach(resolver, new NORRIRA.ServiceProvider.Pinpoint.PinpointDescriptor());
+                IPositionProvider live = resolver.PositionManager.LivePositionProvider;
+                Assert.Equal(ProviderCompoundIdentity.Empty, live.PreferredProvider);
+                var pinpoint = new ProviderCompoundIdentity(manager.ServiceProviders.Single().ProviderDescriptor.InstanceIdentity);
+                int preferred = 0;
+                live.PreferredProviderChanged += (sender, e) => preferred++;
+                live.PreferredProvider = pinpoint;
+                Assert.Equal(1, preferred);
+                Assert.True(live.IsPinpointProvider);
+
+                var time = new DateTime(2024, 5, 1, 12, 0, 0, DateTimeKind.Utc);
+                var position = new GeographicalPosition(new Latitude(57.7), new Longitude(11.97));
+                var publisher = resolver.InformationElementPublisher;
+                publisher.Publish(new NORRIRA.InformationElement.Pinpoint(new NORRIRA.DataModel.UtcTime(time), pinpoint,
+                    new NORRIRA.Refinement.Utility.PinpointInformation(position, Identity.Empty)));
+                Assert.Same(position, live.CurrentPosition);
+                Assert.Equal((Identity)pinpoint, live.LastValidPinpointIdentity);
+
+                publisher.Publish(new NORRIRA.InformationElement.Pinpoint(new NORRIRA.DataModel.UtcTime(time.AddSeconds(-1)), pinpoint,
+                    new NORRIRA.Refinement.Utility.PinpointInformation(new GeographicalPosition(new Latitude(1.0), new Longitude(2.0)), Identity.Empty)));
+                publisher.Publish(new NORRIRA.InformationElement.GeographicalPosition(new NORRIRA.DataModel.UtcTime(time.AddSeconds(1)), pinpoint,
+                    new GeographicalPosition(new Latitude(3.0), new Longitude(4.0))));
+                Assert.Same(position, live.CurrentPosition);
+                manager.Deactivate();
+            }
+        }
+
+        // The domain's service provider manager, activated with one provider of the tests' own on the descriptor given
+        // (the domain's own providers are refused by their licences).
+        static NORRIRA.ServiceModel.ServiceProviderManager Attach(NORRIRA.Domain.DomainResolver resolver, NORRIRA.Domain.ServiceModel.ServiceProviderDescriptor descriptor)
+        {
+            var manager = (NORRIRA.ServiceModel.ServiceProviderManager)resolver.ServiceProviderManager;
+            manager.ServiceProvidersResolver = () =>
+            {
+                var provider = new Provider(descriptor, resolver.NotificationBroker, resolver.ServiceFactory);
+                provider.ContainerInitialization(resolver.Container.Resolve<NORRIRA.Instrumentation.ServiceModel.ILabelInstrumentationProvider>(),
+                    resolver.Container.Resolve<NORRIRA.ServiceModel.ServiceSessionFactory>(), resolver.ServiceManager, resolver.Container.Resolve<NORRIRA.Core.Security.IUserAccountControl>());
+                return new NORRIRA.Domain.ServiceModel.IServiceProvider[] { provider };
+            };
+            manager.ServiceProviderSupplierFactoriesResolver = () => new NORRIRA.Domain.ServiceModel.ServiceProviderSupplierFactory[0];
+            Assert.True(manager.Activate());
+            return manager;
+        }
+
+        sealed class Provider : NORRIRA.ServiceModel.ServiceProvider
+        {
+            public Provider(NORRIRA.Domain.ServiceModel.ServiceProviderDescriptor descriptor, NORRIRA.Domain.Notification.INotificationBroker broker, NORRIRA.Domain.ServiceModel.IServiceFactory factory)
+                : base(descriptor, broker, factory) { }
+
+            protected override NORRIRA.Domain.ServiceModel.ServiceProviderDescriptor OnCreateProviderDescriptor() { return null; }
+
+            protected override IEnumerable<NORRIRA.ServiceModel.ServiceProviderChannel> OnCreateChannel(NORRIRA.Domain.ServiceModel.ServiceProviderChannelDescriptor channelDescriptor)
+            {
+                return new NORRIRA.ServiceModel.ServiceProviderChannel[0];
+            }
         }
     }
 }
