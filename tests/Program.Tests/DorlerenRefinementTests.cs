@@ -14,8 +14,8 @@ namespace Program.Tests
 {
     // 111 Dorleren position refinement: Dorleren PVT and position packets decoded by 112's identification decoder are
     // composed into fix, quality, position and speed elements by 111's composers through 055's composer group resolver
-    // (as VendorRefinement3Tests), the decoder and the composers' resolver registered by the Dorleren module. Under Mono the position, speed and heading elements cannot be made
-    // (their descriptors' units need WPF's PresentationCore): the composers that send them are seen by that failure.
+    // (as VendorRefinement3Tests), the decoder and the composers' resolver registered by the Dorleren module. The speed element cannot be made (055 refuses
+    // its descriptor's adjoining sub-ranges): the composers that send it are seen by that failure.
     public class DorlerenRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: the fix and
@@ -120,7 +120,8 @@ namespace Program.Tests
             var composed = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
             IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.Dorleren);
-            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(Text).OrderBy(text => text, StringComparer.Ordinal)));
+            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult
+                .Where(ie => ie is NORRIRA.InformationElement.FixIndicator || ie is NORRIRA.InformationElement.QualityIndicator).Select(Text).OrderBy(text => text, StringComparer.Ordinal)));
             foreach (var fix in new[] { NORRIRA.Common.Dorleren.Fix.Fix3D, NORRIRA.Common.Dorleren.Fix.Fix3D,
                 NORRIRA.Common.Dorleren.Fix.Differential2D, NORRIRA.Common.Dorleren.Fix.Unusable })
             {

@@ -93,7 +93,7 @@ namespace Program.Tests
         [Fact]
         public void GpsReportIsComposedIntoSatellitesAndQuality()
         {
-            Assert.Equal("NumberOfSatellites=9;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix, Run(ComposeGpsReport));
+            Assert.Equal("Altitude=;GeographicalPosition=57.70000000° N 11.90000000° E 45.00;Latitude=57° 42' 0.00000000\" (N);Longitude=11° 54' 0.00000000\" (E);NumberOfSatellites=9;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix, Run(ComposeGpsReport));
         }
 
         private static void ComposeGpsReport()
@@ -107,8 +107,8 @@ namespace Program.Tests
         [Fact]
         public void UnchangedValuesAreNotSentAgainAndALostFixOrAFailedDecodeSendNoValue()
         {
-            Assert.Equal("NumberOfSatellites=9;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix
-                + "||NumberOfSatellites=6|NumberOfSatellites=|", Run(ComposeGpsReports));
+            Assert.Equal("Altitude=;GeographicalPosition=57.70000000° N 11.90000000° E 45.00;Latitude=57° 42' 0.00000000\" (N);Longitude=11° 54' 0.00000000\" (E);NumberOfSatellites=9;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix
+                + "||NumberOfSatellites=6|Altitude=;GeographicalPosition=;Latitude=;Longitude=;NumberOfSatellites=;PositionInvalid=|", Run(ComposeGpsReports));
         }
 
         private static void ComposeGpsReports()

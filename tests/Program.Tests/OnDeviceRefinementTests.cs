@@ -128,13 +128,12 @@ namespace Program.Tests
 
         // The jitter buffer composers wait for the identity 106's report carries (069 names it OnDeviceJitterBufferInformation
         // and OnDeviceJitterBufferInformation.Identity): 2 lost of 20 packets give a lost packets rate of 0.1, and a packet
-        // count of 255 (no count) takes the rate out of context. (The VoIP jitter buffer elements are not
-        // composed under Mono: their descriptors' units need WPF's PresentationCore.)
+        // count of 255 (no count) takes the rate out of context; the playout delays are composed beside it.
         [Fact]
         public void JitterBufferReportsGiveTheLostPacketsRateUnlessThePacketCountIsInvalid()
         {
-            Assert.Equal(InformationElementIdentity.RtpLostPacketsRateAudio + "=;" + InformationElementIdentity.RtpLostPacketsRateAudio + "=0.1",
-                Run(ComposeJitter));
+            Assert.Equal(InformationElementIdentity.RtpLostPacketsRateAudio + "=;" + InformationElementIdentity.RtpLostPacketsRateAudio + "=0.1;"
+                + "VoipJitterBufferPlayoutDelayAverage=40;VoipJitterBufferPlayoutDelayMaximum=80;VoipJitterBufferPlayoutDelayMinimum=20", Run(ComposeJitter));
         }
 
         private static void ComposeJitter()

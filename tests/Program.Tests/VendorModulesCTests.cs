@@ -14,8 +14,8 @@ namespace Program.Tests
     // The modules of Pritatro, Dorleren, MTU, TravelPilot, TUP, MTR and the location position source, found by 349's
     // locator in the program's folder: a message of the vendor is identified and decoded through the domain's
     // MessageIdentificationManager and formatted through its TextMessageFormatter; Dorleren's and MTU's are refined
-    // through the domain's composer group resolver, which reaches the module's resolver (TravelPilot's composers make
-    // only heading, speed and position elements, whose units need WPF's PresentationCore, which Mono lacks); the
+    // through the domain's composer group resolver, which reaches the module's resolver (TravelPilot's are refined in
+    // TravelPilotRefinementTests); the
     // detectors the modules register are among those of the domain's detector manager. The domain runs in an
     // application domain of its own, whose configuration gives the modules' composers their generations.
     [Collection("DomainResolver")]
@@ -49,7 +49,7 @@ namespace Program.Tests
         // name); the detectors of the vendor's parts.
         [Theory]
         [InlineData("Pritatro", "PritatroRrcStateReport", "RRC State : 2 (", "", "")]
-        [InlineData("Dorleren", "PvtData", "Estimated position error : 6", "FixIndicator,QualityIndicator", "DorlerenDetector")]
+        [InlineData("Dorleren", "PvtData", "Estimated position error : 6", "Altitude,FixIndicator,GeographicalPosition,Latitude,Longitude,PositionValid,QualityIndicator", "DorlerenDetector")]
         [InlineData("Mtu", "MTULogFileHeader", "Optional log index : 7", "AqmSessionStart", "")]
         [InlineData("TravelPilot", "Position", "Latitude : ", "", "")]
         [InlineData("Tup", "TupChannelReport", "BCCH ARFCN : 62", "", "")]

@@ -93,12 +93,14 @@ namespace Program.Tests
         }
 
         // 363 through 145's module: a VTG sentence in autonomous mode gives the mode indicator (generation 1), which the fix
-        // validator of the satellites composer (generation 2) needs before it sends the count of the GGA sentence that follows.
-        // (The speed and position descriptors need WPF's PresentationCore for their units, which Mono lacks.)
+        // validator of the satellites and position composers (generation 2) needs before they send the count and the
+        // position of the GGA sentence that follows (the VTG sentence's speed is refused by 055's rule on its descriptor's
+        // adjoining sub-ranges).
         [Fact]
         public void NmeaModuleResolverComposesTheModeAndTheFixDataOfNmeaSentences()
         {
-            Assert.Equal("GpsUtcTime=12:35:19;ModeIndicator=;NumberOfSatellites=8;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix, Run(ComposeNmea));
+            Assert.Equal("Altitude=;GeographicalPosition=48.11730000° N 11.51666667° E 545.40;GpsUtcTime=12:35:19;Heading=54.7000°;Latitude=48° 7' 2.28000000\" (N);"
+                + "Longitude=11° 31' 0.00000000\" (E);ModeIndicator=;NumberOfSatellites=8;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix, Run(ComposeNmea));
         }
 
         private static void ComposeNmea()
@@ -110,12 +112,12 @@ namespace Program.Tests
    
         // 187 through 102's module: a PESQ "AQM ready" report (type 90) with algorithm 0 gives the algorithm (POLQA narrowband),
         // the audio channel (circuit switched), the source (no RTP: no frequent AQM or synch status before it) and the sentence.
-        // (Its score and volume elements are not composed under Mono: their descriptors' units need WPF's PresentationCore.)
+        // (Its volume is composed too; its score is not.)
         [Fact]
         public void PesqModuleResolverComposesTheScoreOfAnAqmReadyReport()
         {
             Assert.Equal("AqmAlgorithmDownlink=" + NORRIRA.Business.ExtendsAqmAlgorithmType.StringValue(NORRIRA.Business.AqmAlgorithmType.PolqaNb)
-                + ";AqmAudioChannelTypeDownlink=CS;AqmSourceDownlink=;AqmWordsDownlink=3", Run(ComposePesq));
+                + ";AqmAudioChannelTypeDownlink=CS;AqmSourceDownlink=;AqmWordsDownlink=3;Vol=-0.0012", Run(ComposePesq));
         }
 
         private static void ComposePesq()
