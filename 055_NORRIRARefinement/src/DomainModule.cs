@@ -20,10 +20,12 @@ namespace NORRIRA.Refinement
             container.RegisterType<IInformationElementManager, InformationElement.Manager>(new ContainerControlledLifetimeManager());
             container.RegisterType<IUserDefinedEventManager, UserDefinedEventManager>(new ContainerControlledLifetimeManager());
             container.RegisterType<IContainerPublisherManager, RealTimeContainerPublisherManager>(PublisherType.RealTime.ToString(), new ContainerControlledLifetimeManager());
+            container.RegisterType<IContainerPublisher, ContainerPublisher>(PublisherType.RealTime.ToString());
             container.RegisterType<IContainerPublisherManager, PostProcessingContainerPublisherManager>(PublisherType.PostProcessing.ToString(), new ContainerControlledLifetimeManager());
             container.RegisterType<ISettingsStore, ComposerSettingsStore>("Settings", new ContainerControlledLifetimeManager());
             container.RegisterType<IComposerSettingsManager, ComposerSettingsManager>(new ContainerControlledLifetimeManager());
             container.RegisterType<IBroker, Broker>(new ContainerControlledLifetimeManager());
+            container.RegisterType<NORRIRA.Domain.IDomainInstance, RealTimeManager>(PublisherType.RealTime.ToString(), new ContainerControlledLifetimeManager());
         }
     }
 }

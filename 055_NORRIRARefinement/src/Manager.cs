@@ -5,6 +5,7 @@ namespace NORRIRA.Refinement
 	using System.Collections.Generic;
 	using System.Linq;
 	using IdentityRepository;
+	using Microsoft.Practices.Unity;
 	using NORRIRA.Core;
 	using NORRIRA.Core.Trace;
 	using NORRIRA.Domain;
@@ -37,6 +38,14 @@ namespace NORRIRA.Refinement
 		private readonly object syncObject;
 
 		#endregion
+
+		protected Manager(IContainerPublisherManager publisherManager)
+		{
+			providers = new ConcurrentDictionary<ProviderCompoundIdentity, Provider>();
+			subscriptionTokens = new ConcurrentDictionary<ProviderCompoundIdentity, IDisposable>();
+			syncObject = new object();
+			this.publisherManager = publisherManager;
+		}
 
 		#region Disposable
 
@@ -163,6 +172,15 @@ namespace NORRIRA.Refinement
 		private readonly Microsoft.Practices.Unity.IUnityContainer container;
 
 		#endregion
+
+		public PostProcessingManager(IServiceProviderInformationManager serviceProviderInformationManager, IUnityContainer container)
+			: base(container.Resolve<IContainerPublisherManager>(PublisherType.PostProcessing.ToString()))
+		{
+			this.serviceProviderInformationManager = serviceProviderInformationManager;
+			this.container = container;
+			serviceProviderInformationManager.ProviderInformationAttached += OnProviderInformationAttached;
+			serviceProviderInformationManager.ProviderInformationDetached += OnProviderInformationDetached;
+		}
 
 		#region Disposable
 

@@ -6,6 +6,16 @@ namespace NORRIRA.Refinement
     public class PostProcessingProvider : Provider
     {
         private IServiceProviderInformation provider;
+
+        /// <summary>
+        /// The provider of a route's service provider: its elements come from the route's reader.
+        /// </summary>
+        public PostProcessingProvider(IServiceProviderInformation provider, Microsoft.Practices.Unity.IUnityContainer container)
+            : base(provider.ServerInstanceIdentity, provider.CompoundIdentity, provider.Model.Identity, provider.ProducerIdentities, container)
+        {
+            this.provider = provider;
+            provider.Attach(OnElement);
+        }
         protected override IDataReductionIterator<IIdentifiable> OnCreateTransformationIterator()
         {
           return new ReactiveDataReductionIterator<IIdentifiable>(false);

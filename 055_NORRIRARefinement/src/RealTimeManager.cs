@@ -1,6 +1,7 @@
 using Microsoft.Practices.Unity;
 
 using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceModel;
 
 namespace NORRIRA.Refinement
@@ -9,6 +10,19 @@ namespace NORRIRA.Refinement
     {
         IServiceProviderManager serviceProviderManager;
         IUnityContainer container;
+
+        /// <summary>
+        /// The manager of the live providers: one is made for each service provider that the manager attaches.
+        /// </summary>
+        public RealTimeManager(IServiceProviderManager serviceProviderManager, IUnityContainer container)
+            : base(container.Resolve<IContainerPublisherManager>(PublisherType.RealTime.ToString()))
+        {
+            this.serviceProviderManager = serviceProviderManager;
+            this.container = container;
+            serviceProviderManager.ProviderAttached += OnProviderAttached;
+            serviceProviderManager.ProviderDetached += OnProviderDetached;
+            serviceProviderManager.AllProvidersDetached += OnAllProvidersDetached;
+        }
 
         protected override void OnDispose(bool disposing)
         {

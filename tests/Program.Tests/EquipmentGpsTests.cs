@@ -99,14 +99,14 @@ namespace Program.Tests
             }
         }
 
-        static int FreeUdpPort()
+        internal static int FreeUdpPort()
         {
             using (var probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
                 return ((IPEndPoint)probe.Client.LocalEndPoint).Port;
         }
 
         // An NMEA sentence: '$', the body, '*', the XOR of the body's bytes as two hex digits, CR LF.
-        static string Nmea(string body)
+        internal static string Nmea(string body)
         {
             byte checksum = 0;
             foreach (char c in body) checksum ^= (byte)c;

@@ -1,14 +1,25 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
+using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.ServiceModel;
+using NORRIRA.Equipment.Framework;
+using NORRIRA.Equipment.NMEA;
+using NORRIRA.Equipment.NMEA.Settings;
 using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Subscription;
+using NORRIRA.ServiceModel;
 using Xunit;
 
 namespace Program.Tests
@@ -217,6 +228,68 @@ namespace Program.Tests
             using (var domain = new NORRIRA.Domain.DomainResolver())
             {
                 Compose(domain.Container, ProducerIdentity.NorriraWiFi, DataFrame(ProducerIdentity.NorriraWiFi, stream.ToArray()));
+            }
+        }
+
+        // Issue 37, the live refinement as the program joins it: the domain's real-time manager makes a provider for the
+        // NMEA UDP receiver that the domain's service provider manager attaches (behind the licence, a receiver of the
+        // tests' own that makes 116's UDP channel), which feeds the channel's messages through data reduction into the
+        // composers; the quality of the GGA sentence sent to the channel reaches the domain's subscribers as the receiver's.
+        [Fact]
+        public void TheDomainsRealTimeManagerComposesTheSentencesThatAnNmeaUdpReceiverGets()
+        {
+            Assert.Equal("QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix + " of the receiver", Run(ComposeLiveNmea));
+        }
+
+        private static void ComposeLiveNmea()
+        {
+            var descriptor = new NMEADescriptor();
+            var udp = new NMEAUdpChannelDescriptor { Endpoint = new IPEndPoint(IPAddress.Loopback, EquipmentGpsTests.FreeUdpPort()) };
+            descriptor.AddChannelDescriptor(udp);
+            using (var domain = new NORRIRA.Domain.DomainResolver())
+            using (var composed = new BlockingCollection<string>())
+            using (var sender = new UdpClient())
+            {
+                var receiver = new UdpReceiver(descriptor, domain.NotificationBroker, domain.ServiceFactory);
+                receiver.ContainerInitialization(domain.Container.Resolve<NORRIRA.Instrumentation.ServiceModel.ILabelInstrumentationProvider>(),
+                    domain.Container.Resolve<ServiceSessionFactory>(), domain.ServiceManager, domain.Container.Resolve<NORRIRA.Core.Security.IUserAccountControl>());
+                var manager = (ServiceProviderManager)domain.ServiceProviderManager;
+                manager.ServiceProvidersResolver = () => new NORRIRA.Domain.ServiceModel.IServiceProvider[] { receiver };
+                manager.ServiceProviderSupplierFactoriesResolver = () => new ServiceProviderSupplierFactory[0];
+                var token = domain.SubscriptionBroker.Subscribe<QualityIndicator>(new InformationElementView<QualityIndicator>(ie => composed.Add(
+                    ie.Identity + "=" + ie.Value + (ie.ProviderInstanceIdentity.ProviderInstanceIdentity == descriptor.InstanceIdentity ? " of the receiver" : " of " + ie.ProviderInstanceIdentity))));
+
+                Assert.True(manager.Activate());
+                // 116's channel opens its port on activation but never takes a state that ends the activation: the
+                // session is started, not waited for, and the GGA sentence sent (as a receiver repeats it) until the
+                // channel, once listening, has handed it on.
+                IService activation = receiver.GetService(ServiceIdentity.ActivateAll).Single();
+                activation.StartAsync(activation.Settings.CreateSet());
+                byte[] gga = Encoding.ASCII.GetBytes(EquipmentGpsTests.Nmea("GPGGA,123519,4807.038,N,01131.000,E,1,08,0.9,545.4,M,46.9,M,,"));
+                string first = "nothing";
+                for (int i = 0; i < 100 && !composed.TryTake(out first, 200); i++)
+                {
+                    sender.Send(gga, gga.Length, udp.Endpoint);
+                }
+                AppDomain.CurrentDomain.SetData("Composed", first);
+                token.Unsubscribe();
+                manager.Deactivate();
+            }
+        }
+
+        // The NMEA equipment as 116's makes its UDP channel, of the tests' own (no licence is asked for it).
+        private sealed class UdpReceiver : Equipment
+        {
+            public UdpReceiver(NMEADescriptor descriptor, INotificationBroker broker, IServiceFactory factory) : base(descriptor, broker, factory) { }
+
+            protected override ServiceProviderDescriptor OnCreateProviderDescriptor() { return null; }
+
+            protected override NORRIRA.Equipment.Framework.Settings.EquipmentSettings OnCreateEquipmentSettings(EquipmentDescriptor descriptor) { return new NMEASettings(); }
+
+            protected override IEnumerable<ServiceProviderChannel> OnCreateChannel(ServiceProviderChannelDescriptor channelDescriptor)
+            {
+                var udp = channelDescriptor as NMEAUdpChannelDescriptor;
+                return udp == null ? new ServiceProviderChannel[0] : new ServiceProviderChannel[] { new NMEAUdpChannel(udp, (NMEASettings)Settings, null) };
             }
         }
     }
