@@ -30,7 +30,6 @@ namespace NORRIRA.DataModel
     Blocked,
     Idle,
     Lost,
-    Initiated,
     Inoperable,
     Inactivating,
     Inaction,
@@ -58,6 +57,8 @@ namespace NORRIRA.DataModel
     // The equipment navigator (075) reads an active channel that was interrupted as Active | Interrupted (a bit of
     // its own above the other values, a guess).
     Interrupted = 0x100,
+    // Another name the NMEA channel (116) uses for Activating: on its first sentences while activating it is Connected.
+    Initiated = Activating,
     // Other names the phone drivers (Altair 173, Nokia 220) use for Inactive and None.
     NotActive = Inactive,
     NULL = None,

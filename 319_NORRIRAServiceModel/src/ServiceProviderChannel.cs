@@ -316,7 +316,7 @@ namespace NORRIRA.ServiceModel
         /// </summary>
         public bool IsActive
         {
-            get { return this.ChannelState == ChannelState.Active || this.ChannelState == ChannelState.Activated; }
+            get { return this.ChannelState == ChannelState.Active || this.ChannelState == ChannelState.Activated || this.ChannelState == ChannelState.Connected; }
         }
         #endregion
 
@@ -648,9 +648,11 @@ namespace NORRIRA.ServiceModel
                     this.ActiveStateLost();
                     break;
 
-                // The channels tell of their activation as Activated.
+                // The channels tell of their activation as Activated, the equipment channels (NMEA on its first
+                // sentences, Garterio, R&S) as Connected.
                 case ChannelState.Activated:
                 case ChannelState.Active:
+                case ChannelState.Connected:
                     if (this.serviceInvocationResult != null)
                         this.serviceInvocationResult.Done(true);
 

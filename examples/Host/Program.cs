@@ -37,8 +37,9 @@ namespace NORRIRA.Host
 
             var domain = NORRIRA.Integration.Base.DomainResolver.Instance;
             Console.WriteLine("domain: " + string.Join(", ", domain.Modules.Select(module => module.GetType().FullName).OrderBy(name => name)));
-            Console.WriteLine("resolves: identification {0}, text {1}, refinement {2}, route reader {3}",
-                Name(domain.MessageIdentificationManager), Name(domain.TextMessageFormatter), Name(domain.ComposerGroupResolver), Name(domain.RouteReaderManager));
+            Console.WriteLine("resolves: identification {0}, text {1}, refinement {2}, route reader {3}, position {4}",
+                Name(domain.MessageIdentificationManager), Name(domain.TextMessageFormatter), Name(domain.ComposerGroupResolver), Name(domain.RouteReaderManager),
+                Name(domain.PositionManager));
             int exit = 0;
             try
             {
@@ -131,6 +132,11 @@ namespace NORRIRA.Host
                 Console.WriteLine("{0} ({1} {2}): {3}", provider.Label, provider.ProviderDescriptor.Manufacturer, provider.ProviderDescriptor.Model,
                     string.Join(", ", provider.Services.Select(service => service.Identity)));
             }
+            // The live position: the position manager's provider follows the provider that offers positions, if one
+            // attached.
+            NORRIRA.Domain.Components.IPositionProvider live = domain.PositionManager.LivePositionProvider;
+            Console.WriteLine("position: preferred provider {0}, position {1}", live.PreferredProvider.ProviderInstanceIdentity,
+                live.CurrentPosition == null ? "none" : live.CurrentPosition.ToString());
             IService scan = manager.ServiceProviders.SelectMany(provider => provider.Services).FirstOrDefault(service => (service.Categories & ServiceCategories.Scan) != 0);
             if (scan == null)
             {

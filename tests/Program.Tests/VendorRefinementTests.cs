@@ -233,14 +233,17 @@ namespace Program.Tests
             }
         }
 
-        // Issue 37, the live refinement as the program joins it: the domain's real-time manager makes a provider for the
+        // Issue 37, the live position as the program joins it: the domain's real-time manager makes a provider for the
         // NMEA UDP receiver that the domain's service provider manager attaches (behind the licence, a receiver of the
         // tests' own that makes 116's UDP channel), which feeds the channel's messages through data reduction into the
-        // composers; the quality of the GGA sentence sent to the channel reaches the domain's subscribers as the receiver's.
+        // composers; the domain's position manager makes the receiver the live position's preferred provider. The GGA
+        // sentence sent to the channel (as a receiver repeats it) ends the channel's activation, and its quality and
+        // its position reach the domain's subscribers as the receiver's.
         [Fact]
-        public void TheDomainsRealTimeManagerComposesTheSentencesThatAnNmeaUdpReceiverGets()
+        public void TheDomainsPositionManagerGivesThePositionThatAnNmeaUdpReceiverSends()
         {
-            Assert.Equal("QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix + " of the receiver", Run(ComposeLiveNmea));
+            Assert.Equal("QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix + " of the receiver; position 48.11730000° N 11.51666667° E 545.40"
+                + " of the preferred receiver; activated", Run(ComposeLiveNmea));
         }
 
         private static void ComposeLiveNmea()
@@ -250,6 +253,7 @@ namespace Program.Tests
             descriptor.AddChannelDescriptor(udp);
             using (var domain = new NORRIRA.Domain.DomainResolver())
             using (var composed = new BlockingCollection<string>())
+            using (var positions = new BlockingCollection<string>())
             using (var sender = new UdpClient())
             {
                 var receiver = new UdpReceiver(descriptor, domain.NotificationBroker, domain.ServiceFactory);
@@ -260,20 +264,24 @@ namespace Program.Tests
                 manager.ServiceProviderSupplierFactoriesResolver = () => new ServiceProviderSupplierFactory[0];
                 var token = domain.SubscriptionBroker.Subscribe<QualityIndicator>(new InformationElementView<QualityIndicator>(ie => composed.Add(
                     ie.Identity + "=" + ie.Value + (ie.ProviderInstanceIdentity.ProviderInstanceIdentity == descriptor.InstanceIdentity ? " of the receiver" : " of " + ie.ProviderInstanceIdentity))));
+                NORRIRA.Domain.Components.IPositionProvider live = domain.PositionManager.LivePositionProvider;
+                live.PropertyChanged += (s, e) =>
+                {
+                    if (e.PropertyName == "CurrentPosition")
+                        positions.Add(live.CurrentPosition + (live.PreferredProvider.ProviderInstanceIdentity == descriptor.InstanceIdentity ? " of the preferred receiver" : " of another"));
+                };
 
                 Assert.True(manager.Activate());
-                // 116's channel opens its port on activation but never takes a state that ends the activation: the
-                // session is started, not waited for, and the GGA sentence sent (as a receiver repeats it) until the
-                // channel, once listening, has handed it on.
                 IService activation = receiver.GetService(ServiceIdentity.ActivateAll).Single();
-                activation.StartAsync(activation.Settings.CreateSet());
+                ServiceSession session = activation.StartAsync(activation.Settings.CreateSet());
                 byte[] gga = Encoding.ASCII.GetBytes(EquipmentGpsTests.Nmea("GPGGA,123519,4807.038,N,01131.000,E,1,08,0.9,545.4,M,46.9,M,,"));
-                string first = "nothing";
-                for (int i = 0; i < 100 && !composed.TryTake(out first, 200); i++)
+                string quality = "no quality", position = "no position";
+                for (int i = 0; i < 100 && !positions.TryTake(out position, 200); i++)
                 {
                     sender.Send(gga, gga.Length, udp.Endpoint);
                 }
-                AppDomain.CurrentDomain.SetData("Composed", first);
+                composed.TryTake(out quality, 5000);
+                AppDomain.CurrentDomain.SetData("Composed", quality + "; position " + position + (session.Wait(TimeSpan.FromSeconds(10)) && receiver.Active ? "; activated" : "; not activated"));
                 token.Unsubscribe();
                 manager.Deactivate();
             }
