@@ -225,10 +225,40 @@ namespace Program.Tests
             Assert.Equal(identities, broker.Cancelled);
         }
 
+        // The domain's real-time refinement makes the composers of each provider attached, and the composers take their
+        // generation from the application's configuration: the position manager's cases run in an application domain
+        // whose configuration gives every composer beside the program generation 1.
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
+        {
+            var names = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "NORRIRA.*.dll")
+                .SelectMany(file => { try { return System.Reflection.Assembly.LoadFrom(file).GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } catch (Exception) { return new Type[0]; } })
+                .Where(type => { try { return typeof(NORRIRA.Domain.Refinement.IComposer).IsAssignableFrom(type) && !type.IsAbstract; } catch (TypeLoadException) { return false; } })
+                .Select(type => "<add name=\"" + type.FullName + "\" generation=\"1\" />").Distinct();
+            string config = Path.Combine(Path.GetTempPath(), "PinpointTests-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><configSections>"
+                + "<section name=\"composerGenerationConfiguration\" type=\"NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement\" />"
+                + "</configSections><composerGenerationConfiguration><composers>" + string.Concat(names)
+                + "</composers></composerGenerationConfiguration></configuration>");
+            return AppDomain.CreateDomain("PinpointTests", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+        });
+
+        private static void Run(CrossAppDomainDelegate test)
+        {
+            lock (Domain)
+            {
+                Domain.Value.DoCallBack(test);
+            }
+        }
+
         // 159's position manager, registered by its module: a provider attached to the domain with a position channel
         // becomes the live position's preferred provider, whose elements alone (and in context) give the position.
         [Fact]
         public void TheDomainsPositionManagerFollowsTheAttachedPositionProvidersElementsOnly()
+        {
+            Run(FollowTheAttachedPositionProvider);
+        }
+
+        private static void FollowTheAttachedPositionProvider()
         {
             using (var resolver = new NORRIRA.Domain.DomainResolver())
             {
@@ -271,6 +301,11 @@ namespace Program.Tests
         // only, each later than the last.
         [Fact]
         public void APreferredPinpointProviderGivesThePositionByItsNewerPinpointsOnly()
+        {
+            Run(PreferAPinpointProvider);
+        }
+
+        private static void PreferAPinpointProvider()
         {
             using (var resolver = new NORRIRA.Domain.DomainResolver())
             {
