@@ -18,10 +18,9 @@ namespace Program.Tests
     // 055's composer group resolver into the TLLI element.
     public class HiSiliconRefinementTests
     {
-        // 183's Resolver resolves all its composers at once, and under Mono one of them (HspaDschBlockErrorRateFirst,
-        // whose 239 element base needs WPF's PresentationCore) cannot be made; many element descriptors (value ranges
-        // with WPF colours) cannot either. So the composer of this job is registered the way 183's Resolver registers
-        // it, in a resolver of its own.
+        // 183's Resolver resolves all its composers at once, and one of them (HspaDschBlockErrorRateFirst) cannot be made:
+        // 055's ValueRange refuses the adjoining sub-ranges (0-20, 20-50, 50-100) of 239's descriptor, so ResolveAll
+        // gives none. The composer of this job is registered the way 183's Resolver registers it, in a resolver of its own.
         private class TtfResolver : ComposerResolver
         {
             public TtfResolver(IUnityContainer container)

@@ -58,32 +58,15 @@ namespace Program.Tests
             return BitConverter.GetBytes(logCode).Concat(fields.SelectMany(BitConverter.GetBytes)).ToArray();
         }
 
-        // Of the composers that 246's Resolver registers, the measurement, radio technology, GSM cell identity and link layer
-        // composers fail under Mono (their descriptors load WPF's PresentationCore, or 230's RadioTechnologyDescriptor and
-        // InternalGsmServingCellIdentityDescriptor refuse their aliased category attributes) and end the group's compose of
-        // the reports they receive. The call and service mode reports reach none of them; for the LTE cell location the
-        // test's resolver registers the two cell composers alone, as the JalmeVik resolver does.
-        public class LteCellResolver : ComposerResolver
-        {
-            public LteCellResolver(IUnityContainer container)
-                : base(container.CreateChildContainer())
-            {
-                RegisterType<IComposer, NORRIRA.Refinement.JalmeVik.EpsServingCellRrcCellIdentityComposer>("EpsServingCellRrcCellIdentity");
-                RegisterType<IComposer, NORRIRA.Refinement.JalmeVik.EpsServingCellTrackingAreaCodeComposer>("EpsServingCellTrackingAreaCode");
-            }
-        }
-
-        // In the test domain: the JalmeVik module registers 186's identification decoder and 246's resolver, in whose place
-        // the given resolver is put; identifies each report (stamped at the given second), composes the messages in turn
-        // with the composers of the JalmeVik producer, and keeps what they compose as "identity number=value" texts.
-        private static void Compose<TResolver>(params Tuple<int, byte[]>[] reports)
-            where TResolver : IComposerResolver
+        // In the test domain: the JalmeVik module registers 186's identification decoders and 246's resolver; identifies
+        // each report (stamped at the given second), composes the messages in turn with the composers of the JalmeVik
+        // producer, and keeps what they compose as "identity number=value" texts.
+        private static void Compose(params Tuple<int, byte[]>[] reports)
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
             new NORRIRA.ServiceProvider.JalmeVik.Module().InitModule(container);
-            container.RegisterType<IComposerResolver, TResolver>("JalmeVik");
 
             var composed = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
@@ -100,13 +83,14 @@ namespace Program.Tests
             AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
         }
 
-        // A call end by its duration in seconds, a mode by its number; out of context as "-".
+        // A call end by its duration in seconds, a mode by its number, a PLMN as "MCC-MNC"; out of context as "-".
         private static string Describe(NORRIRA.Domain.Refinement.InformationElement ie)
         {
             string value = !ie.InContext ? "-"
                 : ie is NORRIRA.InformationElement.CallEnd end ? (end.Value.CallDuration == NORRIRA.Business.Duration.FromSeconds(75) ? "75s" : "other")
                 : ie is NORRIRA.InformationElement.CallAttempt attempt ? attempt.Value.CallIndex.ToString()
                 : ie is NORRIRA.InformationElement.Mode mode ? ((int)mode.Value).ToString()
+                : ie is NORRIRA.InformationElement.InternalEpsServingCellPlmn plmn ? plmn.Value.ToString()
                 : ie.ToString();
             return (int)ie.Identity + "=" + value;
         }
@@ -118,17 +102,18 @@ namespace Program.Tests
         }
 
         // An LTE cell location report (log code 0xE407): MCC 240, MNC 8, TAC 1234, cell identity 0x1A2B3C gives the serving
-        // cell's cell identity and tracking area code.
+        // cell's cell identity, tracking area code and PLMN, and the radio technology LTE.
         [Fact]
-        public void ResolverComposesTheCellIdentityAndTrackingAreaOfAnLteCellLocation()
+        public void ResolverComposesTheServingCellAndRadioTechnologyOfAnLteCellLocation()
         {
-            Assert.Equal(Expected(InformationElementIdentity.EpsServingCell_RrcCellIdentity, 0x1A2B3C, InformationElementIdentity.EpsServingCellTrackingAreaCode, 1234),
+            Assert.Equal(Expected(InformationElementIdentity.EpsServingCell_RrcCellIdentity, 0x1A2B3C, InformationElementIdentity.EpsServingCellTrackingAreaCode, 1234,
+                InformationElementIdentity.InternalEpsServingCellPlmn, "240-8", InformationElementIdentity.RadioTechnology, "LTE"),
                 Run(ComposeLteCellLocation));
         }
 
         private static void ComposeLteCellLocation()
         {
-            Compose<LteCellResolver>(Tuple.Create(0, Report(0xE407, 240, 8, 1234, 0x1A2B3C)));
+            Compose(Tuple.Create(0, Report(0xE407, 240, 8, 1234, 0x1A2B3C)));
         }
 
         // A call dropped (0xE40E) before any attempt is ignored; an attempt (0xE40D, number "123") at 12 s and a call end
@@ -142,7 +127,7 @@ namespace Program.Tests
 
         private static void ComposeCall()
         {
-            Compose<NORRIRA.Refinement.JalmeVik.Resolver>(Tuple.Create(0, Report(0xE40E, 0)), Tuple.Create(12, new byte[] { 0x0D, 0xE4, 3, 0, 0x31, 0x32, 0x33 }),
+            Compose(Tuple.Create(0, Report(0xE40E, 0)), Tuple.Create(12, new byte[] { 0x0D, 0xE4, 3, 0, 0x31, 0x32, 0x33 }),
                 Tuple.Create(87, Report(0xE40F, 1, 100)));
         }
 
@@ -157,7 +142,7 @@ namespace Program.Tests
 
         private static void ComposeServiceModes()
         {
-            Compose<NORRIRA.Refinement.JalmeVik.Resolver>(Tuple.Create(0, new byte[] { 0x00, 0xE4, (byte)NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikServiceMode.DataCall }),
+            Compose(Tuple.Create(0, new byte[] { 0x00, 0xE4, (byte)NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikServiceMode.DataCall }),
                 Tuple.Create(1, new byte[] { 0x00, 0xE4, (byte)NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikServiceMode.NoService }));
         }
     }

@@ -15,8 +15,9 @@ namespace Program.Tests
     // RadioLinkTimeoutComposer into the GSM radio link timeout element, through 055's composer group resolver.
     public class QualcommRefinementTests
     {
-        // 352's Resolver resolves all its composers at once, and under Mono four HSPA composers need WPF (PresentationCore);
-        // so the composer is registered the way 352's Resolver registers it, in a resolver of its own.
+        // 352's Resolver resolves all its composers at once, and four HSPA composers (DSCH block error rates, physical served
+        // throughputs) cannot be made: 055's ValueRange refuses the adjoining sub-ranges of their 239 and 089 descriptors,
+        // so ResolveAll gives none. The composer is registered the way 352's Resolver registers it, in a resolver of its own.
         private class RadioLinkTimeoutResolver : ComposerResolver
         {
             public RadioLinkTimeoutResolver(IUnityContainer container)
@@ -63,7 +64,7 @@ namespace Program.Tests
         [Fact]
         public void QualcommResolverRegistersTheComposerUnderItsName()
         {
-            // The resolver 071's QualcommModuleBase registers (as IComposerResolver "Resolver").
+            // The resolver 071's QualcommModuleBase registers (as IComposerResolver "Qualcomm").
             var resolver = new NORRIRA.Refinement.Qualcomm.Resolver(QualcommDecoderTests.Container());
 
             Assert.IsType<NORRIRA.Refinement.Qualcomm.RadioMeasurement.RadioLinkTimeoutComposer>(resolver.Resolve<IComposer>("RadioLinkTimeout"));
@@ -73,7 +74,7 @@ namespace Program.Tests
         {
             IUnityContainer container = QualcommDecoderTests.Container();
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            container.RegisterType<IComposerResolver, RadioLinkTimeoutResolver>("Resolver");
+            container.RegisterType<IComposerResolver, RadioLinkTimeoutResolver>("Qualcomm");
 
             // Log code 0x5139 (GSM RR radio link timeout counter), payload: the counter 17.
             Message message = QualcommDecoderTests.Identify(container, QualcommDecoderTests.LogRecord(0x5139, 17));

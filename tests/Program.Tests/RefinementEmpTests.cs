@@ -20,8 +20,9 @@ namespace Program.Tests
     public class RefinementEmpTests
     {
         // The EMP service provider module (288) registers NORRIRA.Refinement.EMP.Resolver (as "EMP"). It resolves all its
-        // composers at once, and under Mono four of them (HSPA composers on 311 bases that use WPF's PresentationCore)
-        // cannot be made, so ResolveAll gives none; the composer is registered here the way that Resolver registers it.
+        // composers at once, and four HSPA composers on 311 bases cannot be made: 055's ValueRange refuses the adjoining
+        // sub-ranges of their 239 and 089 descriptors, so ResolveAll gives none; the composers are registered here the way
+        // that Resolver registers them.
         private class EmpResolver : ComposerResolver
         {
             public EmpResolver(IUnityContainer container)

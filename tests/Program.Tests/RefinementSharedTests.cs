@@ -18,9 +18,11 @@ namespace Program.Tests
     // through 055's composer group resolver.
     public class RefinementSharedTests
     {
-        // 311's own Resolver resolves all its composers at once, and under Mono one of them needs WPF (PresentationCore) and
-        // others need the cell file and position services of modules not loaded here; so the composers are registered the
-        // way 311's Resolver registers them, in a resolver of its own.
+        // 311's own Resolver resolves all its composers at once, and some cannot be made: it registers four abstract HSPA
+        // uplink composers (the vendors' bases), 055's ValueRange refuses the adjoining sub-ranges of the
+        // CdmaEvdoPilotScanPilotEc descriptor, and the cell name, scanned best and white list composers need 042's cell
+        // file handler and 349's notification broker. So ResolveAll gives none, and the composers are registered the way
+        // 311's Resolver registers them, in a resolver of its own.
         private class SharedResolver : ComposerResolver
         {
             public SharedResolver(IUnityContainer container)
