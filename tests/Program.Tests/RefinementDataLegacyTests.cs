@@ -13,9 +13,8 @@ using Xunit;
 namespace Program.Tests
 {
     // The legacy data refinement (028): a data application report decoded by 038 is composed by 028's composers, through
-    // the composer resolver that the data module (248) registers, into the network connect event and the local IP address.
-    // (The elements with units, as the application layer byte counts, need WPF's PresentationCore for their descriptors
-    // and are not composed under Mono.)
+    // the composer resolver that the data module (248) registers, into the network connect event, the local IP address
+    // and the application layer bytes received.
     public class RefinementDataLegacyTests
     {
         [Fact]
@@ -49,6 +48,7 @@ namespace Program.Tests
                 string composed = (string)domain.GetData("Composed");
                 Assert.Contains("EventNetworkConnect=Mode: Ndis, IP Address: 10.0.0.7", composed);
                 Assert.Contains("LocalIPAddress=10.0.0.7", composed);
+                Assert.Contains("ApplicationLayerReceived=4.10", composed);
             }
             finally
             {
@@ -65,8 +65,9 @@ namespace Program.Tests
             new NORRIRA.ServiceProvider.Data.Module().InitModule(container);
 
             // A data report (038's DataMessage): message type 0xA2 (Application Report), then its element 16 (the IPv4
-            // address 10.0.0.7). With no RAS or NDIS start before it, the connection is taken as NDIS.
-            byte[] bytes = { 0xA2, 16, 10, 0, 0, 7 };
+            // address 10.0.0.7) and element 50 (4096 bytes received, shown in kilobytes). With no RAS or NDIS start
+            // before it, the connection is taken as NDIS.
+            byte[] bytes = { 0xA2, 16, 10, 0, 0, 7, 50, 0, 0, 0x10, 0 };
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.DataReport, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
             Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.DataReport)
                 .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);

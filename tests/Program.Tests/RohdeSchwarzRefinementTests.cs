@@ -19,9 +19,8 @@ namespace Program.Tests
 {
     // The Rohde & Schwarz refinement part 097: scanner messages (031's messages over 015's frames) identified by the
     // decoder 350's module registers are composed into information elements by the composer resolver the same module
-    // registers ("TSmxcompos"), through 055's composer group resolver (as NokiaPctelRefinementTests). All of the
-    // resolver's composers resolve under Mono; the GSM scanned spectrum elements are not composed here (their
-    // descriptors load WPF's PresentationCore), so no test goes through them.
+    // registers ("TSmxcompos"), through 055's composer group resolver (as NokiaPctelRefinementTests). The GSM scanned
+    // spectrum's RSSI element is not made (055 refuses its descriptor's adjoining sub-ranges).
     public class RohdeSchwarzRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain
@@ -101,6 +100,9 @@ namespace Program.Tests
             var spectrum = element as IE.EpsSpectrumScan;
             if (spectrum != null)
                 return "EpsSpectrumScan:" + string.Join(",", spectrum.Value.Select(scan => scan.StartFrequency.Hertz + "+" + scan.ResolutionBandWidth.Hertz));
+            var gsm = element as IE.GsmScannedSpectrumFrequency;
+            if (gsm != null)
+                return "GsmScannedSpectrumFrequency:" + string.Join(",", gsm.Value.Select(frequency => frequency.Hertz));
             var antennas = element as IE.EpsMimoScannedNoOfReceiveAntennas;
             if (antennas != null)
                 return "EpsMimoScannedNoOfReceiveAntennas:" + string.Join(",", antennas.Value);
@@ -243,13 +245,13 @@ namespace Program.Tests
         }
 
         // An LTE spectrum sweep from 800 to 801 MHz with four values: the scan starts at 800 MHz with bins of
-        // 1 MHz / 4 = 250 kHz. A GSM sweep is no LTE spectrum scan.
+        // 1 MHz / 4 = 250 kHz. A WCDMA sweep is no LTE spectrum scan; a GSM sweep gives the GSM bins, the same way.
         [Fact]
-        public void LteSpectrumSweepBinWidthIsTheSpanOverTheValueCount()
+        public void LteAndGsmSpectrumSweepBinWidthIsTheSpanOverTheValueCount()
         {
             var composed = Run(ComposeSpectrum);
 
-            Assert.Equal(new[] { "EpsSpectrumScan:800000000+250000", "" }, composed);
+            Assert.Equal(new[] { "EpsSpectrumScan:800000000+250000", "", "GsmScannedSpectrumFrequency:800000000,800250000,800500000,800750000" }, composed);
         }
 
         private static Tuple<MessageIdentity, byte[]> Spectrum(RadioTechnology technology)
@@ -268,7 +270,7 @@ namespace Program.Tests
 
         private static void ComposeSpectrum()
         {
-            Compose(Spectrum(RadioTechnology.Lte), Spectrum(RadioTechnology.Wcdma));
+            Compose(Spectrum(RadioTechnology.Lte), Spectrum(RadioTechnology.Wcdma), Spectrum(RadioTechnology.Gsm));
         }
     }
 }

@@ -14,10 +14,8 @@ namespace Program.Tests
 {
     // 124 TravelPilot position refinement: TravelPilot telegrams identified and decoded by 041's decoder are composed by
     // 124's heading, speed and position composers, the decoder and the composers' resolver registered by the TravelPilot
-    // module; the test takes the resolver's composers of the TravelPilot producer.
-    // Under Mono no heading, speed or position element can be made (their descriptors' units need WPF's PresentationCore,
-    // and 055's composer group swallows the failure), so each composer composes on its own, as the group has it do, and
-    // an element counts as recorded when the composer sends it or goes to make it and its descriptor fails to load.
+    // module, through 055's composer group resolver (as VendorRefinement3Tests). The speed element cannot be made (055
+    // refuses its descriptor's adjoining sub-ranges, and the group passes over the failure).
     public class TravelPilotRefinementTests
     {
         // The composers take their generation from the application's configuration: one domain whose configuration gives
@@ -39,13 +37,13 @@ namespace Program.Tests
             });
         });
 
-        // What each composer of the TravelPilot producer records from the telegram (by composer class name).
-        private static Dictionary<string, List<InformationElementIdentity>> Run(CrossAppDomainDelegate compose)
+        // What the composers of the TravelPilot producer compose from the telegram, as "identity=value" texts.
+        private static string Run(CrossAppDomainDelegate compose)
         {
             lock (Domain)
             {
                 Domain.Value.DoCallBack(compose);
-                return (Dictionary<string, List<InformationElementIdentity>>)Domain.Value.GetData("Recorded");
+                return (string)Domain.Value.GetData("Composed");
             }
         }
 
@@ -61,8 +59,8 @@ namespace Program.Tests
             return Telegram(44, broken, BitConverter.GetBytes((ushort)72).Concat(BitConverter.GetBytes((ushort)270)).ToArray());
         }
 
-        // In the test domain: identifies the telegram with the TravelPilot decoder and composes the message with each
-        // composer of the TravelPilot producer.
+        // In the test domain: identifies the telegram with the TravelPilot decoder and composes the message with the
+        // composers of the TravelPilot producer.
         private static void Compose(byte[] telegram)
         {
             var container = new UnityContainer();
@@ -74,58 +72,37 @@ namespace Program.Tests
             Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.TravelPilot)
                 .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
 
-            var recorded = new Dictionary<string, List<InformationElementIdentity>>();
-            foreach (IComposer composer in container.Resolve<IComposerResolver>("TravelPilot").Composers
-                .Where(composer => composer.ProducerIdentities.Contains(ProducerIdentity.TravelPilot)).Select(composer => composer.CreateDefault()))
-            {
-                var identities = recorded[composer.GetType().Name] = new List<InformationElementIdentity>();
-                composer.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()));
-                try
-                {
-                    composer.Compose(message, element => identities.Add(element.Identity));
-                }
-                catch (InvalidOperationException e) when (e.InnerException is TypeInitializationException)
-                {
-                    Type descriptor = typeof(NORRIRA.InformationElement.HeadingDescriptor).Assembly.GetType(((TypeInitializationException)e.InnerException).TypeName);
-                    identities.Add(descriptor.GetCustomAttributes(false).OfType<DescriptionAttribute>().Single().Identity);
-                }
-            }
-            AppDomain.CurrentDomain.SetData("Recorded", recorded);
+            var composed = new List<string>();
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.TravelPilot);
+            refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()), result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
+            refinement.Compose(new ComposerGroupContainer(message));
+            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
         }
 
+        // The speed is not made: the heading alone is composed.
         [Fact]
-        public void HeadingAndSpeedComposersRecordAHeadingSpeedTelegram()
+        public void HeadingComposerComposesAHeadingSpeedTelegram()
         {
-            var recorded = Run(() => Compose(HeadingSpeed(false)));
-
-            Assert.Equal(InformationElementIdentity.Heading, Assert.Single(recorded["HeadingComposer"]));
-            Assert.Equal(InformationElementIdentity.Speed, Assert.Single(recorded["SpeedComposer"]));
-            Assert.Empty(recorded["PositionComposer"]);
+            Assert.Equal("Heading=270.0000°", Run(() => Compose(HeadingSpeed(false))));
         }
 
         // A position telegram (type 48): 'N' 59 and 329300 millionths, 'W' 18 and 68600. Only the position composer takes
-        // it, and it records the latitude first.
+        // it: the latitude and the longitude, the position valid event and the position of both.
         [Fact]
-        public void OnlyThePositionComposerRecordsAPositionTelegram()
+        public void OnlyThePositionComposerComposesAPositionTelegram()
         {
-            var recorded = Run(() => Compose(Telegram(48, false, new byte[] { (byte)'N' }
+            Assert.Equal("Latitude=59° 19' 45.48000000\" (N);PositionValid=;Longitude=18° 4' 6.96000000\" (W);GeographicalPosition=59.32930000° N 18.06860000° W ",
+                Run(() => Compose(Telegram(48, false, new byte[] { (byte)'N' }
                 .Concat(BitConverter.GetBytes((ushort)59)).Concat(BitConverter.GetBytes(329300u))
-                .Concat(new[] { (byte)'W' }).Concat(BitConverter.GetBytes((ushort)18)).Concat(BitConverter.GetBytes(68600u)).ToArray())));
-
-            Assert.Empty(recorded["HeadingComposer"]);
-            Assert.Empty(recorded["SpeedComposer"]);
-            Assert.Equal(InformationElementIdentity.Latitude, recorded["PositionComposer"].First());
+                .Concat(new[] { (byte)'W' }).Concat(BitConverter.GetBytes((ushort)18)).Concat(BitConverter.GetBytes(68600u)).ToArray()))));
         }
 
         // A heading and speed telegram whose length indicators disagree is identified but fails to decode: nothing is
-        // recorded from it.
+        // composed from it.
         [Fact]
-        public void ATelegramThatFailsToDecodeRecordsNothing()
+        public void ATelegramThatFailsToDecodeComposesNothing()
         {
-            var recorded = Run(() => Compose(HeadingSpeed(true)));
-
-            Assert.Empty(recorded["HeadingComposer"]);
-            Assert.Empty(recorded["SpeedComposer"]);
+            Assert.Equal("", Run(() => Compose(HeadingSpeed(true))));
         }
     }
 }

@@ -53,17 +53,15 @@ namespace Program.Tests
             }
         }
 
-        // In the test domain: the vendor's module registers its identification decoder and composer resolver, in whose
-        // place the given resolver is put; identifies the frame, composes the message with the composers of the producer,
-        // and keeps what they compose as "identity=value" texts.
-        private static void Compose<TResolver>(NORRIRA.Domain.ServiceModel.ServiceProviderModule module, string vendor, ProducerIdentity producer, MessageIdentity identity, FrameType type, byte[] bytes)
-            where TResolver : IComposerResolver
+        // In the test domain: the vendor's module registers its identification decoder and composer resolver; identifies
+        // the frame, composes the message with the composers of the producer, and keeps what they compose as
+        // "identity=value" texts.
+        private static void Compose(NORRIRA.Domain.ServiceModel.ServiceProviderModule module, ProducerIdentity producer, MessageIdentity identity, FrameType type, byte[] bytes)
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
             module.InitModule(container);
-            container.RegisterType<IComposerResolver, TResolver>(vendor);
 
             Frame frame = Frame.CreateFromBytes(producer, identity, 0, UtcTime.Now, type, bytes);
             Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(producer)
@@ -79,22 +77,13 @@ namespace Program.Tests
 
         // 353: a DRT GPS information report on the position channel (header: version, direction, protocol, opcode 0x0101
         // little endian; then latitude, longitude, altitude, satellites, HDOP, status 1 = locked, UTC, speed, heading)
-        // gives the number of satellites 7. The position, speed and heading composers of the resolver fail under Mono
-        // (their descriptors load WPF's PresentationCore) and end the group's compose, so the test's resolver registers
-        // the satellites composer alone, as the DRT resolver does.
+        // gives the position. The speed composer that follows the position's fails (055 refuses its descriptor's
+        // adjoining sub-ranges) and ends the group's compose, so the heading and the number of satellites are not composed.
         [Fact]
-        public void DrtResolverComposesTheSatellitesOfAGpsInformationReport()
+        public void DrtResolverComposesThePositionOfAGpsInformationReport()
         {
-            Assert.Equal("NumberOfSatellites=7", Run(ComposeDrt));
-        }
-
-        public class DrtSatellitesResolver : ComposerResolver
-        {
-            public DrtSatellitesResolver(IUnityContainer container)
-                : base(container.CreateChildContainer())
-            {
-                RegisterType<IComposer, NORRIRA.Refinement.DRT.NumberOfSatellitesComposer>("NumberOfSatellites");
-            }
+            Assert.Equal("Altitude=;GeographicalPosition=57.50000000° N 11.25000000° E 40.00;Latitude=57° 30' 0.00000000\" (N);"
+                + "Longitude=11° 15' 0.00000000\" (E);PositionValid=", Run(ComposeDrt));
         }
 
         private static void ComposeDrt()
@@ -105,8 +94,7 @@ namespace Program.Tests
             writer.Write(57.5); writer.Write(11.25); writer.Write(40.0); writer.Write((ushort)7); writer.Write(1.5);
             writer.Write((byte)1); writer.Write(1000u); writer.Write(30.0); writer.Write(90.0);
             writer.Flush();
-            Compose<DrtSatellitesResolver>(new NORRIRA.ServiceProvider.DRT.Module(),
-                "DRT", ProducerIdentity.DrtPosition, MessageIdentity.None, FrameType.DataFrame, stream.ToArray());
+            Compose(new NORRIRA.ServiceProvider.DRT.Module(), ProducerIdentity.DrtPosition, MessageIdentity.None, FrameType.DataFrame, stream.ToArray());
         }
     }
 }

@@ -145,7 +145,7 @@ namespace Program.Tests
 
         // 277 through 024's module: an audio MOS downlink object frame (version 1.1, as 119 reads it) with POLQA (algorithm 3),
         // result OK and MOS 3.5 from the AQM source gives the algorithm, the bearer and source (AQM is in neither of 277's
-        // tables), and the sentence of its reference. (The score is not composed under Mono: its descriptor's units need WPF.)
+        // tables), and the sentence of its reference. (The score is not composed: 055 refuses its descriptor's adjoining sub-ranges.)
         [Fact]
         public void QualityMeasurementModuleResolverComposesAnAudioMosDownlinkReport()
         {
@@ -173,7 +173,7 @@ namespace Program.Tests
         }
 
         // 135 through 343's module: the resolver it registers holds the part's composers. (What they compose, positions and
-        // pilot scans, is not composed under Mono: the position descriptors' units need WPF's PresentationCore.)
+        // pilot scans, can be made now; no test feeds them the scanner's responses yet.)
         [Fact]
         public void RendalorModuleRegistersTheResolverOfItsComposers()
         {
