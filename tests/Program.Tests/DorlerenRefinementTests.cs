@@ -14,8 +14,7 @@ namespace Program.Tests
 {
     // 111 Dorleren position refinement: Dorleren PVT and position packets decoded by 112's identification decoder are
     // composed into fix, quality, position and speed elements by 111's composers through 055's composer group resolver
-    // (as VendorRefinement3Tests), the decoder and the composers' resolver registered by the Dorleren module. The speed element cannot be made (055 refuses
-    // its descriptor's adjoining sub-ranges): the composers that send it are seen by that failure.
+    // (as VendorRefinement3Tests), the decoder and the composers' resolver registered by the Dorleren module.
     public class DorlerenRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: the fix and
@@ -138,22 +137,14 @@ namespace Program.Tests
             Assert.Equal("Speed: -|-,Speed|-,-,-; Position: -|Latitude|-,Altitude", Run(ComposeWithAndWithoutFix));
         }
 
-        // Each composer is given the inputs in turn; per input "-" when it sends nothing, else the first element it sends
-        // (under Mono seen as the failing type initializer of that element's descriptor).
+        // Each composer is given the inputs in turn; per input "-" when it sends nothing, else the first element it sends.
         private static string Sends(IComposer composer, params IIdentifiable[] inputs)
         {
             composer.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()));
             return string.Join(",", inputs.Select(input =>
             {
                 var sent = new List<string>();
-                try
-                {
-                    composer.Compose(input, ie => sent.Add(ie.GetType().Name));
-                }
-                catch (InvalidOperationException e) when (e.InnerException is TypeInitializationException)
-                {
-                    sent.Add(((TypeInitializationException)e.InnerException).TypeName.Split('.').Last().Replace("Descriptor", ""));
-                }
+                composer.Compose(input, ie => sent.Add(ie.GetType().Name));
                 return sent.FirstOrDefault() ?? "-";
             }));
         }

@@ -18,18 +18,6 @@ namespace Program.Tests
     // 055's composer group resolver into the TLLI element.
     public class HiSiliconRefinementTests
     {
-        // 183's Resolver resolves all its composers at once, and one of them (HspaDschBlockErrorRateFirst) cannot be made:
-        // 055's ValueRange refuses the adjoining sub-ranges (0-20, 20-50, 50-100) of 239's descriptor, so ResolveAll
-        // gives none. The composer of this job is registered the way 183's Resolver registers it, in a resolver of its own.
-        private class TtfResolver : ComposerResolver
-        {
-            public TtfResolver(IUnityContainer container)
-                : base(container.CreateChildContainer())
-            {
-                RegisterType<IComposer, NORRIRA.Refinement.HiSilicon.TLLiComposer>("TLLi");
-            }
-        }
-
         // The composers take their generation from the application's configuration (see RefinementTests); the ones
         // not named get generation 0, which puts them in one group.
         private const string GenerationsConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
@@ -85,7 +73,8 @@ namespace Program.Tests
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, HiSiliconMessageIdentificationDecoder>("HiSilicon"), null).InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            container.RegisterType<IComposerResolver, TtfResolver>("HiSilicon");
+            // 183's own resolver, as the HiSilicon module registers it.
+            container.RegisterType<IComposerResolver, NORRIRA.Refinement.HiSilicon.Resolver>("HiSilicon");
 
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.HiSiliconGenericFrame, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, GprsStatusTtf());
             Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.HiSiliconGenericFrame)

@@ -131,8 +131,8 @@ namespace Program.Tests
             var container = new UnityContainer();
             new NORRIRA.Refinement.DomainModule().InitModule(container);
             // As 195's module registers them: each part's resolver under a name of its own. Only 089's here: with all of
-            // 195's the manager is not made, as 055 refuses the adjoining sub-ranges of many parts' descriptors (216's
-            // CdmaActiveSetEc, ...) and a resolver hands on such a descriptor's failure.
+            // 195's the manager is not made, as some parts' descriptors fail (305's AnswerEnd adds a category twice:
+            // DuplicateCategoryNotAllowed) and a resolver hands on such a descriptor's failure.
             container.RegisterType<RefinementResolver, NORRIRA.InformationElement.Resolver>("InformationElement");
             new InformationElementTestModule().InitModule(container);
 

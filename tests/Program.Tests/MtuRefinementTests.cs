@@ -78,7 +78,7 @@ namespace Program.Tests
         }
 
         // A GPS report of version 2: read time, latitude and longitude (little-endian doubles), the valid position flag,
-        // speed and heading (int16), altitude (int32), satellites, PDOP, HDOP and the fix quality code (1 = GPS fix).
+        // speed (m/s, 14 = 50.4 km/h) and heading (int16), altitude (int32), satellites, PDOP, HDOP and the fix quality code (1 = GPS fix).
         private static byte[] GpsReport(bool valid, byte satellites)
         {
             var stream = new MemoryStream();
@@ -93,7 +93,7 @@ namespace Program.Tests
         [Fact]
         public void GpsReportIsComposedIntoSatellitesAndQuality()
         {
-            Assert.Equal("Altitude=;GeographicalPosition=57.70000000° N 11.90000000° E 45.00;Latitude=57° 42' 0.00000000\" (N);Longitude=11° 54' 0.00000000\" (E);NumberOfSatellites=9;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix, Run(ComposeGpsReport));
+            Assert.Equal("Altitude=;GeographicalPosition=57.70000000° N 11.90000000° E 45.00;Heading=270.0000°;Latitude=57° 42' 0.00000000\" (N);Longitude=11° 54' 0.00000000\" (E);NumberOfSatellites=9;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix + ";Speed=50.40", Run(ComposeGpsReport));
         }
 
         private static void ComposeGpsReport()
@@ -107,8 +107,8 @@ namespace Program.Tests
         [Fact]
         public void UnchangedValuesAreNotSentAgainAndALostFixOrAFailedDecodeSendNoValue()
         {
-            Assert.Equal("Altitude=;GeographicalPosition=57.70000000° N 11.90000000° E 45.00;Latitude=57° 42' 0.00000000\" (N);Longitude=11° 54' 0.00000000\" (E);NumberOfSatellites=9;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix
-                + "||NumberOfSatellites=6|Altitude=;GeographicalPosition=;Latitude=;Longitude=;NumberOfSatellites=;PositionInvalid=|", Run(ComposeGpsReports));
+            Assert.Equal("Altitude=;GeographicalPosition=57.70000000° N 11.90000000° E 45.00;Heading=270.0000°;Latitude=57° 42' 0.00000000\" (N);Longitude=11° 54' 0.00000000\" (E);NumberOfSatellites=9;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix
+                + ";Speed=50.40||NumberOfSatellites=6|Altitude=;GeographicalPosition=;Heading=;Latitude=;Longitude=;NumberOfSatellites=;PositionInvalid=;Speed=|", Run(ComposeGpsReports));
         }
 
         private static void ComposeGpsReports()

@@ -15,18 +15,6 @@ namespace Program.Tests
     // RadioLinkTimeoutComposer into the GSM radio link timeout element, through 055's composer group resolver.
     public class QualcommRefinementTests
     {
-        // 352's Resolver resolves all its composers at once, and four HSPA composers (DSCH block error rates, physical served
-        // throughputs) cannot be made: 055's ValueRange refuses the adjoining sub-ranges of their 239 and 089 descriptors,
-        // so ResolveAll gives none. The composer is registered the way 352's Resolver registers it, in a resolver of its own.
-        private class RadioLinkTimeoutResolver : ComposerResolver
-        {
-            public RadioLinkTimeoutResolver(IUnityContainer container)
-                : base(container.CreateChildContainer())
-            {
-                RegisterType<IComposer, NORRIRA.Refinement.Qualcomm.RadioMeasurement.RadioLinkTimeoutComposer>("RadioLinkTimeout");
-            }
-        }
-
         // The composers take their generation from the application's configuration (see RefinementTests).
         private const string GenerationsConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <configuration>
@@ -74,7 +62,8 @@ namespace Program.Tests
         {
             IUnityContainer container = QualcommDecoderTests.Container();
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            container.RegisterType<IComposerResolver, RadioLinkTimeoutResolver>("Qualcomm");
+            // 352's own resolver, as 071's QualcommModuleBase registers it.
+            container.RegisterType<IComposerResolver, NORRIRA.Refinement.Qualcomm.Resolver>("Qualcomm");
 
             // Log code 0x5139 (GSM RR radio link timeout counter), payload: the counter 17.
             Message message = QualcommDecoderTests.Identify(container, QualcommDecoderTests.LogRecord(0x5139, 17));

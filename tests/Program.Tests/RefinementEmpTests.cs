@@ -19,20 +19,6 @@ namespace Program.Tests
     // group resolver for the EMP composers' producer.
     public class RefinementEmpTests
     {
-        // The EMP service provider module (288) registers NORRIRA.Refinement.EMP.Resolver (as "EMP"). It resolves all its
-        // composers at once, and four HSPA composers on 311 bases cannot be made: 055's ValueRange refuses the adjoining
-        // sub-ranges of their 239 and 089 descriptors, so ResolveAll gives none; the composers are registered here the way
-        // that Resolver registers them.
-        private class EmpResolver : ComposerResolver
-        {
-            public EmpResolver(IUnityContainer container)
-                : base(container.CreateChildContainer())
-            {
-                RegisterType<IComposer, NORRIRA.Refinement.MIVOTO.RrcStateComposer>("RrcStateComposer");
-                RegisterType<IComposer, NORRIRA.Refinement.MIVOTO.TvpGmmStateComposer>("TvpGmmStateComposer");
-            }
-        }
-
         // The composers take their generation from the application's configuration (see RefinementSharedTests).
         static string GenerationsConfig()
         {
@@ -73,7 +59,7 @@ namespace Program.Tests
         {
             // The GMM status report reaches its composer only since the name under which the composer tests it
             // (MessageIdentity.TvpGmmStatusReport) carries the identity of 020's message class.
-            Assert.Equal("RrcState=CELL_DCH;TvpGmmState=Registered;TvpRrcStatusReport;TvpGmmStatusReport", ComposeInDomain(ComposeStatusReports));
+            Assert.Equal("RadioTechnology=WCDMA;RrcState=CELL_DCH;TvpGmmState=Registered;TvpRrcStatusReport;TvpGmmStatusReport", ComposeInDomain(ComposeStatusReports));
         }
 
         static Message Identify(IUnityContainer container, params byte[] bytes)
@@ -89,7 +75,8 @@ namespace Program.Tests
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, BraneNiaMessageIdentificationDecoder>("BraneNia"), null).InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            container.RegisterType<IComposerResolver, EmpResolver>("EMP");
+            // 064's own resolver, as the EMP service provider module (288) registers it.
+            container.RegisterType<IComposerResolver, NORRIRA.Refinement.EMP.Resolver>("EMP");
 
             // Behind the probe header (probe id, data byte size, probe data id type, element count, little endian): the RRC
             // state change report (probe 404) with the RRC state element (tag 1, length 1, state 0: CELL_DCH), and the GMM

@@ -19,8 +19,7 @@ namespace Program.Tests
     public class RefinementSharedTests
     {
         // 311's own Resolver resolves all its composers at once, and some cannot be made: it registers four abstract HSPA
-        // uplink composers (the vendors' bases), 055's ValueRange refuses the adjoining sub-ranges of the
-        // CdmaEvdoPilotScanPilotEc descriptor, and the cell name, scanned best and white list composers need 042's cell
+        // uplink composers (the vendors' bases), and the cell name, scanned best and white list composers need 042's cell
         // file handler and 349's notification broker. So ResolveAll gives none, and the composers are registered the way
         // 311's Resolver registers them, in a resolver of its own.
         private class SharedResolver : ComposerResolver

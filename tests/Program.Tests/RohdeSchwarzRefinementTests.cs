@@ -19,8 +19,7 @@ namespace Program.Tests
 {
     // The Rohde & Schwarz refinement part 097: scanner messages (031's messages over 015's frames) identified by the
     // decoder 350's module registers are composed into information elements by the composer resolver the same module
-    // registers ("TSmxcompos"), through 055's composer group resolver (as NokiaPctelRefinementTests). The GSM scanned
-    // spectrum's RSSI element is not made (055 refuses its descriptor's adjoining sub-ranges).
+    // registers ("TSmxcompos"), through 055's composer group resolver (as NokiaPctelRefinementTests).
     public class RohdeSchwarzRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain

@@ -14,8 +14,7 @@ namespace Program.Tests
 {
     // 124 TravelPilot position refinement: TravelPilot telegrams identified and decoded by 041's decoder are composed by
     // 124's heading, speed and position composers, the decoder and the composers' resolver registered by the TravelPilot
-    // module, through 055's composer group resolver (as VendorRefinement3Tests). The speed element cannot be made (055
-    // refuses its descriptor's adjoining sub-ranges, and the group passes over the failure).
+    // module, through 055's composer group resolver (as VendorRefinement3Tests).
     public class TravelPilotRefinementTests
     {
         // The composers take their generation from the application's configuration: one domain whose configuration gives
@@ -79,11 +78,11 @@ namespace Program.Tests
             AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
         }
 
-        // The speed is not made: the heading alone is composed.
+        // The heading and the speed (72 km/h) are composed.
         [Fact]
         public void HeadingComposerComposesAHeadingSpeedTelegram()
         {
-            Assert.Equal("Heading=270.0000°", Run(() => Compose(HeadingSpeed(false))));
+            Assert.Equal("Heading=270.0000°;Speed=72.00", Run(() => Compose(HeadingSpeed(false))));
         }
 
         // A position telegram (type 48): 'N' 59 and 329300 millionths, 'W' 18 and 68600. Only the position composer takes

@@ -49,7 +49,7 @@ namespace Program.Tests
         // name); the detectors of the vendor's parts.
         [Theory]
         [InlineData("Pritatro", "PritatroRrcStateReport", "RRC State : 2 (", "", "")]
-        [InlineData("Dorleren", "PvtData", "Estimated position error : 6", "Altitude,FixIndicator,GeographicalPosition,Latitude,Longitude,PositionValid,QualityIndicator", "DorlerenDetector")]
+        [InlineData("Dorleren", "PvtData", "Estimated position error : 6", "Altitude,FixIndicator,GeographicalPosition,Heading,Latitude,Longitude,PositionValid,QualityIndicator,Speed", "DorlerenDetector")]
         [InlineData("Mtu", "MTULogFileHeader", "Optional log index : 7", "AqmSessionStart", "")]
         [InlineData("TravelPilot", "Position", "Latitude : ", "", "")]
         [InlineData("Tup", "TupChannelReport", "BCCH ARFCN : 62", "", "")]

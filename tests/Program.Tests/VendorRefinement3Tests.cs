@@ -77,13 +77,12 @@ namespace Program.Tests
 
         // 353: a DRT GPS information report on the position channel (header: version, direction, protocol, opcode 0x0101
         // little endian; then latitude, longitude, altitude, satellites, HDOP, status 1 = locked, UTC, speed, heading)
-        // gives the position. The speed composer that follows the position's fails (055 refuses its descriptor's
-        // adjoining sub-ranges) and ends the group's compose, so the heading and the number of satellites are not composed.
+        // gives the position, the heading, the number of satellites and the speed (30 mph = 48.28 km/h).
         [Fact]
         public void DrtResolverComposesThePositionOfAGpsInformationReport()
         {
-            Assert.Equal("Altitude=;GeographicalPosition=57.50000000° N 11.25000000° E 40.00;Latitude=57° 30' 0.00000000\" (N);"
-                + "Longitude=11° 15' 0.00000000\" (E);PositionValid=", Run(ComposeDrt));
+            Assert.Equal("Altitude=;GeographicalPosition=57.50000000° N 11.25000000° E 40.00;Heading=90.0000°;Latitude=57° 30' 0.00000000\" (N);"
+                + "Longitude=11° 15' 0.00000000\" (E);NumberOfSatellites=7;PositionValid=;Speed=48.28", Run(ComposeDrt));
         }
 
         private static void ComposeDrt()

@@ -105,13 +105,12 @@ namespace Program.Tests
 
         // 363 through 145's module: a VTG sentence in autonomous mode gives the mode indicator (generation 1), which the fix
         // validator of the satellites and position composers (generation 2) needs before they send the count and the
-        // position of the GGA sentence that follows (the VTG sentence's speed is refused by 055's rule on its descriptor's
-        // adjoining sub-ranges).
+        // position of the GGA sentence that follows; the VTG sentence gives the speed too (5.5 knots = 10.19 km/h).
         [Fact]
         public void NmeaModuleResolverComposesTheModeAndTheFixDataOfNmeaSentences()
         {
             Assert.Equal("Altitude=;GeographicalPosition=48.11730000° N 11.51666667° E 545.40;GpsUtcTime=12:35:19;Heading=54.7000°;Latitude=48° 7' 2.28000000\" (N);"
-                + "Longitude=11° 31' 0.00000000\" (E);ModeIndicator=;NumberOfSatellites=8;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix, Run(ComposeNmea));
+                + "Longitude=11° 31' 0.00000000\" (E);ModeIndicator=;NumberOfSatellites=8;PositionValid=;QualityIndicator=" + NORRIRA.Business.Positioning.QualityIndicator.GpsFix + ";Speed=10.19", Run(ComposeNmea));
         }
 
         private static void ComposeNmea()
@@ -123,12 +122,12 @@ namespace Program.Tests
    
         // 187 through 102's module: a PESQ "AQM ready" report (type 90) with algorithm 0 gives the algorithm (POLQA narrowband),
         // the audio channel (circuit switched), the source (no RTP: no frequent AQM or synch status before it) and the sentence.
-        // (Its volume is composed too; its score is not.)
+        // (Its volume and its score are composed too.)
         [Fact]
         public void PesqModuleResolverComposesTheScoreOfAnAqmReadyReport()
         {
             Assert.Equal("AqmAlgorithmDownlink=" + NORRIRA.Business.ExtendsAqmAlgorithmType.StringValue(NORRIRA.Business.AqmAlgorithmType.PolqaNb)
-                + ";AqmAudioChannelTypeDownlink=CS;AqmSourceDownlink=;AqmWordsDownlink=3;Vol=-0.0012", Run(ComposePesq));
+                + ";AqmAudioChannelTypeDownlink=CS;AqmSourceDownlink=;AqmWordsDownlink=3;PesqScoreDownlinkDescriptor=;Vol=-0.0012", Run(ComposePesq));
         }
 
         private static void ComposePesq()
@@ -145,12 +144,12 @@ namespace Program.Tests
 
         // 277 through 024's module: an audio MOS downlink object frame (version 1.1, as 119 reads it) with POLQA (algorithm 3),
         // result OK and MOS 3.5 from the AQM source gives the algorithm, the bearer and source (AQM is in neither of 277's
-        // tables), and the sentence of its reference. (The score is not composed: 055 refuses its descriptor's adjoining sub-ranges.)
+        // tables), the sentence of its reference, the POLQA score and the optional volume (-26).
         [Fact]
         public void QualityMeasurementModuleResolverComposesAnAudioMosDownlinkReport()
         {
             Assert.Equal("AqmAlgorithmDownlink=" + NORRIRA.Business.ExtendsAqmAlgorithmType.StringValue(NORRIRA.Business.AqmAlgorithmType.PolqaNb)
-                + ";AqmAudioChannelTypeDownlink=Any;AqmSourceDownlink=Unknown;AqmWordsDownlink=ref_f1.wav", Run(ComposeQualityMeasurement));
+                + ";AqmAudioChannelTypeDownlink=Any;AqmSourceDownlink=Unknown;AqmWordsDownlink=ref_f1.wav;PolqaNbScoreDown=;Vol=-26", Run(ComposeQualityMeasurement));
         }
 
         private static void ComposeQualityMeasurement()

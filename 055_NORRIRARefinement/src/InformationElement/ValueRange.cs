@@ -370,14 +370,14 @@ namespace NORRIRA.Refinement.InformationElement
         /// <param name="color">Color to set in case the range is meant to be characterized.</param>
         public void AddSubRange(TValue min, TValue max, string operators, Color color)
         {
-            // The descriptors pass the sub range's name here ("Bad", "#,0"…): a text that holds no edge operator takes the default edges.
-            ValueRange<TValue> subRange = new ValueRange<TValue>(min, max, Regex.IsMatch(operators, "#l[et]", RegexOptions.IgnoreCase) ? operators : string.Empty);
+            // The descriptors pass the sub range's name here ("Bad", "#,0"…): a text (or null) that holds no edge operator makes the sub range half-open (upper edge exclusive), so adjoining sub ranges fit.
+            ValueRange<TValue> subRange = new ValueRange<TValue>(min, max, Regex.IsMatch(operators ?? string.Empty, "#l[et]", RegexOptions.IgnoreCase) ? operators : "#lt");
             ColorCharacteristic colorAttribute = new ColorCharacteristic(color);
             subRange.AddCharacteristic(colorAttribute);
             this.AddSubRange(subRange);
         }
 
-        // Written: the form 239's and 329's descriptors call, a coloured sub range with the default edge operators.
+        // Written: the form 239's and 329's descriptors call, a coloured half-open sub range.
         public void AddSubRange(TValue min, TValue max, Color color)
         {
             this.AddSubRange(min, max, string.Empty, color);
