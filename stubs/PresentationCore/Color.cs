@@ -8,17 +8,11 @@ namespace System.Windows.Media
     [TypeConverter(typeof(ColorConverter))]
     public struct Color
     {
-        public byte A { get; private set; }
-
-        public byte R { get; private set; }
-
-        public byte G { get; private set; }
-
-        public byte B { get; private set; }
+        private byte a, r, g, b;
 
         public static Color FromArgb(byte a, byte r, byte g, byte b)
         {
-            return new Color { A = a, R = r, G = g, B = b };
+            return new Color { a = a, r = r, g = g, b = b };
         }
 
         public static Color FromRgb(byte r, byte g, byte b)
@@ -28,7 +22,7 @@ namespace System.Windows.Media
 
         public override string ToString()
         {
-            return string.Format(CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}{3:X2}", A, R, G, B);
+            return string.Format(CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}{3:X2}", a, r, g, b);
         }
     }
 
@@ -46,11 +40,6 @@ namespace System.Windows.Media
 
     public class ColorConverter : TypeConverter
     {
-        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
-        {
-            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
-        }
-
         public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
         {
             var text = value as string;
@@ -58,11 +47,7 @@ namespace System.Windows.Media
             {
                 return base.ConvertFrom(context, culture, value);
             }
-            uint argb = uint.Parse(text.Trim().TrimStart('#'), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
-            if (text.Trim().Length <= 7)
-            {
-                argb |= 0xFF000000;
-            }
+            uint argb = uint.Parse(text.TrimStart('#'), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
             return Color.FromArgb((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb);
         }
 
