@@ -22,7 +22,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
         public static void FormatIE(this NORRIRA.Decoder.Messages.Qualcomm.IeFingerInfoForTa_Finger ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField(@" FingId ", ie.FingId);
-            formatData.AddField(@" LockStatus ", string.Format("%d (%s)", ie.LockStatus, LockStatus_tableTable.Lookup(ie.LockStatus)));
+            formatData.AddField(@" LockStatus ", string.Format("{0} ({1})", ie.LockStatus, LockStatus_tableTable.Lookup(ie.LockStatus)));
             string detailValue = string.Empty;
             if (ie.Fing_Tpc == 255)
             {
@@ -30,7 +30,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
             }
             else
             {
-                detailValue = string.Format("%4d", ie.Fing_Tpc);
+                detailValue = string.Format("{0,4}", ie.Fing_Tpc);
             }
             formatData.AddField(@" Fing_Tpc ", detailValue);
             formatData.AddField(@" FingPos ", ie.FingPos);

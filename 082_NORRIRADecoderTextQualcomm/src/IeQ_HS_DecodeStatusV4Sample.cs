@@ -23,26 +23,26 @@ namespace NORRIRA.Decoder.Text.Qualcomm
         {
             string displayText = string.Empty;
 
-            displayText = string.Format("%2d", ie.ScchAttempted);
+            displayText = string.Format("{0,2:D}", ie.ScchAttempted);
             formatData.AddField(@"      scchAttempted ", displayText);
 
             string detailValue = string.Empty;
 
-            detailValue = string.Format("%2d", ie.ScchValid);
+            detailValue = string.Format("{0,2:D}", ie.ScchValid);
             formatData.AddField(@"       scchValid ", detailValue);
             detailValue = string.Empty;
 
-            detailValue = string.Format("%2d", NumberOfTransportBlocksTable.Lookup(ie.NoOfTBs));
+            detailValue = string.Format("{0,2}", NumberOfTransportBlocksTable.Lookup(ie.NoOfTBs));
             formatData.AddField(@" number_of_TBs ", detailValue);
             detailValue = string.Empty;
 
-            detailValue = string.Format("%2d", HsDschStatusTable.Lookup(ie.DschStatusTb1));
+            detailValue = string.Format("{0,2}", HsDschStatusTable.Lookup(ie.DschStatusTb1));
             formatData.AddField(" dsch_status_tb1 ", detailValue);
             string optionalValue = string.Empty;
 
             if (ie.OptionalDschStatusTb2.HasValue == true)
             {
-                optionalValue = string.Format("%2d", HsDschStatusTable.Lookup((HsDschStatus)ie.OptionalDschStatusTb2));
+                optionalValue = string.Format("{0,2}", HsDschStatusTable.Lookup((HsDschStatus)ie.OptionalDschStatusTb2));
                 formatData.AddField(@" dsch_status_tb2 ", optionalValue);
             }
 

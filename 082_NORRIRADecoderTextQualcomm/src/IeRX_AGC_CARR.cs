@@ -28,12 +28,12 @@ namespace NORRIRA.Decoder.Text.Qualcomm
             string detailValue = string.Empty;
             if (ie.OptionalRX_AGC_CARR_dBmx100.HasValue == true)
             {
-                detailValue = string.Format("Raw %d dBmx100 %d (%.2f)", ie.RX_AGC_CARR_raw, (ie.OptionalRX_AGC_CARR_dBmx100 / 100.0));
+                detailValue = string.Format("Raw {0} dBmx100 {1} ({2:F2})", ie.RX_AGC_CARR_raw, ie.OptionalRX_AGC_CARR_dBmx100, (ie.OptionalRX_AGC_CARR_dBmx100 / 100.0));
 
             }
             else
             {
-                detailValue = String.Format("Raw %d",ie.RX_AGC_CARR_raw);                    
+                detailValue = String.Format("Raw {0}",ie.RX_AGC_CARR_raw);                    
             }
             return detailValue;
         }

@@ -145,7 +145,7 @@ namespace NORRIRA.Decoder.Text.L3
       }
       else if (ie.ussdDataCodingScheme >= 240)
       {
-        string format = "(0x{0:X2}) Data coding / message handling Message Class: %s Message coding: %s";
+        string format = "(0x{0:X2}) Data coding / message handling Message Class: {2} Message coding: {3}";
         object[] objArray = new object[4];
         objArray[0] = (object) ie.ussdDataCodingScheme;
         objArray[1] = (object) NORRIRA.Decoder.Text.L3.Tables.CBS_DataCodingScheme_01xxBit5Table.Lookup(ie.ussdDataCodingScheme & 32u);

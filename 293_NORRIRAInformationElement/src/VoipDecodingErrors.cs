@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
 
     static VoipDecodingErrors()
     {
-      UsageInPercentFormat = TranslationHint.DisplayString(TranslationKeys.UsageInPercentFormat, "%2.1f%%");
+      UsageInPercentFormat = TranslationHint.DisplayString(TranslationKeys.UsageInPercentFormat, "{0,2:F1}%");
     }
   }
 }

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
 
     static VoipFerCombinedPacketLoss()
     {
-      UsageInPercentFormat = TranslationHint.DisplayString(TranslationKeys.UsageInPercentFormat, "%2.1f%%");
+      UsageInPercentFormat = TranslationHint.DisplayString(TranslationKeys.UsageInPercentFormat, "{0,2:F1}%");
     }
   }
 }

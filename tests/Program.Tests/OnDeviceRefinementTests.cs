@@ -128,14 +128,14 @@ namespace Program.Tests
 
         // The jitter buffer composers wait for the identity 106's report carries (069 names it OnDeviceJitterBufferInformation
         // and OnDeviceJitterBufferInformation.Identity): 2 lost of 20 packets give a lost packets rate of 0.1, and a packet
-        // count of 255 (no count) takes the rate out of context; the playout delays, decoding errors, FER, jitter buffer
-        // over- and underruns and size increases are composed beside it for each report.
+        // count of 255 (no count) takes the rate out of context; the playout delays, decoding errors (1 of 20: 5.0%), FER,
+        // jitter buffer over- and underruns and size increases are composed beside it for each report.
         [Fact]
         public void JitterBufferReportsGiveTheLostPacketsRateUnlessThePacketCountIsInvalid()
         {
             Assert.Equal(InformationElementIdentity.RtpLostPacketsRateAudio + "=;" + InformationElementIdentity.RtpLostPacketsRateAudio + "=0.1;"
-                + "VoipDecodingErrors=;VoipDecodingErrors=%2.1f%%;VoipFerCombinedPacketLoss=;VoipFerCombinedPacketLoss=%2.1f%%;"
-                + "VoipJitterBufferOverruns=;VoipJitterBufferOverruns=%2.1f%%;"
+                + "VoipDecodingErrors=;VoipDecodingErrors=5.0%;VoipFerCombinedPacketLoss=;VoipFerCombinedPacketLoss=15.0%;"
+                + "VoipJitterBufferOverruns=;VoipJitterBufferOverruns=0.0%;"
                 + "VoipJitterBufferPlayoutDelayAverage=40;VoipJitterBufferPlayoutDelayAverage=40;VoipJitterBufferPlayoutDelayMaximum=80;"
                 + "VoipJitterBufferPlayoutDelayMaximum=80;VoipJitterBufferPlayoutDelayMinimum=20;VoipJitterBufferPlayoutDelayMinimum=20;"
                 + "VoipJitterBufferSizeIncrease=;VoipJitterBufferSizeIncrease=0.0%;VoipJitterBufferUnderruns=;VoipJitterBufferUnderruns=0.0 %", Run(ComposeJitter));
