@@ -1,6 +1,7 @@
 using System.Linq;
 using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
@@ -37,6 +38,21 @@ namespace Program.Tests
             formatData.EndIE();
             Assert.Contains("RR cause", formatData.FormattedMessage);
             Assert.Contains("(5) Preemptive release", formatData.FormattedMessage);
+        }
+
+        // A USSD data coding scheme of the data coding / message handling group (0xF6, 3GPP TS 23.038) decoded by 354 and
+        // formatted by 155: the message class (bits 1-0) and the message coding (bit 2) stand where the format had %s.
+        [Fact]
+        public void UssdDataCodingSchemeOfTheMessageHandlingGroupIsFormattedWithItsClassAndCoding()
+        {
+            var ie = new NORRIRA.Decoder.Messages.L3.IeussdDataCodingScheme();
+            ie.Decode(new DataFrame(new NORRIRA.Core.Data(new byte[] { 0xF6 })), new Cursor<byte>(1, false), new DecoderContext());
+            var formatData = new PlainFormatData();
+
+            NORRIRA.Decoder.Text.L3.IeussdDataCodingScheme.FormatIE(ie, formatData, new TextDecoderContext(new DecoderContext()));
+
+            Assert.Contains("(0xF6) Data coding / message handling Message Class: Class 2 (U)SIM specific message. Message coding: 8 bit data",
+                formatData.FormattedMessage);
         }
     }
 }

@@ -20,16 +20,31 @@ namespace Program.Tests
         [InlineData(0x1071, "Reason : 0x3")]               // EV-DO connection release (CDMA timestamp header)
         public void LogRecordDecodedBy210IsFormattedByItsFormatter(int logCode, string field)
         {
+            Assert.Contains(field, Format((ushort)logCode, Enumerable.Repeat((byte)3, 16).ToArray()));
+        }
+
+        private static string Format(ushort logCode, params byte[] payload)
+        {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new SmallDecoderModule(
                 c => c.RegisterType<IdentificationDecoder, QualcommMessageIdentificationDecoder>(typeof(QualcommMessageIdentificationDecoder).Name),
                 c => c.RegisterType<TextDecoder, QualcommTextDecoder>(typeof(QualcommTextDecoder).Name)).InitModule(container);
-            var message = QualcommDecoderTests.Identify(container, QualcommDecoderTests.LogRecord((ushort)logCode, Enumerable.Repeat((byte)3, 16).ToArray()));
+            var message = QualcommDecoderTests.Identify(container, QualcommDecoderTests.LogRecord(logCode, payload));
 
-            string text = container.Resolve<IMessageFormatter<string>>().FormatMessage(message);
+            return container.Resolve<IMessageFormatter<string>>().FormatMessage(message);
+        }
 
-            Assert.Contains(field, text);
+        // An HSDPA HS decode status record (log code 0x4222) of version 4: one sample, the subframe offset, the HARQ and
+        // flags byte, 32 skipped bits, then the sample's status byte with SCCH attempted and not valid. The sample's
+        // counts are printed as numbers (its formats were written for printf).
+        [Fact]
+        public void HsDecodeStatusSampleIsFormattedWithItsCounts()
+        {
+            string text = Format(0x4222, 4, 1, 0, 0, 0, 0, 0, 0, 0, 0x01);
+
+            Assert.Contains("scchAttempted  :  1", text);
+            Assert.Contains("scchValid  :  0", text);
         }
     }
 }
