@@ -54,25 +54,27 @@ namespace Program.Tests
         }
 
         // In the test domain: the vendor's module registers its identification decoder and composer resolver; identifies
-        // the frame, composes the message with the composers of the producer, and keeps what they compose as
-        // "identity=value" texts.
-        private static void Compose(NORRIRA.Domain.ServiceModel.ServiceProviderModule module, ProducerIdentity producer, MessageIdentity identity, FrameType type, byte[] bytes)
+        // each frame in turn, composes its message with the composers of the producer, and keeps what they compose as
+        // "identity=value" texts, a frame's sorted and the frames' parted by "|".
+        private static void Compose(NORRIRA.Domain.ServiceModel.ServiceProviderModule module, ProducerIdentity producer, MessageIdentity identity, FrameType type, params byte[][] frames)
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
             module.InitModule(container);
 
-            Frame frame = Frame.CreateFromBytes(producer, identity, 0, UtcTime.Now, type, bytes);
-            Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(producer)
-                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
-
             var composed = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
             IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, producer);
-            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
-            refinement.Compose(new ComposerGroupContainer(message));
-            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed.OrderBy(text => text, StringComparer.Ordinal)));
+            refinement.Activate(provider, result => composed.Add(string.Join(";", result.ProducerResult.Select(ie => Text(ie) ?? ie.Identity + "=" + ie).OrderBy(text => text, StringComparer.Ordinal))));
+            foreach (byte[] bytes in frames)
+            {
+                Frame frame = Frame.CreateFromBytes(producer, identity, 0, UtcTime.Now, type, bytes);
+                Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(producer)
+                    .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+                refinement.Compose(new ComposerGroupContainer(message));
+            }
+            AppDomain.CurrentDomain.SetData("Composed", string.Join("|", composed));
         }
 
         // 353: a DRT GPS information report on the position channel (header: version, direction, protocol, opcode 0x0101
@@ -94,6 +96,79 @@ namespace Program.Tests
             writer.Write((byte)1); writer.Write(1000u); writer.Write(30.0); writer.Write(90.0);
             writer.Flush();
             Compose(new NORRIRA.ServiceProvider.DRT.Module(), ProducerIdentity.DrtPosition, MessageIdentity.None, FrameType.DataFrame, stream.ToArray());
+        }
+
+        // 353's scan composers on 158's messages, in the scanner's channel: a start RSSI scan v2 (opcode 0x107) of task 3 in
+        // the band 353 names 115011 (band 1), channels 300 and 350 at 2140 and 2145 MHz, composes nothing; its RSSI scan
+        // data v2 (0x108) gives the RSSI scan of both channels, the stop RSSI scan of task 3 (0x105) takes it out of
+        // context; then an LTE measurement report (0x210) of channel 300 gives the cell scan of cell 31 (PCI 1, group 10).
+        // The RSRP and RSRQ diversity composers take the report too, but compose only with 311's scanned cell and EARFCN
+        // elements, which nothing here makes.
+        [Fact]
+        public void DrtResolverComposesRssiScansAndLteMeasurementsOfTheScanner()
+        {
+            Assert.Equal("|EpsRssiScan=3:300 2140 -75.50 IBand1/350 2145 -80.25 IBand1|EpsRssiScan=out|EpsCellScan=300:31 -85.5", Run(ComposeDrtScans));
+        }
+
+        private static void ComposeDrtScans()
+        {
+            byte[] start = DrtFrame(0x107, w =>
+            {
+                w.Write((ushort)3);
+                foreach (string text in new[] { "115011", "FrequencyVector", "Noise", "NoLogging" })
+                {
+                    w.Write(System.Text.Encoding.ASCII.GetBytes(text + "\0"));
+                }
+                w.Write((ushort)2); w.Write((ushort)300); w.Write(2140000f); w.Write((ushort)350); w.Write(2145000f);
+                w.Write(System.Text.Encoding.ASCII.GetBytes("1250\0"));
+            });
+            // Each record: timestamp, status, frequency (kHz, a 32-bit float), RSSI in hundredths of a dBm.
+            byte[] data = DrtFrame(0x108, w =>
+            {
+                w.Write((ushort)3); w.Write((ushort)2);
+                w.Write(0UL); w.Write((ushort)0); w.Write(2140000f); w.Write(-7550);
+                w.Write(0UL); w.Write((ushort)0); w.Write(2145000f); w.Write(-8025);
+            });
+            byte[] stop = DrtFrame(0x105, w => w.Write((ushort)3));
+            // The record: timestamp, status, channel, six enable flags, bandwidth, ports, TDD, ECP, PSCH detected, PCI, PCI
+            // group, time offset, PSCH, SSCH and BCH RSSI, RSRP, its count and ports, RSRQ, its count and ports, SCH and RS
+            // CINR, CFO, no BCH data, SCH RQ; values in hundredths.
+            byte[] lte = DrtFrame(0x210, w =>
+            {
+                w.Write((ushort)4); w.Write((ushort)1);
+                w.Write(0UL); w.Write((ushort)0); w.Write((ushort)300); w.Write(new byte[] { 1, 1, 1, 1, 1, 0 });
+                w.Write(20000u); w.Write((ushort)2); w.Write((byte)0); w.Write((byte)0); w.Write((byte)1); w.Write((ushort)1); w.Write((ushort)10);
+                w.Write(0); w.Write(-8000); w.Write(-8100); w.Write(-7900);
+                w.Write(-8550); w.Write((ushort)2); w.Write(-8600); w.Write(-8700);
+                w.Write(-1050); w.Write((ushort)2); w.Write(-1000); w.Write(-1100);
+                w.Write(1200); w.Write(1300); w.Write(0); w.Write((ushort)0); w.Write(-900);
+            });
+            Compose(new NORRIRA.ServiceProvider.DRT.Module(), ProducerIdentity.DRT, MessageIdentity.None, FrameType.DataFrame, start, data, stop, lte);
+        }
+
+        // The scans as texts: an RSSI scan's task, then each channel's EARFCN, frequency (MHz), RSSI (dBm) and band; a cell
+        // scan as the Caltavel tests write it.
+        private static string Text(NORRIRA.Domain.Refinement.InformationElement ie)
+        {
+            var rssi = ie as NORRIRA.InformationElement.EpsRssiScan;
+            if (rssi != null)
+            {
+                return "EpsRssiScan=" + (!rssi.InContext ? "out" : string.Join(",", rssi.Value.Select(scan => scan.TaskId + ":" + string.Join("/",
+                    scan.DataBlocks.OrderBy(item => item.Frequency.Hertz).Select(item => item.Channel.ToInt32() + " " + item.Frequency.Megahertz + " "
+                        + item.Rssi.ToDouble().Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + item.Band)))));
+            }
+            return CaltavelRefinementTests.Text(ie);
+        }
+
+        // A DRT frame: header version and direction, protocol, the opcode little endian, then the body.
+        private static byte[] DrtFrame(ushort opcode, Action<BinaryWriter> body)
+        {
+            var stream = new MemoryStream();
+            var writer = new BinaryWriter(stream);
+            writer.Write((byte)0); writer.Write((byte)0); writer.Write(opcode);
+            body(writer);
+            writer.Flush();
+            return stream.ToArray();
         }
     }
 }
