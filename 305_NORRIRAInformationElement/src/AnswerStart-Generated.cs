@@ -59,7 +59,9 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.GCDR_GPRS)]
     [RadioTechnologyAttribute(RadioTechnology.GCDR_WCDMA_FDD)]
     [RadioTechnologyAttribute(RadioTechnology.GCDR_cdmaOne)]
-    [RadioTechnologyAttribute(RadioTechnology.GCR_WCDMA_FDD)]
+    // Mended: 214 gives GCR_WCDMA_FDD the value of GCDR_WCDMA_FDD (Wcdma), which the list gives already; the repeat made the
+    // descriptor throw DuplicateCategoryNotAllowed.
+    //[RadioTechnologyAttribute(RadioTechnology.GCR_WCDMA_FDD)]
     [SinglePropertyAccessor]
 	[Refinement.Contract.ContractType(typeof(EventContract<Int32>))]
     public sealed partial class AnswerStartDescriptor : EventDescriptor<NotApplicable>

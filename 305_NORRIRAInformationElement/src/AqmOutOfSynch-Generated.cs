@@ -42,14 +42,18 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.Contract;
     
-    [RadioTechnologyAttribute(RadioTechnology.GCR_WCDMA_FDD)]
+    // Mended: 214 gives GCR_WCDMA_FDD the value of GCDR_WCDMA_FDD (Wcdma), which the list gives already; the repeat made the
+    // descriptor throw DuplicateCategoryNotAllowed.
+    //[RadioTechnologyAttribute(RadioTechnology.GCR_WCDMA_FDD)]
     [MeasurementCategory(MeasurementCategory.CallStatistics)]
     [Description(InformationElementIdentity.AqmOutOfSynch)]
     [RadioTechnologyAttribute(RadioTechnology.GCDR_1xEVDO)]
     [RadioTechnologyAttribute(RadioTechnology.GCDR_GPRS)]
     [RadioTechnologyAttribute(RadioTechnology.GCDR_WCDMA_FDD)]
     [RadioTechnologyAttribute(RadioTechnology.GCDR_cdmaOne)]
-    [RadioTechnologyAttribute(RadioTechnology.GCR_cdmaOne)]
+    // Mended: 214 gives GCR_cdmaOne the value of GCDR_cdmaOne (Cdma), which the list gives already; the repeat made the
+    // descriptor throw DuplicateCategoryNotAllowed.
+    //[RadioTechnologyAttribute(RadioTechnology.GCR_cdmaOne)]
     [SinglePropertyAccessor]
     [MiscCategory(MiscCategory.GsmWcdmaCallControl)]
     [Refinement.Contract.ContractType(typeof(NoValueEventContract))]
