@@ -20,6 +20,7 @@ namespace NORRIRA.Business
             , Unit.Megahertz
             , Unit.Gigahertz
             , Unit.Terahertz
+            , Unit.WaveDivisionMultiplexingChannelNumber
         };
 
         private static readonly Dictionary<Unit, long> ConversionFactor = new Dictionary<Unit, long>();
@@ -33,6 +34,8 @@ namespace NORRIRA.Business
             ConversionFactor.Add(Unit.Megahertz, 1000000);
             ConversionFactor.Add(Unit.Gigahertz, 1000000000);
             ConversionFactor.Add(Unit.Terahertz, 1000000000000);
+            // The default unit of 089's EPS and UTRAN frequency descriptors, whose range they give in megahertz.
+            ConversionFactor.Add(Unit.WaveDivisionMultiplexingChannelNumber, 1000000);
         }
 
         public Frequency Clone()

@@ -407,7 +407,8 @@ namespace NORRIRA.DataModel
     EcIo_dB = 1219,
     Index = 1220,
     IndexNonconforming = 1221,
-    Ratio0To1 = 1222,
+    // 329's scanned P-SCH and S-SCH Ec/Io: their one unit, through 080's EcIo, which holds Ec/Io in dB alone.
+    Ratio0To1 = Db,
     Real = 1223,
     RscpDbW = 1224,
     Rssi_dBm = 1225,

@@ -15,9 +15,11 @@ namespace NORRIRA.InformationElement
 [MiscCategory ( MiscCategory.Finger )]
 [ContractType ( typeof ( InformationElementContract <System.Collections.Generic.IDictionary <int , short>>
 		) )]
-[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Position , InformationElementDimensionIdentity.Finger )]
-[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Cell , InformationElementDimensionIdentity.ActiveSetFinger )]
-[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Set , InformationElementDimensionIdentity.MultiCellMultiFinger )]
+// Mended: the dimension orders 0, 1 and 2 stood as (int) of the dimension identities Position, Cell and Set, whose
+// numbers are guesses; 055 refused the descriptor (Missing InformationElementDimensionAttribute).
+[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , 0 , InformationElementDimensionIdentity.Finger )]
+[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , 1 , InformationElementDimensionIdentity.ActiveSetFinger )]
+[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , 2 , InformationElementDimensionIdentity.MultiCellMultiFinger )]
 [RadioTechnology ( RadioTechnology.WCDMA )]
 [Group ( GroupCategory.None )]
 public sealed partial class WcdmaFingerScDescriptor : ConcreteInformationElementDescriptor <short>

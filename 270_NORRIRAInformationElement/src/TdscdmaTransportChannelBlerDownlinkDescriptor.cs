@@ -33,7 +33,9 @@ namespace NORRIRA.InformationElement
 
         protected override void AddAdditionalUnits()
         {
-            Add(NORRIRA.DataModel.Unit.Percent);
+            // Mended: 089's PercentageDescriptorBase adds Percent already; the repeat made the descriptor throw (a unit
+            // stands once).
+            //Add(NORRIRA.DataModel.Unit.Percent);
         }
 
         protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)

@@ -11,7 +11,8 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory( MeasurementCategory.Scanner )]
     [RadioTechnology( RadioTechnology.LTE )]
     [Description( Identity.EpsScannedCellIdentity )]
-    [MultidimensionalPropertyAccessor( PropertyAccessorType.Scanned, 0, IEDimension.EarfcnPci )]
+    // Mended: one dimension (EARFCN and PCI), which 055 takes as a multiple accessor and refuses as a multidimensional one.
+    [MultiplePropertyAccessor( PropertyAccessorType.Scanned, IEDimension.EarfcnPci )]
     [NORRIRA.Refinement.Contract.ContractType( typeof( NORRIRA.Refinement.Contract.InformationElementContract<IDictionary<int, int>> ) )]
     public sealed partial class EpsScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {

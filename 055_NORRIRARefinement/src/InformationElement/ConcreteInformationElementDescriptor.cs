@@ -430,9 +430,13 @@ namespace NORRIRA.Refinement.InformationElement
             Add(unit, minimumValue, maximumValue, UnitOptions.Default);
         }
 
-        // The limits under the names 291's descriptors give them.
+        // The limits under the names 291's descriptors give them. A unit given its range without Default, while no
+        // unit is the default, is the default one: the descriptors of 263, 291, 300, 312 and 329 that add their one unit
+        // so prepare it as the default (OnPrepareUnit), and the check refused them and the information element manager.
         protected void Add(Unit unit, TValue lowerLimit, TValue upperLimit, UnitOptions unitOptions)
         {
+            if ((unitOptions & UnitOptions.Default) == 0 && DefaultUnit == Unit.None)
+                unitOptions |= UnitOptions.Default;
             if ((unitOptions & UnitOptions.Default) == 0)
                 throw new ArgumentException(Resources.EditDefaultValueRangeNotAllowed, "unitOptions");
             Add(new UnitDescriptor<TValue>(unit, lowerLimit, upperLimit), unitOptions);
