@@ -40,6 +40,7 @@ namespace NORRIRA.Host
             Console.WriteLine("resolves: identification {0}, text {1}, refinement {2}, route reader {3}, position {4}",
                 Name(domain.MessageIdentificationManager), Name(domain.TextMessageFormatter), Name(domain.ComposerGroupResolver), Name(domain.RouteReaderManager),
                 Name(domain.PositionManager));
+            Console.WriteLine("information elements: {0}, {1} descriptors", Name(domain.InformationElementManager), domain.InformationElementManager?.Descriptors.Count ?? 0);
             int exit = 0;
             try
             {

@@ -1,5 +1,7 @@
 using System.Linq;
+using NORRIRA.DataModel;
 using NORRIRA.Domain;
+using NORRIRA.IdentityRepository;
 using Xunit;
 using RefinementResolver = NORRIRA.Refinement.InformationElement.Resolver;
 
@@ -21,6 +23,33 @@ namespace Program.Tests
                 Assert.Contains(resolvers, r => r.Name == "Scanning" && r.MappedToType.Assembly.GetName().Name == "NORRIRA.InformationElement.Scanning");
                 Assert.IsType<NORRIRA.InformationElement.UeState.Resolver>(resolver.Container.Resolve(typeof(RefinementResolver), "UeState"));
                 Assert.Contains(resolver.Container.ResolveAll(typeof(RefinementResolver)), r => r is NORRIRA.Refinement.InformationElement.NotCompletedEventResolver);
+            }
+        }
+
+        // 055's information element manager takes the descriptors of every resolver 195's module registers; one
+        // descriptor that threw (a repeated category or unit, a range on a unit that is no default, a dimension out of
+        // order, a unit its value class does not hold) left the domain without a manager.
+        [Fact]
+        public void DomainMakesInformationElementManagerWithEveryPartsDescriptors()
+        {
+            using (var resolver = new DomainResolver())
+            {
+                var manager = resolver.InformationElementManager;
+                Assert.NotNull(manager);
+                var answerEnd = manager.Descriptor(InformationElementIdentity.AnswerEnd);
+                Assert.IsType<NORRIRA.InformationElement.AnswerEndDescriptor>(answerEnd);
+                Assert.Equal(RadioTechnology.Evdo | RadioTechnology.Gsm | RadioTechnology.Wcdma | RadioTechnology.Cdma, answerEnd.RadioTechnologies);
+                Assert.Contains(answerEnd.Categories.OfType<RadioTechnologyAttribute>(), c => c.Category == RadioTechnology.Wcdma);
+                Assert.Contains(answerEnd.Categories.OfType<RadioTechnologyAttribute>(), c => c.Category == RadioTechnology.Cdma);
+                var fingerDelay = manager.Descriptor(InformationElementIdentity.CdmaFingerDelayDelta);
+                Assert.Equal(Unit.Chip, fingerDelay.DefaultUnit);
+                Assert.Equal(512, fingerDelay.GetUnitDescriptor(Unit.Chip).ValueRange.MaxAsDouble);
+                Assert.Equal(3, manager.Descriptor(InformationElementIdentity.WcdmaFingerRssi).NumberOfDimensions);
+                var scanFrequency = manager.Descriptor(InformationElementIdentity.EpsRssiScanFrequency);
+                Assert.Equal(NORRIRA.Business.Lte.SupportedFrequencyRange.Max.Megahertz, scanFrequency.GetUnitDescriptor(scanFrequency.DefaultUnit).ValueRange.MaxAsDouble);
+                Assert.NotNull(manager.Descriptor(InformationElementIdentity.TdscdmaTransportChannelBlerDownlink));
+                Assert.NotNull(manager.Descriptor(InformationElementIdentity.EpsScannedCellIdentity));
+                Assert.NotNull(manager.Descriptor(InformationElementIdentity.WcdmaScannedPschEcIo));
             }
         }
     }

@@ -130,9 +130,8 @@ namespace Program.Tests
         {
             var container = new UnityContainer();
             new NORRIRA.Refinement.DomainModule().InitModule(container);
-            // As 195's module registers them: each part's resolver under a name of its own. Only 089's here: with all of
-            // 195's the manager is not made, as some parts' descriptors fail (305's AnswerEnd adds a category twice:
-            // DuplicateCategoryNotAllowed) and a resolver hands on such a descriptor's failure.
+            // As 195's module registers them: each part's resolver under a name of its own. Only 089's here, whose two
+            // descriptors the test reads (InformationElementModuleTests makes the manager with all of 195's).
             container.RegisterType<RefinementResolver, NORRIRA.InformationElement.Resolver>("InformationElement");
             new InformationElementTestModule().InitModule(container);
 
