@@ -431,8 +431,9 @@ namespace NORRIRA.Refinement.InformationElement
         }
 
         // The limits under the names 291's descriptors give them. A unit given its range without Default, while no
-        // unit is the default, is the default one: the descriptors of 263, 291, 300, 312 and 329 that add their one unit
-        // so prepare it as the default (OnPrepareUnit); the check refused them, and with them the information element manager.
+        // unit is the default, is the default one: the descriptors of 263, 291, 300, 312 and 329 that add their one
+        // unit so prepare it as the default (OnPrepareUnit); the check refused them, and with them the information
+        // element manager.
         protected void Add(Unit unit, TValue lowerLimit, TValue upperLimit, UnitOptions unitOptions)
         {
             if ((unitOptions & UnitOptions.Default) == 0 && DefaultUnit == Unit.None)
