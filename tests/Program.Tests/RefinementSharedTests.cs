@@ -15,13 +15,13 @@ namespace Program.Tests
 {
     // The shared refinement (311): a run of layer 3 messages decoded by 354 (a call set up and released, then a GSM handover)
     // is composed by 311's call control event, CC cause and handover event composers into their events and elements
-    // through 055's composer group resolver.
+    // through 055's composer group resolver; in the program's domain 311's own resolver resolves its composers.
+    [Collection("DomainResolver")]
     public class RefinementSharedTests
     {
-        // 311's own Resolver resolves all its composers at once, and some cannot be made: it registers four abstract HSPA
-        // uplink composers (the vendors' bases), and the cell name, scanned best and white list composers need 042's cell
-        // file handler and 349's notification broker. So ResolveAll gives none, and the composers are registered the way
-        // 311's Resolver registers them, in a resolver of its own.
+        // 311's own Resolver resolves all its composers at once, so only in a domain that holds what they take (042's cell
+        // file handler, 159's position manager, 349's notification broker; see the last test). Here a few composers are
+        // registered the way 311's Resolver registers them, in a resolver of its own.
         private class SharedResolver : ComposerResolver
         {
             public SharedResolver(IUnityContainer container)
@@ -80,8 +80,8 @@ namespace Program.Tests
             new byte[] { 3, 0x06, 0x2C, 0x00 },
         };
 
-        [Fact]
-        public void SharedComposersTurnADecodedCallAndHandoverIntoTheirEvents()
+        // What the callback composed, in an application domain of its own with the generations' configuration.
+        private static string[] Composed(CrossAppDomainDelegate compose)
         {
             string config = Path.Combine(Path.GetTempPath(), "RefinementSharedTests-" + Guid.NewGuid().ToString("N") + ".config");
             File.WriteAllText(config, GenerationsConfig);
@@ -92,14 +92,8 @@ namespace Program.Tests
             });
             try
             {
-                domain.DoCallBack(ComposeInThisDomain);
-                // Per message, the events and elements published (the two handover elements are the BCCH ARFCN composer's).
-                Assert.Equal(string.Join("; ", new[]
-                {
-                    "Setup: CallAttempt", "CallProceeding:", "Alerting: CallSetup", "Connect: CallEstablished", "ConnectAcknowledge:",
-                    "Disconnect: CcCause=Normal call clearing", "Release: CallEnd", "ReleaseComplete:",
-                    "HandoverCommand: GsmArfcnBcch=60", "HandoverComplete: IntersystemHandoverInProgress Handover=60",
-                }), string.Join("; ", (string[])domain.GetData("Composed")));
+                domain.DoCallBack(compose);
+                return (string[])domain.GetData("Composed");
             }
             finally
             {
@@ -107,27 +101,24 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void SharedComposersTurnADecodedCallAndHandoverIntoTheirEvents()
+        {
+            // Per message, the events and elements published (the two handover elements are the BCCH ARFCN composer's).
+            Assert.Equal(string.Join("; ", new[]
+            {
+                "Setup: CallAttempt", "CallProceeding:", "Alerting: CallSetup", "Connect: CallEstablished", "ConnectAcknowledge:",
+                "Disconnect: CcCause=Normal call clearing", "Release: CallEnd", "ReleaseComplete:",
+                "HandoverCommand: GsmArfcnBcch=60", "HandoverComplete: IntersystemHandoverInProgress Handover=60",
+            }), string.Join("; ", Composed(ComposeInThisDomain)));
+        }
+
         // A composer that sends only in its final compose (the serving MCC from the serving cell's PLMN): its group runs the
         // final compose after the input it took, and an unchanged PLMN sends nothing.
         [Fact]
         public void FinalComposeSendsWhatTheComposerGatheredFromItsInput()
         {
-            string config = Path.Combine(Path.GetTempPath(), "RefinementSharedTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, GenerationsConfig);
-            AppDomain domain = AppDomain.CreateDomain("RefinementSharedTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-            try
-            {
-                domain.DoCallBack(ComposePlmnInThisDomain);
-                Assert.Equal(new[] { "ServingMobileCountryCode=240", "" }, (string[])domain.GetData("Composed"));
-            }
-            finally
-            {
-                File.Delete(config);
-            }
+            Assert.Equal(new[] { "ServingMobileCountryCode=240", "" }, Composed(ComposePlmnInThisDomain));
         }
 
         private static void ComposePlmnInThisDomain()
@@ -151,6 +142,37 @@ namespace Program.Tests
                 composed.Add(string.Join(" ", published));
             }
             AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+        }
+
+        // In the program's domain over the test's folder, 311's resolver is among the composer resolvers and resolves its
+        // composers (the cell name composers take 042's cell file handler); a layer 3 Disconnect (cause 16, normal call
+        // clearing), identified through the domain's managers, is composed by 311's CC cause composer through the
+        // domain's composer group resolver.
+        [Fact]
+        public void InTheProgramsDomainTheSharedResolverResolvesItsComposersAndOneComposesAnIdentifiedMessage()
+        {
+            string[] result = Composed(ComposeInTheProgramsDomain);
+            Assert.Contains("NORRIRA.Refinement.Shared.ActiveSet.WcdmaActiveSetCellNameAndDistanceComposer", result[0]);
+            Assert.Equal("CcCause=Normal call clearing", result[1]);
+        }
+
+        private static void ComposeInTheProgramsDomain()
+        {
+            using (var resolver = new NORRIRA.Domain.DomainResolver())
+            {
+                IComposerResolver shared = resolver.ResolveAll<IComposerResolver>().OfType<NORRIRA.Refinement.Shared.Resolver>().Single();
+                string composers = string.Join(",", shared.Composers.Select(composer => composer.GetType().FullName));
+
+                Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, Run[5]);
+                Message message = resolver.MessageIdentificationManager.GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Umts)
+                    .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+                var composed = new List<string>();
+                IComposerGroupAggregator refinement = resolver.ComposerGroupResolver.GetComposers(Identity.Empty, ProducerIdentity.CcCauseComposer);
+                refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()),
+                    r => composed.AddRange(r.ProducerResult.OfType<NORRIRA.InformationElement.CcCause>().Select(ie => ie.GetType().Name + "=" + ie)));
+                refinement.Compose(new ComposerGroupContainer(message));
+                AppDomain.CurrentDomain.SetData("Composed", new[] { composers, string.Join(";", composed) });
+            }
         }
 
         private static void ComposeInThisDomain()

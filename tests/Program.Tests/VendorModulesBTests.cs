@@ -16,7 +16,8 @@ namespace Program.Tests
     // domain's locator finds each module beside the program; the domain's detector manager gives the module's detector
     // under its family; a message of the vendor (made as its decoder's tests make it) is identified and decoded through
     // the domain's message identification manager, formatted through its text formatter and refined through the
-    // refinement the domain resolves, with the composers of the resolver the module registers.
+    // refinement the domain resolves, with the composers of the resolver the module registers (then 311's container
+    // identity composer, which takes every message, gives the message's identity).
     [Collection("DomainResolver")]
     public class VendorModulesBTests
     {
@@ -46,7 +47,7 @@ namespace Program.Tests
                     .Concat(new[] { 2620f, 2620.25f }.SelectMany(BitConverter.GetBytes)).Concat(BitConverter.GetBytes(2u))
                     .Concat(new[] { -100.5f, -99f }.SelectMany(BitConverter.GetBytes)).ToArray()),
                 Text = new[] { "StartFrequency : 2620", "nrMeasurements : 2" },
-                Composed = "EpsSpectrumScan=125000 2620000000 -100.5/-99.0",
+                Composed = "EpsSpectrumScan=125000 2620000000 -100.5/-99.0;ContainerIdentity=SduScanData",
             },
             // The scan receiver's LTE cell ID scan report of EARFCN 2850: cell 7 at -90 dBm on both ports (-87 dBm).
             ["Caltavel"] = new Case
@@ -55,7 +56,7 @@ namespace Program.Tests
                 Message = typeof(NORRIRA.Decoder.Messages.Caltavel.CaltavelLteCellIdScanReport), Producer = ProducerIdentity.CaltavelScanReports,
                 Frame = () => DataFrame(ProducerIdentity.CaltavelScanReports, CaltavelRefinementTests.LteCellIdScanReport(0, 1, new short[] { 7, -900, -900 })),
                 Text = new[] { "Channel : 2850", "Cell Id : 7" },
-                Composed = "EpsCellScan=2850:7 -87.0",
+                Composed = "EpsCellScan=2850:7 -87.0;ContainerIdentity=LTE Cell ID Scan Report",
             },
             // The service mode report (0xE400) of a data call: packet mode. JalmeVik has no equipment to detect.
             ["JalmeVik"] = new Case
@@ -64,7 +65,7 @@ namespace Program.Tests
                 Message = typeof(NORRIRA.Decoder.Messages.JalmeVik.JalmeVikServiceMode), Producer = ProducerIdentity.JalmeVik,
                 Frame = () => DataFrame(ProducerIdentity.JalmeVik, new byte[] { 0x00, 0xE4, (byte)NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikServiceMode.DataCall }),
                 Text = new[] { "User Service Mode : DataCall" },
-                Composed = "Mode=Packet burst",
+                Composed = "Mode=Packet burst;ContainerIdentity=JalmeVikServiceMode",
             },
             // The phone's other radio parameters (report 12126) led by the CC protocol state IE (0x80, length 3): module state
             // 196, transaction 5.
@@ -74,7 +75,7 @@ namespace Program.Tests
                 Message = typeof(NORRIRA.Decoder.Messages.Datang.DatangCcState), Producer = ProducerIdentity.DatangGeneric,
                 Frame = () => VendorText3Tests.DatangReport(12126, 0x80, 3, 196, 0, 5),
                 Text = new[] { "Cc Protocol State", "U6.CallActive", "TransactionId : 5" },
-                Composed = "CallControlStateId=U4 Call delivered",
+                Composed = "CallControlStateId=U4 Call delivered;ContainerIdentity=CcState",
             },
         };
 

@@ -46,11 +46,11 @@ namespace Program.Tests
         });
 
         // Per vendor: the module is located; the message's type and text; the elements refined (type names, in order of
-        // name); the detectors of the vendor's parts.
+        // name, per input; 311's container identity composer gives each message's identity); the detectors of the vendor's parts.
         [Theory]
         [InlineData("Pritatro", "PritatroRrcStateReport", "RRC State : 2 (", "", "")]
-        [InlineData("Dorleren", "PvtData", "Estimated position error : 6", "Altitude,FixIndicator,GeographicalPosition,Heading,Latitude,Longitude,PositionValid,QualityIndicator,Speed", "DorlerenDetector")]
-        [InlineData("Mtu", "MTULogFileHeader", "Optional log index : 7", "AqmSessionStart", "")]
+        [InlineData("Dorleren", "PvtData", "Estimated position error : 6", "Altitude,ContainerIdentity,FixIndicator,GeographicalPosition,Heading,Latitude,Longitude,PositionValid,QualityIndicator,Speed", "DorlerenDetector")]
+        [InlineData("Mtu", "MTULogFileHeader", "Optional log index : 7", "ContainerIdentity,AqmSessionStart", "")]
         [InlineData("TravelPilot", "Position", "Latitude : ", "", "")]
         [InlineData("Tup", "TupChannelReport", "BCCH ARFCN : 62", "", "")]
         [InlineData("Mtr", "MtrEventData", "Event Code : 22", "", "")]

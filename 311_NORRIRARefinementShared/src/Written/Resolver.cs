@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// The composer resolver this part's DomainModule registers ("DefaultResolver"): every concrete composer of the
     /// part, registered in a container of its own (it stood nowhere; written from the DomainModule's registration and
-    /// 055's ComposerResolver, as 090's and 180's resolvers; the abstract composers are the vendors' bases).
+    /// 055's ComposerResolver, as 090's and 180's resolvers; the abstract composers are the vendors' bases, which 352 and 064 make concrete, and are not registered).
     /// </summary>
     public class Resolver : ComposerResolver
     {
@@ -254,10 +254,6 @@ namespace NORRIRA.Refinement.Shared
             RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HspaHsScchChannelizationCodesTextComposer>("HspaHsScchChannelizationCodesText");
             RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HspaHsSichChannelizationCodesComposer>("HspaHsSichChannelizationCodes");
             RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HspaServingCellHandoverComposer>("HspaServingCellHandover");
-            RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HspaUplinkBlockErrorRateFirstComposer>("HspaUplinkBlockErrorRateFirst");
-            RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HspaUplinkBufferLimitedTransmitRateComposer>("HspaUplinkBufferLimitedTransmitRate");
-            RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HspaUplinkDtxRateComposer>("HspaUplinkDtxRate");
-            RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HspaUplinkEdchThroughputComposer>("HspaUplinkEdchThroughput");
             RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HspaUplinkEdchTtiComposer>("HspaUplinkEdchTti");
             RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HttpDataTransferCutoffRatioComposer>("HttpDataTransferCutoffRatio");
             RegisterType<IComposer, global::NORRIRA.Refinement.Shared.HttpIPServiceAccessFailureRatioComposer>("HttpIPServiceAccessFailureRatio");
