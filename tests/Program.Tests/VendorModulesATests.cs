@@ -24,6 +24,7 @@ namespace Program.Tests
             public Type Module, Message;
             public Type[] Detectors;
             public ProducerIdentity Producer;
+            public ProducerIdentity? Composer;
             public MessageIdentity Identity;
             public FrameType FrameType;
             public byte[] Bytes;
@@ -47,8 +48,8 @@ namespace Program.Tests
                 Text = "Physical Cell Id : 257",
                 Composed = "EpsRrcState=Connected",
             },
-            // As HiSiliconTextTests makes it: the UE camp cell info report (command id 4432), FDD, cell 100. Not refined:
-            // under Mono 183's resolver cannot make all of its composers, so it gives none (see HiSiliconRefinementTests).
+            // As HiSiliconTextTests makes it: the UE camp cell info report (command id 4432), FDD, cell 100, which 183's
+            // serving cell composers (producer HiSilicon, not the frame's) refine.
             ["HiSilicon"] = new Case
             {
                 Module = typeof(NORRIRA.ServiceProvider.HiSilicon.Module),
@@ -61,6 +62,8 @@ namespace Program.Tests
                 },
                 Message = typeof(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconUeCampCellInfo),
                 Text = "Phy Cell ID : 100",
+                Composer = ProducerIdentity.HiSilicon,
+                Composed = "EpsServingCellIdentity=;EpsServingCell_DuplexMode=FDD;ServingBand=Band 3",
             },
             // As SmallVendorDecoderTests makes it: a cell measurement report (item version 1.1), no serving cell, one
             // neighbour (EARFCN 1300, PCI 7, RSRP -101, RSRQ -14), which 324's neighbour composer lists.
@@ -147,8 +150,7 @@ namespace Program.Tests
             Assert.Equal(string.Join(",", expected.Detectors.Select(type => type.FullName)), result[1]);
             Assert.Equal(expected.Message.FullName, result[2]);
             Assert.Contains(expected.Text, result[3]);
-            if (expected.Composed != null)
-                Assert.Contains(expected.Composed, result[4]);
+            Assert.Contains(expected.Composed, result[4]);
         }
 
         // In the test's AppDomain: a domain over the folder; what it found and made is handed back as texts.
@@ -172,15 +174,12 @@ namespace Program.Tests
                 result[2] = message.GetType().FullName;
                 result[3] = resolver.TextMessageFormatter.FormatMessage(message);
 
-                if (c.Composed != null)
-                {
-                    var composed = new List<string>();
-                    IComposerGroupAggregator refinement = resolver.ComposerGroupResolver.GetComposers(Identity.Empty, c.Producer);
-                    refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()),
-                        r => composed.AddRange(r.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
-                    refinement.Compose(new ComposerGroupContainer(message));
-                    result[4] = string.Join(";", composed.OrderBy(s => s, StringComparer.Ordinal));
-                }
+                var composed = new List<string>();
+                IComposerGroupAggregator refinement = resolver.ComposerGroupResolver.GetComposers(Identity.Empty, c.Composer ?? c.Producer);
+                refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()),
+                    r => composed.AddRange(r.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
+                refinement.Compose(new ComposerGroupContainer(message));
+                result[4] = string.Join(";", composed.OrderBy(s => s, StringComparer.Ordinal));
             }
             AppDomain.CurrentDomain.SetData("Result", result);
         }
