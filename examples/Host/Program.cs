@@ -125,6 +125,7 @@ namespace NORRIRA.Host
             manager.ProviderAttached += (sender, e) => Console.WriteLine("attached: {0} {1}", e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
             manager.ProviderNoLicense += (sender, e) => Console.WriteLine("not attached, no licence: {0} {1}", e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
             manager.ActivationFailed += (sender, e) => Console.WriteLine("equipment supplier {0}: not activated", e.SupplierIdentity);
+            manager.ServiceProviderSupplierActivated += (sender, e) => Console.WriteLine("equipment supplier {0}: activated", e.SupplierIdentity);
             Console.WriteLine("service providers: activating");
             manager.Activate();
             Thread.Sleep(5000);
