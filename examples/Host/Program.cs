@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Route;
@@ -41,6 +42,7 @@ namespace NORRIRA.Host
                 Name(domain.MessageIdentificationManager), Name(domain.TextMessageFormatter), Name(domain.ComposerGroupResolver), Name(domain.RouteReaderManager),
                 Name(domain.PositionManager));
             Console.WriteLine("information elements: {0}, {1} descriptors", Name(domain.InformationElementManager), domain.InformationElementManager?.Descriptors.Count ?? 0);
+            Refinement(domain, ProducerIdentity.GarterioScan);
             int exit = 0;
             try
             {
@@ -82,6 +84,16 @@ namespace NORRIRA.Host
         private static string Name(object resolved)
         {
             return resolved == null ? "none" : resolved.GetType().Name;
+        }
+
+        // The refinement that the domain gives one producer: the composers that its resolvers register for it, in the
+        // generations that the program's configuration (App.config) gives them; without it GetComposers throws.
+        private static void Refinement(NORRIRA.Domain.DomainResolver domain, ProducerIdentity producer)
+        {
+            domain.ComposerGroupResolver.GetComposers(Identity.Empty, producer);
+            List<IComposer> composers = domain.Container.ResolveAll<NORRIRA.Refinement.Composer.IComposerResolver>()
+                .SelectMany(resolver => resolver.Composers).Where(composer => composer.ProducerIdentities.Contains(producer)).ToList();
+            Console.WriteLine("refinement: {0}: {1} composers in {2} generations", producer, composers.Count, composers.Select(composer => composer.Generation).Distinct().Count());
         }
 
         // Each frame identified by its producer's decoders, formatted to text and fed to the refinement's composers.

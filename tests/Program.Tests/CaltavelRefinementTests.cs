@@ -20,31 +20,9 @@ namespace Program.Tests
     // registered by the Caltavel service provider module.
     public class CaltavelRefinementTests
     {
-        // The composers take their generation from the application's configuration, read once per domain: one domain
-        // whose configuration gives every composer of 296 generation 1.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
-        {
-            var names = typeof(NORRIRA.Refinement.Caltavel.Resolver).Assembly.GetTypes()
-                .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
-                .Select(type => "      <add name=\"" + type.FullName + "\" generation=\"1\" />");
-            string config = Path.Combine(Path.GetTempPath(), "CaltavelRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <configSections>
-    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
-  </configSections>
-  <composerGenerationConfiguration>
-    <composers>
-" + string.Join("\n", names) + @"
-    </composers>
-  </composerGenerationConfiguration>
-</configuration>");
-            return AppDomain.CreateDomain("CaltavelRefinementTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-        });
+        // The composers take their generation from the program's configuration (examples/Host/App.config), read once
+        // per domain: one domain that takes it.
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("CaltavelRefinementTests"));
 
         // In the test domain: the Caltavel module registers 301's identification decoder and 296's resolver; the packets are
         // identified in turn, each composed with the composers of the scan receiver's producer, the scan elements kept as texts.

@@ -17,26 +17,9 @@ namespace Program.Tests
     // (as VendorRefinement3Tests), the decoder and the composers' resolver registered by the Dorleren module.
     public class DorlerenRefinementTests
     {
-        // The composers take their generation from the application's configuration, read once per domain: the fix and
-        // quality composers read only messages (generation 1), position and speed read the fix (2), heading reads the
-        // position and the speed (3).
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
-        {
-            var names = typeof(NORRIRA.Refinement.Dorleren.PositionComposer).Assembly.GetTypes()
-                .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
-                .Select(type => "<add name=\"" + type.FullName + "\" generation=\""
-                    + (type.Name == "HeadingComposer" ? 3 : type.Name == "PositionComposer" || type.Name == "SpeedComposer" ? 2 : 1) + "\" />");
-            string config = Path.Combine(Path.GetTempPath(), "DorlerenRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><configSections>"
-                + "<section name=\"composerGenerationConfiguration\" type=\"NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement\" />"
-                + "</configSections><composerGenerationConfiguration><composers>" + string.Concat(names)
-                + "</composers></composerGenerationConfiguration></configuration>");
-            return AppDomain.CreateDomain("DorlerenRefinementTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-        });
+        // The composers take their generation from the program's configuration (examples/Host/App.config), read once
+        // per domain: one domain that takes it.
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("DorlerenRefinementTests"));
 
         private static string Run(CrossAppDomainDelegate compose)
         {

@@ -15,41 +15,13 @@ namespace Program.Tests
     // module's decoder (108) is composed into the filemark event and its text and type elements (089).
     public class FilemarkRefinementTests
     {
-        // The composers take their generation from the application's configuration (see RefinementTests).
-        private const string GenerationsConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <configSections>
-    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
-  </configSections>
-  <composerGenerationConfiguration>
-    <composers>
-      <add name=""NORRIRA.Refinement.Filemark.FilemarkComposer"" generation=""1"" />
-      <add name=""NORRIRA.Refinement.Filemark.FilemarkTextComposer"" generation=""1"" />
-      <add name=""NORRIRA.Refinement.Filemark.FilemarkTypeComposer"" generation=""1"" />
-      <add name=""NORRIRA.Refinement.Filemark.PauseResumeComposer"" generation=""1"" />
-    </composers>
-  </composerGenerationConfiguration>
-</configuration>";
-
         [Fact]
         public void FilemarkModulesResolverComposesAFilemarkFrameIntoTheFilemarkEvent()
         {
-            string config = Path.Combine(Path.GetTempPath(), "FilemarkRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, GenerationsConfig);
-            AppDomain domain = AppDomain.CreateDomain("FilemarkRefinementTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-            try
-            {
-                domain.DoCallBack(ComposeInThisDomain);
-                Assert.Equal("FilemarkTextX=Bridge;FilemarkTypeX=User;FilemarkX=Bridge", domain.GetData("Composed"));
-            }
-            finally
-            {
-                File.Delete(config);
-            }
+            // The composers take their generation from the program's configuration (examples/Host/App.config).
+            AppDomain domain = HostTests.ProgramDomain("FilemarkRefinementTests");
+            domain.DoCallBack(ComposeInThisDomain);
+            Assert.Equal("FilemarkTextX=Bridge;FilemarkTypeX=User;FilemarkX=Bridge", domain.GetData("Composed"));
         }
 
         private static void ComposeInThisDomain()

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
@@ -18,18 +17,6 @@ namespace Program.Tests
     // 055's composer group resolver into the TLLI element.
     public class HiSiliconRefinementTests
     {
-        // The composers take their generation from the application's configuration (see RefinementTests); the ones
-        // not named get generation 0, which puts them in one group.
-        private const string GenerationsConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <configSections>
-    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
-  </configSections>
-  <composerGenerationConfiguration>
-    <composers />
-  </composerGenerationConfiguration>
-</configuration>";
-
         // A reported-data frame (version 1, magic 3) of the GPRS status TTF indication, command id 22340939: frame
         // number 7, hardware timestamp 0, report type 0, cat mode 0, message index 1; then the used timeslots UL/DL 1/2,
         // the TBF identifiers UL/DL 3/4, the TLLI 0xC0001234 and the coding schemes UL/DL 2/3.
@@ -49,22 +36,10 @@ namespace Program.Tests
         [Fact]
         public void HiSiliconComposersTurnADecodedTtfStatusIntoTheTlli()
         {
-            string config = Path.Combine(Path.GetTempPath(), "HiSiliconRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, GenerationsConfig);
-            AppDomain domain = AppDomain.CreateDomain("HiSiliconRefinementTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-            try
-            {
-                domain.DoCallBack(ComposeInThisDomain);
-                Assert.Equal("TLLI=3221230132", domain.GetData("Composed"));
-            }
-            finally
-            {
-                File.Delete(config);
-            }
+            // The composers take their generation from the program's configuration (examples/Host/App.config).
+            AppDomain domain = HostTests.ProgramDomain("HiSiliconRefinementTests");
+            domain.DoCallBack(ComposeInThisDomain);
+            Assert.Equal("TLLI=3221230132", domain.GetData("Composed"));
         }
 
         private static void ComposeInThisDomain()

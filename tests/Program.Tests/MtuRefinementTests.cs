@@ -17,24 +17,9 @@ namespace Program.Tests
     // resolver registered by the MTU module.
     public class MtuRefinementTests
     {
-        // The composers take their generation from the application's configuration, read once per domain: one domain
-        // whose configuration gives every composer of 085 generation 1.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
-        {
-            var names = typeof(NORRIRA.Refinement.Mtu.AqmSessionComposer).Assembly.GetTypes()
-                .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
-                .Select(type => "<add name=\"" + type.FullName + "\" generation=\"1\" />");
-            string config = Path.Combine(Path.GetTempPath(), "MtuRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><configSections>"
-                + "<section name=\"composerGenerationConfiguration\" type=\"NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement\" />"
-                + "</configSections><composerGenerationConfiguration><composers>" + string.Concat(names)
-                + "</composers></composerGenerationConfiguration></configuration>");
-            return AppDomain.CreateDomain("MtuRefinementTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-        });
+        // The composers take their generation from the program's configuration (examples/Host/App.config), read once
+        // per domain: one domain that takes it.
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("MtuRefinementTests"));
 
         private static string Run(CrossAppDomainDelegate compose)
         {

@@ -109,26 +109,9 @@ namespace Program.Tests
             return stream.ToArray();
         }
 
-        // The composers take their generation from the application's configuration, read once per AppDomain (see
-        // RefinementTests; the ones not named get generation 0): one domain over the test's folder, with that configuration.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
-        {
-            string config = Path.Combine(Path.GetTempPath(), "VendorModulesATests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <configSections>
-    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
-  </configSections>
-  <composerGenerationConfiguration>
-    <composers />
-  </composerGenerationConfiguration>
-</configuration>");
-            return AppDomain.CreateDomain("VendorModulesATests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-        });
+        // The composers take their generation from the program's configuration (examples/Host/App.config), read once
+        // per domain: one domain that takes it.
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("VendorModulesATests"));
 
         [Theory]
         [InlineData("LG")]

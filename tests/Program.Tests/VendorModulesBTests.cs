@@ -79,32 +79,9 @@ namespace Program.Tests
             },
         };
 
-        // The composers take their generation from the application's configuration, read once per domain: one domain
-        // whose configuration gives every composer of the four vendors' refinement parts generation 1.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
-        {
-            var names = new[] { typeof(NORRIRA.Refinement.DRT.Resolver), typeof(NORRIRA.Refinement.Caltavel.Resolver), typeof(NORRIRA.Refinement.JalmeVik.Resolver), typeof(NORRIRA.Refinement.Datang.Resolver) }
-                .SelectMany(resolver => resolver.Assembly.GetTypes())
-                .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
-                .Select(type => "      <add name=\"" + type.FullName + "\" generation=\"1\" />");
-            string config = Path.Combine(Path.GetTempPath(), "VendorModulesBTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <configSections>
-    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
-  </configSections>
-  <composerGenerationConfiguration>
-    <composers>
-" + string.Join("\n", names) + @"
-    </composers>
-  </composerGenerationConfiguration>
-</configuration>");
-            return AppDomain.CreateDomain("VendorModulesBTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-        });
+        // The composers take their generation from the program's configuration (examples/Host/App.config), read once
+        // per domain: one domain that takes it.
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("VendorModulesBTests"));
 
         [Theory]
         [InlineData("DRT")]

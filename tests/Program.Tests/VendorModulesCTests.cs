@@ -21,29 +21,9 @@ namespace Program.Tests
     [Collection("DomainResolver")]
     public class VendorModulesCTests
     {
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
-        {
-            var generations = new[] { typeof(NORRIRA.Refinement.Dorleren.Resolver), typeof(NORRIRA.Refinement.Mtu.Resolver) }
-                .SelectMany(resolver => resolver.Assembly.GetTypes())
-                .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
-                .Select(type =>
-                {
-                    // Dorleren's position and speed read the fix (generation 2), its heading the position and speed (3).
-                    int generation = type.Namespace != "NORRIRA.Refinement.Dorleren" ? 1 : type.Name == "HeadingComposer" ? 3
-                        : type.Name == "PositionComposer" || type.Name == "SpeedComposer" ? 2 : 1;
-                    return "<add name=\"" + type.FullName + "\" generation=\"" + generation + "\" />";
-                });
-            string config = Path.Combine(Path.GetTempPath(), "VendorModulesCTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><configSections>"
-                + "<section name=\"composerGenerationConfiguration\" type=\"NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement\" />"
-                + "</configSections><composerGenerationConfiguration><composers>" + string.Concat(generations)
-                + "</composers></composerGenerationConfiguration></configuration>");
-            return AppDomain.CreateDomain("VendorModulesCTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-        });
+        // The composers take their generation from the program's configuration (examples/Host/App.config), read once
+        // per domain: one domain that takes it.
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("VendorModulesCTests"));
 
         // Per vendor: the module is located; the message's type and text; the elements refined (type names, in order of
         // name, per input; 311's container identity composer gives each message's identity); the detectors of the vendor's parts.

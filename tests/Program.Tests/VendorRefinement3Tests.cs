@@ -17,32 +17,9 @@ namespace Program.Tests
     // VendorModulesATests), both registered by the vendor's service provider module.
     public class VendorRefinement3Tests
     {
-        // The composers take their generation from the application's configuration, read once per domain: one domain
-        // whose configuration gives every composer of these parts generation 1.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() =>
-        {
-            var names = new[] { typeof(NORRIRA.Refinement.DRT.Resolver).Assembly }
-                .SelectMany(assembly => assembly.GetTypes())
-                .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
-                .Select(type => "      <add name=\"" + type.FullName + "\" generation=\"1\" />");
-            string config = Path.Combine(Path.GetTempPath(), "VendorRefinement3Tests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <configSections>
-    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
-  </configSections>
-  <composerGenerationConfiguration>
-    <composers>
-" + string.Join("\n", names) + @"
-    </composers>
-  </composerGenerationConfiguration>
-</configuration>");
-            return AppDomain.CreateDomain("VendorRefinement3Tests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-        });
+        // The composers take their generation from the program's configuration (examples/Host/App.config), read once
+        // per domain: one domain that takes it.
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("VendorRefinement3Tests"));
 
         private static string Run(CrossAppDomainDelegate compose)
         {
