@@ -11,10 +11,9 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory( MeasurementCategory.Scanner )]
     [RadioTechnology( RadioTechnology.LTE )]
     [Description( Identity.EpsScannedCellIdentity )]
-    // Mended: one dimension (EARFCN and PCI), which 055 takes as a multiple accessor and refuses as a multidimensional one.
-    [MultiplePropertyAccessor( PropertyAccessorType.Scanned, IEDimension.EarfcnPci )]
+    [MultidimensionalPropertyAccessor( PropertyAccessorType.Scanned, 0, IEDimension.EarfcnPci )]
     [NORRIRA.Refinement.Contract.ContractType( typeof( NORRIRA.Refinement.Contract.InformationElementContract<IDictionary<int, int>> ) )]
-    public sealed partial class EpsScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed class EpsScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         static readonly EpsScannedCellIdentityDescriptor OneAndOnlyInstance = new EpsScannedCellIdentityDescriptor();
 
@@ -31,7 +30,7 @@ namespace NORRIRA.InformationElement
 
         protected override void OnAddUnits()
         {
-            Add( Unit.None, 0, 503, UnitOptions.Default );
+            Add( Unit.None, 0.0, 503.0, UnitOptions.Default, ".0" );
         }
 
         protected override void OnPrepareUnit( UnitDescriptor<int> unitDescriptor )

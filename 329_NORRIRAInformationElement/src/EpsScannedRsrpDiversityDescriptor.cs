@@ -31,6 +31,7 @@ namespace NORRIRA.InformationElement
         private EpsScannedRsrpDiversityDescriptor()
             : base(string.Empty)
         {
+            Initialize();
         }
 
         /// <summary>

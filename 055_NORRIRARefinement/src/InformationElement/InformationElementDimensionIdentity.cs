@@ -393,7 +393,9 @@ namespace NORRIRA.Refinement.InformationElement
         WcdmaTransportChannelUplink = 350,
         _2D = 351,
         cell = Cell,
-        // Names that information element part 329 uses (added by ieenums.py; numbers and aliases are guesses).
+        // Names that information element part 329 uses (added by ieenums.py; numbers and aliases are guesses). The scanned
+        // LTE EARFCN, cell and antenna names are the index dimensions by which 311's composers key those elements (an LTE
+        // cell scan's EARFCNs and the cells on each, from 1).
         Aggregation = 352,
         Band = 353,
         CdmaEvdoPilotScanChannel = 354,
@@ -411,10 +413,10 @@ namespace NORRIRA.Refinement.InformationElement
         EpsEarfcn = 366,
         EpsPhysicalCellId = 367,
         EpsRssiScan = 368,
-        EpsScannedCarrierFrequency = 369,
+        EpsScannedCarrierFrequency = EpsScannedEarfcnIndex,
         EpsScannedEarfcn = 370,
         EpsScannedPhysicalCellIdentity = 371,
-        EpsScannedSynchronizationSignal = 372,
+        EpsScannedSynchronizationSignal = EpsScannedCellIndex,
         Event = 373,
         Frequency = 374,
         Group = 375,
@@ -423,8 +425,8 @@ namespace NORRIRA.Refinement.InformationElement
         Individual = 378,
         InformationElementInstance = 379,
         KeyId = 380,
-        LteEarfcn = 381,
-        LtePci = 382,
+        LteEarfcn = EpsScannedEarfcnIndex,
+        LtePci = EpsScannedCellIndex,
         Network = 383,
         Network0 = 384,
         Network1 = 385,
@@ -437,10 +439,10 @@ namespace NORRIRA.Refinement.InformationElement
         PilotIndex = 392,
         PnCode = 393,
         Port = 394,
-        RsrpDiversityAntennaCount = 395,
-        RsrpDiversityAntennaIndex = 396,
-        RsrqDiversityAntennaCount = 397,
-        RsrqDiversityAntennaIndex = 398,
+        RsrpDiversityAntennaCount = EpsRxAntennaIndex,
+        RsrpDiversityAntennaIndex = EpsTxAntennaIndex,
+        RsrqDiversityAntennaCount = EpsRxAntennaIndex,
+        RsrqDiversityAntennaIndex = EpsTxAntennaIndex,
         ScannedCell = 399,
         ScannedCellIndex = 400,
         ScannedInstance = 401,
@@ -484,5 +486,9 @@ namespace NORRIRA.Refinement.InformationElement
         HspaDschHarqProcessDimension = 435,
         // The WiFi refinement's (317) name of the dimension of its BSSIDs, the service set index (1 to 64).
         WifiBssid = WifiServiceSetIndex,
+        // 329's scanned LTE cells (EpsScannedCellIdentityDescriptor.2.cs), keyed as 311's composers key them: the index of
+        // the scanned EARFCN, then of the cell on it.
+        ReceiverChannelNumber = EpsScannedEarfcnIndex,
+        PhysicalCellId = EpsScannedCellIndex,
     }
 }
