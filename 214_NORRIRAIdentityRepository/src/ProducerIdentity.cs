@@ -1168,7 +1168,10 @@ namespace NORRIRA.IdentityRepository
         L3SignalingDetails = 0xE045,
         L3State = 0xE046,
         Layer3SignalingDecoder = 0xE047,
-        LiveEsmr = 0xE048,
+        // 311's composers of elements made from other elements (Shared's and LiveEsmr's scanned LTE cells and EARFCNs
+        // take an LTE cell scan) are those of the information element producer, which 055's provider joins to its
+        // channels' producers: they compose in every provider's group.
+        LiveEsmr = InformationElement,
         LteAssembly = 0xE049,
         LteDecoder = 0xE04A,
         LteGeneric = 0xE04B,
@@ -1233,7 +1236,7 @@ namespace NORRIRA.IdentityRepository
         Sample = 0xE086,
         ScBasedSum = 0xE087,
         ScandiumApplicationTool = 0xE088,
-        Shared = 0xE089,
+        Shared = InformationElement,
         SharedProducer = 0xE08A,
         SharedRefinement = 0xE08B,
         SharedSim = 0xE08C,
