@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.Refinement;
@@ -14,7 +13,8 @@ namespace Program.Tests
 {
     // The small vendor refinement parts (353 DRT, ...): a vendor message decoded by the vendor's identification decoder is
     // composed into information elements by the vendor's composer resolver through 055's composer group resolver (as
-    // VendorModulesATests), both registered by the vendor's service provider module.
+    // VendorModulesATests), both registered by the vendor's service provider module, which the program's domain finds.
+    [Collection("DomainResolver")]
     public class VendorRefinement3Tests
     {
         // The composers take their generation from the program's configuration (examples/Host/App.config), read once
@@ -30,28 +30,29 @@ namespace Program.Tests
             }
         }
 
-        // In the test domain: the vendor's module registers its identification decoder and composer resolver; identifies
-        // each frame in turn, composes its message with the composers of the producer, and keeps what they compose as
-        // "identity=value" texts, a frame's sorted and the frames' parted by "|".
-        private static void Compose(NORRIRA.Domain.ServiceModel.ServiceProviderModule module, ProducerIdentity producer, MessageIdentity identity, FrameType type, params byte[][] frames)
+        // In the test domain: the domain set up from the program's folder (its locator finds the vendor's module, which
+        // registers its identification decoder and composer resolver, and 311's); identifies each frame in turn through
+        // the domain's message identification manager, composes its message with the composers of the producer and of
+        // the information element producer (as 055's provider joins them), and keeps what they compose as
+        // "identity=value" texts, a frame's sorted and the frames' parted by "|" (311's container identity composer gives
+        // each message's identity).
+        private static void Compose(ProducerIdentity producer, params byte[][] frames)
         {
-            var container = new UnityContainer();
-            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new NORRIRA.Refinement.DomainModule().InitModule(container);
-            module.InitModule(container);
-
-            var composed = new List<string>();
-            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, producer);
-            refinement.Activate(provider, result => composed.Add(string.Join(";", result.ProducerResult.Select(ie => Text(ie) ?? ie.Identity + "=" + ie).OrderBy(text => text, StringComparer.Ordinal))));
-            foreach (byte[] bytes in frames)
+            using (var domain = new NORRIRA.Domain.DomainResolver())
             {
-                Frame frame = Frame.CreateFromBytes(producer, identity, 0, UtcTime.Now, type, bytes);
-                Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(producer)
-                    .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
-                refinement.Compose(new ComposerGroupContainer(message));
+                var composed = new List<string>();
+                IComposerGroupAggregator refinement = domain.ComposerGroupResolver.GetComposers(Identity.Empty, producer, ProducerIdentity.InformationElement);
+                refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()), result => composed.Add(
+                    string.Join(";", result.ProducerResult.Select(ie => Text(ie) ?? ie.Identity + "=" + ie).OrderBy(text => text, StringComparer.Ordinal))));
+                foreach (byte[] bytes in frames)
+                {
+                    Frame frame = Frame.CreateFromBytes(producer, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+                    Message message = domain.MessageIdentificationManager.GetIdentifiers(producer)
+                        .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+                    refinement.Compose(new ComposerGroupContainer(message));
+                }
+                AppDomain.CurrentDomain.SetData("Composed", string.Join("|", composed));
             }
-            AppDomain.CurrentDomain.SetData("Composed", string.Join("|", composed));
         }
 
         // 353: a DRT GPS information report on the position channel (header: version, direction, protocol, opcode 0x0101
@@ -60,8 +61,8 @@ namespace Program.Tests
         [Fact]
         public void DrtResolverComposesThePositionOfAGpsInformationReport()
         {
-            Assert.Equal("Altitude=;GeographicalPosition=57.50000000° N 11.25000000° E 40.00;Heading=90.0000°;Latitude=57° 30' 0.00000000\" (N);"
-                + "Longitude=11° 15' 0.00000000\" (E);NumberOfSatellites=7;PositionValid=;Speed=48.28", Run(ComposeDrt));
+            Assert.Equal("Altitude=;ContainerIdentity=GpsInformation;GeographicalPosition=57.50000000° N 11.25000000° E 40.00;Heading=90.0000°;"
+                + "Latitude=57° 30' 0.00000000\" (N);Longitude=11° 15' 0.00000000\" (E);NumberOfSatellites=7;PositionValid=;Speed=48.28", Run(ComposeDrt));
         }
 
         private static void ComposeDrt()
@@ -72,19 +73,22 @@ namespace Program.Tests
             writer.Write(57.5); writer.Write(11.25); writer.Write(40.0); writer.Write((ushort)7); writer.Write(1.5);
             writer.Write((byte)1); writer.Write(1000u); writer.Write(30.0); writer.Write(90.0);
             writer.Flush();
-            Compose(new NORRIRA.ServiceProvider.DRT.Module(), ProducerIdentity.DrtPosition, MessageIdentity.None, FrameType.DataFrame, stream.ToArray());
+            Compose(ProducerIdentity.DrtPosition, stream.ToArray());
         }
 
         // 353's scan composers on 158's messages, in the scanner's channel: a start RSSI scan v2 (opcode 0x107) of task 3 in
         // the band 353 names 115011 (band 1), channels 300 and 350 at 2140 and 2145 MHz, composes nothing; its RSSI scan
         // data v2 (0x108) gives the RSSI scan of both channels, the stop RSSI scan of task 3 (0x105) takes it out of
-        // context; then an LTE measurement report (0x210) of channel 300 gives the cell scan of cell 31 (PCI 1, group 10).
-        // The RSRP and RSRQ diversity composers take the report too, but compose only with 311's scanned cell and EARFCN
-        // elements, which nothing here makes.
+        // context; then an LTE measurement report (0x210) of channel 300 gives the cell scan of cell 31 (PCI 1, group 10),
+        // from which 311 keys the scanned cell (EARFCN index 1, cell index 1) and EARFCN (index 1), and by those the RSRP
+        // and RSRQ diversity of the report's cell (one receiver, transmit ports 1 and 2).
         [Fact]
         public void DrtResolverComposesRssiScansAndLteMeasurementsOfTheScanner()
         {
-            Assert.Equal("|EpsRssiScan=3:300 2140 -75.50 IBand1/350 2145 -80.25 IBand1|EpsRssiScan=out|EpsCellScan=300:31 -85.5", Run(ComposeDrtScans));
+            Assert.Equal("ContainerIdentity=DrtStartRssiScanVersion2|ContainerIdentity=DrtRssiScanDataVersion2;EpsRssiScan=3:300 2140 -75.50 IBand1/350 2145 -80.25 IBand1"
+                + "|ContainerIdentity=StopRssiScan;EpsRssiScan=out|ContainerIdentity=LteMeasurementData;EpsCellScan=300:31 -85.5;EpsScannedCellIdentity=[1, 1] 31;"
+                + "EpsScannedEarfcn=1 300;EpsScannedRsrpDiversity=[1, 1, 1, 1] -86.0/[1, 1, 1, 2] -87.0;EpsScannedRsrqDiversity=[1, 1, 1, 1] -10.0/[1, 1, 1, 2] -11.0",
+                Run(ComposeDrtScans));
         }
 
         private static void ComposeDrtScans()
@@ -120,11 +124,12 @@ namespace Program.Tests
                 w.Write(-1050); w.Write((ushort)2); w.Write(-1000); w.Write(-1100);
                 w.Write(1200); w.Write(1300); w.Write(0); w.Write((ushort)0); w.Write(-900);
             });
-            Compose(new NORRIRA.ServiceProvider.DRT.Module(), ProducerIdentity.DRT, MessageIdentity.None, FrameType.DataFrame, start, data, stop, lte);
+            Compose(ProducerIdentity.DRT, start, data, stop, lte);
         }
 
-        // The scans as texts: an RSSI scan's task, then each channel's EARFCN, frequency (MHz), RSSI (dBm) and band; a cell
-        // scan as the Caltavel tests write it.
+        // The scans as texts: an RSSI scan's task, then each channel's EARFCN, frequency (MHz), RSSI (dBm) and band; 311's
+        // scanned elements each key (a multidimensional one as its coordinates) and its value; a cell scan as the Caltavel
+        // tests write it.
         private static string Text(NORRIRA.Domain.Refinement.InformationElement ie)
         {
             var rssi = ie as NORRIRA.InformationElement.EpsRssiScan;
@@ -133,6 +138,11 @@ namespace Program.Tests
                 return "EpsRssiScan=" + (!rssi.InContext ? "out" : string.Join(",", rssi.Value.Select(scan => scan.TaskId + ":" + string.Join("/",
                     scan.DataBlocks.OrderBy(item => item.Frequency.Hertz).Select(item => item.Channel.ToInt32() + " " + item.Frequency.Megahertz + " "
                         + item.Rssi.ToDouble().Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + item.Band)))));
+            }
+            if (ie.Identity.ToString().StartsWith("EpsScanned", StringComparison.Ordinal))
+            {
+                return ie.Identity + "=" + string.Join("/", ie.PossibleKeys.Select(key => (ie.IsMultidimensional ? ie.GetKeyName(key) : key.ToString())
+                    + " " + (ie.ToInt32(key)?.ToString() ?? ie.ToDouble(key)?.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture))));
             }
             return CaltavelRefinementTests.Text(ie);
         }
