@@ -30,6 +30,7 @@ namespace NORRIRA.InformationElement
 
         private EpsScannedBandwidthDescriptor()
         {
+            Initialize();
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ namespace NORRIRA.InformationElement
 
         private EpsScannedDelaySpreadDescriptor()
         {
+            Initialize();
         }
 
         /// <summary>
