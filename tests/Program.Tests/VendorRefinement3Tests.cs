@@ -80,14 +80,16 @@ namespace Program.Tests
         // the band 353 names 115011 (band 1), channels 300 and 350 at 2140 and 2145 MHz, composes nothing; its RSSI scan
         // data v2 (0x108) gives the RSSI scan of both channels, the stop RSSI scan of task 3 (0x105) takes it out of
         // context; then an LTE measurement report (0x210) of channel 300 gives the cell scan of cell 31 (PCI 1, group 10),
-        // from which 311 keys the scanned cell (EARFCN index 1, cell index 1) and EARFCN (index 1), and by those the RSRP
-        // and RSRQ diversity of the report's cell (one receiver, transmit ports 1 and 2).
+        // from which 311's scanned LTE composers make their elements (among them the scanned cell, EARFCN index 1 and cell
+        // index 1, and the EARFCN, index 1), and by those the RSRP and RSRQ diversity of the report's cell (one receiver,
+        // transmit ports 1 and 2).
         [Fact]
         public void DrtResolverComposesRssiScansAndLteMeasurementsOfTheScanner()
         {
             Assert.Equal("ContainerIdentity=DrtStartRssiScanVersion2|ContainerIdentity=DrtRssiScanDataVersion2;EpsRssiScan=3:300 2140 -75.50 IBand1/350 2145 -80.25 IBand1"
-                + "|ContainerIdentity=StopRssiScan;EpsRssiScan=out|ContainerIdentity=LteMeasurementData;EpsCellScan=300:31 -85.5;EpsScannedCellIdentity=[1, 1] 31;"
-                + "EpsScannedEarfcn=1 300;EpsScannedRsrpDiversity=[1, 1, 1, 1] -86.0/[1, 1, 1, 2] -87.0;EpsScannedRsrqDiversity=[1, 1, 1, 1] -10.0/[1, 1, 1, 2] -11.0",
+                + "|ContainerIdentity=StopRssiScan;EpsRssiScan=out|ContainerIdentity=LteMeasurementData;EpsCellScan=300:31 -85.5;EpsScannedCarrierFrequencyOffset=;"
+                + "EpsScannedCellIdentity=[1, 1] 31;EpsScannedChannelRssi=;EpsScannedDelaySpread=;EpsScannedDuplexMode=;EpsScannedEarfcn=1 300;EpsScannedPschRp=;"
+                + "EpsScannedRsrpDiversity=[1, 1, 1, 1] -86.0/[1, 1, 1, 2] -87.0;EpsScannedRsrqDiversity=[1, 1, 1, 1] -10.0/[1, 1, 1, 2] -11.0",
                 Run(ComposeDrtScans));
         }
 
@@ -139,7 +141,8 @@ namespace Program.Tests
                     scan.DataBlocks.OrderBy(item => item.Frequency.Hertz).Select(item => item.Channel.ToInt32() + " " + item.Frequency.Megahertz + " "
                         + item.Rssi.ToDouble().Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + item.Band)))));
             }
-            if (ie.Identity.ToString().StartsWith("EpsScanned", StringComparison.Ordinal))
+            if (new[] { InformationElementIdentity.EpsScannedCellIdentity, InformationElementIdentity.EpsScannedEarfcn,
+                InformationElementIdentity.EpsScannedRsrpDiversity, InformationElementIdentity.EpsScannedRsrqDiversity }.Contains(ie.Identity))
             {
                 return ie.Identity + "=" + string.Join("/", ie.PossibleKeys.Select(key => (ie.IsMultidimensional ? ie.GetKeyName(key) : key.ToString())
                     + " " + (ie.ToInt32(key)?.ToString() ?? ie.ToDouble(key)?.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture))));
