@@ -120,7 +120,9 @@ namespace NORRIRA.Host
             {
                 return;
             }
-            IComposerGroupAggregator refinement = domain.ComposerGroupResolver.GetComposers(Identity.Empty, message.Frame.ProducerIdentity);
+            // The producers that 055's provider asks for: the message's, the data reduction's and the information element's.
+            IComposerGroupAggregator refinement = domain.ComposerGroupResolver.GetComposers(Identity.Empty, message.Frame.ProducerIdentity,
+                ProducerIdentity.DataReduction, ProducerIdentity.InformationElement);
             refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()),
                 result => Console.WriteLine(string.Join(Environment.NewLine, result.ProducerResult.Select(element => "  " + element.Identity + " = " + element))));
             refinement.Compose(new ComposerGroupContainer(message));
