@@ -45,18 +45,21 @@ namespace NORRIRA.Decoder.Framework
             
 			Assembly assembly = Assembly.GetAssembly(parentType);
             
-			foreach (var type in assembly.GetExportedTypes())
+			lock (MessageIdentification.HierarchyManager.AttributeSync)
 			{
-				AttributeCollection coll = TypeDescriptor.GetAttributes(type);
+				foreach (var type in assembly.GetExportedTypes())
+				{
+					AttributeCollection coll = TypeDescriptor.GetAttributes(type);
 
-				try
-				{
-					InitializeMessage(type, coll);
-				}
-				catch (ArgumentException ex)
-				{
-					// Hold of exception until all types are attempted to be initialized.
-					argumentException = ex;
+					try
+					{
+						InitializeMessage(type, coll);
+					}
+					catch (ArgumentException ex)
+					{
+						// Hold of exception until all types are attempted to be initialized.
+						argumentException = ex;
+					}
 				}
 			}
             

@@ -7,7 +7,9 @@ namespace Program.Tests
 {
     // NORRIRA.AqmModule run as the device manager starts it ("<name> play|record ..."), in a folder of its own, with
     // trace on: the trace file (C:\AQMModule...Trace.txt, a file in that folder under Mono) tells how the run ended.
-    // The sound device is the winmm stand-in: it plays at the sample rate and records silence.
+    // The sound device is the winmm stand-in: it plays at the sample rate and records silence. It records in real time,
+    // so it runs alone, with the equipment tests.
+    [Collection("EquipmentDetectors")]
     public class AqmModuleTests
     {
         static readonly string Exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NORRIRA.AqmModule.exe");

@@ -24,6 +24,13 @@ using CaltavelMessages = NORRIRA.Decoder.Messages.Caltavel;
 
 namespace Program.Tests
 {
+    // The equipment tests run one at a time (the scanner stand-in's fixed port, the drivers' static state), and alone
+    // after the others: the drivers wait for the stand-ins' answers within their own time limits.
+    [CollectionDefinition("EquipmentDetectors", DisableParallelization = true)]
+    public class EquipmentDetectorsCollection
+    {
+    }
+
     // 229 NORRIRA.Equipment.Caltavel: the Caltavel scan receiver driver. Its detector connects to the scanners its
     // settings name and reads who they are and what they can do through the Caltavel decoder (301); its scan channel,
     // as the iScan product configures it, orders scans and hands the scanner's packets on as log frames. The scanner is

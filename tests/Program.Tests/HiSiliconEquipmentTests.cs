@@ -90,12 +90,17 @@ namespace Program.Tests
             var listeners = Enumerable.Range(0, 4).Select(i => new TcpListener(IPAddress.Loopback, 0)).ToList();
             listeners.ForEach(listener => listener.Start());
             int[] ports = listeners.Select(listener => ((IPEndPoint)listener.LocalEndpoint).Port).ToArray();
-            // The detector waits half a second for the phone and connects again the next period: each try is answered.
+            // The detector waits half a second for the phone and connects again the next period: each try is answered,
+            // also after one that the detector gave up on.
             var agentThread = new Thread(() =>
             {
                 try
                 {
-                    while (true) Answer(listeners.Select(listener => listener.AcceptSocket()).ToArray());
+                    while (true)
+                    {
+                        Socket[] sockets = listeners.Select(listener => listener.AcceptSocket()).ToArray();
+                        try { Answer(sockets); } catch (Exception) { }
+                    }
                 }
                 catch (Exception) { }
             }) { IsBackground = true };

@@ -34,6 +34,13 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         private readonly Dictionary<Assembly, bool> initMap;
 
         /// <summary>
+        /// The attributes that TypeDescriptor hands out are one set for the whole process, and the managers write into
+        /// them as they initialize (the child type here, the bound type in the type manager); the program's managers
+        /// (message identification and text) load the same message assemblies, so they initialize one at a time.
+        /// </summary>
+        internal static readonly object AttributeSync = new object();
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="HierarchyManager"/> class with no messages loaded.
         /// </summary>
         public HierarchyManager()
@@ -52,10 +59,13 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         public bool Initialize(Type parentType)
         {
             Assembly asm = Assembly.GetAssembly(parentType);
-            foreach (Type type in asm.GetExportedTypes())
+            lock (AttributeSync)
             {
-                var atr = TypeDescriptor.GetAttributes(type);
-                this.InitializeParentMessage(type, atr);
+                foreach (Type type in asm.GetExportedTypes())
+                {
+                    var atr = TypeDescriptor.GetAttributes(type);
+                    this.InitializeParentMessage(type, atr);
+                }
             }
 
             this.initMap.Add(asm, true);
