@@ -104,10 +104,10 @@ namespace NORRIRAFlashPlayer
                     switch (arguments[1])
                     {
                         case "highest":
-                            SetVideoQuality(VideoPlayBackQuality.Small);
+                            SetVideoQuality(VideoPlayBackQuality.Highres);
                             break;
                         case "lowest":
-                            SetVideoQuality(VideoPlayBackQuality.Medium);
+                            SetVideoQuality(VideoPlayBackQuality.Small);
                             break;
                         case "large":
                             SetVideoQuality(VideoPlayBackQuality.Large);
