@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Linq;
 using AxShockwaveFlashObjects;
@@ -242,7 +243,7 @@ namespace NORRIRAFlashPlayer.StreamingAPI
         /// <summary>
         /// Returns the duration in seconds, e.g. "&lt;number&gt;212.5&lt;/number&gt;" gives 212.5.
         /// It returns 0 when the reply has no root element or the text does not parse with the
-        /// current culture.
+        /// invariant culture.
         /// </summary>
         public double GetDuration()
         {
@@ -259,7 +260,7 @@ namespace NORRIRAFlashPlayer.StreamingAPI
             document.LoadXml(durationString);
             
             if (document.DocumentElement!=null)
-                double.TryParse(document.DocumentElement.InnerText, out result);
+                double.TryParse(document.DocumentElement.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result);
             
             return result;
         }
