@@ -274,7 +274,7 @@ namespace NORRIRA.Decoder.Messages.Nokia {
     
     public int GetNumberOfNonServingRgchDown(int servingEdchRlsIndex){
       int count=0;
-      for(int index=0;index<5 ;index++)
+      for(int index=0;index<6 ;index++)
       {
         if(index != servingEdchRlsIndex && GetErgchResult(index) == ErgchResult.Down)
           count++;
