@@ -71,7 +71,6 @@ namespace NORRIRA.Decoder.Messages.Nokia
         {
             base.DecodeMessage(frame, cursor, context);
             this.Counter = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-            cursor.Move(8);
         }
     }
 }
