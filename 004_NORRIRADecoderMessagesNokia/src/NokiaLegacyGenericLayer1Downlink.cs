@@ -208,9 +208,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
             // because each read advances the cursor.
             FrameNumber = DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 24);
             
-            base.Context.SetInformationElementUInt32(DecoderContextInformationUInt32.FrequencyChannelNumber, FrameNumber);
-            
             Carrier = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+            base.Context.SetInformationElementUInt32(DecoderContextInformationUInt32.FrequencyChannelNumber, Carrier);
             base.Context.SetInformationElementUInt32(DecoderContextInformationUInt32.UarfcnNumber, Carrier);
 
             TimingOffset = DataBitConverter.ToInt16BigEndian(frame.Data, cursor);
