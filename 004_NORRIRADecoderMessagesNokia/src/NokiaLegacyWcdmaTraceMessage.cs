@@ -83,7 +83,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext originalContext)
     {
       // Returns null, meaning not identified as this message, when the producer is neither of the
-      // two accepted ones, when the frame is shorter than six bytes, or when the header tag is not
+      // two accepted ones, when the frame is shorter than twelve bytes, or when the header tag is not
       // listed below.
       DataFrame dataFrame = frame as DataFrame;
       if (cursor == null)
@@ -97,7 +97,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
         return null;
       }
 
-      if (dataFrame.Data.Count < 6)
+      if (dataFrame.Data.Count < 12)
       {
         return null;
       }
