@@ -37,8 +37,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             }
 
             // This is the same rule as PDU1, except that unknown producers default to Uplink
-            // rather than Both. Either way they are not Downlink, so they get the
-            // TerminatedDataUndefined identity below.
+            // rather than Both, so here they get the L3SMS identity below.
             if ((int)frame.ProducerIdentity == 4087 || (int)frame.ProducerIdentity == 4086) // Mobile Originated or Mobile Terminated Frame
             {
                 originalContext.Direction = NokiaV3Message.CalculateNokiaV3SmsDirection(dataFrame);
@@ -51,9 +50,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
             // context.
             originalContext.PayloadStart = cursor.BitPosition;
 
-            // Only Downlink gets the L3SMS identity. Both branches decode the payload as
+            // Only Uplink gets the L3SMS identity. Both branches decode the payload as
             // SmsMessage, so only the message identity differs.
-            if (originalContext.Direction == MessageDirection.Downlink)
+            if (originalContext.Direction == MessageDirection.Uplink)
             {
                 Layer3IdentificationContext l3Context = new Layer3IdentificationContext(originalContext, CreateMessage(MessageIdentity.L3SMS, frame));
                 return Layer3Message.IdentifyMessage(l3Context.RelayedHierarchyManager, cursor, dataFrame, l3Context, typeof(SmsMessage));

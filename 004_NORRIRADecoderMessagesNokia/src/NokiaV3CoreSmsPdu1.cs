@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             }
 
             // Producers 4087 and 4086 both take the direction from the frame contents. Any other
-            // producer is marked Both, so it can never reach the Downlink branch below. PDU0
+            // producer is marked Both, so it can never reach the Uplink branch below. PDU0
             // defaults to Uplink instead.
             if ((int)frame.ProducerIdentity == 4087) // Mobile Originated Frame
             {
@@ -59,10 +59,10 @@ namespace NORRIRA.Decoder.Messages.Nokia
             // the Layer 3 context.
             originalContext.PayloadStart = cursor.BitPosition;
 
-            // Only Downlink gets the L3SMS identity, and Uplink and Both fall to
+            // Only Uplink gets the L3SMS identity, and Downlink and Both fall to
             // TerminatedDataUndefined. Both branches still decode the payload as SmsMessage, so
             // the identity is the only difference.
-            if (originalContext.Direction == MessageDirection.Downlink)
+            if (originalContext.Direction == MessageDirection.Uplink)
             {
                 Layer3IdentificationContext context = new Layer3IdentificationContext(originalContext, CreateMessage(MessageIdentity.L3SMS, frame));
                 return Layer3Message.IdentifyMessage(context.RelayedHierarchyManager, cursor, dataFrame, context, typeof(SmsMessage));
