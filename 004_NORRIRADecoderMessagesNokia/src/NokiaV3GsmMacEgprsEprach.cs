@@ -79,7 +79,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             // The wrapper carries a new instance of this class, made by the CreateMessage below.
             var identificationContext = new Layer3IdentificationContext(originalContext,CreateMessage(MessageIdentity.NokiaGsmMacEgprsEprach, frame));
             // The logical channel is set on the wrapper only, after it has been built.
-            identificationContext.LogicalChannel = AirInterfaceLogicalChannel.Sacch;
+            identificationContext.LogicalChannel = AirInterfaceLogicalChannel.EgprsPacketRandomAccessChannel;
             // Uses the wrapper's relayed manager, not the manager parameter, and roots
             // identification at GprsEgprsPrachMessage.
             return Layer3Message.IdentifyMessage(identificationContext.RelayedHierarchyManager, cursor, frame, identificationContext, typeof(GprsEgprsPrachMessage));
