@@ -62,6 +62,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
             if (cursor == null)
                 cursor = new Cursor<Byte>(((DataFrame)frame).Length, false);
 
+            if (((DataFrame)frame).Length < 3)
+                return InternalCreateMessage(manager, frame, typeof(NokiaV3Message));
+
             byte discriminator = ((DataFrame)frame).Data.ToByteBigEndian(cursor);
             byte version = ((DataFrame)frame).Data.ToByteBigEndian(cursor);
             byte key = ((DataFrame)frame).Data.ToByteBigEndian(cursor);
@@ -95,6 +98,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
                 // Header layout after the 3 key bytes is a 1-byte tracking-timer flag, then a
                 // 4-byte timer only when the flag is nonzero, then 2 more bytes. The cursor ends
                 // at byte 6, or byte 10 with the timer.
+                if (((DataFrame)frame).Length < 4)
+                    return InternalCreateMessage(manager, frame, typeof(NokiaV3Message));
+
                 byte trackingTimerPresent = ((DataFrame)frame).Data.ToByteBigEndian(cursor);
                 if (trackingTimerPresent != 0)
                     cursor.BitPosition += 32;
