@@ -61,8 +61,8 @@ namespace NORRIRA.InformationElement
 
         protected void EraseHrnti(int carrierIndex)
         {
-            // The flag takes Remove's result: true if the carrier was stored, false otherwise.
-            this.isDataModified = this.currentHrntiValues.Remove(carrierIndex);
+            // The flag is set if the carrier was stored; otherwise it is left as it was.
+            this.isDataModified |= this.currentHrntiValues.Remove(carrierIndex);
         }
 
         protected void EraseAll()

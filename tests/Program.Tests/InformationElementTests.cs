@@ -47,6 +47,7 @@ namespace Program.Tests
       <add name=""Program.Tests.InformationElementTestFixIndicatorComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestGmmCauseComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestImsiComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestHrntiComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestCodingSchemeComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestCdmaNeighborSetCountComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestGsmCarrierToInterferenceOnBcchCarrierComposer"" generation=""1"" />
@@ -90,6 +91,7 @@ namespace Program.Tests
         [InlineData("FixIndicator", "ThreeDimensional")]               // 342
         [InlineData("GmmCause", "GprsServicesNotAllowed")]             // 009
         [InlineData("Imsi", "262011234567890")]                        // 011
+        [InlineData("Hrnti", "500")]                                   // 011 (erasing a carrier never stored keeps the update)
         [InlineData("CodingSchemeDownlink", "MCS7")]                   // 034
         [InlineData("CdmaNsCountIE", "6")]                             // 068
         [InlineData("GsmCarrierToInterferenceOnBcchCarrier", "12.5")]  // 095
@@ -161,6 +163,7 @@ namespace Program.Tests
                 broker.Subscribe<FixIndicator>(new InformationElementView<FixIndicator>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<GmmCause>(new InformationElementView<GmmCause>(ie => published.Add(ie.Identity + "=" + ie.Cause))),
                 broker.Subscribe<Imsi>(new InformationElementView<Imsi>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<Hrnti>(new InformationElementView<Hrnti>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value)))),
                 broker.Subscribe<CodingSchemeDownlink>(new InformationElementView<CodingSchemeDownlink>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<CdmaNeighborSetCount>(new InformationElementView<CdmaNeighborSetCount>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<GsmCarrierToInterferenceOnBcchCarrier>(new InformationElementView<GsmCarrierToInterferenceOnBcchCarrier>(
@@ -275,6 +278,23 @@ namespace Program.Tests
         protected override IComposer OnCreateDefault()
         {
             return new InformationElementTestImsiComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestHrntiComposer : HrntiComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            // Carrier 0 is updated, then carrier 1, which was never stored, is erased before the final compose.
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => { UpdateHrnti(500, 0); EraseHrnti(1); });
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestHrntiComposer();
         }
     }
 
@@ -702,6 +722,7 @@ namespace Program.Tests
             RegisterType<IComposer, InformationElementTestFixIndicatorComposer>("FixIndicator");
             RegisterType<IComposer, InformationElementTestGmmCauseComposer>("GmmCause");
             RegisterType<IComposer, InformationElementTestImsiComposer>("Imsi");
+            RegisterType<IComposer, InformationElementTestHrntiComposer>("Hrnti");
             RegisterType<IComposer, InformationElementTestCodingSchemeComposer>("CodingScheme");
             RegisterType<IComposer, InformationElementTestCdmaNeighborSetCountComposer>("CdmaNeighborSetCount");
             RegisterType<IComposer, InformationElementTestGsmCarrierToInterferenceOnBcchCarrierComposer>("GsmCarrierToInterferenceOnBcchCarrier");
