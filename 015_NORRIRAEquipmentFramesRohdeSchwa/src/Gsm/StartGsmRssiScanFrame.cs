@@ -190,13 +190,21 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Gsm
                 }
 
                 // Power is written before spectrum; swapping them would misread both blocks.
-                if (hasPowerMeas && OptionalPowerMeasurementSettings != null)
+                if (hasPowerMeas)
                 {
+                    if (OptionalPowerMeasurementSettings == null)
+                    {
+                        throw new InvalidOperationException("A channel detail requests power measurement but OptionalPowerMeasurementSettings is null.");
+                    }
                     OptionalPowerMeasurementSettings.Serialize(writer);
                 }
 
-                if (hasSpectruMeas && OptionalSpectrumMeasurementSettings != null)
+                if (hasSpectruMeas)
                 {
+                    if (OptionalSpectrumMeasurementSettings == null)
+                    {
+                        throw new InvalidOperationException("A channel detail requests spectrum measurement but OptionalSpectrumMeasurementSettings is null.");
+                    }
                     OptionalSpectrumMeasurementSettings.Serialize(writer);
                 }
             }
