@@ -231,6 +231,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RohdeSchwarzLteMeasurementKeepsANegativeDopplerFrequency()
+        {
+            // Version 1.0: channel, timestamp, device time and one signal (1.0): cell, scanner base station, symbols per
+            // slot, duplex mode, no sync ratio, time drift and its sigma, a reference signal (1.0: antenna mask, RSRP,
+            // RSRQ), a channel impulse response (1.0: timestamp, device time, an empty power delay profile and one peak:
+            // in-band and peak power, -120 Hz of a receding transmitter, delay) and no power values.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 0), w =>
+            {
+                w.Write(6300); w.Write(0); w.Write(0L); w.Write(1);
+                w.Write((byte)1); w.Write((byte)0); w.Write(101); w.Write(0); w.Write(0); w.Write(0); w.Write(false); w.Write(0f); w.Write(0f);
+                w.Write((byte)1); w.Write((byte)0); w.Write((byte)1); w.Write((short)-900); w.Write((short)-100);
+                w.Write(true); w.Write((byte)1); w.Write((byte)0); w.Write(0); w.Write(0L);
+                w.Write((byte)1); w.Write((byte)0); w.Write(0f); w.Write(0f); w.Write(0f); w.Write(0f); w.Write(0);
+                w.Write(1); w.Write((byte)1); w.Write((byte)0); w.Write(0f); w.Write(0f); w.Write((short)-120); w.Write(0f);
+                w.Write(0);
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.LteMeasurementResultFrame>(bytes);
+
+            Assert.Equal(-120d, frame.Signals[0].OptionalChannelImpulseResponse.Peaks[0].DopplerFrequency.SignedValue(Unit.Hz));
+        }
+
+        [Fact]
         public void DataMmsSendFrameIsReadFromItsLayout()
         {
             // Version 1.3: the data frame base reads nothing at this version, then the MMS identity

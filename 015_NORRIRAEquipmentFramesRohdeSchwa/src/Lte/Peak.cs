@@ -132,9 +132,9 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
             }
             internal set
             {
-                // Negative readings are stored as 0, so the Doppler frequency is never negative;
+                // Negative readings are stored as-is, keeping the Doppler direction;
                 // InvalidDopplerFrequency is short.MaxValue, so it passes through unchanged.
-                rawDopplerFrequency = value >= 0 ? value : (short)0;
+                rawDopplerFrequency = value;
             }
         }
         /// <summary>
