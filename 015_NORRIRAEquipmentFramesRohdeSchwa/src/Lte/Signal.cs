@@ -158,10 +158,12 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
                 signal.SigmaTimeDrift = reader.ReadSingle();
                 signal.ReferenceSignal = ReferenceSignal.Deserialize(reader);
 
-                // When the flag is false, the CIR created by the constructor is kept rather than
-                // set to null.
+                // When the flag is false, the CIR created by the constructor is replaced with
+                // null.
                 if (reader.ReadBoolean())
                     signal.OptionalChannelImpulseResponse = ChannelImpulseResponse.Deserialize(reader);
+                else
+                    signal.OptionalChannelImpulseResponse = null;
 
                 signal.PowerValues = new Collection<PowerValue>(ObjectFrameSerializationHelper.DeserializeList(reader, r => PowerValue.Deserialize(r)));
             }
