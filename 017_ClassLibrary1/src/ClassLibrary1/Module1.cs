@@ -242,6 +242,10 @@ namespace ClassLibrary1
             if (bdr((dy*)((byte*)self + 792)) != null)
             {
                 int selection = SendMessageA((HWND__*)*(int*)((byte*)self + 460), 327u, 0u, 0);
+                if (selection < 0)
+                {
+                    selection = 0;
+                }
                 // The selected entry's provider is asked for service 8201, and its first instance
                 // is edited in the dialog.
                 NORRIRA.Domain.ServiceModel.IService service = bea((ea*)SendMessageA((HWND__*)*(int*)((byte*)self + 460), 336u, (uint)selection, 0)).GetService((ServiceIdentity)8201)[0];
