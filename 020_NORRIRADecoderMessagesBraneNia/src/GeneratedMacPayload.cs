@@ -322,7 +322,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             ContentionResolutionTimer = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             ResponseWindowSize = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             MaxHarqMsg3Tx = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-            TaTimer = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            TaTimer = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
             UlBandwidth = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             DlBandwidth = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
         }
