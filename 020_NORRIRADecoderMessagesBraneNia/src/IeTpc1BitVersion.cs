@@ -42,6 +42,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 		{
 			Length = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			TpcCommand = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+			DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 7);
 		}
 	}
 }

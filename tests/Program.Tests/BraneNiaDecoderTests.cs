@@ -63,6 +63,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void DciTpcCommandsEachFillTheirByteSoTheNextElementIsFound()
+        {
+            // LTE LAS L1 DCI (probe 1091): the 1-bit TPC (tag 27, length 1, UP in the top bit), then the 2-bit TPC (tag 28,
+            // length 1, command 3 in the top bits).
+            var dci = Assert.IsType<TvpLteLasL1Dci>(Identify(Container(), 1091, 27, 1, 0x80, 28, 1, 0xC0));
+
+            Assert.True(dci.TryDecodeMessage());
+            Assert.Equal(1, dci.Optionaltpc1BitVersion.TpcCommand);
+            Assert.Equal(3, dci.Optionaltpc2BitsVersion.TpcCommand);
+        }
+
+        [Fact]
         public void GsmDcchProbeReportIsRelayedToTheLayer3Decoder()
         {
             // GSM RR DCCH (probe 42): NAS header direction 1 (downlink) and length 3, then the RR Channel Release
