@@ -43,15 +43,15 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
             this.rawValueHigh = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
             this.rawValueLow = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
-            uint rawValue = (((uint)(((this.rawValueHigh & 32767) 
+            uint rawValue = (((uint)(((uint)this.rawValueHigh 
                                 * 65536)) 
                         + this.rawValueLow));
             double tmpValue = (this.convertQ1_30(rawValue) * 1000000000);
-            this.value_x1G = ((int)((tmpValue + 0.5)));
+            this.value_x1G = ((int)(Math.Floor(tmpValue + 0.5)));
         }
 
         private double convertQ1_30(uint u32) {
-            double q1_30Val = (u32 * 1d / 1073741824);
+            double q1_30Val = ((u32 & 2147483647) * 1d / 1073741824);
             if (((u32 & 2147483648) != 0)) {
                 q1_30Val = -q1_30Val;
             }
