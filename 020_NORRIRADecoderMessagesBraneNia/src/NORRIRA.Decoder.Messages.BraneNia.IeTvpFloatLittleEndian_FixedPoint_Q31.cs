@@ -48,12 +48,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
                         + this.rawValueLow));
             double tmpValue;
             if ((this.rawValueHigh & 32768) > 0) {
-                tmpValue = ((2147483648 - rawValue) * 0.46566128730773926);
+                tmpValue = -((2147483648 - rawValue) * 0.46566128730773926);
             }
             else {
                 tmpValue = ((rawValue) * 0.46566128730773926);
             }
-            this.value_x1G = ((int)((tmpValue + 0.5)));
+            this.value_x1G = ((int)(Math.Floor(tmpValue + 0.5)));
         }
     }
 }
