@@ -455,7 +455,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
             this.SNF = NORRIRA.DataModel.DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
             System.Collections.Generic.List<byte> list_data = new System.Collections.Generic.List<byte>(31);
             for (int i = 0; ((i < 31) 
-                        && (cursor.BitsLeft > 8)); i = (i + 1)) {
+                        && (cursor.BitsLeft >= 8)); i = (i + 1)) {
                 list_data.Add(NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor));
             }
             this.Data = new System.Collections.ObjectModel.ReadOnlyCollection<byte>(list_data);

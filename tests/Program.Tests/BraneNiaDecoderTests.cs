@@ -75,6 +75,16 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BchDataKeepsTheLastByteOfTheMib()
+        {
+            // LTE LAS L1 BCH data (probe 1324): the MIB block, SNF 1 and the three MIB bytes.
+            var bch = Assert.IsType<TvpLteLasL1BchData>(Identify(Container(), 1324, 0x01, 0xA1, 0xB2, 0xC3));
+
+            Assert.True(bch.TryDecodeMessage());
+            Assert.Equal(new byte[] { 0xA1, 0xB2, 0xC3 }, bch.OptionalmibData.Data);
+        }
+
+        [Fact]
         public void GsmDcchProbeReportIsRelayedToTheLayer3Decoder()
         {
             // GSM RR DCCH (probe 42): NAS header direction 1 (downlink) and length 3, then the RR Channel Release
