@@ -401,7 +401,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
             {
                 this.value = NORRIRA.DataModel.DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
-                this.dataLen = NORRIRA.DataModel.DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+                this.dataLen = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
                 this.arguments = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
                 this.dataByteSize = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
                 this.dataIDType = NORRIRA.DataModel.DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
