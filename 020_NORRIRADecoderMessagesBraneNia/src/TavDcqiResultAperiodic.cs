@@ -76,7 +76,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 			
 			List<DcqiResultAperiodicArrayElement> m_list = new List<DcqiResultAperiodicArrayElement>();
 			
-			while(cursor.BitsLeft >= 128)
+			while(cursor.BitsLeft >= 224)
 			{
 				DcqiResultAperiodicArrayElement m_decoded = new DcqiResultAperiodicArrayElement();
 				m_decoded.Decode(frame, cursor, context);
