@@ -101,7 +101,7 @@ P802 TvpFingerDelay (Optional) Class Ver. 0.0
             else
             {
                 List<OlderFingersElement> entries2 = new List<OlderFingersElement>(13);
-                for (int i = 0; i < 13; i++)
+                for (int i = 0; i < 24; i++)
                 {
                     //we are at the end and no more data can be read -> break
                     if (cursor.BitsLeft <= 63)
