@@ -211,7 +211,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
                         }
                     }
                 }
-                else if (OptionalPdchCodingScheme != null && OptionalPdchBase.OptionalPTCCH_BLOCK_INCLUDED != null && blockIndex < OptionalPdchBase.Optionalblock.Count && OptionalPdchCodingScheme.CSBlockArray[blockIndex] < 13)
+                else if (OptionalPdchCodingScheme != null && blockIndex < OptionalPdchCodingScheme.CSBlockArray.Count && OptionalPdchCodingScheme.CSBlockArray[blockIndex] < 13)
                 {
                     isUsed = true;
                 }

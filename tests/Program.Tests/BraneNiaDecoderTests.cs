@@ -85,6 +85,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PdchBlockReportWithOnlyCodingSchemesTellsWhichBlocksAreUsed()
+        {
+            // PH PDCH block report DL (probe 920) with only the coding scheme element (tag 30, length 1): CS 2 and 15, as
+            // 064's C/I composer asks it.
+            var report = Assert.IsType<TvpPhPdchBlockReportDl>(Identify(Container(), 920, 30, 1, 0x2F));
+
+            Assert.True(report.IsPdchBlockUsed(0));
+            Assert.False(report.IsPdchBlockUsed(1));
+        }
+
+        [Fact]
         public void GsmDcchProbeReportIsRelayedToTheLayer3Decoder()
         {
             // GSM RR DCCH (probe 42): NAS header direction 1 (downlink) and length 3, then the RR Channel Release
