@@ -126,8 +126,9 @@ namespace NORRIRA.Decoder.Messages.SharedUtility
          }
          else
          {
-            sourceDataFrame.Data[outputFrameIndex + byteCount] = 0;
-            data.SetData(sourceDataFrame.Data.ToArray(), outputFrameIndex, byteCount);
+            byte[] padded = new byte[byteCount];
+            System.Array.Copy(sourceDataFrame.Data.ToArray(), outputFrameIndex, padded, 0, sourceDataFrame.Data.Count - outputFrameIndex);
+            data.SetData(padded, 0, byteCount);
          }
 
          // Create the cursor and set the capacity.
