@@ -255,10 +255,17 @@ namespace qvSipVoiceEvaluator
                         var corrRecordTime = (int)currentRecDateTime.TotalMilliseconds - 20;
                         // Corrections of 50 ms or less are skipped. Change keeps the normal period
                         // after the new due time.
-                        if (corrRecordTime > 50)
+                        Timer recordTimer = fRecordTimer;
+                        if (corrRecordTime > 50 && recordTimer != null)
                         {
-                            fRecordTimer.Change(corrRecordTime, fStreamStartRecordInterval);
-                            Log(string.Concat("Startrecording correction [ms]: ", corrRecordTime));
+                            try
+                            {
+                                recordTimer.Change(corrRecordTime, fStreamStartRecordInterval);
+                                Log(string.Concat("Startrecording correction [ms]: ", corrRecordTime));
+                            }
+                            catch (ObjectDisposedException)
+                            {
+                            }
                         }
                     }
                 }
