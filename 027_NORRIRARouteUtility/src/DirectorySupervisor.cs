@@ -84,7 +84,7 @@ namespace NORRIRA.RouteUtility
         /// <param name="includeSubFolders">if set to <c>true</c> include sub folders.</param>
         /// <param name="regexFilter">The regex filter.</param>
         /// <param name="delayPeriod">The delay period in milliseconds, default is 2 seconds.</param>
-        internal DirectorySupervisor(Collection<string> directories, bool includeSubFolders, string regexFilter = @".*\.(trp)|(trl)$", int delayPeriod = DefaultDelayPeriod)
+        internal DirectorySupervisor(Collection<string> directories, bool includeSubFolders, string regexFilter = @".*\.(trp|trl)$", int delayPeriod = DefaultDelayPeriod)
         {
             // Used as the interval of every delay timer. System.Timers.Timer rejects zero or
             // negative intervals, so such a value fails at the first Changed event or at the first
@@ -170,9 +170,13 @@ namespace NORRIRA.RouteUtility
                     }
                 };
                 timer.Start();
-                // Dictionary.Add throws if the key is already present, for example on a second
-                // Created for the same folder within the delay.
-                delayedChange.Add(args.FullPath, timer);
+                // A pending timer for the same folder, for example from a second Created within
+                // the delay, is replaced.
+                lock (delayedChange)
+                {
+                    DeleteDelayedChange(args.FullPath);
+                    delayedChange.Add(args.FullPath, timer);
+                }
             }
         }
         /// <summary>
@@ -218,7 +222,11 @@ namespace NORRIRA.RouteUtility
                     }
                 };
                 timer.Start();
-                delayedChange.Add(args.FullPath, timer);
+                lock (delayedChange)
+                {
+                    DeleteDelayedChange(args.FullPath);
+                    delayedChange.Add(args.FullPath, timer);
+                }
             }
         }
         /// <summary>

@@ -96,7 +96,7 @@ namespace NORRIRA.RouteUtility
 
             // The pattern is built from TrpExtension without its dot, so changing the constant
             // changes which files the watcher reports.
-            DirectorySupervisor watcher = new DirectorySupervisor(this.monitoredFolders, this.recursive, ".*\\.(" + UnattendedModeHandler.TrpExtension.TrimStart('.') + ")|(trl)$", 2000);
+            DirectorySupervisor watcher = new DirectorySupervisor(this.monitoredFolders, this.recursive, ".*\\.(" + UnattendedModeHandler.TrpExtension.TrimStart('.') + "|trl)$", 2000);
             watcher.FileCreated += this.OnFileCreated;
             watcher.FileRenamed += this.OnFileRenamed;
             watcher.FileChanged += this.OnFileChanged;
