@@ -599,10 +599,11 @@ namespace NORRIRA.RouteUtility
 
             try
             {
+                var outputDir = Path.GetDirectoryName(logfile);
                 if (actionType == LogfileActionType.SplitByServiceProvider)
                 {
                     maskedFiles = string.Format(CultureInfo.CurrentCulture, "{0}_EQ*", Path.GetFileNameWithoutExtension(logfile));
-                    string[] files = Directory.GetFiles(this.outputFolder, maskedFiles, SearchOption.TopDirectoryOnly);
+                    string[] files = Directory.GetFiles(outputDir, maskedFiles, SearchOption.TopDirectoryOnly);
 
                     // Without overwrite, any match fails the file and nothing is deleted. With
                     // overwrite, each match is deleted, and each failed delete adds one line.
@@ -630,10 +631,10 @@ namespace NORRIRA.RouteUtility
                     foreach (var region in this.Regions.GeographicalRegionSet.Regions)
                     {
                         maskedFiles = string.Format(CultureInfo.CurrentCulture, "{0}_{1}*", Path.GetFileNameWithoutExtension(logfile), region.Name);
-                        maskedList.AddRange(Directory.GetFiles(this.outputFolder, maskedFiles, SearchOption.TopDirectoryOnly));
+                        maskedList.AddRange(Directory.GetFiles(outputDir, maskedFiles, SearchOption.TopDirectoryOnly));
                     }
                     maskedFiles = string.Format(CultureInfo.CurrentCulture, "{0}_Undefined*", Path.GetFileNameWithoutExtension(logfile));
-                    maskedList.AddRange(Directory.GetFiles(this.outputFolder, maskedFiles, SearchOption.TopDirectoryOnly));
+                    maskedList.AddRange(Directory.GetFiles(outputDir, maskedFiles, SearchOption.TopDirectoryOnly));
 
                     string[] files = maskedList.ToArray();
 
