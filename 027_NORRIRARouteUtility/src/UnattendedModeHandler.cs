@@ -268,7 +268,13 @@ namespace NORRIRA.RouteUtility
                         }
 
                         // Make sure we don't spin locked when only dealing with locked files.
-                        if (this.unattendedModeQueue.FirstOrDefault(item => item.FileActivityStatus != FileActivityStatus.NotReady) == null)
+                        bool onlyNotReady;
+                        lock (this.unattendedModeQueueLock)
+                        {
+                            onlyNotReady = this.unattendedModeQueue.FirstOrDefault(item => item.FileActivityStatus != FileActivityStatus.NotReady) == null;
+                        }
+
+                        if (onlyNotReady)
                         {
                             this.fileArrivedEvent.WaitOne();
                         }
@@ -309,6 +315,14 @@ namespace NORRIRA.RouteUtility
 
             if (Path.GetExtension(fi.FullName) == TrpExtension)
             {
+                lock (this.unattendedModeQueueLock)
+                {
+                    if (this.unattendedModeQueue.Any(i => i.File.FullName == fi.FullName))
+                    {
+                        return;
+                    }
+                }
+
                 // Created files enter as Created and renamed files as Ready. Both count as
                 // processable; only NotReady is held back.
                 TrpFileInfo trp = new TrpFileInfo(fi, false, true, true, FileActivityStatus.Created);
@@ -374,11 +388,9 @@ namespace NORRIRA.RouteUtility
             {
                 lock (this.unattendedModeQueueLock)
                 {
-                    // Assumes each path is queued at most once, because SingleOrDefault throws if
-                    // it finds two. Unlike the base-folder match, the comparison is
-                    // case-sensitive.
-                    TrpFileInfo item = this.unattendedModeQueue.SingleOrDefault(i => i.File.FullName == e.Value);
-                    if (item != null)
+                    // Every queued entry with this path is marked Ready. Unlike the base-folder
+                    // match, the comparison is case-sensitive.
+                    foreach (TrpFileInfo item in this.unattendedModeQueue.Where(i => i.File.FullName == e.Value))
                     {
                         item.FileActivityStatus = FileActivityStatus.Ready;
                     }
@@ -400,6 +412,14 @@ namespace NORRIRA.RouteUtility
                 ReadOnlyCollection<TrpFileInfo> files = DirectoryHelper.GetTrpFileInformation(this.domainResolver, folders, true);
                 foreach (var trpFileInfo in files)
                 {
+                    lock (this.unattendedModeQueueLock)
+                    {
+                        if (this.unattendedModeQueue.Any(i => i.File.FullName == trpFileInfo.File.FullName))
+                        {
+                            continue;
+                        }
+                    }
+
                     if (trpFileInfo.IsTrpFile)
                     {
                         this.IncreasePendingCountInDialog();
