@@ -250,6 +250,7 @@ namespace NORRIRA.RouteUtility.ViewModels
         {
             foreach (var fileName in fileNames)
                 RemoveLogfileOrFolder(fileName);
+            ValidateOutputPath();
         }
 
         public void RemoveAllLogfilesAndFolders()
@@ -298,7 +299,12 @@ namespace NORRIRA.RouteUtility.ViewModels
                             else
                                 TimeSplitLogfileValid = false;
                         };
-                    destination.RunWorkerCompleted += (o, eventArgs) => processingDialog.Close();
+                    destination.RunWorkerCompleted += (o, eventArgs) =>
+                        {
+                            if (eventArgs.Error != null)
+                                TimeSplitLogfileValid = false;
+                            processingDialog.Close();
+                        };
                     destination.RunWorkerAsync();
                 };
             processingDialog.ShowDialog();
