@@ -187,8 +187,9 @@ namespace NORRIRA.Refinement.Data.Legacy
                         CreateFtpUploadServiceNotAccessibleMethodA( msg.UtcTime, new NotReceivedTriggerAndSessionIdentity( NotReceivedTrigger.NotReceived, 0, false ) );
                         CreateFtpUploadServiceNotAccessible( msg.UtcTime, new NotReceivedTriggerAndSessionIdentity( NotReceivedTrigger.NotReceived, 0, false ) );
                         // Set again after the reset so that a later access failure for this
-                        // attempt is not reported a second time.
+                        // attempt is not reported a second time and this path does not repeat.
                         m_pdpContextFailureHasOccured = true;
+                        m_ftpUploadIpServiceAccessFailureHasOccured = true;
                     }
                 }
             }

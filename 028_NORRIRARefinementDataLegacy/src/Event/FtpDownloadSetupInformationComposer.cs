@@ -205,9 +205,10 @@ namespace NORRIRA.Refinement.Data.Legacy.Event
                             CreateFtpDownloadServiceNotAccessible(msg.UtcTime,
                                 new NotReceivedTriggerAndSessionIdentity(NotReceivedTrigger.ServiceAccessFailure));
 
-                            // Set after ResetState so the flag survives the reset and the access
-                            // failure handler skips its own event.
+                            // Set after ResetState so the flags survive the reset, the access
+                            // failure handler skips its own event and this path does not repeat.
                             pdpContextFailureHasOccured = true;
+                            ftpDownloadIpServiceAccessFailureHasOccured = true;
                         }
                     }
                 }
