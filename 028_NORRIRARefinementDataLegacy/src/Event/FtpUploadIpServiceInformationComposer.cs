@@ -86,6 +86,9 @@ namespace NORRIRA.Refinement.Data.Legacy.Event
             if (msg.TryDecodeMessage() == false)
                 return;
 
+            if (msg.OptionalaccessTime == null)
+                return;
+
             // Access time is taken as milliseconds, so 1500 becomes a 1.5 s duration.
             var accessTime = new Duration(TimeSpan.FromMilliseconds(msg.OptionalaccessTime.accessTime));
 
