@@ -17,6 +17,7 @@ namespace NORRIRA.Refinement.Data.Legacy
     ComposerDependency(MessageIdentity.SessionStartReport),
     ComposerDependency(MessageIdentity.KpiEndReport),
     ComposerDependency(MessageIdentity.SessionEndReport),
+    ComposerDependency(MessageIdentity.SessionErrorReport),
     ComposerProducerIdentity(ProducerIdentity.DataReport)]
     public class FtpDataTransferTimeComposer : NORRIRA.InformationElement.FtpDataTransferTimeComposer
     {
