@@ -87,9 +87,9 @@ namespace NORRIRA.Refinement.Data.Legacy
                         {
                             double bits = msg.OptionalsessionCurrentTransferredBitsDl.SessionCurrentTransferredBits;
                             // Dividing by 1000.0 makes the division floating point. For example,
-                            // 8000 bits over 500 gives a time of 0.5 and a value of 16000.
+                            // 8000 bits over 500 gives a time of 0.5 and a value of 16 kbit/s.
                             double time = msg.OptionalcurrentThroughputMeasurementTime.CurrentThroughputMeasurementTime / 1000.0;
-                            this.CreateFtpDownloadThroughput(msg.UtcTime, new Throughput(bits / time, Unit.KbitPerSecond));
+                            this.CreateFtpDownloadThroughput(msg.UtcTime, new Throughput(bits / time / 1000.0, Unit.KbitPerSecond));
                         }
                         else
                         {

@@ -81,11 +81,11 @@ namespace NORRIRA.Refinement.Data.Legacy
                 // throughput at the report's time, after any reported current throughput.
                 if (msg.OptionalsessionCurrentTransferredBitsUl != null && msg.OptionalcurrentThroughputMeasurementTime != null)
                 {
-                    // Multiplying by 1000.0 first gives the same result as the download formula.
-                    // For example, 8000 bits over 500 gives 16000. A time of zero or below records
-                    // 0 instead of dividing.
+                    // Bits per millisecond are kbit/s, as in the download formula. For example,
+                    // 8000 bits over 500 gives 16 kbit/s. A time of zero or below records 0
+                    // instead of dividing.
                     if (msg.OptionalcurrentThroughputMeasurementTime.CurrentThroughputMeasurementTime > 0)
-                        this.CreateFtpUploadThroughput(msg.UtcTime, new Throughput(1000.0 * msg.OptionalsessionCurrentTransferredBitsUl.SessionCurrentTransferredBits / (double)msg.OptionalcurrentThroughputMeasurementTime.CurrentThroughputMeasurementTime, Unit.KbitPerSecond));
+                        this.CreateFtpUploadThroughput(msg.UtcTime, new Throughput(msg.OptionalsessionCurrentTransferredBitsUl.SessionCurrentTransferredBits / (double)msg.OptionalcurrentThroughputMeasurementTime.CurrentThroughputMeasurementTime, Unit.KbitPerSecond));
                     else
                         this.CreateFtpUploadThroughput(msg.UtcTime, new Throughput(0.0, Unit.KbitPerSecond));
                 }

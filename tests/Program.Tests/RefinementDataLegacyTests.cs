@@ -56,6 +56,40 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void FtpDownloadThroughputFromTransferredBitsIsInKilobitsPerSecond()
+        {
+            // A session start (163) of type 0 (FTP download), then a session report (164) with 8000 bits transferred
+            // (element 81) in 500 ms (element 79): 16 kbit/s, shown in Mbit/s (16 without the mend).
+            string config = Path.Combine(Path.GetTempPath(), "RefinementDataLegacyTests-" + Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(config, @"<?xml version=""1.0"" encoding=""utf-8""?>
+<configuration>
+  <configSections>
+    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
+  </configSections>
+  <composerGenerationConfiguration>
+    <composers>
+      <add name=""NORRIRA.Refinement.Data.Legacy.FtpDownloadInformationComposer"" generation=""1"" />
+    </composers>
+  </composerGenerationConfiguration>
+</configuration>");
+            AppDomain domain = AppDomain.CreateDomain("RefinementDataLegacyFtpTests", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = config,
+            });
+            try
+            {
+                domain.SetData("Frames", new[] { new byte[] { 0xA3, 124, 0 }, new byte[] { 0xA4, 81, 0, 0, 0x1F, 0x40, 79, 0, 0, 0x01, 0xF4 } });
+                domain.DoCallBack(ComposeFramesInThisDomain);
+                Assert.Contains("FtpDownloadThroughput=0.016", (string)domain.GetData("Composed"));
+            }
+            finally
+            {
+                File.Delete(config);
+            }
+        }
+
         private static void ComposeInThisDomain()
         {
             var container = new UnityContainer();
@@ -77,6 +111,25 @@ namespace Program.Tests
             IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.DataReport);
             refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
             refinement.Compose(new ComposerGroupContainer(message));
+            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
+        }
+
+        private static void ComposeFramesInThisDomain()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            new NORRIRA.ServiceProvider.Data.Module().InitModule(container);
+
+            var composed = new List<string>();
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.DataReport);
+            refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()), result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
+            foreach (byte[] bytes in (byte[][])AppDomain.CurrentDomain.GetData("Frames"))
+            {
+                Frame frame = Frame.CreateFromBytes(ProducerIdentity.DataReport, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+                refinement.Compose(new ComposerGroupContainer(container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.DataReport)
+                    .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null)));
+            }
             AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
         }
     }
