@@ -116,7 +116,7 @@ namespace NORRIRA.Refinement.Data.Legacy
         {
             // Short-circuit order matters: the report is decoded only inside a measured download
             // with an open session, so access reports outside one are dropped undecoded.
-            if (this.serviceStartHasOccured && this.sessionStartHasOccured && msg.TryDecodeMessage())
+            if (this.serviceStartHasOccured && this.sessionStartHasOccured && msg.TryDecodeMessage() && msg.OptionalaccessTime != null)
             {
                 // The reported access time is read as milliseconds, e.g. 1500 gives a 1.5 second
                 // setup time.
