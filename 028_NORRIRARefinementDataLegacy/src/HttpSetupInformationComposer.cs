@@ -342,9 +342,9 @@ namespace NORRIRA.Refinement.Data.Legacy
                             new NotReceivedTriggerAndSessionIdentity());
                         this.CreateHttpServiceNotAccessible(msg.UtcTime,
                             new NotReceivedTriggerAndSessionIdentity());
-                        // This must follow ResetState, which cleared it. Because it stays set, a
-                        // later session of type 2 or 26 with no access failure reports again.
-                        this.pdpContextFailureHasOccured = true;
+                        // Left cleared after ResetState, so a later session of type 2 or 26
+                        // reports again only after a new PDP context activation failure.
+                        this.pdpContextFailureHasOccured = false;
                     }
                 }
             }
