@@ -231,8 +231,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 				{
 					ResetState();
 					CreateMmsRetrievalFailure(msg.UtcTime);
-					// Setting this after ResetState lets the flag outlive the reset.
-					pdpContextFailureHasOccured = true;
+					pdpContextFailureHasOccured = false;
 				}
 			}
 		}

@@ -218,7 +218,7 @@ namespace NORRIRA.Refinement.Data.Legacy
                         {
                             ResetState();
                             CreateMmsSendFailure(msg.UtcTime);
-                            pdpContextFailureHasOccured = true;
+                            pdpContextFailureHasOccured = false;
                         }
                     }
                 }
