@@ -226,7 +226,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             // The rate is the received amount over the latest transfer time; for example, 50,000
             // bits over 2.5 s give 20,000 bit/s.
             Throughput meanDataRate = new Throughput(
-                new FileSize(this.lastSessionBytesReceived, NORRIRA.DataModel.Unit.Bit), this.LatestWapPageDataTransferTime.Value);
+                new FileSize(this.lastSessionBytesReceived * 8, NORRIRA.DataModel.Unit.Bit), this.LatestWapPageDataTransferTime.Value);
             this.CreateWapPageMeanDataRate(msg.UtcTime, meanDataRate);
         }
 
