@@ -145,7 +145,7 @@ namespace NORRIRA.Refinement.Data.Legacy
 
                 // This is skipped after a timeout, so a late page does not get both a failure and
                 // a request time. For example, 3 at 5.0 s and 4 at 6.2 s give 1.2 s.
-                if (msg.OptionalserviceStatusWap.ServiceStatusWap == 4 && !this.timedOut)
+                if (msg.OptionalserviceStatusWap.ServiceStatusWap == 4 && !this.timedOut && this.startTime != null)
                 {
                     // Once siteReached is set, a later timeout produces nothing.
                     this.siteReached = true;
@@ -196,7 +196,7 @@ namespace NORRIRA.Refinement.Data.Legacy
         /// <param name="item">An instance of Timeout class.</param>
         private void OnTimeout(Timeout item)
         {
-            if (this.siteReached)
+            if (this.siteReached || this.timedOut)
             {
                 return;
             }
