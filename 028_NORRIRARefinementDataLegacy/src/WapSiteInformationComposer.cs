@@ -117,7 +117,7 @@ namespace NORRIRA.Refinement.Data.Legacy
             {
                 // Once the timeout has reported the site as not accessible, a late arrival gives
                 // no access time.
-                if (!m_timedOut)
+                if (!m_timedOut && m_startTime != null)
                 {
                     m_siteReached = true;
                     CreateWapSiteAccessTime(
@@ -142,6 +142,7 @@ namespace NORRIRA.Refinement.Data.Legacy
                 // Errors before status 3 sets the start time are not reported.
                 if (m_serviceActive && m_startTime != null)
                 {
+                    m_timedOut = true;
                     CreateWapSiteNotAccessible(msg.UtcTime);
                 }
             }
@@ -150,7 +151,7 @@ namespace NORRIRA.Refinement.Data.Legacy
         private void OnTimeout(Timeout item)
         {
             // A reached site never times out. The flag also suppresses a later status 5.
-            if (!m_siteReached)
+            if (!m_siteReached && !m_timedOut)
             {
                 m_timedOut = true;
                 CreateWapSiteNotAccessible(item.UtcTime);
