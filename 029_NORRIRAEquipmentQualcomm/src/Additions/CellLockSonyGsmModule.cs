@@ -198,14 +198,11 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             List<CellRangeSelection> ranges = new List<CellRangeSelection>();
             var cellSelectionType = (CellSelectionType)cellCtrlGetResponseMsg.type.selectionType;
 
-            // Without the ranges part no lock information is built, even if a channel list is
-            // present.
-            if (cellCtrlGetResponseMsg.OptionalRANGES == null)
-                return lockInformation;
+            // Without the ranges part only the channel list, if present, is read.
 
             // A range is kept only when both its start and end channels resolve to a known GSM
             // channel; any other range is skipped.
-            if (cellCtrlGetResponseMsg.OptionalRANGES.ARFCN_RANGES_LENGTH > 0)
+            if (cellCtrlGetResponseMsg.OptionalRANGES != null && cellCtrlGetResponseMsg.OptionalRANGES.ARFCN_RANGES_LENGTH > 0)
             {
                 for (int i = 0; i < cellCtrlGetResponseMsg.OptionalRANGES.ARFCN_RANGES_LENGTH; i++)
                 {
