@@ -67,9 +67,9 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         {
             this.queue = DispatcherFactory.Instance.CreateQueue();
             this.timeoutPort = new Port<DateTime>();
-            Arbiter.Activate(this.queue, new IterativeTask(this.RequestHandler));
-
             this.RequestPort = new Port<CellLockRequestItem>();
+
+            Arbiter.Activate(this.queue, new IterativeTask(this.RequestHandler));
         }
   
         protected IEnumerator<ITask> RequestHandler()
@@ -90,13 +90,14 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 // Each request gets fresh ports, so a late reply or timer from an earlier request
                 // cannot complete this one.
                 this.messagePort = new Port<Message>();
+                var requestMessagePort = this.messagePort;
+                Action<Message> requestCallBack = null;
 
                 this.timeoutPort = new Port<DateTime>();
+                this.queue.EnqueueTimer(TimeSpan.FromMilliseconds(CellLockSonyBaseModule.RequestTimeout), this.timeoutPort);
                 if (this.EquipmentMonitor != null)
                 {
-                    this.timeoutPort = new Port<DateTime>();
-                    this.queue.EnqueueTimer(TimeSpan.FromMilliseconds(CellLockSonyBaseModule.RequestTimeout), this.timeoutPort);
-                    this.callBack = message =>
+                    requestCallBack = message =>
                     {
                         // Null messages and messages with another identity are ignored. The first
                         // match unsubscribes and posts once.
@@ -106,10 +107,11 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                         }
 
                         // Unsubscribe.
-                        this.EquipmentMonitor.Unsubscribe(this.callBack);
-                        this.messagePort.Post(message);
+                        this.EquipmentMonitor.Unsubscribe(requestCallBack);
+                        requestMessagePort.Post(message);
                         handled = true;
                     };
+                    this.callBack = requestCallBack;
 
                     this.EquipmentMonitor.Subscribe(ChannelCategory.Unknown, new List<MessageIdentity> { item.MessageIdentity }, this.callBack);
                 }
@@ -126,6 +128,11 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                         {
                             if (!handled)
                             {
+                                if (requestCallBack != null)
+                                {
+                                    this.EquipmentMonitor.Unsubscribe(requestCallBack);
+                                }
+
                                 this.Tracer.Write(TraceCategory.Equipment, TraceEventType.Warning, "Timeout receiving a response message.");
                                 // On timeout the response handler receives null.
                                 item.ResponseHandler(null);
