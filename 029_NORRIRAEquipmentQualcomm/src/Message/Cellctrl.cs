@@ -31,6 +31,11 @@ namespace NORRIRA.Equipment.Qualcomm.Message
             m_response = new Data(m_header);
         }
 
+        public NorriraWcdmaCellBarredSet()
+        {
+            m_request = new Data(0x04);
+        }
+
         #endregion
 
         #region Properties and Indexer
