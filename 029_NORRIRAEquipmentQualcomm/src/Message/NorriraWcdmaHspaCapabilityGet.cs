@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.Qualcomm.Message
         static byte m_subSysID = 0xFC;
         static byte[] m_subSysCmdCode = { 0x07, 0x03 };
 
-        private NORRIRA.Core.Data m_request;
+        private NORRIRA.Core.Data m_request = new NORRIRA.Core.Data(new byte[] { m_cmdCode, m_subSysID, m_subSysCmdCode[0], m_subSysCmdCode[1] });
         private static NORRIRA.Core.Data m_response;
         #region IMessage Members
         public NORRIRA.Core.Data Request
