@@ -10,6 +10,7 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.DeviceManagemen
     internal static class BandCapabilityExtension
     {
         private static readonly object SyncObject = new object();
+        private static volatile bool bandMappingReady;
         private static Dictionary<BandCapability, Band> bandMapping;
         private const string DefaultBandMappingMessageFormat = "There is not Band mapping for{0}";
 
@@ -42,7 +43,7 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.DeviceManagemen
 
         private static void InitBandMappingDictionaryOnce()
         {
-            if (bandMapping != null)
+            if (bandMappingReady)
             {
                 return;
             }
@@ -90,6 +91,7 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.DeviceManagemen
                 bandMapping.Add(BandCapability.BandClass17, null);
                 bandMapping.Add(BandCapability.BandClass18, Cdma.Bc18);
                 bandMapping.Add(BandCapability.BandClass19, Cdma.Bc19);
+                bandMappingReady = true;
             }
         }
     }

@@ -13,6 +13,7 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
     internal static class BandPreferenceExtension
     {
         private static readonly object SyncObject = new object();
+        private static volatile bool bandMappingReady;
         private static Dictionary<BandPreference, Business.Band> bandMapping;
 
         internal static IEnumerable<Band> ToBands(this BandPreference value)
@@ -61,7 +62,7 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
 
         private static void InitBandMappingDictionaryOnce()
         {
-            if (bandMapping == null)
+            if (!bandMappingReady)
             {
                 lock (SyncObject)
                 {
@@ -107,6 +108,7 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
                         bandMapping.Add(BandPreference.BandClass17, null); //Not supported.
                         bandMapping.Add(BandPreference.BandClass18, Business.Cdma.Bc18);
                         bandMapping.Add(BandPreference.BandClass19, Business.Cdma.Bc19);
+                        bandMappingReady = true;
                     }
                 }
             }

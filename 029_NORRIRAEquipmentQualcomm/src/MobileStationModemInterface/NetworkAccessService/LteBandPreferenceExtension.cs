@@ -14,6 +14,8 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
     {
         private static readonly object SyncObject = new object();
 
+        private static volatile bool bandMappingReady;
+
         /// <summary>
         /// Every LteBandPreference value needs a key here. ToBands indexes it directly, so a
         /// missing key throws KeyNotFoundException.
@@ -78,7 +80,7 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
 
         private static void InitBandMappingDictionaryOnce()
         {
-            if (bandMapping == null)
+            if (!bandMappingReady)
             {
                 lock (SyncObject)
                 {
@@ -132,6 +134,7 @@ namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessSe
                         bandMapping.Add(LteBandPreference.Band41, Lte.Band41);
                         bandMapping.Add(LteBandPreference.Band42, Lte.Band42);
                         bandMapping.Add(LteBandPreference.Band43, Lte.Band43);
+                        bandMappingReady = true;
                     }
                 }
             }
