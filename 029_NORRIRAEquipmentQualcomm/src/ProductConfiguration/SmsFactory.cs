@@ -94,7 +94,7 @@ namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration
         internal static void NoSmsReceiveExecuter(DataFactory dataFactory)
         {
             dataFactory.OverrideExecuter(
-                typeof(ISmsSendExecuter), 
+                typeof(ISmsReceiveExecuter), 
                 (identity, mediator, dataChannelDescriptor) => null);
         }
 
