@@ -184,6 +184,10 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.QualcommLteRrcMcchChangeNotificationExternalEarfcn] = value; }
         }
 
+        protected LogMaskSettingsLogMaskB(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
+
         [System.Security.SecurityCritical]
         protected override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {

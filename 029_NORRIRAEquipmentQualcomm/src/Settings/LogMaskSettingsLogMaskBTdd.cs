@@ -60,6 +60,10 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
             set { this[Resources.LteMl1TddAckNakReport] = value; }
         }
 
+        protected LogMaskSettingsLogMaskBTdd(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
+
         [System.Security.SecurityCritical]
         protected override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
