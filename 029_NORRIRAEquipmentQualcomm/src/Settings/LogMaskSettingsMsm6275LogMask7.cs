@@ -33,6 +33,15 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
         {
         }
 
+        /// <summary>
+        /// Serialization constructor
+        /// </summary>
+        /// <param name="info">Info</param>
+        /// <param name="context">Context</param>
+        protected LogMaskSettingsMsm6275LogMask7(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
         /// <inheritdoc/>
         public override string ToString()
         {
