@@ -88,6 +88,8 @@ namespace NORRIRA.Equipment.Qualcomm
             // Stop first so no new tick overlaps the handlers while they run. The restart below
             // resets the countdown, so ticks come one interval after the handlers finish.
             m_timer.Stop();
+            try
+            {
             ElapsedEventHandler handler = Elapsed;
             if(handler != null)
             {
@@ -103,10 +105,14 @@ namespace NORRIRA.Equipment.Qualcomm
                     }
                 }
             }
+            }
+            finally
+            {
             // Resume only if still enabled, so a Stop() called from a handler keeps the timer
             // stopped.
             if(Enabled)
                 m_timer.Start(); 
+            }
         }
         //enabled
         public bool Enabled{get{return m_enabled;}}

@@ -165,6 +165,8 @@ namespace NORRIRA.Equipment.Pelrebex
             // interval counts from when they finish. For example, with 1000 ms and 300 ms of
             // handlers, ticks come about 1300 ms apart.
             m_timer.Stop();
+            try
+            {
             // This snapshot keeps the list fixed even if handlers are removed during dispatch.
             var handlers = m_timerElapsed;
             if (handlers != null)
@@ -180,11 +182,14 @@ namespace NORRIRA.Equipment.Pelrebex
                     }
                 }
             }
-
+            }
+            finally
+            {
             // The timer restarts only if Stop was not called during dispatch.
             if (this.Enabled)
             {
                 m_timer.Start();
+            }
             }
         }
     }

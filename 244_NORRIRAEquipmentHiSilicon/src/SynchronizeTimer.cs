@@ -118,7 +118,8 @@ namespace NORRIRA.Equipment.HiSilicon
         void TimerElapsedHandler(object sender, ElapsedEventArgs e)
         {
             timer.Stop();
-
+            try
+            {
             Delegate[] delegateList = cs.GetInvocationList();
 
             foreach (System.Delegate d in delegateList)
@@ -128,8 +129,11 @@ namespace NORRIRA.Equipment.HiSilicon
                     SynchronizingObject.Invoke(d, new object[] { this, e });
                 }
             }
-
+            }
+            finally
+            {
             if (Enabled) timer.Start();
+            }
         }
         #endregion
 

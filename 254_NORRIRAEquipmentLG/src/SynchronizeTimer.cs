@@ -180,6 +180,8 @@ namespace NORRIRA.Equipment.LG
         private void TimerElapsedHandler(Object sender, ElapsedEventArgs e)
         {
             m_timer.Stop();
+            try
+            {
             Delegate[] delegates = callForward.GetInvocationList();
             for (int i = 0; i < delegates.Length; i++)
             {
@@ -189,8 +191,12 @@ namespace NORRIRA.Equipment.LG
                     SynchronizingObject.Invoke(invokable, new object[] { this, e });
                 }
             }
+            }
+            finally
+            {
             if (Enabled)
                 m_timer.Start();
+            }
 
 
         }

@@ -114,6 +114,7 @@ namespace NORRIRA.Equipment.Norvelio {
 		/// <param name="e"></param>
 		private void TimerElapsedHandler(object sender, ElapsedEventArgs e) {
 			timer.Stop();
+			try {
 			Delegate[] invokeList = elapsedHandlers.GetInvocationList();
 			foreach (var innerDelegate in invokeList) {
                 if(SynchronizingObject == null) {
@@ -121,8 +122,10 @@ namespace NORRIRA.Equipment.Norvelio {
                 }
 				SynchronizingObject.Invoke(innerDelegate, new object[] { this, e });
 			}
+			} finally {
 			if (Enabled) {
 				timer.Start();
+			}
 			}
 		}
 	} // class
