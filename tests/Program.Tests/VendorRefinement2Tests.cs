@@ -92,5 +92,18 @@ namespace Program.Tests
             Compose(Container(new NORRIRA.ServiceProvider.Altair.Module()), ProducerIdentity.AltairVsMsg,
                 new byte[] { 0x00, 1, 0x00, 0x00, 0x02, 0x00 }.Concat(Encoding.ASCII.GetBytes("7 1234: PUSCH 5888")).ToArray());
         }
+
+        // A PDCP throughput line (internal id 458752) of bearer 3, 200 kbps down: its downlink rate per bearer is composed.
+        [Fact]
+        public void AltairModuleResolverComposesTheDownlinkPdcpThroughputOfABearer()
+        {
+            Assert.Contains(InformationElementIdentity.EpsPdcpRadioBearerThroughputDownlink + "=", Run(ComposeAltairPdcp));
+        }
+
+        private static void ComposeAltairPdcp()
+        {
+            Compose(Container(new NORRIRA.ServiceProvider.Altair.Module()), ProducerIdentity.AltairVsMsg, new byte[] { 0x00, 1, 0x00, 0x00, 0x07, 0x00 }
+                .Concat(Encoding.ASCII.GetBytes("Message ID 7, PDCP TTI = 5 - State 1 -  LINK=3, DL = 200.0 kbps, UL = 50.0 kbps")).ToArray());
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Altair
 		/// Holds the latest downlink PDCP throughput per radio bearer id. Entries are replaced but
 		/// never removed.
 		/// </summary>
-		private Dictionary<int, Throughput> list;
+		private Dictionary<int, Throughput> list = new Dictionary<int, Throughput>();
 
 		/// <summary>
 		/// Called by the compiler when this composer has been assigned. Should return
