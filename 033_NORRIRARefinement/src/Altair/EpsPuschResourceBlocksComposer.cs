@@ -122,7 +122,10 @@ namespace NORRIRA.Refinement.Altair
         private void CalculateRb(UtcTime time)
         {
             // The byte cast truncates, so 101 over 2 samples gives 50.
-            base.CreateIfChanged(time, (byte)(this.accumulatedRb / this.numOfSamples));
+            if (this.numOfSamples > 0)
+            {
+                base.CreateIfChanged(time, (byte)(this.accumulatedRb / this.numOfSamples));
+            }
             this.numOfSamples = 0;
             this.accumulatedRb = 0;
             this.lastMsg = null;
