@@ -43,9 +43,9 @@ namespace NORRIRA.Refinement.Altair
                 return;
             }
 
-            // Only reports for the PUSCHwithPUCCH channel are used. Reports for other channels are
+            // Only reports for the SRS channel are used. Reports for other channels are
             // ignored.
-            if (msg.PhyChannel != PhysicalChannel.PUSCHwithPUCCH)
+            if (msg.PhyChannel != PhysicalChannel.Srs)
             {
                 return;
             }
