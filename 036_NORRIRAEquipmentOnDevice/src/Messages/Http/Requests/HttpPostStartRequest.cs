@@ -48,12 +48,12 @@ public class HttpPostStartRequest : BaseHttpRequest
 
     private static ushort PayloadLength(string stringUrl, string stringProxyUrl)
     {
-        // The two string sizes plus a fixed 20 bytes. Each part and the total are cast to ushort,
+        // The two string sizes plus a fixed 16 bytes. Each part and the total are cast to ushort,
         // so a sum above 65535 wraps instead of failing.
         return (ushort)(
             (ushort)GenericMessage.NullTerminatedUtf8StringSize(stringUrl) +
             (ushort)GenericMessage.NullTerminatedUtf8StringSize(stringProxyUrl) +
-            6 +
+            2 +
             2 +
             12
             );
