@@ -61,8 +61,8 @@ namespace NORRIRA.Equipment.OnDevice.Messages.Settings.Requests
         {
             int payloadLength = 0;
 
-            // The whole payload is counted as two bytes.
-            payloadLength += 2;
+            // The volume field is one byte.
+            payloadLength += 1;
 
             return (ushort) payloadLength;
         }
