@@ -486,7 +486,7 @@ namespace NORRIRA.Decoder.Messages.Data
             }
             if (cursor.BitsLeft >= (8 * (Length - DataLen - 4)))
             {
-                List<Byte> OptionalName1 = new List<Byte>(Length - DataLen - 4 <= 65532 ? Length - DataLen - 4 : 65532);
+                List<Byte> OptionalName1 = new List<Byte>(Math.Max(0, Length - DataLen - 4 <= 65532 ? Length - DataLen - 4 : 65532));
                 for (int i = 0; i < ((Length - DataLen - 4 <= 65532) ? Length - DataLen - 4 : 65532); ++i)
                 {
                     OptionalName1.Add(DataBitConverter.ToByteBigEndian(frame.Data, cursor));
