@@ -97,7 +97,7 @@ namespace NORRIRA.Decoder.Messages.Data
 			SecurityParametersIndex = DataBitConverter.ToUInt32BigEndian( frame.Data, cursor, 32 );
 			SequernceNumber = DataBitConverter.ToUInt32BigEndian( frame.Data, cursor, 32 );
 			IeHexString_8bit ___Options = new IeHexString_8bit();
-			___Options.Decode( frame, cursor, context, ( PayloadLength + 2) * 4 - 2 );
+			___Options.Decode( frame, cursor, context, ( PayloadLength + 2) * 4 - 12 );
 			Options = ___Options;
 		}
 		public IeAuthenticationHeader() {}
