@@ -195,6 +195,7 @@ namespace NORRIRA.Decoder.Messages.Data
                             OptionalDestinationOptionsHeader1 = new IeDestinationOptionsHeader();
                             OptionalDestinationOptionsHeader1.Decode(frame, cursor, context);
                             currNextHeader = OptionalDestinationOptionsHeader1.NextHeader;
+                            DestOptHeaderIsDecoded = true;
                         }
                         else
                         {
