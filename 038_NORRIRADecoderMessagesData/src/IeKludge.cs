@@ -53,7 +53,7 @@ namespace NORRIRA.Decoder.Messages.Data
 				if((endSegByte0 >= 192)&&(hdrError == 0)&&(opt < 17))
 				{
 					// 'RST' + 'StrangePointer' + 'Err Field of 0' + 'Opt < 17' indicate spare bytes at end
-					strangePointer = (ushort)((endSegByte0 * 255)+endSegByte1);
+					strangePointer = (ushort)((endSegByte0 * 256)+endSegByte1);
 					cursor.BitPosition -= 16;
 					return;
 				}
