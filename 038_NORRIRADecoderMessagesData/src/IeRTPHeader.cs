@@ -151,8 +151,8 @@ namespace NORRIRA.Decoder.Messages.Data
 			}
 			if (Extension == 1)
 			{
-				this.OptionalProfileSpecificId = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
-				this.OptionalExtensionHeaderLength = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
+				this.OptionalProfileSpecificId = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 16);
+				this.OptionalExtensionHeaderLength = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 16);
 			}
 		}
 	}
