@@ -93,6 +93,17 @@ namespace Program.Tests
             }
         }
 
+        // A TVP inject frame (data id 0, 18 bytes; inject 1, probe 0x10) of two 16-bit elements: its data is its byte size, 4.
+        [Fact]
+        public void TvpInjectFrameReadsTheBytesOfItsDataByteSize()
+        {
+            var bytes = new byte[] { 18, 0, 0, 0, 1, 0x10, 0, 4, 0, 0, 0, 1, 2, 0, 0xA1, 0xA2, 0xB1, 0xB2 };
+
+            var inject = Assert.IsType<NORRIRA.Equipment.EMP.TVP.Frames.TvpInject>(TvpIoProtocolFactory.Create(bytes));
+
+            Assert.Equal(new byte[] { 0xA1, 0xA2, 0xB1, 0xB2 }, inject.InjectData);
+        }
+
         // A phone behind the debug multiplexer on this machine's TCP port: asked, it names its TVP channel; it reads one TVP
         // request on that channel and answers it as a TVP command ack: a header (data id 2, CommandAck, and the frame's
         // size), the ack id and sequence number of the request, the probe and a result of 0 (Ok).

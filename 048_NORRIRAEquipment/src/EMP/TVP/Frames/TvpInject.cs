@@ -77,9 +77,9 @@ namespace NORRIRA.Equipment.EMP.TVP.Frames
             m_dataByteSize = new UIntField(this);
             m_dataElementType = new ByteField(this);
             m_numberOfDataElements = new UShortField(this);
-            // The data field is NumberOfDataElements bytes long, read just above; DataByteSize
-            // plays no part in its length. With 10 elements, 10 bytes are read.
-            m_data = new ByteArrayField((int)NumberOfDataElements, this);
+            // The data field is DataByteSize bytes long, read above; NumberOfDataElements
+            // plays no part in its length. With a byte size of 10, 10 bytes are read.
+            m_data = new ByteArrayField((int)DataByteSize, this);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace NORRIRA.Equipment.EMP.TVP.Frames
             m_dataElementType = new ByteField(this);
             m_numberOfDataElements = new UShortField(this);
             // Same layout as the Data constructor; keep both lists in step.
-            m_data = new ByteArrayField((int)NumberOfDataElements, this);
+            m_data = new ByteArrayField((int)DataByteSize, this);
         }
  
         /// <summary>
