@@ -58,7 +58,7 @@ namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
         {
         }
         public TvpModeReportsDtpMmProtocolSipSessionStateItem(bool enabled)
-        : base(enabled, NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeId.MmProtSipSessionEvent, false, false, true)
+        : base(enabled, NORRIRA.Equipment.MIVOTO.TVP.Enums.TvpProbeId.MmProtSipSessionState, false, false, true)
         {
         }
     }
