@@ -299,20 +299,20 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
                         // below at level 0.
                         if (hwMaxPowerLevel == 29)
                         {
-                            collection.Add(36 == cmp, 36);
-                            collection.Add(34 == cmp, 34);
-                            collection.Add(32 == cmp, 32);
+                            collection.Add(29 == cmp, 36);
+                            collection.Add(30 == cmp, 34);
+                            collection.Add(31 == cmp, 32);
                             power2 = 29;
                         }
                         else if (hwMaxPowerLevel == 30)
                         {
-                            collection.Add(34 == cmp, 34);
-                            collection.Add(32 == cmp, 32);
+                            collection.Add(30 == cmp, 34);
+                            collection.Add(31 == cmp, 32);
                             power2 = 30;
                         }
                         else if (hwMaxPowerLevel == 31)
                         {
-                            collection.Add(32 == cmp, 32);
+                            collection.Add(31 == cmp, 32);
                             power2 = 31;
                         }
                     }
@@ -321,13 +321,13 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl
                         // For 1900, levels 30 and 31 are listed as 33 and 32 dBm.
                         if (hwMaxPowerLevel == 30)
                         {
-                            collection.Add(33 == cmp, 33);
-                            collection.Add(32 == cmp, 32);
+                            collection.Add(30 == cmp, 33);
+                            collection.Add(31 == cmp, 32);
                             power2 = 30;
                         }
                         else if (hwMaxPowerLevel == 31)
                         {
-                            collection.Add(32 == cmp, 32);
+                            collection.Add(31 == cmp, 32);
                             power2 = 31;
                         }
                     }
