@@ -471,7 +471,7 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
         /// <returns>The current cell selection information elements.</returns>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
         public NORRIRA.Domain.Addition.LockInformation GetCurrentCellSelection() {
-            // Returns null when nothing is prevented and the allowed channel list is empty.
+            // Returns null when nothing is prevented and there are no allowed channels or ranges.
             NORRIRA.Domain.Addition.LockInformation cellSelectionInfo = null;
             System.Collections.ObjectModel.Collection<ushort> prevented = this.PreventedArfcnList;
             // As in GetCurrentCellSelectionType, prevented channels take priority over allowed
@@ -484,8 +484,10 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
                     NORRIRA.Business.BandChannel bandChannel = GsmCellSelection.FindChannel(NORRIRA.Business.Gsm.AllBands, cc, true);
                     System.Collections.Generic.List<ushort> cellList = new System.Collections.Generic.List<ushort>(new ushort[1] {
                                 0});
-                    NORRIRA.Domain.Addition.CellSelection cellSelection = new NORRIRA.Domain.Addition.CellSelection(bandChannel.Descriptor, cellList);
-                    ignoredCells.Add(cellSelection);
+                    if ((bandChannel != null)) {
+                        NORRIRA.Domain.Addition.CellSelection cellSelection = new NORRIRA.Domain.Addition.CellSelection(bandChannel.Descriptor, cellList);
+                        ignoredCells.Add(cellSelection);
+                    }
                 }
                 if ((ignoredCells.Count > 0)) {
                     cellSelectionInfo = new NORRIRA.Domain.Addition.LockInformation(NORRIRA.Domain.Addition.CellSelectionType.Prevented, NORRIRA.Business.Gsm.TechnologyDescriptor, new System.Collections.Generic.List<NORRIRA.Domain.Addition.CellRangeSelection>(), ignoredCells, false);
@@ -493,14 +495,17 @@ namespace NORRIRA.Equipment.MIVOTO.TVP.CommonControl {
             }
             else {
                 System.Collections.ObjectModel.Collection<ushort> allowedArfcn = this.AllowedArfcnList;
-                if ((allowedArfcn.Count > 0)) {
+                if (((allowedArfcn.Count > 0) 
+                            || (System.Linq.Enumerable.Count(this.AllowedArfcnRange) > 0))) {
                     System.Collections.Generic.List<NORRIRA.Domain.Addition.CellSelection> onlyCells = new System.Collections.Generic.List<NORRIRA.Domain.Addition.CellSelection>();
                     foreach (ushort cc in allowedArfcn) {
                         NORRIRA.Business.BandChannel bandChannel = GsmCellSelection.FindChannel(NORRIRA.Business.Gsm.AllBands, cc, true);
                         System.Collections.Generic.List<ushort> cellList = new System.Collections.Generic.List<ushort>(new ushort[1] {
                                     0});
-                        NORRIRA.Domain.Addition.CellSelection cellSelection = new NORRIRA.Domain.Addition.CellSelection(bandChannel.Descriptor, cellList);
-                        onlyCells.Add(cellSelection);
+                        if ((bandChannel != null)) {
+                            NORRIRA.Domain.Addition.CellSelection cellSelection = new NORRIRA.Domain.Addition.CellSelection(bandChannel.Descriptor, cellList);
+                            onlyCells.Add(cellSelection);
+                        }
                     }
                     System.Collections.Generic.IEnumerable<NORRIRA.DataModel.Range<ushort>> allowedRange = this.AllowedArfcnRange;
                     System.Collections.Generic.List<NORRIRA.Domain.Addition.CellRangeSelection> rangeSelectionList = new System.Collections.Generic.List<NORRIRA.Domain.Addition.CellRangeSelection>();
