@@ -36,6 +36,11 @@ namespace Sipek
         void _guiTimer_Tick(object sender, System.EventArgs e)
         {
             _guiTimer.Stop();
+            TimerExpiredCallback elapsed = _elapsed;
+            if (elapsed != null)
+            {
+                elapsed(sender, e);
+            }
         }
 
         public bool Start()
