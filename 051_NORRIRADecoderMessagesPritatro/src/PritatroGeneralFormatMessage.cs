@@ -219,9 +219,14 @@ namespace NORRIRA.Decoder.Messages.Pritatro
         /// </summary>
         protected internal virtual void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
-            NORRIRADataDirection = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-            NORRIRADataReserved = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 7);
-            FingerFreqIndex = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            byte[] leadingBytes = frame.Data.ToArray();
+            // Frames that open with the sync bytes carry no direction/reserved/finger header.
+            if (!(leadingBytes[0] == 165 && leadingBytes[1] == 182))
+            {
+                NORRIRADataDirection = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                NORRIRADataReserved = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 7);
+                FingerFreqIndex = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            }
             StartSyncPattern = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
             Length = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
 

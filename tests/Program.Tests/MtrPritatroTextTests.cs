@@ -67,5 +67,17 @@ namespace Program.Tests
             Assert.Contains("RRC State : 2 (", text);
             Assert.Contains("Stop Sync Pattern", text);
         }
+
+        [Fact]
+        public void PritatroReportThatOpensWithTheSyncPatternIsDecodedFromItsFirstByte()
+        {
+            // The same RRC state report without the leading direction/reserved/finger header: it opens with the sync bytes.
+            var bytes = new byte[] { 0xA5, 0xB6, 0x00, 0x0C, 4, 0, 0x30, 10, 0x00, 0x00, 0x10, 0x00, 2, 0x12, 0x34 };
+
+            string text = DecodeAndFormat<NORRIRA.Decoder.Messages.Pritatro.PritatroRrcStateReport>(new NORRIRA.ServiceProvider.Pritatro.Module(),
+                ProducerIdentity.PritatroWcdma, bytes);
+
+            Assert.Contains("RRC State : 2 (", text);
+        }
     }
 }
