@@ -104,8 +104,8 @@ namespace NORRIRA.Decoder.Messages.Pritatro
             SpecialCaseMessage = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             SysInfoLength = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 
-            context.SetInformationElementUInt32(DecoderContextInformationUInt32.BccOfBcchCarrier, (uint)Arfcn);
-            context.SetInformationElementUInt32(DecoderContextInformationUInt32.NccOfBcchCarrier, (uint)Bsic.bsic);
+            context.SetInformationElementUInt32(DecoderContextInformationUInt32.BccOfBcchCarrier, (uint)(Bsic.bsic & 0x07));
+            context.SetInformationElementUInt32(DecoderContextInformationUInt32.NccOfBcchCarrier, (uint)((Bsic.bsic >> 3) & 0x07));
         }
         protected PritatroRrSystemInformation(
             MessageIdentity identity,
