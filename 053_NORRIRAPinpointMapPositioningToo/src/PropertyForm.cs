@@ -22,6 +22,7 @@ namespace NORRIRA.PinpointMap.PositioningTool
             LoadSettings();
             // Runs after LoadSettings so the enabled state follows the loaded unzip value.
             EnableControls();
+            m_convertCheckBox.CheckedChanged += m_unzipcheckBox_CheckedChanged;
 
         }
 
@@ -86,9 +87,11 @@ namespace NORRIRA.PinpointMap.PositioningTool
         private void m_unzipcheckBox_CheckedChanged(object sender, EventArgs e)
         {
             EnableControls();
-            // OK is enabled only while the unzip choice differs from the stored value. The convert
-            // checkbox has no handler and does not affect OK.
-            if (m_unzipcheckBox.Checked != m_posToolSettings.UnzipArchive)
+            // OK is enabled only while the unzip, convert or output choice differs from the stored
+            // value. The convert checkbox shares this handler.
+            if (m_unzipcheckBox.Checked != m_posToolSettings.UnzipArchive
+                || m_convertCheckBox.Checked != m_posToolSettings.ConvertImage
+                || m_outputTextBox.Text != m_posToolSettings.OutputFolderPath)
                 m_okButton.Enabled = true;
             else
                 m_okButton.Enabled = false;
@@ -96,11 +99,7 @@ namespace NORRIRA.PinpointMap.PositioningTool
 
         private void m_OkButton_Click(object sender, EventArgs e)
         {
-            m_posToolSettings.UnzipArchive = m_unzipcheckBox.Checked;
-            m_posToolSettings.ConvertImage = m_convertCheckBox.Checked;
             CheckOutputPath();
-
-            m_posToolSettings.Save();
         }
 
         private void CheckOutputPath()
@@ -115,7 +114,10 @@ namespace NORRIRA.PinpointMap.PositioningTool
             }
             else
             {
+                m_posToolSettings.UnzipArchive = m_unzipcheckBox.Checked;
+                m_posToolSettings.ConvertImage = m_convertCheckBox.Checked;
                 m_posToolSettings.OutputFolderPath = m_outputTextBox.Text;
+                m_posToolSettings.Save();
                 // The form closes only when the path exists. Otherwise it stays open with the
                 // balloon shown.
                 Close();
