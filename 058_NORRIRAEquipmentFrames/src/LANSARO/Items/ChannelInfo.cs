@@ -100,8 +100,9 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
             }
 
             var item = new ChannelInfo(channelStyleCode, channelId);
-            // Keeping the version read records which layout this entry came from.
-            item.m_currentVersion = currentVersion;
+            // Keeping the version read records which layout this entry came from; an entry read with an
+            // older layout is written back in the Version_1_0 layout.
+            item.m_currentVersion = currentVersion >= SerializeVersion.Version_1_0 ? currentVersion : SerializeVersion.Version_1_0;
             return item;
         }
 
