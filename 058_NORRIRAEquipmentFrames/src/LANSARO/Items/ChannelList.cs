@@ -141,8 +141,9 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
             }
 
             var item = new ChannelList(protocolCode, bandCode, channels);
-            // Keeping the version read lets Serialize write the header this list came with.
-            item.m_currentVersion = currentVersion;
+            // Serialize always writes the Version_1_0 fields, so a list read with an older header is
+            // written back with the Version_1_0 header.
+            item.m_currentVersion = currentVersion >= SerializeVersion.Version_1_0 ? currentVersion : SerializeVersion.Version_1_0;
 
             return item;
         }
