@@ -126,9 +126,9 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 
         internal override int SerializeSize()
         {
-            // 7 bytes are 2 version bytes, the 4-byte RfPathIndex and the 1-byte flag field. Each
-            // value that is present adds its own size.
-            return 7 + (OptionalTimeOffset != null ? OptionalTimeOffset.SerializeSize() : 0) + (OptionalDelaySpread != null ? OptionalDelaySpread.SerializeSize() : 0);
+            // 7 bytes are 2 version bytes, the 4-byte RfPathIndex and the 1-byte flag field; the 1.0
+            // layout has no flag field, so it uses 6. Each value that is present adds its own size.
+            return (m_currentVersion == SerializeVersion.Version_1_0 ? 6 : 7) + (OptionalTimeOffset != null ? OptionalTimeOffset.SerializeSize() : 0) + (OptionalDelaySpread != null ? OptionalDelaySpread.SerializeSize() : 0);
         }
 
         #endregion
