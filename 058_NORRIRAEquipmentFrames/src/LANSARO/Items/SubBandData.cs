@@ -53,8 +53,9 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
         #region IScannerDataFrame Members
         internal override void Serialize(BinaryWriter writer)
         {
-            writer.Write((byte)m_currentVersion.Major);
-            writer.Write((byte)m_currentVersion.Minor);
+            Version writtenVersion = m_currentVersion < SerializeVersion.Version_1_0 ? SerializeVersion.Version_1_0 : m_currentVersion;
+            writer.Write((byte)writtenVersion.Major);
+            writer.Write((byte)writtenVersion.Minor);
             // The config is written before the block list, and Deserialize reads them in the same
             // order.
             SubBandConfig.Serialize(writer);
