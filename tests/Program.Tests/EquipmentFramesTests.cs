@@ -141,6 +141,33 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PctelTopNPilotRequestFrameReadFromAVersion10StreamIsWrittenBackUnchanged()
+        {
+            // Frame header 1.0, the frame's own version 1.0, the common request properties, then the
+            // 1.0 fields: pilot count, one data mode, a channel list with one channel, time offset,
+            // correlation taps, timing mode, chip window size and PN threshold. No 1.1 fields.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 0), w =>
+            {
+                w.Write((byte)1); w.Write((byte)0);
+                w.Write((byte)1); w.Write((byte)0); w.Write(3); w.Write(7); w.Write((byte)5);
+                w.Write((ushort)2); w.Write((ushort)1); w.Write(0); w.Write(0u); w.Write(0); w.Write(0u);
+                w.Write((ushort)6);
+                w.Write(1); w.Write(1u);
+                w.Write((byte)1); w.Write((byte)0); w.Write((ushort)2); w.Write((ushort)1);
+                w.Write(1); w.Write((byte)1); w.Write((byte)0); w.Write((byte)0); w.Write((ushort)283);
+                w.Write((byte)0); w.Write((byte)1); w.Write((byte)0); w.Write((ushort)64); w.Write(-15.0f);
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.PCTEL.Request.TopNPilotRequestFrame>(bytes);
+            var output = new MemoryStream();
+            frame.WriteFrameData(output);
+
+            Assert.Equal(283, Assert.Single(frame.Channels.Channels).ChannelId);
+            Assert.Equal(bytes, output.ToArray());
+            Assert.Equal(bytes.Length, frame.Size);
+        }
+
+        [Fact]
         public void QualityMeasurementAudioMosDownlinkFrameIsReadFromItsLayout()
         {
             // Version 1.1: media source, MOS algorithm, result type, MOS value as a float, the audio

@@ -235,9 +235,12 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Request
             writer.Write(PnThreshold);
             // DwellingTime and Layer3MessageTypes come last, in the same order Deserialize reads
             // them for 1.1.
-            writer.Write(DwellingTime);
-            ObjectFrameSerializationHelper.Serialize(writer, Layer3MessageTypes,
-                                                          (w, item) => w.Write(item));
+            if (Version >= SerializeVersion.Version_1_1)
+            {
+                writer.Write(DwellingTime);
+                ObjectFrameSerializationHelper.Serialize(writer, Layer3MessageTypes,
+                                                              (w, item) => w.Write(item));
+            }
         }
 
         /// <summary>
