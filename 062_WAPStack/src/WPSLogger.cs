@@ -110,7 +110,7 @@ namespace WAPStack {
 		/// Sets or returns the flag indicating whether the previous log file
 		/// should be deleted.
 		/// </value>
-		public bool Restart {
+		public static bool Restart {
 			get {
 				return (split & 0x80000000) != 0;
 			}
