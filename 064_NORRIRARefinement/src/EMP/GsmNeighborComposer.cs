@@ -114,14 +114,15 @@ namespace NORRIRA.Refinement.EMP
             // scan runs, leave both lists unchanged.
             if (msg.TryDecodeMessage() && (this.AreStatesCorrect() || this.IsScanning()))
             {
-                // Cleared once per report, so with several content elements it holds the cells of
-                // all of them.
+                // Cleared per report and again per content element with a BA-list, so it holds the
+                // cells of the last such element, as CellList does.
                 this.m_latestReportedBaList.Clear();
 
                 foreach (TvpMphBAListReport.ContentsElement contentsElement in msg.Contents)
                 {
                     if (null != contentsElement.OptionalGsmBAList)
                     {
+                        this.m_latestReportedBaList.Clear();
                         Collection<GsmNeighborCell> measuredFrequenciesBaList = new Collection<GsmNeighborCell>();
 
                         foreach (IeARFCN_16Bit gsmBAList in contentsElement.OptionalGsmBAList)
