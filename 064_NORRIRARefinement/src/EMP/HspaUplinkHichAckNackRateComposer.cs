@@ -55,8 +55,8 @@ namespace NORRIRA.Refinement.EMP
                     {
                         // Example: 3 ACK and 1 NACK give 0.75 and 0.25; the two rates always sum
                         // to 1.
-                        CreateHspaUplinkHichAckRate(msg.UtcTime, new PercentageValue((double)hichAckCount / (double)(hichAckCount + hichNackCount), Unit.percent));
-                        CreateHspaUplinkHichNackRate(msg.UtcTime, new PercentageValue((double)hichNackCount / (double)(hichAckCount + hichNackCount), Unit.percent));
+                        CreateHspaUplinkHichAckRate(msg.UtcTime, new PercentageValue((double)hichAckCount / (double)(hichAckCount + hichNackCount), Unit.Percent));
+                        CreateHspaUplinkHichNackRate(msg.UtcTime, new PercentageValue((double)hichNackCount / (double)(hichAckCount + hichNackCount), Unit.Percent));
                     }
                     else
                     {

@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.EMP
                     // limited give 0.25, a fraction tagged as percent. The double cast stops
                     // integer division from truncating it to 0.
                     if (msg.OptionalEdpcchInformation.EdpcchArray.Count > 0)
-                        Create(msg.UtcTime, new PercentageValue(powerLimitedCount / (double) msg.OptionalEdpcchInformation.EdpcchArray.Count, Unit.percent));
+                        Create(msg.UtcTime, new PercentageValue(powerLimitedCount / (double) msg.OptionalEdpcchInformation.EdpcchArray.Count, Unit.Percent));
                     else
                         CreateOutOfContext(msg.UtcTime);
                 }

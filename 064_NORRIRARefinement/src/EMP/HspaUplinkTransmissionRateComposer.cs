@@ -51,8 +51,8 @@ namespace NORRIRA.Refinement.EMP
                         int edpchInformationArrayCount = msg.OptionalEdpcchInformation.EdpcchArray.Count;
                         // Both rates are fractions from 0 to 1 and always sum to 1. Example: 10
                         // elements with 7 first transmissions give 0.7 new and 0.3 retransmitted.
-                        CreateNewTransmissionRate(msg.UtcTime, new PercentageValue((double)firstTransmissionTTICount / (double)edpchInformationArrayCount, Unit.percent));
-                        CreateRetransmissionRate(msg.UtcTime, new PercentageValue((double)(edpchInformationArrayCount - firstTransmissionTTICount) / (double)edpchInformationArrayCount, Unit.percent));
+                        CreateNewTransmissionRate(msg.UtcTime, new PercentageValue((double)firstTransmissionTTICount / (double)edpchInformationArrayCount, Unit.Percent));
+                        CreateRetransmissionRate(msg.UtcTime, new PercentageValue((double)(edpchInformationArrayCount - firstTransmissionTTICount) / (double)edpchInformationArrayCount, Unit.Percent));
                     }
                     else
                     {
