@@ -119,6 +119,7 @@ namespace NORRIRA.Refinement.EMP
                      gsmBsics.Count != this.LatestIntersystemGsmNeighborBsic.Value.Count))
                 {
                     this.numberIdenticalGsmNeighbor = 0;
+                    this.CreateIfChanged(msg.UtcTime, gsmArfcns, gsmBsics, gsmSignalStrengths);
                 }
                 else
                 {
