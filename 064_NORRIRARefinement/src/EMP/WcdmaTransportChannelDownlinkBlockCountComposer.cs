@@ -208,9 +208,13 @@ namespace NORRIRA.Refinement.EMP
 
                                     if (255 == transportChId)
                                     {
+                                        // A later HSDPA entry replaces this channel's value with
+                                        // the grown sum, so the list keeps one value per channel.
+                                        if (transportChannelIdPresent)
+                                            valuesOfTransportedblocks[valuesOfTransportedblocks.Count - 1] = (short)rxBlocksHsdpa;
+                                        else
+                                            valuesOfTransportedblocks.Add((short)rxBlocksHsdpa);
                                         transportChannelIdPresent = true;
-
-                                        valuesOfTransportedblocks.Add((short)rxBlocksHsdpa);
                                         // The stored entry for 255 is 0, not the HSDPA count. The
                                         // summed count appears only in this report, and the BLER
                                         // handler later publishes 0 for 255 unless a BLER pair

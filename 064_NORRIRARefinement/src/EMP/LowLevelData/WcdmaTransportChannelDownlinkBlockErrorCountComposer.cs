@@ -97,6 +97,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
             _dictChannelIdCrcError.Clear();
             foreach (var toDl in LatestWcdmaTransportChannelDownlinkIdentity.Value)
             {
+                IsHsdpaFound = false;
                 foreach (var content in msg.Contents)
                 {
                     // Time entries carry no channel data.
@@ -163,6 +164,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
                                         lstCrcErr.Add((Int16)content.OptionalRachFach.OptionalFULL.OptionalDL.rx_crcErrors);
                                         _dictChannelIdCrcError[toDl] = (Int16)content.OptionalRachFach.OptionalFULL.OptionalDL.rx_crcErrors;
                                     }
+                                    break;
                                 }
                             }
                         }
@@ -179,6 +181,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
                                 IsHsdpaFound = true;
                                 lstCrcErr.Add(0);
                                 _dictChannelIdCrcError[toDl] = 0;
+                                break;
                             }
                         }
                     }
