@@ -267,7 +267,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
                     // 65546.
                     var numberOfBlocks = blerPairArrayElement.NumberOfBlocksHigh * 65536 + blerPairArrayElement.NumberOfBlocksLow;
 
-                    var numberOfFailedBlocks = (Int16)(blerPairArrayElement.NumberOfFailedBlocksHigh * 65536 + blerPairArrayElement.NumberOfFailedBlocksLow);
+                    var numberOfFailedBlocks = (Int64)blerPairArrayElement.NumberOfFailedBlocksHigh * 65536 + blerPairArrayElement.NumberOfFailedBlocksLow;
 
                     // Pairs with no blocks are skipped, which keeps the divisions below away from
                     // a zero denominator.
@@ -346,7 +346,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
                 var blerPairArrayElement = msg.BLERPairArray[x];
                 var numberOfBlocks = blerPairArrayElement.NumberOfBlocksHigh * 65536 + blerPairArrayElement.NumberOfBlocksLow;
 
-                var numberOfFailedBlocks = (Int16)(blerPairArrayElement.NumberOfFailedBlocksHigh * 65536 + blerPairArrayElement.NumberOfFailedBlocksLow);
+                var numberOfFailedBlocks = (Int64)blerPairArrayElement.NumberOfFailedBlocksHigh * 65536 + blerPairArrayElement.NumberOfFailedBlocksLow;
 
                 if (numberOfBlocks <= 0)
                 {
