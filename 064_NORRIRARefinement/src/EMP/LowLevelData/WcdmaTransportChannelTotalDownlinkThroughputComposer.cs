@@ -75,7 +75,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
 					else if (content.OptionalTRCHINFO.OptionalFULL.OptionalDL != null)
 						ValidBlockCount = false;
 
-					if (!ValidBlockCount)
+					if (!ValidBlockCount && content.OptionalTRCHINFO.OptionalFULL.OptionalDL != null)
 					{
 						numberOfBits = content.OptionalTRCHINFO.OptionalFULL.OptionalDL.rx_bits;
 						numberOfBlocks = content.OptionalTRCHINFO.OptionalFULL.OptionalDL.rx_blocks;
@@ -88,6 +88,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
 					ValidBlockCount = false;
 					if (content.OptionalTRCHINFO_HSDPA.OptionalFULL_HSDPA != null)
 					{
+						numberOfBits = content.OptionalTRCHINFO_HSDPA.OptionalFULL_HSDPA.rx_bits;
 						numberOfBitsTotal += content.OptionalTRCHINFO_HSDPA.OptionalFULL_HSDPA.rx_bits;
 						numberOfPreviousBlocksTotal += content.OptionalTRCHINFO_HSDPA.OptionalFULL_HSDPA.rx_blocks;
 					}
@@ -110,7 +111,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
 					else if (content.OptionalRachFach.OptionalFULL.OptionalDL != null)
 						ValidBlockCount = false;
 
-					if (!ValidBlockCount)
+					if (!ValidBlockCount && content.OptionalRachFach.OptionalFULL.OptionalDL != null)
 					{
 						numberOfBits = content.OptionalRachFach.OptionalFULL.OptionalDL.rx_bits;
 						numberOfBlocks = content.OptionalRachFach.OptionalFULL.OptionalDL.rx_blocks;
@@ -133,9 +134,9 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
 				// Throughput Payload
 				if (isHsdpaContent && numberOfPreviousBlocksTotal + numberOfBitsTotal > 0)
 				{
-					// The running HSDPA total is added at every HSDPA element, so elements of 1000
-					// and 2000 bits add 1 + 3 = 4 kbps.
-					throughput += numberOfBitsTotal / 1000.0;
+					// Each HSDPA element adds its own bits, so elements of 1000
+					// and 2000 bits add 1 + 2 = 3 kbps.
+					throughput += numberOfBits / 1000.0;
 				}
 			}
 
