@@ -163,7 +163,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
         {
             // Only a decoded Idle state ends the identity. Other states and failed decodes leave
             // it unchanged.
-            if (!msg.TryDecodeMessage() || (msg.Optionalstate.RrcState != TvpRrcState.Idle)) { return; }
+            if (!msg.TryDecodeMessage() || (msg.Optionalstate == null) || (msg.Optionalstate.RrcState != TvpRrcState.Idle)) { return; }
             CreateOutOfContext(msg.UtcTime);
         }
         #endregion
