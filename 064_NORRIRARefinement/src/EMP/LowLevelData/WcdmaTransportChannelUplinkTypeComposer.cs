@@ -160,7 +160,7 @@ namespace NORRIRA.Refinement.EMP.LowLevelData
                         if (item.OptionalTRCHINFO != null)             ////RACH, FACH, DCH, DSCH                        
                         {
                             if (item.OptionalTRCHINFO.OptionalFULL == null)
-                                break;
+                                continue;
 
                             // Set for any full TRCHINFO element, downlink included. Only isUplink
                             // later decides whether it is added.
