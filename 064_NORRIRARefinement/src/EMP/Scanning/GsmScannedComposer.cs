@@ -459,7 +459,7 @@ namespace NORRIRA.Refinement.EMP.Scanning
                 // An empty report is ignored.
                 if (msg.Contents.Count > 0)
                 {
-                    if (msg.Contents[0].OptionalMPHSTATE.mphState.State == MphStateCellSelection)
+                    if (msg.Contents[0].OptionalMPHSTATE != null && msg.Contents[0].OptionalMPHSTATE.mphState.State == MphStateCellSelection)
                     {
                         if (msg.Contents[0].OptionalMPHSTATE.OptionalmphSubstate != null)
                         {
