@@ -77,9 +77,9 @@ namespace NORRIRA.Refinement.EMP
                             if (msg.Contents[i].OptionalCHANNELBITRATE.OptionalINFO.direction == 0 &&
                                 msg.Contents[i].OptionalCHANNELBITRATE.OptionalINFO.OptionalFULL != null && shortTime != 0)
                             {
-                                // An RbId may appear only once among the counted entries of one
-                                // message, because Dictionary.Add throws on a repeat.
-                                dicRlcRbMode.Add(rbId, FindModeInRadioBearerId(rbId));
+                                // An RbId repeated among the counted entries of one message
+                                // keeps a single entry.
+                                dicRlcRbMode[rbId] = FindModeInRadioBearerId(rbId);
                             }
                         }
                         else

@@ -80,13 +80,13 @@ namespace NORRIRA.Refinement.MIVOTO.LowLevelData
                         {
                             uplinkRadioBearerId = content.OptionalCHANNELBITRATE.OptionalINFO.RbId;
                             // Only elements with a direction other than DirectionUl, a FULL block
-                            // and a non-zero time are taken. Add throws if the same RbId appears
-                            // twice in one message.
+                            // and a non-zero time are taken. An RbId repeated in one message keeps
+                            // a single entry.
                             if (content.OptionalCHANNELBITRATE.OptionalINFO.direction != (byte)Direction.DirectionUl &&
                                 content.OptionalCHANNELBITRATE.OptionalINFO.OptionalFULL != null &&
                                 tTime != 0)
                             {
-                                ulModeDictionary.Add(uplinkRadioBearerId, FindModeInRadioBearerId(uplinkRadioBearerId));
+                                ulModeDictionary[uplinkRadioBearerId] = FindModeInRadioBearerId(uplinkRadioBearerId);
                             }
                         }
                         else
