@@ -23,6 +23,8 @@ namespace Program.Tests
         static string GenerationsConfig()
         {
             var composers = new StringBuilder();
+            // The active set composer takes the RRC state that the first generation composes.
+            composers.AppendFormat("      <add name=\"{0}\" generation=\"2\" />\n", typeof(NORRIRA.Refinement.EMP.WcdmaServingOrActiveSetUarfcnScramblingCodeComposer).FullName);
             foreach (Type type in new[] { typeof(NORRIRA.Refinement.MIVOTO.RrcStateComposer), typeof(NORRIRA.Refinement.MIVOTO.TvpGmmStateComposer) })
             {
                 composers.AppendFormat("      <add name=\"{0}\" generation=\"1\" />\n", type.FullName);
@@ -60,6 +62,36 @@ namespace Program.Tests
             // The GMM status report reaches its composer only since the name under which the composer tests it
             // (MessageIdentity.TvpGmmStatusReport) carries the identity of 020's message class.
             Assert.Equal("RadioTechnology=WCDMA;RrcState=CELL_DCH;TvpGmmState=Registered;TvpRrcStatusReport;TvpGmmStatusReport", ComposeInDomain(ComposeStatusReports));
+        }
+
+        [Fact]
+        public void EmpActiveSetHoldsEveryActiveSetCellInCellDch()
+        {
+            Assert.Equal("100,200", ComposeInDomain(ComposeActiveSet));
+        }
+
+        static void ComposeActiveSet()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, BraneNiaMessageIdentificationDecoder>("BraneNia"), null).InitModule(container);
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            container.RegisterType<IComposerResolver, NORRIRA.Refinement.EMP.Resolver>("EMP");
+
+            // The RRC state report (CELL_DCH), then an RRC measurement report (probe 406) with two active set cells (element
+            // 2, length 8: cell type 2, scrambling codes 100 and 200, UARFCN 10082, RSCP, Ec/No, path loss).
+            Message rrc = Identify(container, 0x94, 0x01, 3, 0, 0, 0, 0, 0, 0, 0x01, 0x01, 0x00);
+            Message report = Identify(container, 0x96, 0x01, 20, 0, 0, 0, 0, 0, 0,
+                2, 8, 2, 0, 100, 0x27, 0x62, 0xB0, 0xF6, 0x64, 2, 8, 2, 0, 200, 0x27, 0x62, 0xB0, 0xF6, 0x64);
+
+            var composed = new List<string>();
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.Emp);
+            refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()), result => composed.AddRange(result.ProducerResult
+                .OfType<NORRIRA.InformationElement.WcdmaServingOrActiveSetUarfcnScramblingCode>().Where(ie => ie.Value != null)
+                .Select(ie => string.Join(",", ie.Value.Select(cell => cell.ScramblingCode.ToInt16())))));
+            refinement.Compose(new ComposerGroupContainer(rrc));
+            refinement.Compose(new ComposerGroupContainer(report));
+            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
         }
 
         static Message Identify(IUnityContainer container, params byte[] bytes)

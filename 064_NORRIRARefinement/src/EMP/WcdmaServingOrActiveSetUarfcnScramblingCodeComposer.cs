@@ -72,9 +72,9 @@ namespace NORRIRA.Refinement.EMP
 							break;
 						}
 
-						// In CELL_FACH every matching cell is collected; in any other valid state
+						// In CELL_DCH every matching cell is collected; in any other valid state
 						// the loop stops after the first one.
-						if (LatestRrcState.Value == RrcStateValue.CellFachState)
+						if (LatestRrcState.Value == RrcStateValue.CellDch)
 						{
 							continue;
 						}
