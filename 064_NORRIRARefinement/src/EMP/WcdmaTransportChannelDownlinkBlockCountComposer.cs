@@ -190,6 +190,8 @@ namespace NORRIRA.Refinement.EMP
                                                 valuesOfTransportedblocks.Add((short)msgContent.OptionalRachFach.OptionalFULL.OptionalDL.rx_blocks);
                                                 this.dictChannelIdTransportedBlocks[(int)transportChId] = (short)msgContent.OptionalRachFach.OptionalFULL.OptionalDL.rx_blocks;
                                             }
+
+                                            break;
                                         }
                                     }
                                 }
