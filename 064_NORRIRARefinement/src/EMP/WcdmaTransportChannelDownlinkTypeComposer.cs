@@ -133,11 +133,11 @@ public class WcdmaTransportChannelDownlinkTypeComposer : Shared.WcdmaTransportCh
 		// so += wraps past 65535.
 		uint hsdpaBits = 0u;
 		ushort hsdpaBlocks = 0;
-		// Rebuilds from the identity without keeping earlier types. In the else branch the list is
-		// emptied, so the updates below find no keys and this message publishes nothing more.
-		if (!base.LatestWcdmaTransportChannelDownlinkType.IsNotNullAndInContext() && msg.Contents.Count != 0)
+		// Rebuilds from the identity, keeping earlier types once a list has been published. In the
+		// else branch the list is emptied, so this message publishes nothing more.
+		if (msg.Contents.Count != 0)
 		{
-			UpdateChannelIdentityList(mergePrevious: false);
+			UpdateChannelIdentityList(base.LatestWcdmaTransportChannelDownlinkType.IsNotNullAndInContext());
 		}
 		else
 		{
