@@ -297,7 +297,8 @@ namespace NORRIRA.Refinement.MIVOTO
 
                     // A block counts only if the last block vector covers its index and marks it
                     // sent. A bad frame with 127 bit errors is excluded.
-                    if (i < m_lastBlockVector.Count &&
+                    if (m_lastBlockVector != null &&
+                        i < m_lastBlockVector.Count &&
                         m_lastBlockVector.Get(i).SentRadioBlock &&
                         !(block.BFI == 1 && block.nrOfBitErrors == 127))
                     {
