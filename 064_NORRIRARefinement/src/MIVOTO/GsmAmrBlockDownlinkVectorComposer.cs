@@ -46,16 +46,16 @@ namespace NORRIRA.Refinement.MIVOTO
 		/// The last real codec mode is kept across reports so that a block reported with no mode
 		/// can reuse it.
 		/// </summary>
-		private TvpAmrCodecMode lastKnownCmiDlAmrNb;
-		private byte lastKnownCmiDlAmrWb;
+		private TvpAmrCodecMode lastKnownCmiDlAmrNb = TvpAmrCodecMode.noDataReceivedForFrame;
+		private byte lastKnownCmiDlAmrWb = 15;
 		/// <summary>
 		/// This is true while the network is judged to be sending speech rather than suppressing
 		/// silence. It carries over from one report to the next.
 		/// </summary>
 		private bool transmitOn;
-		private int expectedSidUpdateIndexModulo8;
-		private AmrBlockTypeIndicationValue previousBlockType;
-		private bool previousIbfi;
+		private int expectedSidUpdateIndexModulo8 = InvalidExpectedSidUpdateIndexModulo8;
+		private AmrBlockTypeIndicationValue previousBlockType = AmrBlockTypeIndicationValue.NoDataReceived;
+		private bool previousIbfi = true;
 
 		#region Building task
 
