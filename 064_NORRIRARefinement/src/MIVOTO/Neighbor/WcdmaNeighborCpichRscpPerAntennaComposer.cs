@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.MIVOTO.Neighbor
 		/// Stays null until the first RrcState arrives. Until then, active set cells are not added.
 		/// </summary>
 		private RrcState latestRrcState;
-		private Dictionary<WcdmaUarfcnScramblingCode, ReceivedSignalCodePower> latestValues;
+		private Dictionary<WcdmaUarfcnScramblingCode, ReceivedSignalCodePower> latestValues = new Dictionary<WcdmaUarfcnScramblingCode, ReceivedSignalCodePower>();
 
 		protected override IComposerTask OnActivate()
 		{
