@@ -303,7 +303,6 @@ namespace NORRIRA.Refinement.MIVOTO.Scanning
 					{
 						//We already know about this frequency-code pair.
 						item.Keep = true;
-						this.updateOnFinalCompose = false;
 					}
 					else
 					{
