@@ -60,7 +60,7 @@ namespace NORRIRA.Refinement.MIVOTO
                         {
                             // Requires direction 0, a FULL block and a non-zero time. The time
                             // test keeps bits / tTime finite and drops bearers listed before any
-                            // time element. A repeated RbId in one message makes Add throw.
+                            // time element. A repeated RbId in one message keeps the last value.
                             if (msg.Contents[i].OptionalCHANNELBITRATE.OptionalINFO.direction == 0 &&
                                 msg.Contents[i].OptionalCHANNELBITRATE.OptionalINFO.OptionalFULL != null && tTime != 0)
                             {
@@ -72,8 +72,8 @@ namespace NORRIRA.Refinement.MIVOTO
                                 // Example: rx_bits 3000 and tTime 1500 give 2.0, labelled
                                 // Megabitpersecond with no further scaling.
                                 tempBitsFloat = bits / ((float)tTime);
-                                dlThroughputDictionary.Add(downlinkRadioBearerId,
-                                    new Throughput(tempBitsFloat, Unit.Megabitpersecond));
+                                dlThroughputDictionary[downlinkRadioBearerId] =
+                                    new Throughput(tempBitsFloat, Unit.Megabitpersecond);
                             }
                         }
                         else

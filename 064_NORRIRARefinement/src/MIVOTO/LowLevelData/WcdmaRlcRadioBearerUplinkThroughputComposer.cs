@@ -61,8 +61,8 @@ namespace NORRIRA.Refinement.MIVOTO.LowLevelData
                         {
                             uplinkRadioBearerId = content.OptionalCHANNELBITRATE.OptionalINFO.RbId;
                             // The tTime != 0 test keeps the float division from yielding infinity
-                            // and leaves out bearers seen before any time element. Add throws on a
-                            // repeated RbId in one message.
+                            // and leaves out bearers seen before any time element. A repeated RbId
+                            // in one message keeps the last value.
                             if (content.OptionalCHANNELBITRATE.OptionalINFO.direction != 0 &&
                                 content.OptionalCHANNELBITRATE.OptionalINFO.OptionalFULL != null && tTime != 0)
                             {
@@ -72,8 +72,8 @@ namespace NORRIRA.Refinement.MIVOTO.LowLevelData
                                 // Example: tx_bits 4000 and tTime 2000 give 2.0. This is stored
                                 // with Megabitpersecond as the unit, without further scaling.
                                 tempBitsFloat = bits / ((float)tTime);
-                                ulThroughputDictionary.Add(uplinkRadioBearerId,
-                                    new Throughput(tempBitsFloat, Unit.Megabitpersecond));
+                                ulThroughputDictionary[uplinkRadioBearerId] =
+                                    new Throughput(tempBitsFloat, Unit.Megabitpersecond);
                             }
                         }
                         else
