@@ -100,12 +100,12 @@ namespace NORRIRA.InformationElement
 		}
 
 		/// <summary>
-		/// The accepted range is 30 to 255 inclusive. For example, 29 is rejected, while 30 and 255
-		/// are accepted.
+		/// The accepted range is 30 to 254 inclusive. For example, 29 and 255 are rejected, while 30
+		/// and 254 are accepted.
 		/// </summary>
 		private static bool IsElementValid(byte pathloss)
 		{
-			return pathloss >= 30 && pathloss <= 255;
+			return pathloss >= 30 && pathloss < 255;
 		}
 
 		/// <summary>
