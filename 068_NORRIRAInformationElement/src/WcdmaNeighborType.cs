@@ -127,9 +127,8 @@ namespace NORRIRA.InformationElement
 			{
 				foreach (int i in neighborTypes.Value)
 				{
-					// Only 0 (Intra) and 1 (Inter) are mapped, and every other number is dropped.
-					// The list can then be shorter than the array. For example, {0, 5, 1} becomes
-					// {Intra, Inter}, and Inter moves from key 3 to key 2.
+					// 0 maps to Intra and 1 to Inter. Every other number is kept as its raw enum
+					// value, so the list is as long as the array and each key keeps its position.
 					switch (i)
 					{
 						case 0:
@@ -141,6 +140,12 @@ namespace NORRIRA.InformationElement
 						case 1:
 							{
 								list.Add(UtranNeighborTypeValue.Inter);
+								break;
+							}
+
+						default:
+							{
+								list.Add((UtranNeighborTypeValue)i);
 								break;
 							}
 					}
