@@ -169,14 +169,14 @@ namespace NORRIRA.Refinement.OnDevice.Data
                     break;
             }
 
-            // When exactly one downlink session is running after this start, the received total is
+            // When a downlink start leaves exactly one downlink session running, the received total is
             // re-emitted as zero so the running total starts again from nothing.
-            if (isSessionRunningDownlink.Count() == 1)
+            if (isSessionRunningDownlink.Count() == 1 && (si.Identity == ServiceIdentity.HttpGet || si.Identity == ServiceIdentity.FtpDownload || si.Identity == ServiceIdentity.Streaming))
             {
                 CreateReceived(si.UtcTime, new FileSize(0));
             }
 
-            if (isSessionRunningUplink.Count() == 1)
+            if (isSessionRunningUplink.Count() == 1 && (si.Identity == ServiceIdentity.FtpUpload || si.Identity == ServiceIdentity.HttpPost))
             {
                 CreateSent(si.UtcTime, new FileSize(0));
             }
@@ -184,10 +184,8 @@ namespace NORRIRA.Refinement.OnDevice.Data
 
         private void OnServiceStop(ServiceInformation si)
         {
-            // The map entry is dropped before the identity is resolved below, so a stop carrying
-            // session 0 no longer finds the mapped session.
-            sessionIdentityMap.Remove(si.Identity);
-
+            // The map entry is dropped only after the identity is resolved below, so a stop carrying
+            // session 0 still finds the mapped session.
             switch (si.Identity)
             {
                 case ServiceIdentity.HttpGet:
@@ -209,6 +207,8 @@ namespace NORRIRA.Refinement.OnDevice.Data
 
                     break;
             }
+
+            sessionIdentityMap.Remove(si.Identity);
 
             // Once no downlink session is left, received bytes and downlink throughput are closed
             // with out-of-context elements at the stop time.
