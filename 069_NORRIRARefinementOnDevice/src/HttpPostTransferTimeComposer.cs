@@ -69,10 +69,10 @@ namespace NORRIRA.Refinement.OnDevice
 
         private void OnOnDeviceHttpPostLogReport(OnDeviceHttpPostLogReport msg)
         {
-            // If no first packet was seen, the report's own time starts the timer.
+            // If no first packet was seen, the report's own time less its upload time starts the timer.
             if (startTime == null)
             {
-                startTime = msg.UtcTime;
+                startTime = msg.UtcTime.AddMilliseconds(-msg.UploadTimeMs);
             }
 
             // For example, start 12:00:00.000 and UploadTimeMs 1500 give a 1.5 s duration stamped

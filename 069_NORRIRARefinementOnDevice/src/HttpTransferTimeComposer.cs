@@ -95,7 +95,7 @@ namespace NORRIRA.Refinement.OnDevice
             // A report with no start yet only opens the measurement and emits no value.
             if (startTime == null)
             {
-                startTime = msg.UtcTime;
+                startTime = msg.UtcTime.AddMilliseconds(-msg.DownloadTimeMs);
             }
             else
             {
@@ -117,7 +117,7 @@ namespace NORRIRA.Refinement.OnDevice
         {
             if (startTime == null)
             {
-                startTime = msg.UtcTime;
+                startTime = msg.UtcTime.AddMilliseconds(-msg.DownloadTimeMs);
             }
             else
             {

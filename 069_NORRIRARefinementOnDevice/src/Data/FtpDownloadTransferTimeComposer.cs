@@ -84,7 +84,7 @@ namespace NORRIRA.Refinement.OnDevice.Data
                 else // for receive in out of context
                 {
                     // Only the start is recorded, and no value is emitted for this report.
-                    startTime = msg.UtcTime;
+                    startTime = msg.UtcTime.AddMilliseconds(-msg.DownloadTime);
                 }
             }
         }

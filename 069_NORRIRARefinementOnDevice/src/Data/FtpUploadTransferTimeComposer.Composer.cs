@@ -62,10 +62,10 @@ namespace NORRIRA.Refinement.OnDevice.Data
 
                 return;
             }
-            // Without a first packet, the first report only starts the timer at its own time.
+            // Without a first packet, the first report only starts the timer at its own time less its upload time.
             if (this.startTime == null)
             {
-                this.startTime = msg.UtcTime;
+                this.startTime = msg.UtcTime.AddMilliseconds(-msg.UploadTime);
                 return;
             }
             // Time is start plus UploadTime and duration is UploadTime, e.g. 10:00:00 + 4200 ms
