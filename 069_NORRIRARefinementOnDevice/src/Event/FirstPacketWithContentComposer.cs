@@ -17,6 +17,8 @@ namespace NORRIRA.Refinement.OnDevice.Event
     /// Creates first packet with content events from on-device HTTP and FTP KPI reports
     /// </summary>
     [ComposerDependency(MessageIdentity.OnDeviceHttpGetKpiReport)]
+    [ComposerDependency(MessageIdentity.OnDeviceHttpGetLogReport)]
+    [ComposerDependency(MessageIdentity.OnDeviceHttpGetStartResponseSuccess)]
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpPostKpiReport)]
     [ComposerDependency(MessageIdentity.OnDeviceHttpPostLogReport)]
