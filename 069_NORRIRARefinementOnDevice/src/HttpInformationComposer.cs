@@ -213,9 +213,9 @@ namespace NORRIRA.Refinement.OnDevice
 				int sessionIdentity = msg.SessionIdentity;
 
 				FileSize totalFileSize = new FileSize(msg.TotalBytes);
-				// Without a first packet the time is null, and this report becomes the session's
-				// baseline.
-				UtcTime utcTime = firstPacketTimePerSession.ContainsKey(sessionIdentity) ? firstPacketTimePerSession[sessionIdentity].AddMilliseconds(msg.DownloadTimeMs) : null;
+				// Without a first packet the message time is used, and this report becomes the
+				// session's baseline.
+				UtcTime utcTime = firstPacketTimePerSession.ContainsKey(sessionIdentity) ? firstPacketTimePerSession[sessionIdentity].AddMilliseconds(msg.DownloadTimeMs) : msg.UtcTime;
 
 				if (totalFileSize.ToDouble(Unit.Byte) <= 0)
 				{
