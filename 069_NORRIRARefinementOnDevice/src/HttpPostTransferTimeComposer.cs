@@ -52,11 +52,11 @@ namespace NORRIRA.Refinement.OnDevice
                 isSessionRunning.OnServiceStartInformation(si);
                 if (si.Action == ServiceAction.Start)
                 {
-                    isSessionRunning.Add(0);
+                    isSessionRunning.Add(si.SessionIdentity);
                 }
                 else if (si.Action == ServiceAction.Stop)
                 {
-                    isSessionRunning.Remove(0);
+                    isSessionRunning.Remove(si.SessionIdentity);
                     if (isSessionRunning.Count() == 0)
                     {
                         CreateOutOfContextAndStopTimer(si.UtcTime);
