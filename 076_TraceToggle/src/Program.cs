@@ -116,10 +116,10 @@ namespace TraceToggle
             var regex = new Regex("<add switchValue=\"(?<STATE>.*?)\" name=\"(?<CATEGORY>.*?)\">", RegexOptions.IgnoreCase);
             var matches = regex.Matches(data);
 
-            // Enum.Parse here is case-sensitive, so a state such as off or Verbose throws, even
-            // though the rewrite accepts any case.
+            // Enum.Parse here ignores case, like the rewrite; a state that is not a SwitchValue
+            // member still throws.
             return matches.Cast<Match>()
-                .Select(match => new { match, state = (SwitchValue)Enum.Parse(typeof(SwitchValue), match.Groups["STATE"].Value) })
+                .Select(match => new { match, state = (SwitchValue)Enum.Parse(typeof(SwitchValue), match.Groups["STATE"].Value, true) })
                 .Select(_ => new { match = _.match, category = _.match.Groups["CATEGORY"].Value, _.state })
                 .Select(_ => new CategoryItem { SwitchValue = _.state, Name = _.category })
                 .ToList();

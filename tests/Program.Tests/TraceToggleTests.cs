@@ -51,6 +51,21 @@ namespace Program.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void ShowingTheSettingReadsStatesInAnyCase()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<add switchValue=\"off\" name=\"General\">\n<add switchValue=\"all\" name=\"Core\">\n");
+            try
+            {
+                Assert.Equal(new[] { "<add switchValue=\"Off\" name=\"General\">", "<add switchValue=\"All\" name=\"Core\">" }, States(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 
     [CollectionDefinition("CurrentDirectory", DisableParallelization = true)]
