@@ -271,10 +271,11 @@ namespace NORRIRA.Business
             else
             {
                 UnpairedBand unpairedBand = band as UnpairedBand;
-                if ( unpairedBand != null && unpairedBand.FrequencyRange.Min.Megahertz != null )
+                if ( unpairedBand != null && unpairedBand.FrequencyRange.IsIncluded( frequency ) &&
+                     unpairedBand.FrequencyRange.Min.Megahertz != null )
                 {
-                    // For an unpaired band the range minimum is subtracted without an inclusion
-                    // test, so a frequency below the band gives a negative offset.
+                    // For an unpaired band the range minimum is subtracted only when the range
+                    // includes the frequency, so a frequency outside the band keeps the negative signal.
                     offset = frequency.Megahertz.Value - unpairedBand.FrequencyRange.Min.Megahertz.Value;
                 }
             }

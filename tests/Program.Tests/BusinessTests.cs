@@ -39,6 +39,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void LteEarfcnOfAFrequencyAboveAnUnpairedBandFails()
+        {
+            Earfcn earfcn;
+            // Band 33 spans 1900 to 1920 MHz; 1925 MHz would give 36250, a band 34 channel.
+            Assert.False(Lte.TryGetEarfcn(Lte.Band33, new Frequency(1925d, Unit.Megahertz), out earfcn));
+        }
+
+        [Fact]
         public void GsmBandIsGuessedFromTheArfcnAndATechnologyHoldsItsBands()
         {
             Assert.Same(Gsm.BandP900, Gsm.GuessFrequencyBand(10, false, false));
