@@ -381,10 +381,10 @@ namespace NORRIRA.Business
         private static readonly EarfcnRange DownlinkEarfcnRangeBand4
             = new EarfcnRange(DownlinkEarfcnOffsetBand4, 2399);
         /// <summary>
-        /// 18599 + 1950 evaluates to 20549.
+        /// 18599 + 1800 evaluates to 20399.
         /// </summary>
         private static readonly EarfcnRange UplinkEarfcnRangeBand4
-            = new EarfcnRange(UplinkEarfcnOffsetBand4, 18599 + 1950);
+            = new EarfcnRange(UplinkEarfcnOffsetBand4, 18599 + 1800);
         #endregion
 
         #region Band 5 Data
@@ -399,7 +399,7 @@ namespace NORRIRA.Business
         private static readonly EarfcnRange DownlinkEarfcnRangeBand5
             = new EarfcnRange(DownlinkEarfcnOffsetBand5, 2649);
         private static readonly EarfcnRange UplinkEarfcnRangeBand5
-            = new EarfcnRange(UplinkEarfcnOffsetBand5, 22399);
+            = new EarfcnRange(UplinkEarfcnOffsetBand5, 20649);
         #endregion
 
         #region Band 6 Data
@@ -465,7 +465,7 @@ namespace NORRIRA.Business
         private static readonly EarfcnRange DownlinkEarfcnRangeBand9
             = new EarfcnRange(DownlinkEarfcnOffsetBand9, 4149);
         private static readonly EarfcnRange UplinkEarfcnRangeBand9
-            = new EarfcnRange(UplinkEarfcnOffsetBand9, 21799);
+            = new EarfcnRange(UplinkEarfcnOffsetBand9, 22149);
         #endregion
 
         #region Band 10 Data
@@ -498,7 +498,7 @@ namespace NORRIRA.Business
         private static readonly EarfcnRange DownlinkEarfcnRangeBand11
             = new EarfcnRange(DownlinkEarfcnOffsetBand11, 4949);
         private static readonly EarfcnRange UplinkEarfcnRangeBand11
-            = new EarfcnRange(UplinkEarfcnOffsetBand11, 22149);
+            = new EarfcnRange(UplinkEarfcnOffsetBand11, 22949);
         #endregion
 
         #region Band 12 Data
@@ -530,7 +530,7 @@ namespace NORRIRA.Business
         private static readonly EarfcnRange DownlinkEarfcnRangeBand13
             = new EarfcnRange(DownlinkEarfcnOffsetBand13, 5279);
         private static readonly EarfcnRange UplinkEarfcnRangeBand13
-            = new EarfcnRange(UplinkEarfcnOffsetBand13, 23179);
+            = new EarfcnRange(UplinkEarfcnOffsetBand13, 23279);
         #endregion
 
         #region Band 14 Data
@@ -616,7 +616,7 @@ namespace NORRIRA.Business
         private static readonly EarfcnRange DownlinkEarfcnRangeBand20
             = new EarfcnRange(DownlinkEarfcnOffsetBand20, 6449);
         private static readonly EarfcnRange UplinkEarfcnRangeBand20
-            = new EarfcnRange(UplinkEarfcnOffsetBand20, 6600 - 249);
+            = new EarfcnRange(UplinkEarfcnOffsetBand20, 24449);
         #endregion
 
         #region Band 21 Data
@@ -661,7 +661,7 @@ namespace NORRIRA.Business
             Frequency.TwoGigaHertz + Frequency.NinetyNineMegaHertz+Frequency.EightyMegaHertz);
 
         private static readonly EarfcnRange DownlinkEarfcnRangeBand23
-            = new EarfcnRange(DownlinkEarfcnOffsetBand23, 7499);
+            = new EarfcnRange(DownlinkEarfcnOffsetBand23, 7699);
         /// <summary>
         /// 25499 + 499 evaluates to 25998.
         /// </summary>
@@ -679,9 +679,9 @@ namespace NORRIRA.Business
             = new FrequencyRange(Frequency.FourteenHundredFortySixMegaHertz, Frequency.EighteenHundredSixtyOneMegaHertz);
 
         private static readonly EarfcnRange DownlinkEarfcnRangeBand24
-            = new EarfcnRange(DownlinkEarfcnOffsetBand24, 7699);
+            = new EarfcnRange(DownlinkEarfcnOffsetBand24, 8039);
         private static readonly EarfcnRange UplinkEarfcnRangeBand24
-            = new EarfcnRange(UplinkEarfcnOffsetBand24, 25699);
+            = new EarfcnRange(UplinkEarfcnOffsetBand24, 26039);
         #endregion
 
         #region Band 25 Data
@@ -696,7 +696,7 @@ namespace NORRIRA.Business
             Frequency.EighteenHundredSeventyNinePointNinetyFiveMegaHertz);
 
         private static readonly EarfcnRange DownlinkEarfcnRangeBand25
-            = new EarfcnRange(DownlinkEarfcnOffsetBand25, 8039);
+            = new EarfcnRange(DownlinkEarfcnOffsetBand25, 8689);
         private static readonly EarfcnRange UplinkEarfcnRangeBand25
             = new EarfcnRange(UplinkEarfcnOffsetBand25, 26134);
         #endregion
@@ -712,7 +712,7 @@ namespace NORRIRA.Business
             Frequency.EightHundredSeventySixPointFiveMegaHertz);
 
         private static readonly EarfcnRange DownlinkEarfcnRangeBand26
-            = new EarfcnRange(DownlinkEarfcnOffsetBand26, 8689);
+            = new EarfcnRange(DownlinkEarfcnOffsetBand26, 9039);
         private static readonly EarfcnRange UplinkEarfcnRangeBand26 
             = new EarfcnRange(UplinkEarfcnOffsetBand26, 26814);
         #endregion
@@ -727,7 +727,7 @@ namespace NORRIRA.Business
             = new FrequencyRange(Frequency.EightHundredThirtyFourMegaHertz, Frequency.EightHundredFortySevenMegaHertz);
 
         private static readonly EarfcnRange DownlinkEarfcnRangeBand27
-            = new EarfcnRange(DownlinkEarfcnOffsetBand27, 9039);
+            = new EarfcnRange(DownlinkEarfcnOffsetBand27, 9209);
         private static readonly EarfcnRange UplinkEarfcnRangeBand27
             = new EarfcnRange(UplinkEarfcnOffsetBand27, 27164);
         #endregion
