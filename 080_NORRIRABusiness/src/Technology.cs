@@ -206,7 +206,7 @@ namespace NORRIRA.Business
     /// </returns>
     public override int GetHashCode()
     {
-      return Bands.GetHashCode() ^ this.Descriptor.GetHashCode();
+      return this.Descriptor.GetHashCode();
     }
 
     /// <summary>
@@ -448,7 +448,7 @@ namespace NORRIRA.Business
                 }
               }
 
-              allTechnologies = new TechnologyCollection();
+              var sorted = new TechnologyCollection();
               // Sorted by the descriptor name's Content, so the order does not depend on how types
               // are discovered.
               var bands = from t in source 
@@ -457,8 +457,10 @@ namespace NORRIRA.Business
 
               foreach ( var technology in bands )
               {
-                allTechnologies.Add( technology );
+                sorted.Add( technology );
               }
+
+              allTechnologies = sorted;
             }
           }
         }
@@ -470,7 +472,7 @@ namespace NORRIRA.Business
 
     #region Private fields
     private static readonly object SyncRoot;
-    private static TechnologyCollection allTechnologies;
+    private static volatile TechnologyCollection allTechnologies;
 
     private BandCollection bands;
     #endregion
