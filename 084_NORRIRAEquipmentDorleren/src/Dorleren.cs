@@ -36,7 +36,7 @@ namespace NORRIRA.Equipment.Dorleren
 
             // Only GPS descriptors produce a channel. Any other category yields an empty list,
             // never null.
-            if(serviceProviderChannelDescriptor.ChannelCategory==ChannelCategory.GPS)
+            if(serviceProviderChannelDescriptor.ChannelCategory==ChannelCategory.GPS && Product != null)
             {
                 DorlerenChannel dorlerenChannel = null;
                 DorlerenChannel dorlerenChannel1 = null;
