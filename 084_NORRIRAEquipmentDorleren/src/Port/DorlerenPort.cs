@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.Dorleren.Port
         {
             get
             {
-                return this.UsefulData;
+                return this.usefulData;
             }
         }
 
@@ -95,5 +95,7 @@ namespace NORRIRA.Equipment.Dorleren.Port
         }
 
         private bool active;
+
+        private Data usefulData = new Data();
     }
 }
