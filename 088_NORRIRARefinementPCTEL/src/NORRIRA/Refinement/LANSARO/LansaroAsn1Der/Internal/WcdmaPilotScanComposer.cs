@@ -100,7 +100,7 @@ namespace NORRIRA.Refinement.LANSARO.LansaroAsn1Der.Internal
                             // Raw Io is in hundredths of a dB, so -9500 becomes -95 dB.
                             optionalIo = new ReceivedSignalStrength(channelPilotBlock.OptionalIo.Value / 100d, Unit.Decibel);
                         }
-                        if (channelPilotBlock.OptionalChannel != null)
+                        if (channelPilotBlock.OptionalChannel != null && channelPilotBlock.OptionalChannel.OptionalNumber != null)
                         {
                             var uarfcn = new Uarfcn((short) channelPilotBlock.OptionalChannel.OptionalNumber.Value);
                             // Old pilots for this channel are cleared first, so the new result
