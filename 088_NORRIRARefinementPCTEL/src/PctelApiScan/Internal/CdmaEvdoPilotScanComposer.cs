@@ -144,6 +144,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
             pilotList.Clear();
 
             var currentPn = GetFirstPilotRangeStart(algorithm, startPilot.Value, originalPilotList);
+            var firstRange = true;
 
             // The index i is advanced only inside FindStrongestValidScanDataInPilotRange through
             // the ref parameter. The loop ends when every pilot has been consumed or the range
@@ -157,10 +158,16 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
                     break;
                 }
 
-                // For top-N, the range start moves forward by one increment before each search.
+                // For top-N, the range start moves forward by one increment before each search
+                // after the first.
                 // For list scan, it jumps to the PN of the next unconsumed pilot, and 512 ends the
                 // loop.
-                currentPn = GetNextPilotRangeStart(algorithm, currentPn, pilotNumberIncrement.Value, originalPilotList, i);
+                if (algorithm != CompensationAlgorithm.CompensateTopN || firstRange == false)
+                {
+                    currentPn = GetNextPilotRangeStart(algorithm, currentPn, pilotNumberIncrement.Value, originalPilotList, i);
+                }
+
+                firstRange = false;
 
                 var strongestScanData = FindStrongestValidScanDataInPilotRange(originalPilotList, ref i,
                     currentPn, currentPn + pilotNumberIncrement.Value);
