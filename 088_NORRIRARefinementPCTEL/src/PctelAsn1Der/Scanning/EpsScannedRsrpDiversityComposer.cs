@@ -93,7 +93,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1Der.Scanning
                     var rfPathDataBlock = rfPathData.RfPathDataBlock;
                     if (rfPathDataBlock.OptionalRsrp != null)
                     {
-                        var rsrp = rfPathDataBlock.OptionalRsrp.OptionalValue != null ? new EpsRsrp(rfPathDataBlock.OptionalRsrp.OptionalValue.Value) : EpsRsrp.InvalidValue;
+                        var rsrp = rfPathDataBlock.OptionalRsrp.OptionalValue != null ? new EpsRsrp(rfPathDataBlock.OptionalRsrp.OptionalValue.Value / 100.0) : EpsRsrp.InvalidValue;
                         rsrpCollection.Add(rsrp);
                     }
                 }

@@ -111,7 +111,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1Der.Scanning
                     // A path that has an RSRQ element but no value keeps its place as InvalidValue
                     // instead of being dropped.
                     var value = rfPathDataBlock.OptionalRsrq.OptionalValue != null
-                        ? new EpsRsrq(rfPathDataBlock.OptionalRsrq.OptionalValue.Value)
+                        ? new EpsRsrq(rfPathDataBlock.OptionalRsrq.OptionalValue.Value / 100.0)
                         : EpsRsrq.InvalidValue;
                     values.Add(value);
                 }
@@ -141,7 +141,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1Der.Scanning
                     if (rfPathDataBlock.OptionalRsrq != null)
                     {
                         var value = rfPathDataBlock.OptionalRsrq != null && rfPathDataBlock.OptionalRsrq.OptionalValue != null
-                            ? new EpsRsrq(rfPathDataBlock.OptionalRsrq.OptionalValue.Value)
+                            ? new EpsRsrq(rfPathDataBlock.OptionalRsrq.OptionalValue.Value / 100.0)
                             : EpsRsrq.InvalidValue;
                         // The position counts every path block, including those without RSRQ.
                         // Blocks 0 and 1 go to the first list and blocks 2 and 3 to the second. A
