@@ -86,7 +86,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
                             channelPower = new ReceivedSignalStrength(channelPilotBlock.OptionalIo.Value / 100.0, Unit.Dbm);
                         }
 
-                        if (channelPilotBlock.OptionalChannel != null)
+                        if (channelPilotBlock.OptionalChannel != null && channelPilotBlock.OptionalChannel.OptionalNumber != null)
                         {
                             CdmaChannelNumber channelNumber = new CdmaChannelNumber((short)channelPilotBlock.OptionalChannel.OptionalNumber.Value);
                             List<PilotData> pilotDataList = new List<PilotData>();
