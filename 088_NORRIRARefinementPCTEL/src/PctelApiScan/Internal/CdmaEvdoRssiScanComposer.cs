@@ -117,6 +117,10 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
                                 new CdmaActiveScanInformation(channels, msg.UtcTime));
                         }
 
+                        // Runs before the insert, so only other scans that went quiet are purged
+                        // and this response's readings on a shared channel are kept.
+                        this.RemoveOldData(msg.UtcTime);
+
                         // Must run after the scan entry above exists, because RemoveDataForScan
                         // indexes activeScans by this id. It drops every stored reading on this
                         // scan's channels, so each channel keeps only its newest reading.
@@ -133,9 +137,6 @@ namespace NORRIRA.Refinement.PCTEL.PctelApiScan.Internal
                             this.SortedInsert(cdmaEvdoRssiScanData);
                         }
 
-                        // Runs after the insert because the current scan was just stamped with
-                        // msg.UtcTime, so only other scans that went quiet are purged.
-                        this.RemoveOldData(msg.UtcTime);
                         // Publishes the whole list, covering every active scan and not only this
                         // response.
                         this.Create(msg.UtcTime, this.cdmaEvdoRssiScanDataList);

@@ -110,6 +110,10 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
                 activeScanInfo.LastTimeUpdated = msg.UtcTime;
             }
 
+            // Pruning runs before this message's channels are stored, so the output never
+            // includes channels from stale scans and keeps this message's readings.
+            RemoveOldData(msg.UtcTime);
+
             // Loop through all channels and add all power values to the dictionary
             foreach (var rssiBlk in blocks)
             {
@@ -124,10 +128,6 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
                     cdmaEvdoRssiScanDataList[channelNumber] = rssiScanDataItem;
                 }
             }
-
-            // Pruning runs after this message's channels are stored and before output, so the
-            // output never includes channels from stale scans.
-            RemoveOldData(msg.UtcTime);
 
             Create(msg.UtcTime);
         }
@@ -193,6 +193,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelAsn1DerScan.Internal
                     {
                         cdmaEvdoRssiScanDataList.Remove(channel);
                     });
+                    asi.Channels.Clear();
                 }
             }
         }

@@ -279,6 +279,10 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
                     this.activeScans[msg.OptionalCORRECT.ScanNumber].LastTimeUpdated = msg.UtcTime;
                 }
                 
+                // Runs before the new readings go in, so only other scans can be found stale here
+                // and this message's readings on a shared channel are kept.
+                this.RemoveOldData(msg.UtcTime);
+
                 // This drops the previous readings of this scan before the new ones go in, so each
                 // channel appears once. Matching is by channel number, so readings from another
                 // scan on the same channel are dropped too.
@@ -320,10 +324,6 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
                         }
                     }
                 }
-
-                // This runs after the current scan's time was refreshed, so only other scans can
-                // be found stale here.
-                this.RemoveOldData(msg.UtcTime);
 
                 this.Create(msg.UtcTime, this.cdmaEvdoRssiScanDataList);
             }
