@@ -484,6 +484,19 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
         }
 
         /// <summary>
+        /// The method is called when we are receiving messages that has
+        /// been subscribed on. This is done in the OnActivate.
+        /// </summary>
+        /// <param name="msg">the incoming message</param>
+        private void OnInternalDeviceDisconnect(InternalDeviceDisconnect msg)
+        {
+            if (msg.TryDecodeMessage() == true)
+            {
+                CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Error);
+            }
+        }
+
+        /// <summary>
         /// Executed when the IE process is started.
         /// </summary>
         [SuppressMessage("Microsoft.Maintainability", "CA1506", Justification = "This is the pattern we want to use.")]
@@ -520,7 +533,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.EquipmentInformation
                   ComposerTaskBuilder.Receive<PctelUserConfigureReceiverResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelUserConfigureReceiverResponse), OnPctelUserConfigureReceiverResponse),
                   ComposerTaskBuilder.Receive<PctelUnsolicitedErrorMessageResponse>(msg => msg.IsMessage(PctelScanMessageIdentity.PctelUnsolicitedErrorMessageResponse), OnPctelUnsolicitedErrorMessageResponse),
                   ComposerTaskBuilder.Receive<InternalProtocolNoDataTimeout>(msg => msg.IsMessage(InternalMessageIdentity.PROTOCOL_NO_DATA_TIMEOUT_REPORT), OnInternalNoDataTimeout),
-                  ComposerTaskBuilder.Receive<InternalDeviceConnect>(msg => msg.IsMessage(InternalMessageIdentity.InternalDeviceConnect), OnInternalDeviceConnect));
+                  ComposerTaskBuilder.Receive<InternalDeviceConnect>(msg => msg.IsMessage(InternalMessageIdentity.InternalDeviceConnect), OnInternalDeviceConnect),
+                  ComposerTaskBuilder.Receive<InternalDeviceDisconnect>(msg => msg.IsMessage(InternalMessageIdentity.InternalDeviceDisconnect), OnInternalDeviceDisconnect));
         }
         /// <summary>
         /// The method will create a default instance.
