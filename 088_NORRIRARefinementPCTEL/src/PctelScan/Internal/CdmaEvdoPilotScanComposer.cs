@@ -150,11 +150,9 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
                 int rangeStart = GetFirstPilotRangeStart(algorithm, startPilot.Value, originalPilotList);
                 int orgIndex = 0;
                 // Ends when every sorted pilot has been used or the range start reaches 512. The
-                // range start is advanced before each search.
+                // range start is advanced after each search.
                 while (rangeStart < InvalidPilotNumber && orgIndex < originalPilotList.Count)
                 {
-                    rangeStart = GetNextPilotRangeStart(algorithm, rangeStart, pilotNumberIncrement.Value,
-                                                        originalPilotList, orgIndex);
                     PilotData strongest = FindStrongestValidScanDataInPilotRange(originalPilotList, ref orgIndex, rangeStart, rangeStart + pilotNumberIncrement.Value);
                     if (strongest != null && IsAnyScanDataFullValid(strongest))
                     {
@@ -167,6 +165,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
                             pilotList.Add(strongest);
                         }
                     }
+                    rangeStart = GetNextPilotRangeStart(algorithm, rangeStart, pilotNumberIncrement.Value,
+                                                        originalPilotList, orgIndex);
                 }
             }
         }
@@ -439,7 +439,7 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
             {
                 if (pilotNumberIncrement.HasValue && startPilot.HasValue)
                 {
-                    CompensateScanDataForPnIncrement(pilotList, CompensationAlgorithm.CompensateTopN, pilotNumberIncrement, startPilot);
+                    CompensateScanDataForPnIncrement(pilotList, CompensationAlgorithm.CompensateListScan, pilotNumberIncrement, startPilot);
                 }
 
                 var channelNumber = new CdmaChannelNumber((short)msg.OptionalCORRECT.Channel);
