@@ -80,6 +80,8 @@ namespace NORRIRA.Refinement.PCTEL.PctelScan.Internal
             var scanNumber = (short) msg.OptionalCORRECT.Channel;
 
             var dti1xScanDataArray = msg.OptionalCORRECT.OptionalScanData;
+            if(dti1xScanDataArray == null)
+                return;
 
             // FillScanData runs first so the validity check can read its PN and Ec/Io. A pilot is
             // kept only when both its status and its values pass.
