@@ -121,7 +121,7 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
                 if (channelListElement != null &&
                     channelListElement.ChannelData.Any())
                 {
-                    earfcn = new Earfcn((short)channelListElement.ChannelData[0].Channel);
+                    earfcn = new Earfcn((int)channelListElement.ChannelData[0].Channel);
                     break;
                 }
             }
