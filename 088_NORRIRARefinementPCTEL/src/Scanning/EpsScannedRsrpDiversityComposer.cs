@@ -71,7 +71,8 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
             // The EARFCN comes from the first channel, and only when a channel is flagged as
             // specified and the list exists; otherwise the message is ignored.
             Earfcn earfcn = msg.ChannelOrFrequency.ChannelSpecified == true &&
-                            msg.ChannelOrFrequency.OptionalChannelList != null
+                            msg.ChannelOrFrequency.OptionalChannelList != null &&
+                            msg.ChannelOrFrequency.OptionalChannelList.Channels.Any()
                                 ? new Earfcn((int)msg.ChannelOrFrequency.OptionalChannelList.Channels[0].ChannelId)
                                 : Earfcn.InvalidValue;
 

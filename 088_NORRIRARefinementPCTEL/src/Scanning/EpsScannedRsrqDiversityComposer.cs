@@ -79,7 +79,8 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
             var earfcn = Earfcn.InvalidValue;
             // The loop body runs at most once. Only the first channel of the list sets the EARFCN;
             // otherwise it stays invalid and the message is dropped.
-            while (msg.ChannelOrFrequency.ChannelSpecified && msg.ChannelOrFrequency.OptionalChannelList != null)
+            while (msg.ChannelOrFrequency.ChannelSpecified && msg.ChannelOrFrequency.OptionalChannelList != null
+                   && msg.ChannelOrFrequency.OptionalChannelList.Channels.Any())
             {
                 earfcn = new Earfcn((int) msg.ChannelOrFrequency.OptionalChannelList.Channels[0].ChannelId);
                 break;
@@ -136,7 +137,7 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
 
                 if (channelListElement == null) continue;
                 if (!channelListElement.ChannelData.Any()) continue;
-                earfcn = new Earfcn((short) channelListElement.ChannelData[0].Channel);
+                earfcn = new Earfcn((int) channelListElement.ChannelData[0].Channel);
                 break;
             }
 
