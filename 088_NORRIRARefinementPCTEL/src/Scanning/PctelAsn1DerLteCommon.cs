@@ -61,6 +61,7 @@ namespace NORRIRA.Refinement.PCTEL.Scanning
                 (null != msg.Data.OptionalBody.OptionalData))
             {
                 if (
+                    (null != msg.Data.OptionalBody.OptionalData.OptionalETopNSignal) &&
                     (null !=
                      msg.Data.OptionalBody.OptionalData.OptionalETopNSignal
                         .OptionalChannelOrFrequency) &&
