@@ -92,6 +92,8 @@ namespace NORRIRA.Refinement.PCTEL.Utility
                 else
                 {
                     this.RemoveAll();
+                    this.pendingRemoveAllScanIds = false;
+                    this.pendingRemoveScanIds.Clear();
                     this.Create(msg.UtcTime);
                 }
 
