@@ -131,6 +131,17 @@ namespace Program.Tests
             Assert.False(ExtendsApiStatus.IsDeviceError(ApiStatus.Success));
         }
 
+        // The rule by which the PCTEL CDMA and WCDMA pilot scan composers keep a pilot: the Io in dBm plus the Ec/Io in
+        // dB must not be above zero (-60 dBm and -5 dB give -65, kept; 3 dBm and -2 dB give 1, dropped).
+        [Fact]
+        public void PctelPilotsAreCheckedWithTheIoPlusTheEcIoInDb()
+        {
+            var cdma = new NORRIRA.Refinement.Utility.CdmaScanning.PilotData { EcIo = new NORRIRA.Business.EcIo(-5, Unit.Db) };
+            Assert.True(NORRIRA.Refinement.PCTEL.Utility.PctelCdmaCommon.IsValidityOfScanDataOk(cdma, 10, new NORRIRA.Business.ReceivedSignalStrength(-60, Unit.Dbm)));
+            var wcdma = new NORRIRA.Refinement.Utility.WcdmaScanning.WcdmaPilotScanDataItem { PeakEcIo = new NORRIRA.Business.EcIo(-2, Unit.Db) };
+            Assert.False(NORRIRA.Refinement.PCTEL.Utility.PctelWcdmaCommon.IsValidityOfScanDataOk(wcdma, 10, new NORRIRA.Business.ReceivedSignalStrength(3, Unit.Dbm)));
+        }
+
         private static Frame PctelRssiResponse()
         {
             var response = new NORRIRA.Equipment.Frames.PCTEL.Response.RssiChannelResponseFrame

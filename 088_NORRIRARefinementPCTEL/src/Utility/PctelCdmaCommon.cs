@@ -65,7 +65,7 @@ namespace NORRIRA.Refinement.PCTEL.Utility
 
             // validate EcIo
             double? adjustedIo = io.ToDouble(NORRIRA.DataModel.Unit.Dbm);
-            double? ecio = pilotData.EcIo.ToDouble(NORRIRA.DataModel.Unit.DbShifted10);
+            double? ecio = pilotData.EcIo.ToDouble(NORRIRA.DataModel.Unit.Db);
             // The sum of Io in dBm and Ec/Io in dB must not be above zero. Example: -60 dBm and -5
             // dB give -65, accepted; 3 dBm and -2 dB give 1, rejected. If either conversion gives
             // null, the test is skipped and the data passes.

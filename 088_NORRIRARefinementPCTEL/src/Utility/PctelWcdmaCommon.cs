@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.PCTEL.Utility
 
             // Check EcIo validity
             double? adjustedIo = io.ToDouble(NORRIRA.DataModel.Unit.Dbm);
-            double? ecio = dataBlock.PeakEcIo.ToDouble(NORRIRA.DataModel.Unit.DbShifted10);
+            double? ecio = dataBlock.PeakEcIo.ToDouble(NORRIRA.DataModel.Unit.Db);
             // Validity flags are not checked first, and a null conversion skips the test and
             // passes. Example: -70 dBm and -8 dB sum to -78, accepted.
             if (ecio.HasValue && adjustedIo.HasValue && ((adjustedIo.Value + ecio.Value) > 0))
