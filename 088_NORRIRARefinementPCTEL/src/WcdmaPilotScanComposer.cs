@@ -798,9 +798,10 @@ namespace NORRIRA.Refinement.PCTEL
                 {
                     IeBchTopNRspElement optionalbchTopNRspElement = msg.OptionalCORRECT.OptionalbchTopNRspElement;
                     IeBchTopNRspDataElement optionalbchTopNrspDataElement = msg.OptionalCORRECT.OptionalbchTopNRspDataElement;
-                    // Both response elements are needed. If either is missing, the slot is cleared
-                    // instead.
-                    if ((optionalbchTopNRspElement != null) && (optionalbchTopNrspDataElement != null))
+                    // Both response elements and the scan data are needed. If any is missing, the
+                    // slot is cleared instead.
+                    if ((optionalbchTopNRspElement != null) && (optionalbchTopNrspDataElement != null)
+                        && (optionalbchTopNrspDataElement.OptionalscanData != null))
                     {
                         IeDtiPilotScanL3DataArray scanDataArray = optionalbchTopNrspDataElement.OptionalscanData;
                         var scanData = new WcdmaPilotScanData(new Uarfcn((short) msg.OptionalCORRECT.Channel));
