@@ -197,7 +197,7 @@ internal unsafe partial class Module1
 
     internal static unsafe StdLib.NativeTreeStorage* ConstructTreeStorage(StdLib.NativeTreeStorage* a)
     {
-        a->s = 0;
+        a->s = null;
         a->d = 0;
         // s is replaced by the head that AllocateHead builds for this object.
         a->s = AllocateHead((StdLib.NativeTreeBase*)a);
