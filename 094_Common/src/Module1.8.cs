@@ -94,10 +94,10 @@ internal unsafe partial class Module1
     internal static unsafe void HandleCommand(NORRIRA.Integration.Common.AutomationHost* a, int commandSource, int commandId, CommandData* data) {
         if (commandId == 32937){
             // A null target means no manager was resolved, so the command does nothing extra.
-            if (GetAutomationManagerTarget((AutomationManagerHandle*)((byte*)a + 32)) != default(NORRIRA.Domain.TestAutomation.ITestAutomationManager)){
+            if (GetAutomationManagerTarget((AutomationManagerHandle*)((byte*)a + 116)) != default(NORRIRA.Domain.TestAutomation.ITestAutomationManager)){
                 // The notifier is read from its handle when the command runs, and its OnCompleted
                 // is passed as the completion callback.
-                GetAutomationManagerForStart((AutomationManagerHandle*)((byte*)a + 32)).Start(new System.Action(GetOperationTarget((CompletionNotifierHandle*)((byte*)a + 36)).OnCompleted));
+                GetAutomationManagerForStart((AutomationManagerHandle*)((byte*)a + 116)).Start(new System.Action(GetOperationTarget((CompletionNotifierHandle*)((byte*)a + 36)).OnCompleted));
             }
         }
         InitializeLocaleEntry((CommandHandlerBase*)a, commandSource, commandId, data);
