@@ -18,7 +18,7 @@ internal partial class Module1
 
 	internal static unsafe ComIntValue* GetSecondaryLink(LinkedRecord* record)
 	{
-		return (ComIntValue*)((nint)record + 88);
+		return (ComIntValue*)((nint)record + 92);
 	}
 
 	internal static unsafe LinkedRecord* AssignWithLink(LinkedRecord* target, LinkedRecord* source)
