@@ -128,7 +128,7 @@ namespace NetmonHost
             }
 
             var pipeSecurity = new PipeSecurity();
-            pipeSecurity.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null),
+            pipeSecurity.AddAccessRule(new PipeAccessRule(WindowsIdentity.GetCurrent().User,
                 PipeAccessRights.ReadData | PipeAccessRights.WriteData | PipeAccessRights.ReadAttributes |
                 PipeAccessRights.WriteAttributes | PipeAccessRights.ReadExtendedAttributes |
                 PipeAccessRights.WriteExtendedAttributes | PipeAccessRights.CreateNewInstance |
