@@ -202,6 +202,19 @@ namespace Program.Tests
             Compose(Status(0), Status(119), Status(119), Status(119));
         }
 
+        // A report with an error while the scanner is already severe leaves it severe; only a report without error
+        // makes it healthy again.
+        [Fact]
+        public void AnErrorReportWhileSevereDoesNotMarkTheScannerHealthy()
+        {
+            Assert.Equal(new[] { "EquipmentHealth:" + (int)EquipmentHealth.Severe, "" }, Run(ComposeErrorsWhileSevere));
+        }
+
+        private static void ComposeErrorsWhileSevere()
+        {
+            Compose(Status(5), Status(5));
+        }
+
         // Wideband signals all from the first front end mean one receive antenna for the channel; one from the second
         // front end on another channel adds two (the counts of every channel since the last stop).
         [Fact]

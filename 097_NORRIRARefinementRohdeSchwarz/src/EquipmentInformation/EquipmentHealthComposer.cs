@@ -113,7 +113,7 @@ namespace NORRIRA.Refinement.RohdeSchwarz.EquipmentInformation
                         this.CreateIfMoreSevere(msg.UtcTime, EquipmentHealth.Severe);
                     }
                 }
-                else
+                else if (!msg.HasError)
                 {
                     this.CreateHealthy(msg.UtcTime);
                     // Resets the count so that a later timeout starts a new run of three.
