@@ -194,7 +194,7 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
         }
 
         /// <summary>
-        /// Each string is counted as its character count plus one length byte. With every string
+        /// Each string is counted as its UTF-8 byte count plus its length prefix. With every string
         /// empty the total is 2 + 1 + 1 + 1 + 1 + 4 + 4 + 1 = 15 bytes, matching what Serialize
         /// writes.
         /// </summary>
@@ -202,14 +202,23 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
         {
             return
                                 2  // currentVersion.Major + currentVersion.Minor      
-                                + this.Name.Length + 1
-                                + this.ArgType.Length + 1
-                                + this.Description.Length + 1
+                                + StringSize(this.Name)
+                                + StringSize(this.ArgType)
+                                + StringSize(this.Description)
                                 + 1 // IsMandatory
                                 + 4 // RangeMin
                                 + 4 // RangeMax
-                                + this.EnumNames.Length + 1
+                                + StringSize(this.EnumNames)
                                 ;
+        }
+
+        internal static int StringSize(string value)
+        {
+            int byteCount = System.Text.Encoding.UTF8.GetByteCount(value);
+            int prefix = 1;
+            for (int v = byteCount; v >= 0x80; v >>= 7)
+                prefix++;
+            return byteCount + prefix;
         }
 
         #endregion
@@ -382,10 +391,10 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
             // includes whatever framing that helper adds.
             return   2       // currentVersion.Major + currentVersion.Minor      
                     + 4       // Index
-                    + Module.Length + 1
-                    + Command.Length + 1
-                    + Description.Length + 1
-                    + Keywords.Length + 1
+                    + CommandArgDescr.StringSize(Module)
+                    + CommandArgDescr.StringSize(Command)
+                    + CommandArgDescr.StringSize(Description)
+                    + CommandArgDescr.StringSize(Keywords)
                     + 1    // IsPrivate
                     + ObjectFrameSerializationHelper.SerializeSize(
                                                 Arguments,
