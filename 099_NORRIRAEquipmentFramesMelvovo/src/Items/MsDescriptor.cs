@@ -2,6 +2,7 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
 {
     using System;
     using System.IO;
+    using System.Text;
     using NORRIRA.Equipment.Frames.Melvovo.Enums;
 
     /// <summary>
@@ -111,10 +112,17 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
         /// <returns>Returns the serialized size.</returns>
         internal override int SerializeSize()
         {
-            // This counts two version bytes, eight MAC bytes, one byte per character and one
-            // length-prefix byte. For "abc" that is 2 + 8 + 3 + 1 = 14. A null descriptor throws
+            // This counts two version bytes, eight MAC bytes, the UTF-8 bytes of the descriptor and
+            // its 7-bit encoded length prefix. For "abc" that is 2 + 8 + 3 + 1 = 14. A null descriptor throws
             // here.
-            return sizeof(byte) + sizeof(byte) + sizeof(ulong) + this.NetworkDescriptor.Length + 1;
+            var byteCount = Encoding.UTF8.GetByteCount(this.NetworkDescriptor);
+            var prefixSize = 1;
+            for (var remaining = byteCount; remaining >= 0x80; remaining >>= 7)
+            {
+                prefixSize++;
+            }
+
+            return sizeof(byte) + sizeof(byte) + sizeof(ulong) + byteCount + prefixSize;
         }
     }
 }
