@@ -337,5 +337,30 @@ namespace Program.Tests
             Assert.Equal(-14, report.Neighbors[0].Meas.Meas2);
             Assert.Equal(bytes.Length, frame.Size);
         }
+
+        [Fact]
+        public void MelvovoEntityThroughputFrameWithThroughputVersion1IsWrittenBackUnchanged()
+        {
+            // Frame header 1.1, the Melvovo header, the inner version 1.0 as two Int32 values, then
+            // ThroughputVersion1: its version and the PDCP (no entities), RLC, MAC and PHY reports,
+            // each with its own version bytes.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 1), w =>
+            {
+                w.Write((byte)1); w.Write((byte)0);
+                w.Write(1); w.Write(0);
+                w.Write((byte)1); w.Write((byte)0);
+                w.Write((byte)1); w.Write((byte)0); w.Write(0);
+                w.Write((byte)1); w.Write((byte)0); w.Write(1200u); w.Write(300u);
+                w.Write((byte)1); w.Write((byte)0); w.Write(1250u); w.Write(310u);
+                w.Write((byte)1); w.Write((byte)0); w.Write(1300u); w.Write(320u);
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.Melvovo.Commands.EntityThroughputFrame>(bytes);
+            var output = new MemoryStream();
+            frame.WriteFrameData(output);
+
+            Assert.Equal(1200u, frame.OptionalThroughputVersion1.RlcThroughput.DlThroughput);
+            Assert.Equal(bytes, output.ToArray());
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
     [DisplayName("RLC Throughput")]
     public class RlcThroughputReportVersion1 : SerializableItem
     {
-        System.Version currentVersion;
+        System.Version currentVersion = SerializeVersion.Version_1_0;
 
         uint dlThroughput;
 
