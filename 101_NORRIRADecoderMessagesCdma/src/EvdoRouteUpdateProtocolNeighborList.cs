@@ -220,7 +220,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 			if (SearchWindowOffsetIncluded == 1)
 			{
 				TagINCL_SearchWindowOffsetIncluded _OptionalINCL_SearchWindowOffsetIncluded = new TagINCL_SearchWindowOffsetIncluded();
-				_OptionalINCL_SearchWindowOffsetIncluded.Decode(frame, cursor, context);
+				_OptionalINCL_SearchWindowOffsetIncluded.Decode(frame, cursor, context, Count);
 				OptionalINCL_SearchWindowOffsetIncluded = _OptionalINCL_SearchWindowOffsetIncluded;
 			}
 			if (cursor.BitsLeft >= 1)
@@ -431,6 +431,25 @@ namespace NORRIRA.Decoder.Messages.Cdma
 			public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
 			{
 				SearchWindowOffset = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+			}
+
+			/// <summary>
+			/// SearchWindowOffsetArray
+			/// </summary>
+			public ReadOnlyCollection<Byte> SearchWindowOffsetArray { get; internal set; }
+
+			public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context, Byte Count)
+			{
+				List<Byte> tempSearchWindowOffsetArray = new List<Byte>(Count > 32 ? 32 : Count);
+				for (int i = 0; i < Count && i < 32; ++i)
+				{
+					tempSearchWindowOffsetArray.Add((Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3));
+				}
+				SearchWindowOffsetArray = new ReadOnlyCollection<Byte>(tempSearchWindowOffsetArray);
+				if (tempSearchWindowOffsetArray.Count > 0)
+				{
+					SearchWindowOffset = tempSearchWindowOffsetArray[0];
+				}
 			}
 			#endregion
 
