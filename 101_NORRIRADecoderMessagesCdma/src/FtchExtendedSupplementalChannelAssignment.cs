@@ -767,17 +767,17 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 NUM_FOR_CFG_RECS = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
 
                 int capacity;
-                if (NUM_FOR_CFG_RECS > 32L)
+                if (NUM_FOR_CFG_RECS + 1 > 33L)
                 {
-                    capacity = 32;
+                    capacity = 33;
                 }
                 else
                 {
-                    capacity = NUM_FOR_CFG_RECS;
+                    capacity = NUM_FOR_CFG_RECS + 1;
                 }
 
                 var records = new List<IeFOR_SCH_ID_DATA>(capacity);
-                for (int index = 0; index < 32 && index < NUM_FOR_CFG_RECS; index++)
+                for (int index = 0; index < 33 && index < NUM_FOR_CFG_RECS + 1; index++)
                 {
                     var record = new IeFOR_SCH_ID_DATA();
                     record.Decode(frame, cursor, context, FOR_SCH_ID_DATA_INTRA_STATE);
