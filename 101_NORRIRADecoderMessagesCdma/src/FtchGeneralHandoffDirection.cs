@@ -1500,7 +1500,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                                 this.OptionalINCL_EXPL_CODE_CHAN = optionalINCL_EXPL_CODE_CHAN;
                             }
                             List<byte> fOR_SUP_CODE_CHAN_ARRAY = new List<byte>(3);
-                            for (int i = 0; i < 3 && OptionalINCL_SUP_CHAN_PARMS_INCLUDED.OptionalINCL_FOR_INCLUDED.OptionalFOR_SUP_CONFIG_10_or_11.NUM_FOR_SUP != 0; i++) {
+                            for (int i = 0; i < OptionalINCL_SUP_CHAN_PARMS_INCLUDED.OptionalINCL_FOR_INCLUDED.OptionalFOR_SUP_CONFIG_10_or_11.NUM_FOR_SUP; i++) {
                                 fOR_SUP_CODE_CHAN_ARRAY.Add(DataBitConverter.ToByteBigEndian(frame.Data,cursor));
                             }
                             this.FOR_SUP_CODE_CHAN_ARRAY = new ReadOnlyCollection<byte>(fOR_SUP_CODE_CHAN_ARRAY);
@@ -1580,7 +1580,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 this.PILOT_PN = (ushort)DataBitConverter.ToUInt32BigEndian(frame.Data,cursor,9);
                 this.PWR_COMB_IND = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data,cursor,1);
                 this.FOR_FUND_CODE_CHAN = DataBitConverter.ToByteBigEndian(frame.Data,cursor);
-                if(OptionalINCL_SUP_CHAN_PARMS_INCLUDED != null && OptionalINCL_SUP_CHAN_PARMS_INCLUDED.OptionalINCL_FOR_INCLUDED != null && OptionalINCL_SUP_CHAN_PARMS_INCLUDED.OptionalINCL_FOR_INCLUDED.FOR_SUP_CONFIG == 1)
+                if(OptionalINCL_SUP_CHAN_PARMS_INCLUDED != null && OptionalINCL_SUP_CHAN_PARMS_INCLUDED.OptionalINCL_FOR_INCLUDED != null && (OptionalINCL_SUP_CHAN_PARMS_INCLUDED.OptionalINCL_FOR_INCLUDED.FOR_SUP_CONFIG == 2 || OptionalINCL_SUP_CHAN_PARMS_INCLUDED.OptionalINCL_FOR_INCLUDED.FOR_SUP_CONFIG == 3))
                 {
                     TagFOR_SUP_CONFIG_2 optionalFOR_SUP_CONFIG_2 = new TagFOR_SUP_CONFIG_2();
                     optionalFOR_SUP_CONFIG_2.Decode(frame,cursor,context,OptionalINCL_SUP_CHAN_PARMS_INCLUDED);
@@ -1884,7 +1884,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
                 this.REV_PWR_CNTL_DELAY_INCL = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data,cursor,1);
-                this.REV_PWR_CNTL_DELAY = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data,cursor,2);
+                if(this.REV_PWR_CNTL_DELAY_INCL == 1)
+                {
+                    this.REV_PWR_CNTL_DELAY = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data,cursor,2);
+                }
             }
 
         }
