@@ -1302,7 +1302,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 				// the comments name. Mode 3 reads D_SIG_ENCRYPT_MODE (3 bits) and then
 				// ENC_KEY_SIZE (3 bits), 6 bits in all. Mode 2 reads only ENC_KEY_SIZE, and modes
 				// 0 and 1 read neither. The two checks must keep this order.
-				if(OptionalINCL_EXTRA_PARMS.ENCRYPT_MODE == 3)
+				if(OptionalINCL_EXTRA_PARMS != null && OptionalINCL_EXTRA_PARMS.ENCRYPT_MODE == 3)
 				{
 					
 					// Condition ENCRYPT_MODE == 11
@@ -1311,7 +1311,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 					this.OptionalENCRYPT_MODE_11 = _optionalENCRYPT_MODE_11;
 				}
 
-				if( OptionalINCL_EXTRA_PARMS.ENCRYPT_MODE == 2 ||  OptionalINCL_EXTRA_PARMS.ENCRYPT_MODE == 3)
+				if( OptionalINCL_EXTRA_PARMS != null && (OptionalINCL_EXTRA_PARMS.ENCRYPT_MODE == 2 ||  OptionalINCL_EXTRA_PARMS.ENCRYPT_MODE == 3))
 				{
 					
 					// Optional Field defined by Condition ENCRYPT_MODE == 10 or ENCRYPT_MODE == 11
@@ -1331,14 +1331,14 @@ namespace NORRIRA.Decoder.Messages.Cdma
 				// The sync id section is present when either service configuration was included in
 				// EXTRA_PARMS. The call assignment section below needs SCR_INCLUDED alone, so an
 				// NNSCR-only message reads the sync id bits but no CC info flag.
-				if( OptionalINCL_EXTRA_PARMS.SCR_INCLUDED == 1 || OptionalINCL_EXTRA_PARMS.NNSCR_INCLUDED == 1 )
+				if( OptionalINCL_EXTRA_PARMS != null && (OptionalINCL_EXTRA_PARMS.SCR_INCLUDED == 1 || OptionalINCL_EXTRA_PARMS.NNSCR_INCLUDED == 1) )
 				{
 					TagINCL_SYNC_ID_INCL _optionalINCL_SYNC_ID_INCL = new TagINCL_SYNC_ID_INCL();
 					_optionalINCL_SYNC_ID_INCL.Decode(frame, cursor, context);
 					this.OptionalINCL_SYNC_ID_INCL = _optionalINCL_SYNC_ID_INCL;
 				}
 				
-				if( OptionalINCL_EXTRA_PARMS.SCR_INCLUDED == 1 )
+				if( OptionalINCL_EXTRA_PARMS != null && OptionalINCL_EXTRA_PARMS.SCR_INCLUDED == 1 )
 				{
 					TagINCL_SCR_INCLUDED_1 _optionalINCL_SCR_INCLUDED_1 = new TagINCL_SCR_INCLUDED_1();
 					_optionalINCL_SCR_INCLUDED_1.Decode(frame, cursor, context);
