@@ -150,7 +150,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 					NUM_RECS_ARRAY = new ReadOnlyCollection<NUM_RECS_ARRAYElement>(_array);
 				}
 
-				if (D_SIG_ENCRYPT_MODE == 1)
+				if (D_SIG_ENCRYPT_MODE != 0)
 				{
     				TagINCL_D_SIG_ENCRYPT_MODE value = new TagINCL_D_SIG_ENCRYPT_MODE();
 					value.Decode(frame, cursor, context);
