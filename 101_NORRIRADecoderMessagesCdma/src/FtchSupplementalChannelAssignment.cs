@@ -790,7 +790,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                 {
                     this.EXPL_FOR_START_TIME = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-                    this.FOR_START_TIME = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6);
+                    if (EXPL_FOR_START_TIME == 1)
+                    {
+                        this.FOR_START_TIME = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6);
+                    }
                 }
 
                 #endregion
