@@ -20,8 +20,28 @@ namespace Program.Tests
         [Fact]
         public void DataModuleLegacyResolverComposesADecodedApplicationReport()
         {
-            // The composers take their generation from the application's configuration (see RefinementSharedTests):
-            // every composer the resolver registers is named there.
+            // A data report (038's DataMessage): message type 0xA2 (Application Report), then its element 16 (the IPv4
+            // address 10.0.0.7) and element 50 (4096 bytes received, shown in kilobytes). With no RAS or NDIS start
+            // before it, the connection is taken as NDIS.
+            string composed = ComposeInDomain(new byte[] { 0xA2, 16, 10, 0, 0, 7, 50, 0, 0, 0x10, 0 });
+            Assert.Contains("EventNetworkConnect=Mode: Ndis, IP Address: 10.0.0.7", composed);
+            Assert.Contains("LocalIPAddress=10.0.0.7", composed);
+            Assert.Contains("ApplicationLayerReceived=4.10", composed);
+        }
+
+        [Fact]
+        public void FtpDownloadThroughputFromTransferredBitsIsInKilobitsPerSecond()
+        {
+            // A session start (163) of type 0 (FTP download), then a session report (164) with 8000 bits transferred
+            // (element 81) in 500 ms (element 79): 16 kbit/s, shown in Mbit/s (16 without the mend).
+            Assert.Contains("FtpDownloadThroughput=0.016",
+                ComposeInDomain(new byte[] { 0xA3, 124, 0 }, new byte[] { 0xA4, 81, 0, 0, 0x1F, 0x40, 79, 0, 0, 0x01, 0xF4 }));
+        }
+
+        // The composers take their generation from the application's configuration (see RefinementSharedTests): every
+        // composer the resolver registers is named there.
+        private static string ComposeInDomain(params byte[][] frames)
+        {
             IEnumerable<string> composers = typeof(NORRIRA.Refinement.Data.Legacy.Resolver).Assembly.GetTypes()
                 .Where(t => typeof(IComposer).IsAssignableFrom(t) && !t.IsAbstract)
                 .Select(t => "      <add name=\"" + t.FullName + "\" generation=\"1\" />");
@@ -44,74 +64,14 @@ namespace Program.Tests
             });
             try
             {
-                domain.DoCallBack(ComposeInThisDomain);
-                string composed = (string)domain.GetData("Composed");
-                Assert.Contains("EventNetworkConnect=Mode: Ndis, IP Address: 10.0.0.7", composed);
-                Assert.Contains("LocalIPAddress=10.0.0.7", composed);
-                Assert.Contains("ApplicationLayerReceived=4.10", composed);
-            }
-            finally
-            {
-                File.Delete(config);
-            }
-        }
-
-        [Fact]
-        public void FtpDownloadThroughputFromTransferredBitsIsInKilobitsPerSecond()
-        {
-            // A session start (163) of type 0 (FTP download), then a session report (164) with 8000 bits transferred
-            // (element 81) in 500 ms (element 79): 16 kbit/s, shown in Mbit/s (16 without the mend).
-            string config = Path.Combine(Path.GetTempPath(), "RefinementDataLegacyTests-" + Guid.NewGuid().ToString("N") + ".config");
-            File.WriteAllText(config, @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <configSections>
-    <section name=""composerGenerationConfiguration"" type=""NORRIRA.Refinement.Configuration.ComposerGenerationConfiguration, NORRIRA.Refinement"" />
-  </configSections>
-  <composerGenerationConfiguration>
-    <composers>
-      <add name=""NORRIRA.Refinement.Data.Legacy.FtpDownloadInformationComposer"" generation=""1"" />
-    </composers>
-  </composerGenerationConfiguration>
-</configuration>");
-            AppDomain domain = AppDomain.CreateDomain("RefinementDataLegacyFtpTests", null, new AppDomainSetup
-            {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = config,
-            });
-            try
-            {
-                domain.SetData("Frames", new[] { new byte[] { 0xA3, 124, 0 }, new byte[] { 0xA4, 81, 0, 0, 0x1F, 0x40, 79, 0, 0, 0x01, 0xF4 } });
+                domain.SetData("Frames", frames);
                 domain.DoCallBack(ComposeFramesInThisDomain);
-                Assert.Contains("FtpDownloadThroughput=0.016", (string)domain.GetData("Composed"));
+                return (string)domain.GetData("Composed");
             }
             finally
             {
                 File.Delete(config);
             }
-        }
-
-        private static void ComposeInThisDomain()
-        {
-            var container = new UnityContainer();
-            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new NORRIRA.Refinement.DomainModule().InitModule(container);
-            // The data module registers the data decoders and both data composer resolvers ("Data" and "Legacy").
-            new NORRIRA.ServiceProvider.Data.Module().InitModule(container);
-
-            // A data report (038's DataMessage): message type 0xA2 (Application Report), then its element 16 (the IPv4
-            // address 10.0.0.7) and element 50 (4096 bytes received, shown in kilobytes). With no RAS or NDIS start
-            // before it, the connection is taken as NDIS.
-            byte[] bytes = { 0xA2, 16, 10, 0, 0, 7, 50, 0, 0, 0x10, 0 };
-            Frame frame = Frame.CreateFromBytes(ProducerIdentity.DataReport, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
-            Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.DataReport)
-                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
-
-            var composed = new List<string>();
-            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.DataReport);
-            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
-            refinement.Compose(new ComposerGroupContainer(message));
-            AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
         }
 
         private static void ComposeFramesInThisDomain()
@@ -119,6 +79,7 @@ namespace Program.Tests
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
             new NORRIRA.Refinement.DomainModule().InitModule(container);
+            // The data module registers the data decoders and both data composer resolvers ("Data" and "Legacy").
             new NORRIRA.ServiceProvider.Data.Module().InitModule(container);
 
             var composed = new List<string>();

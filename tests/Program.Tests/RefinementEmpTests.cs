@@ -72,11 +72,7 @@ namespace Program.Tests
 
         static void ComposeActiveSet()
         {
-            var container = new UnityContainer();
-            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
-            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, BraneNiaMessageIdentificationDecoder>("BraneNia"), null).InitModule(container);
-            new NORRIRA.Refinement.DomainModule().InitModule(container);
-            container.RegisterType<IComposerResolver, NORRIRA.Refinement.EMP.Resolver>("EMP");
+            IUnityContainer container = EmpContainer();
 
             // The RRC state report (CELL_DCH), then an RRC measurement report (probe 406) with two active set cells (element
             // 2, length 8: cell type 2, scrambling codes 100 and 200, UARFCN 10082, RSCP, Ec/No, path loss).
@@ -101,7 +97,7 @@ namespace Program.Tests
                 .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
         }
 
-        static void ComposeStatusReports()
+        static IUnityContainer EmpContainer()
         {
             var container = new UnityContainer();
             new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
@@ -109,6 +105,12 @@ namespace Program.Tests
             new NORRIRA.Refinement.DomainModule().InitModule(container);
             // 064's own resolver, as the EMP service provider module (288) registers it.
             container.RegisterType<IComposerResolver, NORRIRA.Refinement.EMP.Resolver>("EMP");
+            return container;
+        }
+
+        static void ComposeStatusReports()
+        {
+            IUnityContainer container = EmpContainer();
 
             // Behind the probe header (probe id, data byte size, probe data id type, element count, little endian): the RRC
             // state change report (probe 404) with the RRC state element (tag 1, length 1, state 0: CELL_DCH), and the GMM

@@ -2,7 +2,6 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
 {
     using System;
     using System.IO;
-    using System.Text;
     using NORRIRA.Equipment.Frames.Melvovo.Enums;
 
     /// <summary>
@@ -115,14 +114,7 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
             // This counts two version bytes, eight MAC bytes, the UTF-8 bytes of the descriptor and
             // its 7-bit encoded length prefix. For "abc" that is 2 + 8 + 3 + 1 = 14. A null descriptor throws
             // here.
-            var byteCount = Encoding.UTF8.GetByteCount(this.NetworkDescriptor);
-            var prefixSize = 1;
-            for (var remaining = byteCount; remaining >= 0x80; remaining >>= 7)
-            {
-                prefixSize++;
-            }
-
-            return sizeof(byte) + sizeof(byte) + sizeof(ulong) + byteCount + prefixSize;
+            return sizeof(byte) + sizeof(byte) + sizeof(ulong) + CommandArgDescr.StringSize(this.NetworkDescriptor);
         }
     }
 }
