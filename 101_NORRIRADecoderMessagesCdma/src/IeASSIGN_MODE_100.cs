@@ -274,7 +274,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, byte MEID_ExtendedChannelAssignment, byte ENCRYPT_MODE)
             {
                 this.REV_PWR_CNTL_DELAY_INCL = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-                this.REV_PWR_CNTL_DELAY = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);                
+                if(REV_PWR_CNTL_DELAY_INCL == 1)
+                {
+                    this.REV_PWR_CNTL_DELAY = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+                }
                 if((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) == 6)&&(MEID_ExtendedChannelAssignment == 1))
                 {
                     TagRev0 tag = new TagRev0();
