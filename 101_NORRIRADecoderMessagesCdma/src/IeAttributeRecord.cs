@@ -49,7 +49,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             try
             {
                 AttributeID = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-                if( ((Length & 0xFE) == 0) || (Length <= 3) )
+                if( ((AttributeID & 0xFE) == 0) || (Length <= 3) )
                 {
                     TagComplexAttribute ie = new TagComplexAttribute();
                     ie.Decode(frame,cursor,context, this.Length);
