@@ -820,7 +820,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
                 POLARITY_INCLUDED = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-                TOGGLE_MODE = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                TOGGLE_MODE = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
                 if (POLARITY_INCLUDED == 1)
                 {
                     TagINCL_POLARITY_INCLUDED optionalIncl = new TagINCL_POLARITY_INCLUDED();
