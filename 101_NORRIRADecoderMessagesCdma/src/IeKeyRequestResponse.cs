@@ -47,7 +47,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             List<byte> v4;
             v4 = null;
             v4 = new List<byte>(1024);
-            for (int i = 0; i < 1024 && cursor.BitsLeft > 8; i += 1)
+            for (int i = 0; i < 1024 && cursor.BitsLeft >= 8; i += 1)
             {
                 v4.Add(DataBitConverter.ToByteBigEndian(frame.Data, cursor));
             }
