@@ -95,9 +95,12 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 
                 this.GLOBAL_TIMING_INCL = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));
                 
-                this.GLOBAL_TX_DURATION = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4)));
-                
-                this.GLOBAL_TX_PERIOD = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 7)));
+                if (this.GLOBAL_TIMING_INCL == 1)
+                {
+                    this.GLOBAL_TX_DURATION = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4)));
+                    
+                    this.GLOBAL_TX_PERIOD = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 7)));
+                }
                 
 
             }
