@@ -1517,7 +1517,7 @@ public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, byte NUM_FCCCH)
         {
-            FCCCH_RATE = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+            FCCCH_RATE = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
             FCCCH_CODE_RATE = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
             int index0;
         	List<byte> workaround = new List<byte>(NUM_FCCCH <= 0x8 ? (int)(NUM_FCCCH):8);
