@@ -484,7 +484,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 					public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, TagINCL_USE_SCRM_SEQ_NUM OptionalINCL_USE_SCRM_SEQ_NUM, byte NUM_NGHBR_PN)
 					{
 						List<PILOT_REC_ARRAYElement> list = new List<PILOT_REC_ARRAYElement>(3);
-						for (int i = 0; i < 3 && OptionalINCL_USE_SCRM_SEQ_NUM.OptionalINCL_REF_PN.NUM_ACT_PN != 0; i++)
+						for (int i = 0; i < OptionalINCL_USE_SCRM_SEQ_NUM.OptionalINCL_REF_PN.NUM_ACT_PN; i++)
 						{
 							PILOT_REC_ARRAYElement pILOT_REC_ARRAYElement = new PILOT_REC_ARRAYElement();
 							pILOT_REC_ARRAYElement.Decode(frame, cursor, context);
