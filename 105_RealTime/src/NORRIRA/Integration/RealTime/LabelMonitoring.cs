@@ -29,7 +29,8 @@ namespace NORRIRA.Integration.RealTime
              
             // The stored delegate is the one removed on release, so this instance stays subscribed
             // until Dispose.
-            _labelManagerTyped.LabelChanged += _labelChangedHandler;
+            if (_labelManagerTyped != null)
+                _labelManagerTyped.LabelChanged += _labelChangedHandler;
         }
 
         /// <summary>
