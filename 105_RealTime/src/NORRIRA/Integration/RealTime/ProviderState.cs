@@ -24,6 +24,10 @@ namespace NORRIRA.Integration.RealTime
 
         void UpdateProvider(NORRIRA.Domain.ServiceModel.IServiceProvider provider)
         {
+            if (_provider != null)
+            {
+                _provider.ChannelStateChanged -= new System.EventHandler<NORRIRA.DataModel.ChannelStateEventArgs>(OnChannelStateChanged);
+            }
             _provider = provider;
             // Instrumentation is initialized even for a null provider; the event is only
             // subscribed for a non-null one.
