@@ -120,7 +120,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
         this.CodecArrayLength =DataBitConverter.ToByteBigEndian(frame.Data, cursor);
     {
                 List<CodecArrayElement> items = new List<CodecArrayElement>();
-                while ((cursor.BitsLeft > 0))
+                for (int i = 0; i < this.CodecArrayLength && cursor.BitsLeft > 0; i++)
                 {
                     CodecArrayElement item = new CodecArrayElement();
                     item.Decode(frame, cursor, context);

@@ -156,7 +156,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
             base.DecodeMessage(frame, cursor, context);
             CodecArrayLength = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             List<CodecArrayElement> myArray = new List<CodecArrayElement>();
-            while (cursor.BitsLeft > 0)
+            for (int i = 0; i < CodecArrayLength && cursor.BitsLeft > 0; i++)
             {
                 CodecArrayElement entry = new CodecArrayElement();
                 entry.Decode(frame, cursor, context);
