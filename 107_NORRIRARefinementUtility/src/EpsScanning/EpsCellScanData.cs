@@ -90,13 +90,13 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
 
         public override int GetHashCode()
         {
-            // The dictionary adds its object identity, not its contents, so two instances holding
-            // equal items usually hash differently.
+            // The dictionary adds only its item count, so two instances holding equal items hash
+            // the same.
             return this.ScannedEarfcn.GetHashCode() ^
                    this.ScannedBand.GetHashCode() ^
                    this.ScannedBandwidth.GetHashCode() ^
                    this.ChannelRssi.GetHashCode() ^
-                   this.scanDataDict.GetHashCode() ^
+                   this.scanDataDict.Count.GetHashCode() ^
                    this.DuplexMode.GetHashCode();
         }
 

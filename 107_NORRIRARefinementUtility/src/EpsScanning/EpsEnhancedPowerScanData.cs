@@ -54,7 +54,7 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
 
         public override int GetHashCode()
         {
-            return FrequencyStep.GetHashCode() ^ MinimumFrequency.GetHashCode() ^ m_dataPoints.GetHashCode();            
+            return FrequencyStep.GetHashCode() ^ MinimumFrequency.GetHashCode() ^ m_dataPoints.Count.GetHashCode();            
         }
 
         public Frequency FrequencyStep

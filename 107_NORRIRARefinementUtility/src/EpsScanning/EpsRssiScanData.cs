@@ -64,7 +64,7 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
 
         public override int GetHashCode()
         {
-            return TaskId.GetHashCode() ^ Bandwidth.GetHashCode() ^ m_scanData.GetHashCode();
+            return TaskId.GetHashCode() ^ Bandwidth.GetHashCode() ^ m_scanData.Count.GetHashCode();
         }
 
         public Int32 TaskId

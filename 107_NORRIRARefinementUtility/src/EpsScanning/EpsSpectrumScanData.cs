@@ -63,7 +63,7 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
         public override int GetHashCode()
         {
             return ResolutionBandWidth.GetHashCode() ^ StartFrequency.GetHashCode()
-                ^ dataPoints.GetHashCode();
+                ^ dataPoints.Count.GetHashCode();
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.Utility.TdscdmaScanning
 
         public override int GetHashCode()
         {
-            return m_scanData.GetHashCode();
+            return m_scanData.Count.GetHashCode();
         }
 
         public int Count

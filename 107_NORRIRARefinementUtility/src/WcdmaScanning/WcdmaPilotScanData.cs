@@ -251,11 +251,11 @@ namespace NORRIRA.Refinement.Utility.WcdmaScanning
             if (ScannedUarfcn.IsValid)
             {
                 short? uarfcn = ScannedUarfcn.ToInt16();
-                // List<T> keeps the reference-based hash, so two instances with equal items in
-                // different lists hash differently, and adding items does not change the hash.
-                return uarfcn.GetHashCode() ^ scanData.GetHashCode();
+                // Only the item count is hashed, so two instances with equal items in different
+                // lists hash the same.
+                return uarfcn.GetHashCode() ^ scanData.Count.GetHashCode();
             }
-            return ScannedUarfcn.GetHashCode() ^ scanData.GetHashCode();
+            return ScannedUarfcn.GetHashCode() ^ scanData.Count.GetHashCode();
         }
     }
 }
