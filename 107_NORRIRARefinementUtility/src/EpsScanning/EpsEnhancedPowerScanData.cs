@@ -206,7 +206,7 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
                         result = 1;
                     }
                 }
-                else
+                else if (other.m_dataPoints.Count > 0)
                 {
                     result = -1;
                 }
