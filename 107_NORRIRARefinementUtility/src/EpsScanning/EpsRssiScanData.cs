@@ -173,7 +173,7 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
                             result = 1;
                         }
                     }
-                    else
+                    else if (other.m_scanData.Count > 0)
                     {
                         result = -1;
                     }
