@@ -48,14 +48,15 @@ namespace NORRIRA.Refinement.Utility
         public GsmNeighborCellList Clone()
         {
             GsmNeighborCellList clone = new GsmNeighborCellList();
+            Collection<GsmNeighborCell> baCopy = new Collection<GsmNeighborCell>();
             foreach (GsmNeighborCell entry in m_baList)
             {
                 // Each BA entry is cloned rather than shared, so later updates to this list do not
                 // reach the copy.
-                clone.m_baList.Add((GsmNeighborCell)(entry.Clone()));
+                baCopy.Add((GsmNeighborCell)(entry.Clone()));
             }
 
-            clone.UpdateFromNewBaList(clone.m_baList);
+            clone.UpdateFromNewBaList(baCopy);
 
             return clone;
         }
@@ -83,8 +84,8 @@ namespace NORRIRA.Refinement.Utility
         /// </summary>
         public void Clear()
         {
-            // Nothing is cleared or flagged when the BA list is empty.
-            if (m_baList.Count > 0)
+            // Nothing is cleared or flagged when both the BA list and the by-ARFCN map are empty.
+            if (m_baList.Count > 0 || m_cellList.Count > 0)
             {
                 m_baList.Clear();
                 m_cellList.Clear();

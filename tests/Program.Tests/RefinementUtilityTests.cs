@@ -119,6 +119,23 @@ namespace Program.Tests
             Assert.Equal(EmmServiceTypeValue.Invalid, ((NORRIRA.Decoder.Messages.L3Eps.L3EpsMmServiceTypeValue)8).ConvertFromL3Type());
         }
 
+        // A checkpoint of a BA list of two cells, then Clear and Rollback: the two cells are back by ARFCN too.
+        [Fact]
+        public void RollbackToACheckpointRestoresTheCellsByArfcn()
+        {
+            var list = new GsmNeighborCellList();
+            var ba = new System.Collections.ObjectModel.Collection<GsmNeighborCell>
+            {
+                new GsmNeighborCell { Arfcn = new GsmArfcn(10) },
+                new GsmNeighborCell { Arfcn = new GsmArfcn(20) },
+            };
+            list.UpdateFromNewBaList(ba);
+            list.Checkpoint();
+            list.Clear();
+            list.Rollback();
+            Assert.Equal(2, list.Count);
+        }
+
         private static Message Decode(IUnityContainer decoders, byte[] bytes, UtcTime time)
         {
             Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, time, FrameType.DataFrame, bytes);
