@@ -242,6 +242,14 @@ namespace NORRIRA.Refinement.Utility
         };
 
         /// <summary>
+        /// Reads a dual-block table, giving 0 for a CQI beyond its last entry.
+        /// </summary>
+        private static int DualBlockTbs(int[] table, byte cqi)
+        {
+            return cqi < table.Length ? table[cqi] : 0;
+        }
+
+        /// <summary>
         /// The bit aligned transport block size table, indexed by TFRI + k0.
         /// </summary>
         private static readonly int[] TfrTableBitAligned = new int[] {
@@ -388,7 +396,7 @@ namespace NORRIRA.Refinement.Utility
                         // the MIMO type.
                         if (mimoType == HspaMimoConfiguration.MimoDualBlock)
                         {
-                            tbs = MappingCqiToTransportBlockSize_7H[cqi];
+                            tbs = DualBlockTbs(MappingCqiToTransportBlockSize_7H, cqi);
                         }
                         else 
                         {
@@ -423,7 +431,7 @@ namespace NORRIRA.Refinement.Utility
                     case 16:
                         if (mimoType == HspaMimoConfiguration.MimoDualBlock)
                         {
-                            tbs = MappingCqiToTransportBlockSize_7I[cqi];
+                            tbs = DualBlockTbs(MappingCqiToTransportBlockSize_7I, cqi);
                         }
                         else
                         {
@@ -437,7 +445,7 @@ namespace NORRIRA.Refinement.Utility
                         // overrides the 64QAM flag.
                         if (mimoType == HspaMimoConfiguration.MimoDualBlock)
                         {
-                            tbs = MappingCqiToTransportBlockSize_7H[cqi];
+                            tbs = DualBlockTbs(MappingCqiToTransportBlockSize_7H, cqi);
                         }
                         else if (is64QamConfigured)
                         {
@@ -452,7 +460,7 @@ namespace NORRIRA.Refinement.Utility
                     case 18:
                         if (mimoType == HspaMimoConfiguration.MimoDualBlock)
                         {
-                            tbs = MappingCqiToTransportBlockSize_7I[cqi];
+                            tbs = DualBlockTbs(MappingCqiToTransportBlockSize_7I, cqi);
                         }
                         else if (is64QamConfigured)
                         {
@@ -473,11 +481,11 @@ namespace NORRIRA.Refinement.Utility
                         }
                         else if (is64QamConfigured)
                         {
-                            tbs = (mimoType == HspaMimoConfiguration.MimoDualBlock) ? MappingCqiToTransportBlockSize_7J[cqi] : MappingCqiToTransportBlockSize_7F[cqi];
+                            tbs = (mimoType == HspaMimoConfiguration.MimoDualBlock) ? DualBlockTbs(MappingCqiToTransportBlockSize_7J, cqi) : MappingCqiToTransportBlockSize_7F[cqi];
                         }
                         else
                         {
-                            tbs = (mimoType == HspaMimoConfiguration.MimoDualBlock) ? MappingCqiToTransportBlockSize_7H[cqi] : MappingCqiToTransportBlockSize_7C[cqi];
+                            tbs = (mimoType == HspaMimoConfiguration.MimoDualBlock) ? DualBlockTbs(MappingCqiToTransportBlockSize_7H, cqi) : MappingCqiToTransportBlockSize_7C[cqi];
                         }
                         break;
 
@@ -488,11 +496,11 @@ namespace NORRIRA.Refinement.Utility
                         }
                         else if (is64QamConfigured)
                         {
-                            tbs = (mimoType == HspaMimoConfiguration.MimoDualBlock) ? MappingCqiToTransportBlockSize_7K[cqi] : MappingCqiToTransportBlockSize_7G[cqi];
+                            tbs = (mimoType == HspaMimoConfiguration.MimoDualBlock) ? DualBlockTbs(MappingCqiToTransportBlockSize_7K, cqi) : MappingCqiToTransportBlockSize_7G[cqi];
                         }
                         else
                         {
-                            tbs = (mimoType == HspaMimoConfiguration.MimoDualBlock) ? MappingCqiToTransportBlockSize_7I[cqi] : MappingCqiToTransportBlockSize_7D[cqi];
+                            tbs = (mimoType == HspaMimoConfiguration.MimoDualBlock) ? DualBlockTbs(MappingCqiToTransportBlockSize_7I, cqi) : MappingCqiToTransportBlockSize_7D[cqi];
                         }
                         break;
 

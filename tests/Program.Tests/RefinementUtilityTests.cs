@@ -119,6 +119,14 @@ namespace Program.Tests
             Assert.Equal(EmmServiceTypeValue.Invalid, ((NORRIRA.Decoder.Messages.L3Eps.L3EpsMmServiceTypeValue)8).ConvertFromL3Type());
         }
 
+        // A dual-block MIMO category 15 UE reporting CQI 15: the 15-entry dual-block table has no entry for it, so the
+        // block size is 0, as for any CQI beyond the tables, rather than an exception.
+        [Fact]
+        public void DualBlockCqiBeyondItsTableGivesNoTransportBlockSize()
+        {
+            Assert.Equal(0, HspaHelperFunctions.CqiToTransportBlockSize(15, 15, HspaMimoConfiguration.MimoDualBlock, false));
+        }
+
         // A checkpoint of a BA list of two cells, then Clear and Rollback: the two cells are back by ARFCN too.
         [Fact]
         public void RollbackToACheckpointRestoresTheCellsByArfcn()
