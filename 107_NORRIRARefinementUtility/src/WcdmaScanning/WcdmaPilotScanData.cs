@@ -52,7 +52,7 @@ namespace NORRIRA.Refinement.Utility.WcdmaScanning
             ScannedUarfcn = uarfcn;
             // The caller's list is kept, not copied, so later AddItem calls also change it. Items
             // are not checked here for duplicate or invalid scrambling codes.
-            this.scanData = scanData;
+            this.scanData = scanData ?? new List<WcdmaPilotScanDataItem>();
 
             if (scanData != null)
             {
@@ -207,10 +207,10 @@ namespace NORRIRA.Refinement.Utility.WcdmaScanning
                 return -1;
             }
 
-            // if this empty, take other
+            // if both empty, they are equal
             if (this.scanData.Count <= 0)
             {
-                return -1;
+                return result;
             }
 
             // if other empty, take this
