@@ -93,6 +93,10 @@ namespace NORRIRA.Decoder.Messages.Dorleren
                 if (null == cursor)
                     cursor = new Cursor<byte>(data.Length, false);
 
+                // A frame too short to hold the type byte yields an undecoded Base message.
+                if (data.Length < 5)
+                    return InternalCreateMessage(manager, frame, typeof(NORRIRA.Decoder.Messages.Dorleren.Base));
+
                 // Skip the 32-bit header, so the type byte is read from byte offset 4. This is the
                 // same offset the decode pass uses.
                 cursor.BitPosition += 32;
