@@ -156,8 +156,8 @@ namespace NORRIRA.Decoder.Text.Pctel
                                 "SSCH RP (dBm)",
                                 string.Format(CultureInfo.InvariantCulture, "{0:f2}", dataBlock.SschRp[0].Value));
                             formatData.AddField(
-                                "SSCH RP (dB)",
-                                string.Format(CultureInfo.InvariantCulture, "{0:f2}", dataBlock.SschRp[0].Value));
+                                "SSCH RQ (dB)",
+                                string.Format(CultureInfo.InvariantCulture, "{0:f2}", dataBlock.SschRq[0].Value));
                             formatData.AddField(
                                 "SCH CINR (dB)",
                                 string.Format(CultureInfo.InvariantCulture, "{0:f2}", dataBlock.SchCinr[0].Value));

@@ -105,7 +105,7 @@ namespace NORRIRA.Decoder.Text.Pctel
                         formatData.AddField("PSCH RP (dBm)", block.PschRp[0].Value);
                         formatData.AddField("PSCH RQ (dB)", block.PschRq[0].Value);
                         formatData.AddField("SSCH RP (dBm)", block.SschRp[0].Value);
-                        formatData.AddField("SSCH RP (dB)", block.SschRp[0].Value);
+                        formatData.AddField("SSCH RQ (dB)", block.SschRq[0].Value);
                         formatData.AddField("SCH CINR (dB)", block.SchCinr[0].Value);
                         formatData.EndArrayItem();
                     }
