@@ -139,10 +139,10 @@ namespace NORRIRA.Decoder.Text.Pctel {
 
             if (ie.OptionalSIR != null) {
                 string sir = string.Empty;
-                if (ie.OptionalSIR.SIR_x100 == 25) {
+                if (ie.OptionalSIR.SIR_x100 == 2500) {
                     sir = "No interference detected";
                 }
-                else if (ie.OptionalSIR.SIR_x100 == -30) {
+                else if (ie.OptionalSIR.SIR_x100 == -3000) {
                     sir = "Pilot not detected";
                 }
                 else if (ie.OptionalSIR.SIR_x100 == 32767) {
