@@ -142,7 +142,9 @@ namespace NORRIRA.Decoder.Text.Pctel
 
                 foreach (DataModeBlockItem block in datablock.DataModeBlocks)
                 {
+                    formatData.BeginArrayItem();
                     FormatDataModeBlockItem(message, formatData, block);
+                    formatData.EndArrayItem();
                 }
 
                 formatData.EndArray();
@@ -156,8 +158,10 @@ namespace NORRIRA.Decoder.Text.Pctel
                 formatData.BeginArray("Layer 3 Messages");
                 foreach (Layer3Message layer3Message in datablock.Layer3Messages)
                 {
+                    formatData.BeginArrayItem();
                     formatData.AddField("Message Type", LookupLayer3MessageName(layer3Message.MessageType));
                     formatData.AddField("Payload", layer3Message.Message.GetHexadecimalString(" ", true));
+                    formatData.EndArrayItem();
                 }
                 formatData.EndArray();
             }
@@ -408,7 +412,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 
         /// <summary>
         /// Mode 2 means Ec2/Io Peak for WCDMA, where -40 dB or below is invalid, but Color Code for
-        /// GSM, where 256 is invalid. The GSM branch unboxes as ushort, so it needs a boxed ushort.
+        /// GSM, where 256 is invalid. The GSM branch unboxes as uint, like the other integer modes.
         /// </summary>
         private static void HandleEc2IoPeak(NORRIRA.Decoder.Messages.Pctel.TopNPilotResponseMessage message, object value, out string dataModeName, out string valueText)
         {
@@ -425,7 +429,7 @@ namespace NORRIRA.Decoder.Text.Pctel
           else if (message.ProtocolCode == PctelProtocolCodes.Gsm)
           {
             dataModeName = "Color Code";
-            if ((ushort)value == 256)
+            if ((uint)value == 256)
             {
               valueText = "Invalid";
             }

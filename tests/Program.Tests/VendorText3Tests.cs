@@ -62,6 +62,34 @@ namespace Program.Tests
             return Frame.CreateFromBytes(ProducerIdentity.PctelApiScan, response.Identity, 0, UtcTime.Now, FrameType.ObjectFrame, bytes.ToArray());
         }
 
+        static Frame PctelGsmTopNPilotResponse()
+        {
+            // The top N pilot answer laid out as EquipmentFramesTests reads it, protocol GSM: one channel, one pilot, and one
+            // data mode block, mode 2 (color code) as an integer value of 256, the invalid marker.
+            var stream = new System.IO.MemoryStream();
+            var w = new System.IO.BinaryWriter(stream);
+            ObjectFrameSerializationHelper.Serialize(w, new Version(1, 0));
+            w.Write((byte)1); w.Write((byte)0);
+            w.Write((byte)1); w.Write((byte)0); w.Write(3); w.Write(7); w.Write((byte)5);
+            w.Write((ushort)PctelProtocolCodesGsm); w.Write((ushort)1); w.Write(9u); w.Write(1000u); w.Write(0u); w.Write(0u);
+            w.Write(1);
+            w.Write((byte)1); w.Write((byte)0);
+            w.Write((byte)1); w.Write((byte)0); w.Write((byte)0); w.Write((ushort)62);
+            w.Write(0u);
+            w.Write((byte)1); w.Write((byte)1); w.Write((byte)0); w.Write(-95.5f);
+            w.Write(0);
+            w.Write(1);
+            w.Write((byte)1); w.Write((byte)1); w.Write((ushort)311); w.Write((byte)1);
+            w.Write(1);
+            w.Write((byte)1); w.Write((byte)0); w.Write(2u); w.Write(2u);
+            w.Write((byte)1); w.Write((byte)1); w.Write((byte)0); w.Write(256u);
+            w.Write(0);
+            w.Flush();
+            return Frame.CreateFromBytes(ProducerIdentity.PctelApiScan, MessageIdentity.PctelTopNPilotResponse, 0, UtcTime.Now, FrameType.ObjectFrame, stream.ToArray());
+        }
+
+        const ushort PctelProtocolCodesGsm = (ushort)NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Gsm;
+
         static readonly Dictionary<string, Case> Cases = new Dictionary<string, Case>
         {
             // Basic radio parameters (report 12125) led by the HSDPA category IE (85): category 8, shown through the basic
@@ -94,6 +122,16 @@ namespace Program.Tests
                 Producer = ProducerIdentity.PctelApiScan,
                 Frame = PctelRssiResponse(),
                 Expected = new[] { "Device ID : 4", "Channel ID : 62", "RSSI (dBm) : -70.50" },
+            },
+            // A GSM top N pilot answer whose color code (data mode 2, an integer value) is the invalid 256.
+            ["PctelGsmTopNPilotResponse"] = new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.Pctel.PctelApiMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.Pctel.PctelApiTextDecoder),
+                Message = typeof(NORRIRA.Decoder.Messages.Pctel.TopNPilotResponseMessage),
+                Producer = ProducerIdentity.PctelApiScan,
+                Frame = PctelGsmTopNPilotResponse(),
+                Expected = new[] { "Pilot ID : 311", "Color Code : Invalid" },
             },
         };
 
