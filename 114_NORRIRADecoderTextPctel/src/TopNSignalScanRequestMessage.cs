@@ -96,6 +96,8 @@ namespace NORRIRA.Decoder.Text.Pctel
 				formatData.AddField("Sub Band Start", message.RefElement.SubBandConfig.SubBandStart);
 				formatData.AddField("Number of Sub Bands", message.RefElement.SubBandConfig.NumberOfSubBands);
 				formatData.AddField("Sub Band Size", message.RefElement.SubBandConfig.SubBandSize);
+				formatData.EndArrayItem();
+				formatData.EndArray();
 				formatData.AddField("Number of Data Modes", message.RefElement.NumberOfDataModes);
 				if (message.RefElement.DataModes != null)
 				{
