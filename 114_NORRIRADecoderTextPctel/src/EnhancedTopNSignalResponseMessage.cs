@@ -136,14 +136,14 @@ namespace NORRIRA.Decoder.Text.Pctel
                                     CYCLIC_PREFIXTable.Lookup(dataBlock.CyclicPrefix)));
                             formatData.AddField("Number Of Tx Antenna Ports", dataBlock.NumberOfTxAntennaPorts);
                             // Only the first TimeOffset element is shown; each tick is rendered as
-                            // 30.552 ns, so 100 ticks prints "100 ticks (3055.200 nanoseconds)".
+                            // 32.552 ns, so 100 ticks prints "100 ticks (3255.200 nanoseconds)".
                             formatData.AddField(
                                 "Time Offset",
                                 string.Format(
                                     CultureInfo.InvariantCulture,
                                     "{0} ticks ({1:F3} nanoseconds)",
                                     dataBlock.TimeOffset[0].Value,
-                                    dataBlock.TimeOffset[0].Value * 30.552));
+                                    dataBlock.TimeOffset[0].Value * 32.552));
                             // Like TimeOffset, only element [0] of each measurement array is
                             // formatted, so every array must hold at least one element.
                             formatData.AddField(
@@ -232,7 +232,7 @@ namespace NORRIRA.Decoder.Text.Pctel
                     CultureInfo.InvariantCulture,
                     "{0} ticks ({1:F3} nanoseconds)",
                     item.TimeOffset[0].Value,
-                    item.TimeOffset[0].Value * 30.552));
+                    item.TimeOffset[0].Value * 32.552));
             // Delay spread is written as the raw first element, with no unit conversion.
             formatData.AddField("Delay Spread (Ts)", item.DelaySpread[0].Value);
             formatData.AddField(
@@ -276,7 +276,7 @@ namespace NORRIRA.Decoder.Text.Pctel
                     // not an empty one.
                     if (item.RfPathTimingBlocks[rfTimingBlockIndex].OptionalTimeOffset != null)
                     {
-                        // Uses the same 30.552 ns per tick conversion as the block-level time
+                        // Uses the same 32.552 ns per tick conversion as the block-level time
                         // offset.
                         formatData.AddField(
                             "Time Offset",
@@ -284,7 +284,7 @@ namespace NORRIRA.Decoder.Text.Pctel
                                 CultureInfo.InvariantCulture,
                                 "{0} ticks ({1:F3} nanoseconds)",
                                 item.RfPathTimingBlocks[rfTimingBlockIndex].OptionalTimeOffset.Value,
-                                item.RfPathTimingBlocks[rfTimingBlockIndex].OptionalTimeOffset.Value * 30.552));
+                                item.RfPathTimingBlocks[rfTimingBlockIndex].OptionalTimeOffset.Value * 32.552));
                     }
 
                     if (item.RfPathTimingBlocks[rfTimingBlockIndex].OptionalDelaySpread != null)

@@ -200,7 +200,7 @@ namespace NORRIRA.Decoder.Text.Pctel
             formatData.AddField("Cyclic Prefix", $"({ie.CyclicPrefix}) {CYCLIC_PREFIXTable.Lookup(ie.CyclicPrefix)}");
             formatData.AddField("Number Of Antenna Ports", ie.NumberOfAntennaPorts);
             if(ie.OptionalSCH_DB != null){
-                formatData.AddField("Time Offset", string.Format("{0} ticks ({1:F3} nanoseconds)", ie.OptionalSCH_DB.TimeOffset, ie.OptionalSCH_DB.TimeOffset*30.552));
+                formatData.AddField("Time Offset", string.Format("{0} ticks ({1:F3} nanoseconds)", ie.OptionalSCH_DB.TimeOffset, ie.OptionalSCH_DB.TimeOffset*32.552));
                 formatData.AddField("PSCH RP (dBm)", string.Format("{0:f2}", ie.OptionalSCH_DB.PSCH_RP_x100/100.0));
                 formatData.AddField("PSCH RQ (dB)", string.Format("{0:f2}", ie.OptionalSCH_DB.PSCH_RQ_x100/100.0));
                 formatData.AddField("SSCH RP (dBm)", string.Format("{0:f2}", ie.OptionalSCH_DB.SSCH_RP_x100/100.0));
@@ -208,7 +208,7 @@ namespace NORRIRA.Decoder.Text.Pctel
                 formatData.AddField("SCH CINR (dB)", string.Format("{0:f2}", ie.OptionalSCH_DB.SCH_CINR_x100/100.0));
             }
             if(ie.OptionalTIME_OFFSET != null){
-                formatData.AddField("Time Offset", string.Format("{0} ticks ({1:F3} nanoseconds)", ie.OptionalTIME_OFFSET.TimeOffset, ie.OptionalTIME_OFFSET.TimeOffset*30.552));
+                formatData.AddField("Time Offset", string.Format("{0} ticks ({1:F3} nanoseconds)", ie.OptionalTIME_OFFSET.TimeOffset, ie.OptionalTIME_OFFSET.TimeOffset*32.552));
             }
             if(ie.OptionalPSCH_RQ_RP != null){
                 formatData.AddField("PSCH RQ (dB)", string.Format("{0:f2}", ie.OptionalPSCH_RQ_RP.PSCH_RQ_x100/100.0));
@@ -258,7 +258,7 @@ namespace NORRIRA.Decoder.Text.Pctel
             formatData.AddField("Cyclic Prefix", $"({ie.CyclicPrefix}) {CYCLIC_PREFIXTable.Lookup(ie.CyclicPrefix)}");
             formatData.AddField("Number Of TX Antenna Ports", ie.NumberOfTXAntennaPorts);
             if(ie.OptionalTIME_OFFSET != null){
-                formatData.AddField("Time Offset", string.Format("{0} ticks ({1:F3} nanoseconds)", ie.OptionalTIME_OFFSET.TimeOffset, ie.OptionalTIME_OFFSET.TimeOffset*30.552));
+                formatData.AddField("Time Offset", string.Format("{0} ticks ({1:F3} nanoseconds)", ie.OptionalTIME_OFFSET.TimeOffset, ie.OptionalTIME_OFFSET.TimeOffset*32.552));
             }
             if(ie.OptionalRS_CINR != null){
                 formatData.AddField("RS CINR (dB)", string.Format("{0:f2}", ie.OptionalRS_CINR.RS_CINR_x100/100.0));
@@ -378,7 +378,7 @@ namespace NORRIRA.Decoder.Text.Pctel
             formatData.AddField("Cyclic Prefix", $"({ie.CyclicPrefix}) {CYCLIC_PREFIXTable.Lookup(ie.CyclicPrefix)}");
             formatData.AddField("Number Of Antenna Ports", ie.NumberOfAntennaPorts);
             if(ie.OptionalTIME_OFFSET != null){
-                formatData.AddField("Time Offset", string.Format("{0} ticks ({1:F3} nanoseconds)", ie.OptionalTIME_OFFSET.TimeOffset, ie.OptionalTIME_OFFSET.TimeOffset*30.552));
+                formatData.AddField("Time Offset", string.Format("{0} ticks ({1:F3} nanoseconds)", ie.OptionalTIME_OFFSET.TimeOffset, ie.OptionalTIME_OFFSET.TimeOffset*32.552));
             }
             if(ie.OptionalRS_RQ_RP != null){
                 formatData.AddField("RS RQ (dB)", string.Format("{0:f2}", ie.OptionalRS_RQ_RP.RS_RQ_x100/100.0));

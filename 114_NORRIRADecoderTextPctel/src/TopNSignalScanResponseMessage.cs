@@ -95,13 +95,13 @@ namespace NORRIRA.Decoder.Text.Pctel
                         formatData.AddField("Number Of Antenna Ports",
                             block.NumberOfAntennaPorts);
                         // Only the first element of each per-block measurement array is shown, so
-                        // each array must hold at least one element. Ticks are scaled by 30.552,
-                        // so 100 ticks print as "100 ticks (3055.200 nanoseconds)".
+                        // each array must hold at least one element. Ticks are scaled by 32.552,
+                        // so 100 ticks print as "100 ticks (3255.200 nanoseconds)".
                         formatData.AddField("Time Offset",
                             string.Format(CultureInfo.InvariantCulture,
                             "{0} ticks ({1:F3} nanoseconds)",
                             block.TimeOffset[0].Value,
-                            block.TimeOffset[0].Value * 30.552));
+                            block.TimeOffset[0].Value * 32.552));
                         formatData.AddField("PSCH RP (dBm)", block.PschRp[0].Value);
                         formatData.AddField("PSCH RQ (dB)", block.PschRq[0].Value);
                         formatData.AddField("SSCH RP (dBm)", block.SschRp[0].Value);
@@ -149,7 +149,7 @@ namespace NORRIRA.Decoder.Text.Pctel
                             string.Format(CultureInfo.InvariantCulture,
                             "{0} ticks ({1:F3} nanoseconds)",
                             block.TimeOffset[0].Value,
-                            block.TimeOffset[0].Value * 30.552));
+                            block.TimeOffset[0].Value * 32.552));
                         formatData.AddField(
                             "Delay Spread (Ts)",
                             block.DelaySpread[0].Value);
