@@ -29,7 +29,7 @@ namespace NORRIRA.DataModel
     Baud115200 = 115200,
 
     Baud128000 = 128000,
-    Baud480600 = 480600,
+    Baud480600 = 460800,
     // The rate the Nokia driver (220) opens its trace port at.
     Baud921600 = 921600,
 
