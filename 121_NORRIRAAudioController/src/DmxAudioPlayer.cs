@@ -387,9 +387,26 @@ namespace NORRIRA.AudioController
             }
             finally
             {
+                // Releases the count held while the refill was pending.
+                if (Interlocked.Decrement(ref onQueueBuffer) == 0 && isPlaying)
+                    RaisePlayTerminated();
                 if (lockTaken)
                     Monitor.Exit(this);
             }
+        }
+
+        /// <summary>
+        /// raise PlayTerminated event
+        /// </summary>
+        private void RaisePlayTerminated()
+        {
+            var handler = OnPlayTerminated;
+            if (handler == null)
+                return;
+            if (synchronizationContext == null)
+                handler(this, EventArgs.Empty);
+            else
+                synchronizationContext.Post(delegate(object state) { handler(this, EventArgs.Empty); }, null);
         }
 
         /// <summary>
@@ -419,7 +436,11 @@ namespace NORRIRA.AudioController
                         // InQueue is read under lockWaveOut, the same lock handed to every buffer
                         // in Init.
                         if (!waveOutBuffer.InQueue)
+                        {
+                            // The buffer stays counted until ThreadProc has refilled and resubmitted it.
+                            Interlocked.Increment(ref onQueueBuffer);
                             ThreadPool.QueueUserWorkItem(new WaitCallback(ThreadProc), waveOutBuffer);
+                        }
                     }
                     finally
                     {
