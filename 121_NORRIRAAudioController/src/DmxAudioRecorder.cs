@@ -151,6 +151,14 @@ namespace NORRIRA.AudioController
                     // disposed.
                     Close();
 
+                    if (waveIn != IntPtr.Zero)
+                    {
+                        lock (lockWaveIn)
+                        {
+                            NativeMethods.RecorderReset(waveIn);
+                        }
+                    }
+
                     // Free the audio buffers before cleaning the handle
                     FreeBuffers();
 
@@ -256,7 +264,10 @@ namespace NORRIRA.AudioController
                 {
                     // Cleared first so that no callback or pool thread queues another buffer while
                     // the in-flight ones drain.
-                    recording = false;
+                    lock (lockWaveIn)
+                    {
+                        recording = false;
+                    }
 
                     while (onQueueBuffer > 0 && count-- > 0)
                     {
@@ -435,15 +446,19 @@ namespace NORRIRA.AudioController
             lock (this)
             {
                 WaveInBuffer buffer = threadContext as WaveInBuffer;
+                EventHandler<BufferReadyEventArgs> handler = bufferReadyHandler;
 
-                if (bufferReadyHandler != null && recording)
+                if (handler != null && recording)
                 {
                     // Listeners run before the same buffer is queued again for capture.
-                    bufferReadyHandler(this, new BufferReadyEventArgs(buffer.Data, buffer.Size));
+                    handler(this, new BufferReadyEventArgs(buffer.Data, buffer.Size));
 
-                    if (buffer.Record() == 0)
+                    lock (lockWaveIn)
                     {
-                        Interlocked.Increment(ref onQueueBuffer);
+                        if (recording && buffer.Record() == 0)
+                        {
+                            Interlocked.Increment(ref onQueueBuffer);
+                        }
                     }
                 }
             }
