@@ -9,8 +9,8 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	public enum MimoType : int
 	{
 		SISO = 0 
-		,SIMO = 1 
-		,MISO = 2 
+		,SIMO = 2 
+		,MISO = 1 
 		,MIMO = 3 
 	}
 }
