@@ -62,6 +62,9 @@ namespace NORRIRA.Equipment.VIA.Executers
             // 10 s for the result. If no result arrives in that time, success stays false.
             AtSupervisor.UseAtHandler(TimeSpan.FromSeconds(3), atHandler =>
             {
+                if (atHandler == null)
+                    return;
+
                 AutoResetEvent resultReceived = new AutoResetEvent(false);
 
                 atHandler.Timeout = TimeSpan.FromSeconds(1);
