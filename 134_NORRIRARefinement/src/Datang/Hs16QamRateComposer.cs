@@ -89,9 +89,9 @@ namespace NORRIRA.Refinement.Datang
                     double totModulation = (hsModulationQpsk + hsModulation16Qam);  //HS-SCCH number of TTIs  
                     if (totModulation > 0)
                     {
-                        // The share is a fraction of the counted samples; e.g. 3 QPSK and 1 16QAM
-                        // give 1 / 4 = 0.25.
-                        double qam16Rate = (hsModulation16Qam / totModulation);
+                        // The share is a percentage of the counted samples; e.g. 3 QPSK and 1 16QAM
+                        // give 100 * 1 / 4 = 25.
+                        double qam16Rate = (hsModulation16Qam / totModulation) * 100.0;
                         this.Create(msg.UtcTime, new PercentageValue(qam16Rate, Unit.Percent));
                     }
                     else

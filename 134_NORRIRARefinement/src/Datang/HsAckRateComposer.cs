@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.Datang
                         // Both counts are widened to double so the division is not integral; e.g.
                         // 45 acknowledged of 50 received gives 0.9 rather than 0.
                         double ackRate = ((double)numsDtchHsPdusAcknowledged / (double)numsDtchHsPdusReceived);
-                        this.Create(msg.UtcTime, new PercentageValue(ackRate, Unit.Percent));
+                        this.Create(msg.UtcTime, new PercentageValue(ackRate, Unit.Unity));
                     }
                     else
                     {

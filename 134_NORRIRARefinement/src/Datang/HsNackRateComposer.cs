@@ -60,7 +60,7 @@ namespace NORRIRA.Refinement.Datang
 
                         // The NACK rate is the complement of the ack ratio as a fraction; e.g. 45
                         // acknowledged of 50 received gives 0.9, so 0.1 is stored.
-                        this.Create(msg.UtcTime, new PercentageValue(1.0 - ackRate, Unit.Percent));
+                        this.Create(msg.UtcTime, new PercentageValue(1.0 - ackRate, Unit.Unity));
                     }
                     else
                     {
