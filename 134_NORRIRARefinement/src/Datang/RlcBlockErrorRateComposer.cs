@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Datang
         /// </summary>
         private void OnDatangRlcGprsThroughputMessage(DatangRlcGprsThroughput msg)
         {
-            if (msg.TryDecodeMessage())
+            if (msg.TryDecodeMessage() && msg.parameters.OptionalRlcGprsQualityOfService != null)
             {
                 // The field already holds a percentage, so it is passed through without scaling;
                 // e.g. 7 is stored as 7.
