@@ -10,7 +10,7 @@ using NORRIRA.Domain.Refinement;
 namespace NORRIRA.Refinement.Datang
 {
     [ComposerDependency(MessageIdentity.TdscdmaCurrentChannelParameters)]
-    [ComposerDependency(InformationElementIdentity.TdscdmaInternalHsAssociatedDpchChannelisationCode)]
+    [ComposerDependency(InformationElementIdentity.TdscdmaInternalHsAssociatedDpchTimeslot)]
     [ComposerDependency(InformationElementIdentity.TdscdmaTimeslotDpchCi)]
     [ComposerProducerIdentity(ProducerIdentity.Datang)]
     public class TdscdmaHsAssociatedDpchCiComposer : Refinement.Shared.TdscdmaHsAssociatedDpchCiComposer
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Datang
         {
             return ComposerTaskBuilder.Choice(
                    BaseComposerTask,
-                   ComposerTaskBuilder.Receive<TdscdmaInternalHsAssociatedDpchTimeslot>(ie => ie.IsInformationElement(InformationElementIdentity.TdscdmaInternalHsAssociatedDpchChannelisationCode),
+                   ComposerTaskBuilder.Receive<TdscdmaInternalHsAssociatedDpchTimeslot>(ie => ie.IsInformationElement(InformationElementIdentity.TdscdmaInternalHsAssociatedDpchTimeslot),
                        OnTdscdmaInternalHsAssociatedDpchTimeslot),
                    ComposerTaskBuilder.Receive<TdscdmaTimeslotDpchCi>(ie => ie.IsInformationElement(InformationElementIdentity.TdscdmaTimeslotDpchCi),
                        OnTdscdmaTimeslotDpchCi),

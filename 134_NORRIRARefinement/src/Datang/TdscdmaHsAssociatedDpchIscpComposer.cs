@@ -12,7 +12,7 @@ using NORRIRA.Domain.Refinement;
 namespace NORRIRA.Refinement.Datang
 {
     [ComposerDependency(MessageIdentity.TdscdmaCurrentChannelParameters)]
-    [ComposerDependency(InformationElementIdentity.TdscdmaInternalHsAssociatedDpchChannelisationCode)]
+    [ComposerDependency(InformationElementIdentity.TdscdmaInternalHsAssociatedDpchTimeslot)]
     [ComposerDependency(InformationElementIdentity.TdscdmaTimeslotIscp)]
     [ComposerProducerIdentity(ProducerIdentity.Datang)]
     public class TdscdmaHsAssociatedDpchIscpComposer : Refinement.Shared.TdscdmaHsAssociatedDpchIscpComposer
@@ -28,7 +28,7 @@ namespace NORRIRA.Refinement.Datang
         {
             return ComposerTaskBuilder.Choice(
                    BaseComposerTask,
-                   ComposerTaskBuilder.Receive<TdscdmaInternalHsAssociatedDpchTimeslot>(ie => ie.IsInformationElement(InformationElementIdentity.TdscdmaInternalHsAssociatedDpchChannelisationCode),
+                   ComposerTaskBuilder.Receive<TdscdmaInternalHsAssociatedDpchTimeslot>(ie => ie.IsInformationElement(InformationElementIdentity.TdscdmaInternalHsAssociatedDpchTimeslot),
                        OnTdscdmaInternalHsAssociatedDpchTimeslot),
                    ComposerTaskBuilder.Receive<TdscdmaTimeslotIscp>(ie => ie.IsInformationElement(InformationElementIdentity.TdscdmaTimeslotIscp),
                        OnTdscdmaTimeslotIscp),
