@@ -93,7 +93,7 @@ namespace NORRIRA.Refinement.Datang
                 // Direction 3 passes and Direction 1 does not.
                 if ((t.Value.Direction & (byte)2) == 2)
                 {
-                    var throughput = new Throughput(t.Value.DownThroughput_100bps, Unit.BitsPerSecond);
+                    var throughput = new Throughput(t.Value.DownThroughput_100bps * 100, Unit.BitsPerSecond);
                     throughputs.Add(throughput);
                 }
             }
