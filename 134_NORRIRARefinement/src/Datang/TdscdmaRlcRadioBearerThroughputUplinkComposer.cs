@@ -19,6 +19,7 @@ namespace NORRIRA.Refinement.Datang
     [ComposerProducerIdentity(ProducerIdentity.DatangComposer)]
     [ComposerDependency(InformationElementIdentity.DatangRatIndicate)]
     [ComposerDependency(MessageIdentity.DatangRatIndicate)]
+    [ComposerDependency(MessageIdentity.DatangOtherRadioParametersV3_Ver2)]
     public class TdscdmaRlcRadioBearerThroughputUplinkComposer : Shared.TdscdmaRlcRadioBearerThroughputUplinkComposer
     {
         #region constructors
@@ -91,7 +92,7 @@ namespace NORRIRA.Refinement.Datang
                 // Direction 1 or 3 passes and Direction 2 does not.
                 if ((t.Value.Direction & (byte)1) == 1)
                 {
-                    var throughput = new Throughput(t.Value.Throughput_100bps, Unit.BitsPerSecond);
+                    var throughput = new Throughput(t.Value.Throughput_100bps * 100, Unit.BitsPerSecond);
                     throughputs.Add(throughput);
                 }
             }
