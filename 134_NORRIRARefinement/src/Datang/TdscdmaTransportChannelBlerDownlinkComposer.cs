@@ -97,8 +97,8 @@ namespace NORRIRA.Refinement.Datang
                         }
                     }
                     // Values are listed by position starting at 0. Only positions below the number
-                    // of matched channels can appear.
-                    for (int k = 0; k < dictionary2.Count; k++)
+                    // of reported channels can appear.
+                    for (int k = 0; channelsKnown && k < transportChannelCountDownlink.Value; k++)
                     {
                         if (dictionary2.ContainsKey(k))
                         {
