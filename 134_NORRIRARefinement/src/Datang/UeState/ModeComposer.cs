@@ -55,7 +55,8 @@ namespace NORRIRA.Refinement.Datang.UeState
 
         private void OnDatangGsmDedicatedChannelInformationMessage(DatangGsmDedicatedChannelInformation msg)
         {
-            if (!msg.TryDecodeMessage())
+            if (!msg.TryDecodeMessage() ||
+                msg.parameters.OptionalGsmDedicatedChannelInformation == null)
                 return;
 
             // Only SDCCH and SDCCH/45 mean Connected and only an uplink TBF means Packet; every
