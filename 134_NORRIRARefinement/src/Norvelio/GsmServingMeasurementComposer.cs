@@ -17,6 +17,7 @@ namespace NORRIRA.Refinement.Norvelio
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.TestModel)]
     [ComposerDependency(MessageIdentity.NorvelioGsmServingCellRadioInformation)]
+    [ComposerDependency(MessageIdentity.NorvelioGsmDedicatedMeasurementInformation)]
     public class GsmServingMeasurementComposer : NORRIRA.Refinement.Shared.GsmServingMeasurementComposer
     {
         protected override IComposerTask OnActivate()
