@@ -112,7 +112,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
                     IeAsn1DerLength optionalIeLength = new IeAsn1DerLength();
                     optionalIeLength.Decode(frame, cursor, context);
                     this.OptionalIeLength = optionalIeLength;
-                    cursor.PushBitLimit((int)(this.IeLength.Value * 8));
+                    cursor.PushBitLimit((int)(this.OptionalIeLength.Value * 8));
                     
                     try
                     {
