@@ -40,14 +40,15 @@ namespace NORRIRAOptions
 
             // Matches runs of 32 hex digits; the first 32 digits of every 48-digit run match here
             // as well.
+            MatchCollection longMatches = match;
             match = Regex.Matches(this.InputBox.Text, @"([A-Fa-f0-9]{2}){16}");
             foreach (Match current in match)
             {
                 // For example, a 48-digit key makes its own first 32 digits a match too, and that
                 // match is dropped here.
-                if (!keys.Any(existingKey => existingKey.StartsWith(current.Value, StringComparison.OrdinalIgnoreCase)))
+                if (!longMatches.Cast<Match>().Any(m => current.Index < m.Index + m.Length && m.Index < current.Index + current.Length))
                 {
-                    // Make sure it is not contained in any existing key.
+                    // Make sure it is not part of any text already taken as a key.
                     keys.Add(current.Value);
                 }
             }
