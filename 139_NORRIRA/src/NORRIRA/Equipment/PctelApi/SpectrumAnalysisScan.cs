@@ -28,11 +28,13 @@ namespace NORRIRA.Equipment.PctelApi
                 // Every block is released with FreeHGlobal, so each must have come from
                 // Marshal.AllocHGlobal.
                 Marshal.FreeHGlobal((IntPtr)m_pScanRequest);
+                m_pScanRequest = null;
             }
 
             if (m_pScanSampling != null)
             {
                 Marshal.FreeHGlobal((IntPtr)m_pScanSampling);
+                m_pScanSampling = null;
             }
         }
 
