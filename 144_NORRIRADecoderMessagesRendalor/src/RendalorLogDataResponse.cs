@@ -88,6 +88,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor
             {
                 // Never returns null. An empty collection is returned when no records were
                 // decoded, which includes a DataLength of zero.
+                DecodeMessage();
                 if (measurementData == null)
                 {
                     measurementData = new ReadOnlyCollection<LogDataResponseMeasurementData>(new List<LogDataResponseMeasurementData>());
