@@ -145,8 +145,12 @@ namespace NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts
             // The count is parsed before any null check on the other header arguments. Int16.Parse
             // throws a FormatException for non-numeric text and an OverflowException outside
             // -32768..32767.
-            string value = Encoding.ASCII.GetString(argNoCh);
-            numberOfMeasuredChannels = Int16.Parse(value, (IFormatProvider)CultureInfo.InvariantCulture);
+            string value = null;
+            if (argNoCh != null)
+            {
+                value = Encoding.ASCII.GetString(argNoCh);
+                numberOfMeasuredChannels = Int16.Parse(value, (IFormatProvider)CultureInfo.InvariantCulture);
+            }
             // If any of the five remaining header arguments is missing, only
             // NumberOfMeasuredChannels is set. Time, the offsets and the antenna values keep their
             // defaults.

@@ -254,8 +254,12 @@ namespace NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts
             var noAntennaData1 = MessageParser.GetNextArgument(frame.Data, cursor);
             var noAntennaData2 = MessageParser.GetNextArgument(frame.Data, cursor);
 
-            string str = System.Text.Encoding.ASCII.GetString(numOfChannelData);
-            this.numberOfMeasuredChannels = short.Parse(str, CultureInfo.InvariantCulture);
+            string str;
+            if (numOfChannelData != null)
+            {
+                str = System.Text.Encoding.ASCII.GetString(numOfChannelData);
+                this.numberOfMeasuredChannels = short.Parse(str, CultureInfo.InvariantCulture);
+            }
 
             // If any header field after the count is missing, only NumberOfMeasuredChannels is
             // set. Time, displacements and antenna values keep their defaults, and
