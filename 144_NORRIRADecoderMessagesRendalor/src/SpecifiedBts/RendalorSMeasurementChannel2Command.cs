@@ -137,7 +137,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts
             // From here on the list is never null, even if no entry is added.
             this.measurementChannels = new List<MeasurementChannel2>();
 
-            for (int i = 1; i < this.numberOfMeasurementChannels; i++)
+            for (int i = 0; i < this.numberOfMeasurementChannels; i++)
             {
                 // Each entry takes four arguments: index, formatted frequency, short state and
                 // long state. All four are read before the null check, so a dropped entry still
