@@ -137,7 +137,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts
             // Once the count is parsed, the list is created even if no entry ends up in it.
             this.measurementChannels = new List<MeasurementChannel>();
 
-            for (int i = 1; i < this.numberOfMeasurementChannels; i++)
+            for (int i = 0; i < this.numberOfMeasurementChannels; i++)
             {
                 // Each entry takes three arguments with no index field: formatted frequency, short
                 // state and long state. They are read before the null check so that a dropped
