@@ -124,6 +124,27 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void PocketLongitudeOfThreeDegreeDigitsKeepsThemAllAsDegrees()
+        {
+            Assert.Equal(-118.041667, PocketPositionConverter.ConvertToLongitude("W11802.3000"), 5);
+        }
+
+        [Fact]
+        public void PocketContentNamesThePropertiesFileOfAMapNameWithSeveralDots()
+        {
+            var dir = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "pocket-" + Guid.NewGuid().ToString("N")));
+            try
+            {
+                Assert.True(Pocket73XmlWriter.WriteXmlContentFile(dir, "Floor.2024.jpg", "Floor.2024.tab", "Waypoint.ppf", "Walk.log"));
+                Assert.Contains("<MapProperties>Floor.2024_Properties.xml</MapProperties>", File.ReadAllText(Path.Combine(dir.FullName, "Content.xml")));
+            }
+            finally
+            {
+                if (dir.Exists) dir.Delete(true);
+            }
+        }
+
         class Regions : IRegionManager
         {
             public readonly List<string> Navigated = new List<string>();

@@ -87,12 +87,12 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
                     writer.WriteElementString("LogfileFormat", "Compound");
                     writer.WriteElementString("Map", currentMapNameWithExtension);
                     writer.WriteElementString("TabFile", currentTabFileNameWithExtension);
-                    // The properties name is the map name up to its first dot plus
+                    // The properties name is the map name up to its last dot plus
                     // "_Properties.xml", e.g. "Floor1.jpg" gives "Floor1_Properties.xml" and
-                    // "a.b.jpg" gives "a_Properties.xml". A map name with no dot makes IndexOf
+                    // "a.b.jpg" gives "a.b_Properties.xml". A map name with no dot makes LastIndexOf
                     // return -1, and Substring then throws ArgumentOutOfRangeException, reported
                     // below.
-                    writer.WriteElementString("MapProperties", currentMapNameWithExtension.Substring(0, currentMapNameWithExtension.IndexOf(".", System.StringComparison.CurrentCulture)) + "_Properties.xml");
+                    writer.WriteElementString("MapProperties", currentMapNameWithExtension.Substring(0, currentMapNameWithExtension.LastIndexOf(".", System.StringComparison.CurrentCulture)) + "_Properties.xml");
                     writer.WriteElementString("WayPointFile", currentWaypointNameWithExtension);
                     writer.WriteElementString("Logfile", currentLogfileNameWithExtension);
                     
