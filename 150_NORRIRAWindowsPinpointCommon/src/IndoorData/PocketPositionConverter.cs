@@ -123,12 +123,12 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
 
                     pocketLongitude = pocketLongitude.Remove(0, 1);
 
-                    // Same layout as latitude, with only two leading digits added unscaled, e.g.
-                    // "E1802.3000" gives 18 + 2/60 + 30/3600 = 18.041667.
+                    // Same layout as latitude, except that all digits before the last two are added
+                    // unscaled, e.g. "E1802.3000" gives 18 + 2/60 + 30/3600 = 18.041667.
                     degree = pocketLongitude.Substring(0, pocketLongitude.IndexOf(".", System.StringComparison.CurrentCulture));
 
-                    minute = degree.Substring(0, 2);
-                    degree = degree.Remove(0, 2);
+                    minute = degree.Substring(0, degree.Length - 2);
+                    degree = degree.Remove(0, degree.Length - 2);
 
                     dms = degree;
 
