@@ -110,6 +110,17 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
             set
             {
                 items[index] = value;
+                value.Previous = (index > 0) ? items[index - 1] : null;
+                value.Next = (index < items.Count - 1) ? items[index + 1] : null;
+                if (value.Previous != null)
+                {
+                    value.Previous.Next = value;
+                }
+                if (value.Next != null)
+                {
+                    value.Next.Previous = value;
+                }
+                SetWaypointLabel(value, (index + 1).ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -119,6 +130,8 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
         /// </summary>
         public void Add(Waypoint item)
         {
+            item.Previous = null;
+            item.Next = null;
             if (items.Count > 0)
             {
                 item.Previous = items[items.Count - 1];
@@ -227,10 +240,11 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
             int index = 1;
             foreach (Waypoint waypoint in waypoints)
             {
+                waypoint.Previous = prevWaypoint;
+                waypoint.Next = null;
                 if (prevWaypoint != null)
                 {
                     prevWaypoint.Next = waypoint;
-                    waypoint.Previous = prevWaypoint;
                 }
                 SetWaypointLabel(waypoint, index.ToString(CultureInfo.InvariantCulture));
                 items.Add(waypoint);
