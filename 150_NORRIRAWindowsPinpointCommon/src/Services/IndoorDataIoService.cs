@@ -297,12 +297,15 @@ namespace NORRIRA.Windows.Pinpoint.Common.Services
                 Directory.CreateDirectory(newFile.DirectoryName);
             }
 
-            // The archive is written whatever the handler returned; retVal only passes that result
-            // on.
-            using (ZipFile zip = new ZipFile())
+            // The archive is written only when the handler succeeded, so an existing target file
+            // is left untouched otherwise.
+            if (retVal)
             {
-                zip.AddDirectory(path, string.Empty);
-                zip.Save(fileName);
+                using (ZipFile zip = new ZipFile())
+                {
+                    zip.AddDirectory(path, string.Empty);
+                    zip.Save(fileName);
+                }
             }
 
             SetAllFilesWriteable(path);
