@@ -74,10 +74,10 @@ namespace NORRIRA.Windows.Pinpoint.Common.Services
         /// </summary>
         public void Pinpoint(PixelPosition pixelPosition)
         {
-            // pinpointProvider must already be set by an earlier ActivateAsync or DeactivateAsync.
+            // pinpointProvider is set by an earlier ActivateAsync or DeactivateAsync; pins are ignored until then.
             // The addition is non-null only after a successful activation, so pins are ignored
             // while deactivated.
-            if (this.pinpointProvider.Active && this.pinpointAddition != null)
+            if (this.pinpointProvider != null && this.pinpointProvider.Active && this.pinpointAddition != null)
             {
                 this.pinpointAddition.Create(pixelPosition, this.imageReference);
             }
