@@ -156,10 +156,10 @@ namespace NORRIRA.Windows.Pinpoint.Common.Services
                             var mres = new ManualResetEventSlim(false);
                             writer.StopAsync(() =>
                             {
-                                // AbsolutePath is percent-encoded, for example "My%20Walk.trp", so
-                                // it is unescaped before the file check. A file exists only if the
+                                // LocalPath gives the unescaped file system path, for example
+                                // "My Walk.trp", for the file check. A file exists only if the
                                 // writer wrote any points.
-                                success = File.Exists(Uri.UnescapeDataString(this.path.AbsolutePath));
+                                success = File.Exists(this.path.LocalPath);
                                 this.path = null;
                                 mres.Set();
                             });
