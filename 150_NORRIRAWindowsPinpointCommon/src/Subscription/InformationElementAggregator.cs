@@ -277,9 +277,12 @@ namespace NORRIRA.Windows.Pinpoint.Common.Subscription
         private void AddInformationElementVisual(InformationElementVisual obj)
         {
             // Visuals for a provider instance with no group set are dropped silently.
-            if (this.informationElements.ContainsKey(obj.ProviderInstanceIdentity))
+            lock (this.informationElementsLock)
             {
-                this.informationElements[obj.ProviderInstanceIdentity].Add(obj);
+                if (this.informationElements.ContainsKey(obj.ProviderInstanceIdentity))
+                {
+                    this.informationElements[obj.ProviderInstanceIdentity].Add(obj);
+                }
             }
         }
 
@@ -323,6 +326,8 @@ namespace NORRIRA.Windows.Pinpoint.Common.Subscription
             // provider do not throttle each other.
             var gateKey = Tuple.Create(informationElement.ProviderInstanceIdentity.ProviderInstanceIdentity, logicalGroup);
             UtcTime lastTime;
+            lock (this.informationElementsLock)
+            {
             if (!this.timeGateLookup.TryGetValue(gateKey, out lastTime))
             {
                 // A key not yet present behaves like a fresh one, so its first element passes.
@@ -339,6 +344,7 @@ namespace NORRIRA.Windows.Pinpoint.Common.Subscription
             }
 
             return passes;
+            }
         }
 
         private void InitializeTimeGate(IEnumerable<Identity> providerInstanceIdentities)
