@@ -59,7 +59,7 @@ namespace NORRIRA.Windows.Pinpoint.Common.Subscription.StaticData
             InformationElementRepositoryEntry entry;
             if (entries.TryGetValue(ie.Identity, out entry))
             {
-                result = entry.ValueAccessor(ie, entry.Descriptor);
+                result = entry.ValueAccessor == null ? (double?)null : entry.ValueAccessor(ie, entry.Descriptor);
             }
             else
             {
@@ -292,7 +292,7 @@ namespace NORRIRA.Windows.Pinpoint.Common.Subscription.StaticData
                     {
                         ColorCharacteristic colorCharacteristic =
                             usableValueRange.Characteristics
-                            .Cast<ColorCharacteristic>()
+                            .OfType<ColorCharacteristic>()
                             .FirstOrDefault(c => c != null);
 
                         if (colorCharacteristic != null)
