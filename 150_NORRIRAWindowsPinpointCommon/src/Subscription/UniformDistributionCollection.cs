@@ -238,6 +238,10 @@ namespace NORRIRA.Windows.Pinpoint.Common.Subscription
                     nodesByWeight[nextNode.Value.Weight] = new List<LinkedListNode<Weighted<T>>>();
                 }
                 nodesByWeight[nextNode.Value.Weight].Add(nextNode);
+                if (highestWeight != 0 && nextNode.Value.Weight > highestWeight)
+                {
+                    highestWeight = nextNode.Value.Weight;
+                }
 
             }
 
