@@ -21,14 +21,14 @@ namespace NORRIRA.Decoder.Text.L3
             formatData.AddField("E", ie.E);
             formatData.AddField("D", ie.D);
             //case 3: Conversion of ENUMERATED values of Ie through TableLookUp - starts here
-            formatData.AddField("GANSS Reference Time", string.Format("({0}) {1}", ie.C, RequestebTableTypeTable.Lookup(ie.C)));
+            formatData.AddField("GANSS Ionospheric Model", string.Format("({0}) {1}", ie.C, RequestebTableTypeTable.Lookup(ie.C)));
             formatData.AddField("Reference Location", string.Format("({0}) {1}", ie.B, RequestebTableTypeTable.Lookup(ie.B)));
             formatData.AddField("GANSS Reference Time", string.Format("({0}) {1}", ie.A, RequestebTableTypeTable.Lookup(ie.A)));
-            formatData.AddField("GANSS Real-Time Integrity", string.Format("({0}) {1}", ie.L, RequestebTableTypeTable.Lookup(ie.L)));
+            formatData.AddField("GANSS Reference Measurement Information", string.Format("({0}) {1}", ie.L, RequestebTableTypeTable.Lookup(ie.L)));
             formatData.AddField("GANSS Almanac", string.Format("({0}) {1}", ie.K, RequestebTableTypeTable.Lookup(ie.K)));
             formatData.AddField("GANSS Differential Corrections", string.Format("({0}) {1}", ie.J, RequestebTableTypeTable.Lookup(ie.J)));
             formatData.AddField("GANSS Real-Time Integrity", string.Format("({0}) {1}", ie.I, RequestebTableTypeTable.Lookup(ie.I)));
-            formatData.AddField("GANSS Reference Time", ie.GANSS_ID);
+            formatData.AddField("GANSS ID", ie.GANSS_ID);
             string strLAGDInd = string.Empty;
             if (ie.A == 0)
             {
