@@ -35,7 +35,7 @@ namespace NORRIRA.Decoder.Text.L3
             }
             if (ie.OptionalTEMP_OFFS != null)
             {
-                formatData.AddField("TEMPORARY_OFFSET", string.Format("{0} dB", ie.OptionalTEMP_OFFS.TEMPORARY_OFFSET * 2));
+                formatData.AddField("TEMPORARY_OFFSET", string.Format("{0} dB", ie.OptionalTEMP_OFFS.TEMPORARY_OFFSET * 10));
                 string s = string.Empty;
                 if (ie.OptionalTEMP_OFFS.PENALTY_TIME != 31)
                 {
