@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.L3
                 formatData.BeginArray("GANSSMeasurementParameters", string.Empty);
                 foreach (NORRIRA.Decoder.Messages.L3.IeGANSSMeasurementParameters._sequence_1Element _rSequence_1 in ie._sequence_1)
                 {
-                    formatData.BeginArrayItem(sValue);
+                    formatData.BeginArrayItem(string.Empty);
                     
                     formatData.AddField("satId", _rSequence_1.satId);
                     formatData.AddField("cSurNzero", _rSequence_1.cSurNzero);
