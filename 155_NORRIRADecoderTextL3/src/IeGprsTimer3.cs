@@ -40,9 +40,13 @@ namespace NORRIRA.Decoder.Text.L3
                 {
                     result = string.Format("({0}) {1} minutes", ie.OptionalTimerValue, ie.OptionalTimerValue);
                 }
+                else if ((byte)0x7 == ie.Unit)
+                {
+                    result = string.Format("({0}) Timer is deactivated", ie.OptionalTimerValue);
+                }
                 else
                 {
-                    result = string.Format("({0}) Interpreted as {1} minutes", ie.OptionalTimerValue, ie.OptionalTimerValue);
+                    result = string.Format("({0}) Interpreted as {1} hours", ie.OptionalTimerValue, ie.OptionalTimerValue);
                 }
                 
                 formatData.AddField("Value", result);
