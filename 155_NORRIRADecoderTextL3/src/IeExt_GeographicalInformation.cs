@@ -19,18 +19,18 @@ namespace NORRIRA.Decoder.Text.L3
 			if (ie.OptionalEllipsoidPoint != null)
 			{
 				formatData.AddField("Degrees Of Longitude/Latitude", string.Format("{0:f6} / {1:f6}", 180.0 * ie.OptionalEllipsoidPoint.DegreesOfLongitude / 8388607.0, 90.0 * ie.OptionalEllipsoidPoint.DegreesOfLatitude / 8388607.0));
-				formatData.AddField("HTTP Link", string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionalEllipsoidPoint.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionalEllipsoidPoint.DegreesOfLongitude / 8388607.0));
+				formatData.AddField("HTTP Link", string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionalEllipsoidPoint.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionalEllipsoidPoint.DegreesOfLongitude / 8388607.0));
 			}
 			if (ie.OptionaluncertaintyCircle != null)
 			{
 				formatData.AddField("Degrees Of Longitude/Latitude", string.Format("{0:f6} / {1:f6}", 180.0 * ie.OptionaluncertaintyCircle.DegreesOfLongitude / 8388607.0, 90.0 * ie.OptionaluncertaintyCircle.DegreesOfLatitude / 8388607.0));
-				formatData.AddField("HTTP Link", string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionaluncertaintyCircle.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionaluncertaintyCircle.DegreesOfLongitude / 8388607.0));
+				formatData.AddField("HTTP Link", string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionaluncertaintyCircle.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionaluncertaintyCircle.DegreesOfLongitude / 8388607.0));
 				formatData.AddField("UncertaintyCode", ie.OptionaluncertaintyCircle.UncertaintyCode);
 			}
 			if (ie.OptionaluncertaintyEllipse != null)
 			{
 				formatData.AddField("Degrees Of Longitude/Latitude", string.Format("{0:f6} / {1:f6}", 180.0 * ie.OptionaluncertaintyEllipse.DegreesOfLongitude / 8388607.0, 90.0 * ie.OptionaluncertaintyEllipse.DegreesOfLatitude / 8388607.0));
-				formatData.AddField("HTTP Link", string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionaluncertaintyEllipse.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionaluncertaintyEllipse.DegreesOfLongitude / 8388607.0));
+				formatData.AddField("HTTP Link", string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionaluncertaintyEllipse.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionaluncertaintyEllipse.DegreesOfLongitude / 8388607.0));
 				formatData.AddField("UncertaintySemi_majorAxis", ie.OptionaluncertaintyEllipse.UncertaintySemi_majorAxis);
 				formatData.AddField("UncertaintySemi_minorAxis", ie.OptionaluncertaintyEllipse.UncertaintySemi_minorAxis);
 				formatData.AddField("AngleOfMajorAxis", ie.OptionaluncertaintyEllipse.AngleOfMajorAxis);
@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Text.L3
 			if (ie.OptionalaltitudeAndUncertaintyEllipsoid != null)
 			{
 				formatData.AddField("Degrees Of Longitude/Latitude", string.Format("{0:f6} / {1:f6}", 180.0 * ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude / 8388607.0, 90.0 * ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude / 8388607.0));
-				formatData.AddField("HTTP Link", string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude / 8388607.0));
+				formatData.AddField("HTTP Link", string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude / 8388607.0));
 				formatData.AddField("Altitude", ie.OptionalaltitudeAndUncertaintyEllipsoid.Altitude);
 				formatData.AddField("UncertaintySemi_majorAxis", ie.OptionalaltitudeAndUncertaintyEllipsoid.UncertaintySemi_majorAxis);
 				formatData.AddField("UncertaintySemi_minorAxis", ie.OptionalaltitudeAndUncertaintyEllipsoid.UncertaintySemi_minorAxis);
@@ -50,7 +50,7 @@ namespace NORRIRA.Decoder.Text.L3
 			if (ie.OptionalEllipsoidArc != null)
 			{
 				formatData.AddField("Degrees Of Longitude/Latitude", string.Format("{0:f6} / {1:f6}", 180.0 * ie.OptionalEllipsoidArc.DegreesOfLongitude / 8388607.0, 90.0 * ie.OptionalEllipsoidArc.DegreesOfLatitude / 8388607.0));
-				formatData.AddField("HTTP Link", string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionalEllipsoidArc.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionalEllipsoidArc.DegreesOfLongitude / 8388607.0));
+				formatData.AddField("HTTP Link", string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * ie.OptionalEllipsoidArc.DegreesOfLatitude / 8388607.0, 180.0 * ie.OptionalEllipsoidArc.DegreesOfLongitude / 8388607.0));
 				formatData.AddField("InnerRadius", ie.OptionalEllipsoidArc.InnerRadius);
 				formatData.AddField("UncertaintyRadius", ie.OptionalEllipsoidArc.UncertaintyRadius);
 				formatData.AddField("OffsetAngle", ie.OptionalEllipsoidArc.OffsetAngle);

@@ -35,19 +35,19 @@ namespace NORRIRA.Decoder.Text.L3
 				string buffer1 = string.Empty;
 				if ((ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer1 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else if ((ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x800000u) == 0 && (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer1 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				else if ((ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x800000u) == 0)
 				{
-					buffer1 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else
 				{
-					buffer1 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidPoint.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalEllipsoidPoint.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				formatData.AddField("HTTP Link", buffer1);
 			}
@@ -74,19 +74,19 @@ namespace NORRIRA.Decoder.Text.L3
 				string buffer3 = string.Empty;
 				if ((ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer3 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer3 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else if ((ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x800000u) == 0 && (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer3 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer3 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				else if ((ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x800000u) == 0)
 				{
-					buffer3 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer3 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else
 				{
-					buffer3 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer3 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyCircle.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionaluncertaintyCircle.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				formatData.AddField("HTTP Link", buffer3);
 				formatData.AddField("UncertaintyCode", ie.OptionaluncertaintyCircle.UncertaintyCode);
@@ -114,19 +114,19 @@ namespace NORRIRA.Decoder.Text.L3
 				string buffer5 = string.Empty;
 				if ((ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer5 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer5 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else if ((ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x800000u) == 0 && (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer5 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer5 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				else if ((ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x800000u) == 0)
 				{
-					buffer5 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer5 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else
 				{
-					buffer5 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer5 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionaluncertaintyEllipse.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				formatData.AddField("HTTP Link", buffer5);
 				formatData.AddField("UncertaintySemi_majorAxis", ie.OptionaluncertaintyEllipse.UncertaintySemi_majorAxis);
@@ -157,19 +157,19 @@ namespace NORRIRA.Decoder.Text.L3
 				string buffer7 = string.Empty;
 				if ((ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer7 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer7 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else if ((ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x800000u) == 0 && (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer7 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer7 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				else if ((ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x800000u) == 0)
 				{
-					buffer7 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer7 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else
 				{
-					buffer7 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer7 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalaltitudeAndUncertaintyEllipsoid.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				formatData.AddField("HTTP Link", buffer7);
 				formatData.AddField("Altitude", ie.OptionalaltitudeAndUncertaintyEllipsoid.Altitude);
@@ -202,19 +202,19 @@ namespace NORRIRA.Decoder.Text.L3
 				string buffer9 = string.Empty;
 				if ((ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer9 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer9 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else if ((ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x800000u) == 0 && (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x800000u) != 0)
 				{
-					buffer9 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer9 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q=-{0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				else if ((ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x800000u) != 0 && (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x800000u) == 0)
 				{
-					buffer9 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
+					buffer9 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * ((int)(ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x7FFFFF) - 8388608) / 8388607.0);
 				}
 				else
 				{
-					buffer9 = string.Format("http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
+					buffer9 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "http://maps.google.com/maps?f=q&hl=sv&geocode=&q={0:f6},{1:f6}&ie=UTF8&z=15&iwloc=addr", 90.0 * (ie.OptionalEllipsoidArc.DegreesOfLatitude & 0x7FFFFF) / 8388607.0, 180.0 * (ie.OptionalEllipsoidArc.DegreesOfLongitude & 0x7FFFFF) / 8388607.0);
 				}
 				formatData.AddField("HTTP Link", buffer9);
 				formatData.AddField("InnerRadius", ie.OptionalEllipsoidArc.InnerRadius);
