@@ -471,7 +471,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables
 		{
 			{ 0, "Ellipsoid Point" },
 			{ 1, "Ellipsoid point with uncertainty Circle" },
-			{ 2, "Ellipsoid point with uncertainty Ellipse" },
+			{ 3, "Ellipsoid point with uncertainty Ellipse" },
 			{ 5, "Polygon" },
 			{ 8, "Ellipsoid point with altitude" },
 			{ 9, "Ellipsoid point with altitude and uncertainty Ellipsoid" },
