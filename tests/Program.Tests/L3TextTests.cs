@@ -54,5 +54,19 @@ namespace Program.Tests
             Assert.Contains("(0xF6) Data coding / message handling Message Class: Class 2 (U)SIM specific message. Message coding: 8 bit data",
                 formatData.FormattedMessage);
         }
+
+        // A 7-bit text string (3GPP TS 23.038 default alphabet, packed least significant bit first) of a colon (58) and a
+        // semicolon (59) is formatted with those two characters.
+        [Fact]
+        public void SevenBitTextStringShowsColonAndSemicolon()
+        {
+            var ie = new NORRIRA.Decoder.Messages.L3.IeTextString_7bit();
+            ie.Decode(new DataFrame(new NORRIRA.Core.Data(new byte[] { 0xBA, 0x1D })), new Cursor<byte>(2, false), new DecoderContext(), 2);
+            var formatData = new PlainFormatData();
+
+            NORRIRA.Decoder.Text.L3.IeTextString_7bit.FormatIE(ie, formatData, new TextDecoderContext(new DecoderContext()));
+
+            Assert.Contains(":;", formatData.FormattedMessage);
+        }
     }
 }

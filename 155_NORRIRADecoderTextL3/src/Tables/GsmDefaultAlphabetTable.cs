@@ -93,8 +93,8 @@ namespace NORRIRA.Decoder.Text.L3.Tables
             table.Add(55, "7");
             table.Add(56, "8");
             table.Add(57, "9");
-            table.Add(58, string.Empty);
-            table.Add(59, "},");
+            table.Add(58, ":");
+            table.Add(59, ";");
             table.Add(60, "<");
             table.Add(61, "=");
             table.Add(62, ">");
