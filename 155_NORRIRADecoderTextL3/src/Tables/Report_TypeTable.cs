@@ -32,7 +32,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables
         private static Dictionary<uint, string> table = new Dictionary<uint, string>
             {
                 {0, "The MS shall use the PACKET ENHANCED MEASUREMENT REPORT message for (NC) reporting"},
-                {1, "The MS shall use the PACKET ENHANCED MEASUREMENT REPORT message for (NC) reporting"},
+                {1, "The MS shall use the PACKET MEASUREMENT REPORT message for (NC) reporting"},
             };
     }
 }
