@@ -14,14 +14,14 @@ namespace NORRIRA.Decoder.Text.L3.Tables
         {
             string value = string.Empty;
             if (!table.TryGetValue(key, out value))
-                value = "Mobile station requires notification of multicast MBMS services";
+                value = "Mobile station requires notification of broadcast MBMS services";
             return value;
         }
     
         private static Dictionary<UInt32, string> table =
             new Dictionary<UInt32, string> 
             {
-                { 0, "Mobile station does not require notification of multicast MBMS services"}
+                { 0, "Mobile station does not require notification of broadcast MBMS services"}
             };
     }
     

@@ -15,19 +15,19 @@ namespace NORRIRA.Decoder.Text.L3.Tables
 
         /// <summary>
         /// <para>table lookup for the specified key.</para>
-        /// <para>EMPEK: [table, Mobile station requires notification of broadcast MBMS services]</para>
+        /// <para>EMPEK: [table, Mobile station requires notification of multicast MBMS services]</para>
         /// </summary>
         public static string Lookup(UInt32 key)
         {
             string value = string.Empty;
             if (!table.TryGetValue(key, out value))
             {
-                value = "Mobile station requires notification of broadcast MBMS services";
+                value = "Mobile station requires notification of multicast MBMS services";
             }
             return value;
         }
 
         private static Dictionary<UInt32, string> table = 
-            new Dictionary<UInt32, string>() { { 0, "Mobile station does not require notification of broadcast MBMS services" }};
+            new Dictionary<UInt32, string>() { { 0, "Mobile station does not require notification of multicast MBMS services" }};
     }
 }
