@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     /// These attributes register the uplink used timeslot element with its accessor, category and
     /// GSM radio technology.
     /// </summary>
-    [NORRIRA.Refinement.InformationElement.MultiplePropertyAccessorAttribute(NORRIRA.Domain.Refinement.PropertyAccessorType.Core, NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.E_GSM_Downlink_Usage)]
+    [NORRIRA.Refinement.InformationElement.MultiplePropertyAccessorAttribute(NORRIRA.Domain.Refinement.PropertyAccessorType.Core, NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.GsmTimeslot)]
     [NORRIRA.Refinement.InformationElement.MiscCategoryAttribute(NORRIRA.Domain.Refinement.MiscCategory.GsmTimeslotChannelInformation)]
     [NORRIRA.DataModel.RadioTechnologyAttribute(NORRIRA.IdentityRepository.RadioTechnology.Gsm)]
     [NORRIRA.Domain.Refinement.DescriptionAttribute(NORRIRA.IdentityRepository.InformationElementIdentity.GsmTimeslotUsedUplink)]
