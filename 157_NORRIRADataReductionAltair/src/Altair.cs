@@ -128,13 +128,13 @@ namespace NORRIRA.DataReduction.Altair
 					// Spacing uses the wall clock at evaluation time, not a time carried in the
 					// message.
 					DateTime now = DateTime.Now;
-					DateTime channelTime = now;
+					DateTime channelTime = DateTime.MinValue;
 
 					if (prevTime.ContainsKey(tx.PhyChannel))
 						channelTime = prevTime[tx.PhyChannel];
 
-					// A channel seen for the first time starts its count at 0, so up to
-					// PassThrough messages can pass before its first sample.
+					// A channel seen for the first time has no previous time, so its first
+					// message takes its first sample.
 					if (!passedThrough.ContainsKey(tx.PhyChannel))
 						passedThrough.Add(tx.PhyChannel, 0);
 

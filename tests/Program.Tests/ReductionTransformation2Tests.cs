@@ -114,6 +114,22 @@ namespace Program.Tests
             Assert.Equal(new[] { message }, passed);
         }
 
+        // 157's evaluator thins Altair's UE transmit power reports per physical channel: the first report of a channel
+        // (other than the four PCPICH ones, timed from construction) is its first sample, the next within the interval not.
+        [Fact]
+        public void AltairTimeEvaluatorSamplesTheFirstReportOfAChannel()
+        {
+            var container = Container(c => { });
+            byte[] bytes = new byte[] { 0x00, 1, 0x00, 0x00, 0x02, 0x00 }.Concat(Encoding.ASCII.GetBytes("7 1234: PUSCH -2560")).ToArray();
+            var evaluator = new NORRIRA.DataReduction.Altair.TimeEvaluatorByChannel(TimeSpan.FromHours(1));
+            Message first = Identify(container, ProducerIdentity.AltairVsMsg, bytes);
+            Message second = Identify(container, ProducerIdentity.AltairVsMsg, bytes);
+
+            Assert.IsType<NORRIRA.Decoder.Messages.Altair.AltairUeTxPowerMessage>(first);
+            Assert.Equal(NORRIRA.DataReduction.Evaluator.Action.Accept, evaluator.Evaluate(first));
+            Assert.Equal(NORRIRA.DataReduction.Evaluator.Action.Deny, evaluator.Evaluate(second));
+        }
+
         [Fact]
         public void PelrebexReductionDropsAnUrlcTraceWhoseWindowDidNotMoveOnItsBearer()
         {
