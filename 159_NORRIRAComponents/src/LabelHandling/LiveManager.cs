@@ -366,8 +366,14 @@ namespace NORRIRA.Components.LabelHandling
             if (mru.Item.IsAssigned && !mru.Item.IsAssignedTo(compound))
             {
                 // Only take the label over when this provider used it more recently
-                return mru.Time > mru.Item.PreviousAssignedTime
-                    && this.AssignLabel(compound, recurring, mru.Item.Label, true, false);
+                if (mru.Time > mru.Item.PreviousAssignedTime
+                    && this.AssignLabel(compound, recurring, mru.Item.Label, true, false))
+                {
+                    this.providerRegistry.AddProvider(provider.ProviderDescriptor.InstanceIdentity, provider);
+                    return true;
+                }
+
+                return false;
             }
 
             // Here the label is either free or already tied to this provider, so it is assigned
