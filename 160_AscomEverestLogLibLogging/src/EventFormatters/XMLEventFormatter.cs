@@ -586,7 +586,7 @@ namespace Ascom.Everest.LogLib.Logging.EventFormatters
 			}
 			stringBuilder.Append(eventStartTag);
 			stringBuilder.Append(timestampAttribute);
-			stringBuilder.Append(yearStrings[_event.Timestamp.Year]).Append(HYPHEN_CHAR);
+			stringBuilder.Append(_event.Timestamp.Year < yearStrings.Length ? yearStrings[_event.Timestamp.Year] : _event.Timestamp.Year.ToString()).Append(HYPHEN_CHAR);
 			stringBuilder.Append(dateStrings[_event.Timestamp.Month]).Append(HYPHEN_CHAR);
 			stringBuilder.Append(dateStrings[_event.Timestamp.Day]).Append(T_CHAR);
 			stringBuilder.Append(dateStrings[_event.Timestamp.Hour]).Append(COLON_CHAR);

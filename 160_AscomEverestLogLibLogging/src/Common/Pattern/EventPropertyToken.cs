@@ -465,7 +465,7 @@ namespace Ascom.Everest.LogLib.Logging.Common.Pattern
 					break;
 				case EventPropertyType.Year:
 				{
-					sb.Append(yearStrings[e.Timestamp.Year]);
+					sb.Append(e.Timestamp.Year < yearStrings.Length ? yearStrings[e.Timestamp.Year] : e.Timestamp.Year.ToString());
 					return;
 				}
 				case EventPropertyType.Month:
@@ -500,7 +500,7 @@ namespace Ascom.Everest.LogLib.Logging.Common.Pattern
 				}
 				case EventPropertyType.Date:
 				{
-					sb.Append(yearStrings[e.Timestamp.Year]).Append('-');
+					sb.Append(e.Timestamp.Year < yearStrings.Length ? yearStrings[e.Timestamp.Year] : e.Timestamp.Year.ToString()).Append('-');
 					sb.Append(dateStrings[e.Timestamp.Month]).Append('-');
 					sb.Append(dateStrings[e.Timestamp.Day]);
 					return;
@@ -515,7 +515,7 @@ namespace Ascom.Everest.LogLib.Logging.Common.Pattern
 				}
 				case EventPropertyType.Timestamp:
 				{
-					sb.Append(yearStrings[e.Timestamp.Year]).Append('-');
+					sb.Append(e.Timestamp.Year < yearStrings.Length ? yearStrings[e.Timestamp.Year] : e.Timestamp.Year.ToString()).Append('-');
 					sb.Append(dateStrings[e.Timestamp.Month]).Append('-');
 					sb.Append(dateStrings[e.Timestamp.Day]).Append(' ');
 					sb.Append(dateStrings[e.Timestamp.Hour]).Append(':');
