@@ -116,9 +116,9 @@ namespace Ascom.Everest.LogLib.Logging.EventFormatters
 		protected override bool UpdateSuffix(string _newSuffix)
         {
             // Always accepts the change, and rebuilds the token list from patternSource and the
-            // suffix field as it stands during this call.
+            // new suffix value.
             tokens = new PatternParser(true, true, false, true, true).Parse(
-                patternSource + suffix);
+                patternSource + _newSuffix);
             return true;    
 		}
 
@@ -156,8 +156,6 @@ namespace Ascom.Everest.LogLib.Logging.EventFormatters
 						break;
 				}
 			}
-
-            stringBuilder.Append(suffix);
 
             // Sampled on every 5th call: capacity rises to the output length when that is larger
             // and never shrinks in between. After 1500 samples, that is 7500 calls, it resets to
