@@ -400,6 +400,7 @@ namespace Ascom.Everest.LogLib.Logging.Loggers
                streamWriter.Close();
             }
             catch {}
+            streamWriter= null;
          }
 
          // The cache is static, so clearing it makes every FileLogger check its directories again.
@@ -514,6 +515,7 @@ namespace Ascom.Everest.LogLib.Logging.Loggers
                {
                   // Flushed so the size check counts text still held in the writer's buffer.
                   streamWriter.Flush();
+                  file.Refresh();
                   if (file.Length > maximumFileSize)
                   {
                      try
@@ -532,6 +534,7 @@ namespace Ascom.Everest.LogLib.Logging.Loggers
                         file.MoveTo(archivePath);
                      }
                      catch {}
+                     file= new FileInfo(filePath);
                      streamWriter= new StreamWriter(filePath, true, encoding, 4096);
                   }
                }
@@ -632,6 +635,11 @@ namespace Ascom.Everest.LogLib.Logging.Loggers
                staticFileWriter.Write(eventFormatter.Format(events[a]));
             }
             staticFileWriter.Close();
+
+            if (isArchivingEnabled)
+            {
+               ArchiveFile(filePath);
+            }
 
             return;
          }
