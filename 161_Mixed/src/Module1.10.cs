@@ -578,6 +578,12 @@ internal partial class Module1 {
         hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 80));
         hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 96));
         hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 112));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 128));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 144));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 160));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 176));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 192));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 208));
     }
 
     /// <summary>
@@ -833,5 +839,8 @@ internal partial class Module1 {
         hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 16));
         hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 32));
         hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 48));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 64));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 80));
+        hjl((NORRIRA.Empsl.Runtime.dh*)((nint)self + 96));
     }
 }
