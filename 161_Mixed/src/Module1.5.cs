@@ -74,12 +74,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reads the pointer slot at byte 8 of the head node that the first field of the container
+    /// Reads the pointer slot at byte 4 of the head node that the first field of the container
     /// points to. The container must hold a head node, so this is only valid after ConstructTree.
     /// </summary>
     internal static unsafe std.abb** Root(std.aap* self)
     {
-        return (std.abb**)(*(byte**)self + 8);
+        return (std.abb**)(*(byte**)self + 4);
     }
 
     /// <summary>
@@ -122,7 +122,7 @@ internal partial class Module1
 
     internal static unsafe std.abf** Root(std.aar* self)
     {
-        return (std.abf**)(*(byte**)self + 8);
+        return (std.abf**)(*(byte**)self + 4);
     }
 
     internal static unsafe std.abg* ConstructTree(std.abg* self, std.abe* source)
