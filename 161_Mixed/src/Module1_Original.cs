@@ -196,6 +196,9 @@ internal partial class Module1
         hjl(&status->DNSLookupTime);
         hjl(&status->TCPConnectTime);
         hjl(&status->BytesSent);
+        hjl(&status->BytesReceived);
+        hjl(&status->TotalDataTransferTime);
+        hjl(&status->TimeToFirstByteIncludingContentDecryptionTime);
         hjl(&status->TimeToFirstByteExcludingContentDecryptionTime);
         hjl(&status->TimeToLastByteIncludingContentDecryptionTime);
         hjl(&status->TimeToLastByteExcludingContentDecryptionTime);
