@@ -108,7 +108,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
             long bytesAvailable = Math.Max(0L, (long)(cursor.BitsLeft / 8));
             int limit = (int)Math.Min(Math.Min((long)AsnLength, bytesAvailable), (long)int.MaxValue);
             List<byte> m_asnContents = new List<byte>(limit);
-            for (int i = 0; i < AsnLength && cursor.BitsLeft <= AsnLength * 8; i++)
+            for (int i = 0; i < limit; i++)
                 m_asnContents.Add(DataBitConverter.ToByteBigEndian(frame.Data, cursor));
             this.AsnContents = new ReadOnlyCollection<byte>(m_asnContents);
         }
