@@ -46,7 +46,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
               formatData.AddField("dsch_rv", message.DschRv);
               if (message.ScchSir != 3)
               {
-                 formatData.AddField("scch_sir", string.Format("[{0}]", (message.ScchSir / 2 - 11.5)));
+                 formatData.AddField("scch_sir", string.Format("[{0}]", (message.ScchSir / 2.0 - 11.5)));
               }
               else
               {

@@ -402,7 +402,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
             UartBuffData12 = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
             UartBuffData13 = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
             UartBuffData14 = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
-            DpchSir = ((Func<ushort, double>)(x => x / 2 - 11.5))(DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor));
+            DpchSir = ((Func<ushort, double>)(x => x / 2.0 - 11.5))(DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor));
             UartBuffData16 = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
             UartBuffData17 = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
             UartBuffData18 = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);

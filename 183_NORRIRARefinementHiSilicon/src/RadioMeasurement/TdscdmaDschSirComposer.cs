@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
             {
                 // The raw value is halved and offset by 11.5. For example, 20 gives 10 - 11.5 =
                 // -1.5.
-                Create(msg.UtcTime, msg.DschSir/2 - 11.5);
+                Create(msg.UtcTime, msg.DschSir/2.0 - 11.5);
             }
         }
     }
