@@ -225,7 +225,7 @@ namespace NORRIRA.ComputerDiagnostics
             {
                 int index = getIndex(DiagnosticsFactory.GetInstance(diag).Name);
 
-                if (DiagnosticsFactory.GetInstance(diag).Category != CategoryType.None && !DiagnosticsFactory.GetInstance(diag).CanFix && IsSelected(index))
+                if (DiagnosticsFactory.GetInstance(diag).Category != CategoryType.None && DiagnosticsFactory.GetInstance(diag).CanFix && IsSelected(index))
                 {
                     if (DiagnosticsFactory.GetInstance(diag).Fix())
                     {
