@@ -94,6 +94,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GarterioResponseFrameKeepsCommonPropertiesThroughRuntimeSerialization()
+        {
+            byte[] bytes = ObjectFrameBytes(new Version(1, 0), w =>
+            {
+                w.Write((byte)1); w.Write((byte)0);
+                w.Write((byte)1); w.Write((byte)0); w.Write(5); w.Write(2); w.Write(77);
+                w.Write((byte)1); w.Write((byte)0); w.Write(0);
+            });
+            RssiRawDataResponseFrame frame = Parse<RssiRawDataResponseFrame>(bytes);
+
+            var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            var stream = new MemoryStream();
+            formatter.Serialize(stream, frame);
+            stream.Position = 0;
+            var copy = (RssiRawDataResponseFrame)formatter.Deserialize(stream);
+
+            Assert.Equal(77, copy.CommonProperties.ScanNumber);
+            Assert.Equal(bytes.Length, copy.Size);
+        }
+
+        [Fact]
         public void PctelTopNPilotResponseFrameIsReadFromItsLayout()
         {
             // Frame header 1.0, the frame's own version bytes, the common response properties

@@ -14,10 +14,9 @@ namespace NORRIRA.Equipment.Frames.Garterio.Request
     public abstract class GarterioApiRequestFrame : GarterioApiObjectFrame
     {
         /// <summary>
-        /// Skipped by runtime serialization; Serialize writes these properties itself, after the
-        /// base fields.
+        /// Carried by runtime serialization too; Serialize writes these properties itself, after
+        /// the base fields.
         /// </summary>
-        [NonSerialized]
         private CommonRequestProperties commonProperties;
 
         public CommonRequestProperties CommonProperties

@@ -14,10 +14,9 @@ namespace NORRIRA.Equipment.Frames.Garterio.Response
     public abstract class GarterioApiResponseFrame : GarterioApiObjectFrame
     {
         /// <summary>
-        /// Skipped by runtime serialization; Serialize writes these properties itself, after the
-        /// base fields.
+        /// Carried by runtime serialization too; Serialize writes these properties itself, after
+        /// the base fields.
         /// </summary>
-        [NonSerialized]
         private CommonResponseProperties commonProperties;
 
         public CommonResponseProperties CommonProperties
