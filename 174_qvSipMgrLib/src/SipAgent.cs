@@ -48,6 +48,7 @@ namespace qvSipMgrLib
 				}
 				catch
 				{
+					fAgentClient.Abort();
 				}
 			}
 			fAgentClient = new SIPPhoneAgentClient(new InstanceContext(fServiceCallback), fTcpBinding, fEndPointAddress);
@@ -370,7 +371,14 @@ namespace qvSipMgrLib
 			{
 				try
 				{
-					fAgentClient.Close();
+					try
+					{
+						fAgentClient.Close();
+					}
+					catch
+					{
+						fAgentClient.Abort();
+					}
 					fServiceCallback.Dispose();
 					if (fAgentProcess != null)
 					{
