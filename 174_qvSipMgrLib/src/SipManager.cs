@@ -35,6 +35,8 @@ namespace qvSipMgrLib
 		public ISipAgent CreateAgent()
 		{
 			UInt16 id = fIdMgr.Reserve();
+			while (fAgents.ContainsKey(id))
+				id = fIdMgr.Reserve();
 			return CreateAgent(id);
 		}
 
