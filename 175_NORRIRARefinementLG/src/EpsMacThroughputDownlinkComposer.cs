@@ -37,8 +37,8 @@ namespace NORRIRA.Refinement.LG
             {
                 return;
             }
-            // The value is passed in bits: 1,500 bytes gives 12,000.
-            Throughput throughput = new Throughput(msg.MacDlTotalBytes * 8, Unit.Mbps);
+            // The value is passed in megabits: 1,500 bytes gives 0.012.
+            Throughput throughput = new Throughput(msg.MacDlTotalBytes * 8 / 1000000.0, Unit.Mbps);
             Create(msg.UtcTime, throughput);
         }
 
