@@ -36,8 +36,8 @@ namespace NORRIRA.Refinement.LG
             {
                 return;
             }
-            // Bytes times 8: 2,000 uplink bytes gives 16,000.
-            Throughput throughput = new Throughput(msg.DorbeTraTotalBytes * 8, Unit.Mbps);
+            // Bytes times 8 over a million: 2,000 uplink bytes gives 0.016 megabits.
+            Throughput throughput = new Throughput(msg.DorbeTraTotalBytes * 8 / 1000000.0, Unit.Mbps);
             Create(msg.UtcTime, throughput);
         }
 
