@@ -63,7 +63,7 @@ namespace NORRIRA.Refinement.LG
                     int drb = (int)item.OptionalRadioBearerId.Value;
                     if (item.OptionalTotalBytes != null)
                     {
-                        dataValue[drb] = new Throughput(item.OptionalTotalBytes.Value * 8d, Unit.Mbps);
+                        dataValue[drb] = new Throughput(item.OptionalTotalBytes.Value * 8d / 1000000d, Unit.Mbps);
                     }
                 }
             }

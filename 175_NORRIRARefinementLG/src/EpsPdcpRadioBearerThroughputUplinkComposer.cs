@@ -61,8 +61,8 @@ namespace NORRIRA.Refinement.LG
                     int drb = (int)item.OptionalRadioBearerId.Value;
                     if (item.OptionalTotalBytes.HasValue)
                     {
-                        // Bytes times 8: 500 bytes gives 4,000.
-                        dataValue[drb] = new Throughput(item.OptionalTotalBytes.Value * 8d, Unit.Mbps);
+                        // Bytes times 8, in megabits: 500 bytes gives 0.004.
+                        dataValue[drb] = new Throughput(item.OptionalTotalBytes.Value * 8d / 1000000d, Unit.Mbps);
                     }
                 }
             }
