@@ -128,8 +128,8 @@ namespace NORRIRA.Refinement.LG
         }
 
 		/// <summary>
-		/// Returns the block count for one RIV. It returns 0 when the RIV is unknown or does not
-		/// have exactly two candidate pairs.
+		/// Returns the block count for one RIV. It returns 0 when the RIV is unknown or its
+		/// candidate pairs do not resolve to one.
 		/// </summary>
 		private uint GetScheduledResourceBlocks(uint nRb, uint rivVal)
 		{
@@ -158,6 +158,10 @@ namespace NORRIRA.Refinement.LG
 							noOfRbs = rivValues[0][0];
 						}
 					}
+				}
+				else if (rivValues.Count == 1 && rivValues[0][0] + (rivValues[0][1] - 1) <= nRb)
+				{
+					noOfRbs = rivValues[0][0];
 				}
 			}
 
