@@ -121,8 +121,8 @@ namespace NORRIRA.Refinement.LG
         }
 
         /// <summary>
-        /// Returns 0 when there is no table, when the RIV is not in it, or when the RIV has only
-        /// one candidate.
+        /// Returns 0 when there is no table, when the RIV is not in it, or when its candidates do
+        /// not settle on a single length that fits.
         /// </summary>
         private uint GetScheduledResourceBlocks(uint nRb, uint rivVal)
         {
@@ -152,6 +152,10 @@ namespace NORRIRA.Refinement.LG
                     {
                         nVRB = tableRow[1][0];
                     }
+                }
+                else if (tableRow.Count == 1 && tableRow[0][0] + (tableRow[0][1] - 1) <= nRb)
+                {
+                    nVRB = tableRow[0][0];
                 }
             }
 
