@@ -90,7 +90,7 @@ namespace NORRIRA.Refinement.LG
             { 
                 // The reselection message carries the new channel number itself, so no band is
                 // needed.
-                Earfcn earfcn = new Earfcn((short)msg.NewDownlinkFrequency); 
+                Earfcn earfcn = new Earfcn((int)msg.NewDownlinkFrequency); 
                 
                 CreateIfChanged(msg.UtcTime, earfcn); 
             }
