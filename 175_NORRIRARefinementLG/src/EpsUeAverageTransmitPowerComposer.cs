@@ -72,7 +72,7 @@ namespace NORRIRA.Refinement.LG
                     // context.
                     if ( processed > 0 )
                     {
-							double average = 10.0*Math.Log10(sum/msg.Samples.Count);
+							double average = 10.0*Math.Log10(sum/processed);
                         CreateIfChanged( msg.UtcTime, ( float )average );
                     }
                     else
