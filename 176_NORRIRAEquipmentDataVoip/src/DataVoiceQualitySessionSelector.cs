@@ -94,9 +94,9 @@ namespace NORRIRA.Equipment.Data.Voip
 
             if (SipClientMediator.Instance.IsClientCallActive == false ||
                 (SipClientMediator.Instance.CurrentClient == SipClient.Meltafen &&
-                 (SipClientMediator.Instance.MeltaFenClient.MeltafenAgentEvent != EAgentEvent.EVENT_CALL_IDLE
-                  && SipClientMediator.Instance.MeltaFenClient.MeltafenAgentEvent != EAgentEvent.EVENT_CALL_FAILED
-                  && SipClientMediator.Instance.MeltaFenClient.MeltafenAgentEvent != EAgentEvent.EVENT_CALL_ENDED)))
+                 (SipClientMediator.Instance.MeltaFenClient.MeltafenAgentEvent == EAgentEvent.EVENT_CALL_IDLE
+                  || SipClientMediator.Instance.MeltaFenClient.MeltafenAgentEvent == EAgentEvent.EVENT_CALL_FAILED
+                  || SipClientMediator.Instance.MeltaFenClient.MeltafenAgentEvent == EAgentEvent.EVENT_CALL_ENDED)))
             {
                 sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.EquipmentIsNotConnected, Properties.Resources.VoipNotInACall));
             }
