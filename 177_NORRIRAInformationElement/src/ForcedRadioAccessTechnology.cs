@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
         }
         public override int? ToInt32(int key, Unit unit)
         {
-            if (!base.IsValid())
+            if (!IsValid(key, unit))
             {
                 return null;
             }
