@@ -141,8 +141,8 @@ namespace NORRIRA.InformationElement
         {
             Dictionary<Int32, Dictionary<Uarfcn, WcdmaPilotScanData>> scanData = new Dictionary<Int32, Dictionary<Uarfcn, WcdmaPilotScanData>>();
             // Every item goes into scan group 0, keyed by frequency, so a later item with the same
-            // frequency replaces an earlier one. An empty sequence leaves no group and the Min
-            // call below throws.
+            // frequency replaces an earlier one. An empty sequence leaves no group and is published
+            // out of context, as Create does.
             foreach (WcdmaPilotScanData data in value)
             {
                 if (scanData.ContainsKey(0) == false)
@@ -151,6 +151,12 @@ namespace NORRIRA.InformationElement
                 }
 
                 scanData[0][data.ScannedUarfcn] = data;
+            }
+
+            if (scanData.Count == 0)
+            {
+                this.CreateWcdmaPilotScanOutOfContext(utcTime);
+                return;
             }
 
             this.CreateWcdmaPilotScan(utcTime, scanData);
@@ -262,9 +268,10 @@ namespace NORRIRA.InformationElement
             // the same empty instance.
             List<WcdmaPilotScanData> items = new List<WcdmaPilotScanData>(Enumerable.Repeat<WcdmaPilotScanData>(new WcdmaPilotScanData(), numberOfChannels + numberOfMissingChannels));
             Int32 itemIndex = 0;
-            // This walks scan ids, not slots. An absent id skips one slot and leaves it empty, so
-            // with keys {2} slots 0 and 1 stay empty and group 2 fills slots 2 to 4.
-            for (Int32 scanId = 0; scanId < items.Count; scanId++)
+            Int32 lastScanId = scanData.Keys.Max();
+            // This walks scan ids, not slots. An absent id below the lowest key skips one slot and
+            // leaves it empty, so with keys {2} slots 0 and 1 stay empty and group 2 fills slots 2 to 4.
+            for (Int32 scanId = 0; itemIndex < items.Count && scanId <= lastScanId; scanId++)
             {
                 if (scanData.ContainsKey(scanId) == true)
                 {
@@ -281,7 +288,7 @@ namespace NORRIRA.InformationElement
                         items[itemIndex++] = item.Clone();
                     }
                 }
-                else
+                else if (scanId < numberOfMissingChannels)
                 {
                     itemIndex++;
                 }

@@ -59,6 +59,7 @@ namespace Program.Tests
       <add name=""Program.Tests.InformationElementTestHspaDschAckCountComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestPuschResourceBlockStartComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestWcdmaScannedUarfcnComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestWcdmaPilotScanComposer"" generation=""1"" />
     </composers>
   </composerGenerationConfiguration>
 </configuration>";
@@ -103,6 +104,7 @@ namespace Program.Tests
         [InlineData("HspaDschAckCount", "0:12")]                       // 239
         [InlineData("EpsPuschResourceBlockStart", "12")]               // 270
         [InlineData("WcdmaScannedUarfcn", "10700,10725")]              // 329
+        [InlineData("WcdmaPilotScan", "10700,10725,10750")]            // 182 (scan ids 0 and 2: the gap takes no slot)
         public void PartsComposerFedAValuePublishesItsElement(string identity, string value)
         {
             Assert.Contains(identity + "=" + value, ((string)Results.Value.GetData("Published")).Split(';'));
@@ -189,6 +191,11 @@ namespace Program.Tests
                 if (pulse != null)
                 {
                     published.Add(pulse.Identity + "=" + pulse.Value);
+                }
+                var scan = ie as WcdmaPilotScan;
+                if (scan != null)
+                {
+                    published.Add(scan.Identity + "=" + string.Join(",", scan.Value.Select(data => data.ScannedUarfcn)));
                 }
             }));
 
@@ -698,6 +705,28 @@ namespace Program.Tests
         }
     }
 
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestWcdmaPilotScanComposer : NORRIRA.InformationElement.WcdmaPilotScanComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message =>
+                {
+                    AddPilotScanWithZeroBasedScanId(0, new NORRIRA.Refinement.Utility.WcdmaScanning.WcdmaPilotScanData(new NORRIRA.Business.Uarfcn(10700)));
+                    AddPilotScanWithZeroBasedScanId(2, new NORRIRA.Refinement.Utility.WcdmaScanning.WcdmaPilotScanData(new NORRIRA.Business.Uarfcn(10725)));
+                    AddPilotScanWithZeroBasedScanId(2, new NORRIRA.Refinement.Utility.WcdmaScanning.WcdmaPilotScanData(new NORRIRA.Business.Uarfcn(10750)));
+                    Create(message.UtcTime);
+                });
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestWcdmaPilotScanComposer();
+        }
+    }
+
     /// <summary>A service provider's composer resolver: its composers stand in a container of its own.</summary>
     public class InformationElementTestResolver : ComposerResolver
     {
@@ -734,6 +763,7 @@ namespace Program.Tests
             RegisterType<IComposer, InformationElementTestHspaDschAckCountComposer>("HspaDschAckCount");
             RegisterType<IComposer, InformationElementTestPuschResourceBlockStartComposer>("PuschResourceBlockStart");
             RegisterType<IComposer, InformationElementTestWcdmaScannedUarfcnComposer>("WcdmaScannedUarfcn");
+            RegisterType<IComposer, InformationElementTestWcdmaPilotScanComposer>("WcdmaPilotScan");
         }
     }
 
