@@ -78,8 +78,10 @@ namespace NORRIRA.Refinement.HiSilicon
                 // and indicating that it is non-empty.
                 foreach (var sample in msg.OptionalAggregated.Samples)
                 {
-                    // Aggregated samples count as allocated TTIs whatever their resource-block
-                    // number, unlike the non-aggregated path above.
+                    // Aggregated samples count as allocated TTIs only when their resource-block
+                    // number is above zero, as in the non-aggregated path above.
+                    if (sample.RbNum <= 0)
+                        continue;
                     OnAllocatedTti(msg.UtcTime, sample.Sfn, (byte)sample.SubFn);
                     hadSamples = true;
                 }
@@ -115,8 +117,10 @@ namespace NORRIRA.Refinement.HiSilicon
                 // and indicating that it is non-empty.
                 foreach (var sample in msg.OptionalAggregated.Samples)
                 {
-                    // As in the non-CA handler, aggregated samples are counted without a
-                    // resource-block check.
+                    // As in the non-CA handler, aggregated samples are counted only when their
+                    // resource-block number is above zero.
+                    if (sample.PdcchDlGrantInfo[0].RbNum <= 0)
+                        continue;
                     OnAllocatedTti(msg.UtcTime, sample.Sfn, (byte)sample.SubFn);
                     hadSamples = true;
                 }
