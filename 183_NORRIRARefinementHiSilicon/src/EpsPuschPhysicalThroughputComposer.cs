@@ -69,6 +69,10 @@ namespace NORRIRA.Refinement.HiSilicon
 			{
 				// This message already carries a rate in bit/s, so the reporting period is not
 				// applied.
+				if (msg.UlScheduleStatisticInformation == null)
+				{
+					return;
+				}
 				Throughput throughput = new Throughput((double)msg.UlScheduleStatisticInformation.Throughput, Unit.BitPerSecond);
 				base.Create(msg.UtcTime, throughput);
 			}
