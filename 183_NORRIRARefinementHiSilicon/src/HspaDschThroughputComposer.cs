@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.HiSilicon
                             // The per-carrier list must hold exactly CarrierNum entries because
                             // the loop indexes it by position. Otherwise the interval is out of
                             // context.
-                            if (msg.HsdpaLinkStatistics.Count == msg.CarrierNum)
+                            if (msg.HsdpaLinkStatistics != null && msg.HsdpaLinkStatistics.Count == msg.CarrierNum)
                             {
                                 List<Business.Throughput> throughputs = new List<Business.Throughput>();
                                 // With three carriers only the first two are reported. With one or
