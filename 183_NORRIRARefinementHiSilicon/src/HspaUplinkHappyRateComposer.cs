@@ -67,7 +67,7 @@ namespace NORRIRA.Refinement.HiSilicon
                                         // A zero sum, from a missing rate or from all-zero rates,
                                         // emits no percentage.
                                         if (success != 0)
-                                            Create(msg.UtcTime, new PercentageValue((double)success / msg.CarrierNum, DataModel.Unit.Percent));
+                                            Create(msg.UtcTime, new PercentageValue((double)success / carrierThree, DataModel.Unit.Percent));
 
                                         break;
                                     }
