@@ -36,7 +36,7 @@ namespace NORRIRA.Refinement.HiSilicon
         {
             if (LatestRadioTechnology.IsNotNullAndInContext() && LatestRadioTechnology.Value == RadioTechnologyIE.Gsm)
             {
-                if (msg.TryDecodeMessage())
+                if (msg.TryDecodeMessage() && msg.SelectedPlmn != null)
                 {
                     // An MNC digit count outside 1 to 3 drops the whole message, since it bounds
                     // the read of OptionalMncDigit.
