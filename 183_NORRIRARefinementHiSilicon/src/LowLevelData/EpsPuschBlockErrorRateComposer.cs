@@ -119,7 +119,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
             if (totalTransmissions > 0)
             {
                 CreateEpsPuschBlockErrorRate(time,
-                    new PercentageValue((double)failedTransmissions / totalTransmissions, Unit.Percent));
+                    new PercentageValue(100.0 * failedTransmissions / totalTransmissions, Unit.Percent));
             }
             else
             {

@@ -37,9 +37,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 }
                 else
                 {
-                    // The cast to double keeps this from being integer division. Five NACKed
-                    // blocks out of 200 gives 0.025 instead of 0.
-                    var percent = new PercentageValue((double)msg.DpchBlerInfo.DpchTotalTbNack / msg.DpchBlerInfo.DpchTotalTbNum, Unit.Percent);
+                    // The double keeps this from being integer division. Five NACKed
+                    // blocks out of 200 gives 2.5 percent instead of 0.
+                    var percent = new PercentageValue(100.0 * msg.DpchBlerInfo.DpchTotalTbNack / msg.DpchBlerInfo.DpchTotalTbNum, Unit.Percent);
                     Create(msg.UtcTime, percent);
                 }
             }
