@@ -59,6 +59,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
         /// </summary>
         private void OnHiSiliconLtePuschGrantInformationCa(HiSiliconLtePuschGrantInformationCa msg)
         {
+            if (!msg.TryDecodeMessage())
+                return;
+
             if (msg.OptionalNonAggregated != null && msg.OptionalNonAggregated.PuschInformation.PuschRb0Num != 32639)
             {
                 this.CreateIfChanged(msg.UtcTime, (byte)msg.OptionalNonAggregated.PuschInformation.PuschRb0Num);
