@@ -42,6 +42,32 @@ namespace Program.Tests
             Assert.Equal("TLLI=3221230132", domain.GetData("Composed"));
         }
 
+        // A reported-data frame of the TD-SCDMA HSDPA DL HARQ information, command id 1880096769: the header as above, then
+        // thirteen counts (QPSK and 16QAM 0, no transmissions, 20 decodes, 15 right, 5 wrong) and three reserved bytes.
+        private static byte[] TdsHsdpaDlHarq()
+        {
+            var bytes = new List<byte> { 1, 3 };
+            bytes.AddRange(BitConverter.GetBytes(1880096769u));
+            bytes.AddRange(BitConverter.GetBytes(7u));
+            bytes.AddRange(BitConverter.GetBytes(0UL));
+            bytes.AddRange(new byte[] { 0, 0, 1, 0 });
+            foreach (ushort count in new ushort[] { 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 20, 15, 5 })
+            {
+                bytes.AddRange(BitConverter.GetBytes(count));
+            }
+            bytes.AddRange(new byte[3]);
+            return bytes.ToArray();
+        }
+
+        [Fact]
+        public void HiSiliconComposersGiveTheHsPdschNackRateInPercent()
+        {
+            AppDomain domain = HostTests.ProgramDomain("HiSiliconRefinementTestsHarq");
+            domain.SetData("Frame", TdsHsdpaDlHarq());
+            domain.DoCallBack(ComposeInThisDomain);
+            Assert.Contains("TdscdmaHsPdschNackRate=25", ((string)domain.GetData("Composed")).Split(';'));
+        }
+
         private static void ComposeInThisDomain()
         {
             var container = new UnityContainer();
@@ -51,14 +77,17 @@ namespace Program.Tests
             // 183's own resolver, as the HiSilicon module registers it.
             container.RegisterType<IComposerResolver, NORRIRA.Refinement.HiSilicon.Resolver>("HiSilicon");
 
-            Frame frame = Frame.CreateFromBytes(ProducerIdentity.HiSiliconGenericFrame, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, GprsStatusTtf());
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.HiSiliconGenericFrame, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame,
+                (byte[])AppDomain.CurrentDomain.GetData("Frame") ?? GprsStatusTtf());
             Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.HiSiliconGenericFrame)
                 .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
 
             var composed = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
             IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.HiSilicon);
-            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.Identity + "=" + ie)));
+            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie is NORRIRA.InformationElement.TdscdmaHsPdschNackRate
+                ? ie.Identity + "=" + ((NORRIRA.InformationElement.TdscdmaHsPdschNackRate)ie).Value.ToDouble(Unit.Percent)
+                : ie.Identity + "=" + ie)));
             refinement.Compose(new ComposerGroupContainer(message));
             AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed.OrderBy(text => text, StringComparer.Ordinal)));
         }

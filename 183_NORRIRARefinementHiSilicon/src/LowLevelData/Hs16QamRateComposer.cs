@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 if (totalBlockCount > 0)
                 {
                     // Example: 30 QPSK and 10 16QAM blocks give 25 percent.
-                    Create(msg.UtcTime, new PercentageValue((100.0 * msg.SixteenQamCount) / totalBlockCount));
+                    Create(msg.UtcTime, new PercentageValue((100.0 * msg.SixteenQamCount) / totalBlockCount, NORRIRA.DataModel.Unit.Percent));
                 }
                 else
                 {

@@ -35,7 +35,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 if (totalBlockCount > 0)
                 {
                     // Example: 30 QPSK and 10 16QAM blocks give 75 percent.
-                    Create(msg.UtcTime, new PercentageValue((100.0 * msg.QpskCount) / totalBlockCount));
+                    Create(msg.UtcTime, new PercentageValue((100.0 * msg.QpskCount) / totalBlockCount, NORRIRA.DataModel.Unit.Percent));
                 }
                 else
                 {

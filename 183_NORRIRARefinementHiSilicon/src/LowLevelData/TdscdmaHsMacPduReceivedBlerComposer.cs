@@ -39,9 +39,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 // of context instead.
                 if( msg.TotalDecodeCount != 0 )
                 {
-                    // The cast comes first so this is not integer division, which would give 0.
-                    // For example, 3 CRC failures in 60 decodes give 0.05.
-                    var value = (Double)msg.TotalCrcWrongCount / msg.TotalDecodeCount;
+                    // The double comes first so this is not integer division, which would give 0.
+                    // For example, 3 CRC failures in 60 decodes give 5.
+                    var value = 100.0 * msg.TotalCrcWrongCount / msg.TotalDecodeCount;
                     Create( msg.UtcTime, new PercentageValue( value, Unit.Percent ) );
                 }
                 else

@@ -43,8 +43,8 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 }
                 else
                 {
-                    // Example: 3 retransmissions and 7 new transmissions give 3 / 10 = 0.3.
-                    ret = retxTotalCount / tbCount;
+                    // Example: 3 retransmissions and 7 new transmissions give 100 * 3 / 10 = 30.
+                    ret = 100.0 * retxTotalCount / tbCount;
                     this.Create(msg.UtcTime, new PercentageValue(ret, Unit.Percentage));
                 }
             }

@@ -43,9 +43,9 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 // Zero decodes would divide by zero, so the rate is marked unavailable instead.
                 if (msg.TotalDecodeCount > 0)
                 {
-                    // The cast to double avoids integer division: 18 right out of 20 gives 0.9,
+                    // The cast to double avoids integer division: 18 right out of 20 gives 90,
                     // not 0.
-                    var value = new PercentageValue((double)msg.TotalCrcRightCount / msg.TotalDecodeCount, Unit.Percent);
+                    var value = new PercentageValue(100.0 * msg.TotalCrcRightCount / msg.TotalDecodeCount, Unit.Percent);
                     CreateIfChanged(msg.UtcTime, value);
                 }
                 else

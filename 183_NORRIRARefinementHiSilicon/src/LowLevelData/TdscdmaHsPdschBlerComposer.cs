@@ -32,7 +32,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 if (msg.TotalDecodeCount > 0)
                 {
                     // Example: 5 wrong out of 200 decoded gives 2.5 percent.
-                    CreateIfChanged(msg.UtcTime, new PercentageValue((100.0 * (double)msg.TotalCrcWrongCount) / msg.TotalDecodeCount));
+                    CreateIfChanged(msg.UtcTime, new PercentageValue((100.0 * (double)msg.TotalCrcWrongCount) / msg.TotalDecodeCount, NORRIRA.DataModel.Unit.Percent));
                 }
                 else
                 {

@@ -45,8 +45,8 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                 // decode emits nothing.
                 if (msg.TotalDecodeCount > 0)
                 {
-                    // The ratio is passed as a fraction: 5 wrong out of 20 decodes gives 0.25.
-                    var value = new PercentageValue((double)msg.TotalCrcWrongCount / msg.TotalDecodeCount, Unit.Percent);
+                    // The ratio is passed as a percent: 5 wrong out of 20 decodes gives 25.
+                    var value = new PercentageValue(100.0 * msg.TotalCrcWrongCount / msg.TotalDecodeCount, Unit.Percent);
                     CreateIfChanged(msg.UtcTime, value);
                 }
                 else
