@@ -51,7 +51,7 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                         var ts = temp.TsId;
                         foreach (var jd in msg.JdInfoList)
                         {
-                            if (jd.TsId == ts)
+                            if (jd.TsId == ts && jd.Sf != 0)
                             {
                                 // Example: 2 codes at Sf 8 give 2 × (16 / 8) = 4. Integer division
                                 // scales exactly only when Sf divides 16.
