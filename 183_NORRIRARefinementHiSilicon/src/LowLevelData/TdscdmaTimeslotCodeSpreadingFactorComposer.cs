@@ -64,6 +64,10 @@ namespace NORRIRA.Refinement.HiSilicon.LowLevelData
                     {
                         var upJudInfo = msg.TxDriverInfoList[i];
                         var upDpchInfo = msg.BcInfoList[i];
+                        if (upDpchInfo.Sf.Count == 0)
+                        {
+                            continue;
+                        }
                         dic[upJudInfo.TsId] = upDpchInfo.Sf[0];
                     }
                 }
