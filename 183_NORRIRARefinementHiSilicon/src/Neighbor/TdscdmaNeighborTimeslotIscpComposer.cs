@@ -36,9 +36,9 @@ namespace NORRIRA.Refinement.HiSilicon.Neighbor {
 				return;
 			}
 			Dictionary<int,BusinessLib.ReceivedSignalCodePower> dictionary = new Dictionary<int,BusinessLib.ReceivedSignalCodePower>();
-			// One past the CPI count, so N neighbours read entries 1 to N. For example, 3 CPIs
-			// read entries 1, 2 and 3.
-			int tdscdmaNeighborKeysCount = LatestTdscdmaNeighborCpi.Value.Count + 1;
+			// One past the CPI count, capped at the cell count, so N neighbours read entries 1 to N.
+			// For example, 3 CPIs read entries 1, 2 and 3.
+			int tdscdmaNeighborKeysCount = Math.Min(LatestTdscdmaNeighborCpi.Value.Count + 1, msg.astCellInfo.Count);
 			for(int neighborIndex = 1; neighborIndex < tdscdmaNeighborKeysCount; neighborIndex++) {
 				// Cells with an id of zero or less are skipped, but the next cell still keeps its
 				// own key position.
