@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
                     if (msg.astCellInfo.Count > 0)
                     {
                         // sRscp is widened to double for the ReceivedSignalCodePower value.
-                        ReceivedSignalCodePower receivedSignalCodePower = new ReceivedSignalCodePower((double)msg.astCellInfo[0].sRscp, Unit.MilliwattPerSquareCentimeter);
+                        ReceivedSignalCodePower receivedSignalCodePower = new ReceivedSignalCodePower((double)msg.astCellInfo[0].sRscp, Unit.DecibelMilliwatt);
                         base.Create(msg.UtcTime, receivedSignalCodePower);
                     }
                 }
