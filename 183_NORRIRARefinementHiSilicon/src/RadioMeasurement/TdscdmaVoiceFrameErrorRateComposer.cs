@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.HiSilicon.RadioMeasurement
 
         private void OnHiSiliconUeTdsUeDpchBlerInformation(HiSiliconUeTdsUeDpchBlerInformation msg)
         {
-            if(msg.TryDecodeMessage() && msg.DpchBlerInfo != null)
+            if(msg.TryDecodeMessage() && msg.DpchBlerInfo != null && msg.DpchBlerInfo.VoiceTotalNum != 0)
             {
                 // The casts force floating-point division, so 3 errors in 150 frames give 2.0
                 // percent rather than 0.
