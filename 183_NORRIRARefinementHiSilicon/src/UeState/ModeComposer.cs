@@ -26,16 +26,16 @@ namespace NORRIRA.Refinement.HiSilicon.UeState
         private const int IgnorePacketModeMessagesCountValue = 2;
 
         /// <summary>
-        /// Static, so both counters are shared by every instance of this composer, including those
-        /// made by OnCreateDefault. The voice count starts at zero, so Voice reports are used until
+        /// Per instance, so each composer, including those made by OnCreateDefault, keeps its own
+        /// counters. The voice count starts at zero, so Voice reports are used until
         /// the first channel release.
         /// </summary>
-        private static int ignoreVoiceModeMessagesCount = 0;
+        private int ignoreVoiceModeMessagesCount = 0;
         /// <summary>
         /// Starting at 2 means the first two Packet reports are dropped. Only the third reaches
         /// CreateIfChanged, and after that only every third one while the mode is not Voice.
         /// </summary>
-        private static int ignorePacketModeMessagesCount = 2;
+        private int ignorePacketModeMessagesCount = 2;
 
         protected override IComposerTask OnActivate()
         {
