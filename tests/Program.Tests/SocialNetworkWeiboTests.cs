@@ -132,5 +132,13 @@ namespace Program.Tests
                 Assert.Equal("/2/account/get_uid.json", error.Request);
             }
         }
+
+        [Fact]
+        public void CountRequestIdsComeBackAsTheIdsSet()
+        {
+            var request = new CountRequest { Ids = new List<string> { "11", "22" } };
+
+            Assert.Equal(new[] { "11", "22" }, request.Ids);
+        }
     }
 }

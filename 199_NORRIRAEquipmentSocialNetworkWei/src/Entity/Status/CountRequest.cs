@@ -35,7 +35,7 @@ namespace NORRIRA.Equipment.SocialNetwork.Weibo.Entity.Status
             {
                 // A null list throws ArgumentNullException here. Ids are neither trimmed nor
                 // deduplicated.
-                this.listOfId = string.Join("，", value);
+                this.listOfId = string.Join(",", value);
             }
         }
 
