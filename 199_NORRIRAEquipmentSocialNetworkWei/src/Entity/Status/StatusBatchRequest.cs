@@ -44,7 +44,7 @@ namespace NORRIRA.Equipment.SocialNetwork.Weibo.Entity.Status
 			}
 			set
 			{
-                userIdList = string.Join("⪍", value);
+                userIdList = string.Join(",", value);
 			}
 		}
 
@@ -57,7 +57,7 @@ namespace NORRIRA.Equipment.SocialNetwork.Weibo.Entity.Status
 			}
 			set
 			{
-                displayNameList = string.Join("⪍", value);
+                displayNameList = string.Join(",", value);
 			}
 		}
 
