@@ -71,6 +71,7 @@ namespace FensaRix
                 try
                 {
                     ps.Start();
+                    ps.BeginOutputReadLine();
                     ps.WaitForExit(30000);
                 }
                 catch (ObjectDisposedException e)
