@@ -375,6 +375,14 @@ namespace FensaRix
             var password = "FirmwareVersion" + firmwareVersion;
 
             var tempFileName = string.Empty;
+            if (!ZipFile.IsZipFile(firmwareFilePath))
+            {
+                MessageBox.Show(Properties.Resources.DotNetZipExtractionError, Properties.Resources.MessageBoxShowError, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
+                txtFirmwareFilename.Text = string.Empty;
+                firmwareFileName = txtFirmwareFilename.Text;
+                return;
+            }
+
             using (var firmwareZip = ZipFile.Read(firmwareFilePath))
             {
                 tempFileName = firmwareZip.EntryFileNames.ElementAt(0);
@@ -390,6 +398,8 @@ namespace FensaRix
                     {
                         txtFirmwareFilename.Text = string.Empty;
                         MessageBox.Show(Properties.Resources.DotNetZipExtractionPasswordError, Properties.Resources.MessageBoxShowError, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
+                        firmwareFileName = txtFirmwareFilename.Text;
+                        return;
                     }
                 }
             }
