@@ -221,6 +221,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 NORRIRA.Decoder.Messages.SharedUtility.IeDummyIE temp__1 = new NORRIRA.Decoder.Messages.SharedUtility.IeDummyIE();
                 temp__1.Decode(frame, cursor, context);
                 OptionalUnhandledVersion = temp__1;
+                return;
             }
             RbCfgidx = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             LteRadioBearerMode temp__2 = ((LteRadioBearerMode)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8)));

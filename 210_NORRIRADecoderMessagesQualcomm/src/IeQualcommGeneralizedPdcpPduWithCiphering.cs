@@ -45,6 +45,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                     break;
                 }
                 OptionalUnhandledVersion = optionalUnhandledVersion;
+                return;
             }
             RB_CFG_IDX = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             int temp = (int)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8));
