@@ -245,6 +245,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 IeDummyIE OptionalUnhandledVersion = new IeDummyIE();
                 OptionalUnhandledVersion.Decode(frame, cursor, context);
                 this.OptionalUnhandledVersion = OptionalUnhandledVersion;
+                return;
             }
 
             int ConfigurationReasonI = ((int)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8)));

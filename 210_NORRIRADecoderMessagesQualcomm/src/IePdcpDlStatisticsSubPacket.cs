@@ -95,6 +95,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 IeDummyIE unhandled = new IeDummyIE();
                 unhandled.Decode(frame, cursor, context);
                 this.OptionalUnhandledVersion = unhandled;
+                return;
             }
             this.NumberOfRadioBearers = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             this.TotalNumberOfPdcpDlErrorsReported = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);

@@ -191,6 +191,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 IeDummyIE tUnhandledIe = new IeDummyIE();
                 tUnhandledIe.Decode(frame, cursor, context);
                 OptionalUnhandledVersion = tUnhandledIe;
+                return;
             }
 
             {

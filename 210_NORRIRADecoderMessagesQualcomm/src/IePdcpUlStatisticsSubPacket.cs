@@ -41,6 +41,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                     break;
                 }
                 OptionalUnhandledVersion = optionalUnhandledVersion;
+                return;
             }
             NumberOfRadioBearers = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             TotalNumberOfPdcpUlErrorsReported = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
