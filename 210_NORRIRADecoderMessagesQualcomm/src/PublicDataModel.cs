@@ -188,6 +188,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
       this.DSCBoost = (byte)DataBitConverter.ToUInt32BigEndian(tiByte, ti, 1);
       this.DRCBoost = (byte)DataBitConverter.ToUInt32BigEndian(tiByte, ti, 1);
 
+      Cursor ackFlag = new ReverseCursor(16, true);
+      ackFlag.Move(13);
+      this.AckChannelEnabled = (byte)DataBitConverter.ToUInt32BigEndian(tiByte, ackFlag, 1);
+
       if (this.AckChannelEnabled == 1)
       {
         IeQualcommPerSlotChannelInfoData.TagACK tTagACK = new IeQualcommPerSlotChannelInfoData.TagACK();
