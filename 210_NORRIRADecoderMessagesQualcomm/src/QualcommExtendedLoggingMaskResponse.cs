@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// </summary>
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.QualcommExtendedLoggingMaskResponseMessage)]
-    [ParentMessage((Byte)91, typeof(QualcommDiagnosticsResponseMessage))]
+    [ParentMessage((Byte)93, typeof(QualcommDiagnosticsResponseMessage))]
     [MessagePath("Debug;Qualcomm;Generic")]
     [DisplayName("Extended Logging Mask")]
     [Serializable]
