@@ -297,6 +297,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 SF_NUM_CODES = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
                 cursor.Move(3);
                 BETA_ED_ON = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                cursor.Move(1);
             }
         }
         #endregion

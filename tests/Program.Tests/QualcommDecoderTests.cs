@@ -72,5 +72,15 @@ namespace Program.Tests
 
             Assert.IsType<QualcommLogrecordMessage>(Identify(Container(), LogRecord(0x0123, 1)));
         }
+
+        [Fact]
+        public void EdpchSamplesAreReadAsWholeThirtyTwoBitWords()
+        {
+            // EUL_TTI 1, NUM_SAMPLES 2, NUM_FRAMES 0, start frame 0; sample 1 all zero; sample 2 RETRAN_NUM 5.
+            var packet = Assert.IsType<QualcommHsupaEulEdpchLogPacket>(Identify(Container(), LogRecord(0x4305, 0x80, 0x80, 0, 0, 0, 0, 0, 0, 0x28, 0, 0, 0)));
+
+            Assert.True(packet.TryDecodeMessage());
+            Assert.Equal(5, packet.EDPHInfo[1].RETRAN_NUM);
+        }
     }
 }
