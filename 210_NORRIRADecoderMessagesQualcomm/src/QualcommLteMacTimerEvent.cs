@@ -120,7 +120,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
 			// Reads big-endian, unlike the IMS call ids, so bytes 00 00 00 02 give 2. A value with
 			// no enum member passes the cast and is kept as its number.
-			this.TimerStateEnum = (TimerStateEnum)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
+			this.TimerStateEnum = (TimerStateEnum)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 32);
 		}
 	}
 }
