@@ -71,7 +71,7 @@ namespace Program.Tests
             ObjectFrameSerializationHelper.Serialize(w, new Version(1, 0));
             w.Write((byte)1); w.Write((byte)0);
             w.Write((byte)1); w.Write((byte)0); w.Write(3); w.Write(7); w.Write((byte)5);
-            w.Write((ushort)PctelProtocolCodesGsm); w.Write((ushort)1); w.Write(9u); w.Write(1000u); w.Write(0u); w.Write(0u);
+            w.Write((ushort)NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Gsm); w.Write((ushort)1); w.Write(9u); w.Write(1000u); w.Write(0u); w.Write(0u);
             w.Write(1);
             w.Write((byte)1); w.Write((byte)0);
             w.Write((byte)1); w.Write((byte)0); w.Write((byte)0); w.Write((ushort)62);
@@ -87,8 +87,6 @@ namespace Program.Tests
             w.Flush();
             return Frame.CreateFromBytes(ProducerIdentity.PctelApiScan, MessageIdentity.PctelTopNPilotResponse, 0, UtcTime.Now, FrameType.ObjectFrame, stream.ToArray());
         }
-
-        const ushort PctelProtocolCodesGsm = (ushort)NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Gsm;
 
         static readonly Dictionary<string, Case> Cases = new Dictionary<string, Case>
         {

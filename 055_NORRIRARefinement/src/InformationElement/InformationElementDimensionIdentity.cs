@@ -244,7 +244,6 @@ namespace NORRIRA.Refinement.InformationElement
         TimeslotIndex = 221,
         // Names that information element part 156 uses (added by ieenums.py; numbers and aliases are guesses).
         ChannelNumber = 222,
-        E_GSM_Downlink_Usage = 223,
         GsmTimeslot = 224,
         // Names that information element part 171 uses (added by ieenums.py; numbers and aliases are guesses).
         SignalQuality = 225,
