@@ -5,7 +5,9 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The channel map is one instance for the whole process: each test frees the channels it takes.
+    // The channel map is one instance for the whole process: each test frees the channels it takes. A slave waits for its
+    // master in real time, so these run alone, with the equipment tests.
+    [Collection("EquipmentDetectors")]
     public class DspFreeControllerTests
     {
         [Fact]
