@@ -32,7 +32,7 @@ namespace Program.Tests
     [Collection("DomainResolver")]
     public class AcuPesqEquipmentTests
     {
-        // xunit runs the tests from shadow copies; the native setupapi stand-in is loaded from the build folder first,
+        // xunit may run the tests from shadow copies; the native setupapi stand-in is loaded from the build folder first,
         // and Mono's look-up by name then finds it.
         static AcuPesqEquipmentTests()
         {

@@ -20,7 +20,7 @@ namespace Program.Tests
     // tree being the cfgmgr32 stand-in's, which is empty) and 050 DataOnly (a device that only gives data channels).
     public class DataEquipmentTests
     {
-        // xunit runs the tests from shadow copies; the native cfgmgr32 stand-in is loaded from the build folder first,
+        // xunit may run the tests from shadow copies; the native cfgmgr32 stand-in is loaded from the build folder first,
         // and Mono's look-up by name then finds it.
         static DataEquipmentTests()
         {

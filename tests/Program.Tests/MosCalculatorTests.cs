@@ -15,7 +15,7 @@ namespace Program.Tests
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
-        // xunit runs the tests from shadow copies, beside which Mono looks for the POLQA library's stand-in; it is
+        // xunit may run the tests from shadow copies, beside which Mono looks for the POLQA library's stand-in; it is
         // loaded from the build folder first, and Mono's look-up by name then finds it.
         static MosCalculatorTests()
         {

@@ -22,7 +22,7 @@ namespace Program.Tests
     [Collection("EquipmentDetectors")]
     public class QuavilorEquipmentTests
     {
-        // xunit runs the tests from shadow copies; the native C2xx stand-in is loaded from the build folder first, and
+        // xunit may run the tests from shadow copies; the native C2xx stand-in is loaded from the build folder first, and
         // Mono's look-up by name then finds it.
         static QuavilorEquipmentTests()
         {

@@ -36,7 +36,7 @@ namespace Program.Tests
     // or a phone does. Their decoders (144, 198) are not built, so the frames are checked as the channels hand them on.
     public class RendalorPelrebexEquipmentTests
     {
-        // xunit runs the tests from shadow copies; the native stand-in of the ML8780A's USB library is loaded from the
+        // xunit may run the tests from shadow copies; the native stand-in of the ML8780A's USB library is loaded from the
         // build folder first, and Mono's look-up by name then finds it.
         static RendalorPelrebexEquipmentTests()
         {

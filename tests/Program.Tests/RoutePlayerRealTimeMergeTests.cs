@@ -186,7 +186,7 @@ namespace Program.Tests
             }
         }
 
-        // xunit runs the tests from shadow copies, and every DomainResolver of this assembly initializes the player's
+        // xunit may run the tests from shadow copies, and every DomainResolver of this assembly initializes the player's
         // module, whose activation context needs the stand-in libActCtx.so: it is loaded from the build folder when the
         // assembly is, and Mono's look-up by name then finds it.
         [System.Runtime.CompilerServices.ModuleInitializer]

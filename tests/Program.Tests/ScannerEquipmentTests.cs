@@ -12,7 +12,7 @@ namespace Program.Tests
     // Scanner drivers set up by their descriptors, with no scanner attached (the native stand-ins in stubs/ answer none).
     public class ScannerEquipmentTests
     {
-        // xunit runs the tests from shadow copies; the native stand-ins are loaded from the build folder first, and
+        // xunit may run the tests from shadow copies; the native stand-ins are loaded from the build folder first, and
         // Mono's look-up by name then finds them.
         static ScannerEquipmentTests()
         {

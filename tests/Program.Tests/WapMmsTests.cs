@@ -17,7 +17,7 @@ namespace Program.Tests
     {
         const string MmscUri = "http://mmsc.example/mms";
 
-        // xunit runs the tests from shadow copies, beside which Mono looks for the native stand-ins of the WAP and MMS
+        // xunit may run the tests from shadow copies, beside which Mono looks for the native stand-ins of the WAP and MMS
         // stacks; they are loaded from the build folder first, and Mono's look-up by name then finds them.
         static WapMmsTests()
         {

@@ -25,7 +25,7 @@ namespace Program.Tests
     // by WLANAPI_STATE gives); a scan tick sends the connection and the networks heard as frames, which 341's decoder reads.
     public class WiFiEquipmentTests
     {
-        // xunit runs the tests from shadow copies; the native wlanapi stand-in is loaded from the build folder first,
+        // xunit may run the tests from shadow copies; the native wlanapi stand-in is loaded from the build folder first,
         // and Mono's look-up by name then finds it.
         static WiFiEquipmentTests()
         {
