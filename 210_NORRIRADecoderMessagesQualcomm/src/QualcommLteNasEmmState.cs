@@ -170,7 +170,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                         OptionalEmmSubstateServiceRequestInitiated = (EmmSubstateServiceRequestInitiated)DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
                         break;
                     default:
-                        OptionalEmmSubstate = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+                        OptionalEmmSubstate = (ushort)DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
                         break;
                 }
 
