@@ -98,7 +98,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             base.DecodeMessage(frame, cursor, context);
             this.RlfCountSinceRrcConnected = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
             this.RlfCountSinceLteActive = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
-            int tmp_rlf_cause = ((int)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 16)));
+            int tmp_rlf_cause = ((int)(NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor)));
             this.RlfCause = ((RlfCause)(tmp_rlf_cause));
         }
     }
