@@ -131,7 +131,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
-            if(cursor.BitsLeft > 500)
+            if(cursor.BitsLeft >= (0x000000FF * 2 + 4) * 8)
             {
                 TagNEW_VERSION __optional__ = new TagNEW_VERSION();
                 __optional__.Decode(frame, cursor, context);

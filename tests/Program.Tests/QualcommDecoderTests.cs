@@ -82,5 +82,21 @@ namespace Program.Tests
             Assert.True(packet.TryDecodeMessage());
             Assert.Equal(5, packet.EDPHInfo[1].RETRAN_NUM);
         }
+
+        [Fact]
+        public void TestNodeStartRecordWithThirtyByteNamesIsDecodedAsTheOldVersion()
+        {
+            // Command 0x50, then the old record: server name (30 bytes), node size 4096 (32 bits little-endian) and
+            // file name (30 bytes).
+            var record = new byte[64];
+            System.Text.Encoding.ASCII.GetBytes("server").CopyTo(record, 0);
+            record[31] = 0x10;
+            System.Text.Encoding.ASCII.GetBytes("node.bin").CopyTo(record, 34);
+            var message = Assert.IsType<QualcommTestNodeStartRecord>(Identify(Container(), new byte[] { 0, 0, 0x50 }.Concat(record).ToArray()));
+
+            Assert.True(message.TryDecodeMessage());
+            Assert.Null(message.OptionalNEW_VERSION);
+            Assert.Equal(4096u, message.OptionalOLD_VERSION.NodeSize);
+        }
     }
 }
