@@ -430,13 +430,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             {
                 cursor.Move(3);
                 // Read HRFrameTypeUL (Type: Byte, Scale: 1)
-                this.HRFrameTypeUL = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                this.HRFrameTypeUL = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
                 // Read HRStatusFlag1 (Type: Byte, Scale: 1)
                 this.HRStatusFlag1 = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                 cursor.Move(1);
                 // Read HRStatusFlag2 (Type: Byte, Scale: 1)
                 this.HRStatusFlag2 = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-                cursor.Move(9);
+                cursor.Move(7);
             }
         }
     }
