@@ -172,7 +172,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                     break;
                 }
 
-                ushort SDU_Sequence_Number = (ushort)((FMS + ((i % 8) + 1)) % 4096);
+                ushort SDU_Sequence_Number = (ushort)((FMS + (i + 1)) % 4096);
                 IeFmsSduReceived item = new IeFmsSduReceived();
                 item.Decode(frame, cursor, context, SDU_Sequence_Number);
                 l_receivedMap.Add(item);
@@ -496,7 +496,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, ushort LOGGED_BYTES)
             {
                 this.FMS = (ushort)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 12);
-                if (LOGGED_BYTES * 8 > 24)
+                if (LOGGED_BYTES * 8 > 16)
                 {
                     TagBITMAP item = new TagBITMAP();
                     {
