@@ -11,14 +11,13 @@ namespace NORRIRA.IdentityRepository
         {
             try
             {
-                // When no name matches, this returns a default pair rather than null, so callers
-                // cannot rely on null to mean "not found".
-                return dict.FirstOrDefault(kv => kv.Value.Item1 == name);
+                // When no name matches, this returns null.
+                return dict.Where(kv => kv.Value.Item1 == name).Select(kv => (KeyValuePair<InformationElementIdentity, Tuple<string, string>>?)kv).FirstOrDefault();
             }
             catch (Exception ex)
             {
                 ConsoleLog.LogError("Exception in NORRIRA.IdentityRepository.InformationElementIdentityExtensions.FindByName", ex.ToString());
-                // Null comes only from here, for example when the dictionary is null or an entry's
+                // Null also comes from here, for example when the dictionary is null or an entry's
                 // Value is null.
                 return null;
             }
