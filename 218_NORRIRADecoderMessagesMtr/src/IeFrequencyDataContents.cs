@@ -364,7 +364,7 @@ namespace NORRIRA.Decoder.Messages.Mtr
 
 					switch (FormatIdLow)
 					{
-						case 04: //Variable length bitmap (rest octets)
+						case 07: //Variable length bitmap (rest octets)
 							TagFrequencyListVariableBitmap optionalFrequencyListVariableBitmap = new TagFrequencyListVariableBitmap();
 							optionalFrequencyListVariableBitmap.Decode(frame, cursor, context);
 							OptionalFrequencyListVariableBitmap = optionalFrequencyListVariableBitmap;
@@ -374,7 +374,7 @@ namespace NORRIRA.Decoder.Messages.Mtr
 							optionalFrequencyList256.Decode(frame, cursor, context);
 							OptionalFrequencyList256 = optionalFrequencyList256;
 							break;
-						case 07: //Range 512
+						case 04: //Range 512
 							TagFrequencyList512 optionalFrequencyList512 = new TagFrequencyList512();
 							optionalFrequencyList512.Decode(frame, cursor, context);
 							OptionalFrequencyList512 = optionalFrequencyList512;
