@@ -105,10 +105,10 @@ namespace NORRIRA.Equipment.Nokia.Enums
         RlcUserRadioBearerControlMessage = 12,
         ScanningResults               = 13,
         NtmSupplementaryTraces        = 14,
-        RrcEDchInformation            = 14,
-        MacESInformation                = 15,
-        UserRadioBearerThroughput     = 16,
-        MacAmrRateUpdateInformation   = 17,
+        RrcEDchInformation            = 15,
+        MacESInformation                = 16,
+        UserRadioBearerThroughput     = 17,
+        MacAmrRateUpdateInformation   = 18,
         CellReselectionInformation    = 19,
         CellCampingInformation        = 20
     }
