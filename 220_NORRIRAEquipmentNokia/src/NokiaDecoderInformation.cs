@@ -38,7 +38,8 @@ namespace NORRIRA.Equipment.Nokia
 
             // Versions without an entry get ProducerIdentity.None, the same result as
             // ProtocolVersion.None.
-            if (m_producerIdentities.TryGetValue(version, out result))
+            Dictionary<ProtocolVersion, ProducerIdentity> table = m_producerIdentities;
+            if (table.TryGetValue(version, out result))
             {
                 return result;
             }
@@ -70,12 +71,13 @@ namespace NORRIRA.Equipment.Nokia
         /// </summary>
         private static void Initialize()
         {
-            m_producerIdentities = new System.Collections.Generic.Dictionary<ProtocolVersion, ProducerIdentity>();
-            m_producerIdentities.Add(ProtocolVersion.None, ProducerIdentity.None);
-            m_producerIdentities.Add(ProtocolVersion.Version31, ProducerIdentity.NokiaVersion31);
-            m_producerIdentities.Add(ProtocolVersion.Version32, ProducerIdentity.NokiaVersion32);
-            m_producerIdentities.Add(ProtocolVersion.Version3, ProducerIdentity.NokiaVersion3);
-            m_producerIdentities.Add(ProtocolVersion.Version34, ProducerIdentity.NokiaVersion34);
+            Dictionary<ProtocolVersion, ProducerIdentity> table = new System.Collections.Generic.Dictionary<ProtocolVersion, ProducerIdentity>();
+            table.Add(ProtocolVersion.None, ProducerIdentity.None);
+            table.Add(ProtocolVersion.Version31, ProducerIdentity.NokiaVersion31);
+            table.Add(ProtocolVersion.Version32, ProducerIdentity.NokiaVersion32);
+            table.Add(ProtocolVersion.Version3, ProducerIdentity.NokiaVersion3);
+            table.Add(ProtocolVersion.Version34, ProducerIdentity.NokiaVersion34);
+            m_producerIdentities = table;
         }
     }
 }
