@@ -29,13 +29,13 @@ namespace NORRIRA.Decoder.Messages.Garterio
             Message returnValue = null;
 
             // With no cursor supplied, one is made over the length of the data frame.
-            if (cursor == null)
+            if (cursor == null && dataFrame != null)
             {
                 cursor = new Cursor<byte>(dataFrame.Length, false);
             }
 
 
-            if (frame != null)
+            if (dataFrame != null)
             {
                 // Header as read here: 5 bits skipped, the content type read big-endian, then 1
                 // more bit skipped. PayloadStart must be taken after these reads so it points past
