@@ -84,7 +84,7 @@ namespace NORRIRA.Equipment.AT
                 byte[] parm = GetParameter(0, data);
                 // The first and last bytes of the field are dropped as its quotes. For example,
                 // the field "Me" with its quotes (4 bytes) yields the 2 characters Me.
-                alpha = parm.Length == 0 ? "" : (new ASCIIEncoding()).GetString(parm, 1, parm.Length - 2);
+                alpha = parm.Length < 2 ? "" : (new ASCIIEncoding()).GetString(parm, 1, parm.Length - 2);
             }
             return alpha;
         }
@@ -102,7 +102,7 @@ namespace NORRIRA.Equipment.AT
             {
                 byte[] parm = GetParameter(1, data);
                 // Same quote stripping as GetAlpha, applied to the second field.
-                number = parm.Length == 0 ? "" : (new ASCIIEncoding()).GetString(parm, 1, parm.Length - 2);
+                number = parm.Length < 2 ? "" : (new ASCIIEncoding()).GetString(parm, 1, parm.Length - 2);
             }
             return number;
         }
