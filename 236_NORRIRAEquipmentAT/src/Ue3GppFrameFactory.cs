@@ -161,8 +161,8 @@ namespace NORRIRA.Equipment.AT
       Frame result = null;
       int index = this.Buffer.IndexOf(this.ResponseFrameHeaderTail, 1);
       index += this.ResponseFrameHeaderTail.Length;
-      // An end position of 4 with OK2 at offset 0 makes the frame exactly OK2.
-      if (index == 4 && this.Buffer.IndexOf(StatusResponseFrame.OK2) == 0)
+      // An end position inside OK2 with OK2 at offset 0 makes the frame exactly OK2.
+      if (index < StatusResponseFrame.OK2.Length && this.Buffer.IndexOf(StatusResponseFrame.OK2) == 0)
       {
         index = StatusResponseFrame.OK2.Length;
       }
