@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement.Hspa.HarqProcessInformation
 {
     public class HspaPhysicalServedThroughputDownlinkPerHarqProcessComposerInput
     {
-        private List<CarrierInfo> carrierData;
+        private List<CarrierInfo> carrierData = new List<CarrierInfo>();
 
         public bool Valid 
         {
