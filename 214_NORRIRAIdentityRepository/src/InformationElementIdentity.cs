@@ -1162,7 +1162,7 @@ namespace NORRIRA.IdentityRepository
         HspaTransportBlockSizeAverageCurrent = 21626,
         HspaTransportBlockSizeDistributionAccumulated = 21627,
         HspaTransportBlockSizeDistributionAccumulatedService = 21628,
-        HspaTransportBlockSizeDistributionByIndexAccumulatedService = 21629,
+        HspaTransportBlockSizeDistributionByIndexAccumulatedService = HspaTransportBlockSizeDistributionByIndexAccumulated, // 239: its descriptor's name for the element its composer composes and 311 receives (was a free number)
         HspaTransportBlockSizeDistributionByIndexCurrentService = 21630,
         HspaTransportBlockSizeDistributionByTbsIndexAccumulated = 21631,
         HspaTransportBlockSizeDistributionCurrent = 21632,

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Abstract base class for the creation of HspaTransportBlockSizeDistributionByIndexAccumulated measurements.
     /// </summary>
-	[ComposesInformationElement(InformationElementIdentity.HspaTransportBlockSizeDistributionByTbsIndexAccumulated)]
+	[ComposesInformationElement(InformationElementIdentity.HspaTransportBlockSizeDistributionByIndexAccumulated)]
     public abstract class HspaTransportBlockSizeDistributionByIndexAccumulatedComposer : Composer
 	{
 		/// <summary>
