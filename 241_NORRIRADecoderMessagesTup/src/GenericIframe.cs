@@ -83,8 +83,8 @@ namespace NORRIRA.Decoder.Messages.Tup
             // and both ids stay 0.
             if ((int)frame.ProducerIdentity != 0x202 && (int)frame.ProducerIdentity != 0xCB)
             {
-                Id1 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-                Id2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                Id1 = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+                Id2 = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             }
         }
 
