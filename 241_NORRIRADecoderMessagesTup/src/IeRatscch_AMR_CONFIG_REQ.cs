@@ -90,11 +90,11 @@ namespace NORRIRA.Decoder.Messages.Tup
 			if (flag2)
 			{
 				this.OptionalFOUR = new IeRatscch_AMR_CONFIG_REQ.TagFOUR();
-				this.OptionalFOUR.type2.Decode(frame, cursor, context);
+				this.OptionalFOUR.Decode(frame, cursor, context);
 				return;
 			}
 			this.OptionalLESS = new IeRatscch_AMR_CONFIG_REQ.TagLESS();
-			this.OptionalLESS.type1.Decode(frame, cursor, context);
+			this.OptionalLESS.Decode(frame, cursor, context);
 		}
 
 		private byte m_spare;
