@@ -241,14 +241,16 @@ namespace NORRIRA.Refinement.Data.Data
 
                 // A value is emitted only if more than 500 ms have passed or
                 // FileSize.ContainsBytes is false for the delta. Example: with data arriving every
-                // 200 ms, no instant value is ever emitted.
+                // 200 ms, a value is emitted once the interval exceeds 500 ms.
                 if (time.TotalMilliseconds > 500 || !FileSize.ContainsBytes(bytes))
+                {
                     CreateUdpDownloadThroughput(msg.UtcTime, new Throughput(bytes, time));
 
-                // The previous sample moves forward even when no value was emitted, so skipped
-                // intervals are not added to the next one.
-                previousDataSize = msg.Received;
-                previousTime = msg.UtcTime;
+                    // The previous sample moves forward only when a value was emitted, so skipped
+                    // intervals are added to the next one.
+                    previousDataSize = msg.Received;
+                    previousTime = msg.UtcTime;
+                }
             }
 
             // Calculate running average

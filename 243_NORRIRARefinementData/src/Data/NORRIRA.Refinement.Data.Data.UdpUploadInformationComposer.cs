@@ -211,12 +211,14 @@ namespace NORRIRA.Refinement.Data.Data
 
                 // A value is emitted only if more than 500 ms have passed or
                 // FileSize.ContainsBytes is false for the delta. The previous sample moves on
-                // either way.
+                // only when a value was emitted, so skipped intervals are added to the next one.
                 if (time.TotalMilliseconds > 500 || !FileSize.ContainsBytes(bytes))
+                {
                     CreateUdpUploadThroughput(msg.UtcTime, thp);
 
-                previousDataSize = msg.Sent;
-                previousTime = msg.UtcTime;
+                    previousDataSize = msg.Sent;
+                    previousTime = msg.UtcTime;
+                }
             }
 
             // Calculate running average

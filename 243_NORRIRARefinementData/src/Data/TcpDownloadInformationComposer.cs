@@ -184,12 +184,12 @@ namespace NORRIRA.Refinement.Data.Data
                         if (timeSpan.TotalMilliseconds > 500 || !FileSize.ContainsBytes(diff))
                         {
                             CreateTcpDownloadThroughput(msg.UtcTime, tp);
-                        }
 
-                        // The baseline moves on even when nothing was published, so skipped bytes
-                        // are not carried into the next interval.
-                        previousDataSize = msg.Received;
-                        previousTime = msg.UtcTime;
+                            // The baseline moves on only when a value was published, so skipped
+                            // bytes are carried into the next interval.
+                            previousDataSize = msg.Received;
+                            previousTime = msg.UtcTime;
+                        }
                     }
                 }
              

@@ -178,11 +178,11 @@ namespace NORRIRA.Refinement.Data.Data
                         if (timeSpan.TotalMilliseconds > 500 || !FileSize.ContainsBytes(diff))
                         {
                             CreateTcpUploadThroughput(msg.UtcTime, tp);
-			            }
 
-                        // The baseline advances whether or not a value was published.
-                        previousDataSize = msg.Sent;
-                        previousTime = msg.UtcTime;
+                            // The baseline advances only when a value was published.
+                            previousDataSize = msg.Sent;
+                            previousTime = msg.UtcTime;
+			            }
                     }
                 }
              
