@@ -102,7 +102,11 @@ namespace NORRIRA.Refinement.Data.Event
                             }
                         )
                     , ComposerTaskBuilder.Receive<DnsMessage> (
-                        msg => { return msg.IsMessage (MessageIdentity.DnsMessage); }
+                        msg => { var dns = msg as DnsMessage;
+                                 return msg.IsMessage (MessageIdentity.DnsMessage)
+                                     && dns != null && dns.TryDecodeMessage()
+                                     && ((int)(dns.DNSHeader.IdentificationB1 << 8)
+                                         + (int)(dns.DNSHeader.IdentificationB2)) == session.SessionId; }
                         , delegate(DnsMessage msg) 
                             {                          
                                 OnDnsResponseMessage(msg, session);                                
