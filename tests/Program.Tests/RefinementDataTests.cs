@@ -41,6 +41,14 @@ namespace Program.Tests
             Assert.Equal("FirstPacket@2;LastPacket@3", InDomain("Call"));
         }
 
+        [Fact]
+        public void FirstSynKpiMarkerGivesTheFirstSynOfItsSessionOnce()
+        {
+            // The data services' first-SYN marker of session 5 (the IP sniffer's composers) gives that session's first SYN;
+            // a second marker of the session gives none.
+            Assert.Equal("FirstSyn@1", InDomain("FirstSyn"));
+        }
+
         static int Count(string text, string part)
         {
             return text.Split(';').Count(s => s.StartsWith(part, StringComparison.Ordinal));
@@ -93,6 +101,21 @@ namespace Program.Tests
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
             // 243's composers are those of the refinement data producer; its call composers name the unknown producer.
             bool connect = (string)AppDomain.CurrentDomain.GetData("Job") == "Connect";
+            if ((string)AppDomain.CurrentDomain.GetData("Job") == "FirstSyn")
+            {
+                IComposerGroupAggregator sniffer = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.IPSniffer);
+                sniffer.Activate(provider, result => composed.AddRange(result.ProducerResult
+                    .Select(ie => ie.GetType().Name + "@" + ie.UtcTime.Time.Second)));
+                IEnumerable<IMessageIdentifier> dataObject = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.DataObject);
+                foreach (int second in new[] { 1, 2 })
+                {
+                    Frame marker = new DataServicesKpiMarkerFrame(ProducerIdentity.DataObject, At(second), DataServicesKpiMarker.FirstSyn,
+                        (int)NORRIRA.Decoder.Messages.Data.ServiceType.HttpGet, 5, IPAddress.Parse("10.0.0.7"));
+                    sniffer.Compose(new ComposerGroupContainer(dataObject.Select(identifier => identifier.IdentifyMessage(marker)).First(m => m != null)));
+                }
+                AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed));
+                return;
+            }
             IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>()
                 .GetComposers(Identity.Empty, connect ? ProducerIdentity.RefinementData : ProducerIdentity.Unknown);
             if (connect)

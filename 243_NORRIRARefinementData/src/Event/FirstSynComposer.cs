@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.Data.Event
         /// Session id to "event already emitted". A missing entry and false both mean not yet
         /// emitted. Entries are removed only by a service Start.
         /// </summary>
-        private readonly Dictionary<Int32, Boolean> isKpiMarkerTriggered;
+        private readonly Dictionary<Int32, Boolean> isKpiMarkerTriggered = new Dictionary<Int32, Boolean>();
 
         protected override IComposerTask OnActivate()
         {
