@@ -44,10 +44,10 @@ namespace NORRIRA.Refinement.Data.Event {
         }
         private void OnServiceInformation(ServiceInformation si)
         {
-						// Every action other than Start, including Modify, is handled as a stop.
+						// Every action other than Start and Modify is handled as a stop.
 						if (si.Action == ServiceAction.Start) {
 								OnServiceStart(si);
-						}else {
+						}else if (si.Action != ServiceAction.Modify) {
 								OnServiceStop(si);
 						}
         }
