@@ -146,7 +146,7 @@ namespace NORRIRA.Refinement.Data.Event
                         this.isTimeBasedMeasurementSessions.Remove(si.SessionIdentity);
                     break;
                 case ServiceIdentity.NetworkConnect:
-                    if(si.GetServiceExecutionSummary<NetworkConnectExecutionSummary>().Status == ServiceStatus.Failed)
+                    if(si.GetServiceExecutionSummary<NetworkConnectExecutionSummary>().Status != ServiceStatus.Failed)
                     {
                         if(PdpContextRequestHasOccured)
                             this.timeOfNetworkConnectServiceEndOrStartFailed = si.UtcTime;

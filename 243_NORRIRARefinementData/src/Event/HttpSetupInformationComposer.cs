@@ -219,9 +219,9 @@ namespace NORRIRA.Refinement.Data.Event
         {
             if ((int)si.Identity == (int)ServiceIdentity.NetworkConnect)
             {
-                // Only a failed stop records an end time; a successful stop leaves the window
-                // unopened.
-                if (si.GetServiceExecutionSummary<NetworkConnectExecutionSummary>().Status == ServiceStatus.Failed)
+                // Only a stop that did not fail records an end time; a failed stop leaves the
+                // window unopened.
+                if (si.GetServiceExecutionSummary<NetworkConnectExecutionSummary>().Status != ServiceStatus.Failed)
                 {
                     if (this.PdpContextRequestHasOccured)
                     {
