@@ -18,6 +18,7 @@ namespace NORRIRA.Refinement.Data.Event
     [ComposerDependency(MessageIdentity.MobileNetworkStatisticsInformationResponse)]
     [ComposerDependency(MessageIdentity.MobileNetworkRelease8MbpsInformationResponse)]
     [ComposerDependency(MessageIdentity.MobileNetworkSetInformationResponse)]
+    [ComposerDependency(MessageIdentity.MobileNetworkPingResponse)]
     [ComposerDependency(MessageIdentity.MobileNetworkDownloadGet)]
     [ComposerDependency(MessageIdentity.MobileNetworkUploadPut)]
     [ComposerDependency(MessageIdentity.MobileNetworkSendAbortAllTransfer)]
