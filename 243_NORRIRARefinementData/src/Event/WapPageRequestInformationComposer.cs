@@ -39,6 +39,7 @@ namespace NORRIRA.Refinement.Data.Event
       while (true)
       {
         this.m_startTime = (UtcTime) null;
+        this.m_firstPacketReceived = false;
         yield return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<FirstHttpGet>((Predicate<IIdentifiable>) (ie => ie.IsInformationElement(InformationElementIdentity.FirstHttpGet))
         , new ComposerHandler<FirstHttpGet>(this.OnFirstHttpGet)), ComposerTaskBuilder.Receive<FirstSolsarenGet>((Predicate<IIdentifiable>) (ie => ie.IsInformationElement(InformationElementIdentity.FirstSolsarenGet))
         , new ComposerHandler<FirstSolsarenGet>(this.OnFirstSolsarenGet)));
