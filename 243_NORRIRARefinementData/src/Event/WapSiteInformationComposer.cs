@@ -48,6 +48,8 @@ namespace NORRIRA.Refinement.Data.Event
       while( true )
       {
         this.m_startTime = null;
+        this.m_siteReached = false;
+        this.m_timedOut = false;
         do
         {
           // An error message that arrives before any start still reports the site as not
