@@ -154,7 +154,7 @@ namespace NORRIRA.Refinement.Data.Internal
             // still overwrites it.
             if (this.sessionExecuterLabelFilter.IsRegistered(msg.SessionIdentity) &&
                 msg.TryDecodeMessage() &&
-                msg.IsServiceTypeOrNone(ServiceType.FtpDownload) &&
+                msg.IsServiceTypeOrNone(ServiceType.FtpUpload) &&
                 !this.lastPacketTimes.ContainsKey(msg.SessionIdentity))
             {
                 int id = msg.SessionIdentity;
