@@ -94,10 +94,10 @@ namespace NORRIRA.Refinement.Nokia
 				{
 					return;
 				}
-				// Outside Servicing mode, sub is set to the latest full value, not the extracted
-				// sub reading. The extracted reading then only decides whether sub is written at
-				// all.
-				if (base.LatestMode == ModeValue.Servicing)
+				// Outside Servicing mode, sub is set to the latest full value when one exists, not
+				// the extracted sub reading. The extracted reading then only decides whether sub is
+				// written at all.
+				if (base.LatestMode == ModeValue.Servicing || base.LatestGsmServingSignalStrengthFull == null)
 				{
 					base.UpdateServingSignalStrengthSub(gsmSignalStrength);
 					return;
