@@ -90,6 +90,10 @@ namespace NORRIRA.Refinement.Nokia
             {
                 b = MsPowerControlLevelComposer.GetTxPowerRaw(msg);
             }
+            else if (msg.Optionalvalue != null)
+            {
+                b = msg.Optionalvalue.TxPowerValue;
+            }
             if (b != 255)
             {
                 PairedBand frequencyBand = base.GetFrequencyBand(true);
