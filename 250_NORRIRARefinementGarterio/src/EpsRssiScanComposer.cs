@@ -130,7 +130,7 @@ namespace NORRIRA.Refinement.Garterio
                             {
                                 rsscValue += Math.Pow(10, rssiRawResponseData.RSSIs[i] / 10.0);
                             }
-                            double power = 10 * Math.Log10(rsscValue / rssiRawResponseData.RSSIs.Count);
+                            double power = rsscValue / rssiRawResponseData.RSSIs.Count;
 
                             // A result below the smallest valid strength is clamped to that
                             // minimum.
