@@ -86,7 +86,8 @@ namespace NORRIRA.Refinement.Garterio
 
             this.taskId = msg.ScanId;
 
-            if (msg.SpectrumScanDataBlocks == null || msg.SpectrumScanDataBlocks.SpectrumScanDataBlocks == null)
+            if (msg.SpectrumScanDataBlocks == null || msg.SpectrumScanDataBlocks.SpectrumScanDataBlocks == null
+                || msg.SpectrumScanDataBlocks.SpectrumScanDataBlocks.Count <= 0)
             {
                 return;
             }
