@@ -55,6 +55,8 @@ namespace NORRIRA.Refinement.Garterio.Scanning
             {
                 if (msg.ScanResponseDataList.ScanResponseDatas != null)
                 {
+                    HashSet<Earfcn> clearedEarfcns = new HashSet<Earfcn>();
+
                     foreach (LteScanResponseData lteScanResponseData in msg.ScanResponseDataList.ScanResponseDatas)
                     {
                         Frequency frequency = new Frequency(lteScanResponseData.Frequency, NORRIRA.DataModel.Unit.None);
@@ -64,10 +66,13 @@ namespace NORRIRA.Refinement.Garterio.Scanning
 
                         if (Lte.TryGetEarfcn(band, frequency, out earfcn))
                         {
-                            // Every value on the channel is cleared first. Cells absent from this
+                            // Every value on the channel is cleared once per response, before its first cell. Cells absent from this
                             // response leave nothing stale, and neither does a response without
                             // RS0/RS1 measurements.
-                            this.RemoveValues(earfcn);
+                            if (clearedEarfcns.Add(earfcn))
+                            {
+                                this.RemoveValues(earfcn);
+                            }
 
                             // Values are added only when RS0 or RS1 was measured and at least one
                             // measurement entry exists.
