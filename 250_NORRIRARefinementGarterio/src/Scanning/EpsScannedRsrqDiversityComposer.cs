@@ -55,6 +55,8 @@ namespace NORRIRA.Refinement.Garterio.Scanning
             {
                 if (msg.ScanResponseDataList.ScanResponseDatas != null)
                 {
+                    HashSet<Earfcn> clearedEarfcns = new HashSet<Earfcn>();
+
                     foreach (LteScanResponseData lteScanResponseData in msg.ScanResponseDataList.ScanResponseDatas)
                     {
                         Frequency frequency = new Frequency(lteScanResponseData.Frequency, NORRIRA.DataModel.Unit.None);
@@ -64,9 +66,12 @@ namespace NORRIRA.Refinement.Garterio.Scanning
 
                         if (Lte.TryGetEarfcn(band, frequency, out earfcn))
                         {
-                            // The whole channel is cleared before adding. Cells missing from this
+                            // The whole channel is cleared once per response before adding. Cells missing from this
                             // response, or a response without RS0/RS1 data, keep no old values.
-                            this.RemoveValues(earfcn);
+                            if (clearedEarfcns.Add(earfcn))
+                            {
+                                this.RemoveValues(earfcn);
+                            }
 
                             // Values are added only when a reference signal was measured and at
                             // least one measurement entry exists.
