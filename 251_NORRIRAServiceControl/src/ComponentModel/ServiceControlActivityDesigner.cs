@@ -117,24 +117,24 @@ namespace NORRIRA.ServiceControl.ComponentModel
                 EnsureVisible();
             }
 
-            var nameRect = e.ClipRectangle;
-            // The text line is raised 17 above the clip rectangle, so it sits above the vertical
+            var nameRect = this.Bounds;
+            // The text line is raised 17 above the designer bounds, so it sits above the vertical
             // centre.
             nameRect.Y = nameRect.Y - CenterOffset;
             nameRect.Width = (int)nameSize.Width + Padding;
-            var variableNameRect = e.ClipRectangle;
+            var variableNameRect = this.Bounds;
             variableNameRect.Y = nameRect.Y;
             variableNameRect.X = variableNameRect.X + nameRect.Width;
             // The variable name takes whatever width the name, the label and two paddings leave.
-            // Example: clip width 200, name 60, label 30 give 200 - 60 - 30 - 16 = 94.
-            variableNameRect.Width = e.ClipRectangle.Width - (int)nameSize.Width - (int)labelSize.Width - (Padding * 2);
+            // Example: bounds width 200, name 60, label 30 give 200 - 60 - 30 - 16 = 94.
+            variableNameRect.Width = this.Bounds.Width - (int)nameSize.Width - (int)labelSize.Width - (Padding * 2);
 
-            var descriptionRect = e.ClipRectangle;
+            var descriptionRect = this.Bounds;
             // The description line sits one italic text height plus 6 below the name line.
             // MinimumSize adds the room for it.
             descriptionRect.Y = nameRect.Y + (int)variableNameSize.Height + TextOffset;
 
-            var labelRect = e.ClipRectangle;
+            var labelRect = this.Bounds;
             labelRect.Y = nameRect.Y;
             // The label starts after the name and variable name boxes. With the numbers above it
             // starts at 68 + 94 = 162 and is 38 wide, so it ends at 200.
