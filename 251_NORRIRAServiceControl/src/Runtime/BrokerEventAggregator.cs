@@ -37,27 +37,24 @@ namespace NORRIRA.ServiceControl.Runtime
             // Only user-defined events are handled here; any other id returns null.
             if (InformationElementIdentityInterval.IsUserDefinedEvent(id))
             {
-                // Double-checked: the outer test skips the lock once registered, and the inner
-                // test keeps two threads from registering twice.
-                if (this.subscriptionId == Identity.Empty)
+                // The registration test and the add run under the lock shared with Unsubscribe, so
+                // two threads never register twice and the registration is not dropped meanwhile.
+                lock (this.brokerLock)
                 {
-                    lock (this.brokerLock)
+                    if (this.subscriptionId == Identity.Empty)
                     {
-                        if (this.subscriptionId == Identity.Empty)
-                        {
-                            // Registered with an empty label and no evaluator, so it receives
-                            // every event; OnEventAvailable filters by event id and provider
-                            // instance.
-                            this.subscriptionId = this.broker.Register(DataModel.Label.Empty, EvaluatorType.None, this.OnEventAvailable);
-                        }
+                        // Registered with an empty label and no evaluator, so it receives
+                        // every event; OnEventAvailable filters by event id and provider
+                        // instance.
+                        this.subscriptionId = this.broker.Register(DataModel.Label.Empty, EvaluatorType.None, this.OnEventAvailable);
                     }
-                }
 
-                var subscription = new Subscription(this, id, this.labelManager.GetProviderIdentity(label).ProviderInstanceIdentity, handler);
-                // Each subscription gets a fresh identity, so the update branch only ever sees the
-                // same instance.
-                this.subscriptions.AddOrUpdate(subscription.SubscriptionIdentity, subscription, (identity, subscription1) => subscription);
-                return subscription;
+                    var subscription = new Subscription(this, id, this.labelManager.GetProviderIdentity(label).ProviderInstanceIdentity, handler);
+                    // Each subscription gets a fresh identity, so the update branch only ever sees the
+                    // same instance.
+                    this.subscriptions.AddOrUpdate(subscription.SubscriptionIdentity, subscription, (identity, subscription1) => subscription);
+                    return subscription;
+                }
             }
 
             return null;
@@ -89,8 +86,11 @@ namespace NORRIRA.ServiceControl.Runtime
             {
                 lock (this.brokerLock)
                 {
-                    this.broker.Unregister(this.subscriptionId);
-                    this.subscriptionId = Identity.Empty;
+                    if (this.subscriptions.Count == 0)
+                    {
+                        this.broker.Unregister(this.subscriptionId);
+                        this.subscriptionId = Identity.Empty;
+                    }
                 }
             }
         }
