@@ -2,6 +2,7 @@ namespace NORRIRA.ServiceControl.Runtime
 {
     using System;
     using System.Collections.Concurrent;
+    using System.Runtime.Serialization;
     using System.Threading;
     using System.Timers;
 
@@ -21,6 +22,8 @@ namespace NORRIRA.ServiceControl.Runtime
         /// </summary>
         [NonSerialized]
         private Timer timer;
+        [OptionalField]
+        private double intervalMilliseconds;
         private readonly Action<RunnerTask, object> enqueueItemCallback = null;
 
         public TimerRunnerTask(string queueName, Guid workflowInstanceId, TimeSpan interval, Action<RunnerTask, object> enqueueItemCallback = null)
@@ -29,9 +32,21 @@ namespace NORRIRA.ServiceControl.Runtime
             timer = new Timer();
             // Interval in milliseconds; for example, 2 seconds gives 2000.
             timer.Interval = interval.TotalMilliseconds;
+            intervalMilliseconds = interval.TotalMilliseconds;
             timer.Elapsed += OnTimerElapsed;
             // Without a callback, items go to the task's own EnqueueItem.
             this.enqueueItemCallback = enqueueItemCallback ?? ((r, o) => EnqueueItem(o));
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            timer = new Timer();
+            if (intervalMilliseconds > 0)
+            {
+                timer.Interval = intervalMilliseconds;
+            }
+            timer.Elapsed += OnTimerElapsed;
         }
 
         /// <summary>
