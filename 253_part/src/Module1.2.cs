@@ -663,9 +663,9 @@ internal partial class Module1
         }
         if (nChar == 46)
         {
-            // Delete is passed to the parent window as WM_KEYUP with VK_DELETE and the same flags,
+            // Delete is passed to the parent window as WM_KEYDOWN with VK_DELETE and the same flags,
             // so the parent runs its own Delete handling.
-            Module1.SendMessageA((HWND__*)*(int*)((nint)Module1.czq(Module1.GetParent((HWND__*)*(int*)((nint)self + 32))) + 32), 257u, 46u, (int)nFlags);
+            Module1.SendMessageA((HWND__*)*(int*)((nint)Module1.czq(Module1.GetParent((HWND__*)*(int*)((nint)self + 32))) + 32), 256u, 46u, (int)nFlags);
         }
         // The default handler runs for every key, after the steps above.
         Module1.czr((CWnd*)self);
