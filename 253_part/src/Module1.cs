@@ -382,7 +382,7 @@ internal static unsafe void OnStopTch(CTestEngine* engine, int iTimeSlot)
         }
         else if ((bom(engine) == 0))
         {
-            SetEvent(*(void**)((byte*)engine + GsmMeasurementEventOffset));
+            SetEvent(*(void**)((byte*)engine + StopTchEventOffset));
         }
         else
         {
