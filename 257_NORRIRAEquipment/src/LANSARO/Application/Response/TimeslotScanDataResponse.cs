@@ -76,8 +76,8 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
 			// Status is read first, and then the reserved block and the protocol in that order.
 			m_status = new ShortField(this);
 
-			// Only the header size is checked here. Below it, m_protocolToScan stays null.
-			if (size >= Message.SizeOfFields)
+			// The header and body sizes are checked here. Below them, m_protocolToScan stays null.
+			if (size >= Message.SizeOfFields + sizeof(short) + 6 + sizeof(short))
 			{
 				// This field is created only to step over six reserved bytes, so that the protocol
 				// field lands after them. The object itself is not kept.

@@ -20,8 +20,8 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
 		//Success or failure status
 		private ShortField m_status;
 		/// <summary>
-		/// Only set when the reply is at least Message.SizeOfFields long, so ProtocolToScan relies
-		/// on a reply of that length.
+		/// Only set when the reply is long enough to hold the protocol field, so ProtocolToScan
+		/// relies on a reply of that length.
 		/// </summary>
 		private ShortField protocolToScan;
 
@@ -77,7 +77,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
 			// must come first.
 			m_status = new ShortField(this);
 			
-			if (size >= Message.SizeOfFields)
+			if (size >= Message.SizeOfFields + sizeof(short) + 6 + sizeof(short))
 			{
 				// This field is never read; it only moves the next field six bytes on so the
 				// protocol code lands at its offset.

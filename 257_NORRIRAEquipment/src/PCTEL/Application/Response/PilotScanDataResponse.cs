@@ -74,7 +74,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
 		{
 			m_status = new ShortField(this);
 
-			if (size >= Message.SizeOfFields)
+			if (size >= Message.SizeOfFields + sizeof(short) + 6 + sizeof(short))
 			{
 				new ByteArrayField(6, this);
 				m_protocolToScan = new ShortField(this);				
