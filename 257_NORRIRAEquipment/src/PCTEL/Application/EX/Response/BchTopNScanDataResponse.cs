@@ -47,12 +47,12 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
             m_status = new ShortField(this);
 
             // Shorter messages carry only the status. m_protocolToScan then stays null, so
-            // ProtocolToScan needs a size of at least Message.SizeOfFields.
-            if (size >= Message.SizeOfFields)
+            // ProtocolToScan needs a size that also covers the status, protocol code and spare bytes.
+            const int spareSize = 12;
+            if (size >= Message.SizeOfFields + 2 * sizeof(short) + spareSize)
             {
                 m_protocolToScan = new ShortField(this);
 
-                const int spareSize = 12;
                 // Not kept; it only covers the 12 spare bytes after the protocol code.
                 new ByteArrayField(spareSize, this);
             }
