@@ -118,7 +118,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
         private static void AddLteBand20(System.Collections.ObjectModel.Collection<PctelBandInformation> collection)
         {
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraDLBand20, ChannelStyle.P100Khz, 6150,
-                6499, KHz(100)));
+                6449, KHz(100)));
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraDLBand20, ChannelStyle.P100Mhz, 6155,
                 6445, MHz(1.08)));
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraDLBand20, ChannelStyle.P500Mhz, 6163, 6437,
@@ -132,7 +132,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraDLBand20, ChannelStyle.P1800Mhz, 6240, 6360,
                 MHz(18.00)));
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraULBand20, ChannelStyle.P100Khz, 24150,
-                24499, KHz(100)));
+                24449, KHz(100)));
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraULBand20, ChannelStyle.P100Mhz, 24155, 24445,
                 MHz(1.08)));
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraULBand20, ChannelStyle.P500Mhz, 24163,
@@ -206,7 +206,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraBand22UL, ChannelStyle.P900Mhz, 24622,
                 25378, MHz(4.50)));
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraBand22UL, ChannelStyle.P1350Mhz, 24645,
-                25335, MHz(9.00)));
+                25355, MHz(9.00)));
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraBand22UL, ChannelStyle.P2250Mhz, 24667,
                 25333, MHz(13.50)));
             collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.EutraBand22UL, ChannelStyle.P1800Mhz, 24690,
