@@ -31,10 +31,10 @@ namespace NORRIRA.Equipment.PCTEL.Application
 
             collection.Add(
                 new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.MHz700DigitalDividendDL, ChannelStyle.Two,
-                    9223, 9637, MHz(2.7)));
+                    9223, 9647, MHz(2.7)));
             collection.Add(
                 new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.MHz700DigitalDividendDL, ChannelStyle.Three,
-                    9232, 9628, MHz(4.5)));
+                    9232, 9638, MHz(4.5)));
             collection.Add(
                 new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.MHz700DigitalDividendDL, ChannelStyle.Four,
                     9255, 9615, MHz(9)));
@@ -54,10 +54,10 @@ namespace NORRIRA.Equipment.PCTEL.Application
                     27215, 27655, MHz(1.08)));
             collection.Add(
                 new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.MHz700DigitalDividendUL, ChannelStyle.Two,
-                    27223, 27637, MHz(2.7)));
+                    27223, 27647, MHz(2.7)));
             collection.Add(
                 new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.MHz700DigitalDividendUL, ChannelStyle.Three,
-                    27232, 27628, MHz(4.5)));
+                    27232, 27638, MHz(4.5)));
             collection.Add(
                 new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.MHz700DigitalDividendUL, ChannelStyle.Four,
                     27255, 27615, MHz(9)));
