@@ -170,11 +170,11 @@ namespace NORRIRA.Equipment.PCTEL.Application
 			// leaves a range. Mega10 would need 90 numbers.
 			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.US700UpperCD, ChannelStyle.Mega5, 5302, 5308, MHz(4.5)));
 
-			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.RevUS700UpperCD, ChannelStyle.SCS15kHz, 18280, 18330, KHz(100)));
-			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.RevUS700UpperCD, ChannelStyle.Narrow, 18285, 18325, MHz(1.08)));
-			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.RevUS700UpperCD, ChannelStyle.Wide, 18293, 18317, MHz(2.7)));
+			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.RevUS700UpperCD, ChannelStyle.SCS15kHz, 23280, 23330, KHz(100)));
+			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.RevUS700UpperCD, ChannelStyle.Narrow, 23285, 23325, MHz(1.08)));
+			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.RevUS700UpperCD, ChannelStyle.Wide, 23293, 23317, MHz(2.7)));
 
-			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.RevUS700UpperCD, ChannelStyle.Mega5, 18302, 18308, MHz(4.5)));
+			collection.Add(new PctelBandInformation(ProtocolCode.Lte, RFDeviceBandCode.RevUS700UpperCD, ChannelStyle.Mega5, 23302, 23308, MHz(4.5)));
 		}
 	}
 }
