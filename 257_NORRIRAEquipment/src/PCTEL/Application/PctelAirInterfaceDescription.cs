@@ -109,8 +109,8 @@ namespace NORRIRA.Equipment.PCTEL.Application
         /// </summary>
         private static void AddTdScdmaBands(Collection<PctelBandInformation> collection)
         {
-            collection.Add(new PctelBandInformation(ProtocolCode.TdScdma, RFDeviceBandCode.Chinese2000, ChannelStyle.Forward, 10050, 10125, MHz(1.28)));
-            collection.Add(new PctelBandInformation(ProtocolCode.TdScdma, RFDeviceBandCode.Chinese2000, ChannelStyle.Reverse, 10054, 10121, KHz(200.0)));
+            collection.Add(new PctelBandInformation(ProtocolCode.TdScdma, RFDeviceBandCode.Chinese2000, ChannelStyle.Forward, 10050, 10125, KHz(200.0)));
+            collection.Add(new PctelBandInformation(ProtocolCode.TdScdma, RFDeviceBandCode.Chinese2000, ChannelStyle.Reverse, 10054, 10121, MHz(1.28)));
         }
 
         /// <summary>
