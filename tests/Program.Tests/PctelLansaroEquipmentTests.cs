@@ -88,6 +88,20 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void RssiScanDataWithOneDataBlockReadsItsFields()
+        {
+            // Header byte and operation code 0x1201, then the body: status 0, loop count 1, output mode 0, scan number 7,
+            // event trigger reason, protocol and data mode, five spare bytes, 1 unique channel, 1 data block of length 4,
+            // and that block (CRC errors, flags, event trigger parameter).
+            byte[] frame = { 0, 0x01, 0x12, 0, 0, 1, 0, 7, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 1, 4, 0, 0, 0, 0 };
+            var response = new NORRIRA.Equipment.PCTEL.Application.Response.RssiScanDataResponse(frame, frame.Length);
+
+            Assert.Equal(7, response.ScanNumber);
+            Assert.Equal(1, response.LoopCount);
+            Assert.Equal(1, response.NrOfDataBlocksReturned);
+        }
+
         static SessionContext<RssiScanSettings> Session(RssiScanExecuter executer, CancellationToken token)
         {
             RssiScanSettings settings = executer.CreateSettings();

@@ -146,7 +146,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
         {
             get
             {
-                return 6 * ShortField.SizeOf + 12 * ByteField.SizeOf + UShortField.SizeOf;
+                return 5 * ShortField.SizeOf + 12 * ByteField.SizeOf + UShortField.SizeOf;
             }
         }
     }
