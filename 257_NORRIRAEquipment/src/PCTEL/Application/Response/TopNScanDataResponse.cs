@@ -26,7 +26,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
 		//Success or failure status
 		private ShortField m_status;
 		/// <summary>
-		/// Null when the reply is shorter than Message.SizeOfFields.
+		/// Null when the reply is too short to hold the protocol field.
 		/// </summary>
 		private ShortField m_protocolToScan;
 
@@ -81,7 +81,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
 			// Built first so the status takes the first offset.
 			m_status = new ShortField(this);
 			
-			if (size >= Message.SizeOfFields)
+			if (size >= Message.SizeOfFields + sizeof(short) + 6 + sizeof(short))
 			{
 				// Skips six bytes unread, the same layout as the code-domain scan data reply, so
 				// the protocol code lands at its offset.
