@@ -209,10 +209,9 @@ namespace NORRIRA.DspFreeController
                 if (m_StateChanged != null)
                 {
                     m_StateChanged(this, null);
-                    if (this.m_parent == this)
-                        m_child.m_StateChanged(this, null);
-
-                    else m_parent.m_StateChanged(this, null);
+                    EventHandler partnerHandler = (this.m_parent == this) ? m_child.m_StateChanged : m_parent.m_StateChanged;
+                    if (partnerHandler != null)
+                        partnerHandler(this, null);
                 }
             }
         }
