@@ -30,7 +30,7 @@ namespace Root.Cimv2.Win32
             // The raw objects are copied in first, then each slot is replaced with a
             // NetworkAdapter wrapping it.
             m_privColObj.CopyTo(array, index);
-            for (var i = 0; i < array.Length; i++)
+            for (var i = index; i < index + m_privColObj.Count; i++)
                 array.SetValue(new NetworkAdapter((ManagementObject)array.GetValue(i)), i);
         }
 
