@@ -40,8 +40,8 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp
             }
             
             if (ie.Optionalgnss_idExtension != null) {
-                formatData.BeginIE("Optionalgnss-idExtension", typeof(NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber));
-                NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber.FormatIE(ie.Optionalgnss_idExtension, formatData, context);
+                formatData.BeginIE("Optionalgnss-idExtension", typeof(NORRIRA.Decoder.Messages.SharedUtility.IeAsn1NormallySmallNonNegativeWholeNumber));
+                NORRIRA.Decoder.Text.SharedUtility.IeAsn1NormallySmallNonNegativeWholeNumber.FormatIE(ie.Optionalgnss_idExtension, formatData, context);
                 formatData.EndIE();
             }
             if (ie.OptionalExtension != null) {

@@ -61,11 +61,11 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
             }
         }
         
-        private IeAsn1PerSemiConstrainedWholeNumber _optionalgnss_idExtension;
+        private IeAsn1NormallySmallNonNegativeWholeNumber _optionalgnss_idExtension;
         /// <summary>
         /// optional.gnss-id.Extension
         /// </summary>
-        public IeAsn1PerSemiConstrainedWholeNumber Optionalgnss_idExtension
+        public IeAsn1NormallySmallNonNegativeWholeNumber Optionalgnss_idExtension
         {
             get
             {
@@ -102,7 +102,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
             this.extensionMarker0 = ((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));
             if ((this.extensionMarker0 != 0))
             {
-                IeAsn1PerSemiConstrainedWholeNumber optionalgnss_idExtension = new IeAsn1PerSemiConstrainedWholeNumber();
+                IeAsn1NormallySmallNonNegativeWholeNumber optionalgnss_idExtension = new IeAsn1NormallySmallNonNegativeWholeNumber();
                 optionalgnss_idExtension.Decode(frame, cursor, context);
                 this.Optionalgnss_idExtension = optionalgnss_idExtension;
             }
