@@ -17,13 +17,13 @@ namespace NORRIRA.Transformation.EMP
     /// </summary>
     public class TagAndValueFilter : TransformationMessageFilter
     {
-        private readonly DecoderHistoricalState decoderHistoricalState;
+        private DecoderHistoricalState decoderHistoricalState;
 
         public TagAndValueFilter(IMessageIdentificationManager messageIdentificationManager)
             : base(messageIdentificationManager)
         {
-            // One store per filter instance, so values persist across every message this filter
-            // sees.
+            // Values persist across every message this filter sees; a change goes into a copy, so
+            // earlier messages keep the store that was in force when they arrived.
             this.decoderHistoricalState = new DecoderHistoricalState();
         }
 
@@ -150,6 +150,7 @@ namespace NORRIRA.Transformation.EMP
         {
             if (this.decoderHistoricalState != null)
             {
+                this.decoderHistoricalState = this.decoderHistoricalState.Clone();
                 this.decoderHistoricalState.SetValue(type, value);
             }
         }

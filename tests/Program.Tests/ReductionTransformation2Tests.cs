@@ -237,9 +237,12 @@ namespace Program.Tests
 
             Assert.Equal(new IIdentifiable[] { configurationResponse, revision }, passed);
             var state = ((DecodedMessage)revision).Context.HistoricalState;
-            Assert.Same(state, ((DecodedMessage)configurationResponse).Context.HistoricalState);
             Assert.True(state.GetValueOrDefault(DecoderHistoricalValueType.IsViaCpEprlSupported, false));
             Assert.Equal(6, state.GetValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 0));
+            // The earlier response keeps the values in force when it arrived: the revision came after it.
+            var earlier = ((DecodedMessage)configurationResponse).Context.HistoricalState;
+            Assert.True(earlier.GetValueOrDefault(DecoderHistoricalValueType.IsViaCpEprlSupported, false));
+            Assert.Equal(0, earlier.GetValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 0));
         }
 
         [Theory]

@@ -11,10 +11,24 @@ namespace NORRIRA.Transformation.VIA
   public class TagAndValueFilter : TransformationMessageFilter
   {
     /// <summary>
-    /// One instance is attached to every message, so values set later are also seen through earlier
-    /// messages' context.
+    /// A new instance is created whenever a value changes, so earlier messages keep the values that
+    /// were in force when they arrived.
     /// </summary>
     private DecoderHistoricalState decoderHistoricalState;
+
+    private bool? eprlSupported;
+
+    private int? protocolRevision;
+
+    private void RenewHistoricalState()
+    {
+      DecoderHistoricalState state = new DecoderHistoricalState();
+      if (this.eprlSupported.HasValue)
+        state.SetValue(DecoderHistoricalValueType.EprlSupported, this.eprlSupported.Value);
+      if (this.protocolRevision.HasValue)
+        state.SetValue(DecoderHistoricalValueType.ProtocolRevision, this.protocolRevision.Value);
+      this.decoderHistoricalState = state;
+    }
 
     public TagAndValueFilter(IMessageIdentificationManager messageIdentificationManager)
       : base(messageIdentificationManager)
@@ -36,13 +50,19 @@ namespace NORRIRA.Transformation.VIA
           ViaCpConfigurationInfoRsp forwardChannelConfigurationResponse = obj as ViaCpConfigurationInfoRsp;
           // A failed decode leaves the previously recorded value unchanged.
           if (forwardChannelConfigurationResponse != null && forwardChannelConfigurationResponse.TryDecodeMessage())
-            this.decoderHistoricalState.SetValue(DecoderHistoricalValueType.EprlSupported, forwardChannelConfigurationResponse.CPEPRLSupported == ViaCommonFlag.Set);
+          {
+            this.eprlSupported = forwardChannelConfigurationResponse.CPEPRLSupported == ViaCommonFlag.Set;
+            this.RenewHistoricalState();
+          }
         }
         if (obj.IsMessage(MessageIdentity.ViaCpProtocolRevInUseRsp))
         {
           ViaCpProtocolRevInUseRsp inUseRevisionNumberResponse = obj as ViaCpProtocolRevInUseRsp;
           if (inUseRevisionNumberResponse != null && inUseRevisionNumberResponse.TryDecodeMessage())
-            this.decoderHistoricalState.SetValue(DecoderHistoricalValueType.ProtocolRevision, (int) inUseRevisionNumberResponse.ViaCdmaPrev);
+          {
+            this.protocolRevision = (int) inUseRevisionNumberResponse.ViaCdmaPrev;
+            this.RenewHistoricalState();
+          }
         }
         // This runs after the updates above, so a response that sets a value also carries it.
         DecodedMessage decodedMessage = obj as DecodedMessage;
