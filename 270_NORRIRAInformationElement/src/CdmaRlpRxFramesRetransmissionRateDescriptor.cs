@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// PercentageDescriptorBase.
     /// </summary>
     [Description(InformationElementIdentity.CdmaRxFramesRetransmissionRate)]
-    [RadioTechnology(RadioTechnology.Gsm)]
+    [RadioTechnology(RadioTechnology.Cdma)]
     [RadioTechnology(RadioTechnology.EvDo)]
     [MeasurementCategory(MeasurementCategory.Radio)]
     [Group(GroupCategory.NotDefined)]
