@@ -62,12 +62,13 @@ namespace NORRIRA.InformationElement
             var latestEpsPdschModulation = LatestEpsPdschModulation;           
             // A value is skipped only when it repeats the latest in-context element, so the first
             // value after out of context is always sent. When the stored value holds one entry,
-            // only the first block is compared: stored {X} and a new (X, Y) send nothing.
+            // the new second block matches only if it is None.
             if (null != latestEpsPdschModulation
                 && latestEpsPdschModulation.InContext              
                 && latestEpsPdschModulation.ModulationValue[0].CompareTo(firstTransportBlockModulation) == 0
                 && (latestEpsPdschModulation.ModulationValue.Count <= 1
-                    || latestEpsPdschModulation.ModulationValue[1].CompareTo(secondTransportBlockModulation) == 0))
+                    ? secondTransportBlockModulation == EpsModulationValue.None
+                    : latestEpsPdschModulation.ModulationValue[1].CompareTo(secondTransportBlockModulation) == 0))
             {
                 // Return if the events are the same.
                 return;

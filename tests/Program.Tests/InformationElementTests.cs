@@ -110,6 +110,19 @@ namespace Program.Tests
             Assert.Contains(identity + "=" + value, ((string)Results.Value.GetData("Published")).Split(';'));
         }
 
+        // 270's PDSCH modulation composer: a second transport block that comes beside an unchanged first one is a change,
+        // and is sent (Qpsk 2, Qam16 4).
+        [Fact]
+        public void PdschModulationComposerSendsASecondTransportBlockThatComes()
+        {
+            var composer = new InformationElementTestPdschModulationComposer();
+
+            composer.Feed(NORRIRA.Business.EpsModulationValue.Qpsk, NORRIRA.Business.EpsModulationValue.None);
+            composer.Feed(NORRIRA.Business.EpsModulationValue.Qpsk, NORRIRA.Business.EpsModulationValue.Qam16);
+
+            Assert.Equal(new[] { "2", "2,4" }, composer.Sent);
+        }
+
         private static AppDomain RunInConfiguredDomain()
         {
             string config = Path.Combine(Path.GetTempPath(), "InformationElementTests-" + Guid.NewGuid().ToString("N") + ".config");
@@ -724,6 +737,34 @@ namespace Program.Tests
         protected override IComposer OnCreateDefault()
         {
             return new InformationElementTestWcdmaPilotScanComposer();
+        }
+    }
+
+    /// <summary>270's PDSCH modulation composer, fed directly; what it sends is kept as the modulation numbers.</summary>
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestPdschModulationComposer : EpsPdschModulationComposer
+    {
+        public readonly List<string> Sent = new List<string>();
+
+        public void Feed(NORRIRA.Business.EpsModulationValue first, NORRIRA.Business.EpsModulationValue second)
+        {
+            CreateIfChanged(UtcTime.Now, first, second);
+        }
+
+        protected override void Send(NORRIRA.Domain.Refinement.InformationElement informationElement)
+        {
+            Sent.Add(string.Join(",", ((EpsPdschModulation)informationElement).ModulationValue.Select(value => (int)value)));
+        }
+
+        protected override IComposerTask OnActivate()
+        {
+            return null;
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestPdschModulationComposer();
         }
     }
 
