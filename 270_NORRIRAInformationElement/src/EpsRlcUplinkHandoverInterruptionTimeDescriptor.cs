@@ -40,9 +40,9 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected override void OnAddUnits()
         {
-            // MillisecondOfDay is the only unit registered, with a 0 to 1000 range, marked
+            // Millisecond is the only unit registered, with a 0 to 1000 range, marked
             // numerical and able to have a map.
-            base.Add(Unit.MillisecondOfDay, 0.0, 1000, (UnitOptions.None | UnitOptions.Numerical | UnitOptions.CanHaveMap));
+            base.Add(Unit.Millisecond, 0.0, 1000, (UnitOptions.None | UnitOptions.Numerical | UnitOptions.CanHaveMap));
         }
 
         protected override void OnPrepareUnit(UnitDescriptor<Double> unitDescriptor)
