@@ -12,6 +12,7 @@ namespace NORRIRA.InformationElement
     /// NORRIRA.InformationElement design contract for EVDO RRI Condition 
     /// </summary>
     [Description(InformationElementIdentity.LL_EVDO_CONDITION_RRI)]
+    [RadioTechnology(RadioTechnology.EVDO)]
     [RadioTechnology(RadioTechnology.eHRPD)]
     [MiscCategory(MiscCategory.DataApplication)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]

@@ -12,6 +12,7 @@ namespace NORRIRA.InformationElement
     /// NORRIRA.InformationElement design contract for EVDO DRC Rate Received 
     /// </summary>
     [Description(InformationElementIdentity.LL_EVDO_DRC_RATE_RECEIVED)]
+    [RadioTechnology(RadioTechnology.EVDO)]
     [RadioTechnology(RadioTechnology.eHRPD)]
     [MiscCategory(MiscCategory.DataApplication)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
