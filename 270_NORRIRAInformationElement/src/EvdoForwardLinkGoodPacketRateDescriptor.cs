@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
 	[MultiplePropertyAccessor(PropertyAccessorType.Binary, InformationElementDimensionIdentity.NotApplicable)]
 	[RadioTechnology(RadioTechnology.Evdo)]
 	[Group(GroupCategory.Misc)]
-	[Description(InformationElementIdentity.RlGoodPacketRatePercentage)]
+	[Description(InformationElementIdentity.EvdoForwardLinkGoodPacketRate)]
 	public sealed partial class EvdoForwardLinkGoodPacketRateDescriptor : PercentageDescriptorBase
 	{
 		static readonly EvdoForwardLinkGoodPacketRateDescriptor OneAndOnlyInstance = new EvdoForwardLinkGoodPacketRateDescriptor();
