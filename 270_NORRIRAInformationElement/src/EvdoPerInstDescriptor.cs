@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Binary, InformationElementDimensionIdentity.Bits16To31 )]
     [MiscCategory(MiscCategory.Evdo)]
-    [RadioTechnology(RadioTechnology.Gsm)]
+    [RadioTechnology(RadioTechnology.Evdo)]
 	[Description(InformationElementIdentity.PacketErrorRateInstantaneous)]
 	public sealed partial class EvdoPERInstDescriptor : PercentageDescriptorBase
 	{
