@@ -39,10 +39,9 @@ namespace NORRIRA.InformationElement
         // the item's value.
         if(LatestHsTransportBlockCountAccumulated == null || !LatestHsTransportBlockCountAccumulated.InContext || ListComparer.CompareEnumerables(LatestHsTransportBlockCountAccumulated.Value, value) != 0)
         {
-        // Skips the send when the list equals the last one sent, even after going out of context.
-        // For example, [3,4], out of context, then [3,4] sends nothing, so the item stays out of
-        // context until the list changes.
-        if(LatestHsTransportBlockCountAccumulated != null && ListComparer.CompareEnumerables(LatestValue, value) == 0)
+        // Skips the send when the list equals the last one sent while the item is in context.
+        // After going out of context, the same list is sent again.
+        if(LatestHsTransportBlockCountAccumulated != null && LatestHsTransportBlockCountAccumulated.InContext && ListComparer.CompareEnumerables(LatestValue, value) == 0)
         {
         return;
         }
@@ -72,12 +71,13 @@ namespace NORRIRA.InformationElement
             }
         }
         /// <summary>
-        /// LatestValue holds the caller's collection itself, and later comparisons use it.
+        /// LatestValue holds a copy of the caller's collection, and later comparisons use it.
         /// </summary>
         private void Create(UtcTime utcTime, ICollection<Int32> value)
         {
-        this.LatestValue = value;
-        this.LatestHsTransportBlockCountAccumulated = new HsTransportBlockCountAccumulated(utcTime, base.ProviderInstanceIdentity, value);
+        ICollection<Int32> copy = new List<Int32>(value);
+        this.LatestValue = copy;
+        this.LatestHsTransportBlockCountAccumulated = new HsTransportBlockCountAccumulated(utcTime, base.ProviderInstanceIdentity, copy);
         this.Send(LatestHsTransportBlockCountAccumulated);
         }
     }
