@@ -189,7 +189,7 @@ namespace PesqClient
                             {
                                 ulValues.value = Convert.ToDouble(datRow["EVENTPARAM1"]);
                             }
-                            ulValues.sentence = Convert.ToDouble(datRow["EVENTPARAM2"]);
+                            ulValues.sentence = convertDots ? Convert.ToDouble(Convert.ToString(datRow["EVENTPARAM2"]).Replace(".", stdDecSep)) : Convert.ToDouble(datRow["EVENTPARAM2"]);
 
                             // Removing the returned row makes each call consume one row, so the
                             // next call yields the following one. Enumeration is not resumed after
@@ -201,9 +201,10 @@ namespace PesqClient
                         catch (Exception ex)
                         {
                             Trace.WriteLine(ex.Message);
-                            // A row that fails conversion stays in the table, so each later call
-                            // reaches it again and returns false.
-                            return false;
+                            // A row that fails conversion is removed from the table, and the
+                            // search continues with the following rows.
+                            dataTable.Rows.Remove(datRow);
+                            return GetPesqValues(out ulValues);
                         }
                     }
                 }
