@@ -57,6 +57,7 @@ namespace NORRIRA.Transformation.Data
                 tempCount = Math.Max(0, tempCount + tempIndex);
 
                 fragStart += (uint)-tempIndex;
+                sourceIndex += -tempIndex;
                 tempIndex = 0;
             }
 

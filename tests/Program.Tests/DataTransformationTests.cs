@@ -131,5 +131,19 @@ namespace Program.Tests
             Assert.True(invite.TryDecodeMessage());
             Assert.Equal("call-3@10.0.0.2", invite.SipHeader.OptionalCallId.Value);
         }
+
+        // A fragment that starts before the data already delivered (stream offset 1000, fragment at 990) gives only its
+        // bytes from the offset on.
+        [Fact]
+        public void FragmentOverlappingDeliveredDataGivesOnlyItsNewBytes()
+        {
+            byte[] fragment = Enumerable.Range(0, 30).Select(i => (byte)i).ToArray();
+            byte[] delivered = null;
+
+            new NORRIRA.Transformation.Data.DataFragmentBuffer(1000, 100).Post(fragment, 0, 30, 990, true,
+                (data, offset, count) => delivered = data.Skip(offset).Take(count).ToArray());
+
+            Assert.Equal(fragment.Skip(10), delivered);
+        }
     }
 }
