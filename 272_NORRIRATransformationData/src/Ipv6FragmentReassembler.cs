@@ -199,12 +199,14 @@ namespace NORRIRA.Transformation.Data
                 // the fragment header pointed to.
                 ipPackage[nextHeaderFieldIdx] = ip.ExtensionHeaders.OptionalFragmentHeader.NextHeader;
 
-                // Update the length field (which is equal to the reassembled data length).
+                // Update the length field (which is equal to the kept extension headers plus the reassembled data length).
                 // Note that the length field only contains the length of the fragmented IPv6 packet without the IPv6 header length.
-                int lengthFieldPosition = ((ip.ExtensionHeaders.StartBitPosition.bitPosition + 7) / 8) - PayloadLengthFieldDistanceFromHeaderEnd;
-                // Written high byte first. For example, count 3000 gives 0x0B then 0xB8.
-                ipPackage[lengthFieldPosition] = (byte)(count >> 8);
-                ipPackage[lengthFieldPosition + 1] = (byte)count;
+                int extensionHeadersStart = (ip.ExtensionHeaders.StartBitPosition.bitPosition + 7) / 8;
+                int lengthFieldPosition = extensionHeadersStart - PayloadLengthFieldDistanceFromHeaderEnd;
+                int payloadLength = count + reassambleDataLength - extensionHeadersStart;
+                // Written high byte first. For example, a length of 3000 gives 0x0B then 0xB8.
+                ipPackage[lengthFieldPosition] = (byte)(payloadLength >> 8);
+                ipPackage[lengthFieldPosition + 1] = (byte)payloadLength;
                 // The payload goes straight after the prefix, where the fragment header used to
                 // be.
                 ipPackage.AddData(reassembledData, offset, count);
