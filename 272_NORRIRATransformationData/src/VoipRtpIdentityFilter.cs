@@ -72,7 +72,7 @@ namespace NORRIRA.Transformation.Data
             {
                 if (item.IsMessage(MessageIdentity.Udp))
                 {
-                    item = TranslateUdpMessage((UdpMessage)item);
+                    item = TranslateUdpMessage((UdpMessage)item) ?? item;
                     // UDP messages always leave through SendResult here, whether or not their port
                     // matched, and never reach SendOriginal.
                     SendResult(item);
