@@ -632,7 +632,7 @@ internal partial class Module1
 	{
 		if (val)
 		{
-			((byte*)returnValue)[0] = 1;
+			((byte*)returnValue)[1] = 1;
 		}
 		return returnValue;
 	}
