@@ -266,12 +266,12 @@ namespace NORRIRA.Refinement.QualityMeasurement {
                         } else if (!t.SpeechInterruption.InContext && t.Duration.TotalMilliseconds <= config.HandoverSpeechInterruptionDownlinkMaxInvalidDuration
                                     && MedConfidencePrevNoVoiceDuration == TimeSpan.Zero) {
                             // Accumulate duration if invalid (max duration)
-                            MedConfidenceNoVoiceDuration = t.Duration;
+                            MedConfidenceNoVoiceDuration += t.Duration;
                         } else if (t.SpeechInterruption.InContext && t.SpeechInterruption.Value == Business.SpeechInterruptionType.Speech
                                     && t.Duration.TotalMilliseconds <= config.HandoverSpeechInterruptionDownlinkMaxVoiceDuration
                                     && MedConfidenceNoVoiceDuration == TimeSpan.Zero) {
                             // Accumulate duration if valid (max duration)
-                            MedConfidencePrevNoVoiceDuration = t.Duration;
+                            MedConfidencePrevNoVoiceDuration += t.Duration;
                         } else {
                             // Valid speech interruption duration detected
                             Create(eventTime, new HandoverSpeechInterruptionInformation(GetHandoverSpeechInterruptionType(evt),
