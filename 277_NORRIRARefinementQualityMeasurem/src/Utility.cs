@@ -53,7 +53,8 @@ namespace NORRIRA.Refinement.QualityMeasurement
             { MediaSource.SSLink2, MediaBearerType.CircuitSwitched},
             { MediaSource.Android, MediaBearerType.CircuitSwitched},
             { MediaSource.IPhone, MediaBearerType.CircuitSwitched},
-            { MediaSource.HSL3, MediaBearerType.CircuitSwitched}
+            { MediaSource.HSL3, MediaBearerType.CircuitSwitched},
+            { MediaSource.SounderLink3, MediaBearerType.CircuitSwitched}
         };
 
 
@@ -107,8 +108,8 @@ namespace NORRIRA.Refinement.QualityMeasurement
             }
 
             MediaBearerType mediaBearerType;
-            // SounderLink3 has an entry in the source table but none here, so it resolves to
-            // Unknown unless the override above applies.
+            // Sources without an entry here resolve to Unknown unless the override above
+            // applies.
             if (AqmMediaBearerTypeLookup.TryGetValue(mediaSource, out mediaBearerType))
                 return mediaBearerType;
 
