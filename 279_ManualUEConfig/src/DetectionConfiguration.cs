@@ -245,11 +245,33 @@ namespace ManualUEConfig
         {
             ListViewItem item = m_productEquipmentView.SelectedItems[0];
             var product = item.Tag as Product;
+            var oldVendor = FileHandler.Instance.UserUEDescription.Vendors.Find(v => v.VendorId == product.VendorId);
             var manage = new ManageProductDevice(product);
             DialogResult result = manage.ShowDialog(this);
 
             if (result != DialogResult.OK)
                 return;
+
+            // A changed VendorId moves the product to the matching vendor, creating it if needed.
+            if (oldVendor != null && oldVendor.VendorId != product.VendorId)
+            {
+                oldVendor.Products.Remove(product);
+                if (oldVendor.Products.Count == 0)
+                {
+                    FileHandler.Instance.UserUEDescription.Vendors.Remove(oldVendor);
+                }
+                var newVendor = FileHandler.Instance.UserUEDescription.Vendors.Find(v => v.VendorId == product.VendorId);
+                if (newVendor == null)
+                {
+                    newVendor = new Vendor()
+                    {
+                        VendorId = product.VendorId,
+                        VendorName = product.VendorName
+                    };
+                    FileHandler.Instance.UserUEDescription.Vendors.Add(newVendor);
+                }
+                newVendor.Products.Add(product);
+            }
 
             this.UpdateProductView();
             m_saveButton.Enabled = true;
