@@ -228,7 +228,7 @@ namespace ManualUEConfig
         private void OnOkClick(object sender, EventArgs e)
         {
             // With no selection or a non-device Tag, the product is left unchanged. This handler
-            // runs before OnFormClosing validates the selection.
+            // is called from OnFormClosing only after the selection has been validated.
             if (m_deviceTreeView.SelectedNode != null)
             {
                 DeviceNode node = m_deviceTreeView.SelectedNode.Tag as DeviceNode;
@@ -324,6 +324,10 @@ namespace ManualUEConfig
                     // node.
                     e.Cancel = true;
                 }
+                else
+                {
+                    OnOkClick(sender, EventArgs.Empty);
+                }
             }            
         }
 
@@ -384,7 +388,6 @@ namespace ManualUEConfig
             this.m_okButton.TabIndex = 18;
             this.m_okButton.Text = "OK";
             this.m_okButton.UseVisualStyleBackColor = true;
-            this.m_okButton.Click += new System.EventHandler(this.OnOkClick);
             // 
             // m_deviceTreeView
             // 
