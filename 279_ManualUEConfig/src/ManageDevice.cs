@@ -62,33 +62,31 @@ namespace ManualUEConfig
             string controlPort = "Not Used";
             string ueIdPort = "Not Used";
 
-            if (Device.Ports.Count > 0)
+            // Ports are read by role, from the channel category OnOK gives each: OnOK writes only
+            // the roles in use, so a port's position does not tell its role.
+            DetectionType deviceType = (DetectionType)m_typeComboBox.SelectedItem;
+            foreach (Port port in Device.Ports)
             {
-                // Ports are read by position: 0 is air, 1 data, 2 AT, 3 control, 4 UE id. OnOK
-                // writes them back in the same order, so the two orders must stay aligned.
-                Port port = Device.Ports[0];
-                airPort = port.PortName;
-            }
-
-            if (Device.Ports.Count > 1)
-            {
-                Port port = Device.Ports[1];
-                dataPort = port.PortName;
-            }
-
-            if (Device.Ports.Count > 2)
-            {
-                atPort = Device.Ports[2].PortName;
-            }
-
-            if (Device.Ports.Count > 3)
-            {
-                controlPort = Device.Ports[3].PortName;
-            }
-
-            if (Device.Ports.Count > 4)
-            {
-                ueIdPort = Device.Ports[4].PortName;
+                if (port.ChannelCategory == deviceType.AirInterface)
+                {
+                    airPort = port.PortName;
+                }
+                else if (port.ChannelCategory == deviceType.DataInterface)
+                {
+                    dataPort = port.PortName;
+                }
+                else if (port.ChannelCategory == deviceType.AtInterface)
+                {
+                    atPort = port.PortName;
+                }
+                else if (port.ChannelCategory == deviceType.ControlInterface)
+                {
+                    controlPort = port.PortName;
+                }
+                else if (port.ChannelCategory == deviceType.UeIdInterface)
+                {
+                    ueIdPort = port.PortName;
+                }
             }
 
             // Populate all ports.
@@ -183,8 +181,8 @@ namespace ManualUEConfig
             List<Port> ports = new List<Port>();
 
             PortItem airPort = m_airComboBox.SelectedItem as PortItem;
-            // A role left at "Not Used" holds a string, not a PortItem, so it adds no entry and
-            // the roles after it move down one position.
+            // A role left at "Not Used" holds a string, not a PortItem, so it adds no entry. The
+            // detector needs every stored port to match a present one, so no gap is padded.
             if (airPort != null)
             {
                 ports.Add(
