@@ -8,7 +8,7 @@ namespace NORRIRA.Mediator.Common.Interprocess.DataContracts
     /// <summary>
     /// Represents a synchronize request.
     /// </summary>
-    [DataContract(Name = "SynchronizeResponse", Namespace = "http://schemas.ascom.com/NORRIRA/Mediator/Serialization")]
+    [DataContract(Name = "SynchronizeRequest", Namespace = "http://schemas.ascom.com/NORRIRA/Mediator/Serialization")]
     public class SynchronizeRequest
     {
         /// <summary>
