@@ -215,10 +215,14 @@ namespace NORRIRAEquipmentMelvovoApiWrapper
         }
 
         /// <summary>
-        /// Releases nothing; the device handle is freed only by Deactivate.
+        /// Calls Deactivate when disposing, which frees the device handle if it is still held.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Deactivate();
+            }
         }
 
         public void Dispose()
