@@ -31,9 +31,13 @@ namespace NORRIRA.Windows.NavigatorCommon.Controls
         {
             base.OnApplyTemplate();
             this.header = this.GetTemplateChild("PART_Header") as TextBlock;
-            // Expects the current item to be a FrameworkElement with a non-null Tag. The header
-            // shows that Tag as text.
-            this.header.Text = ((FrameworkElement)this.Items.CurrentItem).Tag.ToString();
+            // When present, the current item is expected to be a FrameworkElement with a non-null
+            // Tag. The header shows that Tag as text.
+            var current = this.Items.CurrentItem as FrameworkElement;
+            if (current != null)
+            {
+                this.header.Text = current.Tag.ToString();
+            }
         }
 
         /// <summary>
@@ -91,6 +95,11 @@ namespace NORRIRA.Windows.NavigatorCommon.Controls
         private void OnNavigate(bool navigateLeft)
         {
             var currentItem = this.Items.CurrentItem as FrameworkElement;
+            if (currentItem == null)
+            {
+                return;
+            }
+
             currentItem.Visibility = Visibility.Collapsed;
 
             // Move between previous and next items, honoring the edge of the items collection.
