@@ -150,6 +150,7 @@ namespace Ascom.PesqWrapper {
         // for items still pending run before DeInit returns.
         fTerminateWorker.Set();
         fWorkerThread.Join();
+        fTerminateWorker.Reset();
         fWorkerThread = null;
         }
       fWorkerQueue.Clear();
@@ -409,7 +410,8 @@ namespace Ascom.PesqWrapper {
       if (!this._disposed) {
         // 管理するリソースを解放する
         if (disposing) {
-          // Only the events are closed. The worker and native state are released only by DeInit.
+          // The worker and native state are released through DeInit before the events are closed.
+          DeInit();
           fTerminateWorker.Close();
           fTxDataReady.Close();
           }
