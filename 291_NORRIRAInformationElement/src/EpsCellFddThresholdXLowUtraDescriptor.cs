@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Network)]
     [Group(GroupCategory.Plain)]
     [MeasurementCategory(MeasurementCategory.Scanner)]
-    [RadioTechnology(RadioTechnology.WCDMA)]
+    [RadioTechnology(RadioTechnology.LTE)]
     [MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.InterRatCarrierFrequency)]
     [Description(InformationElementIdentity.EpsCellFddThresholdXLowUtra)]
     public sealed partial class EpsCellFddThresholdXLowUtraDescriptor : ConcreteInformationElementDescriptor<byte>

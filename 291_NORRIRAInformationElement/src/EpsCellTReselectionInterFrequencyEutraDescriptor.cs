@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This sealed class is the descriptor of <see cref="EpsCellTReselectionInterFrequencyEutra"/> information element.
     /// </summary>
-    [RadioTechnology(RadioTechnology.WCDMA)]
+    [RadioTechnology(RadioTechnology.LTE)]
     [MiscCategory(MiscCategory.Network)]
     [Group(GroupCategory.Plain)]
     [MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.EutraCarrierFrequency)]

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Network)]
     [Group(GroupCategory.Plain)]
     [MeasurementCategory(MeasurementCategory.Scanner)]
-    [RadioTechnology(RadioTechnology.WCDMA)]
+    [RadioTechnology(RadioTechnology.LTE)]
     [MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.EutraCarrierFrequency)]
     [Description(InformationElementIdentity.EpsCellThresholdXLowEutra)]
     public sealed partial class EpsCellThresholdXLowEutraDescriptor : ConcreteInformationElementDescriptor<byte>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Network)]
     [Group(GroupCategory.Plain)]
     [MeasurementCategory(MeasurementCategory.Scanner)]
-    [RadioTechnology(RadioTechnology.WCDMA)]
+    [RadioTechnology(RadioTechnology.LTE)]
     [MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.InterRatCarrierFrequency)]
     [Description(InformationElementIdentity.EpsCellThresholdXLowGeran)]
     public sealed partial class EpsCellThresholdXLowGeranDescriptor : ConcreteInformationElementDescriptor<byte>
