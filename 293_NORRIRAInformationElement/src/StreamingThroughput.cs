@@ -32,7 +32,7 @@ namespace NORRIRA.InformationElement
 
         public override double? ToDouble(int key, Unit unit)
         {
-            if (!base.IsValid(key, unit))
+            if (!IsValid(key, unit))
             {
                 return null;
             }
@@ -42,7 +42,7 @@ namespace NORRIRA.InformationElement
 
         public override string ToString(int key, Unit unit)
         {
-            if (!base.IsValid(key, unit))
+            if (!IsValid(key, unit))
             {
                 return string.Empty;
             }
