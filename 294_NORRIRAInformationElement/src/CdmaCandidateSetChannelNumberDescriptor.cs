@@ -53,8 +53,8 @@ namespace NORRIRA.InformationElement
         /// <inheritdoc />
         protected override void OnAddUnits()
         {
-            // These Number unit bounds differ from the value range set in OnPrepareUnit.
-            this.Add(Unit.Number, (short)0, (short)6, UnitOptions.NotApplicable);
+            // These Number unit bounds match the value range set in OnPrepareUnit.
+            this.Add(Unit.Number, (short)0, (short)1199, UnitOptions.NotApplicable);
         }
     }
 }
