@@ -56,7 +56,7 @@ namespace NORRIRA.Services
 
         public override int GetHashCode()
         {
-            return Time.GetHashCode() ^ Content.GetHashCode();
+            return Time.GetHashCode() ^ Content.Count;
         }
 
         /// <summary>
