@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Describes the access attempt duration element as a discrete EV-DO traffic measurement. Its
     /// value type is int rather than byte, so the range can reach 65535.
     /// </summary>
-    [SinglePropertyAccessorAttribute(PropertyAccessorType.Byte)]
+    [SinglePropertyAccessorAttribute(PropertyAccessorType.Int32)]
     [DescriptionAttribute(InformationElementIdentity.EvdoAccessAttemptDuration)]
     [GroupAttribute(GroupCategory.None)]
     [MeasurementCategoryAttribute(MeasurementCategory.Discrete)]
