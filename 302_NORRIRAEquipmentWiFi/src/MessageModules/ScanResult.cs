@@ -123,6 +123,13 @@ namespace NORRIRA.Equipment.WiFi.MessageModules
                     timer.Stop();
                     settings.SettingsSaving -= OnSettingsSaving;
                 }
+                finally
+                {
+                    lock (elapsedLock)
+                    {
+                        isScanning = false;
+                    }
+                }
             }
         }
     }
