@@ -18,12 +18,12 @@ namespace NORRIRA.Equipment.WiFi.MessageModules
         }
 
         /// <summary>
-        /// Returns false when the adapter is disabled, so the base class records no change and no
-        /// handler is touched.
+        /// Returns false when activation is requested while the adapter is disabled, so the base class
+        /// records no change and no handler is touched.
         /// </summary>
         protected override bool OnActivationStateChanged(bool active)
         {
-            if (api.IsWifiAdapterEnabled())
+            if (!active || api.IsWifiAdapterEnabled())
             {
                 if (active)
                 {
