@@ -47,12 +47,12 @@ namespace NORRIRA.Equipment.Framework {
 
 
         /// <summary>
-        /// XORs object's hash with the hash of every non-null field declared in this class, found
+        /// XORs together the hash of every non-null field declared in this class, found
         /// by reflection, so new fields are included automatically. Two fields holding the same
         /// value cancel out, since h ^ h == 0.
         /// </summary>
         public override int GetHashCode() {
-            int result = base.GetHashCode();
+            int result = 0;
             var sFlags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
             var fieldList = typeof(DeviceChannelInformation).GetFields(sFlags);
             for (int i = 0; i < fieldList.Length; ++i) {
