@@ -63,17 +63,18 @@ namespace NORRIRA.Equipment.Framework {
             
         /// <summary>
         /// Uses the same field-XOR scheme as DeviceChannelInformation. The channel list contributes
-        /// the list object's own hash, not the hashes of its channels.
+        /// only its count, and the detect status is left out, as Equals ignores it.
         /// </summary>
         public override int GetHashCode() {
-            int result = base.GetHashCode();
+            int result = 0;
             var sFlags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
             var fieldList = typeof(DeviceInformation).GetFields(sFlags);
             for (int i = 0; i < fieldList.Length; ++i) {
                 var fi = fieldList[i];
                 var value = fi.GetValue(this);
-                if (value == null) { continue; }
-                result ^= value.GetHashCode();
+                if (value == null || fi.FieldType == typeof(DetectStatus)) { continue; }
+                var channels = value as IList<DeviceChannelInformation>;
+                result ^= channels != null ? channels.Count : value.GetHashCode();
             }
             return result;
         }
@@ -176,15 +177,14 @@ namespace NORRIRA.Equipment.Framework {
 
         /// <summary>
         /// The getter returns a new copy each time, so edits to that copy do not reach Channels.
-        /// The setter stores the array itself, which leaves Channels fixed-size: a later Add throws
-        /// NotSupportedException. Setting null makes this getter throw.
+        /// The setter copies the array into a new growable list. Setting null makes this getter throw.
         /// </summary>
         public DeviceChannelInformation[] ChannelArray {
             get {
                 return Channels.ToArray();
             }
             set {
-                Channels = value;
+                Channels = value == null ? null : new List<DeviceChannelInformation>(value);
             }
         }
 

@@ -37,6 +37,21 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void DevicesThatAreEqualHashAlikeAndTakeChannelsAfterTheirArrayIsSet()
+        {
+            // Equals ignores the detect status and compares the channels one by one, not the lists themselves.
+            var attached = new DeviceInformation { DeviceId = "USB\\VID_1234&PID_0001", DetectStatus = DetectStatus.Attached };
+            attached.Channels.Add(new DeviceChannelInformation { InstanceId = "0" });
+            var read = new DeviceInformation { DeviceId = "USB\\VID_1234&PID_0001", ChannelArray = new[] { new DeviceChannelInformation { InstanceId = "0" } } };
+            Assert.Equal(attached, read);
+            Assert.Equal(attached.GetHashCode(), read.GetHashCode());
+
+            // XmlSerializer fills the channels through ChannelArray; a channel added afterwards must fit.
+            read.Channels.Add(new DeviceChannelInformation { InstanceId = "1" });
+            Assert.Equal(2, read.Channels.Count);
+        }
+
         // A driver's channel: its channel header is one byte (0x03) before the report, as the Qualcomm log frames put it.
         private sealed class ReportChannel : EquipmentChannel
         {
