@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.Handover)]
     [Group(GroupCategory.ProtocolMessage)]
     [MiscCategory(MiscCategory.V_6_2)]
-    [RadioTechnology(RadioTechnology.LTE)]
+    [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Struct)]
     public sealed partial class HandoverDescriptor : EventDescriptor<NotApplicable>
     {

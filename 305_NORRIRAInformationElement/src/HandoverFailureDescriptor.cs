@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HandoverFailure)]
     [Group(GroupCategory.ProtocolMessage)]
     [MiscCategory(MiscCategory.V_6_2)]
-    [RadioTechnology(RadioTechnology.LTE)]
+    [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Struct)]
     public sealed partial class HandoverFailureDescriptor : EventDescriptor<NotApplicable>
     {
