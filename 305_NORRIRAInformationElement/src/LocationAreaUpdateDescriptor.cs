@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [RadioTechnology(RadioTechnology.Lte)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    [RadioTechnology(RadioTechnology.Cdma)]
+    [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.GsmUmts)]
     [Group(GroupCategory.Undefined)]
     [Description(InformationElementIdentity.LocationAreaUpdate)]
