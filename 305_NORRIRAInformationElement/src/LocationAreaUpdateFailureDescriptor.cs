@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Description of the event
     /// </summary>
     [RadioTechnology(RadioTechnology.Lte)]
-    [RadioTechnology(RadioTechnology.Cdma)]
+    [RadioTechnology(RadioTechnology.Gsm)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.GsmUmts)]
     [Group(GroupCategory.Undefined)]
