@@ -87,7 +87,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 					// The size is only known after writing, so the object is serialized into a
 					// scratch stream and that stream's length is measured.
 					this.Serialize(outStream);
-					return 2 + (int)outStream.Length;
+					return (int)outStream.Length;
 				}
 				finally
 				{
