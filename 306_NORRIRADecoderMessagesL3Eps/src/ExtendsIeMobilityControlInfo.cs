@@ -5,14 +5,14 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     public static class ExtendsIeMobilityControlInfo
     {
         /// <summary>
-        /// The base carrierFreq is preferred. The v9e0 frequency is used only when carrierFreq is
-        /// absent. Earfcn.InvalidValue is returned when neither is present or ie is null.
+        /// The v9e0 frequency is preferred when present. The base carrierFreq is used otherwise.
+        /// Earfcn.InvalidValue is returned when neither is present or ie is null.
         /// </summary>
         public static Earfcn GetDownlinkCarrierFrequency(this IeMobilityControlInfo ie)
         {
             if (ie != null)
             {
-                if (ie.OptionalcarrierFreq != null)
+                if (ie.OptionalcarrierFreq != null && ie.OptionalExtension?.OptionalVersionBlock38?.OptionalcarrierFreq_v9e0 == null)
                 {
                     return new Earfcn(ie.OptionalcarrierFreq.dl_CarrierFreq.ARFCN_ValueEUTRA);
                 }
