@@ -79,6 +79,10 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             this.ExtensionField = ((byte)(LocalVar0));
             LocalVar0 = ((int)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5)));
             this.LCID = ((byte)(LocalVar0));
+            if ((this.ExtensionField == 0) || (this.LCID >= 26))
+            {
+                return;
+            }
             LocalVar0 = ((int)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));
             this.Format = ((byte)(LocalVar0));
             if ((this.Format != 0))

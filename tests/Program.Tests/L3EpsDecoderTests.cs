@@ -65,5 +65,18 @@ namespace Program.Tests
             Assert.Equal(EpsMmTypeOfDetachUplink.CombinedEpsImsiDetach, detach.OptionalUplink.DetachType.OptionalTypeOfDetachUplink);
             Assert.Equal(0x12345678u, detach.OptionalUplink.EpsMobileIdentity.OptionalGuti.Mtmsi);
         }
+
+        [Fact]
+        public void MacHeaderReadsNoFormatOrLengthForAFixedSizeControlElement()
+        {
+            // UL-SCH MAC header (3GPP TS 36.321, 6.1.2): R/R/E/LCID 0x3D is a short BSR (LCID 29), a fixed-size control
+            // element without F/L fields, with another subheader after it; 0x03 is that last subheader (E 0, LCID 3).
+            var header = new IeMacSchHeader();
+            header.Decode(new DataFrame(new NORRIRA.Core.Data(new byte[] { 0x3D, 0x03 })), new Cursor<byte>(2, false),
+                new NORRIRA.Decoder.Framework.DecoderContext { Direction = MessageDirection.Uplink });
+            Assert.Equal(new byte[] { 29, 3 }, header.MacSchSubHeaders.Select(subHeader => subHeader.LCID));
+            Assert.Equal(1u, header.ControlElementCount);
+            Assert.Equal(1u, header.SduCount);
+        }
     }
 }
