@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value == IdentityRepository.RadioTechnology.SystemAcquisition)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
             {
                 switch (ie.Value)
                 {
