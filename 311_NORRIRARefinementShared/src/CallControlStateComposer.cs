@@ -194,7 +194,7 @@ namespace NORRIRA.Refinement.Shared
             {
                 // A WCDMA report applies only while the latest radio technology is WCDMA, so it
                 // cannot overwrite the state while the device is on GSM.
-                if (this.latestRadioTechnology.Value == IdentityRepository.RadioTechnology.Wcdma)
+                if (this.latestRadioTechnology != null && this.latestRadioTechnology.Value == IdentityRepository.RadioTechnology.Wcdma)
                 {
                     // The raw report value is cast straight to the enum, so the report numbering
                     // must match the enum values.
@@ -212,7 +212,7 @@ namespace NORRIRA.Refinement.Shared
             if (msg.TryDecodeMessage() && msg.contents.OptionaldecoderStatus != null && msg.contents.OptionaldecoderStatus.OptionalTYPE1 != null && msg.contents.OptionaldecoderStatus.OptionalTYPE1.OptionalccState != null && !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(this.LatestCallControlState))
             {
                 // A GSM report applies only while the latest radio technology is GSM.
-                if (this.latestRadioTechnology.Value == IdentityRepository.RadioTechnology.Gsm)
+                if (this.latestRadioTechnology != null && this.latestRadioTechnology.Value == IdentityRepository.RadioTechnology.Gsm)
                 {
                     this.CreateIfChanged(msg.UtcTime, (CallControlStateValue)msg.contents.OptionaldecoderStatus.OptionalTYPE1.OptionalccState.value);
                 }
