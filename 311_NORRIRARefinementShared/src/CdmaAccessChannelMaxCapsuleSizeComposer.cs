@@ -57,9 +57,10 @@ namespace NORRIRA.Refinement.Shared
         {
             if (DomainInformationElement.IsNotNullAndIsValid(ie))
             {
-                // A valid technology other than CDMA marks the output out of context. An invalid
+                // A valid technology other than CDMA or EV-DO marks the output out of context. An invalid
                 // one produces nothing but is still stored.
-                if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.CDMA)
+                if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.CDMA &&
+                    ie.Value != NORRIRA.IdentityRepository.RadioTechnology.EVDO)
                 {
                     CreateOutOfContext(ie.UtcTime);
                 }
