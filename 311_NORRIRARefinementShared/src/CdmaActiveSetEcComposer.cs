@@ -112,7 +112,7 @@ namespace NORRIRA.Refinement.Shared
                 {
                     foreach (var ecIo in LatestCdmaActiveSetEcIo.Value)
                     {
-                        if (ecIo.ToDouble(Unit.Dbm) is double ecIoInDbmValue)
+                        if (ecIo.ToDouble(Unit.Db) is double ecIoInDbmValue)
                         {
                             anyCalculations = true;
                             // Ec in dBm is Ec/Io in dB plus received power in dBm. For example, -9

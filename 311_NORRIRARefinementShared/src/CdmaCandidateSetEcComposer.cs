@@ -102,19 +102,19 @@ namespace NORRIRA.Refinement.Shared
             {
                 // This is the serving Io. If it has no value, every candidate in this output is
                 // invalid.
-                Nullable<double> ecioInDb = ie.Value.ToDouble(Unit.Decibel);
+                Nullable<double> ecioInDb = ie.Value.ToDouble(Unit.Dbm);
 
                 if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestCdmaCandidateSetEcIo))
                 {
                     var ecList = new System.Collections.Generic.List<Ec>();
                     foreach (EcIo val in this.LatestCdmaCandidateSetEcIo.Value)
                     {
-                        Nullable<double> ecio = val.ToDouble(Unit.RelativeDecibel);
+                        Nullable<double> ecio = val.ToDouble(Unit.Db);
                         if (ecioInDb.HasValue
                             && ecio.HasValue)
                         {
-                            // Each candidate's Ec/Io in relative dB is added to the serving total
-                            // received power in dB, so -12 dB and -75 dBm give an Ec of -87.
+                            // Each candidate's Ec/Io in dB is added to the serving total
+                            // received power in dBm, so -12 dB and -75 dBm give an Ec of -87.
                             ecList.Add(new Ec(ecio.Value + ecioInDb.Value));
                         }
                         else
