@@ -22,8 +22,17 @@ namespace NORRIRA.Refinement.Shared
                 ComposerTaskBuilder.Receive(
                     (IIdentifiable ie) => 
                         ie.IsInformationElement(IdentityLibrary.InformationElementIdentity.InternalCdmaCandidateSetChannelPilotPn),
-                    new ComposerHandler<InternalCdmaCandidateSetChannelPilotPn>(OnInternalCdmaCandidateSetChannelPilotPn))}
+                    new ComposerHandler<InternalCdmaCandidateSetChannelPilotPn>(OnInternalCdmaCandidateSetChannelPilotPn)),
+                ComposerTaskBuilder.Receive(
+                    (IIdentifiable ie) => 
+                        ie.IsInformationElement(IdentityLibrary.InformationElementIdentity.EquipmentDisconnect),
+                    new ComposerHandler<EquipmentDisconnect>(OnEquipmentDisconnect))}
             );
+        }
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            CreateOutOfContext(ie.UtcTime);
         }
 
         protected override IComposer OnCreateDefault()

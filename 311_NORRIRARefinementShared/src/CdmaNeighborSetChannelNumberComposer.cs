@@ -20,7 +20,13 @@ namespace NORRIRA.Refinement.Shared
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<InternalCdmaNeighborSetChannelPilotPn>(ie => ie.IsInformationElement(InformationElementIdentity.CdmaNeighborSetChannelPilotPn), OnInternalCdmaNeighborSetChannelPilotPn));
+                    ComposerTaskBuilder.Receive<InternalCdmaNeighborSetChannelPilotPn>(ie => ie.IsInformationElement(InformationElementIdentity.CdmaNeighborSetChannelPilotPn), OnInternalCdmaNeighborSetChannelPilotPn),
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
+        }
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            CreateOutOfContext(ie.UtcTime);
         }
 
         protected override IComposer OnCreateDefault()
