@@ -21,7 +21,9 @@ namespace NORRIRA.Refinement.Shared
         {
             return ComposerTaskBuilder.Choice(new IComposerTask[]{
                 ComposerTaskBuilder.Receive((IIdentifiable ie) => ie.IsInformationElement(IdentityLibrary.InformationElementIdentity.InternalCdmaCandidateSetChannelPilotPn),
-                    new ComposerHandler<InternalCdmaCandidateSetChannelPilotPn>(OnInternalCdmaCandidateSetChannelPilotPn))}
+                    new ComposerHandler<InternalCdmaCandidateSetChannelPilotPn>(OnInternalCdmaCandidateSetChannelPilotPn)),
+                ComposerTaskBuilder.Receive((IIdentifiable ie) => ie.IsInformationElement(IdentityLibrary.InformationElementIdentity.EquipmentDisconnect),
+                    new ComposerHandler<EquipmentDisconnect>(OnEquipmentDisconnect))}
             );
         }
 
@@ -44,6 +46,11 @@ namespace NORRIRA.Refinement.Shared
             {
                 CreateOutOfContext(ie.UtcTime);
             }
+        }
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            CreateOutOfContext(ie.UtcTime);
         }
     }
 }
