@@ -107,13 +107,13 @@ namespace NORRIRA.Refinement.Shared
 
         /// <summary>
         /// P_REV is taken from the sync channel only while the latest technology is in context and
-        /// is EV-DO. Messages that fail to decode are dropped without clearing the value.
+        /// is CDMA digital (1x). Messages that fail to decode are dropped without clearing the value.
         /// </summary>
         private void OnSchSynchChannel(SchSynchChannel msg)
         {
             if (DomainInformationElement.IsNotNullAndInContext(this.LatestRadioTechnology))
             {
-                if (this.LatestRadioTechnology.Value == RadioTechnologyValue.CdmaEvdo)
+                if (this.LatestRadioTechnology.Value == RadioTechnologyValue.CdmaDigital)
                 {
                     if (msg.TryDecodeMessage())
                     {
@@ -131,7 +131,7 @@ namespace NORRIRA.Refinement.Shared
         {
             if (DomainInformationElement.IsNotNullAndInContext(this.LatestRadioTechnology))
             {
-                if (this.LatestRadioTechnology.Value == RadioTechnologyValue.CdmaEvdo)
+                if (this.LatestRadioTechnology.Value == RadioTechnologyValue.CdmaDigital)
                 {
                     if (msg.TryDecodeMessage())
                     {
