@@ -28,9 +28,10 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
-            // Invalid disconnects are skipped, and the current value stays open.
+            // Invalid disconnects still end the current value.
             if (!ie.IsValid())
             {
+                CreateOutOfContext(ie.UtcTime);
                 return;
             }
 
