@@ -52,9 +52,9 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            // A valid technology other than UTRA_A makes the values meaningless. A null or invalid
+            // A valid technology other than CDMA makes the values meaningless. A null or invalid
             // technology leaves the output as it is.
-            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.UTRA_A))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.CDMA))
             {
                 CreateOutOfContext(ie.UtcTime);
             }

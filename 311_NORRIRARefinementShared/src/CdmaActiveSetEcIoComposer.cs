@@ -83,9 +83,9 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            // A valid technology other than UTRA_A ends the context. A null or invalid one changes
+            // A valid technology other than CDMA ends the context. A null or invalid one changes
             // nothing.
-            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.UTRA_A))
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.CDMA))
             {
                 CreateOutOfContext(ie.UtcTime);
             }

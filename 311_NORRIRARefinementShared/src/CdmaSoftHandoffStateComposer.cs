@@ -52,9 +52,9 @@ namespace NORRIRA.Refinement.Shared
             {
                 if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(radioTechnology))
                 {
-                    // Soft handoff is reported for both UTRA_A and EVDO. Every other technology is
+                    // Soft handoff is reported for both CDMA and EVDO. Every other technology is
                     // out of context.
-                    if ((radioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.UTRA_A) || (radioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.EVDO))
+                    if ((radioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.CDMA) || (radioTechnology.Value == NORRIRA.IdentityRepository.RadioTechnology.EVDO))
                     {
                         if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(internalCdmaActiveSetChannelPilotPn))
                         {
