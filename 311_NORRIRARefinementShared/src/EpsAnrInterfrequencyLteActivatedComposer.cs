@@ -101,14 +101,14 @@ namespace NORRIRA.Refinement.Shared
             {
                 if (measObjectsToAdd != null)
                 {
-                    // Every id in the add list is tried against every object in the add list. For
-                    // one id, the last qualifying object wins, because each addition replaces the
-                    // previous entry.
+                    // Every id in the add list is tried only against the object in the add list
+                    // that it is linked to; each addition replaces the previous entry.
                     foreach (var measIdToAddMod in measIdsToAdd)
                     {
                         foreach (var measObjectToAddMod in measObjectsToAdd)
                         {
-                            if (measObjectToAddMod != null && measIdToAddMod != null)
+                            if (measObjectToAddMod != null && measIdToAddMod != null &&
+                                measIdToAddMod.measObjectId.MeasObjectId == measObjectToAddMod.measObjectId.MeasObjectId)
                             {
                                 byte measurementIdentity = measIdToAddMod.measId.MeasId;
 
