@@ -184,6 +184,7 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnEquipmentDisconnect(EquipmentDisconnect ie)
         {
+            measurementIdentities.Clear();
             CreateOutOfContext(ie.UtcTime);
         }
     }

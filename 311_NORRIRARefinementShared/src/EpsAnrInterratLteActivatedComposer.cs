@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Shared
         /// <summary>
         /// Maps each measurement identity to the carrier of its UTRA, GERAN or CDMA2000 measurement
         /// object. An identity keeps the first carrier recorded for it until a reconfiguration
-        /// removes it.
+        /// removes it or a disconnect clears all.
         /// </summary>
         private readonly Dictionary<byte, ushort> measIdToCarrierFreqDictionary;
         /// <summary>
@@ -82,6 +82,7 @@ namespace NORRIRA.Refinement.Shared
         /// <param name="ie">The IE.</param>
         private void OnEquipmentDisconnect(EquipmentDisconnect ie)
         {
+            this.measIdToCarrierFreqDictionary.Clear();
             this.CreateOutOfContext(ie.UtcTime);
         }
 

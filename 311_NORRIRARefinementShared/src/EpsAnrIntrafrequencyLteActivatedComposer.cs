@@ -209,6 +209,7 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnEquipmentDisconnect(EquipmentDisconnect ie)
         {
+            this.measurementIdentities.Clear();
             this.CreateOutOfContext(ie.UtcTime);
         }
     }
