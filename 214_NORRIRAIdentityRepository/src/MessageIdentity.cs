@@ -397,6 +397,8 @@ namespace NORRIRA.IdentityRepository
         CdmaL3EpsActivateDefaultEpsBearerContextRequest = 362,
         CdmaL3EpsDeactivateEpsBearerContextAccept = 363,
         CdmaL3EpsIdentityResponse = 364,
+        // The detach accept that 311's EpsBearerInitiatorComposer waits for: the message 306 decodes.
+        CdmaL3EpsDetachAccept = EPS_DETACH_ACCEPT,
         CdmaLayer3Ftch6BitMiniResetPdu = 365,
         CdmaLayer3FtchCallAssignment = 366,
         CdmaLayer3FtchGeneric = 367,
@@ -761,7 +763,7 @@ namespace NORRIRA.IdentityRepository
         DemoMessage = 735,
         Deregister = 736,
         Detach = 737,
-        DetachAccept = 738,
+        DetachAccept = EPS_DETACH_ACCEPT, // 311's EPS bearer composers receive 306's DetachAccept under this name (stood at 738, which no message carries)
         DetachRequest = 739,
         DetachRequestMt = 740,
         DeviceInformation = 741,
