@@ -11,12 +11,12 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(MessageIdentity.DetachRequestMt)]
+    [ComposerDependency(MessageIdentity.DetachAccept)]
     [ComposerDependency(InformationElementIdentity.EpsBearerIdentity)]
     [ComposerDependency(MessageIdentity.ActivateDedicatedEpsBearerContextRequest)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(MessageIdentity.ActivateDefaultEpsBearerContextRequest)]
-    [ComposerDependency(MessageIdentity.DeactivateEpsBearerContextRequest)]
+    [ComposerDependency(MessageIdentity.DeactivateEpsBearerContextAccept)]
     [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     public abstract class EpsBearerMaximumBitrateDownlinkComposer : NORRIRA.InformationElement.EpsBearerMaximumBitrateDownlinkComposer
     {
@@ -36,9 +36,9 @@ namespace NORRIRA.Refinement.Shared
                     ComposerTaskBuilder.Receive<ActivateDedicatedEpsBearerContextRequest>(
                         msg => msg.IsMessage(MessageIdentity.ActivateDedicatedEpsBearerContextRequest), OnActivateDedicatedEpsBearerContextRequestMessage),
                     ComposerTaskBuilder.Receive<DeactivateEpsBearerContextAccept>(
-                        msg => msg.IsMessage(MessageIdentity.DeactivateEpsBearerContextRequest), OnDeactivateEpsBearerContextAcceptMessage),
+                        msg => msg.IsMessage(MessageIdentity.DeactivateEpsBearerContextAccept), OnDeactivateEpsBearerContextAcceptMessage),
                     ComposerTaskBuilder.Receive<DetachAccept>(
-                        msg => msg.IsMessage(MessageIdentity.DetachRequestMt), OnDetachAcceptMessage),
+                        msg => msg.IsMessage(MessageIdentity.DetachAccept), OnDetachAcceptMessage),
                     ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
                         ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
