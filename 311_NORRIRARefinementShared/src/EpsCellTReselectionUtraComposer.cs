@@ -43,10 +43,10 @@ namespace NORRIRA.Refinement.Shared
     private void OnRadioTechnologyChange(RadioTechnology ie)
     {
       // An out-of-context element always marks the timer out of context. An in-context element
-      // does so too, unless its value is the Evdo identity.
+      // does so too, unless its value is the Lte identity.
       if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
       {
-        if (ie.Value != IdentityRepository.RadioTechnology.Evdo)
+        if (ie.Value != IdentityRepository.RadioTechnology.Lte)
         {
           CreateOutOfContext(ie.UtcTime);
         }
