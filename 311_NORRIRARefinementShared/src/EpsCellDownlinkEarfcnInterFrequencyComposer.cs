@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.RefinementShared)]
     [ComposerDependency(MessageIdentity.EpsSystemInformationBlock5)]
-    [ComposerDependency(InformationElementIdentity.GsmEquipmentInfo)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     public sealed class EpsCellDownlinkEarfcnInterFrequencyComposer : NORRIRA.InformationElement.EpsCellDownlinkEarfcnInterFrequencyComposer
     {
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<EpsSystemInformationBlock5>(msg => msg.IsMessage(MessageIdentity.EpsSystemInformationBlock5), OnEpsSystemInformationBlock5),
                 ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
-                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.GsmEquipmentInfo), OnEquipmentDisconnect)
+                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
             );
         }
 

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Shared
     /// threshX-High.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.RefinementShared)]
-    [ComposerDependency(InformationElementIdentity.GsmEquipmentInfo)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(MessageIdentity.EpsSystemInformationBlock6)]
     public sealed class EpsCellFddThresholdXHighUtraComposer : NORRIRA.InformationElement.EpsCellFddThresholdXHighUtraComposer
@@ -24,7 +24,7 @@ namespace NORRIRA.Refinement.Shared
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.GsmEquipmentInfo), OnEquipmentDisconnect),
+                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
                 ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
                 ComposerTaskBuilder.Receive<EpsSystemInformationBlock6>(msg => msg.IsMessage(MessageIdentity.EpsSystemInformationBlock6), OnEpsSystemInformationBlock6)
             );

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(MessageIdentity.EpsSystemInformationBlock7)]
     [ComposerDependency(InformationElementIdentity.RadioTechnology)]
-    [ComposerDependency(InformationElementIdentity.GsmEquipmentInfo)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsCellGeranArfcnComposer : NORRIRA.InformationElement.EpsCellGeranArfcnComposer
     {
         /// <summary>
@@ -28,7 +28,7 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.GsmEquipmentInfo), OnEquipmentDisconnect),
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
                     ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
                     ComposerTaskBuilder.Receive<EpsSystemInformationBlock7>(msg => msg.IsMessage(MessageIdentity.EpsSystemInformationBlock7), OnEpsSystemInformationBlock7)
                 );

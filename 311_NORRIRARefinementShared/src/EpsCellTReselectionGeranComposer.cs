@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
   /// Reports the GERAN cell reselection timer taken from SIB7. It marks the value out of context on
   /// a radio technology change or an equipment disconnect.
   /// </summary>
-  [ComposerDependency(InformationElementIdentity.Event)]
+  [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
   [ComposerDependency(MessageIdentity.EpsSib7)]
   [ComposerProducerIdentity(ProducerIdentity.NrComposer)]
   [ComposerDependency(InformationElementIdentity.RadioTechnology)]
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Shared
       return ComposerTaskBuilder.Choice(
         ComposerTaskBuilder.Receive<EpsSystemInformationBlock7>(msg => msg.IsMessage(MessageIdentity.EpsSib7), OnEpsSystemInformationBlock7),
         ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
-        ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.Event), OnEquipmentDisconnect));
+        ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
     }
     protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
     {

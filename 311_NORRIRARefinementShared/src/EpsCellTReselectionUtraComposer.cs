@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
   /// </summary>
   [ComposerProducerIdentity(ProducerIdentity.NrComposer)]
   [ComposerDependency(MessageIdentity.EpsSib6)]
-  [ComposerDependency(InformationElementIdentity.Event)]
+  [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
   [ComposerDependency(InformationElementIdentity.RadioTechnology)]
   public sealed class EpsCellTReselectionUtraComposer : NORRIRA.InformationElement.EpsCellTReselectionUtraComposer
   {
@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Shared
       return ComposerTaskBuilder.Choice(
         ComposerTaskBuilder.Receive<EpsSystemInformationBlock6>(msg => msg.IsMessage(MessageIdentity.EpsSib6), OnEpsSystemInformationBlock6),
         ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
-        ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.Event), OnEquipmentDisconnect));
+        ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
     }
 
     protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()

@@ -18,13 +18,13 @@ namespace NORRIRA.Refinement.Shared
     [ComposerProducerIdentity(ProducerIdentity.RefinementShared)]
     [ComposerDependency(MessageIdentity.EpsSystemInformationBlock6)]
     [ComposerDependency(InformationElementIdentity.RadioTechnology)]
-    [ComposerDependency(InformationElementIdentity.GsmEquipmentInfo)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public sealed class EpsCellTddThresholdXLowUtraComposer : NORRIRA.InformationElement.EpsCellTddThresholdXLowUtraComposer
     {
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.GsmEquipmentInfo), OnEquipmentDisconnect),
+                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
                 ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
                 ComposerTaskBuilder.Receive<EpsSystemInformationBlock6>(msg => msg.IsMessage(MessageIdentity.EpsSystemInformationBlock6), OnEpsSystemInformationBlock6)
             );
