@@ -191,7 +191,7 @@ namespace NORRIRA.Refinement.Shared
 
             // Only causes in s_csFallBackAbortCause end the fallback. Any other reject cause, or a
             // reject with no cause seen, leaves the fallback running.
-            if (this.m_emmServiceRejectCauseValue.HasValue && IsServiceRejectCsFallbackAbortCause(this.m_emmServiceRejectCauseValue.Value))
+            if (this.IsCsFallbackInProgress && this.m_emmServiceRejectCauseValue.HasValue && IsServiceRejectCsFallbackAbortCause(this.m_emmServiceRejectCauseValue.Value))
             {
                 this.CreateEpsCsFallbackAttemptFailure(msg.UtcTime);
                 this.ResetState();
