@@ -25,12 +25,12 @@ namespace NORRIRA.Refinement.Shared
     {
 
       // Both branches have the same effect. The value is kept only while the element is in context
-      // and carries Evdo.
+      // and carries Lte.
       if (!ie.InContext)
       {
         CreateOutOfContext(ie.UtcTime);
       }
-      else if (ie.Value != IdentityRepository.RadioTechnology.Evdo)
+      else if (ie.Value != IdentityRepository.RadioTechnology.Lte)
       {
         CreateOutOfContext(ie.UtcTime);
       }
