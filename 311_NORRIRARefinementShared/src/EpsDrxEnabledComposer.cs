@@ -121,9 +121,9 @@ namespace NORRIRA.Refinement.Shared
     }
     private void OnRadioTechnology(RadioTechnology ie)
     {
-      // An out-of-context element, or any technology other than Evdo, marks the value out of
+      // An out-of-context element, or any technology other than Lte, marks the value out of
       // context.
-      if ((!ie.InContext) || (ie.Value != IdentityRepository.RadioTechnology.Evdo))
+      if ((!ie.InContext) || (ie.Value != IdentityRepository.RadioTechnology.Lte))
       {
         CreateOutOfContext(ie.UtcTime);
       }
