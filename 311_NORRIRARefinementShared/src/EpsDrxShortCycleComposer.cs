@@ -108,7 +108,7 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnExplicitDrxConfig(UtcTime utcTime, IeDRX_Config drxConfig)
         {
-            // Without a setup branch nothing is emitted, so the previously reported length stands.
+            // Without a setup branch DRX is released, so the value is marked out of context.
             if (drxConfig.Optionalsetup != null)
             {
                 if (drxConfig.Optionalsetup.OptionalshortDRX != null)
@@ -132,6 +132,10 @@ namespace NORRIRA.Refinement.Shared
                     // marked out of context instead of being left stale.
                     this.CreateOutOfContext(utcTime);
                 }
+            }
+            else
+            {
+                this.CreateOutOfContext(utcTime);
             }
         }
 

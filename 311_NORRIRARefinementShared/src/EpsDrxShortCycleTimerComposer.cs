@@ -101,9 +101,8 @@ using NORRIRA.Refinement.InformationElement;
                         {
                             var drxConfig = radioResourceConfigDedicated.Optionalmac_MainConfig.OptionalexplicitValue.
                                 Optionaldrx_Config;
-                            // A drx_Config without a setup branch leaves the current value as it
-                            // is. Only a setup branch without shortDRX marks the value out of
-                            // context.
+                            // A drx_Config without a setup branch releases DRX and marks the value
+                            // out of context, as does a setup branch without shortDRX.
                             if (drxConfig.Optionalsetup != null)
                             {
                                 if (drxConfig.Optionalsetup.OptionalshortDRX != null)
@@ -113,6 +112,8 @@ using NORRIRA.Refinement.InformationElement;
                                 else
                                     CreateOutOfContext(utcTime);
                             }
+                            else
+                                CreateOutOfContext(utcTime);
                         }
                     }
                 }
