@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.Shared
         /// All sample values (i.e. singular values or matrices) are accumulated, along with a tuple containing the earfcn
         /// and physical cell identity to uniquely identify the cell and to which the sample is associated.
         /// </remarks>
-        private readonly Dictionary<Tuple<Earfcn, int>, MimoConditionNumber> accumulatedSamples;
+        private readonly Dictionary<Tuple<Earfcn, int>, MimoConditionNumber> accumulatedSamples = new Dictionary<Tuple<Earfcn, int>, MimoConditionNumber>();
 
         /// <summary>
         /// The latest ScannedCellIdentity received. 

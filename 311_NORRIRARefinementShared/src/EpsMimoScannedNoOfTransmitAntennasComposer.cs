@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared
         private bool timeToCreate;
 
         // Key id EARFCN+PCI, Value is the number of transmit antennas used for that scanned cell
-        private readonly Dictionary<Tuple<Earfcn, int>, byte> accumulatedSamples;
+        private readonly Dictionary<Tuple<Earfcn, int>, byte> accumulatedSamples = new Dictionary<Tuple<Earfcn, int>, byte>();
 
         /// <summary>
         /// Base composer task for this composer.
