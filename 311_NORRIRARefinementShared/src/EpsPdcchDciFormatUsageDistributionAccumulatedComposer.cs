@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     [NORRIRA.Refinement.Composer.ComposerDependencyAttribute(InformationElementIdentity.InternalSecondPulse)]
     public abstract class EpsPdcchDciFormatUsageDistributionAccumulatedComposer : global::NORRIRA.InformationElement.EpsPdcchDciFormatUsageDistributionAccumulatedComposer
     {
-        private EpsPdcchDciFormatUsageDistributionInput accumulatedInput;
+        private EpsPdcchDciFormatUsageDistributionInput accumulatedInput = new EpsPdcchDciFormatUsageDistributionInput();
         private bool timeToCreate;
 
         protected IComposerTask SharedComposerTask
