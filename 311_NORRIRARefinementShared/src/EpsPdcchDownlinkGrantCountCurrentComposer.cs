@@ -28,13 +28,13 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnEpsRrcState(EpsRrcState ie)
         {
-            // Any state but Camped, or one out of context, marks the output invalid; a Camped
+            // Any state but Connected, or one out of context, marks the output invalid; a Connected
             // state does not restore it here.
-            if (!ie.InContext || ie.Value != EpsRrcStateValue.Camped)
+            if (!ie.InContext || ie.Value != EpsRrcStateValue.Connected)
             {
                 CreateOutOfContext(ie.UtcTime);
             }
-            // Kept even for non-Camped states, so derived classes always see the most recent
+            // Kept even for non-Connected states, so derived classes always see the most recent
             // state.
             LatestEpsRrcState = ie;
         }
