@@ -88,12 +88,16 @@ namespace NORRIRA.Refinement.Shared
         }
         private void OnEquipmentDisconnect(EquipmentDisconnect ie)
         {
+            bearersIdList.Clear();
             CreateOutOfContext(ie.UtcTime);
         }
         private void OnDetachAccept(DetachAccept msg)
         {
             if (msg.TryDecodeMessage())
+            {
+                bearersIdList.Clear();
                 CreateOutOfContext(msg.UtcTime);
+            }
         }
         private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
@@ -102,7 +106,10 @@ namespace NORRIRA.Refinement.Shared
             if (IsNotNullAndInContext(ie))
             {
                 if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.LTE)
+                {
+                    bearersIdList.Clear();
                     CreateOutOfContext(ie.UtcTime);
+                }
             }
 
             LatestRadioTechnology = ie;
@@ -113,6 +120,7 @@ namespace NORRIRA.Refinement.Shared
             // service returns.
             if (!EpsRrcState.IsInService(ie))
             {
+                bearersIdList.Clear();
                 CreateOutOfContext(ie.UtcTime);
             }
 
