@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Base for block error rate composers. Subclasses add their own receivers to BaseComposerTask.
     /// The rate and all per-transport-block counts are marked out of context on equipment
-    /// disconnect, a radio technology other than TdScdma, or an RRC state that is invalid or not
+    /// disconnect, a radio technology other than Lte, or an RRC state that is invalid or not
     /// connected mode.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EpsRrcState)]
@@ -61,8 +61,8 @@ namespace NORRIRA.Refinement.Shared
             }
             else
             {
-                // A valid technology keeps the values only when it is TdScdma.
-                if (!(ie.Value == IdentityRepository.RadioTechnology.TdScdma))
+                // A valid technology keeps the values only when it is Lte.
+                if (!(ie.Value == IdentityRepository.RadioTechnology.Lte))
                 {
                     CreateAllOutOfContext(ie.UtcTime);
                 }

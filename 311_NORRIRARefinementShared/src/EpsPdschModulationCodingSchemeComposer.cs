@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
     /// Base for modulation and coding scheme composers. The single value is marked out of context
-    /// on disconnect, a technology other than TdScdma, or an RRC state that is out of context or
+    /// on disconnect, a technology other than Lte, or an RRC state that is out of context or
     /// not connected mode.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EpsRrcState)]
@@ -49,7 +49,7 @@ namespace NORRIRA.Refinement.Shared
             // A null or out-of-context technology also invalidates the value.
             if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
             {
-                if (ie.Value != IdentityRepository.RadioTechnology.TdScdma)
+                if (ie.Value != IdentityRepository.RadioTechnology.Lte)
                 {
                     CreateOutOfContext(ie.UtcTime);
                 }
