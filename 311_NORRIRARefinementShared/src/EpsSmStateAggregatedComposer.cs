@@ -52,12 +52,15 @@ namespace NORRIRA.Refinement.Shared
             // Value holds one state per session.
             if (ie.IsNotNullAndInContext())
             {
-                // Only Active is ever created here. Example: [Inactive, Active] gives Active,
-                // while [Inactive, Inactive] emits nothing, so an earlier Active is not replaced
-                // until an out-of-context element arrives.
+                // Active is created when any session is Active, otherwise Inactive. Example:
+                // [Inactive, Active] gives Active, while [Inactive, Inactive] gives Inactive.
                 if (ie.Value.Any(state => state == EpsSmStateValue.Active))
                 {
                     this.CreateIfChanged(ie.UtcTime, EpsSmStateValue.Active);
+                }
+                else
+                {
+                    this.CreateIfChanged(ie.UtcTime, EpsSmStateValue.Inactive);
                 }
             }
             else

@@ -32,6 +32,7 @@ namespace Program.Tests
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer>("HandoverEvent");
                 RegisterType<IComposer, GsmArfcnBcchComposer>("GsmArfcnBcch");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer>("ServingMobileCountryCode");
+                RegisterType<IComposer, NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer>("EpsSmStateAggregated");
             }
         }
 
@@ -53,6 +54,7 @@ namespace Program.Tests
     <composers>
       <add name=""NORRIRA.Refinement.Shared.CcCauseComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer"" generation=""1"" />
+      <add name=""NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer"" generation=""2"" />
       <add name=""NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer"" generation=""2"" />
@@ -139,6 +141,40 @@ namespace Program.Tests
                 published.Clear();
                 var plmn = new NORRIRA.Refinement.Utility.PlmnIdentity(new NORRIRA.Business.MobileCountryCode(240), new NORRIRA.Business.MobileNetworkCode(1));
                 refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.InternalEpsServingCellPlmn(time.AddSeconds(i), provider, plmn)));
+                composed.Add(string.Join(" ", published));
+            }
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+        }
+
+        // The aggregated EPS SM state is Active while any session is Active, and Inactive once none is.
+        [Fact]
+        public void AggregatedSmStateTurnsInactiveWhenNoSessionIsActive()
+        {
+            Assert.Equal(new[] { "Active", "Inactive" }, Composed(ComposeSmStatesInThisDomain));
+        }
+
+        private static void ComposeSmStatesInThisDomain()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
+
+            var composed = new List<string>();
+            var published = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.Refinement);
+            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.OfType<NORRIRA.InformationElement.EpsSmStateAggregated>()
+                .Select(ie => ie.Value.ToString())));
+            UtcTime time = UtcTime.Now;
+            var runs = new[]
+            {
+                new NORRIRA.Business.EpsSmStateValue?[] { NORRIRA.Business.EpsSmStateValue.Inactive, NORRIRA.Business.EpsSmStateValue.Active },
+                new NORRIRA.Business.EpsSmStateValue?[] { NORRIRA.Business.EpsSmStateValue.Inactive, NORRIRA.Business.EpsSmStateValue.Inactive },
+            };
+            for (int i = 0; i < runs.Length; i++)
+            {
+                published.Clear();
+                refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EpsSmState(time.AddSeconds(i + 1), provider, runs[i])));
                 composed.Add(string.Join(" ", published));
             }
             AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
