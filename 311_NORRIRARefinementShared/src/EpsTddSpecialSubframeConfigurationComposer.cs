@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.Shared {
 
         private void OnRadioTechnologyChange(RadioTechnology ie) {
             if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie)) {
-                if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.UmtsTdd) CreateOutOfContext(ie.UtcTime);
+                if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Lte) CreateOutOfContext(ie.UtcTime);
             }
             else {
                 CreateOutOfContext(ie.UtcTime);
