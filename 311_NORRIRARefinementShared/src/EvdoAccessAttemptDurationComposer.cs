@@ -38,8 +38,8 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            // Null or invalid reports, and any other technology value, leave the context open.
-            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value == NORRIRA.IdentityRepository.RadioTechnology.Cdma2000)
+            // Null or invalid reports, and EV-DO reports, leave the context open.
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Evdo)
             {
                 CreateOutOfContext(ie.UtcTime);
             }

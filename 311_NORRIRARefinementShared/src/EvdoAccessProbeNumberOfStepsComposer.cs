@@ -88,9 +88,9 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value == NORRIRA.IdentityRepository.RadioTechnology.Cdma2000)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Evdo)
             {
-                // Null or invalid reports and other technologies leave the context open.
+                // Null or invalid reports and EV-DO reports leave the context open.
                 CreateOutOfContext(ie.UtcTime);
             }
 

@@ -45,9 +45,9 @@ namespace NORRIRA.Refinement.Shared
         }
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            // A valid technology equal to EvdoRevA ends the current context. The reset runs before
+            // A valid technology other than EvdoRevA ends the current context. The reset runs before
             // the stored technology is replaced.
-            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value == NORRIRA.IdentityRepository.RadioTechnology.EvdoRevA)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.EvdoRevA)
             {
                 CreateOutOfContext(ie.UtcTime);
             }

@@ -45,7 +45,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // The reset happens before the new technology is stored, and invalid technologies are
             // stored without a reset.
-            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value == NORRIRA.IdentityRepository.RadioTechnology.EvdoRevA)
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.EvdoRevA)
             {
                 CreateOutOfContext(ie.UtcTime);
             }
