@@ -116,9 +116,9 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            // This condition is the reverse of the other two composers. Only a valid CDMA1x value
-            // marks the count out of context, and every other valid technology leaves it alone.
-            if (ie.IsNotNullAndIsValid() && ie.Value == NORRIRA.IdentityRepository.RadioTechnology.CDMA1x)
+            // This condition matches the other two composers. Only a valid value other than CDMA1x
+            // marks the count out of context, and CDMA1x leaves it alone.
+            if (ie.IsNotNullAndIsValid() && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.CDMA1x)
             {
                 this.CreateOutOfContext(ie.UtcTime);
             }
