@@ -50,9 +50,9 @@ namespace NORRIRA.Refinement.Shared
 
 		private void OnRadioTechnology(RadioTechnology ie)
 		{
-			// Any valid technology other than AMPS marks the output out of context. A null or
+			// Any valid technology other than EVDO marks the output out of context. A null or
 			// invalid IE does not.
-			if (InformationElement.IsNotNullAndIsValid(ie) && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.AMPS)
+			if (InformationElement.IsNotNullAndIsValid(ie) && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.EVDO)
 			{
 				this.CreateOutOfContext(ie.UtcTime);
 			}
