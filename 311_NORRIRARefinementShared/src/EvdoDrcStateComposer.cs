@@ -143,7 +143,7 @@ namespace NORRIRA.Refinement.Shared
 
                 timerStartTime = msg.UtcTime;
                 // Read together with timerStartTime when the next timeout task is built.
-                timeOutValue = msg.UtcTime.Time.TimeOfDay.TotalMilliseconds + milliSecondsSinceRefTime;
+                timeOutValue = cdmaTimeRefMiliSec + milliSecondsSinceRefTime - msg.UtcTime.Time.TimeOfDay.TotalMilliseconds;
             }
         }
 
