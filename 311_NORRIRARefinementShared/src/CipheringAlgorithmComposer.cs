@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Shared
     /// Mode Command, while GMM takes it from a request and response pair. Each attribute matches
     /// one Receive branch in BaseComposerTask.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(MessageIdentity.L3CipheringModeCommand)]
     [ComposerDependency(MessageIdentity.L3GmmAuthenticationAndCipheringRequest)]
     [ComposerDependency(MessageIdentity.L3GmmAuthenticationAndCipheringResponse)]
@@ -91,7 +91,7 @@ namespace NORRIRA.Refinement.Shared
                                 OnRadioTechnology),
 
                          ComposerTaskBuilder.Receive<NORRIRA.InformationElement.EquipmentDisconnect>(
-                                    ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                                    ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                                     OnEquipmentDisconnect)
 
                             );

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(InformationElementIdentity.EvdoRevision)]
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoForwardLinkThroughputComposer : NORRIRA.InformationElement.EvdoForwardLinkThroughputComposer
     {
         #region Data Members
@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.Shared
                 // revision change can each close the throughput out of context.
                 return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                    ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                    ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                     OnEquipmentDisconnect),
                 ComposerTaskBuilder.Receive<RadioTechnology>(
                     ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology),

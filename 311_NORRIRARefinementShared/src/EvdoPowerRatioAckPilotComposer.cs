@@ -8,10 +8,10 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
-    /// Declaring equipment information as a dependency is what routes disconnect events to this
+    /// Declaring equipment disconnect as a dependency is what routes disconnect events to this
     /// composer.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoPowerRatioAckPilotComposer : NORRIRA.InformationElement.EvdoPowerRatioAckPilotComposer
     {
         #region Filter Predicate Initializers
@@ -34,11 +34,11 @@ namespace NORRIRA.Refinement.Shared
         {
             get
             {
-                // Only disconnects tagged as equipment information are taken, and each one can
+                // Only disconnects tagged as equipment disconnect are taken, and each one can
                 // close off the current ACK pilot power ratio.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect));
             }
 

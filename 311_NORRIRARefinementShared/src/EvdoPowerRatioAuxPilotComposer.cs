@@ -7,7 +7,7 @@ using NORRIRA.IdentityRepository;
 // ReSharper disable once CheckNamespace
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoPowerRatioAuxPilotComposer : NORRIRA.InformationElement.EvdoPowerRatioAuxPilotComposer
     {
         #region Filter Predicate Initializers
@@ -35,7 +35,7 @@ namespace NORRIRA.Refinement.Shared
                 return ComposerTaskBuilder.Choice(new IComposerTask[]
                 {
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect)
                 }
                 );

@@ -7,7 +7,7 @@ using NORRIRA.IdentityRepository;
 // ReSharper disable once CheckNamespace
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoPowerRatioDataPilotComposer : NORRIRA.InformationElement.EvdoPowerRatioDataPilotComposer
     {
         #region Filter Predicate Initializers
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Shared
                 // equipment-information disconnect, which ends the current data pilot power ratio.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect)
                     );
             }

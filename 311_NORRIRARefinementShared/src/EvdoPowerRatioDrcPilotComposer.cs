@@ -8,9 +8,9 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
-    /// The equipment information dependency is what delivers disconnect events here.
+    /// The equipment disconnect dependency is what delivers disconnect events here.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoPowerRatioDrcPilotComposer : NORRIRA.InformationElement.EvdoPowerRatioDrcPilotComposer
     {
         #region Filter Predicate Initializers
@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.Shared
                 // that ends the DRC pilot power ratio.
                 return ComposerTaskBuilder.Choice(
                         ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                            ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                            ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                             OnEquipmentDisconnect));    
             }
         }

@@ -8,9 +8,9 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
-    /// The equipment information dependency is what delivers disconnect events to this composer.
+    /// The equipment disconnect dependency is what delivers disconnect events to this composer.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoReverseLinkMaximumPowerOffsetTrafficToPilotComposer : NORRIRA.InformationElement.EvdoReverseLinkMaximumPowerOffsetTrafficToPilotComposer
     {
         #region Filter Predicate Initializers
@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.Shared
                 // current maximum power offset value.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect));
             }
         }

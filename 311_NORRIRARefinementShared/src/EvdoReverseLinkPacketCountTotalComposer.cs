@@ -7,7 +7,7 @@ using NORRIRA.IdentityRepository;
 // ReSharper disable once CheckNamespace
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoReverseLinkPacketCountTotalComposer : NORRIRA.InformationElement.EvdoReverseLinkPacketCountTotalComposer
     {
         #region Filter Predicate Initializers
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared
                 // shared by every instance of this composer.
                 if (_equipmentInformationFilter == null)
                 {
-                    _equipmentInformationFilter = ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation);
+                    _equipmentInformationFilter = ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect);
                 }
 
                 // The task is a bare receive rather than a choice, because disconnect is the only

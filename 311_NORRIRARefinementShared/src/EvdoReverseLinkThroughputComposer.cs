@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Derived Information Element : Class definition
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.EvdoReverseLinkPacketCount)]
     public abstract class EvdoReverseLinkThroughputComposer : NORRIRA.InformationElement.EvdoReverseLinkThroughputComposer
     {
@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.Shared
                         ie => ie.IsInformationElement(InformationElementIdentity.EvdoReverseLinkPacketCount),
                         OnEvdoReverseLinkPacketCount),
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect));
             }
         }

@@ -5,16 +5,16 @@ using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElement
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
-    /// Depends on equipment information only so that a disconnect can mark the code count out of
+    /// Depends on equipment disconnect only so that a disconnect can mark the code count out of
     /// context.
     /// </summary>
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InformationElementIdentity.EquipmentDisconnect)]
     public abstract class HsPdschNumberOfCodesComposer : NORRIRA.InformationElement.HsPdschNumberOfCodesComposer
     {
         protected virtual IComposerTask BaseComposerTask { get
             {
                 // This task receives only the equipment disconnect.
-                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect) });
+                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect) });
         } }
 
         protected HsPdschNumberOfCodesComposer()

@@ -7,16 +7,16 @@ using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElement
 namespace NORRIRA.Refinement.Shared
 {
     /// <summary>
-    /// Depends on equipment information only so that a disconnect can mark the QPSK rate out of
+    /// Depends on equipment disconnect only so that a disconnect can mark the QPSK rate out of
     /// context.
     /// </summary>
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InformationElementIdentity.EquipmentDisconnect)]
     public abstract class HsQpskRateComposer : NORRIRA.InformationElement.HsQpskRateComposer
     {
         protected virtual IComposerTask BaseComposerTask { get
             {
                 // This task receives only the equipment disconnect.
-                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect) });
+                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect) });
         } }
 
         protected HsQpskRateComposer()

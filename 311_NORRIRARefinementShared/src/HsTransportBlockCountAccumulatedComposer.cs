@@ -11,7 +11,7 @@ using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElement
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockCountCurrent)]
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockSize)]
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockCountAccumulated)]
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Shared
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect),
+                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
                 ComposerTaskBuilder.Receive<InfoElement.HsTransportBlockCountCurrent>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockCountCurrent), OnHsTransportBlockCountCurrent),
                 ComposerTaskBuilder.Receive<InfoElement.HsTransportBlockSize>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockSize), OnHsTransportBlockSize));
         }

@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockCountAccumulated)]
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.HsTransportBlockSize)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class HsTransportBlockCountCurrentComposer : InfoElement.HsTransportBlockCountCurrentComposer
     {
         protected HsTransportBlockCountCurrentComposer()
@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Shared
             get 
             {
                 // This task receives only the equipment disconnect.
-                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<InfoElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect) });
+                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<InfoElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect) });
         } }
 
         /// <summary>

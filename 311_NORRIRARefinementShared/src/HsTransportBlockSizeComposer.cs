@@ -6,7 +6,7 @@ using InfoElement = NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class HsTransportBlockSizeComposer : InfoElement.HsTransportBlockSizeComposer
     {
         protected HsTransportBlockSizeComposer()
@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
 
         protected IComposerTask BaseComposerTask { get
             {
-                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<InfoElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect) });
+                return ComposerTaskBuilder.Choice(new IComposerTask[] { ComposerTaskBuilder.Receive<InfoElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect) });
         } }
 
         /// <summary>

@@ -8,7 +8,7 @@ using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElement
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)InformationElementIdentity.HsTransportBlockSize)]
     [ComposerProducerIdentity((NORRIRA.IdentityRepository.ProducerIdentity)ProducerIdentity.Refinement)]
     public sealed class HsTransportBlockSizeCountComposer : InfoElement.HsTransportBlockSizeCountComposer
@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Shared
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
-                ComposerTaskBuilder.Receive<InfoElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentInformation), OnEquipmentDisconnect),
+                ComposerTaskBuilder.Receive<InfoElement.EquipmentDisconnect>(ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
                 ComposerTaskBuilder.Receive<InfoElement.HsTransportBlockSize>(ie => ie.IsInformationElement( InformationElementIdentity.HsTransportBlockSize), OnHsTransportBlockSize));
         }
 

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(MessageIdentity.RrcConnectionReleaseCcch)]
     [ComposerDependency(InformationElementIdentity.RrcState)]
     [ComposerProducerIdentity(ProducerIdentity.InterFrequencyMeasurementEventComposer)]
-    [ComposerDependency(InformationElementIdentity.EquipmentInformation)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(MessageIdentity.MeasurementControl)]
     [ComposerDependency(MessageIdentity.RrcConnectionRelease)]
     public sealed class WcdmaInterFrequencyMeasurementEventComposer : NORRIRA.InformationElement.WcdmaInterFrequencyMeasurementEventComposer
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.Shared
             return ComposerTaskBuilder.Choice(
 
                 ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                    ie => ie.IsInformationElement(InformationElementIdentity.EquipmentInformation),
+                    ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                     this.OnEquipmentDisconnect),
 
                 ComposerTaskBuilder.Receive<Decoder.Messages.L3.MeasurementControl>(
