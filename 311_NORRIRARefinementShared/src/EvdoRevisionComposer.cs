@@ -78,11 +78,11 @@ namespace NORRIRA.Refinement.Shared
 		private void OnRadioTechnology(RadioTechnology ie)
 		{
 			// Only a valid value can put the state out of context. Any valid value other than
-			// WcdmaFdd does so.
+			// Evdo does so.
 			if (RadioTechnology.IsNotNullAndIsValid(ie))
 			{
 				RadioTechnologyValue radioTechnology = ie.Value;
-				if (radioTechnology != RadioTechnologyValue.WcdmaFdd)
+				if (radioTechnology != RadioTechnologyValue.Evdo)
 				{
 					CreateOutOfContext(ie.UtcTime);
 				}
