@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Each identity listed here is one that the task below receives.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.RadioParameter)]
+    [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(MessageIdentity.RrcConnectionSetupComplete)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsRachTypeComposer : NORRIRA.InformationElement.EpsRachTypeComposer
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.Shared
                 // arrives.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EpsRrcConnectionSetupComplete>(msg => msg.IsMessage(MessageIdentity.RrcConnectionSetupComplete), OnEpsRrcConnectionSetupComplete),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioParameter), OnRadioTechnologyChange),
+                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange),
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }

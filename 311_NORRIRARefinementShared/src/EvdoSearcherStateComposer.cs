@@ -6,7 +6,7 @@ using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(InformationElementIdentity.RadioParameter)]
+    [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoSearcherStateComposer : NORRIRA.InformationElement.EvdoSearcherStateComposer
     {
@@ -30,7 +30,7 @@ namespace NORRIRA.Refinement.Shared
             {
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
-                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioParameter), OnRadioTechnology)
+                    ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnology)
                 );
             }
         }
