@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(InformationElementIdentity.EvdoSessionRati)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoSessionRatiComposer : NORRIRA.InformationElement.EvdoSessionRatiComposer
     {
         protected EvdoSessionRatiComposer()
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Shared
                 // connection.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        (IIdentifiable ie) => { return ie.IsInformationElement(InformationElementIdentity.EvdoSessionRati); },
+                        (IIdentifiable ie) => { return ie is EquipmentDisconnect; },
                         OnEquipmentDisconnect
                     )
                 );

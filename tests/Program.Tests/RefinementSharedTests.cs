@@ -33,6 +33,7 @@ namespace Program.Tests
                 RegisterType<IComposer, GsmArfcnBcchComposer>("GsmArfcnBcch");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer>("ServingMobileCountryCode");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer>("EpsSmStateAggregated");
+                RegisterType<IComposer, EvdoSessionRatiComposer>("EvdoSessionRati");
             }
         }
 
@@ -42,6 +43,20 @@ namespace Program.Tests
         {
             protected override IComposerTask OnActivate() { return BaseComposerTask; }
             protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault() { return new GsmArfcnBcchComposer(); }
+        }
+
+        // 311 holds the EV-DO session RATI composer as a base; here a radio technology element stands in for the vendor's
+        // message that gives the RATI (5).
+        [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
+        [ComposerDependency(InformationElementIdentity.RadioTechnology)]
+        public class EvdoSessionRatiComposer : NORRIRA.Refinement.Shared.EvdoSessionRatiComposer
+        {
+            protected override IComposerTask OnActivate()
+            {
+                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
+                    ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), ie => CreateIfChanged(ie.UtcTime, 5)), BaseComposerTask);
+            }
+            protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault() { return new EvdoSessionRatiComposer(); }
         }
 
         // The composers take their generation from the application's configuration (see RefinementTests).
@@ -56,6 +71,7 @@ namespace Program.Tests
       <add name=""NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
+      <add name=""Program.Tests.RefinementSharedTests+EvdoSessionRatiComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer"" generation=""2"" />
       <add name=""NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer"" generation=""2"" />
     </composers>
@@ -121,6 +137,29 @@ namespace Program.Tests
         public void FinalComposeSendsWhatTheComposerGatheredFromItsInput()
         {
             Assert.Equal(new[] { "ServingMobileCountryCode=240", "" }, Composed(ComposePlmnInThisDomain));
+        }
+
+        // Through the composer group, an equipment disconnect puts the EV-DO session RATI out of context.
+        [Fact]
+        public void AnEquipmentDisconnectPutsTheEvdoSessionRatiOutOfContext()
+        {
+            Assert.Equal(new[] { "EvdoSessionRati=5", "EvdoSessionRati=" }, Composed(ComposeRatiInThisDomain));
+        }
+
+        private static void ComposeRatiInThisDomain()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
+
+            var composed = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.Qualcomm);
+            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.GetType().Name + "=" + ie)));
+            UtcTime time = UtcTime.Now;
+            refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.RadioTechnology(time, provider, RadioTechnology.Evdo)));
+            refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EquipmentDisconnect(time.AddSeconds(1), provider, true)));
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
         }
 
         private static void ComposePlmnInThisDomain()
