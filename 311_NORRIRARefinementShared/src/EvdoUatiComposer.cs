@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [Refinement.Composer.ComposerDependency(IdentityRepository.InformationElementIdentity.EvdoSessionRati)]
+    [Refinement.Composer.ComposerDependency(IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     [Refinement.Composer.ComposerDependency(IdentityRepository.InformationElementIdentity.RadioTechnology)]
     public abstract class EvdoUatiComposer : NORRIRA.InformationElement.EvdoUatiComposer
     {
@@ -32,7 +32,7 @@ namespace NORRIRA.Refinement.Shared
                         OnRadioTechnology
                     ),
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        (IIdentifiable ie) => { return ie.IsInformationElement(InformationElementIdentity.EvdoSessionRati); },
+                        (IIdentifiable ie) => { return ie is EquipmentDisconnect; },
                         OnEquipmentDisconnect
                     )
                 );
