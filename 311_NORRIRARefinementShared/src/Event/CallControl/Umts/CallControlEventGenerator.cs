@@ -298,9 +298,8 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts
 
         internal void OnImsiDetachIndication(IIdentifiable msg)
         {
-            // This dispatch reads EventContext.CurrentState directly, not through
-            // CurrentCallState.
-            EventContext.CurrentState.OnImsiDetachIndication(EventContext, (ImsiDetachIndication)msg);
+            // This dispatch goes through CurrentCallState like the other handlers.
+            CurrentCallState.OnImsiDetachIndication(EventContext, (ImsiDetachIndication)msg);
         }
 
         #endregion
