@@ -111,7 +111,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
                             // and the state returns to Null.
                             context.CallAttemptTimestamp = null;
 
-                            context.GenerateCallBlocked(msg, CallBlockedType.WcdmaTriggeredTransitionWithRedirectInfo,
+                            context.GenerateCallBlocked(msg, CallBlockedType.WcdmaRrcConnectionSetupFailureOrExpiryTimer303,
                                 CallDomainValue.Cs, true);
                             context.SetCurrentState(CallControlStateNull.Instance, msg);
                         }
