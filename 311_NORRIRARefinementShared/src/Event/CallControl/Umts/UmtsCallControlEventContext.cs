@@ -553,15 +553,15 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts
         }
 
         /// <summary>
-        /// Returns true for any new state other than Connected, Idle included. Returns false when
-        /// either state is null or out of context. Only the presence of the previous state is
-        /// checked, not its value.
+        /// Returns true when the previous state was Cell DCH and the new state is any other state,
+        /// Idle included. Returns false when either state is null or out of context.
         /// </summary>
         private static bool GoingDisconnected(RrcState previousState, RrcState newState)
         {
             if (previousState.IsNotNullAndInContext() && newState.IsNotNullAndInContext())
             {
-                return newState.Value != RrcStateValue.Connected;
+                return previousState.Value == RrcStateValue.CellDch
+                    && newState.Value != RrcStateValue.CellDch;
             }
             else
             {
