@@ -98,6 +98,15 @@ namespace Program.Tests
             new byte[] { 3, 0x06, 0x2C, 0x00 },
         };
 
+        // 311's composers, through the refinement domain module's composer group resolver, for the producer.
+        private static IComposerGroupAggregator SharedComposers(ProducerIdentity producer)
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Refinement.DomainModule().InitModule(container);
+            container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
+            return container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, producer);
+        }
+
         // What the callback composed, in an application domain of its own with the generations' configuration.
         private static string[] Composed(CrossAppDomainDelegate compose)
         {
@@ -148,13 +157,9 @@ namespace Program.Tests
 
         private static void ComposeRatiInThisDomain()
         {
-            var container = new UnityContainer();
-            new NORRIRA.Refinement.DomainModule().InitModule(container);
-            container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
-
             var composed = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.Qualcomm);
+            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.Qualcomm);
             refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.GetType().Name + "=" + ie)));
             UtcTime time = UtcTime.Now;
             refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.RadioTechnology(time, provider, RadioTechnology.Evdo)));
@@ -164,14 +169,10 @@ namespace Program.Tests
 
         private static void ComposePlmnInThisDomain()
         {
-            var container = new UnityContainer();
-            new NORRIRA.Refinement.DomainModule().InitModule(container);
-            container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
-
             var composed = new List<string>();
             var published = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.DeviceController);
+            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.DeviceController);
             refinement.Activate(provider, result => published.AddRange(result.ProducerResult.Select(ie =>
                 ie.GetType().Name + "=" + ((NORRIRA.InformationElement.ServingMobileCountryCode)ie).Value)));
             UtcTime time = UtcTime.Now;
@@ -194,14 +195,10 @@ namespace Program.Tests
 
         private static void ComposeSmStatesInThisDomain()
         {
-            var container = new UnityContainer();
-            new NORRIRA.Refinement.DomainModule().InitModule(container);
-            container.RegisterType<IComposerResolver, SharedResolver>("DefaultResolver");
-
             var composed = new List<string>();
             var published = new List<string>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.Refinement);
+            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.Refinement);
             refinement.Activate(provider, result => published.AddRange(result.ProducerResult.OfType<NORRIRA.InformationElement.EpsSmStateAggregated>()
                 .Select(ie => ie.Value.ToString())));
             UtcTime time = UtcTime.Now;
