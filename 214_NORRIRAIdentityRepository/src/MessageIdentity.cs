@@ -397,8 +397,6 @@ namespace NORRIRA.IdentityRepository
         CdmaL3EpsActivateDefaultEpsBearerContextRequest = 362,
         CdmaL3EpsDeactivateEpsBearerContextAccept = 363,
         CdmaL3EpsIdentityResponse = 364,
-        // The detach accept that 311's EpsBearerInitiatorComposer waits for: the message 306 decodes.
-        CdmaL3EpsDetachAccept = EPS_DETACH_ACCEPT,
         CdmaLayer3Ftch6BitMiniResetPdu = 365,
         CdmaLayer3FtchCallAssignment = 366,
         CdmaLayer3FtchGeneric = 367,

@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace NORRIRA.Refinement.Shared
 {
-  [ComposerDependency(MessageIdentity.CdmaL3EpsDetachAccept)]
+  [ComposerDependency(MessageIdentity.DetachAccept)]
   [ComposerDependency(InformationElementIdentity.EpsRrcState)]
   [ComposerDependency(InformationElementIdentity.RadioTechnology)]
   [ComposerDependency(MessageIdentity.CdmaL3EpsDeactivateEpsBearerContextAccept)]
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Shared
               msg => msg.IsMessage(MessageIdentity.CdmaL3EpsDeactivateEpsBearerContextAccept),
               OnDeactivateEpsBearerContextAcceptMessage),
             ComposerTaskBuilder.Receive<DetachAccept>(
-              msg => msg.IsMessage(MessageIdentity.CdmaL3EpsDetachAccept),
+              msg => msg.IsMessage(MessageIdentity.DetachAccept),
               OnDetachAcceptMessage),
             ComposerTaskBuilder.Receive<EpsBearerIdentity>(
               ie => ie.IsInformationElement(InformationElementIdentity.EpsBearerIdentity),
