@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Voip.States
             if (msg.TryDecodeMessage() && context.VoipContext.CancelPending && msg.StatusLine.StatusCode == 487)
             {
                 // 487 normally means it's MO
-                CallEndCause callEndCause = msg.Direction == MessageDirection.Uplink ? CallEndCause.MoCancel : CallEndCause.MtCancel;
+                CallEndCause callEndCause = msg.Direction == MessageDirection.Downlink ? CallEndCause.MoCancel : CallEndCause.MtCancel;
                 // A cancelled INVITE ends with an invalid duration, unlike the timeout path, which
                 // measures one.
                 context.GenerateCallEnd(CallDomainValue.Cs, CallEndType.Normal, callEndCause, Business.Duration.InvalidValue);
