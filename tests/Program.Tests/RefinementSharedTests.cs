@@ -34,6 +34,7 @@ namespace Program.Tests
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer>("ServingMobileCountryCode");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer>("EpsSmStateAggregated");
                 RegisterType<IComposer, EvdoSessionRatiComposer>("EvdoSessionRati");
+                RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer>("CellReselection");
             }
         }
 
@@ -72,6 +73,7 @@ namespace Program.Tests
       <add name=""NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+EvdoSessionRatiComposer"" generation=""1"" />
+      <add name=""NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer"" generation=""2"" />
       <add name=""NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer"" generation=""2"" />
     </composers>
@@ -211,6 +213,37 @@ namespace Program.Tests
             {
                 published.Clear();
                 refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EpsSmState(time.AddSeconds(i + 1), provider, runs[i])));
+                composed.Add(string.Join(" ", published));
+            }
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+        }
+
+        // In idle mode a change of the GSM BCCH ARFCN is a cell reselection; with no serving BSIC seen, its BSIC is invalid.
+        [Fact]
+        public void AGsmCellReselectionWithoutAServingBsicCarriesAnInvalidBsic()
+        {
+            Assert.Equal(new[] { "", "", "GSM [ARFCN:60 BSIC:" }, Composed(ComposeGsmReselectionInThisDomain));
+        }
+
+        private static void ComposeGsmReselectionInThisDomain()
+        {
+            var composed = new List<string>();
+            var published = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.Refinement);
+            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.OfType<NORRIRA.InformationElement.CellReselection>()
+                .Select(ie => ie.Value.ToString())));
+            UtcTime time = UtcTime.Now;
+            var inputs = new NORRIRA.Domain.Refinement.InformationElement[]
+            {
+                new NORRIRA.InformationElement.Mode(time.AddSeconds(1), provider, NORRIRA.Business.ModeValue.Idle),
+                new NORRIRA.InformationElement.GsmArfcnBcch(time.AddSeconds(2), provider, new NORRIRA.Business.GsmArfcn(50)),
+                new NORRIRA.InformationElement.GsmArfcnBcch(time.AddSeconds(3), provider, new NORRIRA.Business.GsmArfcn(60)),
+            };
+            foreach (var ie in inputs)
+            {
+                published.Clear();
+                refinement.Compose(new ComposerGroupContainer(ie));
                 composed.Add(string.Join(" ", published));
             }
             AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());

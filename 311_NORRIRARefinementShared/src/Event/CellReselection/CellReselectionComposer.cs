@@ -213,7 +213,7 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
                         producerInput.UtcTime,
                         new CellReselectionInformation(
                             this.latestGsmArfcnBcch.Value,
-                            this.latestGsmServingBsic.InContext ? latestGsmServingBsic.Value : GsmBsic.InvalidValue));
+                            InformationElement.IsNotNullAndInContext(this.latestGsmServingBsic) ? latestGsmServingBsic.Value : GsmBsic.InvalidValue));
                 }
             }
 
@@ -232,9 +232,12 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
                 return;
             }
 
-            base.Create(
-                producerInput.UtcTime,
-                new CellReselectionInformation(this.latestUtranServingCellUarfcn.Value, this.latestWcdmaServingCellScramblingCode.Value));
+            if (IsIdleMode())
+            {
+                base.Create(
+                    producerInput.UtcTime,
+                    new CellReselectionInformation(this.latestUtranServingCellUarfcn.Value, this.latestWcdmaServingCellScramblingCode.Value));
+            }
 
             this.previousWcdmaServingCellScramblingCode = this.latestWcdmaServingCellScramblingCode;
         }
