@@ -272,7 +272,7 @@ namespace NORRIRA.Refinement.Shared.Event.CellReselection
         {
             if (IsIdleMode() == true && this.latestTdscdmaServingPrimaryUarfcn.IsNotNullAndInContext() && this.previousTdscdmaServingPrimaryUarfcn.IsNotNullAndInContext() && this.latestTdscdmaServingCellParameterId.IsNotNullAndInContext())
             {
-                if (this.tdscdmaCellIdentifierCleared == false)
+                if (this.tdscdmaCellIdentifierCleared == false && this.latestTdscdmaServingPrimaryUarfcn.Value.Equals(this.previousTdscdmaServingPrimaryUarfcn.Value) == false)
                 {
                     base.Create(producerInput.UtcTime, new CellReselectionInformation(this.latestTdscdmaServingPrimaryUarfcn.Value, this.latestTdscdmaServingCellParameterId.ToInt32()));
                 }
