@@ -76,7 +76,7 @@ namespace NORRIRA.Refinement.Shared
                             // 20, spacing 3 and 2 following gives 20, 23, 26.
                             for (int i = 1; i <= carrierFreqsInfoGERAN.carrierFreqs.OptionalequallySpacedARFCNs.numberOfFollowingARFCNs; ++i)
                             {
-                                arfcnValues.Add(new GsmArfcn((short)(carrierFreqsInfoGERAN.carrierFreqs.startingARFCN.ARFCN_ValueGERAN + carrierFreqsInfoGERAN.carrierFreqs.OptionalequallySpacedARFCNs.arfcn_Spacing * i)));
+                                arfcnValues.Add(new GsmArfcn((short)((carrierFreqsInfoGERAN.carrierFreqs.startingARFCN.ARFCN_ValueGERAN + carrierFreqsInfoGERAN.carrierFreqs.OptionalequallySpacedARFCNs.arfcn_Spacing * i) % 1024)));
                             }
                         }
                     }

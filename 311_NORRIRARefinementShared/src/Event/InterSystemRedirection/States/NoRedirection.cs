@@ -136,14 +136,14 @@ namespace NORRIRA.Refinement.Shared.Event.InterSystemRedirection.States
                 //
                 // The 'Equally Spaced ARFCNs" method provides an 'arfcn_Spacing' value.
                 // There is 'numberOfFollowingARFCNs' values x arfcn_Spacing apart. Each following ARFCN is
-                // the first ARFCN plus the spacing times its position in the sequence.
+                // the first ARFCN plus the spacing times its position in the sequence, modulo 1024.
                 // 
                 byte spacing = targetInfo.OptionalequallySpacedARFCNs.arfcn_Spacing;
                 // Example: start 10, spacing 5 and three following ARFCNs give 10, 15, 20, 25. A
                 // count of zero adds nothing.
                 for (int i = 1; i <= targetInfo.OptionalequallySpacedARFCNs.numberOfFollowingARFCNs; i++)
                 {
-                    short nextArfcn = (short)(baseline + (spacing * i));
+                    short nextArfcn = (short)((baseline + (spacing * i)) % 1024);
                     channelList.Add(new GsmArfcn(nextArfcn));
                 }
             }
