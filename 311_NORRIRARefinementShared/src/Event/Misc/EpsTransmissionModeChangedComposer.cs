@@ -28,7 +28,7 @@ public sealed class EpsTransmissionModeChangedComposer : NORRIRA.InformationElem
     {
         // An event needs both this sample and the previous one to be in context, so the first
         // sample after activation only primes the history.
-        if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.latestEpsTransmissionMode))
+        if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.latestEpsTransmissionMode) && !object.Equals(ie.Value, this.latestEpsTransmissionMode.Value))
         {
             this.Create(ie.UtcTime, ie.Value);
         }
