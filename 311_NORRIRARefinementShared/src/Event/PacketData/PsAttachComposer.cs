@@ -66,11 +66,11 @@ namespace NORRIRA.Refinement.Shared.Event.PacketData
             if (msg.TryDecodeMessage())
             {
                 var ptmsi = msg.OptionalAllocatedPtmsi;
-                // The accept produces an event only when every optional level down to the TMSI is
-                // present and its tmsi is 0. Each null check stops on an absent optional element.
-                // Any other accept emits nothing, and the event then comes from the attach
-                // complete.
-                if (ptmsi != null && ptmsi.contents != null && ptmsi.contents.OptionalTMSI != null && ptmsi.contents.OptionalTMSI.tmsi == 0)
+                // The accept produces an event when no P-TMSI is allocated, or when every optional
+                // level down to the TMSI is present and its tmsi is 0. Each null check stops on an
+                // absent optional element. Any other accept emits nothing, and the event then
+                // comes from the attach complete.
+                if (ptmsi == null || (ptmsi.contents != null && ptmsi.contents.OptionalTMSI != null && ptmsi.contents.OptionalTMSI.tmsi == 0))
                 {
                     CreatePsAttachEvent(msg);
                 }
