@@ -143,6 +143,8 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
                 bool activeSetFound = false;
                 bool monitoredNeighborFound = false;
                 bool setEvent = false;
+                bestActiveSetEcno = null;
+                latestBestWcdmaUarfcnScramblingCode = null;
 
                 for (int sanIndex = 0; sanIndex < min; sanIndex++)
                 {
@@ -189,8 +191,8 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
                 double? temp = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestWcdmaActiveSetCpichEcNo) ? (double?)latestWcdmaActiveSetCpichEcNo.Value[sanIndex].ToDouble(NORRIRA.DataModel.Unit.dB) : null;
                 if (temp != null)
                 {
-                    // bestActiveSetEcno is only assigned here and is never cleared. It holds the
-                    // highest active-set Ec/No seen since activation, along with the cell that
+                    // bestActiveSetEcno is cleared at the start of every check. It holds the
+                    // highest active-set Ec/No seen in the current check, along with the cell that
                     // gave it.
                     if ((temp > bestActiveSetEcno) || (bestActiveSetEcno == null))
                     {
@@ -223,7 +225,10 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
                         }
                     }
                     else
+                    {
                         setEvent = true;
+                        missingUarfcnScramblingCode = currentWcdmaUarfcnScramblingCode;
+                    }
                 }
             }
         }
