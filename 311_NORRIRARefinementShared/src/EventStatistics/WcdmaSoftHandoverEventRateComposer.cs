@@ -167,7 +167,7 @@ namespace NORRIRA.Refinement.Shared.EventStatistics
 
             var numberOfSeconds = (int) currentNumberOfSeconds;
 
-            var newListOfValues = new List<byte> { (byte)timeStamps.Count };
+            var newListOfValues = new List<byte> { (byte)Math.Min(timeStamps.Count, byte.MaxValue) };
             for (var i = 1; i <= numberOfSeconds; i++)
             {
                 newListOfValues.Add(GetCountForPastSeconds(time, i));
