@@ -42,7 +42,7 @@ namespace NORRIRA.Refinement.Shared.Finger
                 {
                     // A finger with no chip position gives null and is skipped, so it adds no
                     // entry.
-                    int? nullable = InternalWcdmaFingerDescriptor.Instance.ConvertKeyToChipPosKey(pair.Key, pair.Value, WcdmaFingerEcNoByPositionDescriptor.Instance);
+                    int? nullable = InternalWcdmaFingerDescriptor.Instance.ConvertKeyToChipPosKey(pair.Key, pair.Value, WcdmaFingerRscpByPositionDescriptor.Instance);
                     if (nullable.HasValue)
                     {
                         // Fingers that map to the same chip position share one entry, and the
