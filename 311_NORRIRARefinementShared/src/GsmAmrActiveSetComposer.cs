@@ -101,8 +101,8 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            // Any valid radio technology other than WCDMA clears the same four outputs.
-            if (Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != IdentityRepository.RadioTechnology.Wcdma)
+            // Any valid radio technology other than GSM clears the same four outputs.
+            if (Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) && ie.Value != IdentityRepository.RadioTechnology.Gsm)
             {
                 this.CreateGsmAmrActiveSetUpperCiLimitOutOfContext(ie.UtcTime);
                 this.CreateGsmAmrActiveSetLowerCiLimitOutOfContext(ie.UtcTime);
