@@ -157,8 +157,8 @@ namespace NORRIRA.Refinement.Shared
         {
             if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
             {
-                // Any valid radio technology other than UMTS marks the value out of context.
-                if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.UMTS)
+                // Any valid radio technology other than GSM marks the value out of context.
+                if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Gsm)
                 {
                     CreateOutOfContext(ie.UtcTime);
                 }
