@@ -29,6 +29,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.Mode)]
     [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(MessageIdentity.PacketChannelRequest11Or8BitMessage)]
+    [ComposerDependency(MessageIdentity.PacketAccessRejectMessage)]
     [ComposerDependency(MessageIdentity.ImmediateAssignmentRejectMessage)]
     [ComposerDependency(MessageIdentity.ImmediateAssignmentExtendedMessage)]
     [ComposerDependency(MessageIdentity.ImmediateAssignmentMessage)]
