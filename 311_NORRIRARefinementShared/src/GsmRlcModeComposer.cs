@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.Shared
         {
             // Messages that fail to decode are skipped. The previous RLC mode stays as it is, and
             // no out-of-context sample is written.
-            if (msg.TryDecodeMessage())
+            if (msg.TryDecodeMessage() && msg.DistPart.AddrPart.OptionalMSG_ESCAPE != null)
             {
                 // The mode is taken from DistPart.AddrPart.OptionalMSG_ESCAPE and stored as its
                 // integer value.
