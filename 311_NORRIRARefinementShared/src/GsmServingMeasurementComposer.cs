@@ -160,10 +160,10 @@ namespace NORRIRA.Refinement.Shared
             if (IsSignalStrengthSaturated(signalStrength))
             {
                 // A saturated reading (63 or more) is dropped only when the last in-context valid
-                // value is also at or above 63. Returning null tells the caller to skip the update
+                // value is below 63. Returning null tells the caller to skip the update
                 // and keep that value. In every other case, including a saturated reading with no
                 // usable previous value, a new value is built.
-                if (latestValue != null && latestValue.IsValid && latestValue.ToInt16(Unit.DeciDbm).Value >= 63)
+                if (latestValue != null && latestValue.IsValid && latestValue.ToInt16(Unit.DeciDbm).Value < 63)
                 {
                     // Signal strength is saturated an below the maximum value, so fallback to previous value.
                     return null;
