@@ -554,7 +554,7 @@ namespace NORRIRA.Refinement.Shared
         /// </remarks>
         private void UpdateTimeslotConfigurationDownlink(UtcTime time, IeTimeslotAllocation tsAlloc)
         {
-            this.UplinkTimeslots.Clear();
+            this.DownlinkTimeslots.Clear();
 
             // Bit i of the allocation marks timeslot i, so tsNo doubles as the array index and the
             // stored timeslot number.
@@ -562,49 +562,49 @@ namespace NORRIRA.Refinement.Shared
             {
                 if (tsAlloc.TimeslotAllocation[tsNo] == 1)
                 {
-                    this.UplinkTimeslots.Add(new GsmTimeslotAndChannelType(tsNo, GsmChannelTypeValue.TCH_PDCH_1SLOT));
+                    this.DownlinkTimeslots.Add(new GsmTimeslotAndChannelType(tsNo, GsmChannelTypeValue.TCH_PDCH_1SLOT));
                 }
             }
 
-            this.CreateTimeslotUsedDownlinkIfChanged(time, ExtractTimeslotUsed(this.UplinkTimeslots));
-            this.CreateTimeslotChannelTypeDownlinkIfChanged(time, ExtractChannelType(this.UplinkTimeslots));
+            this.CreateTimeslotUsedDownlinkIfChanged(time, ExtractTimeslotUsed(this.DownlinkTimeslots));
+            this.CreateTimeslotChannelTypeDownlinkIfChanged(time, ExtractChannelType(this.DownlinkTimeslots));
         }
 
         private void UpdateTimeslotConfigurationDownlink(UtcTime time, IePacketTimeslotReconfigure_EGPRS tsAlloc)
         {
             // Uplink mean we have an TForeDynAlloc
-            this.UplinkTimeslots.Clear();
+            this.DownlinkTimeslots.Clear();
 
             byte tsNo = 0;
             while (tsNo < 8)
             {
                 if (tsAlloc.DOWNLINK_TIMESLOT_ALLOCATION[tsNo] == 1)
                 {
-                    this.UplinkTimeslots.Add(new GsmTimeslotAndChannelType(tsNo, GsmChannelTypeValue.TCH_PDCH_1SLOT));
+                    this.DownlinkTimeslots.Add(new GsmTimeslotAndChannelType(tsNo, GsmChannelTypeValue.TCH_PDCH_1SLOT));
                 }
 
                 tsNo++;
             }
 
-            this.CreateTimeslotUsedDownlinkIfChanged(time, ExtractTimeslotUsed(this.UplinkTimeslots));
-            this.CreateTimeslotChannelTypeDownlinkIfChanged(time, ExtractChannelType(this.UplinkTimeslots));
+            this.CreateTimeslotUsedDownlinkIfChanged(time, ExtractTimeslotUsed(this.DownlinkTimeslots));
+            this.CreateTimeslotChannelTypeDownlinkIfChanged(time, ExtractChannelType(this.DownlinkTimeslots));
         }
 
         private void UpdateTimeslotConfigurationDownlink(UtcTime time, IePacketTimeslotReconfigure_Normal tsAlloc)
         {
             // Uplink mean we have an TForeDynAlloc
-            this.UplinkTimeslots.Clear();
+            this.DownlinkTimeslots.Clear();
 
             for (byte tsNo = 0; tsNo < 8; tsNo++)
             {
                 if (tsAlloc.DOWNLINK_TIMESLOT_ALLOCATION[tsNo] == 1)
                 {
-                    this.UplinkTimeslots.Add(new GsmTimeslotAndChannelType(tsNo, GsmChannelTypeValue.TCH_PDCH_1SLOT));
+                    this.DownlinkTimeslots.Add(new GsmTimeslotAndChannelType(tsNo, GsmChannelTypeValue.TCH_PDCH_1SLOT));
                 }
             }
 
-            this.CreateTimeslotUsedDownlinkIfChanged(time, ExtractTimeslotUsed(this.UplinkTimeslots));
-            this.CreateTimeslotChannelTypeDownlinkIfChanged(time, ExtractChannelType(this.UplinkTimeslots));
+            this.CreateTimeslotUsedDownlinkIfChanged(time, ExtractTimeslotUsed(this.DownlinkTimeslots));
+            this.CreateTimeslotChannelTypeDownlinkIfChanged(time, ExtractChannelType(this.DownlinkTimeslots));
         }
 
         /// <summary>
