@@ -315,9 +315,11 @@ namespace NORRIRA.Refinement.Shared
             }
             else
             {
-              // On TD-SCDMA, a same-frequency command disarms both kinds of pending handover.
+              // On TD-SCDMA, a same-frequency command drops any pending inter-frequency target and
+              // arms an intra-frequency handover only when the target cell parameter ID differs.
               this.destinationUarfcn = null;
-              this.isIntraFrequencyHandoverInitialized = false;
+              this.isIntraFrequencyHandoverInitialized =
+                this.targetTdscdmaServingCellParameterId != latestTdscdmaServingCellParameterId.Value;
             }
           }
         }
