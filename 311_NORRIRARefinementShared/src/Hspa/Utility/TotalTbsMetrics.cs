@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Shared.Hspa.Utility
     /// </summary>
     internal class StreamTbsMetrics
     {
-        private List<TbsMetrics> metricsPerStream;
+        private List<TbsMetrics> metricsPerStream = new List<TbsMetrics>();
 
         /// <summary>
         /// Grows the list until streamIndex is a valid index. New slots start with no samples.
@@ -73,9 +73,9 @@ namespace NORRIRA.Refinement.Shared.Hspa.Utility
 
         private int? CalculateMedianBlockSize()
         {
-            // Walks the sizes in ascending order until the running count reaches half the total.
-            // For {100: 2, 200: 1}, middle is 1 and it is reached at 100.
-            int middle = totalTbsSamples/2;
+            // Walks the sizes in ascending order until the running count reaches half the total, rounded up.
+            // For {100: 2, 200: 1}, middle is 2 and it is reached at 100.
+            int middle = (totalTbsSamples + 1)/2;
 
             long seen = 0;
 
