@@ -57,9 +57,10 @@ namespace NORRIRA.Refinement.Shared
         private void OnHspaTransportBlockSize(HspaTransportBlockSize ie)
         {
             latestHspaTransportBlockSize = ie;
-            // The incoming list and the cached accumulated distribution must both be in context.
-            // Otherwise the output goes out of context until both are valid again.
-            if (ie.InContext && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestHspaTransportBlockSizeDistributionByIndexAccumulated))
+            // The incoming list, the cached by-index table and the cached accumulated distribution
+            // must all be in context. Otherwise the output goes out of context until all are valid again.
+            if (ie.InContext && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestHspaTransportBlockSizeDistributionByIndexAccumulated)
+                && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestHspaTransportBlockSizeByIndex))
             {
                 SetDistributionValue(CreateDistributionValue());
             }
@@ -72,7 +73,8 @@ namespace NORRIRA.Refinement.Shared
         private void OnHspaTransportBlockSizeDistributionByIndexAccumulated(HspaTransportBlockSizeDistributionByIndexAccumulated ie)
         {
             latestHspaTransportBlockSizeDistributionByIndexAccumulated = ie;
-            if (ie.InContext && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestHspaTransportBlockSize))
+            if (ie.InContext && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestHspaTransportBlockSize)
+                && NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestHspaTransportBlockSizeByIndex))
             {
                 SetDistributionValue(CreateDistributionValue());
             }
