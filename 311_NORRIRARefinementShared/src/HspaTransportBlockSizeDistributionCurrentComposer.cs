@@ -68,6 +68,8 @@ namespace NORRIRA.Refinement.Shared
         /// </summary>
         private IDictionary<int,int> CreateDistributionValue()
         {
+            if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(latestHspaTransportBlockSizeByIndex))
+                return null;
             Dictionary<int, int> accumulated = new Dictionary<int, int>();
             foreach (int key in latestHspaTransportBlockSizeDistributionByIndexCurrent.PossibleKeys)
             {
