@@ -71,9 +71,9 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnHttpIPServiceSetupTime(HttpIPServiceSetupTime ie)
         {
-        	// A setup time adds an attempt only when it is in context and its method is Failure.
-        	// Any other setup time changes nothing.
-        	if (ie.InContext && ie.Value.Method == KpiMethodValue.Failure)
+        	// A setup time adds an attempt only when it is in context and its method is MethodA, as each
+        	// attempt also gives a MethodB setup time. Any other setup time changes nothing.
+        	if (ie.InContext && ie.Value.Method == KpiMethodValue.MethodA)
         	{
         		numberOfAttempts++;
         		Create(ie.UtcTime);

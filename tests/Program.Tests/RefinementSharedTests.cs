@@ -35,6 +35,7 @@ namespace Program.Tests
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer>("EpsSmStateAggregated");
                 RegisterType<IComposer, EvdoSessionRatiComposer>("EvdoSessionRati");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer>("CellReselection");
+                RegisterType<IComposer, NORRIRA.Refinement.Shared.HttpIPServiceAccessFailureRatioComposer>("HttpIPServiceAccessFailureRatio");
             }
         }
 
@@ -71,6 +72,7 @@ namespace Program.Tests
       <add name=""NORRIRA.Refinement.Shared.CcCauseComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer"" generation=""1"" />
+      <add name=""NORRIRA.Refinement.Shared.HttpIPServiceAccessFailureRatioComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+EvdoSessionRatiComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer"" generation=""1"" />
@@ -239,6 +241,42 @@ namespace Program.Tests
                 new NORRIRA.InformationElement.Mode(time.AddSeconds(1), provider, NORRIRA.Business.ModeValue.Idle),
                 new NORRIRA.InformationElement.GsmArfcnBcch(time.AddSeconds(2), provider, new NORRIRA.Business.GsmArfcn(50)),
                 new NORRIRA.InformationElement.GsmArfcnBcch(time.AddSeconds(3), provider, new NORRIRA.Business.GsmArfcn(60)),
+            };
+            foreach (var ie in inputs)
+            {
+                published.Clear();
+                refinement.Compose(new ComposerGroupContainer(ie));
+                composed.Add(string.Join(" ", published));
+            }
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+        }
+
+        // A successful HTTP access gives a method A and a method B setup time, which are one attempt; a failed access after
+        // it makes one failure in two attempts.
+        [Fact]
+        public void HttpAccessFailureRatioCountsASuccessfulAccessOnce()
+        {
+            Assert.Equal(new[] { "0", "", "0.5" }, Composed(ComposeHttpAccessInThisDomain));
+        }
+
+        private static void ComposeHttpAccessInThisDomain()
+        {
+            var composed = new List<string>();
+            var published = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.CommonInformationElement);
+            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.OfType<NORRIRA.InformationElement.HttpIPServiceAccessFailureRatio>()
+                .Select(ie => ie.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))));
+            UtcTime time = UtcTime.Now;
+            var setup = new NORRIRA.Business.Duration(TimeSpan.FromSeconds(1));
+            var inputs = new NORRIRA.Domain.Refinement.InformationElement[]
+            {
+                new NORRIRA.InformationElement.HttpIPServiceSetupTime(time.AddSeconds(1), provider,
+                    new NORRIRA.InformationElement.IpServiceSetupTimeValue(setup, NORRIRA.Refinement.Utility.KpiMethodValue.MethodA, 1, false)),
+                new NORRIRA.InformationElement.HttpIPServiceSetupTime(time.AddSeconds(2), provider,
+                    new NORRIRA.InformationElement.IpServiceSetupTimeValue(setup, NORRIRA.Refinement.Utility.KpiMethodValue.MethodB, 1, false)),
+                new NORRIRA.InformationElement.HttpIPServiceAccessFailure(time.AddSeconds(3), provider,
+                    new NORRIRA.InformationElement.NotReceivedTriggerAndSessionIdentity(sessionIdentity: 2)),
             };
             foreach (var ie in inputs)
             {
