@@ -243,9 +243,9 @@ namespace NORRIRA.Refinement.Shared
                     {
                         var info = transactionIdentifiers[msg.TransactionIdentifier];
 
-                        // Tuple equality compares the components, so separately activated contexts
-                        // with equal values are also removed.
-                        var keysToRemove = transactionIdentifiers.Where(item => item.Value.Equals(info)).ToList();
+                        // Only entries sharing this tuple instance are removed, so separately
+                        // activated contexts with equal values are kept.
+                        var keysToRemove = transactionIdentifiers.Where(item => ReferenceEquals(item.Value, info)).ToList();
                         foreach (var kvp in keysToRemove)
                         {
                             transactionIdentifiers.Remove(kvp.Key);
@@ -284,7 +284,9 @@ namespace NORRIRA.Refinement.Shared
         /// <param name="ie">incoming Equipment Disconnect</param>
         private void OnEquipmentDisconnect(EquipmentDisconnect ie)
         {
-            // The tracked contexts and tear down flags are left in place.
+            // The tracked contexts and tear down flags are cleared.
+            transactionIdentifiers.Clear();
+            tearDownIndicators.Clear();
             this.CreateOutOfContext(ie.UtcTime);
         }
     }
