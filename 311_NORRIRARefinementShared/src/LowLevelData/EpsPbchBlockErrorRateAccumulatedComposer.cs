@@ -25,6 +25,7 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
         /// </summary>
         private Boolean epsNeighborCellIdentityChange = false;
         private Boolean epsServingCellDownlinkEarfcnChange = false;
+        private Boolean epsServingCellIdentityChange = false;
 
         protected IComposerTask BaseComposerTask
         {
@@ -41,6 +42,9 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
                         (IIdentifiable ie) => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.EpsServingCellDownlinkEarfcn),
                         (EpsServingCellDownlinkEarfcn epsServingCellDownlinkEarfcn) => OnEpsServingCellDownlinkEarfcn(epsServingCellDownlinkEarfcn)),
                     ComposerTaskBuilder.Receive(
+                        (IIdentifiable ie) => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.EpsServingCellIdentity),
+                        (EpsServingCellIdentity ie) => OnEpsServingCellIdentity(ie)),
+                    ComposerTaskBuilder.Receive(
                         (IIdentifiable ie) => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.EpsNeighborCellIdentity),
                         (EpsNeighborCellIdentity ie) => OnEpsNeighborCellIdentity(ie))
                 );
@@ -53,12 +57,13 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
             // been handled.
             base.OnFinalCompose2(producerInput);
 
-            if (this.epsNeighborCellIdentityChange || this.epsServingCellDownlinkEarfcnChange)
+            if (this.epsNeighborCellIdentityChange || this.epsServingCellDownlinkEarfcnChange || this.epsServingCellIdentityChange)
             {
-                // Both flags are cleared before the hook. Several updates between final composes
+                // All flags are cleared before the hook. Several updates between final composes
                 // therefore lead to a single OnCellChange call.
                 this.epsNeighborCellIdentityChange = false;
                 this.epsServingCellDownlinkEarfcnChange = false;
+                this.epsServingCellIdentityChange = false;
                 OnCellChange(producerInput);
             }
         }
@@ -96,6 +101,11 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
         private void OnEpsServingCellDownlinkEarfcn(EpsServingCellDownlinkEarfcn epsServingCellDownlinkEarfcn)
         {
             this.epsServingCellDownlinkEarfcnChange = true;
+        }
+
+        private void OnEpsServingCellIdentity(EpsServingCellIdentity ie)
+        {
+            this.epsServingCellIdentityChange = true;
         }
 
         private void OnEpsNeighborCellIdentity(EpsNeighborCellIdentity ie)
