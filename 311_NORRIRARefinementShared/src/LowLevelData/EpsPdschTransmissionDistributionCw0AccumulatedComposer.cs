@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
     /// <summary>
     /// Keeps a running per-index sum of the codeword 0 block counts. The sums are dropped whenever
     /// the value goes out of context, which happens on disconnect, on a technology other than
-    /// TdScdma, or on an out-of-context current sample.
+    /// Lte, or on an out-of-context current sample.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.Producer65521)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
@@ -49,9 +49,9 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
 
         private void OnRadioTechnologyChange(RadioTechnology ie)
         {
-            // A null or out-of-context technology, or any technology other than TdScdma,
+            // A null or out-of-context technology, or any technology other than Lte,
             // invalidates the sums.
-            if ((!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie)) || (ie.Value != IdentityRepository.RadioTechnology.TdScdma))
+            if ((!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie)) || (ie.Value != IdentityRepository.RadioTechnology.Lte))
             {
                 CreateOutOfContext(ie.UtcTime);
             }
