@@ -91,10 +91,10 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
          {
             this.timeToCreate = false;
 
-            // Either counter missing or out of context, vectors of different lengths, or 18 or
+            // Either counter missing or out of context, vectors of different lengths, or 25 or
             // fewer entries all yield out-of-context rather than a partial ratio.
             if (!InformationElement.IsNotNullAndInContext(this.LatestEvdoForwardLinkGoodPacketCountCurrent) || !InformationElement.IsNotNullAndInContext(this.LatestEvdoForwardLinkBadPacketCountCurrent) ||
-               (this.LatestEvdoForwardLinkBadPacketCountCurrent.Value.Count != this.LatestEvdoForwardLinkGoodPacketCountCurrent.Value.Count) || (this.LatestEvdoForwardLinkGoodPacketCountCurrent.Value.Count <= 18))
+               (this.LatestEvdoForwardLinkBadPacketCountCurrent.Value.Count != this.LatestEvdoForwardLinkGoodPacketCountCurrent.Value.Count) || (this.LatestEvdoForwardLinkGoodPacketCountCurrent.Value.Count <= 25))
             {
                this.CreateOutOfContext(producerInput.UtcTime);
                return;
