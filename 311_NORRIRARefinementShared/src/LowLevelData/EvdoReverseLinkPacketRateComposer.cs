@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
             if (ie.InContext)
             {
                 // Calculate percentage
-                double total = ie.Value.Sum();
+                double total = ie.Value.Where(count => count >= 0).Sum();
 
                 // If the total is <= 0 create shared information element value as out of context.
                 if (total <= 0)
