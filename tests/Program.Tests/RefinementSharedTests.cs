@@ -287,6 +287,17 @@ namespace Program.Tests
             AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
         }
 
+        // A HARQ process whose last block failed long ago (subframe 5000, then a new block at subframe 100 after the
+        // numbers wrapped) counts no residual error: the old block is not related to the new one.
+        [Fact]
+        public void AStaleFailedBlockIsNoResidualError()
+        {
+            var calculator = new NORRIRA.Refinement.Shared.LowLevelData.TransmissionDistributionCalculator();
+            calculator.AddNewTransmission(0, NORRIRA.Business.CrcResult.Fail, 5000);
+            calculator.AddNewTransmission(0, NORRIRA.Business.CrcResult.Pass, 100);
+            Assert.Equal(0, calculator.PdschResidualFaultsAndCompressedTransmissions.BlockCountResidualErrors);
+        }
+
         // In the program's domain over the test's folder, 311's resolver is among the composer resolvers and resolves its
         // composers (the cell name composers take 042's cell file handler); a layer 3 Disconnect (cause 16, normal call
         // clearing), identified through the domain's managers, is composed by 311's CC cause composer through the

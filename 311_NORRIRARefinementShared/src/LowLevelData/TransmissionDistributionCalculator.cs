@@ -187,15 +187,15 @@ namespace NORRIRA.Refinement.Shared.LowLevelData
 
         /// <summary>
         /// Returns true when either number is missing. C# % keeps the sign of the left operand, so
-        /// a new number below the stored one gives a negative diff, which also passes. Examples:
+        /// the diff is shifted into the range 0 to MaxSubFrameNumber - 1 before the check. Examples:
         /// 110 against 100 gives 10 (in range), 200 against 100 gives 100 (out), 5 against 10235
-        /// gives -10230 (in range).
+        /// gives 10 (in range).
         /// </summary>
         private static bool IsFrameNumberWithinReasonableRange(int? newSubframeNumber, int? existingSubframeNumber)
         {
             if (newSubframeNumber.HasValue && existingSubframeNumber.HasValue)
             {
-                int diff = (newSubframeNumber.Value - existingSubframeNumber.Value) % MaxSubFrameNumber;
+                int diff = (((newSubframeNumber.Value - existingSubframeNumber.Value) % MaxSubFrameNumber) + MaxSubFrameNumber) % MaxSubFrameNumber;
                 return diff < MaxTtiDistance;
             }
 
