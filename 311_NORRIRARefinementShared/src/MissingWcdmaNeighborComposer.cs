@@ -97,6 +97,10 @@ namespace NORRIRA.Refinement.Shared
                         {
                             case WcdmaScanCellType.Serving:
                                 firstServingPilot = item;
+                                if (firstDefinedPilot != null)
+                                {
+                                    this.CheckIfUndefinedNeigborIsAlmostAsStrongAsServing(producerInput.UtcTime, scan.ScannedUarfcn, firstDefinedPilot, firstServingPilot);
+                                }
                                 break;
 
                             case WcdmaScanCellType.Defined:
