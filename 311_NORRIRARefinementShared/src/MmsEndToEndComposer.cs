@@ -13,9 +13,9 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.MmsSendTime), ComposerDependency(InformationElementIdentity.MmsRetrievalTime), ComposerProducerIdentity(ProducerIdentity.EventPS), ComposerProducerIdentity(ProducerIdentity.EventPS2)]
     public sealed class MmsEndToEndComposer : NORRIRA.InformationElement.MmsEndToEndComposer
     {
-        private readonly Dictionary<String, MmsSendTime> sendTimes;
+        private readonly Dictionary<String, MmsSendTime> sendTimes = new Dictionary<String, MmsSendTime>();
 
-        private readonly Dictionary<String, MmsRetrievalTime> notificationTimes;
+        private readonly Dictionary<String, MmsRetrievalTime> notificationTimes = new Dictionary<String, MmsRetrievalTime>();
 
         protected override IComposerTask OnActivate()
         {
@@ -45,7 +45,7 @@ namespace NORRIRA.Refinement.Shared
         {
             if (ie.IsValid())
             {
-                notificationTimes.Add(ie.MmsIdentity, ie);
+                notificationTimes[ie.MmsIdentity] = ie;
 
                 if (sendTimes.ContainsKey(ie.MmsIdentity))
                 {

@@ -36,6 +36,7 @@ namespace Program.Tests
                 RegisterType<IComposer, EvdoSessionRatiComposer>("EvdoSessionRati");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer>("CellReselection");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.HttpIPServiceAccessFailureRatioComposer>("HttpIPServiceAccessFailureRatio");
+                RegisterType<IComposer, NORRIRA.Refinement.Shared.MmsEndToEndComposer>("MmsEndToEnd");
             }
         }
 
@@ -73,6 +74,7 @@ namespace Program.Tests
       <add name=""NORRIRA.Refinement.Shared.ServingMobileCountryCodeComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.HttpIPServiceAccessFailureRatioComposer"" generation=""1"" />
+      <add name=""NORRIRA.Refinement.Shared.MmsEndToEndComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+EvdoSessionRatiComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer"" generation=""1"" />
@@ -277,6 +279,40 @@ namespace Program.Tests
                     new NORRIRA.InformationElement.IpServiceSetupTimeValue(setup, NORRIRA.Refinement.Utility.KpiMethodValue.MethodB, 1, false)),
                 new NORRIRA.InformationElement.HttpIPServiceAccessFailure(time.AddSeconds(3), provider,
                     new NORRIRA.InformationElement.NotReceivedTriggerAndSessionIdentity(sessionIdentity: 2)),
+            };
+            foreach (var ie in inputs)
+            {
+                published.Clear();
+                refinement.Compose(new ComposerGroupContainer(ie));
+                composed.Add(string.Join(" ", published));
+            }
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+        }
+
+        // An MMS sent in 2 s, notified 5 s after the send and retrieved in 3 s is delivered end to end in 10 s; the same MMS
+        // retrieved once more gives its times again.
+        [Fact]
+        public void MmsEndToEndTimeIsComposedForEachRetrievalOfASentMms()
+        {
+            Assert.Equal(new[] { "", "5 10", "5 10" }, Composed(ComposeMmsInThisDomain));
+        }
+
+        private static void ComposeMmsInThisDomain()
+        {
+            var composed = new List<string>();
+            var published = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.EventPS);
+            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.Select(ie =>
+                ie is NORRIRA.InformationElement.MmsNotificationTime ? ((NORRIRA.InformationElement.MmsNotificationTime)ie).Value.ToDouble(Unit.Seconds).ToString()
+                : ie is NORRIRA.InformationElement.MmsEndToEndDeliveryTime ? ((NORRIRA.InformationElement.MmsEndToEndDeliveryTime)ie).Value.ToDouble(Unit.Seconds).ToString()
+                : ie.GetType().Name)));
+            UtcTime time = UtcTime.Now;
+            var inputs = new NORRIRA.Domain.Refinement.InformationElement[]
+            {
+                new NORRIRA.InformationElement.MmsSendTime(time, provider, new NORRIRA.Business.Duration(TimeSpan.FromSeconds(2)), "mms"),
+                new NORRIRA.InformationElement.MmsRetrievalTime(time.AddSeconds(8), provider, new NORRIRA.Business.Duration(TimeSpan.FromSeconds(3)), time.AddSeconds(5), "mms"),
+                new NORRIRA.InformationElement.MmsRetrievalTime(time.AddSeconds(9), provider, new NORRIRA.Business.Duration(TimeSpan.FromSeconds(3)), time.AddSeconds(5), "mms"),
             };
             foreach (var ie in inputs)
             {
