@@ -190,10 +190,10 @@ private void OnMode(NORRIRA.InformationElement.Mode ie) {
 // The latest mode is kept even when it is invalid, so derived classes see it as received.
 LatestMode = ie;
 if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie)) {
-// Only an in-context GSM 900, GSM 1900 or dual mode value returns early. Any other mode, or an
+// Only an in-context GSM 900, GSM 1800, GSM 1900 or dual mode value returns early. Any other mode, or an
 // out-of-context one, marks both the power control level and the commanded level out of context at
 // the mode's time.
-if ((ie.Value == NORRIRA.Business.ModeValue.ModeGsm900) || (ie.Value == NORRIRA.Business.ModeValue.ModeGsm1900) || (ie.Value == NORRIRA.Business.ModeValue.ModeDualMode)) {
+if ((ie.Value == NORRIRA.Business.ModeValue.ModeGsm900) || (ie.Value == NORRIRA.Business.ModeValue.ModeGsm1800) || (ie.Value == NORRIRA.Business.ModeValue.ModeGsm1900) || (ie.Value == NORRIRA.Business.ModeValue.ModeDualMode)) {
 return;
 }
 }
