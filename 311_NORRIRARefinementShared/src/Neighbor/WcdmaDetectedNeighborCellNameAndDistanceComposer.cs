@@ -107,8 +107,10 @@ namespace NORRIRA.Refinement.Shared.Neighbor
 
         private void OnEquipmentDisconnect(EquipmentDisconnect ie)
         {
-            // Only the outputs are cleared. The stored neighbour elements and the trigger flag
-            // keep their values.
+            // The outputs, the stored neighbour elements and the trigger flag are all cleared.
+            this.latestWcdmaDetectedNeighborScramblingCode = null;
+            this.latestWcdmaDetectedNeighborUarfcn = null;
+            this.timeToTrigger = false;
             this.CreateWcdmaDetectedNeighborCellNameOutOfContext(ie.UtcTime);
             this.CreateWcdmaDetectedNeighborCellDistanceOutOfContext(ie.UtcTime);
         }
