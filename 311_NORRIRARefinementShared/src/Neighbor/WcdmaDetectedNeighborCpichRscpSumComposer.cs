@@ -81,10 +81,10 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                 {
                     for (int count = 0; count < latestNeighborType.Value.Count; count++)
                     {
-                        // Keeps only the entries whose type is ActiveNote. For example, types
-                        // [ActiveNote, other, ActiveNote] with sums [-80, -95, -88] give [-80,
+                        // Keeps only the entries whose type is Detected. For example, types
+                        // [Detected, other, Detected] with sums [-80, -95, -88] give [-80,
                         // -88].
-                        if (latestNeighborType.Value[count] == NORRIRA.Refinement.Utility.UtranNeighborTypeValue.ActiveNote)
+                        if (latestNeighborType.Value[count] == NORRIRA.Refinement.Utility.UtranNeighborTypeValue.Detected)
                         {
                             values.Add(latestNeighborCpichRscpSum.Value[count]);
                         }

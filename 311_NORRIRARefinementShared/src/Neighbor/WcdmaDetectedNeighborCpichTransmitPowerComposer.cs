@@ -81,9 +81,9 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                 {
                     for (int count = 0; count < latestNeighborType.Value.Count; count++)
                     {
-                        // Copies a power only where the type at the same index is ActiveNote. For
-                        // example, types [other, ActiveNote] with powers [30, 33] give [33].
-                        if (latestNeighborType.Value[count] == NORRIRA.Refinement.Utility.UtranNeighborTypeValue.ActiveNote)
+                        // Copies a power only where the type at the same index is Detected. For
+                        // example, types [other, Detected] with powers [30, 33] give [33].
+                        if (latestNeighborType.Value[count] == NORRIRA.Refinement.Utility.UtranNeighborTypeValue.Detected)
                         {
                             tempVal.Add(latestTransmitPower.Value[count]);
                         }

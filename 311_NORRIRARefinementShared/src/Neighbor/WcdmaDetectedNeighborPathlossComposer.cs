@@ -78,9 +78,9 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                 {
                     for (int count = 0; count < latestNeighborType.Value.Count; count++)
                     {
-                        // Selects path losses at positions typed ActiveNote. For example, types
-                        // [ActiveNote, other] with losses [120, 135] give [120].
-                        if (latestNeighborType.Value[count] == NORRIRA.Refinement.Utility.UtranNeighborTypeValue.ActiveNote)
+                        // Selects path losses at positions typed Detected. For example, types
+                        // [Detected, other] with losses [120, 135] give [120].
+                        if (latestNeighborType.Value[count] == NORRIRA.Refinement.Utility.UtranNeighborTypeValue.Detected)
                         {
                             tempVal.Add(latestNeighborPathloss.Value[count]);
                         }
