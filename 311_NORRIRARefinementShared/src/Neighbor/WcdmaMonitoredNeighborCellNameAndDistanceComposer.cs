@@ -144,6 +144,8 @@ namespace NORRIRA.Refinement.Shared.Neighbor
             // Disconnect clears both outputs at once. Neither waits for the next trigger.
             this.CreateWcdmaMonitoredNeighborCellNameOutOfContext(ie.UtcTime);
             this.CreateWcdmaMonitoredNeighborCellDistanceOutOfContext(ie.UtcTime);
+            latestWcdmaMonitoredNeighborScramblingCode = null;
+            latestWcdmaMonitoredNeighborUarfcn = null;
         }
 
         private void OnWcdmaMonitoredNeighborScramblingCode(WcdmaMonitoredNeighborScramblingCode ie)
