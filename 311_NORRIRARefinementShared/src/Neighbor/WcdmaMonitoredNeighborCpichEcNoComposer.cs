@@ -66,10 +66,10 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                         {
                             for (int i = 0; i < this.latestNeighborType.Value.Count; ++i)
                             {
-                                // Only Active entries are kept, in their original order. For types
-                                // [Active, other, Active], the first and third EcNo values are
+                                // Only Monitored entries are kept, in their original order. For types
+                                // [Monitored, other, Monitored], the first and third EcNo values are
                                 // reported.
-                                if (this.latestNeighborType.Value[i] == UtranNeighborTypeValue.Active)
+                                if (this.latestNeighborType.Value[i] == UtranNeighborTypeValue.Monitored)
                                 {
                                     ecNos.Add(this.latestNeighborEcNo.Value[i]);
                                 }
@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                 }
 
                 // An empty list is reported as out of context rather than as an empty value. This
-                // covers a disconnect, a length mismatch, or no Active neighbor.
+                // covers a disconnect, a length mismatch, or no Monitored neighbor.
                 if (ecNos.Any())
                 {
                     Create(producerInput.UtcTime, ecNos);

@@ -68,9 +68,9 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                         {
                             for (int i = 0; i < this.latestNeighborType.Value.Count; ++i)
                             {
-                                // Non-Active neighbors are dropped while order is kept. Types
-                                // [other, Active] with RSCP [a, b] give [b].
-                                if (this.latestNeighborType.Value[i] == UtranNeighborTypeValue.Active)
+                                // Non-Monitored neighbors are dropped while order is kept. Types
+                                // [other, Monitored] with RSCP [a, b] give [b].
+                                if (this.latestNeighborType.Value[i] == UtranNeighborTypeValue.Monitored)
                                 {
                                     values.Add(this.latestNeighborCpichRscp.Value[i]);
                                 }
@@ -80,7 +80,7 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                 }
 
                 // An empty result is published as out of context, not as an empty list. This
-                // happens after a disconnect, on a count mismatch, or when no neighbor is Active.
+                // happens after a disconnect, on a count mismatch, or when no neighbor is Monitored.
                 if (values.Any())
                 {
                     Create(producerInput.UtcTime, values);

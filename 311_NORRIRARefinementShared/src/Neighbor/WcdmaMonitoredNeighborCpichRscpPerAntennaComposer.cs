@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.Shared.Neighbor
         }
 
         /// <summary>
-        /// Publishes once per input change, pairing each Active neighbor with its RSCP on two
+        /// Publishes once per input change, pairing each Monitored neighbor with its RSCP on two
         /// antennas.
         /// </summary>
         protected override void OnFinalCompose2(IIdentifiable producerInput)
@@ -68,7 +68,7 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                     {
                         for (int i = 0; i < latestWcdmaNeighborType.Value.Count; i++)
                         {
-                            if (latestWcdmaNeighborType.Value[i] == UtranNeighborTypeValue.Active)
+                            if (latestWcdmaNeighborType.Value[i] == UtranNeighborTypeValue.Monitored)
                             {
                                 // Antenna values sit at coordinate (i + 1, 0) for the first
                                 // antenna and (i + 1, 1) for the second. Loop index 2 therefore
@@ -77,7 +77,7 @@ namespace NORRIRA.Refinement.Shared.Neighbor
                                 int key2 = WcdmaNeighborCpichRscpPerAntennaDescriptor.Instance.CalculateKeyFromMultidimensionalCoordinate(new int[] { i + 1, 1 });
                                 // A missing key adds InvalidValue instead of skipping the
                                 // neighbor. This keeps both lists the same length, with one entry
-                                // per Active neighbor.
+                                // per Monitored neighbor.
                                 signal.Add(
                                     latestWcdmaNeighborCpichRscpPerAntenna.IsKeyValid(key) ?
                                     latestWcdmaNeighborCpichRscpPerAntenna.Value[key] :
