@@ -145,6 +145,8 @@ namespace NORRIRA.Refinement.Shared.Neighbor
             // Sent immediately on disconnect instead of waiting for the final compose.
             this.CreateWcdmaNeighborCellNameOutOfContext(ie.UtcTime);
             this.CreateWcdmaNeighborCellDistanceOutOfContext(ie.UtcTime);
+            this.latestWcdmaNeighborScramblingCode = null;
+            this.latestWcdmaNeighborUarfcn = null;
         }
 
         private void OnWcdmaNeighborScramblingCode(WcdmaNeighborScramblingCode ie)
