@@ -78,7 +78,7 @@ namespace NORRIRA.Refinement.Shared.Neighbor
             base.OnFinalCompose2(producerInput);
             if (UpdateOnFinalCompose)
             {
-                if (latestWcdmaServingOrActiveSetUarfcnScramblingCode.IsNotNullAndInContext() && latestWcdmaNeighborCpichEcNo.IsNotNullAndInContext() && latestWcdmaServingCarrierRssiPerAntenna.IsNotNullAndInContext())
+                if (latestWcdmaServingOrActiveSetUarfcnScramblingCode.IsNotNullAndInContext() && latestWcdmaNeighborCpichEcNo.IsNotNullAndInContext() && latestWcdmaServingCarrierRssiPerAntenna.IsNotNullAndInContext() && latestWcdmaNeighborUarfcnScramblingCode.IsNotNullAndInContext())
                 {
                     // Only the first serving or active set entry supplies the reference carrier
                     // frequency.
