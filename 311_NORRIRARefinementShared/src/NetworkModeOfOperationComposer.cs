@@ -129,7 +129,7 @@ namespace NORRIRA.Refinement.Shared
 		{
 			// Stored even when null or invalid, so SI13 is ignored until a valid ARFCN arrives.
 			m_servingArfcnBcch = ie;
-			if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
+			if (ie != null && !NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
 			{
 				base.CreateOutOfContext(ie.UtcTime);
 			}
