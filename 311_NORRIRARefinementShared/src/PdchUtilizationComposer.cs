@@ -149,6 +149,10 @@ namespace NORRIRA.Refinement.Shared
 					}
 					blocksPerTimeslotOwnData.Add(ownDataBlockCount);
 				}
+				else
+				{
+					blocksPerTimeslotOwnData.Add(0);
+				}
 			}
 
 			// Empty only when no timeslots were reported. The per-timeslot elements then stay
