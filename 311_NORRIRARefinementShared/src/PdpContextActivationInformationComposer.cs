@@ -50,6 +50,7 @@ namespace NORRIRA.Refinement.Shared
                 // Cleared on every cycle so each activation attempt has to start from its own
                 // decoded request, not the previous one.
                 firstActivatePdpContextRequestReceived = false;
+                activatePdpContextAcceptReceived = false;
                 // A request that fails to decode leaves the flag false, so this loop keeps waiting
                 // for the next request.
                 do
