@@ -52,7 +52,7 @@ namespace NORRIRA.Refinement.Shared
                         OnActivateSecondaryPdpContextAcceptMessage
                     ),
                     ComposerTaskBuilder.Receive<ModifyPdpContextRequest>(
-                        msg => msg.IsMessage(MessageIdentity.ModifyPdpContextRequest),
+                        msg => msg.IsMessage(MessageIdentity.ModifyPdpContextRequest) || msg.IsMessage(MessageIdentity.ModifyPdpContextRequestNetworkToMs),
                         OnModifyPdpContextRequestMessage
                     ),
                     ComposerTaskBuilder.Receive<ModifyPdpContextAccept>(

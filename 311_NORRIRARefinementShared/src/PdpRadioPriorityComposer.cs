@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.Shared
             return ComposerTaskBuilder.Choice(
                 ComposerTaskBuilder.Receive<ActivatePdpContextAccept>(msg => msg.IsMessage(MessageIdentity.ActivatePDP_ContextAccept), OnActivatePdpContextAcceptMessage),
                 ComposerTaskBuilder.Receive<ActivateSecondaryPdpContextAccept>(msg => msg.IsMessage(MessageIdentity.ActivateSecondaryPDP_ContextAccept), OnActivateSecondaryPdpContextAcceptMessage),
-                ComposerTaskBuilder.Receive<ModifyPdpContextRequest>(msg => msg.IsMessage(MessageIdentity.ModifyPDP_ContextRequest), OnModifyPdpContextRequestMessage),
+                ComposerTaskBuilder.Receive<ModifyPdpContextRequest>(msg => msg.IsMessage(MessageIdentity.ModifyPDP_ContextRequest) || msg.IsMessage(MessageIdentity.ModifyPDP_ContextRequestNetworkToMs), OnModifyPdpContextRequestMessage),
                 ComposerTaskBuilder.Receive<ModifyPdpContextAccept>(msg => msg.IsMessage(MessageIdentity.ModifyPDP_ContextAccept), OnModifyPdpContextAcceptMessage),
                 ComposerTaskBuilder.Receive<InternalPdpTransactionIdentifier>(ie => ie.IsInformationElement(InformationElementIdentity.InternalPDP_TransactionIdentifier), OnInternalPdpTransactionIdentifier)
             );
