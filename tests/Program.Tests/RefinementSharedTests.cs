@@ -35,6 +35,7 @@ namespace Program.Tests
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer>("EpsSmStateAggregated");
                 RegisterType<IComposer, EvdoSessionRatiComposer>("EvdoSessionRati");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer>("CellReselection");
+                RegisterType<IComposer, NORRIRA.Refinement.Shared.RadioMeasurement.EpsChannelQualityIndicatorRank2CodeWord0AverageComposer>("EpsCqiRank2CodeWord0Average");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.HttpIPServiceAccessFailureRatioComposer>("HttpIPServiceAccessFailureRatio");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.MmsEndToEndComposer>("MmsEndToEnd");
             }
@@ -78,6 +79,7 @@ namespace Program.Tests
       <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+EvdoSessionRatiComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer"" generation=""1"" />
+      <add name=""NORRIRA.Refinement.Shared.RadioMeasurement.EpsChannelQualityIndicatorRank2CodeWord0AverageComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer"" generation=""2"" />
       <add name=""NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer"" generation=""2"" />
     </composers>
@@ -170,6 +172,32 @@ namespace Program.Tests
             UtcTime time = UtcTime.Now;
             refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.RadioTechnology(time, provider, RadioTechnology.Evdo)));
             refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EquipmentDisconnect(time.AddSeconds(1), provider, true)));
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+        }
+
+        // The rank 2 code word 0 CQI is averaged per subband over a second: 7 and then 8 a second later give 7.
+        [Fact]
+        public void CqiRank2CodeWord0SamplesAreAveragedOverASecond()
+        {
+            Assert.Equal(new[] { "", "0:7" }, Composed(ComposeCqiInThisDomain));
+        }
+
+        private static void ComposeCqiInThisDomain()
+        {
+            var composed = new List<string>();
+            var published = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.EtsiQualityMeasurement);
+            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.OfType<NORRIRA.InformationElement.EpsChannelQualityIndicatorRank2CodeWord0Average>()
+                .Select(ie => string.Join(" ", ie.Value.Select(subband => subband.Key + ":" + subband.Value)))));
+            UtcTime time = UtcTime.Now;
+            for (int i = 0; i < 2; i++)
+            {
+                published.Clear();
+                refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EpsChannelQualityIndicatorRank2CodeWord0(time.AddSeconds(i), provider,
+                    new Dictionary<int, byte> { { 0, (byte)(7 + i) } })));
+                composed.Add(string.Join(";", published));
+            }
             AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
         }
 

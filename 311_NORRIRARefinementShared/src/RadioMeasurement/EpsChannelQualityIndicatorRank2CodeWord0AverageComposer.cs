@@ -17,8 +17,8 @@ namespace NORRIRA.Refinement.Shared.RadioMeasurement
     public sealed class EpsChannelQualityIndicatorRank2CodeWord0AverageComposer : global::NORRIRA.InformationElement.EpsChannelQualityIndicatorRank2CodeWord0AverageComposer
     {
         private UtcTime lastCreatedTime = null;
-        private readonly Dictionary<int, int> accumulatedCqiCounter;
-        private readonly Dictionary<int, int> accumulatedCqiValues;
+        private readonly Dictionary<int, int> accumulatedCqiCounter = new Dictionary<int, int>();
+        private readonly Dictionary<int, int> accumulatedCqiValues = new Dictionary<int, int>();
 
         protected override IComposerTask OnActivate()
         {
