@@ -52,7 +52,7 @@ namespace NORRIRA.Refinement.Shared.RadioMeasurement
             {
                 LatestRadioTechnology = ie;
             }
-            if (!ie.IsValid() || ie.Value != IdentityRepository.RadioTechnology.WCDMA)
+            if (!ie.IsValid() || ie.Value != IdentityRepository.RadioTechnology.GSM)
             {
                 base.CreateOutOfContext(ie.UtcTime);
             }
