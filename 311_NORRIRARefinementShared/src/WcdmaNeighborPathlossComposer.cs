@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Shared
     {
         /// <summary>
         /// Each of these holds only the most recent message of its kind. A later message replaces
-        /// it whole, and nothing else ever clears it.
+        /// it whole, and a disconnect clears the RSCP and transmit power.
         /// </summary>
         private WcdmaNeighborCpichRscp latestWcdmaNeighborCpichRscp;
         private WcdmaNeighborCpichTransmitPower latestWcdmaNeighborCpichTransmitPower;
@@ -56,11 +56,15 @@ namespace NORRIRA.Refinement.Shared
             SetPathloss(pathloss);
         }
         /// <summary>
-        /// The stored inputs are left in place, so the next transmit power or RSCP message
-        /// recalculates from them.
+        /// The stored inputs are cleared, so the next calculation uses only values received after
+        /// the disconnect.
         /// </summary>
-        private void OnEquipmentDisconnect(EquipmentDisconnect ie) =>
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            latestWcdmaNeighborCpichRscp = null;
+            latestWcdmaNeighborCpichTransmitPower = null;
             SetPathlossOutOfContext();
+        }
 
         private void OnWcdmaNeighborCpichTransmitPower(WcdmaNeighborCpichTransmitPower ie)
         {

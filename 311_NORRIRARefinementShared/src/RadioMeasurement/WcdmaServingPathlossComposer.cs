@@ -83,8 +83,10 @@ namespace NORRIRA.Refinement.Shared.RadioMeasurement
         /// <param name="ie">As name implies.</param>
         private void OnEquipmentDisconnect(EquipmentDisconnect ie)
         {
-            // After a disconnect the value is out of context. The stored inputs are kept and
-            // reused on the next update.
+            // After a disconnect the value is out of context. The stored inputs are cleared so
+            // the next update uses only values received after the disconnect.
+            this.latestWcdmaServingCpichTxPower = null;
+            this.latestWcdmaServingCpichRscp = null;
             this.CreateOutOfContext(ie.UtcTime);
         }
 
