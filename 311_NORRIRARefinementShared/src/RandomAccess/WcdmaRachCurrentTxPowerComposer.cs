@@ -58,7 +58,7 @@ public abstract class WcdmaRachCurrentTxPowerComposer : CurrentTxPowerBase
                 // we need the message to this ms first (reset value)
                 Receive<NORRIRA.InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
                 Receive<RrcConnectionRelease>(msg => msg.IsMessage(MessageIdentity.RrcConnectionRelease), OnRrcConnectionRelease),
-                Receive<RrcConnectionReleaseCcch>(msg=>msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
+                Receive<RrcConnectionReleaseCcch>(msg=>msg.IsMessage(MessageIdentity.DlCcchRrcConnectionRelease) || msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
                 Receive<NORRIRA.InformationElement.WcdmaRachInitialTxPower>(ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRachInitialTxPower), 
                     ie => initialTxPower = ie),
                 Receive<NORRIRA.InformationElement.WcdmaRachPowerRampStep>(ie => ie.IsInformationElement(InformationElementIdentity.WcdmaRachPowerRampStep), 
