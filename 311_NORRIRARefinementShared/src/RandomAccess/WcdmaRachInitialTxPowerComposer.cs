@@ -53,7 +53,7 @@ namespace NORRIRA.Refinement.Shared.RandomAccess { using System;
                     Receive<NORRIRA.InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
                 // rach initial power
                 Receive<RrcConnectionRelease>(msg=>msg.IsMessage(MessageIdentity.RrcConnectionRelease), OnRrcConnectionRelease),
-                Receive<RrcConnectionReleaseCcch>(msg => msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
+                Receive<RrcConnectionReleaseCcch>(msg => msg.IsMessage(MessageIdentity.DlCcchRrcConnectionRelease) || msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
                 Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                 );
             }
