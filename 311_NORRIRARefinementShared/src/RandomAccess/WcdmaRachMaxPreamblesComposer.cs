@@ -45,7 +45,7 @@ public abstract class WcdmaRachMaxPreamblesComposer : MaxPreambleCycleBase
                 // we need the message to this ms first (reset value)
                 Receive<NORRIRA.InformationElement.MessageToThisMs>(ie => ie.IsInformationElement(InformationElementIdentity.MessageToThisMs), OnMessageToThisMs),
                 Receive<RrcConnectionRelease>(msg => msg.IsMessage(MessageIdentity.RrcConnectionRelease), OnRrcConnectionRelease),
-                Receive<RrcConnectionReleaseCcch>(msg => msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
+                Receive<RrcConnectionReleaseCcch>(msg => msg.IsMessage(MessageIdentity.DlCcchRrcConnectionRelease) || msg.IsMessage(MessageIdentity.UlCcchRrcConnectionRelease), OnRrcConnectionReleaseCcch),
                 Receive<NORRIRA.InformationElement.EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
             );
             }
