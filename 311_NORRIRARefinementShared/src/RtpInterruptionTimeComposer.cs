@@ -213,9 +213,9 @@ namespace NORRIRA.Refinement.Shared
 
 		private void OnCallDomain(CallDomain ie)
 		{
-			// A call counts as active only while the call domain is in context and
-			// circuit-switched.
-			this.activeCall = ie.InContext && ie.Value == CallDomainValue.Cs;
+			// A call counts as active only while the call domain is in context and not
+			// circuit-switched, since RTP is carried in the packet-switched domain.
+			this.activeCall = ie.InContext && ie.Value != CallDomainValue.Cs;
 		}
 
 		private static bool IsAmrNbSilenceIndicationFrame(IList<byte> data)
