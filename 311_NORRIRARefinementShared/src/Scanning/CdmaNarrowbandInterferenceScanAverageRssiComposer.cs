@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared.Scanning
 
         private void OnCdmaEvdoRssiScan(CdmaEvdoRssiScan ie)
         {
-            if (ie.InContext)
+            if (ie.InContext && ie.Value.Count > 0)
             {
                 double rssiSum = 0;
 
