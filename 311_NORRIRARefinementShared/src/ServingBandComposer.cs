@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(InformationElementIdentity.ServingBand)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class ServingBandComposer : NORRIRA.InformationElement.ServingBandComposer
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Shared
             get
             {
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.ServingBand), OnEquipmentDisconnect)
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
                     );
             }
         }

@@ -35,6 +35,7 @@ namespace Program.Tests
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.EpsSmStateAggregatedComposer>("EpsSmStateAggregated");
                 RegisterType<IComposer, EvdoSessionRatiComposer>("EvdoSessionRati");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer>("CellReselection");
+                RegisterType<IComposer, ServingBandComposer>("ServingBand");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.RadioMeasurement.EpsChannelQualityIndicatorRank2CodeWord0AverageComposer>("EpsCqiRank2CodeWord0Average");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.HttpIPServiceAccessFailureRatioComposer>("HttpIPServiceAccessFailureRatio");
                 RegisterType<IComposer, NORRIRA.Refinement.Shared.MmsEndToEndComposer>("MmsEndToEnd");
@@ -63,6 +64,20 @@ namespace Program.Tests
             protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault() { return new EvdoSessionRatiComposer(); }
         }
 
+        // 311 holds the serving band composer as a base; here a radio technology element stands in for the vendor's message
+        // that gives the band (LTE band 3).
+        [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
+        [ComposerDependency(InformationElementIdentity.RadioTechnology)]
+        public class ServingBandComposer : NORRIRA.Refinement.Shared.ServingBandComposer
+        {
+            protected override IComposerTask OnActivate()
+            {
+                return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<NORRIRA.InformationElement.RadioTechnology>(
+                    ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), ie => CreateIfChanged(ie.UtcTime, NORRIRA.Business.Lte.GetBandFromNumber(3))), SharedComposerTask);
+            }
+            protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault() { return new ServingBandComposer(); }
+        }
+
         // The composers take their generation from the application's configuration (see RefinementTests).
         private const string GenerationsConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <configuration>
@@ -79,6 +94,7 @@ namespace Program.Tests
       <add name=""Program.Tests.RefinementSharedTests+GsmArfcnBcchComposer"" generation=""1"" />
       <add name=""Program.Tests.RefinementSharedTests+EvdoSessionRatiComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CellReselection.CellReselectionComposer"" generation=""1"" />
+      <add name=""Program.Tests.RefinementSharedTests+ServingBandComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.RadioMeasurement.EpsChannelQualityIndicatorRank2CodeWord0AverageComposer"" generation=""1"" />
       <add name=""NORRIRA.Refinement.Shared.Event.CallControl.CallControlEventComposer"" generation=""2"" />
       <add name=""NORRIRA.Refinement.Shared.Event.Handover.HandoverEventComposer"" generation=""2"" />
@@ -171,6 +187,25 @@ namespace Program.Tests
             refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.GetType().Name + "=" + ie)));
             UtcTime time = UtcTime.Now;
             refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.RadioTechnology(time, provider, RadioTechnology.Evdo)));
+            refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EquipmentDisconnect(time.AddSeconds(1), provider, true)));
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+        }
+
+        // Through the composer group, an equipment disconnect puts the serving band out of context.
+        [Fact]
+        public void AnEquipmentDisconnectPutsTheServingBandOutOfContext()
+        {
+            Assert.Equal(new[] { "ServingBand=True", "ServingBand=False" }, Composed(ComposeBandInThisDomain));
+        }
+
+        private static void ComposeBandInThisDomain()
+        {
+            var composed = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.HiSilicon);
+            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.GetType().Name + "=" + ie.InContext)));
+            UtcTime time = UtcTime.Now;
+            refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.RadioTechnology(time, provider, RadioTechnology.Lte)));
             refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EquipmentDisconnect(time.AddSeconds(1), provider, true)));
             AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
         }
