@@ -266,11 +266,12 @@ namespace NORRIRA.Refinement.Shared.ServingCell
 
         private void OnRadioTechnology(RadioTechnology ie)
         {
-            // An invalid value, or any technology other than UMTS or WCDMA, marks the cell
-            // identity out of context without requesting re-evaluation.
+            // An invalid value, or any technology other than UMTS or WCDMA, marks both
+            // identities out of context without requesting re-evaluation.
             if (!InformationElement.IsNotNullAndIsValid(ie) || (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Umts && ie.Value != NORRIRA.IdentityRepository.RadioTechnology.Wcdma))
             {
                 this.CreateRrcCellIdentityOutOfContext(ie.UtcTime);
+                this.CreateUraIdentityOutOfContext(ie.UtcTime);
                 return;
             }
 
