@@ -944,7 +944,7 @@ namespace NORRIRA.IdentityRepository
         GsmArfcnBcch = GsmArfcnBCCH, // 311's and 249's composers read 120's BCCH ARFCN element under this name (was 21408)
         GsmArfcnBcchTerminalReceivedWithProtocolContext = 21409,
         GsmArfcnTCH = 21410,
-        GsmArfcnTch = 21411,
+        GsmArfcnTch = GsmArfcnTCH, // 311's composers read 120's TCH ARFCN element under this name (was 21411)
         GsmBandControl = 21412,
         GsmCarrierToInterference = 21413,
         GsmCarrierToInterferenceAbsolute = 21414,

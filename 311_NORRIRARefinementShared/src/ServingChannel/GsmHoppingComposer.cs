@@ -58,6 +58,13 @@ namespace NORRIRA.Refinement.Shared.ServingChannel
 
         private void OnGsmArfcnTch(GsmArfcnTch ie)
         {
+            // A valid TCH ARFCN without a MAIO from the same input means the old MAIO no longer
+            // applies.
+            if (updateHopping == false && InformationElement.IsNotNullAndIsValid(ie))
+            {
+                gsmMaio = null;
+            }
+
             gsmArfcnTch = ie;
             updateHopping = true;
         }
