@@ -14,6 +14,7 @@ namespace NORRIRA.Refinement.Shared
     /// kpiValue is the ratio of the number of StreamingReproductionCutoff IEs => to all the StreamingReproductionCutoff IEs
     /// and the StreamingEnd IEs received while the Streaming service is active.
     /// </summary>
+    [ComposerDependency(InformationElementIdentity.StreamingStart)]
     [ComposerDependency(InformationElementIdentity.StreamingError)]
     [ComposerDependency(InformationElementIdentity.StreamingReproductionCutoff)]
     [ComposerDependency(InformationElementIdentity.StreamingEnd)]
