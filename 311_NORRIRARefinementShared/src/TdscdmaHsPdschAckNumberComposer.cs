@@ -77,9 +77,9 @@ namespace NORRIRA.Refinement.Shared
             // previous technology.
             LatestRadioTechnology = NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie) ? ie.Value : NORRIRA.IdentityRepository.RadioTechnology.Unknown;
 
-            // WCDMA and Unknown both leave the value in context, so a gap in radio technology
+            // TD-SCDMA and Unknown both leave the value in context, so a gap in radio technology
             // reports never ends it. Any other known technology does.
-            if (LatestRadioTechnology != NORRIRA.IdentityRepository.RadioTechnology.WCDMA && LatestRadioTechnology != NORRIRA.IdentityRepository.RadioTechnology.Unknown)
+            if (LatestRadioTechnology != NORRIRA.IdentityRepository.RadioTechnology.TDSCDMA && LatestRadioTechnology != NORRIRA.IdentityRepository.RadioTechnology.Unknown)
             {
                 this.CreateOutOfContext(ie.UtcTime);
             }

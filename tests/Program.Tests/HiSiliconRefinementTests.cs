@@ -68,6 +68,19 @@ namespace Program.Tests
             Assert.Contains("TdscdmaHsPdschNackRate=25", ((string)domain.GetData("Composed")).Split(';'));
         }
 
+        // A TD-SCDMA radio technology report after the HARQ information leaves its HS MAC PDU counts in context.
+        [Fact]
+        public void HiSiliconHsMacPduCountsStayInContextUnderTdscdma()
+        {
+            AppDomain domain = HostTests.ProgramDomain("HiSiliconRefinementTestsHarqTdscdma");
+            domain.SetData("Frame", TdsHsdpaDlHarq());
+            domain.SetData("RadioTechnology", RadioTechnology.TDSCDMA);
+            domain.DoCallBack(ComposeInThisDomain);
+            string[] composed = ((string)domain.GetData("Composed")).Split(';');
+            Assert.Contains("TdscdmaHsMacPduTotalReceivedCount=20", composed);
+            Assert.DoesNotContain(composed, text => text.StartsWith("TdscdmaHsMacPdu", StringComparison.Ordinal) && text.EndsWith("=", StringComparison.Ordinal));
+        }
+
         private static void ComposeInThisDomain()
         {
             var container = new UnityContainer();
@@ -89,6 +102,11 @@ namespace Program.Tests
                 ? ie.Identity + "=" + ((NORRIRA.InformationElement.TdscdmaHsPdschNackRate)ie).Value.ToDouble(Unit.Percent)
                 : ie.Identity + "=" + ie)));
             refinement.Compose(new ComposerGroupContainer(message));
+            object technology = AppDomain.CurrentDomain.GetData("RadioTechnology");
+            if (technology != null)
+            {
+                refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.RadioTechnology(UtcTime.Now, provider, (RadioTechnology)technology)));
+            }
             AppDomain.CurrentDomain.SetData("Composed", string.Join(";", composed.OrderBy(text => text, StringComparer.Ordinal)));
         }
     }
