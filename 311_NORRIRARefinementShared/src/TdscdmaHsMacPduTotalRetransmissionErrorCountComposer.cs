@@ -55,11 +55,11 @@ namespace NORRIRA.Refinement.Shared
         /// </summary>
         void OnRadioTechnology(RadioTechnology ie)
         {
-            // An element that fails this check also ends the value. Only an in-context WCDMA
+            // An element that fails this check also ends the value. Only an in-context TD-SCDMA
             // report leaves the value in context, and Unknown gets no exception.
             if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
             {
-                if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.WCDMA)
+                if (ie.Value != NORRIRA.IdentityRepository.RadioTechnology.TDSCDMA)
                 {
                     this.CreateOutOfContext(ie.UtcTime);
                 }
