@@ -100,13 +100,13 @@ namespace NORRIRA.Refinement.Shared
 
                             double? ecIo = null;
                             // Without a valid RSCP the entry is invalid. Without a valid RSSI, the
-                            // RSCP alone is used. For example, RSCP -85 and RSSI -70 give -15.
+                            // entry is invalid as well. For example, RSCP -85 and RSSI -70 give -15.
                             if (rscp != null)
                             {
                                 if (rssi != null)
                                     ecIo = rscp.Value - rssi.Value;
                                 else
-                                    ecIo = rscp.Value;
+                                    ecIo = null;
                             }
 
                             // Positive results are clamped. For example, RSCP -60 and RSSI -65
