@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Composes <see cref="TdscdmaNeighborCpi"/>.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.Tdscdma)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class TdscdmaNeighborCpiComposer : NORRIRA.InformationElement.TdscdmaNeighborCpiComposer
     {
         /// <inheritdoc />
@@ -17,11 +17,10 @@ namespace NORRIRA.Refinement.Shared
         {
             get
             {
-                // This task receives only EquipmentDisconnect tagged Tdscdma. No other input is
-                // handled here.
+                // This task receives only EquipmentDisconnect. No other input is handled here.
                 return ComposerTaskBuilder.Choice(
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-                        ie => ie.IsInformationElement(InformationElementIdentity.Tdscdma),
+                        ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect));
             }
         }

@@ -8,6 +8,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency(InformationElementIdentities.TdscdmaNeighborCpi)]
+    [ComposerDependency(InformationElementIdentities.EquipmentDisconnect)]
     public abstract class TdscdmaNeighborTimeslotIscpComposer : NORRIRA.InformationElement.TdscdmaNeighborTimeslotIscpComposer
     {
         protected IComposerTask BaseComposerTask
@@ -17,7 +18,7 @@ namespace NORRIRA.Refinement.Shared
                 // Neighbour CPI events are only stored. Output is produced only on disconnect.
                 return ComposerTaskBuilder.
                            Choice(ComposerTaskBuilder.Receive<TdscdmaNeighborCpi>(ie => ie.IsInformationElement(InformationElementIdentities.TdscdmaNeighborCpi), OnTdscdmaNeighborCpi),
-                                  ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentities.TdscdmaSyncUplinkId), OnEquipmentDisconnect));
+                                  ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentities.EquipmentDisconnect), OnEquipmentDisconnect));
             }
         }
 

@@ -6,19 +6,18 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.Refinement.Composer;
 
     /// <summary>
-    /// Declares ScannerContext, the identity used by the disconnect filter below.
+    /// Declares EquipmentDisconnect, the identity used by the disconnect filter below.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.ScannerContext)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class TdscdmaTimeslotHsPdschIscpComposer : NORRIRA.InformationElement.TdscdmaTimeslotHsPdschIscpComposer
     {
         protected IComposerTask BaseComposerTask
         {
             get
             {
-                // A one-branch Choice that is rebuilt on every read. EquipmentDisconnect events
-                // from other identities do not match.
+                // A one-branch Choice that is rebuilt on every read.
                 return ComposerTaskBuilder.Choice(
-                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.ScannerContext),
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect),
                         OnEquipmentDisconnect)
                 );
             }
