@@ -53,6 +53,7 @@ namespace NORRIRA.Refinement.Shared
             if (msg.TryDecodeMessage() &&
                 msg.contents != null &&
                 msg.contents.cn_DomainSysInfoList != null &&
+                msg.contents.cn_DomainSysInfoList._sequence_1.Count > 1 &&
                 msg.contents.cn_DomainSysInfoList._sequence_1[1] != null && 
                 msg.contents.cn_DomainSysInfoList._sequence_1[1].Optionalgsm_MAP != null && 
                 msg.contents.cn_DomainSysInfoList._sequence_1[1].Optionalgsm_MAP.OptionalPsInfo != null && 
