@@ -7,16 +7,16 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency(InformationElementIdentities.TdscdmaSyncUplinkId)]
+    [ComposerDependency(InformationElementIdentities.EquipmentDisconnect)]
     public abstract class TdscdmaSyncUplinkIdComposer : NORRIRA.InformationElement.TdscdmaSyncUplinkIdComposer
     {
         protected virtual IComposerTask BaseComposerTask
         {
             get
             {
-                // Only disconnect events matching this element's identity reach the handler.
+                // Only events carrying the disconnect identity reach the handler.
                 return ComposerTaskBuilder.
-                    Choice(ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentities.TdscdmaSyncUplinkId), OnEquipmentDisconnect));
+                    Choice(ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentities.EquipmentDisconnect), OnEquipmentDisconnect));
             }
         }
 
