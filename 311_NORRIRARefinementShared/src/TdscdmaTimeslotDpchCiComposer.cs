@@ -42,6 +42,8 @@ namespace NORRIRA.Refinement.Shared
 
         private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
+            iscp = null;
+            dpchRscp = null;
             CreateOutOfContext(ie.UtcTime);
         }
 
