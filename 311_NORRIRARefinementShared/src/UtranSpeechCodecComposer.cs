@@ -40,7 +40,7 @@ namespace NORRIRA.Refinement.Shared
                 ComposerTaskBuilder.Receive<NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage>(IsWcdmaMessage, (NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage msg) =>
                     {
                         // A CM service request or RRC connection request starts a new connection,
-                        // so the codec of an earlier call no longer applies.
+                        // and a disconnect ends the call, so the codec of an earlier call no longer applies.
                         CreateOutOfContext(msg.UtcTime);
                     }),
                 ComposerTaskBuilder.Receive<InformationElement.AmrCodecUsageDownlink>(ie => ie.IsInformationElement(InformationElementIdentities.AmrCodecUsageDownlink), (InformationElement.AmrCodecUsageDownlink ie) => OnAmrCodecUsageDownlink(ie)));
@@ -84,7 +84,7 @@ namespace NORRIRA.Refinement.Shared
         /// <returns></returns>
         private bool IsWcdmaMessage(NORRIRA.DataModel.IIdentifiable msg)
         {
-            return msg.IsMessage(MessageIdentities.CmServiceRequest) || msg.IsMessage(MessageIdentities.RrcConnectionRequest);
+            return msg.IsMessage(MessageIdentities.CmServiceRequest) || msg.IsMessage(MessageIdentities.RrcConnectionRequest) || msg.IsMessage(MessageIdentities.UmtsDisconnect);
         }
         /// <summary>
         /// Handles mobile setup events.
