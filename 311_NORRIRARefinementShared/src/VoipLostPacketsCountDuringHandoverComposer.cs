@@ -150,7 +150,7 @@ namespace NORRIRA.Refinement.Shared
         private void OnCallDomain(CallDomain ie)
         {
             if (ie.InContext
-                && ie.Value == CallDomainValue.CsVoice)
+                && ie.Value == CallDomainValue.Voip)
             {
                 IsVoipSessionIdentified = true;
             }
