@@ -56,6 +56,7 @@ namespace NORRIRA.Refinement.Shared
             // Data is cleared before Create so the element produced on disconnect carries no scan
             // data.
             this.ClearAllData();
+            this.listUlInteference.Clear();
             this.Create(ie.UtcTime);
         }
 
