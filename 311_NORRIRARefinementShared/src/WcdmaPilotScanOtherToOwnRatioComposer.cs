@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.InformationElement;
 
     /// <summary>
-    /// Computes, for each scan, the ratio of in-set to out-of-set pilot power for 11 power
+    /// Computes, for each scan, the ratio of out-of-set to in-set pilot power for 11 power
     /// thresholds (0 to 10 dB) and active set limits of 1 to 4 pilots.
     /// </summary>
     [ComposerProducerIdentity(ProducerIdentity.NorriraCapture)]
@@ -105,9 +105,9 @@ namespace NORRIRA.Refinement.Shared
                                         }
                                     }
 
-                                    // Passes the in-set linear sum over the out-of-set linear sum.
+                                    // Passes the out-of-set linear sum over the in-set linear sum.
                                     // Coordinates are scan index, set limit and threshold.
-                                    AddValue(i, maxSize, j, source/target);
+                                    AddValue(i, maxSize, j, target/source);
                                 }
                             }
                         }
