@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// WCDMA Sector Control typesafe Composer implementation 
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.Wcdma)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(MessageIdentity.WcdmaProtocolReport)]
     public abstract class WcdmaSectorControlComposer
         : NORRIRA.InformationElement.WcdmaSectorControlComposer
@@ -34,7 +34,7 @@ namespace NORRIRA.Refinement.Shared
                 (
                     // Subscribe to EquipmentDisconnect Information Element
                     ComposerTaskBuilder.Receive<EquipmentDisconnect>
-                    (ie => ie.IsInformationElement(InformationElementIdentity.Wcdma), OnEquipmentDisconnect),
+                    (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect),
                     ComposerTaskBuilder.Receive<WcdmaProtocolReport>
                     (ie => ie.IsMessage(MessageIdentity.WcdmaProtocolReport), OnWcdmaProtocolReport)
                 );
