@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerProducerIdentityAttribute(
         IdentityRepository.ProducerIdentity.ValueOverrideEventAndCustomComposerCreations)]
 
-    [ComposerDependency(IdentityRepository.InformationElementIdentity.Equipment)]
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
 
     [ComposerDependency(IdentityRepository.InformationElementIdentity.WcdmaRadioLinkAdditionEvent)]
     [ComposerDependency(IdentityRepository.InformationElementIdentity.WcdmaRadioLinkReplacementEvent)]
@@ -55,7 +55,7 @@ namespace NORRIRA.Refinement.Shared
             return Composer.ComposerTaskBuilder.Choice(
 
             Composer.ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-            ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.Equipment),
+            ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
             OnEquipmentDisconnect),
 
             Composer.ComposerTaskBuilder.Receive<RadioTechnology>(
@@ -67,9 +67,14 @@ namespace NORRIRA.Refinement.Shared
             ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.RrcState),
             ie =>
             {
-                // Cached for the active-set handler, so an RRC state change takes effect from the
-                // next active-set update.
+                // Cached for the active-set handler. Leaving CELL_DCH suspends counting at once;
+                // entering it takes effect from the next active-set update.
                 latestRrcState = ie;
+                if (Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie) == false
+                    || ie.Value != RrcStateValue.CellDch)
+                {
+                    activeSetCount = 0;
+                }
             }),
 
             Composer.ComposerTaskBuilder.Receive<WcdmaServingOrActiveSetUarfcnScramblingCode>(
@@ -78,7 +83,7 @@ namespace NORRIRA.Refinement.Shared
             OnWcdmaServingOrActiveSetUarfcnScramblingCode),
 
             Composer.ComposerTaskBuilder.Receive<EquipmentDisconnect>(
-            ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.Equipment),
+            ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.EquipmentDisconnect),
             OnEquipmentDisconnect),
 
             Composer.ComposerTaskBuilder.Receive<RadioTechnology>(
