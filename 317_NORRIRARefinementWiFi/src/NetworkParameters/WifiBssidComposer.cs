@@ -151,6 +151,13 @@ namespace NORRIRA.Refinement.WiFi.NetworkParameters
                 return;
             }
 
+            if (msg.OptionalBSSID == null || !WifiUtility.IsValidMacAddress(msg.OptionalBSSID))
+            {
+                // No usable BSSID in this scan, so the stored lists stay as they are.
+                this.CreateIfChanged(msg.UtcTime, ReduceCountIfToMany(this.bssids));
+                return;
+            }
+
             // Store the item if it dosent exists, the list will be used to store the old values.
             string bssid = WifiUtility.CreateMacAddressString(msg.OptionalBSSID);
 
