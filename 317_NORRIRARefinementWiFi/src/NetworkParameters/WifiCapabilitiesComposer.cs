@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.WiFi.NetworkParameters
         /// <summary>
         /// Store current information to track all the capabilities that will be used.
         /// </summary>
-        private readonly Dictionary<string, string> capabilities;
+        private readonly Dictionary<string, string> capabilities = new Dictionary<string, string>();
 
         /// <copydoc />
         protected override IComposerTask OnActivate()
