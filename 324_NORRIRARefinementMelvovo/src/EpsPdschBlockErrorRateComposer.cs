@@ -56,7 +56,8 @@ namespace NORRIRA.Refinement.Melvovo
                     uint total = (msg.MacStatistics.ActivePdschCrcCorrectNumber - this.previousActivePdschCrcErrorNumber)
                                + (msg.MacStatistics.ActivePdschCrcErrorNumber - this.previousActivePdschCrcCorrectNumber);
 
-                    base.Create(msg.UtcTime, (double)bler / (double)total);
+                    if (total > 0)
+                        base.Create(msg.UtcTime, (double)bler / (double)total);
                 }
 
                 // The baseline is updated after every decoded report, whether or not a value was
