@@ -64,7 +64,7 @@ namespace NORRIRA.InformationElement
         public override double? ToDouble(int key, Unit unit)
         {
             EcIo item;
-            return this.InContext && this.Value.TryGetValue(key, out item) ? item.ToDouble(unit) : null ;
+            return this.InContext && this.Value.TryGetValue(key, out item) && IsElementValid(item) ? item.ToDouble(unit) : null ;
         }
 
         /// <summary>
@@ -76,8 +76,8 @@ namespace NORRIRA.InformationElement
         public override string ToString(int key, Unit unit)
         {
             EcIo item;
-            // Out of context or for an absent key the result is an empty string, not null.
-            return (this.InContext && this.Value.TryGetValue(key, out item)) ? item.ToString(unit) : string.Empty;
+            // Out of context, for an absent key or a null entry the result is an empty string, not null.
+            return (this.InContext && this.Value.TryGetValue(key, out item) && item != null) ? item.ToString(unit) : string.Empty;
         }
 
         /// <summary>
