@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 {
     [MultiplePropertyAccessor(PropertyAccessorType.Column, InformationElementDimensionIdentity.Event)]
     [MeasurementCategory(MeasurementCategory.Undefined)]
-    [RadioTechnology(RadioTechnology.Tdscdma)]
+    [RadioTechnology(RadioTechnology.Eps)]
     [Description(InformationElementIdentity.EpsMimoScannedChannelMatrixCoefficientH12)]
     public sealed partial class EpsMimoScannedChannelMatrixCoefficientH12Descriptor : ConcreteInformationElementDescriptor<double>
     {
