@@ -30,9 +30,9 @@ public sealed partial class EpsRssiScanEarfcnDescriptor : ConcreteInformationEle
    }
    protected override sealed void OnAddUnits()
    {
-      // The only unit is unitless, with the range 0 to 39649 inclusive. It is flagged for both
+      // The only unit is unitless, with the range 0 to 262143 inclusive. It is flagged for both
       // display and editing.
-      Add(Unit.Unitless, 0, 39649, UnitOptions.DisplayUnit | UnitOptions.DisplayEdit);
+      Add(Unit.Unitless, 0, 262143, UnitOptions.DisplayUnit | UnitOptions.DisplayEdit);
    }
 }
 

@@ -49,9 +49,9 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected override void OnAddUnits()
         {
-            // The bounds 0 to 39649 are repeated in OnPrepareUnit, so both places must change
+            // The bounds 0 to 262143 are repeated in OnPrepareUnit, so both places must change
             // together.
-            Add(Unit.Unitless, 0, 39649, UnitOptions.DisplayUnit | UnitOptions.UseToByteValue);
+            Add(Unit.Unitless, 0, 262143, UnitOptions.DisplayUnit | UnitOptions.UseToByteValue);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace NORRIRA.InformationElement
         /// </param>
         protected override void OnPrepareUnit(UnitDescriptor<int> unitDescriptor)
         {
-            unitDescriptor.ValueRange.Set(0, 39649);
+            unitDescriptor.ValueRange.Set(0, 262143);
         }
     }
 }
