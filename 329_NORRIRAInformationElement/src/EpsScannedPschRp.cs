@@ -86,7 +86,7 @@ namespace NORRIRA.InformationElement
             ReceivedSignalStrength rssi;
             // Returns null for out-of-context elements and for missing keys. Conversion to the
             // requested unit is left to ReceivedSignalStrength.
-            return (InContext && Value.TryGetValue(key, out rssi))
+            return (InContext && Value.TryGetValue(key, out rssi) && rssi != null)
                        ? rssi.ToDouble(unit)
                        : null;
         }
@@ -102,7 +102,7 @@ namespace NORRIRA.InformationElement
         public override string ToString(int key, Unit unit)
         {
             ReceivedSignalStrength rssi;
-            return (InContext && Value.TryGetValue(key, out rssi))
+            return (InContext && Value.TryGetValue(key, out rssi) && rssi != null)
                        ? rssi.ToString(unit)
                        : string.Empty;
         }
