@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void AddValue(int uarfcnIndex, int pilotIndex, ReceivedSignalCodePower value)
         {
-            var descriptor = WcdmaScannedPschEcIoDescriptor.Instance;
+            var descriptor = WcdmaScannedPschEcDescriptor.Instance;
             var coordinate = new[] { uarfcnIndex, pilotIndex };
 
             if (descriptor.VerifyMultidimensionalCoordinate(coordinate))
