@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [ComposesInformationElementAttribute(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaEvdoPilotScanPilotEcIo)]
     public abstract class CdmaEvdoPilotScanPilotEcIoComposer : Composer
     {
-        private readonly Dictionary<int, EcIo> workingContainer;
+        private readonly Dictionary<int, EcIo> workingContainer = new Dictionary<int, EcIo>();
         private readonly Range<int> channelRange;
         private readonly Range<int> pilotRange;
 

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [ComposesInformationElementAttribute(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaEvdoPilotScanPilotPn)]
     public abstract class CdmaEvdoPilotScanPilotPnComposer : Composer
     {
-        private readonly Dictionary<int,int> workingContainer;
+        private readonly Dictionary<int,int> workingContainer = new Dictionary<int,int>();
         private readonly Range<int> channelRange;
         private readonly Range<int> pilotRange;
 

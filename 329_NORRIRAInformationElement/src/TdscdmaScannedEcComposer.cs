@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     public abstract class TdscdmaScannedEcComposer : Composer
     {
         private TdscdmaScannedEc latestTdscdmaScannedEc;
-        private readonly Dictionary<int, ReceivedSignalCodePower> workingContainer;
+        private readonly Dictionary<int, ReceivedSignalCodePower> workingContainer = new Dictionary<int, ReceivedSignalCodePower>();
         private readonly Range<int> channelRange;
         private readonly Range<int> cellRange;
 

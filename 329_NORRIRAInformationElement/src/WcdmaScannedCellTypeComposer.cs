@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [ComposesInformationElement(InformationElementIdentity.WcdmaScannedCellType)]
     public abstract class WcdmaScannedCellTypeComposer : Composer
     {
-        private Dictionary<int, ScannedChannelTypeValue> workingContainer;
+        private Dictionary<int, ScannedChannelTypeValue> workingContainer = new Dictionary<int, ScannedChannelTypeValue>();
 
         protected void Reset()
         {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [ComposesInformationElement(InformationElementIdentity.WcdmaScannedPeakEbIo)]
     public abstract class WcdmaScannedPeakEbIoComposer : Composer
     {
-        private Dictionary<int, double> workingContainer;
+        private Dictionary<int, double> workingContainer = new Dictionary<int, double>();
 
         protected void Reset()
         {

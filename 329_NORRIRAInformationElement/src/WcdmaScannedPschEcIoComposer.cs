@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [ComposesInformationElement(InformationElementIdentity.WcdmaScannedPschEcIo)]
     public abstract class WcdmaScannedPschEcIoComposer : Composer
     {
-        private IDictionary<int, EcIo> m_workingContainer;
+        private IDictionary<int, EcIo> m_workingContainer = new Dictionary<int, EcIo>();
 
         protected void Reset()
         {

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
         /// <summary>
         /// Working container.
         /// </summary>
-        private readonly IDictionary<int, int> workingContainer;
+        private readonly IDictionary<int, int> workingContainer = new Dictionary<int, int>();
 
         /// <summary>
         /// Resets the container.

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
         /// <summary>
         /// Working container.
         /// </summary>
-        private Dictionary<int, double> workingContainer;
+        private Dictionary<int, double> workingContainer = new Dictionary<int, double>();
 
         #endregion
 

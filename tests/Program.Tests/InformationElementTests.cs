@@ -123,6 +123,17 @@ namespace Program.Tests
             Assert.Equal(new[] { "2", "2,4" }, composer.Sent);
         }
 
+        // 329's PSCH Ec/Io composer: a scan's value is gathered in its working dictionary and sent as one element.
+        [Fact]
+        public void WcdmaScannedPschEcIoComposerSendsTheValuesOfAScan()
+        {
+            var composer = new InformationElementTestWcdmaScannedPschEcIoComposer();
+
+            composer.Feed(0, 0, new NORRIRA.Business.EcIo(-7));
+
+            Assert.Equal(new[] { "-7" }, composer.Sent);
+        }
+
         private static AppDomain RunInConfiguredDomain()
         {
             string config = Path.Combine(Path.GetTempPath(), "InformationElementTests-" + Guid.NewGuid().ToString("N") + ".config");
@@ -765,6 +776,36 @@ namespace Program.Tests
         protected override IComposer OnCreateDefault()
         {
             return new InformationElementTestPdschModulationComposer();
+        }
+    }
+
+    /// <summary>329's PSCH Ec/Io composer, fed directly; what it sends is kept as its values in dB.</summary>
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestWcdmaScannedPschEcIoComposer : WcdmaScannedPschEcIoComposer
+    {
+        public readonly List<string> Sent = new List<string>();
+
+        public void Feed(int uarfcnIndex, int pilotIndex, NORRIRA.Business.EcIo value)
+        {
+            Reset();
+            AddValue(uarfcnIndex, pilotIndex, value);
+            CreateInformationElement(UtcTime.Now);
+        }
+
+        protected override void Send(NORRIRA.Domain.Refinement.InformationElement informationElement)
+        {
+            Sent.Add(string.Join(",", ((WcdmaScannedPschEcIo)informationElement).Value.Values.Select(value => value.ToDouble(Unit.Db))));
+        }
+
+        protected override IComposerTask OnActivate()
+        {
+            return null;
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestWcdmaScannedPschEcIoComposer();
         }
     }
 
