@@ -73,7 +73,7 @@ namespace NORRIRA.InformationElement
 
         #region InstanceVariables
 
-        private Dictionary<int, byte> workingContainer;
+        private Dictionary<int, byte> workingContainer = new Dictionary<int, byte>();
 
         #endregion
     }
