@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [ComposesInformationElement(InformationElementIdentity.WcdmaScannedSschEcIo)]
     public abstract class WcdmaScannedSschEcIoComposer : Composer
     {
-        private IDictionary<int, EcIo> m_workingContainer;
+        private IDictionary<int, EcIo> m_workingContainer = new Dictionary<int, EcIo>();
 
         // Methods
 
