@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.VIA
                     {
                         // Only entries with Stale equal to 0 take a slot, in order. For example,
                         // stale flags 0, 1, 0 put the first and third strengths in slots 0 and 1.
-                        if (element.Stale == 0)
+                        if (element.Stale == 0 && index < internalValueList.Count)
                         {
                             internalValueList[index] = new EcIo(element.Strength, Unit.dBm); 
                             index++;
