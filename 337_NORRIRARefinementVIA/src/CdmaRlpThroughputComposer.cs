@@ -196,6 +196,11 @@ namespace NORRIRA.Refinement.VIA
                 return currentThroughput * 4.0;
             }
 
+            if (currentTime == this.lastTimeDownlink)
+            {
+                return 0.0;
+            }
+
             // Milliseconds are divided by 1000 to get seconds. Time of day restarts at midnight,
             // so the elapsed time across midnight is negative.
             double throughput = ((currentThroughput - this.lastThroughputDownlink) * 8) / ((currentTime - this.lastTimeDownlink) / 1000);
@@ -217,6 +222,11 @@ namespace NORRIRA.Refinement.VIA
                 this.lastThroughputUplink = currentThroughput;
                 this.lastTimeUplink = currentTime;
                 return currentThroughput * 4.0;
+            }
+
+            if (currentTime == this.lastTimeUplink)
+            {
+                return 0.0;
             }
 
             double throughput = ((currentThroughput - this.lastThroughputUplink) * 8) / ((currentTime - this.lastTimeUplink) / 1000);
