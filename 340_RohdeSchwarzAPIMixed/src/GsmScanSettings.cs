@@ -105,28 +105,37 @@ namespace RohdeSchwarz.API.Mixed
 
 			// Finalize unmanaged resources
 			#region M_r_g_free
-			NativeHeap.Free(m_channelSettings->psTscIndices);
-			// The inner buffer has to be freed before its structure is deleted, because the only
-			// pointer to it lives inside that structure.
-			m_channelSettings->psTscIndices = null;
-			// The count is reset together with the pointer so that the two never disagree.
-			m_channelSettings->uNoTscIndices = 0;
-			// These structures are dereferenced without a null check, so all three must be
-			// allocated before this object is disposed.
-			NativeHeap.Delete(m_channelSettings);
-			m_channelSettings = null;
+			if( m_channelSettings != null )
+			{
+				NativeHeap.Free(m_channelSettings->psTscIndices);
+				// The inner buffer has to be freed before its structure is deleted, because the only
+				// pointer to it lives inside that structure.
+				m_channelSettings->psTscIndices = null;
+				// The count is reset together with the pointer so that the two never disagree.
+				m_channelSettings->uNoTscIndices = 0;
+				// Each structure is checked for null first, so a structure that was already
+				// released is skipped.
+				NativeHeap.Delete(m_channelSettings);
+				m_channelSettings = null;
+			}
 
-			NativeHeap.Free(m_measurementDetails->psDetailedMeasurements);
-			m_measurementDetails->psDetailedMeasurements = null;
-			m_measurementDetails->uNumDetailedMeasurements = 0;
-			NativeHeap.Delete(m_measurementDetails);
-			m_measurementDetails = null;
+			if( m_measurementDetails != null )
+			{
+				NativeHeap.Free(m_measurementDetails->psDetailedMeasurements);
+				m_measurementDetails->psDetailedMeasurements = null;
+				m_measurementDetails->uNumDetailedMeasurements = 0;
+				NativeHeap.Delete(m_measurementDetails);
+				m_measurementDetails = null;
+			}
 
-			NativeHeap.Free(m_demodulationSettings->pcSyncronizationFile);
-			m_demodulationSettings->pcSyncronizationFile = null;
-			m_demodulationSettings->uLengthOfSyncronizationFileName = 0;
-			NativeHeap.Delete(m_demodulationSettings);
-			m_demodulationSettings = null;
+			if( m_demodulationSettings != null )
+			{
+				NativeHeap.Free(m_demodulationSettings->pcSyncronizationFile);
+				m_demodulationSettings->pcSyncronizationFile = null;
+				m_demodulationSettings->uLengthOfSyncronizationFileName = 0;
+				NativeHeap.Delete(m_demodulationSettings);
+				m_demodulationSettings = null;
+			}
 			#endregion
 		}
 		#endregion // DestructorConstructorAndFinalizer
