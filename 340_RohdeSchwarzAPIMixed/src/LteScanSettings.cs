@@ -36,6 +36,10 @@ namespace RohdeSchwarz.API.Mixed
                 disposable.Dispose();
             }
             this.m_frequencySettings = null;
+            if (this.m_channelSettings == null)
+            {
+                return;
+            }
             // The array whose address is stored at byte 16 must be freed before its holding struct
             // is deleted, because it can no longer be read once the struct is gone.
             NativeModule.DeleteArray(*(int*)((byte*)this.m_channelSettings + 16));
