@@ -43,18 +43,24 @@ namespace RohdeSchwarz.API.Mixed
             this.m_frequencySettings = null;
             // Channel settings use offsets 20 and 16, while demodulation settings use 16 and 12.
             // The two blocks differ and cannot share offsets.
-            NativeModule.DeleteArray(*(int*)((byte*)this.m_channelSettings + 20));
-            *(int*)((byte*)this.m_channelSettings + 20) = 0;
-            *(int*)((byte*)this.m_channelSettings + 16) = 0;
-            NativeModule.Delete((void*)this.m_channelSettings);
-            this.m_channelSettings = null;
+            if (this.m_channelSettings != null)
+            {
+                NativeModule.DeleteArray(*(int*)((byte*)this.m_channelSettings + 20));
+                *(int*)((byte*)this.m_channelSettings + 20) = 0;
+                *(int*)((byte*)this.m_channelSettings + 16) = 0;
+                NativeModule.Delete((void*)this.m_channelSettings);
+                this.m_channelSettings = null;
+            }
             // The demodulation array must be freed before its struct is deleted, because it can no
             // longer be read once the struct is gone.
-            NativeModule.DeleteArray(*(int*)((byte*)this.m_demodulationSettings + 16));
-            *(int*)((byte*)this.m_demodulationSettings + 16) = 0;
-            *(int*)((byte*)this.m_demodulationSettings + 12) = 0;
-            NativeModule.Delete((void*)this.m_demodulationSettings);
-            this.m_demodulationSettings = null;
+            if (this.m_demodulationSettings != null)
+            {
+                NativeModule.DeleteArray(*(int*)((byte*)this.m_demodulationSettings + 16));
+                *(int*)((byte*)this.m_demodulationSettings + 16) = 0;
+                *(int*)((byte*)this.m_demodulationSettings + 12) = 0;
+                NativeModule.Delete((void*)this.m_demodulationSettings);
+                this.m_demodulationSettings = null;
+            }
         }
 
         public MeasurementModeType MeasurementMode
