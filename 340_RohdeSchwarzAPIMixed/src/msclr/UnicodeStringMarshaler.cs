@@ -23,6 +23,7 @@ namespace msclr {
 			void free_strings() {
 				if( _ip != IntPtr.Zero ) {
 					Marshal.FreeHGlobal(_ip);
+					_ip = IntPtr.Zero;
 				}
 			}
 

@@ -58,6 +58,7 @@ namespace msclr {
             #region M_r_g_free
             private unsafe void free_ptr() {
                 NativeHeap.Free(this._ptr);
+                this._ptr = null;
             }
             #endregion
 
