@@ -128,7 +128,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                 if (!this.blockDownlink)
                 {
                     frame = Helper.CreateFrame(packet, packetData, serviceType, direction, serviceSessionIdentity, packetSize, filterMode);
-                    this.blockDownlink = (this.downlinkCounter++ > this.downlinkPacketCounter);
+                    this.blockDownlink = (++this.downlinkCounter > this.downlinkPacketCounter);
                 }
             }
             else
@@ -136,7 +136,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                 if (!this.blockUplink)
                 {
                     frame = Helper.CreateFrame(packet, packetData, serviceType, direction, serviceSessionIdentity, packetSize, filterMode);
-                    this.blockUplink = (this.uplinkCounter++ > this.uplinkPacketCounter);
+                    this.blockUplink = (++this.uplinkCounter > this.uplinkPacketCounter);
                 }
             }
             return frame;
