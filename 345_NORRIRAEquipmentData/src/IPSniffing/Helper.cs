@@ -173,13 +173,13 @@ namespace NORRIRA.Equipment.Data.IPSniffing
             // original offset.
             if (IsIPv4(frame, ref packetOffset, frameHeader.MediaType))
             {
-                headerOffset = packetOffset + IPv4HeaderLength;
+                headerOffset = packetOffset + (frame[packetOffset] & 0x0F) * 4;
                 if (packetOffset + 3 < frameLength)
                 {
                     int length = ((frame[packetOffset + 2] << 8) & 0xFF00) | frame[packetOffset + 3];
                     // Bytes 2-3 hold the IPv4 total length, which includes the header, so the
-                    // fixed 20 bytes are taken off.
-                    ipPayloadSize = length - IPv4HeaderLength;
+                    // header length given by the IHL field is taken off.
+                    ipPayloadSize = length - (headerOffset - packetOffset);
                 }
             }
             else if (IsIPv6(frame, ref packetOffset, frameHeader.MediaType))
@@ -284,11 +284,11 @@ namespace NORRIRA.Equipment.Data.IPSniffing
 
             if (IsIPv4(frame, ref packetOffset, frameHeader.MediaType))
             {
-                headerOffset = packetOffset + IPv4HeaderLength;
+                headerOffset = packetOffset + (frame[packetOffset] & 0x0F) * 4;
                 if (packetOffset + 3 < frameLength)
                 {
                     int length = ((frame[packetOffset + 2] << 8) & 0xFF00) | frame[packetOffset + 3];
-                    ipPayloadSize = length - IPv4HeaderLength;
+                    ipPayloadSize = length - (headerOffset - packetOffset);
                 }
             }
             else if (IsIPv6(frame, ref packetOffset, frameHeader.MediaType))
