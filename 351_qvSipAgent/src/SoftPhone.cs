@@ -417,10 +417,11 @@ namespace qvSipAgent
             data.Add("Reason", reason.ToString());
             data.Add("CallStatus", call.Status.ToString());
             fAgent.SendLiveState(EAgentEvent.Disconnected, data.ToString());
-            // The call is deleted and fCall is cleared here, so that the next incoming call is
-            // accepted again.
+            // The call is deleted here, and fCall is cleared when it holds this call, so that the
+            // next incoming call is accepted again.
             Phone.Calls.Delete(call);
-            fCall = null;
+            if (call == fCall)
+                fCall = null;
         }
 
         //--------------------------------------------
