@@ -425,13 +425,13 @@ namespace NORRIRA.Refinement.Qualcomm.ActiveSet
 
         /// <summary>
         /// Matches the carrier index against the UarfcnIndex of the current active set entries.
-        /// With no match it returns Uarfcn.InvalidValue.
+        /// With no match it returns null.
         /// </summary>
         private Uarfcn GetReportedUarfcn(byte carrierIndex)
         {
             var uarfcnScramblingCode = LatestWcdmaServingOrActiveSetUarfcnScramblingCode.Value.FirstOrDefault(
                 item => item.UarfcnIndex == carrierIndex);
-            return uarfcnScramblingCode != null ? uarfcnScramblingCode.Uarfcn : Uarfcn.InvalidValue;
+            return uarfcnScramblingCode != null ? uarfcnScramblingCode.Uarfcn : null;
         }
 
         /// <summary>
