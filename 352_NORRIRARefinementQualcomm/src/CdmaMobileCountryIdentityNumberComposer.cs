@@ -104,8 +104,9 @@ namespace NORRIRA.Refinement.Qualcomm
                     loopBreak = false;
                 }
             }
-            // Only the first three digits make up the result.
-            return (ushort) (digits[0] * 100 + digits[1] * 10 + digits[2]);
+            // Only the last three digits make up the result.
+            var count = digits.Count;
+            return (ushort) (digits[count - 3] * 100 + digits[count - 2] * 10 + digits[count - 1]);
         }
     }
 }

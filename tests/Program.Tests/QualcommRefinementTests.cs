@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
@@ -56,6 +57,16 @@ namespace Program.Tests
             var resolver = new NORRIRA.Refinement.Qualcomm.Resolver(QualcommDecoderTests.Container());
 
             Assert.IsType<NORRIRA.Refinement.Qualcomm.RadioMeasurement.RadioLinkTimeoutComposer>(resolver.Resolve<IComposer>("RadioLinkTimeout"));
+        }
+
+        [Fact]
+        public void CdmaMobileCountryCodeKeepsTheLastThreeDigitsWhenTheSumCarries()
+        {
+            // MCC 001 is sent as 990 (1000 + 100 + 1 - 111); 990 + 111 = 1101 borrows to 0001.
+            var convert = typeof(NORRIRA.Refinement.Qualcomm.CdmaMobileCountryIdentityNumberComposer).GetMethod(
+                "ConvertToCountryCode", BindingFlags.NonPublic | BindingFlags.Static);
+
+            Assert.Equal(1, (int)convert.Invoke(null, new object[] { (ushort)990 }));
         }
 
         private static void ComposeInThisDomain()
