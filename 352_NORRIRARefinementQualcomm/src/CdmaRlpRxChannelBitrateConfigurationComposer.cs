@@ -181,7 +181,7 @@ namespace NORRIRA.Refinement.Qualcomm
           {
             if (configurationByteCount[i][j] > 0)
             {
-              channelBitrateConfigurationList.Add(new Throughput(CdmaRlpRxChannelBitrateConfigurationComposer.PhysicalChannelRateLookup[j], Unit.BitPerSecond));
+              channelBitrateConfigurationList.Add(new Throughput(CdmaRlpRxChannelBitrateConfigurationComposer.PhysicalChannelRateLookup[j] * 100, Unit.BitPerSecond));
             }
           }
         }

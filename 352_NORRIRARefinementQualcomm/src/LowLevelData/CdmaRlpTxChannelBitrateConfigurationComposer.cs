@@ -143,7 +143,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     // twice.
                     if (frameDeviator[i][j] > 0)
                     {
-                        throughputs.Add(new Throughput(physicalChannelRateLookup[j], Unit.BitsPerSec));
+                        throughputs.Add(new Throughput(physicalChannelRateLookup[j] * 100, Unit.BitPerSecond));
                     }
                 }
             }
