@@ -80,8 +80,8 @@ namespace NORRIRA.Refinement.Qualcomm
                                 return;
                             }
 
-                            // A gap of 5000 or more emits nothing and keeps the stored counts.
-                            // Only the timestamp moves on.
+                            // A gap of 5000 or more emits nothing and takes the current counts
+                            // as the new baselines.
                             if (difftimestamp < 5000)
                             {
                                 var sessionThroughputMsDict_PdcpThr = new Dictionary<int, Throughput>();
@@ -127,6 +127,16 @@ namespace NORRIRA.Refinement.Qualcomm
                                 // One record per sub-packet, holding the bearers it lists. Bearers
                                 // not listed are left out and keep their old baseline.
                                 this.Create(msg.UtcTime, sessionThroughputMsDict_PdcpThr);
+                            }
+                            else
+                            {
+                                for (int j = 0; j < currentStruct.RadioBearers.Count; j++)
+                                {
+                                    int radioBearer = System.Convert.ToInt32(currentStruct.RadioBearers[j].RadioBearerConfigurationIndex);
+                                    this.trackCurrentRadioBearerState[radioBearer] = currentStruct.RadioBearers[j].TotalNumberOfPdcpDataPduDataBytesTransmitted
+                                                   + currentStruct.RadioBearers[j].TotalNumberOfPdcpControlPduDataBytesTransmitted
+                                                   - currentStruct.RadioBearers[j].TotalNumberOfPdcpSdusDiscardedTimerDiscard;
+                                }
                             }
                         }
                         else
