@@ -106,7 +106,7 @@ namespace NORRIRA.Refinement.Qualcomm
 			// Starting the span at the previous report's last grant covers the gap between
 			// reports. -1 lets ProcessRecords take the first grant here instead.
 			firstFrameNumber = this.lastFrameNumberInPreviousMessage;
-			lastFrameNumber = 0;
+			lastFrameNumber = -1;
 
 			if (msg.OptionalVersionKnown != null && msg.OptionalVersionKnown.OptionalVersionLt5 != null && msg.OptionalVersionKnown.OptionalVersionLt5.NumberOfRecords > 0)
 			{
