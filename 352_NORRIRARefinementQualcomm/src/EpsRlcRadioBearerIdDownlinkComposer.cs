@@ -88,6 +88,11 @@ namespace NORRIRA.Refinement.Qualcomm
                             return;
                         }
 
+                        if (subPacket.OptionalDownlinkStatistics == null)
+                        {
+                            continue;
+                        }
+
                         if (subPacket.OptionalDownlinkStatistics.OptionalVerLt3 != null)
                         {
                             foreach (var logicalChannels in subPacket.OptionalDownlinkStatistics.OptionalVerLt3.LogicalChannels)
