@@ -84,7 +84,7 @@ namespace NORRIRA.Refinement.Qualcomm {
                             return;
 
                         // A gap of 5 s or more is reported out of context; the timestamp still
-                        // moves on, but byte baselines are not refreshed.
+                        // moves on, and byte baselines are dropped so the next sample sets them.
                         if (timeDelta < 5000)
                         {
 
@@ -146,7 +146,10 @@ namespace NORRIRA.Refinement.Qualcomm {
 
                         }
                         else
+                        {
+                            lastTotalBytesForRadioBearer.Clear();
                             CreateOutOfContext(msg.UtcTime);
+                        }
                     }
                     // Setting this value allows us to use the next value to calculate the throughput
                     lastTimestampForRlcUlStatistics = timestamp;
