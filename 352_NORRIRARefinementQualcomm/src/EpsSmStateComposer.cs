@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Qualcomm
 	public class EpsSmStateComposer : global::NORRIRA.Refinement.Shared.EpsSmStateComposer
 	{
 		/// <summary>
-		/// Maps raw bearer states to reported values. Deactivate reports Setup. Bearer states not
+		/// Maps raw bearer states to reported values. Deactivate reports Inactive. Bearer states not
 		/// listed here are ignored and change nothing.
 		/// </summary>
 		private static Dictionary<LteBearerState, EpsSmStateValue> lookUpTable;
@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Qualcomm
 			table.Add(LteBearerState.EstablishRequest, EpsSmStateValue.Setup);
 			table.Add(LteBearerState.Originated, EpsSmStateValue.Setup);
 			table.Add(LteBearerState.EstablishAccepted, EpsSmStateValue.Active);
-			table.Add(LteBearerState.Deactivate, EpsSmStateValue.Setup);
+			table.Add(LteBearerState.Deactivate, EpsSmStateValue.Inactive);
 			lookUpTable = table;
 		}
 
