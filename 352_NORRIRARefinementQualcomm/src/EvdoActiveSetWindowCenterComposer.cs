@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.Qualcomm
       {
         var values = new System.Collections.Generic.List<double>();
         foreach (IeEvDoPilotInfo_ActiveSet ActivePilot in msg.OptionalActivePilots)
-          values.Add((double) ActivePilot.WinCenter_x2);
+          values.Add((double) ActivePilot.WinCenter_x2 / 2.0);
         this.CreateIfChanged(((global::NORRIRA.DataModel.Message) msg).UtcTime, (System.Collections.Generic.IEnumerable<double>) values);
       }
       else
