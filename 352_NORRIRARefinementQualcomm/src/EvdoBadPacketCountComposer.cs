@@ -50,7 +50,11 @@ namespace NORRIRA.Refinement.Qualcomm
                     {
                         if (null != carrierInfo.CarrierId)
                         {
-                            badPacketCounts[(int)carrierInfo.CarrierId.ChannelId] = (int)carrierInfo.NumBadPkts;
+                            int channelId = (int)carrierInfo.CarrierId.ChannelId;
+                            if (channelId >= 0 && channelId < badPacketCounts.Count)
+                            {
+                                badPacketCounts[channelId] = (int)carrierInfo.NumBadPkts;
+                            }
                         }
                         else
                         {
@@ -59,7 +63,8 @@ namespace NORRIRA.Refinement.Qualcomm
                     }
                     // Trims the list to one slot per reported carrier. With two carriers only
                     // indexes 0 and 1 stay, so the output length follows the carrier count.
-                    badPacketCounts.RemoveRange(msg.CarriersInfo.Count, badPacketCounts.Count - msg.CarriersInfo.Count);
+                    int keptCount = Math.Min(msg.CarriersInfo.Count, badPacketCounts.Count);
+                    badPacketCounts.RemoveRange(keptCount, badPacketCounts.Count - keptCount);
 
                     base.CreateIfChanged(msg.UtcTime, badPacketCounts);
                 }

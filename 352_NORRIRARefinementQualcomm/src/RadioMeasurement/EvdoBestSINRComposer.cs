@@ -82,7 +82,8 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 
                             // BASPPred is used directly as a zero-based index into the active set
                             // pilots. An index past the end leaves the slot at 0.
-                            if (basPredIndex < carrierInfo.ActiveSetPilots.Count
+                            if (carrierId < result.Count
+                                && basPredIndex < carrierInfo.ActiveSetPilots.Count
                                 && carrierInfo.ActiveSetPilots[basPredIndex].ASPFiltSinr != null
                                 && carrierInfo.ActiveSetPilots[basPredIndex].ASPFiltSinr.isValid != 0)
                             {
@@ -95,7 +96,10 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 
                     // The list is trimmed to the number of reported carriers. With 2 carriers,
                     // slots 0 and 1 are kept, so anything written to slot 2 or 3 is discarded.
-                    result.RemoveRange(msg.CarriersInfo.Count, 4 - msg.CarriersInfo.Count);
+                    if (msg.CarriersInfo.Count < result.Count)
+                    {
+                        result.RemoveRange(msg.CarriersInfo.Count, result.Count - msg.CarriersInfo.Count);
+                    }
                     // Emitted only when the list differs from the previous one.
                     this.CreateIfChanged(msg.UtcTime, result);
                 }
