@@ -58,9 +58,9 @@ namespace NORRIRA.Refinement.Qualcomm
                     List<double> winCenters = new List<double>();
                     foreach (IeEvDoPilotInfo_CandidateSet ie in msg.OptionalCandidatePilots)
                     {
-                        // The raw WinCenter_x2 value is used without scaling. List order follows
+                        // The WinCenter_x2 value is halved to the real window centre. List order follows
                         // the message order, and an empty candidate list yields an empty list.
-                        winCenters.Add(ie.WinCenter_x2);
+                        winCenters.Add(ie.WinCenter_x2 / 2.0);
                     }
 
                     base.CreateIfChanged(msg.UtcTime, winCenters);
