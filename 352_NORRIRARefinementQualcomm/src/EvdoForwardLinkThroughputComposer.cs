@@ -126,15 +126,15 @@ namespace NORRIRA.Refinement.Qualcomm
                     //If data was represented in the EVDO air link summary message, calculate throughput.
                     if (rev0ForwardPacketDiff.IsAnyTrafficData)
                     {
-                        // The baseline advances only here. When there is no traffic it stays put,
-                        // so the next diff and sequence gap span every message since the last one
-                        // with traffic.
+                        // The baseline advances on every decoded message, so each diff and
+                        // sequence gap span only the latest interval.
                         CalculateForwardLinkThroughput(msg.UtcTime, rev0ForwardPackets, rev0PerviousForwardPackets, rev0ForwardPacketDiff);
                         //Update previous packet to retain the state.
                         rev0PerviousForwardPackets.UpdatePackets(msg);
                         return;
                     }
-                    else if (LatestRadioTechnology.IsNotNullAndIsValid() &&
+                    rev0PerviousForwardPackets.UpdatePackets(msg);
+                    if (LatestRadioTechnology.IsNotNullAndIsValid() &&
                              LatestRadioTechnology.Value == global::NORRIRA.IdentityRepository.RadioTechnology.Evdo)
                     {
 
@@ -228,15 +228,16 @@ namespace NORRIRA.Refinement.Qualcomm
 
                     if (revASingleUserForwardPacketDiff.IsAnyTrafficData)
                     {
-                        // As with Rev0, the baseline moves only when traffic was seen. Quiet
-                        // messages widen the span of the next diff.
+                        // As with Rev0, the baseline moves on every decoded message, so each
+                        // diff spans only the latest interval.
                         CalculateForwardLinkThroughput(msg.UtcTime, revASingleForwardPackets, revASingleUserPerviousForwardPackets, revASingleUserForwardPacketDiff);
                         //Update previous packet to retain the state.
                         revASingleUserPerviousForwardPackets.UpdatePackets(msg);
                         return;
                     }
+                    revASingleUserPerviousForwardPackets.UpdatePackets(msg);
                     //if there is neither RevA nor Rev0 traffic on Evdo, we create a throughput of 0 
-                    else if (LatestRadioTechnology.IsNotNullAndIsValid() &&
+                    if (LatestRadioTechnology.IsNotNullAndIsValid() &&
                              LatestRadioTechnology.Value == global::NORRIRA.IdentityRepository.RadioTechnology.Evdo &&
                              !rev0ForwardPacketDiff.IsAnyTrafficData)
                     {
