@@ -211,10 +211,18 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
 				else
 				{
 					CreateSingleBlockErrorCountFirst(time, successCount);
-					CreateSingleBlockErrorRateFirst(time, new PercentageValue((double)successCount / (successCount + failCount), Unit.Percent));
-					CreateBlockErrorRateFirstPerCarrier(
-						time,
-						new[] { new PercentageValue((double)successCount / (successCount + failCount), Unit.Percent) });
+					if (successCount + failCount > 0)
+					{
+						CreateSingleBlockErrorRateFirst(time, new PercentageValue((double)successCount / (successCount + failCount), Unit.Percent));
+						CreateBlockErrorRateFirstPerCarrier(
+							time,
+							new[] { new PercentageValue((double)successCount / (successCount + failCount), Unit.Percent) });
+					}
+					else
+					{
+						CreateBlockErrorRateFirstOutOfContext(time);
+						CreateBlockErrorRateFirstPerCarrierOutOfContext(time);
+					}
 				}
 			}
 		}
