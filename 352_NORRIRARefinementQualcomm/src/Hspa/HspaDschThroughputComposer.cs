@@ -139,7 +139,15 @@
                  // is dropped.
                  if (info.CarrierInfo == 1)
                  {
-                     this.CreateSingleThroughput(utcTime, throughput[0]);
+                     if (throughput[0].IsValid)
+                     {
+                         this.CreateSingleThroughput(utcTime, throughput[0]);
+                     }
+                     else
+                     {
+                         this.CreateOutOfContext(utcTime);
+                     }
+
                      return;
                  }
 
