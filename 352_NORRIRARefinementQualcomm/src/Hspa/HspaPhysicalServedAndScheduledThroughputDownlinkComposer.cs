@@ -268,8 +268,8 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                 }
 
                 // This is stored whenever the packet has samples, even when nothing was emitted,
-                // so the next interval starts at this packet.
-                lastHsScchThroughputTimestamp = hardwareTimestamp;
+                // so the next interval starts at this packet. A missing timestamp clears it.
+                lastHsScchThroughputTimestamp = hardwareTimestamp > 0.0 ? hardwareTimestamp : (double?)null;
             }
         }
 
@@ -352,7 +352,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                     CreateInformationElements(time, composerInput, deltaTime, carrierCount);
                 }
 
-                lastHsScchThroughputTimestamp = hardwareTimestamp;
+                lastHsScchThroughputTimestamp = hardwareTimestamp > 0.0 ? hardwareTimestamp : (double?)null;
             }
         }
 
