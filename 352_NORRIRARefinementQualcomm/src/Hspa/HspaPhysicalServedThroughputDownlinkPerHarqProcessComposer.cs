@@ -238,9 +238,9 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                 double deltaTime = hardwareTimestamp - this.lastHsScchThroughputTimestamp.Value;
                 this.CreateInformationElements(time, processComposerInput, deltaTime);
             }
-            // Stored whether or not output was produced, so the next packet always measures from
-            // this one, including after a backwards step.
-            this.lastHsScchThroughputTimestamp = new double?(hardwareTimestamp);
+            // Stored whether or not output was produced, so the next packet measures from this
+            // one, including after a backwards step. A missing timestamp clears the baseline.
+            this.lastHsScchThroughputTimestamp = hardwareTimestamp > 0.0 ? new double?(hardwareTimestamp) : null;
         }
 
         private void OnHsdpaDecodeStatusV5Contents(UtcTime time, IeQ_Hsdpa_HS_DecodeStatusV5Contents contents)
@@ -306,7 +306,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                 double deltaTime = hardwareTimestamp - this.lastHsScchThroughputTimestamp.Value;
                 this.CreateInformationElements(time, processComposerInput, deltaTime);
             }
-            this.lastHsScchThroughputTimestamp = new double?(hardwareTimestamp);
+            this.lastHsScchThroughputTimestamp = hardwareTimestamp > 0.0 ? new double?(hardwareTimestamp) : null;
         }
 
         private void UpdateCarrierInfo(IeHsDecodeStatusSampleElementDetails sample, CarrierInfo carrierInfo)
