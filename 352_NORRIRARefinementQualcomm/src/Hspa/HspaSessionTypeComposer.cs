@@ -304,7 +304,7 @@ namespace NORRIRA.Refinement.Qualcomm.Hspa
                 }
                 else if (mimoHspaEnabled)
                 {
-                    UpdateIfNewSessionTypeIsHigherCapacity(HspaSessionTypeValue.DualcarrierHspaPlusMimo);
+                    UpdateIfNewSessionTypeIsHigherCapacity(HspaSessionTypeValue.SingleCarrierHspaPlusMimo);
                 }
                 else if (singlecarrierHspaEnabled)
                 {
