@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Qualcomm
     {
         #region Fields
 
-        private readonly CdmaPhoneState previousCdmaPhoneState;
+        private CdmaPhoneState previousCdmaPhoneState;
 
         #endregion
 
@@ -259,6 +259,8 @@ namespace NORRIRA.Refinement.Qualcomm
                     }
                 }
             }
+
+            previousCdmaPhoneState = LatestCdmaPhoneState;
         }
     }
 }
