@@ -111,7 +111,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // publishes immediately, whatever its time.
             if (lastTimeStamp != 0)
             {
-                if (timeStamp < nextTimeStamp)
+                if (timeStamp < nextTimeStamp && timeStamp >= lastTimeStamp)
                 {
                     return;
                 }
