@@ -28,7 +28,7 @@ namespace NORRIRA.Refinement.Qualcomm
     {
         private const int LiveReportingInterval = 500; //In ms 
 
-        private UtcTime latestMessageReportingTime;
+        private UtcTime latestMessageReportingTime = UtcTime.MinValue;
 
         #region IComposer
 

@@ -31,7 +31,7 @@ namespace NORRIRA.Refinement.Qualcomm
 		/// UtcTime.MinValue means no message has been seen yet. The first message seeds this
 		/// reference time.
 		/// </summary>
-		private UtcTime latestMessageReportingTime;
+		private UtcTime latestMessageReportingTime = UtcTime.MinValue;
 		
 		/// <summary>
 		/// Each message identity is routed to its own handler. Anything not matched falls through

@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		#region [PRIVATE FIELDS]
 
 		// To store the last message reporting time
-		UtcTime latestMessageReportingTime;
+		UtcTime latestMessageReportingTime = UtcTime.MinValue;
 		#endregion
 
 		/// <summary>
@@ -240,7 +240,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 				var timeDifference = msgTime.Subtract(this.latestMessageReportingTime);
 				if (timeDifference.TotalMilliseconds > LiveReportingInterval)
 				{
-					this.latestMessageReportingTime.AddMilliseconds(LiveReportingInterval);
+					this.latestMessageReportingTime = msgTime;
 					return statusUpdated;
 				}
 			}
