@@ -77,8 +77,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                                 return;
                             }
 
-                            // A gap of 5000 or more emits nothing and keeps the stored byte
-                            // counts. Only the timestamp moves on.
+                            // A gap of 5000 or more emits nothing and only resets the stored byte
+                            // counts to the current values.
                             if (difftimestamp < 5000)
                             {
                                 var sessionThroughputMsDict_PdcpThr = new Dictionary<int, Throughput>();
@@ -124,6 +124,16 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                                 // One record per sub-packet, holding the bearers it lists. Bearers
                                 // not listed are left out and keep their old baseline.
                                 this.Create(msg.UtcTime, sessionThroughputMsDict_PdcpThr);
+                            }
+                            else
+                            {
+                                for (int j = 0; j < currentStruct.RadioBearers.Count; j++)
+                                {
+                                    int radioBearer = System.Convert.ToInt32(currentStruct.RadioBearers[j].RadioBearerConfigurationIndex);
+                                    this.trackCurrentRadioBearerState[radioBearer] = currentStruct.RadioBearers[j].TotalNumberOfPdcpDataPduDataBytesReceived
+                                                   + currentStruct.RadioBearers[j].TotalNumberOfPdcpControlPduDataBytesReceived
+                                                   + currentStruct.RadioBearers[j].TotalNumberOfPdcpInvalidPdusBytes;
+                                }
                             }
                         }
                         else
