@@ -81,8 +81,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     Double throughputInBitsPerSecond_1 = 1000 * (totalTransportBlockSizePerSecond_1 / deltaTimeMS);
                     Double throughputInBitsPerSecond_2 = 1000 * (totalTransportBlockSizePerSecond_2 / deltaTimeMS);
 
-                    throughput_1 = new Throughput(throughputInBitsPerSecond_1, Unit.BitsPerSecond);
-                    throughput_2 = new Throughput(throughputInBitsPerSecond_2, Unit.BitsPerSecond);
+                    if (deltaTimeMS > 0)
+                    {
+                        throughput_1 = new Throughput(throughputInBitsPerSecond_1, Unit.BitsPerSecond);
+                        throughput_2 = new Throughput(throughputInBitsPerSecond_2, Unit.BitsPerSecond);
+                    }
                 }
 
                 // Both codeword keys are written for every carrier that has samples. Carriers with
