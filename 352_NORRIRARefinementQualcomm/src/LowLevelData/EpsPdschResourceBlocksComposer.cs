@@ -146,7 +146,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 // divisor as subframes with no allocation. E.g. a previous last of 100 and a first
                 // of 105 add 4. Across a wrap, a previous 10238 and a first of 2 become 10238 and
                 // 10242, adding 3.
-                if (this.lastFrameNumberInPreviousMessage != -1)
+                if (this.lastFrameNumberInPreviousMessage != -1 && minFrameNumberInMessage != -1)
                 {
                     if (minFrameNumberInMessage < this.lastFrameNumberInPreviousMessage)
                     {
