@@ -92,6 +92,9 @@ public class EpsPuschBlockErrorRateComposer : Shared.EpsPuschBlockErrorRateCompo
                         {
                             this.CreateEpsPuschBlockErrorRateOutOfContext(msg.UtcTime);
                         }
+
+                        newBlockCount = 0;
+                        retraRetransmissionCount = 0;
                     }
                 }
             }
