@@ -132,7 +132,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                         resourceBlocks = 0;
                         firstFrameNumber = lastFrameNumberInPreviousMessage;
 
-                        lastFrameNumber = 0;
+                        lastFrameNumber = firstFrameNumber;
                         if (msg.OptionalVersionKnown != null)
                         {
                             if (msg.OptionalVersionKnown.OptionalVersionLt5 != null
@@ -399,8 +399,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         /// Returns the RB count for a RIV. When a RIV has two candidate pairs, a pair is discarded
         /// if its first element plus (second element - 1) exceeds nRb, and the first element of the
         /// other pair is returned. Example for nRb 6, RIV 6: {2, 1} fits (2 + 0 = 2) and {6, 6}
-        /// does not (6 + 5 = 11), so the result is 2. An unknown RIV, or one with a single pair,
-        /// yields 0.
+        /// does not (6 + 5 = 11), so the result is 2. An unknown RIV yields 0, and a RIV with a
+        /// single pair yields the first element of that pair.
         /// </summary>
         private uint GetScheduledResourceBlocks(int nRb, uint rivVal)
         {
@@ -427,6 +427,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                             rbSet = values[0][0];
                         }
                     }
+                }
+                else if (values.Count == 1)
+                {
+                    rbSet = values[0][0];
                 }
             }
 
