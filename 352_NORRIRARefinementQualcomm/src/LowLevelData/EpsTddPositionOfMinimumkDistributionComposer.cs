@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         /// <summary>
         /// Counts for the current interval, indexed by minimum-k position 0 through 9.
         /// </summary>
-        private List<int> m_counter;
+        private List<int> m_counter = new List<int>(new int[10]);
 
         protected override IComposerTask OnActivate()
         {
