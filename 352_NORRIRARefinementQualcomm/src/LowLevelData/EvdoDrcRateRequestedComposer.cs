@@ -66,6 +66,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             if (msg.TryDecodeMessage())
             {
                 // See if we got the drc buffer
+                this.drcRequestedAverage = null;
                 if (msg.Contents.Any())
                 {
                     // A new calculator is created for each message, so the average covers only
@@ -106,8 +107,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 }
                 else
                 {
-                    // This branch is reached only while no message with contents has been seen.
-                    // Once the field is set, it is kept between messages.
+                    // This branch is reached when the current message has no contents.
+                    // The field is cleared for each message.
                     this.CreateOutOfContext(msg.UtcTime);
                 }
             }
