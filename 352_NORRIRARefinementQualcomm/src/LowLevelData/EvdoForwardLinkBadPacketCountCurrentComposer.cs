@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 		{
 			if (msg.TryDecodeMessage ()) 
 			{
-				if (LatestRadioTechnology.IsNotNullAndInContext () && LatestRadioTechnology.Value == RadioTechnology.REVA) 
+				if (LatestRadioTechnology.IsNotNullAndInContext () && LatestRadioTechnology.Value == RadioTechnology.Cdma2000_1xEvDo_Rev_0) 
 				{
 					// The first message only seeds the baseline and creates no sample, since there
 					// is nothing yet to subtract from.
@@ -203,9 +203,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 					tempMultiUserPacket.UpdatePackets (msg);
 
 					revAMultiUserForwardPacketDiff = tempMultiUserPacket.Substract (revAPreviousMultiUserForwardPacket, tempMultiUserPacket);
-					isAnyRev0ForwardPacketsReceived =  revAMultiUserForwardPacketDiff.IsAnyTrafficData;
+					isAnyRevAForwardMultiPacketsReceived =  revAMultiUserForwardPacketDiff.IsAnyTrafficData;
 
-					if (isAnyRev0ForwardPacketsReceived) 
+					if (isAnyRevAForwardMultiPacketsReceived) 
 					{
 						// Twenty-one leading zeros plus five multi-user counts give the same
 						// 26-entry layout as the single-user row.
@@ -225,7 +225,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 						// traffic has been reported.
 						revAPreviousMultiUserForwardPacket.UpdatePackets(msg);
 					} 
-					else if (!isAnyRevAForwardMultiPacketsReceived) 
+					else if (!isAnyRevAForwardPacketsReceived) 
 					{
 						var curValues = new List<int>();
 						for (int i = 0; i < 26; i++) 
