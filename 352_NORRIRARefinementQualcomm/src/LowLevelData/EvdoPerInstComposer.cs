@@ -100,11 +100,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     continue;
                 }
 
-                // The channel id must be below 4, or the list index throws.
+                // A channel id of 4 or more has no slot and is skipped.
                 byte carrierId = info.CarrierId.ChannelId;
                 var nbrBadPackets = LatestEvdoBadPacketCount.ToInt32(carrierId, Unit.None);
 
-                if (nbrBadPackets.HasValue && info.NumBadPkts <= 16)
+                if (carrierId < values.Count && nbrBadPackets.HasValue && nbrBadPackets.Value <= 16)
                 {
                     // The rate is the bad-packet count out of 16. For example, 4 bad packets gives
                     // 0.25.
@@ -112,9 +112,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 }
             }
 
-            // Trims the list to the number of reported carriers, which must be at most 4. A
-            // carrier whose channel id is not below that count is dropped.
-            values.RemoveRange(msg.CarriersInfo.Count, 4 - msg.CarriersInfo.Count);
+            // Trims the list to the number of reported carriers, at most 4. A carrier whose
+            // channel id is not below that count is dropped.
+            int keptCount = System.Math.Min(msg.CarriersInfo.Count, values.Count);
+            values.RemoveRange(keptCount, values.Count - keptCount);
             Create(
                 msg.UtcTime,
                 values.AsReadOnly());                
