@@ -46,8 +46,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 double average = 20.0 * Math.Log10((double)sumpilotGain / (double)msg.NumRecords);
                 // RRI-to-pilot ratio in dB, taken as the difference of the two mean gains in dB.
                 // For example, mean RRI 200 over mean pilot 100 gives about 6.02, which rounds to
-                // 6. A zero sum makes Log10 infinite, and Convert.ToInt16 then throws.
-                base.Create(msg.UtcTime, Convert.ToInt16(20.0 * Math.Log10((double)sumrriGain / (double)msg.NumRecords) - average));
+                // 6. A zero sum would make Log10 infinite, so such packets are skipped.
+                if ((sumpilotGain > 0) && (sumrriGain > 0))
+                {
+                    base.Create(msg.UtcTime, Convert.ToInt16(20.0 * Math.Log10((double)sumrriGain / (double)msg.NumRecords) - average));
+                }
             }
         }
     }
