@@ -53,9 +53,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 return;
             }
 
-            // Only messages carrying OptionalVerGt3 produce a value. Failed decodes leave the
-            // previous value.
-            if (msg.TryDecodeMessage() && msg.OptionalVerGt3 != null)
+            // Only messages carrying OptionalVerGt3 with at least one ACK or NACK produce a value.
+            // Failed decodes leave the previous value.
+            if (msg.TryDecodeMessage() && msg.OptionalVerGt3 != null
+              && msg.OptionalVerGt3.num_tot_ack_2secs + msg.OptionalVerGt3.num_tot_nack_2secs > 0)
             {
                 // The rate is NACKs over ACKs plus NACKs, given as a fraction with Unit.Ratio
                 // rather than as a percentage. The double cast keeps integer division from
