@@ -59,6 +59,24 @@ namespace Program.Tests
             Assert.IsType<NORRIRA.Refinement.Qualcomm.RadioMeasurement.RadioLinkTimeoutComposer>(resolver.Resolve<IComposer>("RadioLinkTimeout"));
         }
 
+        // A TD-SCDMA L1 DPCH DL configuration record (log code 0xD013) with one timeslot gives that timeslot's code
+        // channel bitmap as the code number list (352's TdscdmaPhysicalChannelCodeNumberComposer).
+        [Fact]
+        public void TdscdmaCodeNumbersAreTheDownlinkTimeslotCodes()
+        {
+            // Version 1; CCTrCH, UARFCN, CPI, activation time, interleaving and repetition all 0; then the byte with
+            // the number of timeslots (1) in bits 2..4; the timeslot: 4 bytes of settings, code channel bitmap 5, 2 spare.
+            Message message = QualcommDecoderTests.Identify(QualcommDecoderTests.Container(),
+                QualcommDecoderTests.LogRecord(0xD013, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0x04, 0, 0, 0, 0, 5, 0, 0, 0));
+            var composer = new NORRIRA.Refinement.Qualcomm.LowLevelData.TdscdmaPhysicalChannelCodeNumberComposer();
+            composer.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()));
+
+            var sent = new List<string>();
+            composer.Compose(message, ie => sent.Add(string.Join(",", ((NORRIRA.InformationElement.TdscdmaPhysicalChannelCodeNumber)ie).Value)));
+
+            Assert.Equal(new[] { "5" }, sent);
+        }
+
         [Fact]
         public void CdmaMobileCountryCodeKeepsTheLastThreeDigitsWhenTheSumCarries()
         {

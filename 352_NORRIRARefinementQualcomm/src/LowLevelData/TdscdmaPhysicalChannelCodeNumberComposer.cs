@@ -27,7 +27,12 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         /// <summary>
         /// The value list.
         /// </summary>
-        private readonly List<int?> valueList;
+        private readonly List<int?> valueList = new List<int?>();
+
+        /// <summary>
+        /// Number of entries held from the last downlink configuration
+        /// </summary>
+        private int downlinkEntryCount;
 
         #endregion
 
@@ -90,6 +95,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     }
                 }
 
+                this.downlinkEntryCount = this.valueList.Count;
+
                 // If there is no version 1 block or no timeslots, the list stays empty. That case
                 // is reported as out of context rather than as an empty value.
                 if (this.valueList.Count == 0)
@@ -112,8 +119,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // An undecodable message leaves the list and the output untouched.
             if (msg.TryDecodeMessage())
             {
-                // This handler appends without clearing. Only the downlink handler starts a fresh
-                // list, so uplink entries follow whatever entries the list already holds.
+                // Uplink entries from an earlier uplink message are dropped, then the new uplink
+                // entries are appended after the entries held from the downlink handler.
+                this.valueList.RemoveRange(this.downlinkEntryCount, this.valueList.Count - this.downlinkEntryCount);
                 foreach (QualcommTdscdmaL1UlDpchConfigurations.UIDpchTsInfoElement info in msg.UIDpchTsInfo)
                 {
                     // Only the first channel code of each uplink timeslot is used, so ChanCode
