@@ -131,8 +131,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // An undecodable message is ignored and the list keeps its current entries.
             if (msg.TryDecodeMessage())
             {
-                // The list is not cleared here. Uplink entries are appended after the entries
-                // already held, and only the downlink handler starts a fresh list.
+                // The list is not cleared here. Earlier uplink entries are replaced, new uplink entries
+                // are appended after the downlink entries already held, and only the downlink handler
+                // starts a fresh list.
+                this.valueList.RemoveAll(value => value == 0);
                 foreach (QualcommTdscdmaL1UlDpchConfigurations.UIDpchTsInfoElement info in msg.UIDpchTsInfo)
                 {
                     // Each uplink timeslot adds the value 0, which keeps it apart from the
