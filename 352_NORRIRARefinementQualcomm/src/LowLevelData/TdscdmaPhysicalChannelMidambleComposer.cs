@@ -33,6 +33,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         /// Midamble config list
         /// </summary>
         private readonly List<int> midambleConfigList;
+
+        /// <summary>
+        /// Number of entries held from the last downlink configuration
+        /// </summary>
+        private int downlinkEntryCount;
         #endregion
 
         #region Construction
@@ -114,6 +119,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     }
                 }
 
+                this.downlinkEntryCount = this.midambleShiftList.Count;
+
                 // Only the shift list is counted. The configuration list has the same length
                 // because both are filled side by side.
                 if (midambleShiftList.Count > 0)
@@ -140,8 +147,10 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             if (msg.TryDecodeMessage())
             {
-                // Uplink entries are appended to both lists without clearing. Only the downlink
-                // handler starts fresh lists, so uplink entries follow any entries already held.
+                // Uplink entries from an earlier uplink message are dropped, then the new uplink
+                // entries are appended after the entries held from the downlink handler.
+                this.midambleShiftList.RemoveRange(this.downlinkEntryCount, this.midambleShiftList.Count - this.downlinkEntryCount);
+                this.midambleConfigList.RemoveRange(this.downlinkEntryCount, this.midambleConfigList.Count - this.downlinkEntryCount);
                 foreach (QualcommTdscdmaL1UlDpchConfigurations.UIDpchTsInfoElement info in msg.UIDpchTsInfo)
                 {
                     this.midambleShiftList.Add(info.MidambleShift);
