@@ -32,6 +32,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         /// </summary>
         private readonly List<int?> valueList;
 
+        /// <summary>
+        /// Number of entries held from the last downlink configuration
+        /// </summary>
+        private int downlinkEntryCount;
+
         public TdscdmaPhysicalChannelSpreadingFactorComposer()
         {
             valueList = new List<int?>();
@@ -68,12 +73,17 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 // including any uplink entries appended since.
                 valueList.Clear();
 
-                foreach (var stuff in msg.OptionalVersion1.DlDpchTsInfo)
+                if (msg.OptionalVersion1 != null)
                 {
-                    // Every downlink timeslot entry contributes a fixed 16 and the entry itself is
-                    // not read. Three timeslots give [16, 16, 16].
-                    valueList.Add(16);
+                    foreach (var stuff in msg.OptionalVersion1.DlDpchTsInfo)
+                    {
+                        // Every downlink timeslot entry contributes a fixed 16 and the entry itself is
+                        // not read. Three timeslots give [16, 16, 16].
+                        valueList.Add(16);
+                    }
                 }
+
+                downlinkEntryCount = valueList.Count;
 
                 // An empty list is reported as out of context rather than published as an empty
                 // value.
@@ -92,8 +102,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         {
             if (msg.TryDecodeMessage())
             {
-                // Nothing is cleared before appending, so repeated uplink messages keep adding to
-                // the list until the next downlink message.
+                // Uplink entries from an earlier uplink message are dropped, then the new uplink
+                // entries are appended after the entries held from the downlink handler.
+                valueList.RemoveRange(downlinkEntryCount, valueList.Count - downlinkEntryCount);
                 foreach (var tsInfo in msg.UIDpchTsInfo)
                 {
                     // Only the first spreading factor of each timeslot is used.
