@@ -15,7 +15,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
     [ComposerProducerIdentity((ProducerIdentity)4082)]
     public class TdscdmaPhysicalChannelTimeslotComposer : NORRIRA.Refinement.Shared.TdscdmaPhysicalChannelTimeslotComposer
     {
-        private List<int> valueList;
+        private List<int> valueList = new List<int>();
+        private int downlinkEntryCount;
         protected override IComposerTask OnActivate()
         {
             return ComposerTaskBuilder.Choice(
@@ -46,6 +47,8 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                         valueList.Add((int)i.tsNum);
                     }
 
+                downlinkEntryCount = valueList.Count;
+
                 // verify list is not empty
                 if (valueList.Count != 0)
                 {
@@ -59,13 +62,14 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
         }
 
         /// <summary>
-        /// Unlike the downlink handler this appends without clearing, so uplink timeslot numbers
-        /// follow the downlink ones.
+        /// Unlike the downlink handler this keeps the downlink entries and replaces only the
+        /// uplink ones, so uplink timeslot numbers follow the downlink ones.
         /// </summary>
         private void OnQualcommTdscdmaL1UlDpchConfigurations(QualcommTdscdmaL1UlDpchConfigurations msg)
         {
             if (LatestRadioTechnology == RadioTechnology.TdScdma && msg.TryDecodeMessage())
             {
+                valueList.RemoveRange(downlinkEntryCount, valueList.Count - downlinkEntryCount);
                 foreach (var i in msg.UIDpchTsInfo)
                 {
                     valueList.Add((int)i.TsNum);
