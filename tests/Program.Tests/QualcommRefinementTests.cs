@@ -77,6 +77,30 @@ namespace Program.Tests
             Assert.Equal(new[] { "5" }, sent);
         }
 
+        // 352's TD-SCDMA RLC bearer throughput: two TD-SCDMA DL RLC AM statistics records (log code 0xD08F) 500 ms apart,
+        // bearer 1's received PDU bytes going from 1000 to 3500, give 2500 bytes * 8 / 500 ms = 40 kbit/s.
+        [Fact]
+        public void TdscdmaRlcBearerThroughputIsTheByteIncreaseInKilobitsPerSecond()
+        {
+            IUnityContainer container = QualcommDecoderTests.Container();
+            var composer = new NORRIRA.Refinement.Qualcomm.LowLevelData.TdscdmaRlcRadioBearerThroughputDownlinkComposer();
+            composer.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()));
+            var sent = new List<NORRIRA.Domain.Refinement.InformationElement>();
+            composer.Compose(QualcommDecoderTests.Identify(container, TdscdmaDlRlcAmStatistics(800, 1000)), sent.Add);
+            composer.Compose(QualcommDecoderTests.Identify(container, TdscdmaDlRlcAmStatistics(1200, 3500)), sent.Add);
+
+            var throughput = Assert.IsType<NORRIRA.InformationElement.TdscdmaRlcRadioBearerThroughputDownlink>(sent.Last());
+            Assert.Equal(40.0, throughput.Value.Single().ToDouble(NORRIRA.DataModel.Unit.KilobitsPerSecond).Value, 6);
+        }
+
+        // Version 1, one AM entity: data and control RLC id 1, channel type 0, the received PDU bytes, then the received
+        // SDU bytes and six 16-bit counters, all 0.
+        private static byte[] TdscdmaDlRlcAmStatistics(ushort count1p25, uint pduBytes)
+        {
+            var entity = new byte[] { 1, 1, 0 }.Concat(BitConverter.GetBytes(pduBytes)).Concat(new byte[16]);
+            return QualcommDecoderTests.LogRecordAt(count1p25, 0xD08F, new byte[] { 1, 1 }.Concat(entity).ToArray());
+        }
+
         [Fact]
         public void CdmaMobileCountryCodeKeepsTheLastThreeDigitsWhenTheSumCarries()
         {

@@ -81,9 +81,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     // context.
                     if (rlcDlAmStat.TotNumPduByteRxd >= oldCount)
                     {
-                        // The byte increase times 1000 divided by the interval in ms. For example,
-                        // 2500 bytes over 500 ms gives 5000.
-                        var value = new Throughput((rlcDlAmStat.TotNumPduByteRxd - oldCount) * 1000 / dt ,Unit.KiloBitsPerSecond);
+                        // The byte increase times 8 divided by the interval in ms, in kbit/s. For example,
+                        // 2500 bytes over 500 ms gives 40.
+                        var value = new Throughput((rlcDlAmStat.TotNumPduByteRxd - oldCount) * 8.0 / dt ,Unit.KiloBitsPerSecond);
                         throughputs.Add(value);
                     }
                     else
