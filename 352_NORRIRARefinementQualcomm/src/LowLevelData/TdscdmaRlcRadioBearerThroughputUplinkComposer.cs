@@ -78,9 +78,9 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                             // message as out of context.
                             if (rlcUlAmStat.TotNumPduByteTxd >= oldCount)
                             {
-                                // The byte increase times 1000 divided by the interval in ms. For
-                                // example, 1200 bytes over 300 ms gives 4000.
-                                var value = new Throughput((rlcUlAmStat.TotNumPduByteTxd - oldCount) * 1000 / dt, Unit.KiloBitsPerSecond);
+                                // The byte increase times 8 divided by the interval in ms, in kbit/s. For
+                                // example, 1200 bytes over 300 ms gives 32.
+                                var value = new Throughput((rlcUlAmStat.TotNumPduByteTxd - oldCount) * 8.0 / dt, Unit.KiloBitsPerSecond);
                                 throughputs.Add(value);
                             }
                             else
