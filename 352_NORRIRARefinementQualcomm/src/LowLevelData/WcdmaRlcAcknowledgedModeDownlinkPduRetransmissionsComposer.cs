@@ -60,7 +60,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 				 foreach (IeDlRlcAm_LogicChannel newParameter in msg.DlRlcAmStatistics_LogicChanArray)
 				 {
 					 id = newParameter.LogDataDlRlcId;
-					 this.LastValues.Add(id, newParameter);
+					 this.LastValues[id] = newParameter;
 				 }
 				 return;
 			 }

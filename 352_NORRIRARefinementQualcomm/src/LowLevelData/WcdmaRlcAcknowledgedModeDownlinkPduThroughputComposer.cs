@@ -66,7 +66,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			 {
 				 foreach (IeDlRlcAm_LogicChannel newParameter in msg.DlRlcAmStatistics_LogicChanArray)
 				 {
-					 LastValues.Add(newParameter.LogDataDlRlcId, newParameter);
+					 LastValues[newParameter.LogDataDlRlcId] = newParameter;
 				 }
 				 return;
 			 }

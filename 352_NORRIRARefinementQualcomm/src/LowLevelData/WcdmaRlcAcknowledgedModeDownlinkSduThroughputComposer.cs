@@ -85,9 +85,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 {
                     foreach (IeDlRlcAm_LogicChannel logDlRlcAm in msg.DlRlcAmStatistics_LogicChanArray)
                     {
-                        // Add throws on an id that repeats within this message, unlike the indexer
-                        // used below.
-                        this.LastValues.Add(logDlRlcAm.LogDataDlRlcId, logDlRlcAm);
+                        this.LastValues[logDlRlcAm.LogDataDlRlcId] = logDlRlcAm;
                     }
 
                     return;

@@ -61,12 +61,11 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             currentTime = msg.UtcTime.Time;
 
             // The first message with a channel array only seeds the baseline and emits nothing.
-            // Add throws on a repeated channel id.
             if (LastValues.Count == 0)
             {
                 foreach (IeDlRlcAm_LogicChannel ch in msg.DlRlcAmStatistics_LogicChanArray)
                 {
-                    LastValues.Add(ch.LogDataDlRlcId, ch);
+                    LastValues[ch.LogDataDlRlcId] = ch;
                 }
                 return;
             }

@@ -788,7 +788,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
                     foreach (var channel in msg.DlRlcAmStatistics_LogicChanArray)
                     {
                         var key = channel.LogDataDlRlcId;
-                        LastValues.Add(key, channel);
+                        LastValues[key] = channel;
                     }
 
                     return false;
