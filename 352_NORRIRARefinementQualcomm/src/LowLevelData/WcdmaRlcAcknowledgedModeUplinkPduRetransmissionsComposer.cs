@@ -113,8 +113,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                     foreach (IeUlRlcAm_LogicChannel logicalChannel in content.UlRlcAmStatistics_LogicChanArray)
                     {
                         byte id = logicalChannel.LogDataUlRlcId;
-                        // Add throws if an ID repeats within this first array.
-                        LastValues.Add(id, logicalChannel);
+                        LastValues[id] = logicalChannel;
                     }
                 }
                 else

@@ -98,13 +98,12 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
             // seeding message.
             currentTime = time.Time;
 
-            // The first non-empty message only sets the baseline and emits nothing. Add throws if
-            // a channel id repeats within this message.
+            // The first non-empty message only sets the baseline and emits nothing.
             if (LastValues.Count == 0)
             {
                 foreach (IeUlRlcAm_LogicChannel ch in content.UlRlcAmStatistics_LogicChanArray)
                 {
-                    LastValues.Add(ch.LogDataUlRlcId, ch);
+                    LastValues[ch.LogDataUlRlcId] = ch;
                 }
                 return;
             }

@@ -146,7 +146,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
                 // it.
                 foreach (IeUlRlcAm_LogicChannel msg in content.UlRlcAmStatistics_LogicChanArray)
                 {
-                    LastValues.Add(msg.LogDataUlRlcId, msg);
+                    LastValues[msg.LogDataUlRlcId] = msg;
                 }
             }
 

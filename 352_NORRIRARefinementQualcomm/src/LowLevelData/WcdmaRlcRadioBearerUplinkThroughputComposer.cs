@@ -209,7 +209,7 @@ namespace NORRIRA.Refinement.Qualcomm.LowLevelData
 			{
 				foreach (IeUlRlcAm_LogicChannel logicChannel in content.UlRlcAmStatistics_LogicChanArray)
 				{
-					LastValues.Add(logicChannel.LogDataUlRlcId, logicChannel);
+					LastValues[logicChannel.LogDataUlRlcId] = logicChannel;
 				}
 				return;
 			}

@@ -885,7 +885,7 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
                 {
                     foreach (var channel in msg.contents.UlRlcAmStatistics_LogicChanArray)
                     {
-                        LastValues.Add(channel.LogDataUlRlcId, channel);
+                        LastValues[channel.LogDataUlRlcId] = channel;
                     }
 
                     return false;
