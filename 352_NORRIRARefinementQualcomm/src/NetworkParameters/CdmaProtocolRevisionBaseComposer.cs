@@ -60,9 +60,10 @@ namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
             }
 
             var pRev = msg.OptionalContents.P_REV;
-            // Revisions above 7 are never recorded. They become out of context only when this same
-            // snapshot moved the state to Unavailable, and are dropped otherwise.
-            if (pRev > 7)
+            // Revisions above 7 are never recorded, nor is any revision from a snapshot that moved
+            // the state to Unavailable; that one becomes out of context. Other revisions above 7
+            // are dropped.
+            if (pRev > 7 || valueIsInvalid)
             {
                 if (valueIsInvalid)
                     this.CreateOutOfContext(msg.UtcTime);
