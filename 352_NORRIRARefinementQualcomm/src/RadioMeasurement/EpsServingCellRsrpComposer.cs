@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
 	[ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)QualcommMessageIdentity.QualcommLteMl1ServingCellMeasurementResult)]
 	public class EpsServingCellRsrpComposer : EpsServingCellRsrpComposerShared
 	{
-		private readonly Dictionary<Tuple<Earfcn, int>, EpsRsrp> servingCellRsrpValues;
+		private readonly Dictionary<Tuple<Earfcn, int>, EpsRsrp> servingCellRsrpValues = new Dictionary<Tuple<Earfcn, int>, EpsRsrp>();
 
 		/// <summary>
 		/// Each Receive filters on message identity as well as type, so only the two identities
