@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement {
         /// Works the same way as the uplink switch. It is true from construction, and the first
         /// compressed mode packet clears it for good, after which sync packets are ignored.
         /// </summary>
-        private bool useOnQualcommL1PowerControlSyncLogPacketMessage;
+        private bool useOnQualcommL1PowerControlSyncLogPacketMessage = true;
 
         protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate() {
             return Refinement.Composer.ComposerTaskBuilder.Choice(new NORRIRA.Refinement.Composer.IComposerTask[] {
