@@ -523,11 +523,11 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             tempList.Add(ReceivedSignalStrength.InvalidValue);
             signalStrengths = tempList;
             //within a tempList first ReceivedSignalStrength will have value as chain0 and second ReceivedSignalStrength will have value of chain1
-            double primaryDouble = 0;
+            double? primaryDouble = null;
 
 			var primaryRxAgcContent = contents.OptionalRxAgc;
             // The raw value must lie in -1024..1023 inclusive. Otherwise the PN Rx AGC is tried
-            // with the same range. If neither qualifies, chain 0 is built from 0.
+            // with the same range. If neither qualifies, chain 0 stays invalid.
             if (primaryRxAgcContent != null && (primaryRxAgcContent.raw_RxAgc >= -1024 && primaryRxAgcContent.raw_RxAgc <= 1023))
                 primaryDouble = primaryRxAgcContent.RxAgc_dBmx100/100.0;
             else
@@ -538,7 +538,8 @@ namespace NORRIRA.Refinement.Qualcomm.RadioMeasurement
             }
             
 
-            signalStrengths[0] = new ReceivedSignalStrength(primaryDouble, Unit.Decibel);
+            if (primaryDouble != null)
+                signalStrengths[0] = new ReceivedSignalStrength((double) primaryDouble, Unit.Decibel);
 
             // In connected mode list search messages never produce a report, so connected-mode
             // values come only from the other handlers.
