@@ -47,7 +47,7 @@ namespace NORRIRA.Refinement.Qualcomm.RandomAccess
             // place.
             if (msg.TryDecodeMessage())
             {
-                if (msg.ProbeNumStep <= InvalidProbeNumberOfSteps)
+                if (msg.ProbeNumStep < InvalidProbeNumberOfSteps)
                 {
                     base.Create(msg.UtcTime, msg.ProbeNumStep);
                 }
