@@ -63,6 +63,11 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
 
     private void OnQualcomm1xEvdoPilotSetsVer2(Qualcomm1xEvdoPilotSetsVer2 msg)
     {
+      if(msg.TryDecodeMessage() == false)
+      {
+        return;
+      }
+
       bool evdoRelatedSearch = false;
       // Same searcher-state list as CdmaRfChannelComposer.EvdoServiceFromSearcherState; a listed
       // state or a recorded EV-DO service reports the band class, otherwise out of context is
