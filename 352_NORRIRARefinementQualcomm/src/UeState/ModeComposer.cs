@@ -376,7 +376,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
                     case (byte)QualcommPhoneState.IsConveringShortDataBurst:
                     case (byte)QualcommPhoneState.IsCallControlBeingPerformed:
                     {
-                        this.GoConditionallyToIdleCs(msg);
+                        this.GoToDedicatedCheckPacket(msg);
                         return;
                     }
 
