@@ -382,7 +382,7 @@ namespace NORRIRA.Refinement.Qualcomm.UeState
                 {
                     if (!this.issSupportingCmServingSystemEvent)
                     {
-                        SetValue(RadioTechnology.Wcdma);
+                        SetValue(RadioTechnology.Gsm);
                     }
                 }
                 else
