@@ -287,6 +287,10 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
                 // score.
                 sqiMos = 100; // return as invalid value
             }
+            catch (IndexOutOfRangeException)
+            {
+                sqiMos = 100; // return as invalid value
+            }
             return sqiMos;
         }
 
