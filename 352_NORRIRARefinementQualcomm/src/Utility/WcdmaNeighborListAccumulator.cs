@@ -90,9 +90,9 @@ namespace NORRIRA.Refinement.Qualcomm.Utility
                 }
             }
 
-            // Always appends. Only the reused-cells branch clears first; otherwise the new cells
-            // follow the old ones. When the old set was empty, the new set is stored with no
-            // pruning.
+            // The new cells replace the old ones. When the old set was empty, the new set is
+            // stored with no pruning.
+            activeSet.Clear();
             activeSet.AddRange(newActiveSet);
         }
 
