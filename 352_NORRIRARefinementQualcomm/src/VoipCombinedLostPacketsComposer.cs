@@ -89,7 +89,11 @@ namespace NORRIRA.Refinement.Qualcomm
                     {
                         // The gap is counted as lost packets, e.g. last 10 and now 13 gives
                         // expected 11 and adds 2.
-                        OnPacketLost(sequence - expected);
+                        var gap = (short)(sequence - expected);
+                        if (gap > 0)
+                        {
+                            OnPacketLost(gap);
+                        }
                     }
                 }
                 // Kept even after a gap, so the next gap is measured from this packet.
