@@ -125,16 +125,17 @@ namespace NORRIRA.Refinement.Qualcomm
             
             if (quavilorMeasurementPeriodStart == null) quavilorMeasurementPeriodStart = msg.UtcTime;
 
-            // A lower number is a late arrival. It is no longer missing and must not move the
-            // highest number seen. The comparison is false while no number has been seen yet.
-            if (msg.RtpSequenceNumber < lastRecivedRtpInfoMessageSequenceNumber)
+            // A number behind the highest seen, allowing for 16-bit wraparound, is a late arrival,
+            // and so is a repeat of the highest. It is no longer missing and must not move the
+            // highest number seen. The check is false while no number has been seen yet.
+            if (lastRecivedRtpInfoMessageSequenceNumber != null && ((msg.RtpSequenceNumber - lastRecivedRtpInfoMessageSequenceNumber.Value - 1) & 0xFFFF) >= 0x7FFF)
             {
                 missingRtpInfoMessageSequenceNumber.Remove(msg.RtpSequenceNumber);
                 return;
             }
             // Adds every number skipped since the highest seen. Example: last 10, this 13 adds 11
             // and 12. With no previous number, current starts null, so nothing is added.
-            for (var current = lastRecivedRtpInfoMessageSequenceNumber != null ? (int)lastRecivedRtpInfoMessageSequenceNumber + 1 : (int?)null; current < msg.RtpSequenceNumber; current++)
+            for (var current = lastRecivedRtpInfoMessageSequenceNumber != null ? ((int)lastRecivedRtpInfoMessageSequenceNumber + 1) & 0xFFFF : (int?)null; current != null && current != msg.RtpSequenceNumber; current = (current + 1) & 0xFFFF)
             {
                 missingRtpInfoMessageSequenceNumber.Add(current.Value);
             }
@@ -157,8 +158,8 @@ namespace NORRIRA.Refinement.Qualcomm
             }
             // Sequence numbers skipped between two frame messages count as overruns, except those
             // that never arrived as RTP info messages. Example: last frame 20, this frame 24,
-            // missing set {22}: 21 and 23 give 2 overruns.
-            for (var current = (lastRecivedRtpFrameInfoMessageSequenceNumber ?? -1) + 1; current < msg.RtpSequenceNumber; current++)
+            // missing set {22}: 21 and 23 give 2 overruns. 65535 is followed by 0.
+            for (var current = (lastRecivedRtpFrameInfoMessageSequenceNumber.Value + 1) & 0xFFFF; ((msg.RtpSequenceNumber - current) & 0xFFFF) < 0x8000 && current != msg.RtpSequenceNumber; current = (current + 1) & 0xFFFF)
             {
                 if (!missingRtpInfoMessageSequenceNumber.Contains(current))
                     bufferOverrun++;
