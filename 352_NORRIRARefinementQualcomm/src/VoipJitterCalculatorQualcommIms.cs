@@ -47,6 +47,7 @@ namespace NORRIRA.Refinement.Qualcomm
                     {
                         // Packet loss may occurred, reset last RTP timestamp change.
                         lastRtpTimestampStepsize = null;
+                        lastTransit = null;
                     }
 
                     // The previous transit is seeded only once a step size is known, using the
