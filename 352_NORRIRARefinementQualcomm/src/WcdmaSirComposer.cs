@@ -263,7 +263,7 @@ namespace NORRIRA.Refinement.Qualcomm
         {
             if (LatestRrcState.IsNotNullAndInContext())
             {
-                return LatestRrcState.Value != Business.RrcStateValue.Idle;
+                return LatestRrcState.Value == Business.RrcStateValue.Idle;
             }
 
             return false;

@@ -101,6 +101,23 @@ namespace Program.Tests
             return QualcommDecoderTests.LogRecordAt(count1p25, 0xD08F, new byte[] { 1, 1 }.Concat(entity).ToArray());
         }
 
+        // 352's WCDMA SIR: after the RRC state Connected, a SIR log report (log code 0x0BAE) of 1234 hundredths gives
+        // 12.34.
+        [Fact]
+        public void WcdmaSirIsComposedWhileTheRrcStateIsConnected()
+        {
+            IUnityContainer container = QualcommDecoderTests.Container();
+            var composer = new NORRIRA.Refinement.Qualcomm.WcdmaSirComposer();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            composer.Activate(provider);
+            var sent = new List<NORRIRA.Domain.Refinement.InformationElement>();
+            composer.Compose(new NORRIRA.InformationElement.RrcState(UtcTime.Now, provider, NORRIRA.Business.RrcStateValue.Connected), sent.Add);
+            composer.Compose(QualcommDecoderTests.Identify(container, QualcommDecoderTests.LogRecord(0x0BAE, 0xD2, 0x04, 0, 0)), sent.Add);
+
+            var sir = Assert.IsType<NORRIRA.InformationElement.WcdmaSir>(Assert.Single(sent));
+            Assert.Equal(12.34, sir.Value, 6);
+        }
+
         [Fact]
         public void CdmaMobileCountryCodeKeepsTheLastThreeDigitsWhenTheSumCarries()
         {
