@@ -483,7 +483,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	
 		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
-			this._sequence_1_size = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
+			this._sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5) + 1);
 			{
 				var _sequence_1 = new List<IeMBSFNFrequency_v860ext>(this._sequence_1_size > 32 ? 32: this._sequence_1_size);
 				for(int iSequence_1 = 0;((iSequence_1 < 32) && (iSequence_1 < this._sequence_1_size)); iSequence_1++)

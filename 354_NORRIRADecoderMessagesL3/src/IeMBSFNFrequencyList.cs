@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Messages.L3
       //AsnRef: P0/F/- N       SEQUENCE (SIZE(1..maxMBSFN-FrequencyListLog_r10))
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-            _sequence_1_size = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
+            _sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5) + 1);
             const int upperBound2 = 32;
             int sizeRange2 = Math.Min(upperBound2, (int)_sequence_1_size);
 
