@@ -200,14 +200,12 @@ namespace Program.Tests
 
         private static void ComposeBandInThisDomain()
         {
-            var composed = new List<string>();
-            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.HiSilicon);
-            refinement.Activate(provider, result => composed.AddRange(result.ProducerResult.Select(ie => ie.GetType().Name + "=" + ie.InContext)));
-            UtcTime time = UtcTime.Now;
-            refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.RadioTechnology(time, provider, RadioTechnology.Lte)));
-            refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EquipmentDisconnect(time.AddSeconds(1), provider, true)));
-            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+            ComposeEachInThisDomain(ProducerIdentity.HiSilicon, published => published.Select(ie => ie.GetType().Name + "=" + ie.InContext),
+                (provider, time) => new NORRIRA.Domain.Refinement.InformationElement[]
+            {
+                new NORRIRA.InformationElement.RadioTechnology(time, provider, RadioTechnology.Lte),
+                new NORRIRA.InformationElement.EquipmentDisconnect(time.AddSeconds(1), provider, true),
+            });
         }
 
         // The rank 2 code word 0 CQI is averaged per subband over a second: 7 and then 8 a second later give 7.
@@ -219,21 +217,12 @@ namespace Program.Tests
 
         private static void ComposeCqiInThisDomain()
         {
-            var composed = new List<string>();
-            var published = new List<string>();
-            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.EtsiQualityMeasurement);
-            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.OfType<NORRIRA.InformationElement.EpsChannelQualityIndicatorRank2CodeWord0Average>()
-                .Select(ie => string.Join(" ", ie.Value.Select(subband => subband.Key + ":" + subband.Value)))));
-            UtcTime time = UtcTime.Now;
-            for (int i = 0; i < 2; i++)
+            ComposeEachInThisDomain(ProducerIdentity.EtsiQualityMeasurement, published => published.OfType<NORRIRA.InformationElement.EpsChannelQualityIndicatorRank2CodeWord0Average>()
+                    .Select(ie => string.Join(" ", ie.Value.Select(subband => subband.Key + ":" + subband.Value))), (provider, time) => new NORRIRA.Domain.Refinement.InformationElement[]
             {
-                published.Clear();
-                refinement.Compose(new ComposerGroupContainer(new NORRIRA.InformationElement.EpsChannelQualityIndicatorRank2CodeWord0(time.AddSeconds(i), provider,
-                    new Dictionary<int, byte> { { 0, (byte)(7 + i) } })));
-                composed.Add(string.Join(";", published));
-            }
-            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+                new NORRIRA.InformationElement.EpsChannelQualityIndicatorRank2CodeWord0(time, provider, new Dictionary<int, byte> { { 0, 7 } }),
+                new NORRIRA.InformationElement.EpsChannelQualityIndicatorRank2CodeWord0(time.AddSeconds(1), provider, new Dictionary<int, byte> { { 0, 8 } }),
+            });
         }
 
         private static void ComposePlmnInThisDomain()
@@ -285,6 +274,25 @@ namespace Program.Tests
             AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
         }
 
+        // Each input in turn through 311's composers for the producer; per input, what the selector makes of what was published.
+        private static void ComposeEachInThisDomain(ProducerIdentity producer,
+            Func<IEnumerable<NORRIRA.Domain.Refinement.InformationElement>, IEnumerable<string>> select,
+            Func<ProviderCompoundIdentity, UtcTime, NORRIRA.Domain.Refinement.InformationElement[]> inputs)
+        {
+            var composed = new List<string>();
+            var published = new List<string>();
+            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
+            IComposerGroupAggregator refinement = SharedComposers(producer);
+            refinement.Activate(provider, result => published.AddRange(select(result.ProducerResult)));
+            foreach (var ie in inputs(provider, UtcTime.Now))
+            {
+                published.Clear();
+                refinement.Compose(new ComposerGroupContainer(ie));
+                composed.Add(string.Join(" ", published));
+            }
+            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+        }
+
         // In idle mode a change of the GSM BCCH ARFCN is a cell reselection; with no serving BSIC seen, its BSIC is invalid.
         [Fact]
         public void AGsmCellReselectionWithoutAServingBsicCarriesAnInvalidBsic()
@@ -294,26 +302,13 @@ namespace Program.Tests
 
         private static void ComposeGsmReselectionInThisDomain()
         {
-            var composed = new List<string>();
-            var published = new List<string>();
-            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.Refinement);
-            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.OfType<NORRIRA.InformationElement.CellReselection>()
-                .Select(ie => ie.Value.ToString())));
-            UtcTime time = UtcTime.Now;
-            var inputs = new NORRIRA.Domain.Refinement.InformationElement[]
+            ComposeEachInThisDomain(ProducerIdentity.Refinement, published => published.OfType<NORRIRA.InformationElement.CellReselection>()
+                    .Select(ie => ie.Value.ToString()), (provider, time) => new NORRIRA.Domain.Refinement.InformationElement[]
             {
                 new NORRIRA.InformationElement.Mode(time.AddSeconds(1), provider, NORRIRA.Business.ModeValue.Idle),
                 new NORRIRA.InformationElement.GsmArfcnBcch(time.AddSeconds(2), provider, new NORRIRA.Business.GsmArfcn(50)),
                 new NORRIRA.InformationElement.GsmArfcnBcch(time.AddSeconds(3), provider, new NORRIRA.Business.GsmArfcn(60)),
-            };
-            foreach (var ie in inputs)
-            {
-                published.Clear();
-                refinement.Compose(new ComposerGroupContainer(ie));
-                composed.Add(string.Join(" ", published));
-            }
-            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+            });
         }
 
         // A successful HTTP access gives a method A and a method B setup time, which are one attempt; a failed access after
@@ -326,30 +321,20 @@ namespace Program.Tests
 
         private static void ComposeHttpAccessInThisDomain()
         {
-            var composed = new List<string>();
-            var published = new List<string>();
-            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.CommonInformationElement);
-            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.OfType<NORRIRA.InformationElement.HttpIPServiceAccessFailureRatio>()
-                .Select(ie => ie.Value.ToString(System.Globalization.CultureInfo.InvariantCulture))));
-            UtcTime time = UtcTime.Now;
-            var setup = new NORRIRA.Business.Duration(TimeSpan.FromSeconds(1));
-            var inputs = new NORRIRA.Domain.Refinement.InformationElement[]
+            ComposeEachInThisDomain(ProducerIdentity.CommonInformationElement, published => published.OfType<NORRIRA.InformationElement.HttpIPServiceAccessFailureRatio>()
+                    .Select(ie => ie.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)), (provider, time) =>
             {
-                new NORRIRA.InformationElement.HttpIPServiceSetupTime(time.AddSeconds(1), provider,
-                    new NORRIRA.InformationElement.IpServiceSetupTimeValue(setup, NORRIRA.Refinement.Utility.KpiMethodValue.MethodA, 1, false)),
-                new NORRIRA.InformationElement.HttpIPServiceSetupTime(time.AddSeconds(2), provider,
-                    new NORRIRA.InformationElement.IpServiceSetupTimeValue(setup, NORRIRA.Refinement.Utility.KpiMethodValue.MethodB, 1, false)),
-                new NORRIRA.InformationElement.HttpIPServiceAccessFailure(time.AddSeconds(3), provider,
-                    new NORRIRA.InformationElement.NotReceivedTriggerAndSessionIdentity(sessionIdentity: 2)),
-            };
-            foreach (var ie in inputs)
-            {
-                published.Clear();
-                refinement.Compose(new ComposerGroupContainer(ie));
-                composed.Add(string.Join(" ", published));
-            }
-            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+                var setup = new NORRIRA.Business.Duration(TimeSpan.FromSeconds(1));
+                return new NORRIRA.Domain.Refinement.InformationElement[]
+                {
+                    new NORRIRA.InformationElement.HttpIPServiceSetupTime(time.AddSeconds(1), provider,
+                        new NORRIRA.InformationElement.IpServiceSetupTimeValue(setup, NORRIRA.Refinement.Utility.KpiMethodValue.MethodA, 1, false)),
+                    new NORRIRA.InformationElement.HttpIPServiceSetupTime(time.AddSeconds(2), provider,
+                        new NORRIRA.InformationElement.IpServiceSetupTimeValue(setup, NORRIRA.Refinement.Utility.KpiMethodValue.MethodB, 1, false)),
+                    new NORRIRA.InformationElement.HttpIPServiceAccessFailure(time.AddSeconds(3), provider,
+                        new NORRIRA.InformationElement.NotReceivedTriggerAndSessionIdentity(sessionIdentity: 2)),
+                };
+            });
         }
 
         // An MMS sent in 2 s, notified 5 s after the send and retrieved in 3 s is delivered end to end in 10 s; the same MMS
@@ -362,28 +347,15 @@ namespace Program.Tests
 
         private static void ComposeMmsInThisDomain()
         {
-            var composed = new List<string>();
-            var published = new List<string>();
-            var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
-            IComposerGroupAggregator refinement = SharedComposers(ProducerIdentity.EventPS);
-            refinement.Activate(provider, result => published.AddRange(result.ProducerResult.Select(ie =>
-                ie is NORRIRA.InformationElement.MmsNotificationTime ? ((NORRIRA.InformationElement.MmsNotificationTime)ie).Value.ToDouble(Unit.Seconds).ToString()
-                : ie is NORRIRA.InformationElement.MmsEndToEndDeliveryTime ? ((NORRIRA.InformationElement.MmsEndToEndDeliveryTime)ie).Value.ToDouble(Unit.Seconds).ToString()
-                : ie.GetType().Name)));
-            UtcTime time = UtcTime.Now;
-            var inputs = new NORRIRA.Domain.Refinement.InformationElement[]
+            ComposeEachInThisDomain(ProducerIdentity.EventPS, published => published.Select(ie =>
+                    ie is NORRIRA.InformationElement.MmsNotificationTime ? ((NORRIRA.InformationElement.MmsNotificationTime)ie).Value.ToDouble(Unit.Seconds).ToString()
+                    : ie is NORRIRA.InformationElement.MmsEndToEndDeliveryTime ? ((NORRIRA.InformationElement.MmsEndToEndDeliveryTime)ie).Value.ToDouble(Unit.Seconds).ToString()
+                    : ie.GetType().Name), (provider, time) => new NORRIRA.Domain.Refinement.InformationElement[]
             {
                 new NORRIRA.InformationElement.MmsSendTime(time, provider, new NORRIRA.Business.Duration(TimeSpan.FromSeconds(2)), "mms"),
                 new NORRIRA.InformationElement.MmsRetrievalTime(time.AddSeconds(8), provider, new NORRIRA.Business.Duration(TimeSpan.FromSeconds(3)), time.AddSeconds(5), "mms"),
                 new NORRIRA.InformationElement.MmsRetrievalTime(time.AddSeconds(9), provider, new NORRIRA.Business.Duration(TimeSpan.FromSeconds(3)), time.AddSeconds(5), "mms"),
-            };
-            foreach (var ie in inputs)
-            {
-                published.Clear();
-                refinement.Compose(new ComposerGroupContainer(ie));
-                composed.Add(string.Join(" ", published));
-            }
-            AppDomain.CurrentDomain.SetData("Composed", composed.ToArray());
+            });
         }
 
         // A HARQ process whose last block failed long ago (subframe 5000, then a new block at subframe 100 after the
