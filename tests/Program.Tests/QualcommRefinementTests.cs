@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
@@ -118,14 +117,20 @@ namespace Program.Tests
             Assert.Equal(12.34, sir.Value, 6);
         }
 
+        // 352's CDMA MCC: a status snapshot (diagnostics command 0x63) whose over-the-air MCC field is 990 gives MCC 001
+        // (990 + 111 = 1101, which borrows to 0001).
         [Fact]
         public void CdmaMobileCountryCodeKeepsTheLastThreeDigitsWhenTheSumCarries()
         {
-            // MCC 001 is sent as 990 (1000 + 100 + 1 - 111); 990 + 111 = 1101 borrows to 0001.
-            var convert = typeof(NORRIRA.Refinement.Qualcomm.CdmaMobileCountryIdentityNumberComposer).GetMethod(
-                "ConvertToCountryCode", BindingFlags.NonPublic | BindingFlags.Static);
+            var composer = new NORRIRA.Refinement.Qualcomm.CdmaMobileCountryIdentityNumberComposer();
+            composer.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()));
+            var sent = new List<NORRIRA.Domain.Refinement.InformationElement>();
+            // ESN, IMSI_S1, IMSI_S2, IMSI_S and IMSI_11_12 (19 bytes), the MCC field (little-endian), then 14 bytes to the end.
+            byte[] snapshot = new byte[] { 0, 0, 0x63 }.Concat(new byte[19]).Concat(BitConverter.GetBytes((ushort)990)).Concat(new byte[14]).ToArray();
+            composer.Compose(QualcommDecoderTests.Identify(QualcommDecoderTests.Container(), snapshot), sent.Add);
 
-            Assert.Equal(1, (int)convert.Invoke(null, new object[] { (ushort)990 }));
+            var mcc = Assert.IsType<NORRIRA.InformationElement.CdmaMobileCountryIdentityNumber>(Assert.Single(sent));
+            Assert.Equal("1", mcc.Value.ToString());
         }
 
         private static void ComposeInThisDomain()
