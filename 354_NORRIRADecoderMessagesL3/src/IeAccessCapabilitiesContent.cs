@@ -497,6 +497,7 @@ namespace NORRIRA.Decoder.Messages.L3
 			public void Decode(NORRIRA.DataModel.DataFrame frame, Cursor cursor, DecoderContext context)
 			{
 				dtmGprsHighMultiSlotClass = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+				DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 				if ((DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) == 1))
 				{
 					var objTagDTM_EGPRS_HIGH_MS_CLASS = new TagDTM_EGPRS_HIGH_MS_CLASS();
