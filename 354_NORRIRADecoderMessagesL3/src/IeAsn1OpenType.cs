@@ -38,7 +38,7 @@ namespace NORRIRA.Decoder.Messages.L3
 				nocts = newField;
 			}
 			List<byte> localOcts = new List<byte>();
-			for (int i1 = 0; i1 < nocts.len && i1 < 0; i1++) {
+			for (int i1 = 0; i1 < nocts.len; i1++) {
 					byte NewOcts;
 					NewOcts = (byte)DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 					localOcts.Add(NewOcts);

@@ -34,5 +34,19 @@ namespace Program.Tests
             Assert.Equal(1, release.OptionalGprsResumption.Ack);
             Assert.Null(release.OptionalBaRange);
         }
+
+        // An extension addition of an RRLP Measure Position Response (3GPP TS 44.031, PER), present, as an open type of
+        // two octets: the length determinant 0x02, then 0xAB 0xCD, which are read and passed.
+        [Fact]
+        public void RrlpExtensionOpenTypeReadsItsOctets()
+        {
+            var ie = new IeMsrPosition_Rsp_Extension_Element();
+            var cursor = new Cursor<byte>(3, false);
+            ie.Decode(new DataFrame(new NORRIRA.Core.Data(new byte[] { 0x02, 0xAB, 0xCD })), cursor, new NORRIRA.Decoder.Framework.DecoderContext(), 1);
+
+            Assert.Equal(2u, ie.Optionalextension.nocts.len);
+            Assert.Equal(new byte[] { 0xAB, 0xCD }, ie.Optionalextension.octs);
+            Assert.Equal(24, cursor.BitPosition);
+        }
     }
 }
