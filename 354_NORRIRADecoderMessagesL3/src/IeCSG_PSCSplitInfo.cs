@@ -12,7 +12,7 @@ public class IeCSG_PSCSplitInfo
 {
     public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
     
-    public Byte startPSC { get; internal set; }
+    public UInt16 startPSC { get; internal set; }
     
     public Byte numberOfPSCs { get; internal set; }
     
@@ -23,7 +23,7 @@ public class IeCSG_PSCSplitInfo
         var tmp_0000 = new IeAsn1OptionalBitmap();
         tmp_0000.Decode(frame, cursor, context, 1);
         this.BitmapOfOptionalFlags = tmp_0000;
-        this.startPSC = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6);
+        this.startPSC = (UInt16)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 9);
         this.numberOfPSCs = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
         if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
         {

@@ -48,5 +48,21 @@ namespace Program.Tests
             Assert.Equal(new byte[] { 0xAB, 0xCD }, ie.Optionalextension.octs);
             Assert.Equal(24, cursor.BitPosition);
         }
+
+        // A UMTS SIB 11bis extension (3GPP TS 25.331, SysInfoType11bis-v860ext-IEs, PER) whose CSG PSC split information
+        // has start PSC 300 (9 bits), numberOfPSCs psc20 (index 3, 4 bits) and pscRange2Offset 10 (coded 9, 6 bits):
+        // bits 10 1 100101100 0011 001001 00.
+        [Fact]
+        public void CsgPscSplitInfoReadsItsNineBitStartPscAndTheFieldsAfterIt()
+        {
+            var ie = new IeSysInfoType11bis_v860ext_IEs();
+            var cursor = new Cursor<byte>(3, false);
+            ie.Decode(new DataFrame(new NORRIRA.Core.Data(new byte[] { 0xB2, 0xC3, 0x24 })), cursor, new NORRIRA.Decoder.Framework.DecoderContext());
+
+            Assert.Equal(300, ie.Optionalcsg_PSCSplitInfo.startPSC);
+            Assert.Equal(3, ie.Optionalcsg_PSCSplitInfo.numberOfPSCs);
+            Assert.Equal((byte?)10, ie.Optionalcsg_PSCSplitInfo.OptionalpscRange2Offset);
+            Assert.Equal(22, cursor.BitPosition);
+        }
     }
 }
