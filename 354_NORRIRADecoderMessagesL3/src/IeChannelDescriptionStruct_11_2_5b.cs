@@ -246,7 +246,7 @@ namespace NORRIRA.Decoder.Messages.L3
             }
             TSC = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
             hoppingFlag = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-            if (hoppingFlag == 0)
+            if (hoppingFlag == 1)
             {
                 TagHOPPING sequenceHOPPING = new TagHOPPING();
                 sequenceHOPPING.Decode(frame, cursor, context);
