@@ -67,7 +67,7 @@ namespace NORRIRA.Decoder.Messages.L3
                     IeTemporaryMobileGroupIdentity tmgi = new IeTemporaryMobileGroupIdentity();
                     tmgi.Decode(frame, cursor, context);
                     this.tmgi = tmgi;
-                    if (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) == 0)
+                    if (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) == 1)
                     {
                         IeMbmsSessionIdentity OptionalmbmsSessionIdentity = new IeMbmsSessionIdentity();
                         OptionalmbmsSessionIdentity.Decode(frame, cursor, context);
