@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.L3
 			{
 				context.AddRangeFaultWarning("Length", this.Length, "[1]", cursor.BitPosition - 8, cursor.BitPosition - 1);
 			}
-			this.intervalTime = frame.Data.ToUInt16BigEndian(cursor);
+			this.intervalTime = this.Length == 2 ? frame.Data.ToUInt16BigEndian(cursor) : frame.Data.ToByteBigEndian(cursor);
 		}
 	}
 }
