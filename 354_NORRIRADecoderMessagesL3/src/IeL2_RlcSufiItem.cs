@@ -327,6 +327,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                 {
                     SN_MRW = (ushort)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 12);
+                    DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);//N_LENGTH
                 }
             }
 

@@ -64,5 +64,22 @@ namespace Program.Tests
             Assert.Equal((byte?)10, ie.Optionalcsg_PSCSplitInfo.OptionalpscRange2Offset);
             Assert.Equal(22, cursor.BitPosition);
         }
+
+        // Issue 56: an RLC STATUS PDU (25.322 9.2.1.6) with an MRW SUFI of LENGTH 0, whose SN_MRW is followed by the
+        // 4-bit N_LENGTH, then an ACK SUFI; the ACK is read after N_LENGTH.
+        [Fact]
+        public void RlcStatusPduWithAnMrwSufiOfLengthZeroDecodesTheFollowingAck()
+        {
+            // D/C 0 and PDU type 000; MRW: type 0110, LENGTH 0000, SN_MRW 0x123, N_LENGTH 0101; ACK: type 0010, LSN 0x456;
+            // 4 bits of padding.
+            byte[] bytes = { 0x06, 0x01, 0x23, 0x52, 0x45, 0x60 };
+            var pdu = new IeL2_ControlPduData();
+
+            pdu.Decode(new DataFrame(new NORRIRA.Core.Data(bytes)), new Cursor<byte>(bytes.Length, false), new NORRIRA.Decoder.Framework.DecoderContext());
+
+            Assert.Equal(2, pdu.OptionalSufi.SufiArray.Count);
+            Assert.Equal(0x123, pdu.OptionalSufi.SufiArray[0].OptionalMRW.OptionalMRW_L0.SN_MRW);
+            Assert.Equal(0x456, pdu.OptionalSufi.SufiArray[1].OptionalACK.LSN);
+        }
     }
 }
