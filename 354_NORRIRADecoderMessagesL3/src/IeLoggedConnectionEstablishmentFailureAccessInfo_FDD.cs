@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             // Decode IE 'numberOfRRCMsgTransmitted' (INTEGER (0..16))
             {
-                this.numberOfRRCMsgTransmitted = ((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4)));
+                this.numberOfRRCMsgTransmitted = ((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5)));
             }
         }
     }
