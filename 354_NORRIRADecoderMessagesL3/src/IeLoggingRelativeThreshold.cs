@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             // Decode IE 'LoggingRelativeThreshold' (INTEGER (-4..-1))
             {
-                this.LoggingRelativeThreshold = ((sbyte)(((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5))) + -4));
+                this.LoggingRelativeThreshold = ((sbyte)(((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2))) + -4));
             }
         }
     }
