@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3
 
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-            this.MBMS_ShortTransmissionID = (byte)((ulong)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6) + 1UL);
+            this.MBMS_ShortTransmissionID = (byte)((ulong)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5) + 1UL);
         }
     }
 }
