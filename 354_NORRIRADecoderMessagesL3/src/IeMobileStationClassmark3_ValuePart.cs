@@ -540,7 +540,7 @@ namespace NORRIRA.Decoder.Messages.L3 {
 			priorityBasedReselectionSupport = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 			utraCsgCellsReporting = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 			vamosLevel = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
-			TighterCapability = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+			TighterCapability = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
 			SelectiveCipheringOfDownlinkSacch = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 			CsToPsSrvccFromGeranToUtra = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
 			CsToPsSrvccFromGeranToEutra = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
