@@ -67,7 +67,7 @@ referenceRelation = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor,
 		{
 bOpt_referenceRelation = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 nbrOfSets = (byte)((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) + 2);
-nbrOfReferenceBTSs = (byte)((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) + 1);
+nbrOfReferenceBTSs = (byte)((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2) + 1);
 if(bOpt_referenceRelation == 1)
 {
 var decoder_referenceRelation_1 = new TagreferenceRelation_1();
