@@ -286,7 +286,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 /// <param name="cursor">Decode start positition in the given frame</param>
                 public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                 {
-                    BEP_PERIOD2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+                    BEP_PERIOD2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
                 }
             }
             #endregion Sub types
