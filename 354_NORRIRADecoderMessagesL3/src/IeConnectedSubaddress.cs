@@ -43,6 +43,10 @@ namespace NORRIRA.Decoder.Messages.L3
 				{
 					context.AddRangeFaultWarning("Length", Length, "[0 - 21]", cursor.BitPosition-8, cursor.BitPosition - 1);
 				}
+				if(Length == 0)
+				{
+					return;
+				}
 				cursor.PushBitLimit(Length * 8); // Produces: 8 bits
 				try
 				{

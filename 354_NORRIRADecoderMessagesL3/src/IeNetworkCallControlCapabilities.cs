@@ -800,6 +800,11 @@ namespace NORRIRA.Decoder.Messages.L3
                 context.AddRangeFaultWarning("Length", this.Length, "[0 - 21]", cursor.BitPosition - 8, cursor.BitPosition - 1);
             }
 
+            if (this.Length == 0)
+            {
+                return;
+            }
+
             cursor.PushBitLimit(this.Length * 8);
             try
             {
@@ -984,6 +989,11 @@ namespace NORRIRA.Decoder.Messages.L3
                 (this.Length > 21))
             {
                 context.AddRangeFaultWarning("Length", this.Length, "[0 - 21]", cursor.BitPosition - 8, cursor.BitPosition - 1);
+            }
+
+            if (this.Length == 0)
+            {
+                return;
             }
 
             cursor.PushBitLimit(this.Length * 8);

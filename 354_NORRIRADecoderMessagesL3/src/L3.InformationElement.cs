@@ -36,6 +36,9 @@ namespace NORRIRA.Decoder.Messages.L3
             if ((Length > 21)) {
                 context.AddRangeFaultWarning("Length", Length, "[0 - 21]", (cursor.BitPosition - 8), (cursor.BitPosition - 1));
             }
+            if ((Length == 0)) {
+                return;
+            }
             cursor.PushBitLimit((Length * 8));
             try {
                 Ext_O3 = ((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));

@@ -81,5 +81,30 @@ namespace Program.Tests
             Assert.Equal(0x123, pdu.OptionalSufi.SufiArray[0].OptionalMRW.OptionalMRW_L0.SN_MRW);
             Assert.Equal(0x456, pdu.OptionalSufi.SufiArray[1].OptionalACK.LSN);
         }
+
+        // Issue 56: an empty Called party subaddress (24.008 10.5.4.8, contents 0..21 octets) in a mobile-originated CC
+        // Setup decodes as an empty element; the IEs after it are still decoded.
+        [Fact]
+        public void CcSetupWithAnEmptyCalledPartySubaddressDecodesTheFollowingIes()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
+            // 3 = an uplink layer 3 message without header; TI 0 and protocol discriminator 3 (CC), message type 0x05 (Setup),
+            // Called party BCD number 0x5E (length 3, type 0x81, digits 1234), Called party subaddress 0x6D with length 0,
+            // and CLIR suppression 0xA1.
+            byte[] bytes = { 3, 0x03, 0x05, 0x5E, 0x03, 0x81, 0x21, 0x43, 0x6D, 0x00, 0xA1 };
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+
+            var message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Umts)
+                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+
+            var setup = Assert.IsType<Setup>(message);
+            Assert.True(setup.TryDecodeMessage());
+            var ies = setup.setupIe.OptionalsetupMsToNw;
+            Assert.Equal(0, ies.OptionalcalledPartySubaddress.Length);
+            Assert.Empty(ies.OptionalcalledPartySubaddress.SubaddressInformation);
+            Assert.NotNull(ies.OptionalclirSuppression);
+        }
     }
 }
