@@ -67,7 +67,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             pd = (byte)frame.Data.ToUInt32BigEndian(cursor, 3); // [AttributeLength: 3]
             length = (byte)frame.Data.ToUInt32BigEndian(cursor, 5); // [AttributeLength: 5]
-            if(length <= cursor.BitsLeft*8)
+            if(length <= cursor.BitsLeft/8)
             {
                 var containerValue = new IeHexString_8bit();
                 containerValue.Decode(frame, cursor, context, (int)length);
@@ -76,7 +76,7 @@ namespace NORRIRA.Decoder.Messages.L3
             else
             {
                 var partialContainerValue = new IeHexString_8bit();
-                partialContainerValue.Decode(frame, cursor, context, (int)(byte)(cursor.BitsLeft*8));
+                partialContainerValue.Decode(frame, cursor, context, (int)(cursor.BitsLeft/8));
                 OptionalpartialContainer = partialContainerValue;
             }
         }
