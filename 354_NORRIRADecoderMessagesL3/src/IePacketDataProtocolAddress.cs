@@ -105,6 +105,12 @@ namespace NORRIRA.Decoder.Messages.L3
                 }
                 else if (pdpTypeOrganisation == 1 && Length >= 18 && (pdpTypeNumber == 87 || pdpTypeNumber == 141))
                 {
+                    if (pdpTypeNumber == 141 && Length == 22)
+                    {
+                        IeIPV4Address OptionalIpv4Address_Temporary = new IeIPV4Address();
+                        OptionalIpv4Address_Temporary.Decode(frame, cursor, context);
+                        OptionalIpv4Address = OptionalIpv4Address_Temporary;
+                    }
                     IeIPV6Address OptionalIpv6Address_Temporary = new IeIPV6Address();
                     OptionalIpv6Address_Temporary.Decode(frame, cursor, context);
                     OptionalIpv6Address = OptionalIpv6Address_Temporary;

@@ -106,5 +106,36 @@ namespace Program.Tests
             Assert.Empty(ies.OptionalcalledPartySubaddress.SubaddressInformation);
             Assert.NotNull(ies.OptionalclirSuppression);
         }
+
+        // An SM Activate PDP Context Accept (3GPP TS 24.008) whose PDP address (IEI 0x2B) is of PDP type IPv4v6 (0x8D): the
+        // 22 octets hold the IPv4 address (octets 5-8) and then the IPv6 address (octets 9-24), and both are decoded.
+        [Fact]
+        public void ActivatePdpContextAcceptWithAnIpv4v6AddressDecodesBothAddresses()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new NORRIRA.ServiceProvider.Shared.Module().InitModule(container);
+            // PcGeneratedLayer3Message: 2 = downlink without header; TI flag 1, TI 0, PD 0xA (SM); type 0x42; LLC SAPI 3;
+            // QoS of 3 octets; spare half octet and radio priority 1; PDP address: IEI 0x2B, length 22, organisation IETF,
+            // type 0x8D, 10.1.2.3, 2001:db8::1.
+            byte[] bytes =
+            {
+                2, 0x8A, 0x42, 0x03, 0x03, 0x23, 0x11, 0x1F, 0x01,
+                0x2B, 0x16, 0x01, 0x8D, 10, 1, 2, 3,
+                0x20, 0x01, 0x0D, 0xB8, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0x01,
+            };
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+
+            var accept = Assert.IsType<ActivatePdpContextAccept>(container.Resolve<IMessageIdentificationManager>()
+                .GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Umts).Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null));
+            Assert.True(accept.TryDecodeMessage());
+
+            var address = accept.OptionalPdpAddress.OptionalADDRESS;
+            Assert.Equal(new byte[] { 10, 1, 2, 3 },
+                new[] { address.OptionalIpv4Address.address1, address.OptionalIpv4Address.address2, address.OptionalIpv4Address.address3, address.OptionalIpv4Address.address4 });
+            Assert.Equal(0x2001, address.OptionalIpv6Address.address1);
+            Assert.Equal(0x0DB8, address.OptionalIpv6Address.address2);
+            Assert.Equal(0x0001, address.OptionalIpv6Address.address8);
+        }
     }
 }
