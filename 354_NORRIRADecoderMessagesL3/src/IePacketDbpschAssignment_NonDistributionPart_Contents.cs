@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Messages.L3
              channelDescription.Decode(frame, cursor, context);
              this.channelDescription = channelDescription;
              
-             if (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) ==0)
+             if (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) ==1)
              {
                  TagTA OptionalTA = new TagTA();
                  OptionalTA.Decode(frame, cursor, context);
