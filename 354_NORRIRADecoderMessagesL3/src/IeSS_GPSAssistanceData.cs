@@ -146,13 +146,13 @@ namespace NORRIRA.Decoder.Messages.L3
 
 				NSAT = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
 
-				T_Toelimit = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+				T_Toelimit = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
 				if(T_Toelimit > 10){
-					context.AddRangeFaultWarning("T_Toelimit", T_Toelimit,"[0 - 10]", cursor.BitPosition - 8 , cursor.BitPosition - 1 );
+					context.AddRangeFaultWarning("T_Toelimit", T_Toelimit,"[0 - 10]", cursor.BitPosition - 4 , cursor.BitPosition - 1 );
 				}
 
 				List<SatDataArrayElement> satDataArray = new List<SatDataArrayElement>(20);
-				for(int i = 0; i < 20 && cursor.BitsLeft > 15; i++)
+				for(int i = 0; i < NSAT && cursor.BitsLeft > 15; i++)
 				{
 					SatDataArrayElement item = new SatDataArrayElement();
 					item.Decode(frame, cursor, context);
@@ -262,30 +262,27 @@ namespace NORRIRA.Decoder.Messages.L3
 
 				I = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 
-			}
-			finally
-			{
-				cursor.PopBitLimit();
-			}
-
 			if(D == 1){
 				TagNavigationModel item = new TagNavigationModel();
 				item.Decode(frame, cursor, context);
 				OptionalNavigationModel = item;
-				return;
 			}
 
 			if(J == 1){
 				TagEphemerisExtension item = new TagEphemerisExtension();
 				item.Decode(frame, cursor, context);
 				OptionalEphemerisExtension = item;
-				return;
 			}
 
 			if(K == 1){
 				TagEphemerisExtensionCheck item = new TagEphemerisExtensionCheck();
 				item.Decode(frame, cursor, context);
 				OptionalEphemerisExtensionCheck = item;
+			}
+			}
+			finally
+			{
+				cursor.PopBitLimit();
 			}
 
 		}

@@ -137,5 +137,37 @@ namespace Program.Tests
             Assert.Equal(0x0DB8, address.OptionalIpv6Address.address2);
             Assert.Equal(0x0001, address.OptionalIpv6Address.address8);
         }
+
+        // An LCS MO-LR argument (3GPP TS 24.080, BER) whose gpsAssistanceData [5] (TS 49.031 Requested GPS Data) asks for the
+        // navigation model (D), the ephemeris extension (J) and its check (K), followed by supportedGADShapes [6]: the navigation
+        // model's satellite list stays inside its element, J and K are read after it, and the next element is still found.
+        [Fact]
+        public void MoLrGpsAssistanceDataReadsEveryRequestedPartInsideItsElement()
+        {
+            byte[] bytes =
+            {
+                0x30, 0x11,
+                0x85, 0x0B, 0x08, 0x06,                 // bitmap: D; J and K
+                0x40, 0x23, 0x50, 0x1A, 0x05, 0x77,     // GPS week 0x123, GPS_Toe 0x50, NSAT 1 and T-Toe limit 10, SatID 5 and IODE 0x77
+                0x04,                                   // J: validity 4 hours
+                0x11, 0x22,                             // K: begin and end TOW
+                0x86, 0x02, 0x01, 0xFE,                 // supportedGADShapes: all seven shapes
+            };
+            var arg = new IeLCS_MOLRArg();
+            arg.Decode(new DataFrame(new NORRIRA.Core.Data(bytes)), new Cursor<byte>(bytes.Length, false), new NORRIRA.Decoder.Framework.DecoderContext());
+
+            Assert.Equal(2, arg.data.Count);
+            var gps = arg.data[0].OptionalgpsAssistanceData;
+            Assert.Equal(1, gps.OptionalNavigationModel.NSAT);
+            Assert.Equal(10, gps.OptionalNavigationModel.T_Toelimit);
+            var satellite = Assert.Single(gps.OptionalNavigationModel.SatDataArray);
+            Assert.Equal(5, satellite.SatID);
+            Assert.Equal(0x77, satellite.IODE);
+            Assert.Equal(4, gps.OptionalEphemerisExtension.ValidityHours);
+            Assert.Equal(0x11, gps.OptionalEphemerisExtensionCheck.GPSEphemerisExtensionBeginTOW);
+            Assert.Equal(0x22, gps.OptionalEphemerisExtensionCheck.GPSEphemerisExtensionEndTOW);
+            Assert.Equal(6, arg.data[1].Number);
+            Assert.NotNull(arg.data[1].OptionalsupportedGADShapes);
+        }
     }
 }
