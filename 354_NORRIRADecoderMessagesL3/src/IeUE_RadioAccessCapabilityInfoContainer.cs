@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.L3
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             #region Decode
-            OctetStringLength = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6);
+            OctetStringLength = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
             cursor.PushBitLimit(OctetStringLength * 8);
             try
             {
