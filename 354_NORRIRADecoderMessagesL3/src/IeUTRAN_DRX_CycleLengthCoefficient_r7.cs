@@ -33,7 +33,7 @@ namespace NORRIRA.Decoder.Messages.L3
 			// Optionaldrx_CycleLengthCoefficient2
 			if(BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
 			{
-				Optionaldrx_CycleLengthCoefficient2 = (byte) (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor,3) + 3);
+				Optionaldrx_CycleLengthCoefficient2 = (byte) (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor,4) + 3);
 			}
 			
 			// OptionaltimeForDRXCycle2

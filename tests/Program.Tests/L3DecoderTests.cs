@@ -169,5 +169,21 @@ namespace Program.Tests
             Assert.Equal(6, arg.data[1].Number);
             Assert.NotNull(arg.data[1].OptionalsupportedGADShapes);
         }
+
+        // A release 7 URA Update Confirm (TS 25.331) with optional flag 4 (utran-DRX-CycleLengthCoeff): bitmap
+        // 0000100000, rrc-StateIndicator 01, then
+        // UTRAN-DRX-CycleLengthCoefficient-r7: its bitmap 11, drx-CycleLengthCoefficient 7 (100, 3..9), the coefficient 2
+        // of 12 (1001, 3..12 in four bits) and timeForDRXCycle2 5 (101); 24 bits in all.
+        [Fact]
+        public void UraUpdateConfirmR7ReadsTheSecondDrxCycleLengthCoefficientInFourBits()
+        {
+            var ie = new IeURAUpdateConfirm_r7_IEs();
+            ie.Decode(new DataFrame(new NORRIRA.Core.Data(new byte[] { 0x08, 0x1E, 0x4D })), new Cursor<byte>(3, false),
+                new NORRIRA.Decoder.Framework.DecoderContext());
+
+            Assert.Equal(7, ie.Optionalutran_DRX_CycleLengthCoeff.drx_CycleLengthCoefficient);
+            Assert.Equal((byte)12, ie.Optionalutran_DRX_CycleLengthCoeff.Optionaldrx_CycleLengthCoefficient2);
+            Assert.Equal((T_319)5, ie.Optionalutran_DRX_CycleLengthCoeff.OptionaltimeForDRXCycle2);
+        }
     }
 }
