@@ -86,13 +86,13 @@ namespace NORRIRA.Decoder.Messages.L3
 
                 foreach (string eVal in srcVal.Split(','))
                 {
-                    // Each part is compared to every field's Description by exact, case-sensitive
+                    // Each trimmed part is compared to every field's Description by exact, case-sensitive
                     // text, and the first match wins.
                     foreach (FieldInfo fi in m_enumType.GetFields())
                     {
                         DescriptionAttribute dna = (DescriptionAttribute)Attribute.GetCustomAttribute(fi, typeof(DescriptionAttribute));
 
-                        if ((null != dna) && eVal == dna.Description)
+                        if ((null != dna) && eVal.Trim() == dna.Description)
                         {
                             if (stb.Length > 0)
                             {
