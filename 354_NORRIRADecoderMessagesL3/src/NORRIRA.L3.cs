@@ -689,8 +689,8 @@ namespace NORRIRA.Decoder.Messages.L3
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
 
-            List<AccessClassBarred> _sequence_1_coll = new List<AccessClassBarred>(15);
-            for (int i = 0; i < 15; i++)
+            List<AccessClassBarred> _sequence_1_coll = new List<AccessClassBarred>(16);
+            for (int i = 0; i < 16; i++)
             {
                 int _sequence_1_val = (int) DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                 _sequence_1_coll.Add((AccessClassBarred) _sequence_1_val);

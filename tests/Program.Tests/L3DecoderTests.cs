@@ -185,5 +185,19 @@ namespace Program.Tests
             Assert.Equal((byte)12, ie.Optionalutran_DRX_CycleLengthCoeff.Optionaldrx_CycleLengthCoefficient2);
             Assert.Equal((T_319)5, ie.Optionalutran_DRX_CycleLengthCoeff.OptionaltimeForDRXCycle2);
         }
+
+        // Location registration parameters (TS 25.331) of choice restriction (1) with its
+        // LocationRegistrationAccessClassBarredList, SEQUENCE (SIZE (maxAC = 16)) OF AccessClassBarred, one bit each:
+        // classes 0 to 14 not barred (1), class 15 barred (0).
+        [Fact]
+        public void LocationRegistrationAccessClassBarredListHoldsAllSixteenAccessClasses()
+        {
+            var ie = new IeLocationRegistrationParameters();
+            ie.Decode(new DataFrame(new NORRIRA.Core.Data(new byte[] { 0xFF, 0xFF, 0x00 })), new Cursor<byte>(3, false),
+                new NORRIRA.Decoder.Framework.DecoderContext());
+
+            Assert.Equal(16, ie.Optionalrestriction._sequence_1.Count);
+            Assert.Equal(AccessClassBarred.Barred, ie.Optionalrestriction._sequence_1[15]);
+        }
     }
 }
