@@ -120,7 +120,7 @@ namespace NORRIRA.Decoder.Messages.L3
             IEtfi.Decode(frame, cursor, context);
             tfi = IEtfi;
             CONTAINER_ID = (byte)frame.Data.ToUInt32BigEndian(cursor, 2);
-            if (frame.Data.ToUInt32BigEndian(cursor, 1) == 1)
+            if (frame.Data.ToUInt32BigEndian(cursor, 1) == 0)
             {
                 IePsHandoverToAGbModePayload UTRAN = new IePsHandoverToAGbModePayload();
                 UTRAN.Decode(frame, cursor, context);
