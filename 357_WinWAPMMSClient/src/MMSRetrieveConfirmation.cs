@@ -68,17 +68,17 @@ namespace WinWAPMMSClient
 		}
 		
 		/// <summary>
-		/// cc is null when the decoded message had no CC values, and Array.AsReadOnly then throws
-		/// ArgumentNullException. The same holds for TO.
+		/// cc is null when the decoded message had no CC values, and an empty list is then
+		/// returned. The same holds for TO.
 		/// </summary>
 		public IList<string> CC
 		{
-			get {return Array.AsReadOnly(cc);}
+			get {return Array.AsReadOnly(cc ?? new string[0]);}
 		}
 		
 		public IList<string> TO
 		{
-			get {return Array.AsReadOnly(to);}
+			get {return Array.AsReadOnly(to ?? new string[0]);}
 		}
 		
 		/// <summary>
