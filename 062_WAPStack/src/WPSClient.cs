@@ -330,7 +330,7 @@ public class WPSClient : IDisposable
 				len = GetModuleFileName (wpsHandle, p, buff.Length);
 			}
 		}
-		string str = Encoding.ASCII.GetString (buff, 0, len);
+		string str = Encoding.Default.GetString (buff, 0, len);
 
 		FileVersionInfo finfo = FileVersionInfo.GetVersionInfo (str);
 		int major = finfo.FileMajorPart;

@@ -64,7 +64,7 @@ namespace WinWAPMMSClient
                 // number of bytes to decode.
                 byte [] buf = new byte [260];
                 int result = GetModuleFileName (mmsstack, buf, buf.Length);
-                String path = Encoding.ASCII.GetString (buf, 0, result);
+                String path = Encoding.Default.GetString (buf, 0, result);
                 
                 FileVersionInfo Version = FileVersionInfo.GetVersionInfo (path);
                 int major = Version.FileMajorPart;
@@ -679,9 +679,8 @@ namespace WinWAPMMSClient
                 case RESULT_TYPE.dt_error:
                     ERROR_INFO ei = (ERROR_INFO) Marshal.PtrToStructure (result, typeof (ERROR_INFO));
                     desc = ei.descr;
-                    // An error result still returns Success. The error is reported only through
-                    // desc.
-                    return TMMSClientError.Success;
+                    // An error result returns the reported error code, with its text in desc.
+                    return ei.code;
             }
             return TMMSClientError.UnexpectedMessage;
         }
@@ -1015,20 +1014,19 @@ namespace WinWAPMMSClient
         /// <param name="headers">Headers</param>
         /// <returns>MMSContent</returns>
         public static MMSContent FromString (String data, String contentType, String headers) {
-            // contentType must be empty or start with "text/". A non-empty value shorter than five
-            // characters makes Substring throw, and null throws as well. Other types return null.
-            if (contentType != "" && contentType.Substring (0, 5) != "text/") {
+            // contentType must be empty or start with "text/"; null throws. Other types return null.
+            if (contentType != "" && !contentType.StartsWith ("text/", StringComparison.Ordinal)) {
                 return null;
             }
             MMSContent ret = new MMSContent();
             ret.Data = Encoding.UTF8.GetBytes (data);
             if (contentType == "") {
-                ret.ContentType = "text/plain; encoding=utf-8";
+                ret.ContentType = "text/plain; charset=utf-8";
             }
             else {
-                // For example "text/html" becomes "text/html; encoding=utf-8", matching the UTF-8
+                // For example "text/html" becomes "text/html; charset=utf-8", matching the UTF-8
                 // bytes stored in Data.
-                ret.ContentType = contentType + "; encoding=utf-8";
+                ret.ContentType = contentType + "; charset=utf-8";
             }
             ret.Headers = headers;
             return ret;
@@ -1069,9 +1067,8 @@ namespace WinWAPMMSClient
         /// <returns>String</returns>
         public override String ToString ()
         {
-            // Same five-character precondition on ContentType. For non-text content the content
-            // type itself is returned instead of the data.
-            if (ContentType.Substring (0, 5) != "text/") {
+            // For non-text content the content type itself is returned instead of the data.
+            if (!ContentType.StartsWith ("text/", StringComparison.Ordinal)) {
                 return ContentType;
             }
             return new UTF8Encoding().GetString (Data);

@@ -170,7 +170,7 @@ namespace Program.Tests
                 Assert.Equal(new[] { "+4790000002/TYPE=PLMN", "anna@example.com" }, message.TO);
                 Assert.Equal("application/vnd.wap.multipart.related", message.ContentType);
                 MMSContent text = message.Attach.Single();
-                Assert.Equal("text/plain; encoding=utf-8", text.ContentType);
+                Assert.Equal("text/plain; charset=utf-8", text.ContentType);
                 Assert.Equal("Nordlys i kveld", text.ToString());
                 client.Disconnect();
             }
@@ -204,6 +204,17 @@ namespace Program.Tests
                 Assert.Equal(404, replies[1].Status);
                 Assert.True(client.Disconnect());
             }
+        }
+
+        // A part whose content type was left unset (empty, shorter than "text/") is shown by its type, not read as text;
+        // ToString threw ArgumentOutOfRangeException on it.
+        [Fact]
+        public void AContentWithoutATypeIsShownByItsType()
+        {
+            var part = new MMSContent();
+            part.Data = Encoding.UTF8.GetBytes("Nordlys");
+
+            Assert.Equal("", part.ToString());
         }
     }
 }
