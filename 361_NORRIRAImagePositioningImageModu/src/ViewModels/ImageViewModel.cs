@@ -180,6 +180,8 @@ namespace NORRIRA.ImagePositioning.ImageModule.ViewModels
                 // re-entry.
                 var offsetPoint = new Point(viewportMousePosition.X - lastMousePosition.X, viewportMousePosition.Y - lastMousePosition.Y);
 
+                imageReferenceManager.UpdatePoint(activePoint.Identity, viewportMousePosition);
+
                 // Now apply an offset of the drag to all (non-source) points
                 foreach (var p in ImageReferenceManager.ImageReference.ImageReferencePoints.Where(p => p.Identity != activePoint.Identity))
                 {
