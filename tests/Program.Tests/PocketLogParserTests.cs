@@ -137,6 +137,19 @@ namespace Program.Tests
                 frames.Add(new Frame { Type = BitConverter.ToUInt16(log, p + 2), Body = log.Skip(p + 5).Take(BitConverter.ToUInt16(log, p) - 5).ToArray() });
             return frames;
         }
+
+        // Mend of CdmaMtuLogWriter.cs: a CDMA log whose device reports a firmware build string, not a
+        // plain x.y.z version, converts; the mobile definition frame carries 0xFFFF as software version.
+        [Fact]
+        public void CdmaLogWithFirmwareBuildVersionConverts()
+        {
+            TpzBuilder.WriteCdma(Path.Combine(folder, "in.tpz"), "1.13.605.7 710RD");
+
+            Assert.Equal(0, Run(folder, "/s", "in.tpz").ExitCode);
+            Frame mobile = Frames(File.ReadAllBytes(Path.Combine(folder, "in.log"))).Single(f => f.Type == 2);
+            Assert.Equal(0xFFFF, BitConverter.ToUInt16(mobile.Body, 5));
+        }
+
     }
 
     /// <summary>
@@ -182,6 +195,30 @@ namespace Program.Tests
                     (2200, Message(20, new byte[1])),
                     (2600, Message(21, Concat(new byte[] { 0, 1, 0 }, Text("HomeNet"), Text("aa:bb:cc:dd:ee:ff"), Text("[WPA2-PSK]"),
                         BitConverter.GetBytes(-60), BitConverter.GetBytes(2412))))));
+            }
+        }
+
+        /// <summary>
+        /// A CDMA TPZ: LogInfo.xml with a CdmaSubscriptionInfo and the given device version, and one
+        /// record file of messages (id 1 is Trigger.Message.Event).
+        /// </summary>
+        public static void WriteCdma(string path, string deviceVersion, params (uint ms, byte[] payload)[] messages)
+        {
+            string info = @"<?xml version=""1.0""?>
+<LogInfo xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"">
+  <SoftwareVersion>PocketTest 3.1</SoftwareVersion>
+  <LogfileVersion>3.0</LogfileVersion>
+  <Device><Model>ADR6400L</Model><Version>" + deviceVersion + @"</Version></Device>
+  <Subscription xsi:type=""CdmaSubscriptionInfo""><PhoneNumber>5550100</PhoneNumber><ESN>2147483647</ESN></Subscription>
+  <Measurement><StartTime>2021-03-04T10:00:00</StartTime><StopTime>2021-03-04T10:00:04</StopTime>
+    <WorkorderId>7</WorkorderId><SequenceNumber>1</SequenceNumber></Measurement>
+  <EmbeddedFiles><EmbeddedFile FileName=""trigger.rec"" Type=""Message"" StartTime=""2021-03-04T10:00:00"" /></EmbeddedFiles>
+  <ValueNames><ValueName Id=""1"" Name=""Trigger.Message.Event"" /></ValueNames>
+</LogInfo>";
+            using (var zip = new ZipOutputStream(File.Create(path)))
+            {
+                Add(zip, "LogInfo.xml", Encoding.UTF8.GetBytes(info));
+                Add(zip, "trigger.rec", Records(messages));
             }
         }
 

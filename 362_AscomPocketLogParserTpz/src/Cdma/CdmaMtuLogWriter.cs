@@ -95,8 +95,9 @@ namespace Ascom.Pocket.Log.Parser.Tpz.Cdma
             writer.Write (GetalvoZoType(info.Device.Model)); // mobile device type
             writer.Write( (byte)0x6A);      // chip set type 0x6A
             // Only the Build part of the version is written, cut to 16 bits. A two-part version
-            // such as "2.1" has Build -1, which is written as 0xFFFF.
-            writer.Write( (ushort)new Version(info.Device.Version).Build ); // Software Version
+            // such as "2.1" has Build -1, which is written as 0xFFFF. A version that cannot be
+            // parsed is written as 0xFFFF too.
+            writer.Write( (ushort)GetBuildNumber(info.Device.Version) ); // Software Version
 
             writer.Write( (byte)0 ); // Client Type
             writer.Write( (byte)0xF0 );  // _valid_Logs
@@ -317,6 +318,29 @@ namespace Ascom.Pocket.Log.Parser.Tpz.Cdma
             }
             
             return 0x143;
+        }
+
+        /// <summary>
+        /// Returns the Build part of the version string, or -1 when it cannot be parsed.
+        /// </summary>
+        private static int GetBuildNumber(string version)
+        {
+            try
+            {
+                return new Version(version).Build;
+            }
+            catch (ArgumentException)
+            {
+                return -1;
+            }
+            catch (FormatException)
+            {
+                return -1;
+            }
+            catch (OverflowException)
+            {
+                return -1;
+            }
         }
 
         #region QC time stamp related methods
