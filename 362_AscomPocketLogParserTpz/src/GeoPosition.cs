@@ -54,19 +54,19 @@ namespace Ascom.Pocket.Log.Parser.Tpz
             double lat1 = start.Y;
             double lon1 = start.X;
 
-            dest.X = Math.Asin(Math.Sin(lat1) * Math.Cos(distance) +
+            dest.Y = Math.Asin(Math.Sin(lat1) * Math.Cos(distance) +
                                Math.Cos(lat1) * Math.Sin(distance) * Math.Cos(bearing));
 
             // Guards the division by Cos(lat1) below.
             if (Math.Cos(lat1) == 0)
             {
-                dest.Y = RadiansToDegrees(lat1); // endPoint can be poleward of a pole
+                dest.X = RadiansToDegrees(lat1); // endPoint can be poleward of a pole
             }
             else
             {
                 // Adding π, taking the remainder modulo 2π, then subtracting π wraps a
                 // non-negative sum into -π..π. For example, 3.5 becomes about -2.783.
-                dest.Y = ((lon1 + Math.Asin(Math.Sin(bearing) * Math.Sin(distance) / Math.Cos(lat1))
+                dest.X = ((lon1 + Math.Asin(Math.Sin(bearing) * Math.Sin(distance) / Math.Cos(lat1))
                         + Math.PI) % (2 * Math.PI)) - Math.PI;
             }
 
