@@ -63,6 +63,10 @@ namespace Ascom.Pocket.Log.Parser.Tpz.Gsm.DataLog
             {
                 Data = data;
             }
+            while (Data != null && Encoding.UTF8.GetByteCount(Data) > 254)
+            {
+                Data = Data.Substring(0, Data.Length - (char.IsLowSurrogate(Data[Data.Length - 1]) ? 2 : 1));
+            }
         }
 
         public override int TotalSize
