@@ -240,7 +240,8 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
 					// Throughput is the byte delta since the previous progress message over the
 					// elapsed seconds. For example, going from 50,000 to 150,000 bytes in 2 s
 					// gives 400,000 bit/s.
-					var throughtput = (int)(((bytes - this.lastFtpBytes) * 8) / time.TotalSeconds);
+					// A zero elapsed time reports throughput 0 rather than dividing.
+					var throughtput = time.TotalSeconds != 0 ? (int)(((bytes - this.lastFtpBytes) * 8) / time.TotalSeconds) : 0;
 					if (this.gsmLog != null)
 						this.gsmLog.WriteDataLog(DataLogType.PeriodicStat,
 							new IntField(messageId == this.downloadId ? DataLogFieldName.FTPThroughputDL : DataLogFieldName.FTPThroughputUL, throughtput));
