@@ -39,6 +39,8 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
 			Context.ValueNames.TryGetId("Ftp.Message.UploadEnd", out this.uploadEndId);
 			Context.ValueNames.TryGetId("Ftp.Message.Upload", out this.uploadId);
 			Context.ValueNames.TryGetId("Ftp.Message.UploadError", out this.uploadErrorId);
+			// A progress or end message before any start (a truncated log) measures from the first Ftp message.
+			this.lastFtpMessage = this.startTime = this.Context.CurrentTime;
 
 			this.gsmLog = this.Context.LogWriter as GsmMtuLogWriter;
 			this.cdmaLog = this.Context.LogWriter as Cdma.CdmaMtuLogWriter;

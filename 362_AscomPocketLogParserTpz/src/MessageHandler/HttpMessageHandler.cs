@@ -39,7 +39,7 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
         /// the results of the first Http-get.
         /// </summary> 
         // ---------------------------------------------------------------
-        private bool needStartFirst = false;
+        private bool needStartFirst = true;
 
         protected override void Init()
         {
@@ -47,6 +47,8 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
             Context.ValueNames.TryGetId("Http.Message.End", out endId);
             Context.ValueNames.TryGetId("Http.Message.Get", out getId);
             Context.ValueNames.TryGetId("Http.Message.Error", out errorId);
+            // A Get before any Start (a truncated log) measures from the first Http message.
+            lastHttpThptTime = Context.CurrentTime;
 
             // The "as" casts leave a field null when the writer is of another type. Every write
             // below is guarded by these two null checks.
@@ -163,7 +165,7 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
                     gsmLog.WriteDataLog(DataLogType.KPIResult, 
                         new IntField(DataLogFieldName.HTTPTextSize, this.httpTextSize), 
                         new IntField(DataLogFieldName.HTTPImageSize, this.httpImgSize),
-                        new IntField(DataLogFieldName.AppMeanThroughputDL, (int)((this.httpTextSize+this.httpImgSize) * 8000L/result)),
+                        new IntField(DataLogFieldName.AppMeanThroughputDL, result == 0 ? 0 : (int)((this.httpTextSize+this.httpImgSize) * 8000L/result)),
                         new IntField(DataLogFieldName.SessionDuration_End, result));
                     gsmLog.WriteDataLog(DataLogType.KPIEndReport);
                 }
@@ -172,7 +174,7 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
                     cdmaLog.WriteDataLog(DataLogType.KPIResult, 
                         new IntField(DataLogFieldName.HTTPTextSize, this.httpTextSize), 
                         new IntField(DataLogFieldName.HTTPImageSize, this.httpImgSize),
-                        new IntField(DataLogFieldName.AppMeanThroughputDL, (int)((this.httpTextSize+this.httpImgSize) * 8000L/result)),
+                        new IntField(DataLogFieldName.AppMeanThroughputDL, result == 0 ? 0 : (int)((this.httpTextSize+this.httpImgSize) * 8000L/result)),
                         new IntField(DataLogFieldName.SessionDuration_End, result));
                     cdmaLog.WriteDataLog(DataLogType.KPIEndReport);
                 }
@@ -207,7 +209,7 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
                     double interval = period.TotalSeconds;
                     // Interval rate in bit/s: from 100000 to 150000 bytes in 0.5 s gives 50000 * 8
                     // / 0.5 = 800000.
-                    int result = (int)((size - lastHttpBytes) * 8 / interval);
+                    int result = interval != 0 ? (int)((size - lastHttpBytes) * 8 / interval) : 0;
                     if (gsmLog != null)
                     {
                         gsmLog.WriteDataLog(DataLogType.KPIPerSec, new IntField(DataLogFieldName.SessionCurrentThroughputDL, result));

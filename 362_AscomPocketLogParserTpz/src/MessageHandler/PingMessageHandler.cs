@@ -35,6 +35,8 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
 			Context.ValueNames.TryGetId("Ping.Message.Result", out this.resultId);
 			Context.ValueNames.TryGetId("Ping.Message.Timeout", out this.timeoutId);
 			Context.ValueNames.TryGetId("Ping.Message.Error", out this.errorId);
+			// An End before any Start (a truncated log) measures from the first Ping message.
+			this.startTime = this.Context.CurrentTime;
 
 			this.gsmLog = Context.LogWriter as GsmMtuLogWriter;
             this.cdmaLog = Context.LogWriter as CdmaMtuLogWriter;
