@@ -150,6 +150,19 @@ namespace Program.Tests
             Assert.Equal(0xFFFF, BitConverter.ToUInt16(mobile.Body, 5));
         }
 
+        // Mend of TriggerMessageHandler.cs: a work-order trigger event ("12") in a CDMA log no longer
+        // aborts the conversion.
+        [Fact]
+        public void CdmaLogWithTriggerEventConverts()
+        {
+            // Message id 1, type byte, data length, then the length-prefixed string.
+            byte[] text = TpzBuilder.Text("12");
+            TpzBuilder.WriteCdma(Path.Combine(folder, "in.tpz"), "2.1.0",
+                (1000, TpzBuilder.Message(1, TpzBuilder.Concat(new byte[1], BitConverter.GetBytes(text.Length), text))));
+
+            Assert.Equal(0, Run(folder, "/s", "in.tpz").ExitCode);
+            Assert.Equal(new ushort[] { 1, 2 }, Frames(File.ReadAllBytes(Path.Combine(folder, "in.log"))).Take(2).Select(f => f.Type));
+        }
     }
 
     /// <summary>
@@ -244,10 +257,10 @@ namespace Program.Tests
             return stream.ToArray();
         }
 
-        static byte[] Message(uint id, byte[] data) => Concat(BitConverter.GetBytes(id), data);
+        internal static byte[] Message(uint id, byte[] data) => Concat(BitConverter.GetBytes(id), data);
 
-        static byte[] Text(string s) => Concat(BitConverter.GetBytes(Encoding.UTF8.GetByteCount(s)), Encoding.UTF8.GetBytes(s));
+        internal static byte[] Text(string s) => Concat(BitConverter.GetBytes(Encoding.UTF8.GetByteCount(s)), Encoding.UTF8.GetBytes(s));
 
-        static byte[] Concat(params byte[][] parts) => parts.SelectMany(p => p).ToArray();
+        internal static byte[] Concat(params byte[][] parts) => parts.SelectMany(p => p).ToArray();
     }
 }

@@ -24,8 +24,10 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
 			this.Context.ValueNames.TryGetId("Sms.Message.Sending", out this.sendingId);
 			this.Context.ValueNames.TryGetId("Sms.Message.Sent", out this.sentId);
 			this.Context.ValueNames.TryGetId("Sms.Message.Received", out this.receivedId);
+			// Only a GsmMtuLogWriter receives Sms records.
 			this.log = this.Context.LogWriter as GsmMtuLogWriter;
-			this.log.MeasType = MeasType.IdleMode;
+			if (this.log != null)
+				this.log.MeasType = MeasType.IdleMode;
 		}
 		
 		public override void Handle(uint messageId, byte[] data, int offset, int length)
@@ -56,7 +58,7 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
 
 				// Sent without a matching Sending is ignored. Entries are never removed, so timing
 				// always runs from the latest Sending.
-				if (sendingInfos.TryGetValue(dstAddr, out info))
+				if (this.log != null && sendingInfos.TryGetValue(dstAddr, out info))
 				{
 					int elapsed = (int)(this.Context.CurrentTime - info.SendingTime).TotalMilliseconds;
 					this.log.WriteSmsSendLog(null, info.Id, elapsed);
@@ -74,7 +76,7 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
 				SmsSendInfo info;
 
 				// The source address is looked up among the Sending destinations.
-				if (sendingInfos.TryGetValue(srcAddr, out info))
+				if (this.log != null && sendingInfos.TryGetValue(srcAddr, out info))
 				{
 					int elapsed = (int)(this.Context.CurrentTime - info.SendingTime).TotalMilliseconds;
 					this.log.WriteSmsReceiveLog(info.Id, elapsed);

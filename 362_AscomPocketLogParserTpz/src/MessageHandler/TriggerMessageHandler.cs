@@ -30,7 +30,10 @@ namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
                 {
                     return;
                 }
-                log.WorkOrderId = workorderId;
+                if (log != null)
+                {
+                    log.WorkOrderId = workorderId;
+                }
             }
         }
 
