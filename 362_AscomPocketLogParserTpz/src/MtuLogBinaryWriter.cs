@@ -31,7 +31,7 @@ namespace Ascom.Pocket.Log.Parser.Tpz
         {
             UInt64 number;
             UInt64.TryParse(numberStr, out number);
-            WriteBcd(number,8);
+            WriteBcd(number,length);
         }
 
         public void WriteBcd(UInt64 number, int length)
