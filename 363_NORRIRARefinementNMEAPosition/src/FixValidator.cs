@@ -28,7 +28,7 @@ namespace NORRIRA.Refinement.NMEA.Position
       {
         if (Mode != NORRIRA.Decoder.Messages.NMEA.ModeIndicator.Unknown)
         {
-          return true;
+          return Mode != NORRIRA.Decoder.Messages.NMEA.ModeIndicator.NoFix;
         }
         return Fix != NORRIRA.Business.Positioning.FixIndicator.NoFix;
       }
