@@ -97,7 +97,8 @@ namespace Ascom.Pocket.Log.Parser.Tpz.Cdma
             // Only the Build part of the version is written, cut to 16 bits. A two-part version
             // such as "2.1" has Build -1, which is written as 0xFFFF. A version that cannot be
             // parsed is written as 0xFFFF too.
-            writer.Write( (ushort)GetBuildNumber(info.Device.Version) ); // Software Version
+            Version version;
+            writer.Write( (ushort)(Version.TryParse(info.Device.Version, out version) ? version.Build : -1) ); // Software Version
 
             writer.Write( (byte)0 ); // Client Type
             writer.Write( (byte)0xF0 );  // _valid_Logs
@@ -318,29 +319,6 @@ namespace Ascom.Pocket.Log.Parser.Tpz.Cdma
             }
             
             return 0x143;
-        }
-
-        /// <summary>
-        /// Returns the Build part of the version string, or -1 when it cannot be parsed.
-        /// </summary>
-        private static int GetBuildNumber(string version)
-        {
-            try
-            {
-                return new Version(version).Build;
-            }
-            catch (ArgumentException)
-            {
-                return -1;
-            }
-            catch (FormatException)
-            {
-                return -1;
-            }
-            catch (OverflowException)
-            {
-                return -1;
-            }
         }
 
         #region QC time stamp related methods
