@@ -401,7 +401,7 @@ namespace NORRIRA.Business
             conversion.Add(Unit.kbytes, 8 * 1000);
             conversion.Add(Unit.Gbytes, 8L * 1000 * 1000 * 1000);
             conversion.Add(Unit.Tbytes, 8L * 1000 * 1000 * 1000 * 1000);
-            // The binary multiples that 207's MemoryUsage descriptor shows its sizes in (issue 19).
+            // The binary multiples that 207's MemoryUsage descriptor shows its sizes in.
             conversion.Add(Unit.Kibibyte, 8 * 1024);
             conversion.Add(Unit.Mebibyte, 8 * 1024 * 1024);
             conversion.Add(Unit.Gibibyte, 8L * 1024 * 1024 * 1024);

@@ -9,8 +9,8 @@ namespace NORRIRA.Business
         AsHexadecimal,
 
         /// <summary>
-        /// The whole identity as one hexadecimal number (171's UtranServingCellRrcCellIdentity shows it so; added for
-        /// issue 19, the format is a guess from the name).
+        /// The whole identity as one hexadecimal number (171's UtranServingCellRrcCellIdentity shows it so; the format
+        /// is a guess from the name).
         /// </summary>
         HexadecimalOnly
     }

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	{
 		const MessageIdentity _MessageIdentity = (MessageIdentity)43624;
 
-		// Written (share 3): the reader of the version check's texts, each hidden under a number of the part's string
+		// Written: the reader of the version check's texts, each hidden under a number of the part's string
 		// table (lost); it stood nowhere. It decodes nothing: the number is handed on as text.
 		private static string GetString(int id)
 		{

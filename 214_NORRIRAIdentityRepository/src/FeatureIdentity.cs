@@ -930,7 +930,7 @@ namespace NORRIRA.IdentityRepository
         IBuildNetViewer = 1504,
 
         /// <summary>
-        /// Written for issue 3: features that the programs' capability and licence tables name and that
+        /// Written: features that the programs' capability and licence tables name and that
         /// stood nowhere. They take free numbers from 2000, below the test members.
         /// </summary>
         [Description("AplReceiveOnly")]

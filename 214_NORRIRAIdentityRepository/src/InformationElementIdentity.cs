@@ -1,4 +1,4 @@
-// Written for issue 3 from the uses found across all parts of the tree (generator kept outside the
+// Written from the uses found across all parts of the tree (generator kept outside the
 // repository). Numbers are kept where the code gives them; the rest are free numbers.
 namespace NORRIRA.IdentityRepository
 {

@@ -1,4 +1,4 @@
-// Written for issue 3 from the uses found across all parts of the tree (generator kept outside the
+// Written from the uses found across all parts of the tree (generator kept outside the
 // repository). Numbers are kept where the code gives them; the rest are free numbers.
 namespace NORRIRA.IdentityRepository
 {
@@ -24,7 +24,7 @@ namespace NORRIRA.IdentityRepository
         QualcommStep2Search2 = 72109,
         QualcommIS95BFrameErrorReportRequest = 72110,
         QualcommMarkovStatisticsResetRequest = 72111,
-        // 210 share 4: the LTE NAS plain message carriers, which the code marks NotApplicable (they relay to the layer 3
+        // 210's LTE NAS plain message carriers, which the code marks NotApplicable (they relay to the layer 3
         // decoder and have no identity of their own); own numbers keep them apart, as no two types may share one.
         QualcommLteNasEmmDownlinkPlainMessage = 72500,
         QualcommLteNasEmmUplinkPlainMessage = 72501,
@@ -163,7 +163,7 @@ namespace NORRIRA.IdentityRepository
         ApplicationReport = Application_Report,
         Application_Error_Report = 132,
         // The data reports (038) take 256 plus their message type byte (as RasReport 416 and 028's casts); the names 028's
-        // composers give them are aliases of them (issue 24).
+        // composers give them are aliases of them.
         Application_Report = 418,
         AqmAudioMosDownlink = AudioMosDownlink, // the quality measurement refinement's (277) name of 119's message class (stood at 134, which no message carries)
         AqmAudioMosUplink = AudioMosUplink, // the quality measurement refinement's (277) name of 119's message class (stood at 135, which no message carries)
@@ -455,9 +455,9 @@ namespace NORRIRA.IdentityRepository
         CmStateInfoResponse = 426,
         CmSystemSelectionPreferenceWithLteResponse = 427,
         PingResponseReport = 428,
-        CnRrlpPduReceived = 107500, // its invented number (429) is the data report's 256 + message type (038, 028's casts; issue 24)
+        CnRrlpPduReceived = 107500, // its invented number (429) is the data report's 256 + message type (038, 028's casts)
         KpiEndReport = 430,
-        CnSmStateNokia = 107501, // its invented number (431) is the data report's 256 + message type (038, 028's casts; issue 24)
+        CnSmStateNokia = 107501, // its invented number (431) is the data report's 256 + message type (038, 028's casts)
         ColorCodeRequestMessage = RequestColorCodeMode,
         ColorCodeScanResponse = 433,
         CombinedDpchSirForPowerControl = TvpL1CombinedDpchSirForPowerControl,

@@ -1,4 +1,4 @@
-// Written for issue 3: the message tables that InitializeDictionary calls and that stood nowhere in
+// Written: the message tables that InitializeDictionary calls and that stood nowhere in
 // the tree. Each names the vendor's messages by their member names, as most vendor tables here do.
 namespace NORRIRA.IdentityRepository
 {

@@ -112,7 +112,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Cdma)]
 	[MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.CdmaActiveSetChannelNumber)]
 	[MiscCategory(MiscCategory.ActiveSet)]
-	// [RadioTechnology(RadioTechnology.Cdma2000)] (issue 19: 214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
+	// [RadioTechnology(RadioTechnology.Cdma2000)] (214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
 	[MeasurementCategory(MeasurementCategory.Radio)]
 	[Group(GroupCategory.Active)]
 	[ContractType(typeof(InformationElementContract<short?[]>))]

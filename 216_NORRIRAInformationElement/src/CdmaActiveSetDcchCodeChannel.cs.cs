@@ -94,7 +94,7 @@ namespace NORRIRA.InformationElement
 	[MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.CdmaActiveSetChannelNumber)]
 	[MiscCategory(MiscCategory.ActiveSet)]
 	[MeasurementCategory(MeasurementCategory.Radio)]
-	// [RadioTechnology(RadioTechnology.Cdma2000)] (issue 19: 214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
+	// [RadioTechnology(RadioTechnology.Cdma2000)] (214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
 	[Group(GroupCategory.Active)]
 	public sealed partial class CdmaActiveSetDcchCodeChannelDescriptor : ConcreteInformationElementDescriptor<Int16>
 	{

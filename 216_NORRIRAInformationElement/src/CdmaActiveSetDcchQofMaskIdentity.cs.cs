@@ -46,7 +46,7 @@ namespace NORRIRA.InformationElement
 
 	#region Descriptor
 	[Description(InformationElementIdentity.CdmaActiveSetDcchQofMaskIdentity)]
-	// [RadioTechnology(RadioTechnology.Cdma2000)] (issue 19: 214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
+	// [RadioTechnology(RadioTechnology.Cdma2000)] (214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
 	[MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.CdmaActiveSetChannelNumber)]
 	[MiscCategory(MiscCategory.ActiveSet)]
 	[RadioTechnology(RadioTechnology.Cdma)]

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     [Description(InformationElementIdentity.IntersystemEpsNeighborCellRssi)]
-    // [RadioTechnology(RadioTechnology.Lte)] (issue 19: its base EpsRssiDescriptorBase gives it; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
+    // [RadioTechnology(RadioTechnology.Lte)] (its base EpsRssiDescriptorBase gives it; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [RadioTechnology(RadioTechnology.Fdd)]
     [RadioTechnology(RadioTechnology.Tdd)]
     [MeasurementCategory(MeasurementCategory.RANMisc)]

@@ -3,7 +3,7 @@ namespace NORRIRA.Core
 	using System;
 
 	/// <summary>
-	/// Marks a property whose value may be edited where it is exported (written for issue 18 from its callers,
+	/// Marks a property whose value may be edited where it is exported (written from its callers,
 	/// the HiSilicon message decoders in 162, which mark their decoded fields <c>[ExportEditable(true)]</c>).
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]

@@ -6,7 +6,7 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 namespace NORRIRA.ServiceProvider.Shared
 {
     /// <summary>
-    /// Written (issue 35): registers the shared decoders, which no vendor's module registers and to which the vendors'
+    /// Written: registers the shared decoders, which no vendor's module registers and to which the vendors'
     /// decoders relay: layer 3 (GSM/UMTS, EPS, CDMA, LPP), SIP and internal messages. 014's default decoder is not
     /// registered: it takes every producer and makes a message of any frame, so it would hide the decoders of every module
     /// located after this one.

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The CDMA message decoder 101, registered by the shared decoders' module (issue 35) as the program registers it.
+    // The CDMA message decoder 101, registered by the shared decoders' module as the program registers it.
     public class CdmaDecoderTests
     {
         [Fact]

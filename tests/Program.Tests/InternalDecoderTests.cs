@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The internal message decoder 131, registered by the shared decoders' module (issue 35) as the program registers it.
+    // The internal message decoder 131, registered by the shared decoders' module as the program registers it.
     public class InternalDecoderTests
     {
         [Fact]

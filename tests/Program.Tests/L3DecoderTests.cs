@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The layer 3 message decoder 354, registered by the shared decoders' module (issue 35) as the program registers it.
+    // The layer 3 message decoder 354, registered by the shared decoders' module as the program registers it.
     public class L3DecoderTests
     {
         [Fact]
@@ -65,7 +65,7 @@ namespace Program.Tests
             Assert.Equal(22, cursor.BitPosition);
         }
 
-        // Issue 56: an RLC STATUS PDU (25.322 9.2.1.6) with an MRW SUFI of LENGTH 0, whose SN_MRW is followed by the
+        // An RLC STATUS PDU (25.322 9.2.1.6) with an MRW SUFI of LENGTH 0, whose SN_MRW is followed by the
         // 4-bit N_LENGTH, then an ACK SUFI; the ACK is read after N_LENGTH.
         [Fact]
         public void RlcStatusPduWithAnMrwSufiOfLengthZeroDecodesTheFollowingAck()
@@ -82,7 +82,7 @@ namespace Program.Tests
             Assert.Equal(0x456, pdu.OptionalSufi.SufiArray[1].OptionalACK.LSN);
         }
 
-        // Issue 56: an empty Called party subaddress (24.008 10.5.4.8, contents 0..21 octets) in a mobile-originated CC
+        // An empty Called party subaddress (24.008 10.5.4.8, contents 0..21 octets) in a mobile-originated CC
         // Setup decodes as an empty element; the IEs after it are still decoded.
         [Fact]
         public void CcSetupWithAnEmptyCalledPartySubaddressDecodesTheFollowingIes()

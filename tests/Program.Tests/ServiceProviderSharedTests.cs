@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The module of the shared decoders (issue 35) is found beside the application by the DomainResolver's locator; a
+    // The module of the shared decoders is found beside the application by the DomainResolver's locator; a
     // message of each of its decoders, made as that decoder's tests make it, is identified and decoded through the
     // domain's message identification manager and formatted through its text formatter.
     [Collection("DomainResolver")]

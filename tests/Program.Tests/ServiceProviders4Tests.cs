@@ -13,7 +13,7 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace Program.Tests
 {
-    // The service provider modules of issue 25 (060 OnDevice, 143 Altair) are found beside the application by the DomainResolver's
+    // The service provider modules 060 OnDevice and 143 Altair are found beside the application by the DomainResolver's
     // locator and initialised as the program does: what each registers is resolvable under its name from the resolver's
     // container, and its decoders identify and format one of its messages through 215's managers (as ServiceProviders3Tests).
     [Collection("DomainResolver")]

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The LG, HiSilicon, Melvovo and VIA service provider modules (issue 36) are found by 349's locator beside the
+    // The LG, HiSilicon, Melvovo and VIA service provider modules are found by 349's locator beside the
     // program, in a domain of the test's folder: the equipment loader finds each detector under its device family, and a
     // vendor message (made as its decoder's tests make it) is identified and formatted through the domain's managers and
     // composed by the vendor's resolver through the domain's composer group resolver.

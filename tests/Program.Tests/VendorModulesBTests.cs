@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // Issue 36: the service provider modules of DRT, Caltavel, JalmeVik and Datang/Norvelio, as the program joins them. The
+    // The service provider modules of DRT, Caltavel, JalmeVik and Datang/Norvelio, as the program joins them. The
     // domain's locator finds each module beside the program; the domain's detector manager gives the module's detector
     // under its family; a message of the vendor (made as its decoder's tests make it) is identified and decoded through
     // the domain's message identification manager, formatted through its text formatter and refined through the

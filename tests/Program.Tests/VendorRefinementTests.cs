@@ -233,7 +233,7 @@ namespace Program.Tests
             }
         }
 
-        // Issue 37, the live position as the program joins it: the domain's real-time manager makes a provider for the
+        // The live position as the program joins it: the domain's real-time manager makes a provider for the
         // NMEA UDP receiver that the domain's service provider manager attaches (behind the licence, a receiver of the
         // tests' own that makes 116's UDP channel), which feeds the channel's messages through data reduction into the
         // composers; the domain's position manager makes the receiver the live position's preferred provider. The GGA

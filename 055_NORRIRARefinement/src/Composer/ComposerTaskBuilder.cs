@@ -12,7 +12,7 @@ namespace NORRIRA.Refinement.Composer
 			return new ComposerTask<T>(predicate, handler);
 		}
 
-		// Written (issue 24): a receive by predicate alone, with no handler (311's RTP packet delay composer uses its
+		// Written: a receive by predicate alone, with no handler (311's RTP packet delay composer uses its
 		// predicate only for the predicate's own side effect).
 		public static IComposerTask Receive<T>(Predicate<DataModel.IIdentifiable> predicate)
 		{

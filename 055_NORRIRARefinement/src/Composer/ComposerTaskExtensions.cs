@@ -1,7 +1,7 @@
 namespace NORRIRA.Refinement.Composer
 {
     /// <summary>
-    /// Written (issue 24): the vendor composers (104, 064, 317) build their choice from an array of tasks in the
+    /// Written: the vendor composers (104, 064, 317) build their choice from an array of tasks in the
     /// extension form (new IComposerTask[] { ... }.Choice()); it is ComposerTaskBuilder.Choice over those tasks.
     /// </summary>
     public static class ComposerTaskExtensions

@@ -102,7 +102,7 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
         {
         }
 
-        // Written (issue 19): the in-context and from-contract constructors that 207's MemoryUsage and DiskAvailable are
+        // Written: the in-context and from-contract constructors that 207's MemoryUsage and DiskAvailable are
         // made with, which stood nowhere; they hand on through the class's own Clone and Convert helpers.
         protected InformationElementIReadOnlyDictionaryDataSize(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity, InformationElementDescriptor descriptor, IEnumerable<KeyValuePair<TKey, DataSize>> values)
             : base(Clone(values), descriptor, utcTime, providerInstanceIdentity)

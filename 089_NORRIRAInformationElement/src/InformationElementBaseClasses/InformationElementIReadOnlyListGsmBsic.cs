@@ -38,7 +38,7 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
     {
     }
 
-    // Written (issue 19): the constructor with the context flag, as the other list bases have it, for 233's
+    // Written: the constructor with the context flag, as the other list bases have it, for 233's
     // IntersystemGsmNeighborBsic out of context and from its contract; it stood nowhere.
     protected InformationElementIReadOnlyListGsmBsic(IReadOnlyList<GsmBsic> value,
                                                      InformationElementDescriptor descriptor,

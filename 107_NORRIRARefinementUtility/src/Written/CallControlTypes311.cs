@@ -1,4 +1,4 @@
-// Written (issue 24): two value sets that 311's UMTS call control states name and that stood nowhere.
+// Written: two value sets that 311's UMTS call control states name and that stood nowhere.
 
 namespace NORRIRA.Refinement.Utility.Event.CallControl
 {

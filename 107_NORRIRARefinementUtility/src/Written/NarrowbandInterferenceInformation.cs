@@ -1,4 +1,4 @@
-// Written (issue 24): the value of the narrowband interference event, which stands nowhere; written for the PCTEL
+// Written: the value of the narrowband interference event, which stands nowhere; written for the PCTEL
 // refinement's (088) NarrowbandInterferenceComposer, beside this namespace's other event values (MissingWcdmaNeighborInformation).
 // From its two calls: the first interfering channel and its frequency, the last one of a group of adjacent channels and its
 // frequency (none for a single channel), a number the composer always gives as 3 (its meaning stands nowhere: kept as

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 namespace NORRIRA.Refinement.Utility.Event.Misc
 {
     /// <summary>
-    /// Written (issue 19): the value of 305's PsAttachFailure event (the attach type of the request, if one was seen,
+    /// Written: the value of 305's PsAttachFailure event (the attach type of the request, if one was seen,
     /// and the GMM cause of the reject), which 311's PsAttachComposer makes; it stood nowhere. Written as its neighbour
     /// <see cref="PsAttachInformation"/>.
     /// </summary>

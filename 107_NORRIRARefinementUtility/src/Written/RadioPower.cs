@@ -1,4 +1,4 @@
-// Written (issue 24): the units of a radio power that 311's CDMA/EV-DO pilot scan composer converts the scanned Io and Ec/Io
+// Written: the units of a radio power that 311's CDMA/EV-DO pilot scan composer converts the scanned Io and Ec/Io
 // with (RadioPower.UnitInstanceDbm, RadioPower.UnitInstanceDb); it stood nowhere. Written beside the CDMA scanning data
 // that composer reads (its home is a guess).
 namespace NORRIRA.Refinement.Utility.CdmaScanning

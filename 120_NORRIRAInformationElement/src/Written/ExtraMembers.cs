@@ -1,6 +1,6 @@
 // Written: members that this part's classes read and that stood nowhere: the one instance field that five descriptors'
 // static constructors assign and their Instance properties return, and the speech codec element made from its contract
-// (its descriptor casts the contract through the file's Contract alias, which iector.py did not follow).
+// (its descriptor casts the contract through the file's Contract alias).
 
 namespace NORRIRA.InformationElement
 {

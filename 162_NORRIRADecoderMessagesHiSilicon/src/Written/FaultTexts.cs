@@ -1,4 +1,4 @@
-// Written for issue 18: the texts that the HiSilicon messages' range checks hand to their decoder context's fault
+// Written: the texts that the HiSilicon messages' range checks hand to their decoder context's fault
 // warnings, under the names of the tables the files read them from. None stood anywhere; each text is written in the
 // plainest form from its name and the check that uses it. EMPSSort16.DecString and Strings.Get read strings hidden
 // by the obfuscator: they decode nothing and hand their input on.

@@ -1,4 +1,4 @@
-// Written for issue 18: HiSilicon information elements that the messages decode and 039's formatters read, but that
+// Written: HiSilicon information elements that the messages decode and 039's formatters read, but that
 // stood nowhere. Their fields are those 039 formats; their layouts follow the neighbouring IEs of the same messages
 // (guesses are marked).
 namespace NORRIRA.Decoder.Messages.HiSilicon

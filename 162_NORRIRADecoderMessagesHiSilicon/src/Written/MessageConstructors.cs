@@ -1,4 +1,4 @@
-// Written for issue 18: the constructor half of HiSilicon messages declared partial whose other half, holding
+// Written: the constructor half of HiSilicon messages declared partial whose other half, holding
 // the constructor that their CreateMessage calls, stood nowhere. Each hands its identity and frame to its base,
 // as every other HiSilicon message does.
 namespace NORRIRA.Decoder.Messages.HiSilicon

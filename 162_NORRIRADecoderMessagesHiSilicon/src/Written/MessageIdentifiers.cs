@@ -1,4 +1,4 @@
-// Written for issue 18: the names under which some HiSilicon message classes give their identity ([Message]) and
+// Written: the names under which some HiSilicon message classes give their identity ([Message]) and
 // their key under their parent ([ParentMessage]). They stood nowhere; each is written from its callers. A message
 // identity is the one 039's formatter of the same class names; where a name stands for a parent (its "code",
 // "identifier" or "guid"), it is that parent's message identity, as the parent's own [Message] gives it.

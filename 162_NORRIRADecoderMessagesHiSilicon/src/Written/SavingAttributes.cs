@@ -1,4 +1,4 @@
-// Written for issue 18: the export, trending and legend descriptions that HiSilicon message properties carry
+// Written: the export, trending and legend descriptions that HiSilicon message properties carry
 // (HiSiliconEventMessage.cs, HiSiliconUeCommandResponseMessages.cs). They stood nowhere; the files name their
 // namespace. Members are those the files use; nothing in this tree reads them yet.
 namespace NORRIRA.Decoder.Framework.Persistence.Saving

@@ -1,4 +1,4 @@
-// Written: constructors that the composers call with one argument more than iector.py's forms, which stood nowhere:
+// Written: constructors that the composers call with one argument more than the common forms, which stood nowhere:
 // the first and last packet events with the service session they belong to (ServiceSessionIdentity, which only the
 // class itself may set; no session gives InformationElement.SessionIdentityNone), and the neighbour cell identities
 // with whether their BCCH ARFCN or BSIC changed (ForceUpdate).

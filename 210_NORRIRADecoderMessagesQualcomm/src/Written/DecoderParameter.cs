@@ -1,4 +1,4 @@
-// Written (share 3): the range text QualcommLteLl1SrsTxReport's range checks hand to their decoder context; the table
+// Written: the range text QualcommLteLl1SrsTxReport's range checks hand to their decoder context; the table
 // stood nowhere. The text in its plainest form from its name.
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -49,7 +49,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         internal const string ExpectedRange = "Expected range";
         internal const string NumberOfEntitiesOutsideAllowedRange = "Number of entities outside the allowed range";
         internal const string Text_20032 = "Number of tasks";
-        // The WCDMA overall status report's checks (share 4).
+        // The WCDMA overall status report's checks.
         internal const string InvalidFormatFaultText = "Invalid format";
         internal const string InvalidVersionFaultDescriptionText = "Unsupported version";
         internal const string MaxElementsFaultDescriptionText = "More elements than the maximum";

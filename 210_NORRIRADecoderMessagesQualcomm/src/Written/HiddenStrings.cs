@@ -10,7 +10,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             return hidden;
         }
 
-        // Written (share 1): the form IeNeighborCell's checks call (hidden chars and a key, the chars lost as null in
+        // Written: the form IeNeighborCell's checks call (hidden chars and a key, the chars lost as null in
         // the decompiled file); decodes nothing, hands the chars on as they stand.
         internal static string qfuvok(char[] hidden, int key)
         {

@@ -1,4 +1,4 @@
-// Written (share 3): the LTE grant manager dedicated configuration of log packet versions 4 to 6, which
+// Written: the LTE grant manager dedicated configuration of log packet versions 4 to 6, which
 // QualcommLteGrantManagerDedicatedConfiguration decodes; it stood nowhere. Its members as 082's formatter lists them:
 // the configuration of version 3, each part's fields flat and empty (null) where the part is absent, and the 3GPP
 // standards version. Guesses: the layout is version 3's (IeGmDedicatedConfigVersion3 reads it), the 3GPP standards

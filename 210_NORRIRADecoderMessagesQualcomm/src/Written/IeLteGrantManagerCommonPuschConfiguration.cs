@@ -1,4 +1,4 @@
-// Written (share 3): the PUSCH part of the LTE grant manager common configuration, which
+// Written: the PUSCH part of the LTE grant manager common configuration, which
 // QualcommLteGrantManagerCommonConfiguration decodes when its PUSCH configuration bit is set; it stood nowhere. Its one
 // field as 082's formatter lists it (Enable64QAM, of the part's PuschEnable64Qam enum); one bit wide, as the caller
 // skips one bit when the configuration is absent.

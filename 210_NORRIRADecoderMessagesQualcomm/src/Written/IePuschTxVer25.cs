@@ -1,4 +1,4 @@
-// Written (share 3): one record of the LTE LL1 PUSCH Tx report of log packet version 25, which
+// Written: one record of the LTE LL1 PUSCH Tx report of log packet version 25, which
 // QualcommLteLlPuschTxReport's TagVer25 decodes; it stood nowhere. Fields as 082's formatter lists them. Guess: the
 // record is laid out as the version 22 record (the formatter lists exactly its fields), so it is read with the report's
 // own version 22 decoding (TagLT22GTFOUR with its TagVer22 part) and the values taken over.

@@ -1,4 +1,4 @@
-// Written (share 3): one record of the LTE LL1 PUSCH Tx report of log packet version 41, which
+// Written: one record of the LTE LL1 PUSCH Tx report of log packet version 41, which
 // QualcommLteLlPuschTxReport's TagVer41 decodes; it stood nowhere. Fields as 082's formatter lists them. The layout is a
 // guess after the report's version 22 record: its words and bit widths, the two ACK/NAK input words after the ACK word,
 // and seven CQI payload words instead of four.

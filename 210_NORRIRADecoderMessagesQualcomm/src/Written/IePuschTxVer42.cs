@@ -1,4 +1,4 @@
-// Written (share 3): one record of the LTE LL1 PUSCH Tx report of log packet version 42, which
+// Written: one record of the LTE LL1 PUSCH Tx report of log packet version 42, which
 // QualcommLteLlPuschTxReport's TagVer42 decodes; it stood nowhere. Fields as 082's formatter lists them. The layout is a
 // guess after the report's version 22 record: its words and bit widths, the two ACK/NAK input words after the ACK word,
 // seven CQI payload words instead of four, and (as the PUCCH Tx report's version 42 does) the 2-bit carrier index first

@@ -1,4 +1,4 @@
-// Written (share 3): the fault text QualcommLteMl1NeighborMeasurement's version check hands to its decoder context;
+// Written: the fault text QualcommLteMl1NeighborMeasurement's version check hands to its decoder context;
 // the table stood nowhere. The text in its plainest form from its name.
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -1,4 +1,4 @@
-// Written (share 3): the reader QualcommLteLlPuschTxReport's range checks read their fault texts with, each hidden
+// Written: the reader QualcommLteLlPuschTxReport's range checks read their fault texts with, each hidden
 // under a number (StringLibrary.GetUnescapedString(n)); it stood nowhere. It decodes nothing: the number is handed on
 // as text.
 namespace NORRIRA.Decoder.Messages.Qualcomm

@@ -70,7 +70,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         }
 
         /// <summary>
-        /// Written (share 3): a range text QualcommLteLlRandomAccessRequest reads by its number in the part's string
+        /// Written: a range text QualcommLteLlRandomAccessRequest reads by its number in the part's string
         /// table (lost); decodes nothing and hands the number on as text.
         /// </summary>
         internal static string ToString(int id)

@@ -1,4 +1,4 @@
-// Written (share 3): the form of the obfuscator's string routine that QualcommLteLlServingCellCer's range checks call
+// Written: the form of the obfuscator's string routine that QualcommLteLlServingCellCer's range checks call
 // (hidden bytes and two keys); it stood nowhere (104's gnga8s, compiled in here, holds only the (string, int) form).
 // It decodes nothing: each hidden byte is handed on as one char, as it stands.
 namespace NORRIRA.Refinement.Quavilor

@@ -1,4 +1,4 @@
-// Written for issue 3: the strongly typed Resources class that ProducerIdentityExtensions and the
+// Written: the strongly typed Resources class that ProducerIdentityExtensions and the
 // JalmeVik message table read; its .resx stood nowhere in the tree.
 namespace NORRIRA.IdentityRepository.Properties {
     using System;

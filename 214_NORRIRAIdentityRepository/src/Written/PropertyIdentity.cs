@@ -1,7 +1,7 @@
 namespace NORRIRA.IdentityRepository
 {
     /// <summary>
-    /// Written (issue 19): keys of the property accessors that 305's white list event descriptors name; it stood
+    /// Written: keys of the property accessors that 305's white list event descriptors name; it stood
     /// nowhere. The number is a guess (a key the part's other accessors do not use).
     /// </summary>
     public enum PropertyIdentity

@@ -1,7 +1,7 @@
 namespace NORRIRA.IdentityRepository
 {
     /// <summary>
-    /// Written (issue 19): the well-known event identities that 305's service and streaming descriptors and composers
+    /// Written: the well-known event identities that 305's service and streaming descriptors and composers
     /// name and cast to <see cref="InformationElementIdentity"/>; it stood nowhere. Each member is the identity of the
     /// element of its name. (The files' comments give other numbers; the cast must give the element's identity.)
     /// </summary>

@@ -1,4 +1,4 @@
-// Written (issue 19): the attributes of the other attribute model that four of this part's descriptors carry
+// Written: the attributes of the other attribute model that four of this part's descriptors carry
 // (HspaDschBlockErrorRateFirstPerCarrier, HspaDschBlockErrorRateResidualPerCarrier, HspaUplinkBlockErrorCountResidual,
 // HspaUplinkSuccessfulEagchRate); they stood nowhere. Each is read as the attribute the descriptors of the rest of the
 // part carry: InformationElement as their Description (349's descriptor takes the identity from it), PropertyAccessor

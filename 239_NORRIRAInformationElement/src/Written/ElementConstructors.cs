@@ -1,5 +1,5 @@
-// Written (issue 19): the constructors that this part's composers and descriptors call on elements whose files declare
-// none (iector.py could not read their layout), and the forms that take the values as the composers have them
+// Written: the constructors that this part's composers and descriptors call on elements whose files declare
+// none, and the forms that take the values as the composers have them
 // (a sequence where the element keeps a read-only collection); the two descriptors that stood nowhere follow their
 // siblings (HspaMimoCqiTypeBAverageDescriptor, HspaHsScchChannelizationCodesDescriptor; guesses).
 

@@ -1,4 +1,4 @@
-// Written (issue 19): the descriptors of HSPA elements that this part's CQI and HS-SCCH composers make and that stood
+// Written: the descriptors of HSPA elements that this part's CQI and HS-SCCH composers make and that stood
 // nowhere, written as their siblings (HspaCqiMedianDescriptor for the CQI lists, the percentage descriptors for the
 // rates); the categories and ranges follow the siblings (guesses).
 namespace NORRIRA.InformationElement

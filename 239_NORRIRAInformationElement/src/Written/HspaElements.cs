@@ -1,6 +1,6 @@
-// Written (issue 19): the HSPA element classes that this part's composers make and whose descriptors stand here, but
+// Written: the HSPA element classes that this part's composers make and whose descriptors stand here, but
 // which stood nowhere themselves; each on the 089 base class of the value its composer hands it (as the part's other
-// elements), with iector.py's constructors: out of context, with its value, and from the contract its descriptor casts.
+// elements), with constructors in the common form: out of context, with its value, and from the contract its descriptor casts.
 
 namespace NORRIRA.InformationElement
 {

@@ -1,4 +1,4 @@
-// Written (issue 19): the form the HSPA transport block size metric descriptors are made with (no long description),
+// Written: the form the HSPA transport block size metric descriptors are made with (no long description),
 // which their bases lacked.
 namespace NORRIRA.InformationElement
 {

@@ -1,4 +1,4 @@
-// Written (issue 19): the text holders that this part's descriptors and composers read under NORRIRA.InformationElement
+// Written: the text holders that this part's descriptors and composers read under NORRIRA.InformationElement
 // and that stood nowhere (the names of the same namespace in 089 and 055 are internal to them). Each text is its
 // member's name in words (guess), as ietexts.py writes them; none is hidden or encoded.
 namespace NORRIRA.InformationElement

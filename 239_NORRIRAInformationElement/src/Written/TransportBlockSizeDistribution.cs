@@ -1,7 +1,7 @@
-// Written (issue 19): the base of the HSPA transport block size distributions, which stood nowhere (written from its
+// Written: the base of the HSPA transport block size distributions, which stood nowhere (written from its
 // users: the distributions are dictionaries of block counts keyed by their (carrier, MIMO stream, transport block size)
 // coordinate, and IHspaTransportBlockSizeDistribution asks the total count of one carrier and stream), and the
-// distributions' constructors in iector.py's form. The key layout is read with the accumulated descriptor's helper, as
+// distributions' constructors in the common form. The key layout is read with the accumulated descriptor's helper, as
 // HspaTransportBlockSizeDistributionHelper reads it (guess: the by-index descriptors lay keys out the same way).
 namespace NORRIRA.InformationElement
 {

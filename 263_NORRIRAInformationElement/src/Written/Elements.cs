@@ -1,6 +1,6 @@
 // Written: the WCDMA finger elements whose composers and descriptors stand in this part but which stood nowhere.
 // Each is a dictionary of its composer's value type on 089's dictionary base of that type (finger key to value),
-// whose contract is the one its descriptor names; constructed as iector.py writes the other elements.
+// whose contract is the one its descriptor names; constructed as the other elements are.
 
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

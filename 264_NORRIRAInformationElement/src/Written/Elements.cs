@@ -1,6 +1,6 @@
 // Written: the speech quality elements whose composers and descriptors stand in this part but which stood nowhere,
-// and the constructors of the MOS elements (on AqmMos, which iector.py does not know), made as iector.py makes the
-// others: out of context, with their value, and from the contract their descriptor names.
+// and the constructors of the MOS elements (on AqmMos), made in the
+// common form: out of context, with their value, and from the contract their descriptor names.
 
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

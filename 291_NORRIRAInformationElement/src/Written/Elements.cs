@@ -1,7 +1,7 @@
 // Written: the elements whose composers and descriptors stand in this part but which stood nowhere: the LTE cell's
 // GERAN ARFCN list and the Wi-Fi scan lists (one item per access point). Each sits on 089's (or 055's) list base of
 // its item type, holds what its composer hands it read-only, and goes as the contract its descriptor names;
-// constructed as iector.py writes the other elements.
+// constructed as the other elements are.
 
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,4 +1,4 @@
-// Written: the constructors of the elements that iector.py did not reach (their base named through a using alias, or
+// Written: the constructors of the remaining elements (their base named through a using alias, or
 // their descriptor's FromContract naming them with their namespace): out of context, with their value, and from
 // their contract, in the unit their ToContract puts the value in.
 

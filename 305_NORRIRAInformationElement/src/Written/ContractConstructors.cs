@@ -1,5 +1,5 @@
-// Written (issue 19): the constructors from their contract that the descriptors of these events call and that stood
-// nowhere (iector.py writes no contract of several values, nor one whose value has no constructor from its data):
+// Written: the constructors from their contract that the descriptors of these events call and that stood
+// nowhere (contracts of several values, or whose value has no constructor from its data):
 // each reads back what the event's ToContract writes.
 
 namespace NORRIRA.InformationElement

@@ -1,4 +1,4 @@
-// Written (issue 19): the value enums that the event elements of this part (and the refinement parts above it) use and
+// Written: the value enums that the event elements of this part (and the refinement parts above it) use and
 // that stood nowhere. Members are those the code names; numbers are guesses (declaration order) unless a note says
 // where they come from.
 namespace NORRIRA.InformationElement

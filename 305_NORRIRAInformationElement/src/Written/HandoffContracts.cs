@@ -1,5 +1,5 @@
-// Written (issue 19): the constructors from their contract that the EV-DO and soft handoff descriptors call and that
-// stood nowhere (iector.py writes no two-value contract): the contract carries the channel numbers and the pilot PN
+// Written: the constructors from their contract that the EV-DO and soft handoff descriptors call and that
+// stood nowhere (a two-value contract): the contract carries the channel numbers and the pilot PN
 // offsets as its two short arrays (as each event's ToContract builds it).
 
 namespace NORRIRA.InformationElement

@@ -1,4 +1,4 @@
-// Written (issue 19): small helpers and texts that this part's events use and that stood nowhere: the part's own
+// Written: small helpers and texts that this part's events use and that stood nowhere: the part's own
 // Constants and Messages (found before the internal ones of 080 with those names), and the conversion of CDMA channel
 // numbers to the short array that the EV-DO and soft handoff contracts carry (and their descriptors read back).
 namespace NORRIRA.InformationElement

@@ -1,4 +1,4 @@
-// Written (issue 19): names that this part's descriptors and composers give their identities under, and the interface
+// Written: names that this part's descriptors and composers give their identities under, and the interface
 // of the call events that carry a call domain; they stood nowhere. Each name is the identity of the element it names
 // (as 214's InformationElementIdentities).
 namespace NORRIRA.InformationElement

@@ -1,4 +1,4 @@
-// Written (issue 19): the text holders that this part's EUTRAN handover, reselection and WAP events read and that
+// Written: the text holders that this part's EUTRAN handover, reselection and WAP events read and that
 // stood nowhere. Localized's texts (no resource file of them stands anywhere) are written from their keys and the
 // values each caller formats into them (guesses); InvariantStrings holds the culture-free pieces.
 namespace NORRIRA.InformationElement

@@ -1,4 +1,4 @@
-// Written (issue 19): element classes (and their descriptors) that this part's composers make and that stood nowhere.
+// Written: element classes (and their descriptors) that this part's composers make and that stood nowhere.
 // Each is written as its sibling in the part: HttpMeanDataRateMethodA/B as HttpMeanDataRate (Environment.cs),
 // HttpIPServiceSetupTimeMethodA as HttpIPServiceSetupTimeMethodB, FirstAck as LastFin, InsufficientMeasurementSampling
 // with the value its composers hand it. Attributes other than the identity follow the sibling (guesses).

@@ -1,5 +1,5 @@
-// Written (issue 19): the constructors that the MMS composers call with the MMS identity (and the notification time)
-// and that stood nowhere: the value as iector's constructor takes it, and the extra values into the events' own
+// Written: the constructors that the MMS composers call with the MMS identity (and the notification time)
+// and that stood nowhere: the value as the common constructor takes it, and the extra values into the events' own
 // properties.
 namespace NORRIRA.InformationElement
 {

@@ -1,4 +1,4 @@
-// Written (issue 19): constructors that this part's composers and classes call and that stood nowhere.
+// Written: constructors that this part's composers and classes call and that stood nowhere.
 namespace NORRIRA.InformationElement
 {
     using NORRIRA.Business;

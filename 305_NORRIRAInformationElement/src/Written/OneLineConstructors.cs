@@ -1,5 +1,5 @@
-// Written (issue 19): the constructors of the streaming and VoIP events written on one line each (which iector.py
-// does not read), in iector's form: out of context, with the value, and from the contract their descriptor casts.
+// Written: the constructors of the streaming and VoIP events written on one line each,
+// in the common form: out of context, with the value, and from the contract their descriptor casts.
 
 namespace NORRIRA.InformationElement
 {

@@ -1,4 +1,4 @@
-// Written (issue 19): the resolver of this part that 195's module registers (NORRIRA.InformationElement.Event.Resolver,
+// Written: the resolver of this part that 195's module registers (NORRIRA.InformationElement.Event.Resolver,
 // under "Event"); it stood nowhere. It hands the refinement's information element manager the descriptors of this
 // assembly, as every information element part's resolver does.
 namespace NORRIRA.InformationElement.Event

@@ -1,4 +1,4 @@
-// Written (issue 24): the equipment health element of the "General" information element assembly, which stands nowhere
+// Written: the equipment health element of the "General" information element assembly, which stands nowhere
 // (as EquipmentDisconnect beside it). From its callers: 311's EquipmentFailureComposer receives it under
 // InformationElementIdentity.EquipmentHealth and makes an EquipmentFailure event of each valid value (080's EquipmentHealth
 // enum); the refinement parts' EquipmentHealthComposers call CreateIfMoreSevere(utcTime, health), CreateHealthy(utcTime) and

@@ -1,4 +1,4 @@
-// Written: the constructors of the elements that iector.py passed over (their bases take the value in another form),
+// Written: the constructors of the remaining elements (their bases take the value in another form),
 // which stood nowhere: an element out of context, with its value, and from its contract where its descriptor makes it
 // from one. The composers hand their value as they hold it; the dictionary-of-enum elements read their contract with
 // 089's AsReadOnlyDictionary, the bandwidth element with its own AsReadOnlyCollection.

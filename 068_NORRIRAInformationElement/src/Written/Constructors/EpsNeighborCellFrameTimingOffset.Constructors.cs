@@ -1,5 +1,5 @@
-// Written: the constructors that the element of EpsNeighborCellFrameTimingOffset.cs is made with, which stood nowhere (iector.py skips
-// its dictionary base): out of context, with the dictionary its composer builds, and from its descriptor's contract.
+// Written: the constructors that the element of EpsNeighborCellFrameTimingOffset.cs is made with, which stood nowhere (on its
+// dictionary base): out of context, with the dictionary its composer builds, and from its descriptor's contract.
 
 namespace NORRIRA.InformationElement
 {

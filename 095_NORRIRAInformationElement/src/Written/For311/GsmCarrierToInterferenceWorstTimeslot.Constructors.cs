@@ -1,7 +1,7 @@
-// Written (issue 24): the worst-timeslot twin of GsmCarrierToInterferenceBestTimeslot.Constructors.cs (Best -> Worst), which 311's GsmCarrierToInterferenceWorstTimeslotComposer
+// Written: the worst-timeslot twin of GsmCarrierToInterferenceBestTimeslot.Constructors.cs (Best -> Worst), which 311's GsmCarrierToInterferenceWorstTimeslotComposer
 // derives from and which stood nowhere (identity number in 214 new; guess).
 // Written: the constructors that the elements and descriptors of GsmCarrierToInterferenceWorstTimeslot.cs are made with, which stood nowhere
-// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// in the common form: an element out of context, with its value, and from its contract; a descriptor with its units.
 // The usings are those of the file that holds the classes.
 
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Written (issue 24): the worst-timeslot twin of GsmCarrierToInterferenceBestTimeslot.cs (Best -> Worst), which 311's GsmCarrierToInterferenceWorstTimeslotComposer
+// Written: the worst-timeslot twin of GsmCarrierToInterferenceBestTimeslot.cs (Best -> Worst), which 311's GsmCarrierToInterferenceWorstTimeslotComposer
 // derives from and which stood nowhere (identity number in 214 new; guess).
 // Written: the element that GsmCarrierToInterferenceWorstTimeslotComposer sends and GsmCarrierToInterferenceWorstTimeslotDescriptor makes from its contract, which stood
 // nowhere. Written from those callers as the part's other C/I lists: a list of int?, one per channel, on 089's InformationElementIReadOnlyListNullableInt base

@@ -1,4 +1,4 @@
-// Written (issue 24): the worst-timeslot twin of GsmCarrierToInterferenceBestTimeslot.cs (Best -> Worst), which 311's GsmCarrierToInterferenceWorstTimeslotComposer
+// Written: the worst-timeslot twin of GsmCarrierToInterferenceBestTimeslot.cs (Best -> Worst), which 311's GsmCarrierToInterferenceWorstTimeslotComposer
 // derives from and which stood nowhere (identity number in 214 new; guess).
 using System.Collections.Generic;
 using NORRIRA.Business;

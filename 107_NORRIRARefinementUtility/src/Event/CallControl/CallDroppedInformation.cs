@@ -84,7 +84,7 @@ namespace NORRIRA.Refinement.Utility.Event.CallControl
             CallDirection = callDirection;
         }
 
-        // Written (issue 24): the form 311's call control context makes a drop with when it knows no drop type or cause.
+        // Written: the form 311's call control context makes a drop with when it knows no drop type or cause.
         public CallDroppedInformation(CallDomainValue? callDomain, CallDirection? callDirection, Duration callDuration, int callIndex)
             : this(callDomain, callDirection, null, null, null, null, callDuration, callIndex)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Utility.Event.CallControl
         private CallDomainValue? callDomain;
         private int callIndex;
 
-        // Written (issue 24): the form 311's call control context makes it with.
+        // Written: the form 311's call control context makes it with.
         public CallReestablishedInformation(CallDomainValue? callDomain, int callIndex)
         {
             this.CallDomain = callDomain;

@@ -1,5 +1,5 @@
-// Written: element classes that stood nowhere while their composers and descriptors did (made as iector.py makes
-// the constructors): the value type is the one the composer hands and the consumers read; the contract is the
+// Written: element classes that stood nowhere while their composers and descriptors did (with constructors in the
+// common form): the value type is the one the composer hands and the consumers read; the contract is the
 // descriptor's. Guesses where a comment says so.
 
 using System.Collections.Generic;

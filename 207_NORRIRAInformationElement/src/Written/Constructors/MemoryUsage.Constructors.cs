@@ -1,4 +1,4 @@
-// Written: the constructors that MemoryUsage of MemoryUsage.cs is made with, which stood nowhere (as iector.py writes them,
+// Written: the constructors that MemoryUsage of MemoryUsage.cs is made with, which stood nowhere (in the common form,
 // on its base InformationElementIReadOnlyDictionaryDataSize): out of context, with the composer's values, and from its
 // contract (keys through the class's own ConvertStatic).
 

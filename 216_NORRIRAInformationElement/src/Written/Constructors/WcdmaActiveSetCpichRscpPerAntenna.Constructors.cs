@@ -1,5 +1,5 @@
 // Written: the constructors that the element of WcdmaActiveSetCpichRscpPerAntenna.cs is made with, which stood nowhere
-// (as iector.py writes them, on its base InformationElementIReadOnlyDictionaryReceivedSignalCodePower): out of context,
+// (in the common form, on its base InformationElementIReadOnlyDictionaryReceivedSignalCodePower): out of context,
 // with the composer's RSCP per antenna key, and from its dictionary contract.
 
 namespace NORRIRA.InformationElement

@@ -1,4 +1,4 @@
-// Written (issue 24): the element, descriptor and composer base of HspaCqiFeedbackCycle, which 311's composer derives from
+// Written: the element, descriptor and composer base of HspaCqiFeedbackCycle, which 311's composer derives from
 // and which stood nowhere. Made as the sibling HspaCqiRepetitionFactor (one value of the same measurement feedback info).
 // The composer hands the raw feedback_cycle number of the RRC message (3GPP 25.331 Feedback-cycle(-r7): fc0, fc2, fc4, fc8,
 // fc10, fc20, fc40, fc80, fc160, then fc16, fc32, fc64); the element holds the cycle in milliseconds.

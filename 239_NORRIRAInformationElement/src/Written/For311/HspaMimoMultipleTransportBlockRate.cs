@@ -1,4 +1,4 @@
-// Written (issue 24): the element, descriptor and composer base of HspaMimoMultipleTransportBlockRate, which 311's and 352's
+// Written: the element, descriptor and composer base of HspaMimoMultipleTransportBlockRate, which 311's and 352's
 // composers derive from and which stood nowhere. Made as the sibling HspaDschBlockErrorRateFirstPerCarrier (a list of
 // percentages): one share per MIMO transport block (the composer hands the first and second block's share).
 // Guess: its dimension (per transport block, given as Carrier as the sibling's) and its identity number (214, new).

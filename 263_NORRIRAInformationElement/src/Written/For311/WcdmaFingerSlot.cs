@@ -1,4 +1,4 @@
-// Written (issue 24): the elements, descriptors and composer bases of WcdmaFingerSlot, WcdmaFingerSlotPosition and
+// Written: the elements, descriptors and composer bases of WcdmaFingerSlot, WcdmaFingerSlotPosition and
 // WcdmaFingerSlotByPosition, which 311's finger composers derive from and which stood nowhere. Made as their siblings
 // WcdmaFingerType / WcdmaFingerTypeByPosition: the slot (and slot position) of each finger, from InternalWcdmaFinger.
 // The per-finger-key ones hold the list of (finger key, value) pairs their composers hand (the composer keeps it a list

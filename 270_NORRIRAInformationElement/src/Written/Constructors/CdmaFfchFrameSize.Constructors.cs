@@ -1,5 +1,5 @@
 // Written: the constructors that the elements and descriptors of CdmaFfchFrameSize.cs are made with, which stood nowhere
-// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// in the common form: an element out of context, with its value, and from its contract; a descriptor with its units.
 // The usings are those of the file that holds the classes.
 
 using NORRIRA.DataModel;

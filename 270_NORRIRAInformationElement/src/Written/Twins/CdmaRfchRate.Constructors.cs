@@ -1,7 +1,7 @@
 // Written: the reverse fundamental channel's twin of CdmaFfchRate (CdmaFfch -> CdmaRfch), which 311's
 // CdmaRfchRateComposer derives from and which stood nowhere.
 // Written: the constructors that the elements and descriptors of CdmaRfchRate.cs are made with, which stood nowhere
-// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// in the common form: an element out of context, with its value, and from its contract; a descriptor with its units.
 // The usings are those of the file that holds the classes.
 
 

@@ -1,4 +1,4 @@
-// Written (issue 24): the event elements, descriptors and composer bases that 311's event composers derive from and which stood
+// Written: the event elements, descriptors and composer bases that 311's event composers derive from and which stood
 // nowhere, made as this part's event AvailableBandwidthMeasurementsError (an Event over the value its composer hands, sent on
 // each Create) with the attributes of MissingGsmNeighborGsmSymmetry. Guesses: their identity numbers (214, new), their
 // attributes, and the name GsmRrRequestReferences of the element that GsmRrRequestReferenceComposer sends (the name

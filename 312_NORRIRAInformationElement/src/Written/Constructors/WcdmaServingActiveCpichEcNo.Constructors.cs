@@ -1,5 +1,5 @@
 // Written: the constructors that the elements and descriptors of WcdmaServingActiveCpichEcNo.cs are made with, which stood nowhere
-// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// in the common form: an element out of context, with its value, and from its contract; a descriptor with its units.
 // The usings are those of the file that holds the classes.
 
 using NORRIRA.Business;
@@ -26,7 +26,7 @@ namespace NORRIRA.InformationElement
         {
         }
 
-        // From its contract (its descriptor names the element through the namespace, which iector.py did not follow).
+        // From its contract (its descriptor names the element through the namespace).
         internal WcdmaServingActiveCpichEcNo(InformationElementContract<double?> contract)
             : base(contract.InContext ? (contract.Value.HasValue ? new EcNo(contract.Value.Value, Unit.dB) : EcNo.InvalidValue) : default(EcNo), WcdmaServingActiveCpichEcNoDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
         {

@@ -1,5 +1,5 @@
-// Written: the constructors of elements whose 089 base iector.py does not know (it skipped them), in the
-// form iector.py gives the others: out of context, with the value the composer hands, from the contract.
+// Written: the constructors of elements whose 089 base the common form does not fit, in the
+// form of the others: out of context, with the value the composer hands, from the contract.
 
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,4 +1,4 @@
-// Written (issue 24): the element, descriptor and composer base of TdscdmaServingCarrierInterference, which 311's and 134's
+// Written: the element, descriptor and composer base of TdscdmaServingCarrierInterference, which 311's and 134's
 // composers derive from and which stood nowhere. Its composers hand it no value, only the time of each Datang serving carrier
 // report (Create(utcTime)), so it is made as the value-less indication ScanIndication (329): in context from a report until
 // the equipment disconnects. Guess: that it carries no value, its attributes (from the TdscdmaServing* siblings) and its

@@ -1,4 +1,4 @@
-// Written (issue 24): the element and descriptor of TdscdmaActiveSet, which the Qualcomm refinement's (352) TD-SCDMA physical
+// Written: the element and descriptor of TdscdmaActiveSet, which the Qualcomm refinement's (352) TD-SCDMA physical
 // channel composers name in their dependencies (typeof(TdscdmaActiveSet), InformationElementIdentity.TdscdmaActiveSet) and
 // which stood nowhere; no composer of the tree makes it. Made as the value-less TdscdmaServingCarrierInterference (For311).
 // Guess: that it carries no value and its attributes.

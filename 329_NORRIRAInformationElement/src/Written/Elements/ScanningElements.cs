@@ -1,5 +1,5 @@
 // Written: element classes of the scanning part that stood nowhere while their composers and descriptors did
-// (made as iector.py makes the constructors). Each is built on 089's list or dictionary base of the value type
+// (constructors in the common form). Each is built on 089's list or dictionary base of the value type
 // its composer hands (which shows the items and makes the contract its descriptor reads back); the value is
 // copied, as the composers clear and reuse their working containers. Guesses where a comment says so.
 

@@ -1,4 +1,4 @@
-// Written (issue 24): the CDMA call control event generator that CallControlEventComposer builds beside the UMTS one and
+// Written: the CDMA call control event generator that CallControlEventComposer builds beside the UMTS one and
 // hands the CDMA messages and elements to; it stood nowhere (nor any CDMA call state). Written from its callers and the
 // shared CallControlEventContext, as a small call flow of its own (IS-2000 layer 3): an Origination on the access channel
 // starts a mobile originated attempt, a Page Response a mobile terminated one, the Service Connect Completion establishes the
