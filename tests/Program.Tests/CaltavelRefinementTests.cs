@@ -16,7 +16,7 @@ using Xunit;
 namespace Program.Tests
 {
     // 296 Caltavel refinement: scan receiver packets decoded by 301's identification decoder are composed into scan
-    // elements by 296's composer resolver through 055's composer group resolver (as VendorRefinement3Tests), both
+    // elements by 296's composer resolver through 055's composer group resolver (as SmallVendorRefinementTests), both
     // registered by the Caltavel service provider module.
     public class CaltavelRefinementTests
     {

@@ -14,7 +14,7 @@ namespace Program.Tests
 {
     // 111 Dorleren position refinement: Dorleren PVT and position packets decoded by 112's identification decoder are
     // composed into fix, quality, position and speed elements by 111's composers through 055's composer group resolver
-    // (as VendorRefinement3Tests), the decoder and the composers' resolver registered by the Dorleren module.
+    // (as SmallVendorRefinementTests), the decoder and the composers' resolver registered by the Dorleren module.
     public class DorlerenRefinementTests
     {
         // The composers take their generation from the program's configuration (examples/Host/App.config), read once

@@ -13,7 +13,7 @@ using Xunit;
 namespace Program.Tests
 {
     // 246 (JalmeVik refinement): JalmeVik reports decoded by 186's identification decoder are composed into information
-    // elements by 246's composer resolver through 055's composer group resolver (as VendorRefinement3Tests), both
+    // elements by 246's composer resolver through 055's composer group resolver (as SmallVendorRefinementTests), both
     // registered by the JalmeVik service provider module.
     public class JalmeVikRefinementTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The MTR text 070 and the Pritatro text 072: records and reports decoded by 218 and 051 (made as Decoders4Tests and
+    // The MTR text 070 and the Pritatro text 072: records and reports decoded by 218 and 051 (made as MtrLppDecoderTests and
     // PritatroLppTextTests make them) formatted through 215's text decoder manager, the decoders registered by their
     // vendors' modules.
     public class MtrPritatroTextTests

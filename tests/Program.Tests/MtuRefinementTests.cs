@@ -13,7 +13,7 @@ namespace Program.Tests
 {
     // 085 MTU refinement: an MTU GPS report decoded by 044's MTU identification decoder is composed into position elements
     // (the satellites and the fix quality), and an MTU log file header with the call events into AQM session events, by
-    // 085's composers through 055's composer group resolver (as VendorRefinement3Tests), the decoder and the composers'
+    // 085's composers through 055's composer group resolver (as SmallVendorRefinementTests), the decoder and the composers'
     // resolver registered by the MTU module.
     public class MtuRefinementTests
     {

@@ -16,7 +16,7 @@ namespace Program.Tests
 {
     // The vendor refinement parts 249 (Nokia) and 088 (PCTEL): a vendor message decoded by the vendor's identification
     // decoder is composed into information elements by the vendor's composer resolver, registered by the vendor's
-    // service provider module, through 055's composer group resolver (as VendorRefinement2Tests).
+    // service provider module, through 055's composer group resolver (as AltairRefinementTests).
     public class NokiaPctelRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain

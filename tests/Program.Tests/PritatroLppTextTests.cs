@@ -89,7 +89,7 @@ namespace Program.Tests
         public void LppRequestCapabilitiesDecodedBy262IsFormattedToText()
         {
             var container = Container(new NORRIRA.ServiceProvider.Shared.Module().InitModule);
-            // As Decoders4Tests builds it: type 18 (EpsLppMessageDownlink), then the LPP-Message in PER (3GPP TS 36.355):
+            // As MtrLppDecoderTests builds it: type 18 (EpsLppMessageDownlink), then the LPP-Message in PER (3GPP TS 36.355):
             // only the body, endTransaction 0, requestCapabilities, r9, only otdoa-RequestCapabilities.
             var message = Identify(container, ProducerIdentity.Layer3Downlink, new byte[] { 18, 0x10, 0x00, 0x80 });
             Assert.IsType<NORRIRA.Decoder.Messages.L3EpsLpp.EpsLppRequestCapabilities>(message);

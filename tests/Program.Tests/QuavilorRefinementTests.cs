@@ -60,7 +60,7 @@ namespace Program.Tests
             new NORRIRA.ServiceProvider.Quavilor.Module().InitModule(container);
 
             // The NORRIRA header (no control header), the HDLC and IPC headers of an EDGE serving cell info report (IPC
-            // message type 3/5, as in ServiceProviders4Tests), then its fields: timestamp, ARFCN 62, BSIC (2 spare bits, NCC 3,
+            // message type 3/5, as in OnDeviceAltairServiceProviderTests), then its fields: timestamp, ARFCN 62, BSIC (2 spare bits, NCC 3,
             // BCC 6), RxLev, NCO, CRH,
             // the LAI (MCC 262, MNC 01, LAC 0x1234), RAC, cell id 0x4321, GPRS supported 1, EGPRS supported 0, and the rest 0.
             byte[] bytes = new byte[] { 0x08, 0x7E, 27, 0, 0, 23, 0, 1, 0, 0, 3, 5 }

@@ -12,7 +12,7 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 namespace Program.Tests
 {
     // 071 NORRIRA.ServiceProvider.Qualcomm: the Qualcomm service provider module is found beside the application by the
-    // DomainResolver's locator and initialised as the program does (as ServiceProviders4Tests): what it registers is
+    // DomainResolver's locator and initialised as the program does (as OnDeviceAltairServiceProviderTests): what it registers is
     // resolvable under its name, and its decoders identify and format a Qualcomm log record through 215's managers.
     [Collection("DomainResolver")]
     public class ServiceProviderQualcommTests

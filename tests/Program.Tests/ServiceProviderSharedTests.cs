@@ -50,10 +50,10 @@ namespace Program.Tests
             // As CdmaDecoderTests: the reverse traffic channel Call Cancel, ACK_SEQ 5, MSG_SEQ 2, ACK_REQ 1, TAG 9.
             ["Cdma"] = new Case { Producer = ProducerIdentity.PcGeneratedMessageLayer3Cdma, Bytes = new byte[] { 17, 1, 1, 0, 35, 0xAA, 0x48 },
                 Message = typeof(NORRIRA.Decoder.Messages.Cdma.RtchCallCancel), Expected = "TAG : 9" },
-            // As Decoders4Tests: the downlink LPP Request Capabilities (r9, only otdoa-RequestCapabilities).
+            // As MtrLppDecoderTests: the downlink LPP Request Capabilities (r9, only otdoa-RequestCapabilities).
             ["LPP"] = new Case { Producer = ProducerIdentity.Layer3Downlink, Bytes = new byte[] { 18, 0x10, 0x00, 0x80 },
                 Message = typeof(NORRIRA.Decoder.Messages.L3EpsLpp.EpsLppRequestCapabilities), Expected = "requestCapabilities-r9" },
-            // The REGISTER of SmallDecoders2Tests, carried as the IP sniffer carries SIP (248's decoders relay it; 338's
+            // The REGISTER of NmeaQualityJalmeVikSipDecoderTests, carried as the IP sniffer carries SIP (248's decoders relay it; 338's
             // formatters hand on to each other by hidden names, so its text is not checked).
             ["Sip"] = new Case { Producer = ProducerIdentity.IPSniffer, Bytes = SipPacket(),
                 Message = typeof(NORRIRA.Decoder.Messages.Sip.SipRegisterRequestMessage) },

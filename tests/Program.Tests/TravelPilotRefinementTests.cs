@@ -14,7 +14,7 @@ namespace Program.Tests
 {
     // 124 TravelPilot position refinement: TravelPilot telegrams identified and decoded by 041's decoder are composed by
     // 124's heading, speed and position composers, the decoder and the composers' resolver registered by the TravelPilot
-    // module, through 055's composer group resolver (as VendorRefinement3Tests).
+    // module, through 055's composer group resolver (as SmallVendorRefinementTests).
     public class TravelPilotRefinementTests
     {
         // The composers take their generation from the application's configuration: one domain whose configuration gives

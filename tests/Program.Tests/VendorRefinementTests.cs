@@ -204,7 +204,7 @@ namespace Program.Tests
         }
 
         // 317 through 225's module, as the program joins them: the domain's locator finds 225's module and 055's beside the
-        // program, and the refinement the domain resolves composes a Wi-Fi connection info report (as Decoders3Tests builds
+        // program, and the refinement the domain resolves composes a Wi-Fi connection info report (as PesqMtuWiFiDecoderTests builds
         // it) into the BSSID (its element shows no text) and the link speed of the connection; 311's container identity
         // composer gives the message's identity.
         [Fact]

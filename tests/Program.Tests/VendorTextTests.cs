@@ -15,8 +15,8 @@ namespace Program.Tests
 {
     // The vendor text decoders 001 Quavilor, 169 Altair, 179 Rohde & Schwarz, 212 Caltavel and 222 Garterio: a message
     // decoded by its Messages part (made as SmallVendorDecoderTests and PhoneVendorDecoderTests make it) formatted
-    // through 215's text decoder manager, both decoders registered by name. (066 VIA and 274 Melvovo: VendorModulesATests.)
-    public class VendorText1Tests
+    // through 215's text decoder manager, both decoders registered by name. (066 VIA and 274 Melvovo: LgHiSiliconMelvovoViaModuleTests.)
+    public class VendorTextTests
     {
         sealed class Case
         {

@@ -14,7 +14,7 @@ namespace Program.Tests
     // The message decoders 043 PESQ, 044 MTU and 341 WiFi, each registered by name through 215 the way
     // SmallDecodersTests registers the others (SmallDecoderModule): PESQ as 102's module does, Wi-Fi as 225's does,
     // and MTU by its module.
-    public class Decoders3Tests
+    public class PesqMtuWiFiDecoderTests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification)
         {

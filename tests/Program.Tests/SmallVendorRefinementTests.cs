@@ -13,13 +13,13 @@ namespace Program.Tests
 {
     // The small vendor refinement parts (353 DRT, ...): a vendor message decoded by the vendor's identification decoder is
     // composed into information elements by the vendor's composer resolver through 055's composer group resolver (as
-    // VendorModulesATests), both registered by the vendor's service provider module, which the program's domain finds.
+    // LgHiSiliconMelvovoViaModuleTests), both registered by the vendor's service provider module, which the program's domain finds.
     [Collection("DomainResolver")]
-    public class VendorRefinement3Tests
+    public class SmallVendorRefinementTests
     {
         // The composers take their generation from the program's configuration (examples/Host/App.config), read once
         // per domain: one domain that takes it.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("VendorRefinement3Tests"));
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("SmallVendorRefinementTests"));
 
         private static string Run(CrossAppDomainDelegate compose)
         {

@@ -13,8 +13,8 @@ namespace Program.Tests
 {
     // The vendor texts 320 (Rendalor), 074 (Pelrebex) and 007 (Nokia): messages decoded by their Messages parts (made as
     // PhoneVendorDecoderTests, SmallVendorDecoderTests and NokiaDataDecoderTests make them) formatted through 215's text
-    // decoder manager, each decoder registered by name. (335 LG: VendorModulesATests.)
-    public class VendorText2Tests
+    // decoder manager, each decoder registered by name. (335 LG: LgHiSiliconMelvovoViaModuleTests.)
+    public class RendalorPelrebexNokiaTextTests
     {
         static string DecodeAndFormat<T>(Action<IUnityContainer> identification, Action<IUnityContainer> text, ProducerIdentity producer, byte[] bytes,
             Action<Message> decoded = null)

@@ -60,7 +60,7 @@ namespace Program.Tests
         }
     }
 
-    public class SmallDecoders2Tests
+    public class NmeaQualityJalmeVikSipDecoderTests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification)
         {

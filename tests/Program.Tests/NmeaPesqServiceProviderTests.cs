@@ -15,7 +15,7 @@ namespace Program.Tests
     // locator and register their decoders by name (035/219, 043/100); a frame of the provider's kind is then
     // identified and formatted by 215's managers over the resolver's container, as in ServiceProvidersTests.
     [Collection("DomainResolver")]
-    public class ServiceProviders2Tests
+    public class NmeaPesqServiceProviderTests
     {
         static string IdentifyAndFormat<TModule>(ProducerIdentity producer, byte[] bytes, out Message message, out List<IContainerRegistration> registrations)
         {
@@ -55,7 +55,7 @@ namespace Program.Tests
         public void PesqModuleRegistersTheDecodersThatIdentifyAndFormatAReferenceInfoFrame()
         {
             // The PESQ header with message type 30 (reference info), then the sentence, the number of samples and
-            // the three pattern starts, as TextDecoders3Tests builds it.
+            // the three pattern starts, as WiFiMtuPesqTextTests builds it.
             var stream = new MemoryStream();
             var w = new BinaryWriter(stream);
             w.Write((ushort)1); w.Write(0u); w.Write(20u); w.Write(30u); w.Write(0xBEEFu); w.Write(7u);

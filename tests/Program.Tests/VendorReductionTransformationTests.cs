@@ -19,7 +19,7 @@ namespace Program.Tests
     // 268 VIA, 278 Melvovo, 289 Quavilor), registered as the service providers' modules register them (331, 248, 073,
     // 266) and created by 202's data reduction manager for the producer of a channel; the vendors' decoders identify
     // the messages from bytes made from their layouts, the EPS layer 3 decoder (306) reads what the filters generate.
-    public class ReductionTransformation2Tests
+    public class VendorReductionTransformationTests
     {
         static IUnityContainer Container(Action<IUnityContainer> register)
         {

@@ -12,7 +12,7 @@ using Xunit;
 namespace Program.Tests
 {
     // The MTR record decoder 218 and the LPP decoder 262, each registered by its module.
-    public class Decoders4Tests
+    public class MtrLppDecoderTests
     {
         static Message Identify(Action<IUnityContainer> register, ProducerIdentity producer, byte[] bytes)
         {

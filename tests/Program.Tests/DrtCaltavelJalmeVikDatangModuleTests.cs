@@ -19,7 +19,7 @@ namespace Program.Tests
     // refinement the domain resolves, with the composers of the resolver the module registers (then 311's container
     // identity composer, which takes every message, gives the message's identity).
     [Collection("DomainResolver")]
-    public class VendorModulesBTests
+    public class DrtCaltavelJalmeVikDatangModuleTests
     {
         sealed class Case
         {
@@ -43,7 +43,7 @@ namespace Program.Tests
             {
                 Module = typeof(NORRIRA.ServiceProvider.DRT.Module), Detector = typeof(NORRIRA.Equipment.DRT.DRTDetector),
                 Message = typeof(NORRIRA.Decoder.Messages.Drt.DrtSduScanData), Producer = ProducerIdentity.DrtScan,
-                Frame = () => VendorText3Tests.DrtFrame(new byte[] { 0, 0, 0x0B, 0x01, 1, 0, 1, 0, 0, 0 }
+                Frame = () => DatangPctelDrtTextTests.DrtFrame(new byte[] { 0, 0, 0x0B, 0x01, 1, 0, 1, 0, 0, 0 }
                     .Concat(new[] { 2620f, 2620.25f }.SelectMany(BitConverter.GetBytes)).Concat(BitConverter.GetBytes(2u))
                     .Concat(new[] { -100.5f, -99f }.SelectMany(BitConverter.GetBytes)).ToArray()),
                 Text = new[] { "StartFrequency : 2620", "nrMeasurements : 2" },
@@ -73,7 +73,7 @@ namespace Program.Tests
             {
                 Module = typeof(NORRIRA.ServiceProvider.Datang.Module), Detector = typeof(NORRIRA.Equipment.Datang.DatangDetector),
                 Message = typeof(NORRIRA.Decoder.Messages.Datang.DatangCcState), Producer = ProducerIdentity.DatangGeneric,
-                Frame = () => VendorText3Tests.DatangReport(12126, 0x80, 3, 196, 0, 5),
+                Frame = () => DatangPctelDrtTextTests.DatangReport(12126, 0x80, 3, 196, 0, 5),
                 Text = new[] { "Cc Protocol State", "U6.CallActive", "TransactionId : 5" },
                 Composed = "CallControlStateId=U4 Call delivered;ContainerIdentity=CcState",
             },
@@ -81,7 +81,7 @@ namespace Program.Tests
 
         // The composers take their generation from the program's configuration (examples/Host/App.config), read once
         // per domain: one domain that takes it.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("VendorModulesBTests"));
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("DrtCaltavelJalmeVikDatangModuleTests"));
 
         [Theory]
         [InlineData("DRT")]

@@ -15,8 +15,8 @@ namespace Program.Tests
 {
     // The vendor refinement part 033 (Altair): a vendor message decoded by the vendor's identification decoder is composed
     // into information elements by the vendor's composer resolver, registered as the program registers it, through 055's
-    // composer group resolver (as VendorRefinementTests). 134 (Datang) is refined through its module in VendorModulesBTests.
-    public class VendorRefinement2Tests
+    // composer group resolver (as VendorRefinementTests). 134 (Datang) is refined through its module in DrtCaltavelJalmeVikDatangModuleTests.
+    public class AltairRefinementTests
     {
         // The composers take their generation from the application's configuration, read once per domain: one domain
         // whose configuration gives every composer of the vendor parts generation 1 (the composers tested need no other).
@@ -26,7 +26,7 @@ namespace Program.Tests
                 .SelectMany(assembly => assembly.GetTypes())
                 .Where(type => typeof(IComposer).IsAssignableFrom(type) && !type.IsAbstract)
                 .Select(type => "      <add name=\"" + type.FullName + "\" generation=\"1\" />");
-            string config = Path.Combine(Path.GetTempPath(), "VendorRefinement2Tests-" + Guid.NewGuid().ToString("N") + ".config");
+            string config = Path.Combine(Path.GetTempPath(), "AltairRefinementTests-" + Guid.NewGuid().ToString("N") + ".config");
             File.WriteAllText(config, @"<?xml version=""1.0"" encoding=""utf-8""?>
 <configuration>
   <configSections>
@@ -38,7 +38,7 @@ namespace Program.Tests
     </composers>
   </composerGenerationConfiguration>
 </configuration>");
-            return AppDomain.CreateDomain("VendorRefinement2Tests", null, new AppDomainSetup
+            return AppDomain.CreateDomain("AltairRefinementTests", null, new AppDomainSetup
             {
                 ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
                 ConfigurationFile = config,

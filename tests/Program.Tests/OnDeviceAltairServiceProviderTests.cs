@@ -15,9 +15,9 @@ namespace Program.Tests
 {
     // The service provider modules 060 OnDevice and 143 Altair are found beside the application by the DomainResolver's
     // locator and initialised as the program does: what each registers is resolvable under its name from the resolver's
-    // container, and its decoders identify and format one of its messages through 215's managers (as ServiceProviders3Tests).
+    // container, and its decoders identify and format one of its messages through 215's managers (as VendorServiceProviderTests).
     [Collection("DomainResolver")]
-    public class ServiceProviders4Tests
+    public class OnDeviceAltairServiceProviderTests
     {
         sealed class Case
         {
@@ -58,7 +58,7 @@ namespace Program.Tests
                 },
             },
             // Header byte (text trace), version 1, message id 327680 (little endian), the uplink scheduling line, as
-            // VendorText1Tests.
+            // VendorTextTests.
             ["Altair"] = new Case
             {
                 Module = typeof(NORRIRA.ServiceProvider.Altair.Module),
@@ -90,7 +90,7 @@ namespace Program.Tests
                     R<NORRIRA.Domain.DataReduction.ITransformationProvider, NORRIRA.Transformation.Nokia.TransformationProvider>("Nokia"),
                 },
             },
-            // As Decoders3Tests builds it: report type 1, SSID "office", BSSID, network id 7, IP address 192.168.1.20,
+            // As PesqMtuWiFiDecoderTests builds it: report type 1, SSID "office", BSSID, network id 7, IP address 192.168.1.20,
             // MAC address, link speed 433.
             ["WiFi"] = new Case
             {
@@ -149,7 +149,7 @@ namespace Program.Tests
                     R<NORRIRA.Domain.DataReduction.ITransformationProvider, NORRIRA.Transformation.EMP.TransformationProvider>("EMP"),
                 },
             },
-            // As VendorText1Tests builds it: the NORRIRA header (no control header), the HDLC and IPC headers of an EDGE
+            // As VendorTextTests builds it: the NORRIRA header (no control header), the HDLC and IPC headers of an EDGE
             // power control report (IPC message type 3/12), timestamp 1000, TX power per timeslot, MCS 3, CS 1.
             ["Quavilor"] = new Case
             {

@@ -22,7 +22,7 @@ namespace Program.Tests
         }
     }
 
-    public class TextDecoders2Tests
+    public class JalmeVikSipTextTests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification, Action<IUnityContainer> text)
         {

@@ -8,7 +8,7 @@ namespace Program.Tests
 {
     // 308 NORRIRA.Equipment.RohdeSchwarz: the TSMW scanner driver over the R&S API (340), whose ViCom API is the
     // stand-in with no receiver attached.
-    public class ScannerEquipment2Tests
+    public class RohdeSchwarzEquipmentTests
     {
         [Fact]
         public void RohdeSchwarzGenericProductOffersItsScansAndFailsToConnectWithoutAReceiver()

@@ -20,7 +20,7 @@ namespace Program.Tests
     // transformation, composer resolver) is resolvable from the resolver's container, and the decoders identify and
     // format one of the vendor's messages through 215's managers (as in ServiceProvidersTests).
     [Collection("DomainResolver")]
-    public class ServiceProviders3Tests
+    public class VendorServiceProviderTests
     {
         sealed class Case
         {
@@ -58,7 +58,7 @@ namespace Program.Tests
 
         static readonly Dictionary<string, Case> Cases = new Dictionary<string, Case>
         {
-            // A Garterio raw RSSI response (scan id 5, device 2, scan number 77, one block at 1850000), as VendorText1Tests.
+            // A Garterio raw RSSI response (scan id 5, device 2, scan number 77, one block at 1850000), as VendorTextTests.
             ["Garterio"] = new Case
             {
                 Module = typeof(NORRIRA.ServiceProvider.Garterio.Module),
@@ -82,7 +82,7 @@ namespace Program.Tests
                     R<IComposerResolver, NORRIRA.Refinement.Garterio.Resolver>("Garterio"),
                 },
             },
-            // 358's scan frame header (direction 0, from the scanner), then the scanner's text, as VendorText2Tests.
+            // 358's scan frame header (direction 0, from the scanner), then the scanner's text, as RendalorPelrebexNokiaTextTests.
             ["Rendalor"] = new Case
             {
                 Module = typeof(NORRIRA.ServiceProvider.Rendalor.Module),
@@ -115,7 +115,7 @@ namespace Program.Tests
                     R<IComposerResolver, NORRIRA.Refinement.RohdeSchwarz.Resolver>("TSmxcompos"),
                 },
             },
-            // A Pelrebex log frame (MPH serving cell RxLev indication), as VendorText2Tests makes it: its formatter is
+            // A Pelrebex log frame (MPH serving cell RxLev indication), as RendalorPelrebexNokiaTextTests makes it: its formatter is
             // reached and stops where it looks up its DTM frame's formatter by a hidden (empty) type name.
             ["Pelrebex"] = new Case
             {
@@ -131,7 +131,7 @@ namespace Program.Tests
                     R<NORRIRA.Domain.DataReduction.ITransformationProvider, NORRIRA.Transformation.Pelrebex.TransformationProvider>("Pelrebex"),
                 },
             },
-            // The PCTEL API scan channel's RSSI answer (device 4, scan 7: channel 62 at -70.5 dBm), as VendorText3Tests.
+            // The PCTEL API scan channel's RSSI answer (device 4, scan 7: channel 62 at -70.5 dBm), as DatangPctelDrtTextTests.
             ["PCTEL"] = new Case
             {
                 Module = typeof(NORRIRA.ServiceProvider.PCTEL.Module),

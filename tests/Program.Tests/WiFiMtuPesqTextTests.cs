@@ -15,7 +15,7 @@ namespace Program.Tests
     // The text decoders 200 Wi-Fi, 091 MTU and 100 PESQ, each registered by name beside its message decoder as
     // TextDecodersTests registers the others (225's, 102's and MTU's modules register Wi-Fi, PESQ and MTU so); and 061's PESQ
     // transformation. The decoders' labels are hidden in their code: the tests look for the values.
-    public class TextDecoders3Tests
+    public class WiFiMtuPesqTextTests
     {
         static IUnityContainer Container(Action<IUnityContainer> identification, Action<IUnityContainer> text)
         {
@@ -50,7 +50,7 @@ namespace Program.Tests
             var container = Container(
                 c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.WiFi.WiFiMessageIdentificationDecoder>("Wi-Fi"),
                 c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.WiFi.WiFiTextDecoder>("Wi-Fi"));
-            // As Decoders3Tests builds it: report type 1, SSID, BSSID, network id, IP address, MAC address, link speed.
+            // As PesqMtuWiFiDecoderTests builds it: report type 1, SSID, BSSID, network id, IP address, MAC address, link speed.
             byte[] bytes = Bytes(w =>
             {
                 w.Write(new byte[] { 0, 1 });
@@ -73,7 +73,7 @@ namespace Program.Tests
         public void MtuSirReportIsFormattedWithItsSirsInDecibels()
         {
             var container = Container(new NORRIRA.ServiceProvider.Mtu.Module().InitModule, null);
-            // As Decoders3Tests builds it: type byte 0, SIR and SIR target times 100, the power control steps.
+            // As PesqMtuWiFiDecoderTests builds it: type byte 0, SIR and SIR target times 100, the power control steps.
             byte[] bytes = new byte[] { 0 }.Concat(BitConverter.GetBytes((short)1250)).Concat(BitConverter.GetBytes((short)-350))
                 .Concat(new byte[] { 2, 0xFF }).ToArray();
 
@@ -90,7 +90,7 @@ namespace Program.Tests
             var container = Container(
                 c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Pesq.PesqMessageIdentificationDecoder>("PESQ"),
                 c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Pesq.PesqTextDecoder>("PESQ"));
-            // As Decoders3Tests builds it: the PESQ header with message type 30 (reference info), then the sentence,
+            // As PesqMtuWiFiDecoderTests builds it: the PESQ header with message type 30 (reference info), then the sentence,
             // the number of samples and the three pattern starts.
             byte[] bytes = Bytes(w =>
             {

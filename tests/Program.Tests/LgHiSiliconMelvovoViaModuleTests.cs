@@ -17,7 +17,7 @@ namespace Program.Tests
     // vendor message (made as its decoder's tests make it) is identified and formatted through the domain's managers and
     // composed by the vendor's resolver through the domain's composer group resolver.
     [Collection("DomainResolver")]
-    public class VendorModulesATests
+    public class LgHiSiliconMelvovoViaModuleTests
     {
         sealed class Case
         {
@@ -111,7 +111,7 @@ namespace Program.Tests
 
         // The composers take their generation from the program's configuration (examples/Host/App.config), read once
         // per domain: one domain that takes it.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("VendorModulesATests"));
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("LgHiSiliconMelvovoViaModuleTests"));
 
         [Theory]
         [InlineData("LG")]

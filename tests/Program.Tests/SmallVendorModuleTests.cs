@@ -19,11 +19,11 @@ namespace Program.Tests
     // detectors the modules register are among those of the domain's detector manager. The domain runs in an
     // application domain of its own, whose configuration gives the modules' composers their generations.
     [Collection("DomainResolver")]
-    public class VendorModulesCTests
+    public class SmallVendorModuleTests
     {
         // The composers take their generation from the program's configuration (examples/Host/App.config), read once
         // per domain: one domain that takes it.
-        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("VendorModulesCTests"));
+        private static readonly Lazy<AppDomain> Domain = new Lazy<AppDomain>(() => HostTests.ProgramDomain("SmallVendorModuleTests"));
 
         // Per vendor: the module is located; the message's type and text; the elements refined (type names, in order of
         // name, per input; 311's container identity composer gives each message's identity); the detectors of the vendor's parts.

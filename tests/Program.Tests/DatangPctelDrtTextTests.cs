@@ -19,7 +19,7 @@ namespace Program.Tests
     // The vendor text decoders 344 (Datang/Norvelio), 114 (PCTEL) and 129 (DRT): a message decoded by its Messages part
     // (made as ScannerVendorDecoderTests makes it) formatted through 215's text decoder manager, both decoders registered
     // by name.
-    public class VendorText3Tests
+    public class DatangPctelDrtTextTests
     {
         sealed class Case
         {
