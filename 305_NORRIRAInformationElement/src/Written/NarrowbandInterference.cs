@@ -1,6 +1,6 @@
 // Written: the narrowband interference event, its descriptor and composer base, which stood nowhere; written for
 // the PCTEL refinement's (088) NarrowbandInterferenceComposer (which calls Create(time, information) once for each group of
-// adjacent interfering CDMA channels), made as the events 311's composers derive from (For311/Events.cs). Guesses: its
+// adjacent interfering CDMA channels), made as the events 311's composers derive from (Events.cs). Guesses: its
 // identity number (214, in 088's event block) and its attributes.
 
 using NORRIRA.DataModel;
