@@ -1,6 +1,6 @@
 // Written: the element and descriptor of TdscdmaActiveSet, which the Qualcomm refinement's (352) TD-SCDMA physical
 // channel composers name in their dependencies (typeof(TdscdmaActiveSet), InformationElementIdentity.TdscdmaActiveSet) and
-// which stood nowhere; no composer of the tree makes it. Made as the value-less TdscdmaServingCarrierInterference (For311).
+// which stood nowhere; no composer of the tree makes it. Made as the value-less TdscdmaServingCarrierInterference.
 // Guess: that it carries no value and its attributes.
 
 using NORRIRA.DataModel;
