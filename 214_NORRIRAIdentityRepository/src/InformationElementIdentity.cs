@@ -2862,12 +2862,12 @@ namespace NORRIRA.IdentityRepository
         // no element of these stands in the tree).
         Nokia_Uplink_Data_Activity = 129000,
         Nokia_Downlink_Data_Activity = 129001,
-        // The TCP handshake and HTTP events that 243 RefinementData composes (305 Written/For243): the first SYN/ACK under
+        // The TCP handshake and HTTP events that 243 RefinementData composes (305 Written/DataSessionEvents.cs): the first SYN/ACK under
         // its name above, the first HTTP POST and the received FIN/ACK under numbers of 243's block (guesses).
         FirstSynAck = FIRST_SYN_ACK,
         FirstHttpPost = 131000,
         ReceivedFinAck = 131001,
-        // The average streaming quality MOS scores of a session (243's streaming quality composer; 305 Written/For243).
+        // The average streaming quality MOS scores of a session (243's streaming quality composer; 305 Written/DataSessionEvents.cs).
         StreamingQualityMos = 131002,
         // Names that 088 RefinementPCTEL uses (aliases of the member they name, else new numbers; guesses).
         Norrira_88_Position_2 = 129002,
