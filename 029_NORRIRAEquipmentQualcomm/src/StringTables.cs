@@ -1,7 +1,7 @@
 // Texts that the files read from string tables which stood nowhere (Resource: the serial port's and the Sony additions'
 // messages; EquipmentSR: the executers' messages). Written from their names and calls: each text is its name in words,
 // with a place for each value the call formats in (guesses). ResourceEquipment and ResourceDeviceManager name the device
-// texts (USB vendor and model strings) of the products list (Products.5.cs); their texts stood nowhere and are their names
+// texts (USB vendor and model strings) of the products list (Products.Tortavia.cs); their texts stood nowhere and are their names
 // as they stand (so those products are only matched through their other fields).
 namespace NORRIRA.Equipment.Qualcomm
 {
