@@ -39,7 +39,7 @@ namespace NORRIRA.Equipment.Qualcomm.Settings
 {
     public partial class LogMaskSettingsLogMaskB
     {
-        // The obfuscator's reader of the hidden setting names (LogMaskSettingsLogMaskB.3.cs): it decodes nothing; the
+        // The obfuscator's reader of the hidden setting names (LogMaskSettingsLogMaskB.Ll1AndRandomAccess.cs): it decodes nothing; the
         // name is the key's number as it stands.
         private static string Qa(int key)
         {
