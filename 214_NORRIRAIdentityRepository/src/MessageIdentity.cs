@@ -3802,7 +3802,7 @@ namespace NORRIRA.IdentityRepository
         MtuGprsEgprsDataDownlinkReport = 3780,
         MtuGprsPrediction = 3781,
         // 044's decoder and 085's composers name the MTU GPS report and the MTU log file header so; the message table
-        // (MessageIdentityExtensions.9) names them GpsReport and MTULogFileHeader.
+        // (MessageIdentityExtensions.MtrMtu.cs) names them GpsReport and MTULogFileHeader.
         MtuGpsReport = GpsReport,
         MtuImprovedIdleMode = 3783,
         MtuLog = MTULogFileHeader,

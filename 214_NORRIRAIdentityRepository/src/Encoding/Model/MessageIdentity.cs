@@ -1,4 +1,4 @@
-// Written: MessageIdentityExtensions.13.cs passes Encoding.Model.MessageIdentity.X as the
+// Written: MessageIdentityExtensions.Pritatro.cs passes Encoding.Model.MessageIdentity.X as the
 // name string of each Pritatro message, so this is a class of string names, not an enum.
 namespace NORRIRA.IdentityRepository.Encoding.Model
 {
