@@ -5,7 +5,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Integration.Common
 {
-    // Written: the half of NativePositionWriter that stood nowhere (its constructor, which Module1.4's native object
+    // Written: the half of NativePositionWriter that stood nowhere (its constructor, which Module1.IntegrationObject's native object
     // calls, and UpdatePosition and the fix and quality handlers that NmeaIntegration.cs registers), from those callers.
     internal partial class NativePositionWriter
     {
