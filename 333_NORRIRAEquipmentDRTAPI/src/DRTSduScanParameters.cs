@@ -265,9 +265,9 @@ namespace NORRIRA.Equipment.DRT.API
 		}
 
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose(bool A_0)
+		protected virtual void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				this.m_Dispose();
 			}

@@ -98,13 +98,13 @@ namespace NORRIRA.Equipment.DRT.API
 		}
 
 		/// <summary>
-		/// Same disposal shape as DRTTaskScan. base.Dispose always runs in finally, and A_0 is
+		/// Same disposal shape as DRTTaskScan. base.Dispose always runs in finally, and disposing is
 		/// passed on unchanged.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions()]
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

@@ -113,9 +113,9 @@ namespace NORRIRA.Equipment.DRT.API
 		/// Same disposal shape as the other task classes, with base.Dispose always run in finally.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions()]
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

@@ -203,9 +203,9 @@ namespace NORRIRA.Equipment.DRT.API.WiMAX
 		/// through m_Finalize.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions()]
-		protected virtual void Dispose(bool A_0)
+		protected virtual void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				this.m_Dispose();
 			}

@@ -248,9 +248,9 @@ namespace NORRIRA.Equipment.DRT.API.WiMAX
 		/// with the same flag.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions()]
-		protected override void Dispose(bool A_0)
+		protected override void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{
