@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal static unsafe std._Nonscalar_ptr_iterator_tag GetPointerCategory(CFileTransferTool.FileInfo* A_0, CFileTransferTool.FileInfo* A_1)
+	internal static unsafe std._Nonscalar_ptr_iterator_tag GetPointerCategory(CFileTransferTool.FileInfo* source, CFileTransferTool.FileInfo* destination)
 	{
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
@@ -168,7 +168,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe std.kj* CopyAllocator(std.kj* allocator, std.kj* A_0)
+	internal static unsafe std.kj* CopyAllocator(std.kj* allocator, std.kj* other)
 	{
 		return allocator;
 	}
@@ -209,14 +209,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AllocatorsEqual(std.kj* A_0, std.kj* A_1)
+	internal static unsafe bool AllocatorsEqual(std.kj* left, std.kj* right)
 	{
 		// Always returns true, so FileInfo storage from one allocator is treated as freeable by
 		// another.
 		return true;
 	}
 
-	internal static unsafe std.random_access_iterator_tag* GetIteratorCategory(std.random_access_iterator_tag* category, std.jh* A_0)
+	internal static unsafe std.random_access_iterator_tag* GetIteratorCategory(std.random_access_iterator_tag* category, std.jh* iterator)
 	{
 		return category;
 	}
@@ -276,7 +276,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe CFileTransferTool.FileInfo* GetNoFileInfo(CFileTransferTool.FileInfo* A_0)
+	internal static unsafe CFileTransferTool.FileInfo* GetNoFileInfo(CFileTransferTool.FileInfo* fileInfo)
 	{
 		return null;
 	}
@@ -297,13 +297,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The destructor always runs. Memory is freed only when bit 0 of A_0 is set. The returned
+	/// The destructor always runs. Memory is freed only when bit 0 of flags is set. The returned
 	/// pointer is dangling when the memory was freed.
 	/// </summary>
-	internal static unsafe void* DestroyAndFreeFileInfo(CFileTransferTool.FileInfo* fileInfo, uint A_0)
+	internal static unsafe void* DestroyAndFreeFileInfo(CFileTransferTool.FileInfo* fileInfo, uint flags)
 	{
 		bmu(fileInfo);
-		if ((A_0 & 1u) != 0u)
+		if ((flags & 1u) != 0u)
 		{
 			@delete(fileInfo);
 		}
@@ -360,7 +360,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal static unsafe std.random_access_iterator_tag* GetFileInfoIteratorCategory(std.random_access_iterator_tag* category, CFileTransferTool.FileInfo** A_0)
+	internal static unsafe std.random_access_iterator_tag* GetFileInfoIteratorCategory(std.random_access_iterator_tag* category, CFileTransferTool.FileInfo** iterator)
 	{
 		return category;
 	}
@@ -413,12 +413,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std._Nonscalar_ptr_iterator_tag GetCopyCategory(std.jh* A_0, CFileTransferTool.FileInfo** A_1)
+	internal static unsafe std._Nonscalar_ptr_iterator_tag GetCopyCategory(std.jh* source, CFileTransferTool.FileInfo** destination)
 	{
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	internal static unsafe int* GetNoDistance(CFileTransferTool.FileInfo* A_0)
+	internal static unsafe int* GetNoDistance(CFileTransferTool.FileInfo* fileInfo)
 	{
 		return null;
 	}
@@ -1108,7 +1108,7 @@ internal partial class Module1
 		return postRawDllMain;
 	}
 
-	internal static unsafe void DestroyPostRawDllMain(PostRawDllMain* A_0)
+	internal static unsafe void DestroyPostRawDllMain(PostRawDllMain* postRawDllMain)
 	{
 		RawDllMain(null, 0u, null);
 	}
