@@ -143,13 +143,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Bit 0 of A_0 also frees the block itself. The returned pointer is then dangling and must not
+	/// Bit 0 of flags also frees the block itself. The returned pointer is then dangling and must not
 	/// be dereferenced.
 	/// </summary>
-	internal unsafe static void* chz(_bstr_t.Data_t* b, uint A_0)
+	internal unsafe static void* chz(_bstr_t.Data_t* b, uint flags)
 	{
 		chx(b);
-		if ((A_0 & 1) != 0)
+		if ((flags & 1) != 0)
 		{
 			delete(b);
 		}
@@ -335,11 +335,11 @@ internal partial class Module1
 	/// The element is destroyed and the node pushed onto the free list at offset 16. The count at
 	/// offset 12 drops; when it reaches zero, cdd runs.
 	/// </summary>
-	internal unsafe static void cjk(fx* b, fx.CNode* A_0)
+	internal unsafe static void cjk(fx* b, fx.CNode* node)
 	{
-		cyy((am*)((byte*)A_0 + 8));
-		*(int*)A_0 = *(int*)((long)b + 16L);
-		*(int*)((long)b + 16L) = (int)A_0;
+		cyy((am*)((byte*)node + 8));
+		*(int*)node = *(int*)((long)b + 16L);
+		*(int*)((long)b + 16L) = (int)node;
 		*(int*)((long)b + 12L) = *(int*)((long)b + 12L) + -1;
 		if (*(int*)((long)b + 12L) == 0)
 		{
@@ -778,7 +778,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static fi* cnn(fi* b, fh* A_0)
+	internal unsafe static fi* cnn(fi* b, fh* allocator)
 	{
 		*(int*)((long)b + 16L) = 0;
 		*(int*)((long)b + 20L) = 0;
