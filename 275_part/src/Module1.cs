@@ -406,7 +406,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void terminate();
 
-    internal unsafe static void delete(void* A_0, void* A_1)
+    internal unsafe static void delete(void* memory, void* place)
     {
     }
 
