@@ -499,7 +499,7 @@ internal partial class Module1
     Module1.bqn(num);
   }
 
-  internal static unsafe std._Nonscalar_ptr_iterator_tag ccx(std.mm* A_0, std.mm* A_1)
+  internal static unsafe std._Nonscalar_ptr_iterator_tag ccx(std.mm* source, std.mm* destination)
   {
     return default(std._Nonscalar_ptr_iterator_tag);
   }
@@ -759,7 +759,7 @@ internal partial class Module1
 
   internal static unsafe void cdy(std.oy* a, std.nn** _Ptr) {}
 
-  internal static unsafe std.mm* cdz(std.mm* A_0) => (std.mm*) null;
+  internal static unsafe std.mm* cdz(std.mm* pointer) => (std.mm*) null;
 
   internal static unsafe void ceb(std.ov* a, std.ow* _Ptr) {}
 
@@ -841,37 +841,37 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Bit 0 of A_0 decides whether the memory itself is freed after destruction. The pointer is
+  /// Bit 0 of flags decides whether the memory itself is freed after destruction. The pointer is
   /// returned either way.
   /// </summary>
-  internal static unsafe void* cek(std.mw* a, uint A_0)
+  internal static unsafe void* cek(std.mw* a, uint flags)
   {
     Module1.cex(a);
-    if (((int) A_0 & 1) != 0)
+    if (((int) flags & 1) != 0)
       Module1.delete((void*) a);
     return (void*) a;
   }
 
   /// <summary>
-  /// Releases the control block at offset 8 first, then frees the memory only when bit 0 of A_0 is
+  /// Releases the control block at offset 8 first, then frees the memory only when bit 0 of flags is
   /// set.
   /// </summary>
-  internal static unsafe void* cel(std.mq* a, uint A_0)
+  internal static unsafe void* cel(std.mq* a, uint flags)
   {
     uint num = *(uint*) ((byte*) a + 4 + 4);
     if ((int) num != 0)
       Module1.bqn(num);
-    if (((int) A_0 & 1) != 0)
+    if (((int) flags & 1) != 0)
       Module1.delete((void*) a);
     return (void*) a;
   }
 
-  internal static unsafe void* cem(std.mu* a, uint A_0)
+  internal static unsafe void* cem(std.mu* a, uint flags)
   {
     uint num = *(uint*) ((byte*) a + 4 + 4);
     if ((int) num != 0)
       Module1.bqn(num);
-    if (((int) A_0 & 1) != 0)
+    if (((int) flags & 1) != 0)
       Module1.delete((void*) a);
     return (void*) a;
   }
@@ -1044,14 +1044,14 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// The control block for this 8-byte element is at +4. Bit 0 of A_0 again controls freeing.
+  /// The control block for this 8-byte element is at +4. Bit 0 of flags again controls freeing.
   /// </summary>
-  internal static unsafe void* cfk(std.mm* a, uint A_0)
+  internal static unsafe void* cfk(std.mm* a, uint flags)
   {
     uint num = *(uint*) ((byte*) a + 4);
     if ((int) num != 0)
       Module1.bqn(num);
-    if (((int) A_0 & 1) != 0)
+    if (((int) flags & 1) != 0)
       Module1.delete((void*) a);
     return (void*) a;
   }

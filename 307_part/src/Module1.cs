@@ -117,7 +117,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static std.cu* avt(std.cu* a, std.cu* A_0)
+	internal unsafe static std.cu* avt(std.cu* a, std.cu* other)
 	{
 		return &*a;
 	}
@@ -137,7 +137,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.fh* avw(std.fh* a, std.cu* A_0)
+	internal unsafe static std.fh* avw(std.fh* a, std.cu* allocator)
 	{
 		*(int*)((nint)a + 16) = 0;
 		*(int*)((nint)a + 20) = 0;
@@ -611,7 +611,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static std.bq* ayn(std.bq* a, std.bq* A_0)
+	internal unsafe static std.bq* ayn(std.bq* a, std.bq* other)
 	{
 		return &*a;
 	}
@@ -715,7 +715,7 @@ internal partial class Module1
 		return _Where;
 	}
 
-	internal unsafe static void delete(void* A_0, void* A_1)
+	internal unsafe static void delete(void* memory, void* place)
 	{
 	}
 
@@ -808,7 +808,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static std.fj* azi(std.fj* a, std.bq* A_0)
+	internal unsafe static std.fj* azi(std.fj* a, std.bq* allocator)
 	{
 		*(int*)((nint)a + 16) = 0;
 		*(int*)((nint)a + 20) = 0;
