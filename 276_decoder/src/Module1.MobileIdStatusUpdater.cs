@@ -156,12 +156,12 @@ internal static partial class Module1
         return _Arg;
     }
 
-    internal unsafe static int* bjq(ChannelScanData* A_0)
+    internal unsafe static int* bjq(ChannelScanData* scanData)
     {
         return null;
     }
 
-    internal unsafe static ChannelScanData* bjr(ChannelScanData* A_0)
+    internal unsafe static ChannelScanData* bjr(ChannelScanData* scanData)
     {
         return null;
     }
@@ -186,12 +186,12 @@ internal static partial class Module1
         return _Arg;
     }
 
-    internal unsafe static std._Nonscalar_ptr_iterator_tag blp(PreambleScanData* A_0, PreambleScanData* A_1)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag blp(PreambleScanData* source, PreambleScanData* destination)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal unsafe static std._Nonscalar_ptr_iterator_tag bmc(ChannelScanData* A_0, ChannelScanData* A_1)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag bmc(ChannelScanData* source, ChannelScanData* destination)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -672,12 +672,12 @@ internal static partial class Module1
         return *(MobileIdStatusUpdater.Impl**)a;
     }
 
-    internal unsafe static void* bob(MobileIdStatusUpdater.Impl* a, uint A_0)
+    internal unsafe static void* bob(MobileIdStatusUpdater.Impl* a, uint flags)
     {
         boc(a);
-        // boc always runs. The memory is freed only when bit 1 of A_0 is set, and the same pointer
+        // boc always runs. The memory is freed only when bit 1 of flags is set, and the same pointer
         // is returned either way.
-        if ((A_0 & 1u) != 0)
+        if ((flags & 1u) != 0)
         {
             delete((void*)a);
         }
