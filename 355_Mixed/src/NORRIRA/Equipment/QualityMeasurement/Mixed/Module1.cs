@@ -1091,21 +1091,21 @@ namespace NORRIRA.Equipment.QualityMeasurement.Mixed
         }
 
         /// <summary>
-        /// Bit 0 of A_0 selects whether the storage is released after bbf runs; if so, the returned
+        /// Bit 0 of flags selects whether the storage is released after bbf runs; if so, the returned
         /// pointer no longer refers to live memory.
         /// </summary>
-        internal static void* AudioSyncWrapperDeletingDtor(AudioSyncWrapper* a, uint A_0)
+        internal static void* AudioSyncWrapperDeletingDtor(AudioSyncWrapper* a, uint flags)
         {
             bbf(a);
-            if ((A_0 & 1) != 0)
+            if ((flags & 1) != 0)
                 delete((void*)a);
             return a;
         }
 
-        internal static void* CPCMAudioBaseDeletingDtor(CPCMAudioBase* a, uint A_0)
+        internal static void* CPCMAudioBaseDeletingDtor(CPCMAudioBase* a, uint flags)
         {
             CPCMAudioBaseDtor(a);
-            if ((A_0 & 1) != 0)
+            if ((flags & 1) != 0)
                 delete((void*)a);
             return a;
         }
