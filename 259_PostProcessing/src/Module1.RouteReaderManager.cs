@@ -322,12 +322,12 @@ internal static unsafe void eiw(tcl.ENumber* e)
 {
 Module1.eiv(e, 0, 0);
 }
-internal static unsafe void* eix(tcl.ENumber* e, uint A_0)
+internal static unsafe void* eix(tcl.ENumber* e, uint flags)
 {
 Module1.fug(e);
-// Bit 0 of A_0 decides whether the memory is freed after destruction. e is returned either way and
+// Bit 0 of flags decides whether the memory is freed after destruction. e is returned either way and
 // must not be used once it has been freed.
-if ((A_0 & 1U) != 0U)
+if ((flags & 1U) != 0U)
 {
 delete(e);
 }
@@ -337,21 +337,21 @@ internal static unsafe void eiz(tcl.EByte* e)
 {
 Module1.fug((tcl.ENumber*)e);
 }
-internal static unsafe tcl.EByte* ejb(tcl.EByte* e, tcl.EByte* A_0)
+internal static unsafe tcl.EByte* ejb(tcl.EByte* e, tcl.EByte* source)
 {
 // The base part is copied by fuf, then the value at offset 12 is copied.
-Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)A_0);
-*(sbyte*)((byte*)(void*)e + 12) = *(sbyte*)((byte*)(void*)A_0 + 12);
+Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)source);
+*(sbyte*)((byte*)(void*)e + 12) = *(sbyte*)((byte*)(void*)source + 12);
 return e;
 }
 internal static unsafe void ejc(tcl.EByte* e)
 {
 Module1.eja(e, 48);
 }
-internal static unsafe void* ejd(tcl.EByte* e, uint A_0)
+internal static unsafe void* ejd(tcl.EByte* e, uint flags)
 {
 Module1.fug((tcl.ENumber*)e);
-if ((A_0 & 1U) != 0U)
+if ((flags & 1U) != 0U)
 {
 delete(e);
 }
@@ -361,20 +361,20 @@ internal static unsafe void ejf(tcl.EShort* e)
 {
 Module1.fug((tcl.ENumber*)e);
 }
-internal static unsafe tcl.EShort* ejh(tcl.EShort* e, tcl.EShort* A_0)
+internal static unsafe tcl.EShort* ejh(tcl.EShort* e, tcl.EShort* source)
 {
-Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)A_0);
-*(short*)((byte*)(void*)e + 12) = *(short*)((byte*)(void*)A_0 + 12);
+Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)source);
+*(short*)((byte*)(void*)e + 12) = *(short*)((byte*)(void*)source + 12);
 return e;
 }
 internal static unsafe void eji(tcl.EShort* e)
 {
 Module1.ejg(e, 0);
 }
-internal static unsafe void* ejj(tcl.EShort* e, uint A_0)
+internal static unsafe void* ejj(tcl.EShort* e, uint flags)
 {
 Module1.fug((tcl.ENumber*)e);
-if ((A_0 & 1U) != 0U)
+if ((flags & 1U) != 0U)
 {
 delete(e);
 }
@@ -384,20 +384,20 @@ internal static unsafe void ejl(tcl.ELong* e)
 {
 Module1.fug((tcl.ENumber*)e);
 }
-internal static unsafe tcl.ELong* ejn(tcl.ELong* e, tcl.ELong* A_0)
+internal static unsafe tcl.ELong* ejn(tcl.ELong* e, tcl.ELong* source)
 {
-Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)A_0);
-*(int*)((byte*)(void*)e + 12) = *(int*)((byte*)(void*)A_0 + 12);
+Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)source);
+*(int*)((byte*)(void*)e + 12) = *(int*)((byte*)(void*)source + 12);
 return e;
 }
 internal static unsafe void ejo(tcl.ELong* e)
 {
 Module1.ejm(e, 0);
 }
-internal static unsafe void* ejp(tcl.ELong* e, uint A_0)
+internal static unsafe void* ejp(tcl.ELong* e, uint flags)
 {
 Module1.fug((tcl.ENumber*)e);
-if ((A_0 & 1U) != 0U)
+if ((flags & 1U) != 0U)
 {
 delete(e);
 }
@@ -407,20 +407,20 @@ internal static unsafe void ejr(tcl.EULong* e)
 {
 Module1.fug((tcl.ENumber*)e);
 }
-internal static unsafe tcl.EULong* ejt(tcl.EULong* e, tcl.EULong* A_0)
+internal static unsafe tcl.EULong* ejt(tcl.EULong* e, tcl.EULong* source)
 {
-Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)A_0);
-*(int*)((byte*)(void*)e + 12) = *(int*)((byte*)(void*)A_0 + 12);
+Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)source);
+*(int*)((byte*)(void*)e + 12) = *(int*)((byte*)(void*)source + 12);
 return e;
 }
 internal static unsafe void eju(tcl.EULong* e)
 {
 Module1.ejs(e, 0U);
 }
-internal static unsafe void* ejv(tcl.EULong* e, uint A_0)
+internal static unsafe void* ejv(tcl.EULong* e, uint flags)
 {
 Module1.fug((tcl.ENumber*)e);
-if ((A_0 & 1U) != 0U)
+if ((flags & 1U) != 0U)
 {
 delete(e);
 }
@@ -430,20 +430,20 @@ internal static unsafe void ejx(tcl.EFloat* e)
 {
 Module1.fug((tcl.ENumber*)e);
 }
-internal static unsafe tcl.EFloat* ejz(tcl.EFloat* e, tcl.EFloat* A_0)
+internal static unsafe tcl.EFloat* ejz(tcl.EFloat* e, tcl.EFloat* source)
 {
-Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)A_0);
-*(float*)((byte*)(void*)e + 12) = *(float*)((byte*)(void*)A_0 + 12);
+Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)source);
+*(float*)((byte*)(void*)e + 12) = *(float*)((byte*)(void*)source + 12);
 return e;
 }
 internal static unsafe void eka(tcl.EFloat* e)
 {
 Module1.ejy(e, 0f, 6);
 }
-internal static unsafe void* ekb(tcl.EFloat* e, uint A_0)
+internal static unsafe void* ekb(tcl.EFloat* e, uint flags)
 {
 Module1.fug((tcl.ENumber*)e);
-if ((A_0 & 1U) != 0U)
+if ((flags & 1U) != 0U)
 {
 delete(e);
 }
@@ -453,21 +453,21 @@ internal static unsafe void ekd(tcl.EDouble* e)
 {
 Module1.fug((tcl.ENumber*)e);
 }
-internal static unsafe tcl.EDouble* ekf(tcl.EDouble* e, tcl.EDouble* A_0)
+internal static unsafe tcl.EDouble* ekf(tcl.EDouble* e, tcl.EDouble* source)
 {
 // For this type the value sits at offset 16, not 12.
-Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)A_0);
-*(double*)((byte*)(void*)e + 16) = *(double*)((byte*)(void*)A_0 + 16);
+Module1.fuf((tcl.ENumber*)e, (tcl.ENumber*)source);
+*(double*)((byte*)(void*)e + 16) = *(double*)((byte*)(void*)source + 16);
 return e;
 }
 internal static unsafe void ekg(tcl.EDouble* e)
 {
 Module1.eke(e, 0.0, 6);
 }
-internal static unsafe void* ekh(tcl.EDouble* e, uint A_0)
+internal static unsafe void* ekh(tcl.EDouble* e, uint flags)
 {
 Module1.fug((tcl.ENumber*)e);
-if ((A_0 & 1U) != 0U)
+if ((flags & 1U) != 0U)
 {
 delete(e);
 }
@@ -627,7 +627,7 @@ int num = *(int*)(void*)e;
 *(int*)(void*)e = 0;
 return (IUnknown*)(void*)num;
 }
-internal static unsafe int ely(ATL.ln* e, IStorage* A_0)
+internal static unsafe int ely(ATL.ln* e, IStorage* storage)
 {
 return 0;
 }
@@ -829,7 +829,7 @@ internal static unsafe std.du* coa(std.du* e)
 {
 return e;
 }
-internal static unsafe std.dv* eng(std.dv* e, std.du* A_0)
+internal static unsafe std.dv* eng(std.dv* e, std.du* allocator)
 {
 *(int*)(void*)((byte*)(void*)e + 16) = 0;
 *(int*)(void*)((byte*)(void*)e + 20) = 0;

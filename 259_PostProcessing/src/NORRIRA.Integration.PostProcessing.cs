@@ -268,7 +268,7 @@ internal partial class Module1
         return e;
     }
 
-    internal static unsafe int Process(ATL.qa* e, IStorage* A_0)
+    internal static unsafe int Process(ATL.qa* e, IStorage* storage)
     {
         return 0;
     }
@@ -651,17 +651,17 @@ internal partial class Module1
         return (uint)*referenceCount;
     }
 
-    internal static unsafe tcl.ECrtDbg* Assign(tcl.ECrtDbg* e, tcl.ECrtDbg* A_0)
+    internal static unsafe tcl.ECrtDbg* Assign(tcl.ECrtDbg* e, tcl.ECrtDbg* source)
     {
         return e;
     }
 
-    internal static unsafe void* ScalarDelete(tcl.ECrtDbg* e, uint A_0)
+    internal static unsafe void* ScalarDelete(tcl.ECrtDbg* e, uint flags)
     {
         fum(e);
         // Bit 0 of the flag decides whether the memory is freed after the destructor runs. The
         // pointer is returned either way.
-        if ((A_0 & 1u) != 0u)
+        if ((flags & 1u) != 0u)
         {
             delete(e);
         }
@@ -807,15 +807,15 @@ internal partial class Module1
         return _Iosbase;
     }
 
-    internal static unsafe tcl.FileName* Assign(tcl.FileName* e, tcl.FileName* A_0)
+    internal static unsafe tcl.FileName* Assign(tcl.FileName* e, tcl.FileName* source)
     {
         // Copies the four members at offsets 4, 28, 52 and 76 (24 bytes apart) and the flag byte
         // at offset 100. Offset 0 is left as is.
-        fwa((std.bt*)((byte*)e + 4), (std.bt*)((byte*)A_0 + 4));
-        fwa((std.bt*)((byte*)e + 28), (std.bt*)((byte*)A_0 + 28));
-        fwa((std.bt*)((byte*)e + 52), (std.bt*)((byte*)A_0 + 52));
-        fwa((std.bt*)((byte*)e + 76), (std.bt*)((byte*)A_0 + 76));
-        *(sbyte*)((byte*)e + 100) = *(sbyte*)((byte*)A_0 + 100);
+        fwa((std.bt*)((byte*)e + 4), (std.bt*)((byte*)source + 4));
+        fwa((std.bt*)((byte*)e + 28), (std.bt*)((byte*)source + 28));
+        fwa((std.bt*)((byte*)e + 52), (std.bt*)((byte*)source + 52));
+        fwa((std.bt*)((byte*)e + 76), (std.bt*)((byte*)source + 76));
+        *(sbyte*)((byte*)e + 100) = *(sbyte*)((byte*)source + 100);
         return e;
     }
 
@@ -824,10 +824,10 @@ internal partial class Module1
         fdt(e, tcl.FileName.slash.Backward);
     }
 
-    internal static unsafe void* ScalarDelete(tcl.FileName* e, uint A_0)
+    internal static unsafe void* ScalarDelete(tcl.FileName* e, uint flags)
     {
         fut(e);
-        if ((A_0 & 1u) != 0u)
+        if ((flags & 1u) != 0u)
         {
             delete(e);
         }
