@@ -86,43 +86,43 @@ internal partial class Module1
 		return (byte*)result;
 	}
 
-	internal static unsafe tcl.BaseObjectContainer* GetBaseObjectContainer(tcl.ahn* A_0)
+	internal static unsafe tcl.BaseObjectContainer* GetBaseObjectContainer(tcl.ahn* self)
 	{
-		return (tcl.BaseObjectContainer*)(*(int*)A_0);
+		return (tcl.BaseObjectContainer*)(*(int*)self);
 	}
 
 	/// <summary>
 	/// Copies the pointer word and calls plo on it only when it is non-zero.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe tcl.ahm* Assign(tcl.ahm* A_0, tcl.ahm* rRCPtr)
+	internal static unsafe tcl.ahm* Assign(tcl.ahm* self, tcl.ahm* rRCPtr)
 	{
 		int num = (int)(*(int*)rRCPtr);
-		*(int*)A_0 = num;
+		*(int*)self = num;
 		if (num != 0)
 		{
 			Module1.plo(num);
 		}
-		return A_0;
+		return self;
 	}
 
-	internal static unsafe sbyte* GetBuffer(std.bq* A_0)
+	internal static unsafe sbyte* GetBuffer(std.bq* self)
 	{
-		return (sbyte*)(*(int*)A_0);
+		return (sbyte*)(*(int*)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AreEqual(std.bt* A_0, std.bt* _Right)
+	internal static unsafe bool AreEqual(std.bt* self, std.bt* _Right)
 	{
-		return (byte)((*(int*)A_0 == (int)(*(int*)_Right)) ? 1 : 0) != 0;
+		return (byte)((*(int*)self == (int)(*(int*)_Right)) ? 1 : 0) != 0;
 	}
 
 	/// <summary>
 	/// A null pointer returns 0 without calling plo.
 	/// </summary>
-	internal static unsafe int AddRefPointer(tcl.ahm* A_0)
+	internal static unsafe int AddRefPointer(tcl.ahm* self)
 	{
-		uint num = (uint)(*(int*)A_0);
+		uint num = (uint)(*(int*)self);
 		int result;
 		if (num != 0u)
 		{
@@ -135,28 +135,28 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe sbyte* GetBuffer(std.bt* A_0)
+	internal static unsafe sbyte* GetBuffer(std.bt* self)
 	{
-		return (sbyte*)(*(int*)A_0);
+		return (sbyte*)(*(int*)self);
 	}
 
 	/// <summary>
 	/// Pointers are stored as 32-bit ints here and throughout this class, so these layouts hold
 	/// only for a 32-bit process.
 	/// </summary>
-	internal static unsafe std.agr* MakePair(std.agr* A_0, int* _Val1, agp.ahl** _Val2, void** __unnamed002)
+	internal static unsafe std.agr* MakePair(std.agr* self, int* _Val1, agp.ahl** _Val2, void** __unnamed002)
 	{
-		*(int*)A_0 = *(int*)_Val1;
-		*(int*)((byte*)A_0 + 4) = (int)(*(int*)_Val2);
-		return A_0;
+		*(int*)self = *(int*)_Val1;
+		*(int*)((byte*)self + 4) = (int)(*(int*)_Val2);
+		return self;
 	}
 
-	internal static unsafe byte* GetNullPointer(byte* A_0)
+	internal static unsafe byte* GetNullPointer(byte* pointer)
 	{
 		return null;
 	}
 
-	internal static unsafe std._Scalar_ptr_iterator_tag GetIteratorCategory(byte* A_0, byte* A_1)
+	internal static unsafe std._Scalar_ptr_iterator_tag GetIteratorCategory(byte* source, byte* destination)
 	{
 		return default(std._Scalar_ptr_iterator_tag);
 	}
@@ -179,10 +179,10 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsNotNull(tcl.ahm* A_0)
+	internal static unsafe bool IsNotNull(tcl.ahm* self)
 	{
 		int num;
-		if (*(int*)A_0 == 0)
+		if (*(int*)self == 0)
 		{
 			num = 0;
 		}
@@ -193,9 +193,9 @@ internal partial class Module1
 		return (byte)num != 0;
 	}
 
-	internal static unsafe ObjectContainer* GetObjectContainer(tcl.ahm* A_0)
+	internal static unsafe ObjectContainer* GetObjectContainer(tcl.ahm* self)
 	{
-		return (ObjectContainer*)(*(int*)A_0);
+		return (ObjectContainer*)(*(int*)self);
 	}
 
 	internal static unsafe int* Forward(int* _Arg)
@@ -219,32 +219,32 @@ internal partial class Module1
 		return (byte*)memmove((void*)_Dest, (void*)_First, num) + (int)num;
 	}
 
-	internal static unsafe void FreeNode(std.adn* A_0, std.aem* _Newnode)
+	internal static unsafe void FreeNode(std.adn* self, std.aem* _Newnode)
 	{
 		delete((void*)_Newnode);
 	}
 
-	internal static unsafe void FreeNode(std.aej* A_0, std.aem* _Pnode)
+	internal static unsafe void FreeNode(std.aej* self, std.aem* _Pnode)
 	{
 		delete((void*)_Pnode);
 	}
 
-	internal static unsafe std.ado* Initialize(std.ado* A_0)
+	internal static unsafe std.ado* Initialize(std.ado* self)
 	{
-		Module1.ktt((std.afq*)A_0);
-		return A_0;
+		Module1.ktt((std.afq*)self);
+		return self;
 	}
 
-	internal static unsafe std.adj* Initialize(std.adj* A_0)
+	internal static unsafe std.adj* Initialize(std.adj* self)
 	{
-		Module1.ktt((std.afq*)A_0);
-		return A_0;
+		Module1.ktt((std.afq*)self);
+		return self;
 	}
 
 	/// <summary>
 	/// Copies the two 32-bit words of _V0 (8 bytes) into _Ptr. A null _Ptr copies nothing.
 	/// </summary>
-	internal static unsafe void ConstructElement(std.afv* A_0, std.aee* _Ptr, std.agr* _V0)
+	internal static unsafe void ConstructElement(std.afv* self, std.aee* _Ptr, std.agr* _V0)
 	{
 		std.aee* ptr = _Ptr;
 		bool flag = false;
@@ -284,12 +284,12 @@ internal partial class Module1
 	/// <summary>
 	/// A fixed bound that does not depend on the allocator argument.
 	/// </summary>
-	internal static unsafe uint MaxSize(std.adn* A_0)
+	internal static unsafe uint MaxSize(std.adn* self)
 	{
 		return 178956970u;
 	}
 
-	internal static unsafe uint MaxSize(std.afv* A_0)
+	internal static unsafe uint MaxSize(std.afv* self)
 	{
 		return 178956970u;
 	}
@@ -299,7 +299,7 @@ internal partial class Module1
 		return 178956970u;
 	}
 
-	internal static unsafe uint AllocatorMaxSize(std.agb* A_0)
+	internal static unsafe uint AllocatorMaxSize(std.agb* self)
 	{
 		return 178956970u;
 	}
@@ -330,7 +330,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.aem* GetNode(std.adn* A_0, std.aem* _Node, std.aee* __unnamed001)
+	internal static unsafe std.aem* GetNode(std.adn* self, std.aem* _Node, std.aee* __unnamed001)
 	{
 		return _Node;
 	}
@@ -340,7 +340,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void ConstructElementInPlace(std.agb* A_0, std.aee* _Ptr, std.agr* _V0)
+	internal static unsafe void ConstructElementInPlace(std.agb* self, std.aee* _Ptr, std.agr* _V0)
 	{
 		std.aee* ptr = _Ptr;
 		bool flag = false;
@@ -366,11 +366,11 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.aee* ConstructPair(std.aee* A_0, std.agr* _Right, void** __unnamed001)
+	internal static unsafe std.aee* ConstructPair(std.aee* self, std.agr* _Right, void** __unnamed001)
 	{
-		*(int*)A_0 = *(int*)_Right;
-		*(int*)((byte*)A_0 + 4) = *(int*)((byte*)_Right + 4);
-		return A_0;
+		*(int*)self = *(int*)_Right;
+		*(int*)((byte*)self + 4) = *(int*)((byte*)_Right + 4);
+		return self;
 	}
 
 	internal static unsafe IAtlStringMgr* GetStringManager()
@@ -378,35 +378,35 @@ internal partial class Module1
 		return AfxGetStringManager();
 	}
 
-	internal static unsafe void ClearSafeArray(COleSafeArray* A_0)
+	internal static unsafe void ClearSafeArray(COleSafeArray* self)
 	{
-		VariantClear((tagVARIANT*)A_0);
+		VariantClear((tagVARIANT*)self);
 	}
 
-	internal static unsafe void DestroySafeArray(COleSafeArray* A_0)
+	internal static unsafe void DestroySafeArray(COleSafeArray* self)
 	{
-		VariantClear((tagVARIANT*)A_0);
+		VariantClear((tagVARIANT*)self);
 	}
 
 	/// <summary>
 	/// In a VARIANT the first 16 bits are the type tag. Setting it to 0 leaves the variant empty,
 	/// so a later VariantClear has nothing to free.
 	/// </summary>
-	internal static unsafe COleSafeArray* InitializeSafeArray(COleSafeArray* A_0)
+	internal static unsafe COleSafeArray* InitializeSafeArray(COleSafeArray* self)
 	{
-		AfxSafeArrayInit(A_0);
-		*(short*)A_0 = 0;
-		return A_0;
+		AfxSafeArrayInit(self);
+		*(short*)self = 0;
+		return self;
 	}
 
-	internal static unsafe uint IncrementReferenceCount(NORRIRA.TelraRex.Mixed.Base.ReferenceCount* A_0)
+	internal static unsafe uint IncrementReferenceCount(NORRIRA.TelraRex.Mixed.Base.ReferenceCount* self)
 	{
 		// The interlocked increment keeps concurrent AddRef calls from losing counts. It returns
 		// the new count.
-		return (uint)Interlocked.Increment(ref *(int*)((byte*)A_0 + 4));
+		return (uint)Interlocked.Increment(ref *(int*)((byte*)self + 4));
 	}
 
-	internal static unsafe void DestroyReferenceCount(NORRIRA.TelraRex.Mixed.Base.ReferenceCount* A_0)
+	internal static unsafe void DestroyReferenceCount(NORRIRA.TelraRex.Mixed.Base.ReferenceCount* self)
 	{
 	}
 
@@ -419,38 +419,38 @@ internal partial class Module1
 	/// If the handle at offset 776 is set, it is detached with 0 through jur and juq and then
 	/// passed to plg. pmc runs in every case.
 	/// </summary>
-	internal static unsafe void Disconnect(NORRIRA.TelraRex.Mixed.Base.Server* A_0)
+	internal static unsafe void Disconnect(NORRIRA.TelraRex.Mixed.Base.Server* self)
 	{
-		uint num = (uint)(*(int*)((byte*)A_0 + 776));
+		uint num = (uint)(*(int*)((byte*)self + 776));
 		if (num != 0u)
 		{
 			jur(num, 0);
-			juq(*(int*)((byte*)A_0 + 776), 0);
+			juq(*(int*)((byte*)self + 776), 0);
 			// The field is cleared only after plg, so a second Disconnect skips this block instead
 			// of repeating it.
-			plg(*(int*)((byte*)A_0 + 776));
-			*(int*)((byte*)A_0 + 776) = 0;
+			plg(*(int*)((byte*)self + 776));
+			*(int*)((byte*)self + 776) = 0;
 		}
-		pmc((PortEquipment*)A_0);
+		pmc((PortEquipment*)self);
 	}
 
-	internal static unsafe void Stop(NORRIRA.TelraRex.Mixed.Base.Server* A_0)
+	internal static unsafe void Stop(NORRIRA.TelraRex.Mixed.Base.Server* self)
 	{
 		// Unlike Disconnect, this does not test the handle at offset 720 before using it.
-		jur(*(int*)((byte*)A_0 + 720), 0);
-		juq(*(int*)((byte*)A_0 + 720), 0);
-		pma((PortEquipment*)A_0);
+		jur(*(int*)((byte*)self + 720), 0);
+		juq(*(int*)((byte*)self + 720), 0);
+		pma((PortEquipment*)self);
 	}
 
-	internal static unsafe DeviceId GetDeviceId(NORRIRA.TelraRex.Mixed.Base.Server* A_0)
+	internal static unsafe DeviceId GetDeviceId(NORRIRA.TelraRex.Mixed.Base.Server* self)
 	{
-		return (DeviceId)(*(int*)((byte*)A_0 + 812));
+		return (DeviceId)(*(int*)((byte*)self + 812));
 	}
 
-	internal static unsafe void SetGps(NORRIRA.TelraRex.Mixed.Base.Server* A_0, IGps* pGps)
+	internal static unsafe void SetGps(NORRIRA.TelraRex.Mixed.Base.Server* self, IGps* pGps)
 	{
 		// Does nothing while the field at offset 808 is zero.
-		uint num = (uint)(*(int*)((byte*)A_0 + 808));
+		uint num = (uint)(*(int*)((byte*)self + 808));
 		if (num != 0u)
 		{
 			jur(num, pGps);
@@ -487,23 +487,23 @@ internal partial class Module1
 	/// <summary>
 	/// Position 0 with a count of uint.MaxValue asks gsn for all of _Right from its start.
 	/// </summary>
-	internal static unsafe std.cs* AssignString(std.cs* A_0, std.cs* _Right)
+	internal static unsafe std.cs* AssignString(std.cs* self, std.cs* _Right)
 	{
-		return Module1.gsn(A_0, _Right, 0u, uint.MaxValue);
+		return Module1.gsn(self, _Right, 0u, uint.MaxValue);
 	}
 
-	internal static unsafe IMobileSystem* GetInterface(ahp* A_0)
+	internal static unsafe IMobileSystem* GetInterface(ahp* self)
 	{
-		return (IMobileSystem*)(*(int*)A_0);
+		return (IMobileSystem*)(*(int*)self);
 	}
 
 	/// <summary>
 	/// Raises a COM error on a null pointer instead of returning null. GetInterface above returns
 	/// null unchecked.
 	/// </summary>
-	internal static unsafe IMobileSystem* GetInterfaceChecked(ahp* A_0)
+	internal static unsafe IMobileSystem* GetInterfaceChecked(ahp* self)
 	{
-		uint num = (uint)(*(int*)A_0);
+		uint num = (uint)(*(int*)self);
 		if (num == 0u)
 		{
 			Module1._com_issue_error(-2147467261);
@@ -512,10 +512,10 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsNotNull(ahp* A_0)
+	internal static unsafe bool IsNotNull(ahp* self)
 	{
 		int num;
-		if (*(int*)A_0 == 0)
+		if (*(int*)self == 0)
 		{
 			num = 0;
 		}
@@ -526,48 +526,48 @@ internal partial class Module1
 		return (byte)num != 0;
 	}
 
-	internal static unsafe IMsg* GetInterface(ahq* A_0)
+	internal static unsafe IMsg* GetInterface(ahq* self)
 	{
-		return (IMsg*)(*(int*)A_0);
+		return (IMsg*)(*(int*)self);
 	}
 
-	internal static unsafe std.cs* CopyString(std.cs* A_0, std.cs* _Right)
+	internal static unsafe std.cs* CopyString(std.cs* self, std.cs* _Right)
 	{
-		return Module1.gsn(A_0, _Right, 0u, uint.MaxValue);
+		return Module1.gsn(self, _Right, 0u, uint.MaxValue);
 	}
 
 	/// <summary>
 	/// The pointer is zeroed first so that it is null if kwf fails.
 	/// </summary>
-	internal static unsafe ahq* Construct(ahq* A_0, IUnknown* p)
+	internal static unsafe ahq* Construct(ahq* self, IUnknown* p)
 	{
-		*(int*)A_0 = 0;
-		int num = Module1.kwf(A_0, p);
+		*(int*)self = 0;
+		int num = Module1.kwf(self, p);
 		// A negative HRESULT raises a COM error. The one exception is -2147467262, which returns
-		// normally with whatever kwf left in A_0.
+		// normally with whatever kwf left in self.
 		if (num < 0 && num != -2147467262)
 		{
 			Module1._com_issue_error(num);
 		}
-		return A_0;
+		return self;
 	}
 
-	internal static unsafe IMobileStatus* Forward(IMobileStatus* A_0)
+	internal static unsafe IMobileStatus* Forward(IMobileStatus* value)
 	{
-		return A_0;
+		return value;
 	}
 
-	internal static unsafe IMobileStatusCtrl* Forward(IMobileStatusCtrl* A_0)
+	internal static unsafe IMobileStatusCtrl* Forward(IMobileStatusCtrl* value)
 	{
-		return A_0;
+		return value;
 	}
 
 	/// <summary>
 	/// For Status, the count is the int at offset 8.
 	/// </summary>
-	internal static unsafe uint AddRef(NORRIRA.TelraRex.Mixed.Base.Status* A_0)
+	internal static unsafe uint AddRef(NORRIRA.TelraRex.Mixed.Base.Status* self)
 	{
-		return (uint)Interlocked.Increment(ref *(int*)((byte*)A_0 + 8));
+		return (uint)Interlocked.Increment(ref *(int*)((byte*)self + 8));
 	}
 
 	/// <summary>
@@ -612,102 +612,102 @@ internal partial class Module1
 	/// <summary>
 	/// Offset 252 lies inside the 256-byte block allocated for this decoder.
 	/// </summary>
-	internal static unsafe void SetPreferred(NORRIRA.TelraRex.Mixed.Position.Decoder* A_0, bool* prefered)
+	internal static unsafe void SetPreferred(NORRIRA.TelraRex.Mixed.Position.Decoder* self, bool* prefered)
 	{
-		*(byte*)((byte*)A_0 + 252) = *(byte*)prefered;
+		*(byte*)((byte*)self + 252) = *(byte*)prefered;
 	}
 
 	/// <summary>
-	/// Reads the int 212 bytes before A_0, so A_0 must point at least that far into its allocation.
+	/// Reads the int 212 bytes before self, so self must point at least that far into its allocation.
 	/// </summary>
-	internal static unsafe uint GetReferenceCount(NORRIRA.TelraRex.Mixed.Position.Decoder* A_0)
+	internal static unsafe uint GetReferenceCount(NORRIRA.TelraRex.Mixed.Position.Decoder* self)
 	{
-		return (uint)(*(int*)((byte*)A_0 - 212));
+		return (uint)(*(int*)((byte*)self - 212));
 	}
 
-	internal static unsafe uint GetReferenceCountThunk(NORRIRA.TelraRex.Mixed.Position.Decoder* A_0)
+	internal static unsafe uint GetReferenceCountThunk(NORRIRA.TelraRex.Mixed.Position.Decoder* self)
 	{
-		return (uint)(*(int*)((byte*)A_0 - 212));
+		return (uint)(*(int*)((byte*)self - 212));
 	}
 
-	internal static unsafe void RegisterStatusUpdater(NORRIRA.TelraRex.Mixed.Position.Decoder* A_0)
+	internal static unsafe void RegisterStatusUpdater(NORRIRA.TelraRex.Mixed.Position.Decoder* self)
 	{
 		NORRIRA.TelraRex.Mixed.Position.Decoder* ptr;
 		// The null check keeps a null decoder from turning into the non-null address 216.
-		if (A_0 != null)
+		if (self != null)
 		{
-			ptr = (NORRIRA.TelraRex.Mixed.Position.Decoder*)((byte*)A_0 + 216);
+			ptr = (NORRIRA.TelraRex.Mixed.Position.Decoder*)((byte*)self + 216);
 		}
 		else
 		{
 			ptr = null;
 		}
-		Module1.jvv((NORRIRA.TelraRex.Mixed.Base.Decoder*)A_0, (NORRIRA.TelraRex.Mixed.Base.IStatusUpdater*)ptr);
+		Module1.jvv((NORRIRA.TelraRex.Mixed.Base.Decoder*)self, (NORRIRA.TelraRex.Mixed.Base.IStatusUpdater*)ptr);
 	}
 
-	internal static unsafe void RegisterStatusValue(NORRIRA.TelraRex.Mixed.Position.Decoder* A_0)
+	internal static unsafe void RegisterStatusValue(NORRIRA.TelraRex.Mixed.Position.Decoder* self)
 	{
 		NORRIRA.TelraRex.Mixed.Position.Decoder* ptr;
-		if (A_0 != null)
+		if (self != null)
 		{
 			// Offset 232 lies inside the 256-byte block that CreatePositionDecoder allocates.
-			ptr = (NORRIRA.TelraRex.Mixed.Position.Decoder*)((byte*)A_0 + 232);
+			ptr = (NORRIRA.TelraRex.Mixed.Position.Decoder*)((byte*)self + 232);
 		}
 		else
 		{
 			ptr = null;
 		}
-		Module1.jvw((NORRIRA.TelraRex.Mixed.Base.Decoder*)A_0, (NORRIRA.TelraRex.Mixed.Base.IStatusValue*)ptr);
+		Module1.jvw((NORRIRA.TelraRex.Mixed.Base.Decoder*)self, (NORRIRA.TelraRex.Mixed.Base.IStatusValue*)ptr);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool NotEqualsNull(adm* A_0, int @null)
+	internal static unsafe bool NotEqualsNull(adm* self, int @null)
 	{
 		if (@null != 0)
 		{
 			Module1._com_issue_error(-2147467261);
 		}
-		return (byte)((((*(int*)A_0 != 0) ? 1 : 0) != 0) ? 1 : 0) != 0;
+		return (byte)((((*(int*)self != 0) ? 1 : 0) != 0) ? 1 : 0) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EqualsNull(adm* A_0, int @null)
+	internal static unsafe bool EqualsNull(adm* self, int @null)
 	{
 		if (@null != 0)
 		{
 			Module1._com_issue_error(-2147467261);
 		}
-		return (byte)((*(int*)A_0 == 0) ? 1 : 0) != 0;
+		return (byte)((*(int*)self == 0) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe lm* Construct(lm* A_0, IMobileStatus* p)
+	internal static unsafe lm* Construct(lm* self, IMobileStatus* p)
 	{
-		*(int*)A_0 = 0;
-		int num = Module1.kzm(A_0, p);
+		*(int*)self = 0;
+		int num = Module1.kzm(self, p);
 		if (num < 0 && num != -2147467262)
 		{
 			Module1._com_issue_error(num);
 		}
-		return A_0;
+		return self;
 	}
 
-	internal static unsafe NORRIRA.TelraRex.Mixed.Base.StatusStruct* GetStatus(aht* A_0)
+	internal static unsafe NORRIRA.TelraRex.Mixed.Base.StatusStruct* GetStatus(aht* self)
 	{
-		return (NORRIRA.TelraRex.Mixed.Base.StatusStruct*)((byte*)A_0 + 16);
+		return (NORRIRA.TelraRex.Mixed.Base.StatusStruct*)((byte*)self + 16);
 	}
 
-	internal static unsafe void ClearStatus(aht* A_0)
+	internal static unsafe void ClearStatus(aht* self)
 	{
-		Module1.lmf((NORRIRA.TelraRex.Mixed.Position.StatusStruct*)((byte*)A_0 + 16));
+		Module1.lmf((NORRIRA.TelraRex.Mixed.Position.StatusStruct*)((byte*)self + 16));
 	}
 
-	internal static unsafe int ResetStatus(aht* A_0)
+	internal static unsafe int ResetStatus(aht* self)
 	{
-		Module1.lme((NORRIRA.TelraRex.Mixed.Position.StatusStruct*)((byte*)A_0 + 16));
+		Module1.lme((NORRIRA.TelraRex.Mixed.Position.StatusStruct*)((byte*)self + 16));
 		return 0;
 	}
 
-	internal static unsafe int GetStatusSize(aht* A_0, uint* pStatusSize)
+	internal static unsafe int GetStatusSize(aht* self, uint* pStatusSize)
 	{
 		*(int*)pStatusSize = 200;
 		return 0;
@@ -717,9 +717,9 @@ internal partial class Module1
 	/// Together with GetStatusSize, this reports a 200-byte buffer starting at offset 12, covering
 	/// bytes 12 to 211. GetStatus, ClearStatus and ResetStatus work on offset 16 instead.
 	/// </summary>
-	internal static unsafe int GetStatusBuffer(aht* A_0, byte** ppStatus)
+	internal static unsafe int GetStatusBuffer(aht* self, byte** ppStatus)
 	{
-		*(int*)ppStatus = (int)((byte*)A_0 + 12);
+		*(int*)ppStatus = (int)((byte*)self + 12);
 		return 0;
 	}
 
@@ -759,34 +759,34 @@ internal partial class Module1
 		return Module1.kxj();
 	}
 
-	internal static unsafe void RegisterMessageValue(NORRIRA.TelraRex.Mixed.Position.Mtu.Decoder* A_0)
+	internal static unsafe void RegisterMessageValue(NORRIRA.TelraRex.Mixed.Position.Mtu.Decoder* self)
 	{
-		Module1.jvr((NORRIRA.TelraRex.Mixed.Base.Decoder*)A_0);
+		Module1.jvr((NORRIRA.TelraRex.Mixed.Base.Decoder*)self);
 		NORRIRA.TelraRex.Mixed.Position.Mtu.Decoder* ptr;
-		if (A_0 != null)
+		if (self != null)
 		{
-			ptr = (NORRIRA.TelraRex.Mixed.Position.Mtu.Decoder*)((byte*)A_0 + 256);
+			ptr = (NORRIRA.TelraRex.Mixed.Position.Mtu.Decoder*)((byte*)self + 256);
 		}
 		else
 		{
 			ptr = null;
 		}
-		Module1.jvu((NORRIRA.TelraRex.Mixed.Base.Decoder*)A_0, (NORRIRA.TelraRex.Mixed.Base.IMessageValue*)ptr);
+		Module1.jvu((NORRIRA.TelraRex.Mixed.Base.Decoder*)self, (NORRIRA.TelraRex.Mixed.Base.IMessageValue*)ptr);
 	}
 
-	internal static unsafe uint AddRef(ahw* A_0)
+	internal static unsafe uint AddRef(ahw* self)
 	{
-		return Module1.IncrementReferenceCount((NORRIRA.TelraRex.Mixed.Base.ReferenceCount*)((byte*)A_0 + 4));
+		return Module1.IncrementReferenceCount((NORRIRA.TelraRex.Mixed.Base.ReferenceCount*)((byte*)self + 4));
 	}
 
-	internal static unsafe uint Release(ahw* A_0)
+	internal static unsafe uint Release(ahw* self)
 	{
-		return Module1.kuu((NORRIRA.TelraRex.Mixed.Base.ReferenceCount*)((byte*)A_0 + 4));
+		return Module1.kuu((NORRIRA.TelraRex.Mixed.Base.ReferenceCount*)((byte*)self + 4));
 	}
 
-	internal static unsafe void RegisterHandler(ahw* A_0, InformationElementIdentity ie, a.ahv handler)
+	internal static unsafe void RegisterHandler(ahw* self, InformationElementIdentity ie, a.ahv handler)
 	{
-		Module1.lbf(A_0, (int)ie, handler);
+		Module1.lbf(self, (int)ie, handler);
 	}
 
 	internal static unsafe Message DecodeHandlerMessage(LogMsgStruct* logMessage)
@@ -794,11 +794,11 @@ internal partial class Module1
 		return Module1.lbn(logMessage) as Message;
 	}
 
-	internal static unsafe std.agr* MakePair(std.agr* A_0, int* _Val1, ahw.ahx** _Val2, void** __unnamed002)
+	internal static unsafe std.agr* MakePair(std.agr* self, int* _Val1, ahw.ahx** _Val2, void** __unnamed002)
 	{
-		*(int*)A_0 = *(int*)_Val1;
-		*(int*)((byte*)A_0 + 4) = (int)(*(int*)_Val2);
-		return A_0;
+		*(int*)self = *(int*)_Val1;
+		*(int*)((byte*)self + 4) = (int)(*(int*)_Val2);
+		return self;
 	}
 
 	internal static unsafe ahw.ahx** Forward(ahw.ahx** _Arg)
@@ -811,7 +811,7 @@ internal partial class Module1
 		return Module1.kux();
 	}
 
-	internal static unsafe void SetDecoder(NORRIRA.TelraRex.Mixed.Position.Server* A_0, NORRIRA.TelraRex.Mixed.Base.Decoder** ppDecoder)
+	internal static unsafe void SetDecoder(NORRIRA.TelraRex.Mixed.Position.Server* self, NORRIRA.TelraRex.Mixed.Base.Decoder** ppDecoder)
 	{
 		// A decoder is created only when the caller supplies none. It is written back through
 		// ppDecoder so the caller sees the same object that is stored at offset 820.
@@ -842,15 +842,15 @@ internal partial class Module1
 			}
 			*(int*)ppDecoder = (int)ptr2;
 		}
-		*(int*)((byte*)A_0 + 820) = *(int*)ppDecoder;
+		*(int*)((byte*)self + 820) = *(int*)ppDecoder;
 	}
 
-	internal static unsafe void Stop(NORRIRA.TelraRex.Mixed.Position.Server* A_0)
+	internal static unsafe void Stop(NORRIRA.TelraRex.Mixed.Position.Server* self)
 	{
-		Module1.Stop((NORRIRA.TelraRex.Mixed.Base.Server*)A_0);
+		Module1.Stop((NORRIRA.TelraRex.Mixed.Base.Server*)self);
 	}
 
-	internal static unsafe ExternalSourceXMLParser* CreateParser(NORRIRA.TelraRex.Mixed.Position.Server* A_0)
+	internal static unsafe ExternalSourceXMLParser* CreateParser(NORRIRA.TelraRex.Mixed.Position.Server* self)
 	{
 		// The 168-byte block must cover offset 164, which SetPreferred and IsPreferred use.
 		NORRIRA.TelraRex.Mixed.Position.ServerXMLParser* ptr = (NORRIRA.TelraRex.Mixed.Position.ServerXMLParser*)@new(168u);
@@ -882,35 +882,35 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsEnabled(NORRIRA.TelraRex.Mixed.Position.Server* A_0)
+	internal static unsafe bool IsEnabled(NORRIRA.TelraRex.Mixed.Position.Server* self)
 	{
-		return *(byte*)((byte*)A_0 + 816) != 0;
+		return *(byte*)((byte*)self + 816) != 0;
 	}
 
 	/// <summary>
-	/// A_0 is set to null before the check, so it is null even if the error is raised.
+	/// self is set to null before the check, so it is null even if the error is raised.
 	/// </summary>
-	internal static unsafe lm* Construct(lm* A_0, int @null)
+	internal static unsafe lm* Construct(lm* self, int @null)
 	{
-		*(int*)A_0 = 0;
+		*(int*)self = 0;
 		if (@null != 0)
 		{
 			Module1._com_issue_error(-2147467261);
 		}
-		return A_0;
+		return self;
 	}
 
 	/// <summary>
-	/// A negative HRESULT from VariantCopy raises a COM error. Otherwise A_0 is returned.
+	/// A negative HRESULT from VariantCopy raises a COM error. Otherwise self is returned.
 	/// </summary>
-	internal static unsafe _variant_t* CopyVariant(_variant_t* A_0, _variant_t* varSrc)
+	internal static unsafe _variant_t* CopyVariant(_variant_t* self, _variant_t* varSrc)
 	{
-		int num = VariantCopy((tagVARIANT*)A_0, (tagVARIANT*)varSrc);
+		int num = VariantCopy((tagVARIANT*)self, (tagVARIANT*)varSrc);
 		if (num < 0)
 		{
 			Module1._com_issue_error(num);
 		}
-		return A_0;
+		return self;
 	}
 
 	internal static unsafe CRuntimeClass* GetDrtBaseClass()
@@ -922,16 +922,16 @@ internal partial class Module1
 	/// Returns the same shared flag for any instance.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.DRT* A_0)
+	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.DRT* self)
 	{
 		return Module1.piu();
 	}
 
 	/// <summary>
-	/// A_0 is not read. Every SetTrace overload calls the same pit and pis, so setting trace
+	/// self is not read. Every SetTrace overload calls the same pit and pis, so setting trace
 	/// through one device type changes it for all of them.
 	/// </summary>
-	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.DRT* A_0, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
+	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.DRT* self, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
 	{
 		Module1.pit(active);
 		Module1.pis(cipher);
@@ -943,12 +943,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.Dorleren* A_0)
+	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.Dorleren* self)
 	{
 		return Module1.piu();
 	}
 
-	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.Dorleren* A_0, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
+	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.Dorleren* self, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
 	{
 		Module1.pit(active);
 		Module1.pis(cipher);
@@ -960,12 +960,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.Mtu.Server* A_0)
+	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.Mtu.Server* self)
 	{
 		return Module1.piu();
 	}
 
-	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.Mtu.Server* A_0, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
+	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.Mtu.Server* self, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
 	{
 		Module1.pit(active);
 		Module1.pis(cipher);
@@ -975,7 +975,7 @@ internal partial class Module1
 	/// Always replaces *ppDecoder with a new decoder. Whatever the caller passed in is overwritten
 	/// without being read.
 	/// </summary>
-	internal static unsafe void SetDecoder(NORRIRA.TelraRex.Mixed.Position.Mtu.Server* A_0, NORRIRA.TelraRex.Mixed.Base.Decoder** ppDecoder)
+	internal static unsafe void SetDecoder(NORRIRA.TelraRex.Mixed.Position.Mtu.Server* self, NORRIRA.TelraRex.Mixed.Base.Decoder** ppDecoder)
 	{
 		NORRIRA.TelraRex.Mixed.Position.Mtu.Decoder* ptr = (NORRIRA.TelraRex.Mixed.Position.Mtu.Decoder*)@new(272u);
 		bool flag = false;
@@ -1004,7 +1004,7 @@ internal partial class Module1
 		// If the allocation above returned null, *ppDecoder is null here, so the Position.Server
 		// overload builds a plain Position decoder instead. Otherwise it stores the Mtu decoder at
 		// offset 820.
-		Module1.SetDecoder((NORRIRA.TelraRex.Mixed.Position.Server*)A_0, ppDecoder);
+		Module1.SetDecoder((NORRIRA.TelraRex.Mixed.Position.Server*)self, ppDecoder);
 	}
 
 	internal static unsafe CRuntimeClass* GetNmeaBaseClass()
@@ -1013,12 +1013,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.NMEA* A_0)
+	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.NMEA* self)
 	{
 		return Module1.piu();
 	}
 
-	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.NMEA* A_0, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
+	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.NMEA* self, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
 	{
 		Module1.pit(active);
 		Module1.pis(cipher);
@@ -1030,12 +1030,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.PCTEL* A_0)
+	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.PCTEL* self)
 	{
 		return Module1.piu();
 	}
 
-	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.PCTEL* A_0, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
+	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.PCTEL* self, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
 	{
 		Module1.pit(active);
 		Module1.pis(cipher);
@@ -1047,12 +1047,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.Pinpoint.Server* A_0)
+	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.Pinpoint.Server* self)
 	{
 		return Module1.piu();
 	}
 
-	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.Pinpoint.Server* A_0, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
+	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.Pinpoint.Server* self, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
 	{
 		Module1.pit(active);
 		Module1.pis(cipher);
@@ -1062,7 +1062,7 @@ internal partial class Module1
 	/// Follows the same pattern as the Mtu overload. A failed allocation leaves *ppDecoder null, so
 	/// the base overload then creates a Position decoder.
 	/// </summary>
-	internal static unsafe void SetDecoder(NORRIRA.TelraRex.Mixed.Position.Pinpoint.Server* A_0, NORRIRA.TelraRex.Mixed.Base.Decoder** ppDecoder)
+	internal static unsafe void SetDecoder(NORRIRA.TelraRex.Mixed.Position.Pinpoint.Server* self, NORRIRA.TelraRex.Mixed.Base.Decoder** ppDecoder)
 	{
 		NORRIRA.TelraRex.Mixed.Position.Pinpoint.Decoder* ptr = (NORRIRA.TelraRex.Mixed.Position.Pinpoint.Decoder*)@new(256u);
 		bool flag = false;
@@ -1088,7 +1088,7 @@ internal partial class Module1
 			}
 		}
 		*(int*)ppDecoder = (int)ptr2;
-		Module1.SetDecoder((NORRIRA.TelraRex.Mixed.Position.Server*)A_0, ppDecoder);
+		Module1.SetDecoder((NORRIRA.TelraRex.Mixed.Position.Server*)self, ppDecoder);
 	}
 
 	internal static unsafe CRuntimeClass* GetTravelPilotBaseClass()
@@ -1097,12 +1097,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.TravelPilot* A_0)
+	internal static unsafe bool IsTraceActive(NORRIRA.TelraRex.Mixed.Position.TravelPilot* self)
 	{
 		return Module1.piu();
 	}
 
-	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.TravelPilot* A_0, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
+	internal static unsafe void SetTrace(NORRIRA.TelraRex.Mixed.Position.TravelPilot* self, [MarshalAs(UnmanagedType.U1)]bool active, [MarshalAs(UnmanagedType.U1)]bool cipher, uint level)
 	{
 		Module1.pit(active);
 		Module1.pis(cipher);
@@ -1150,15 +1150,15 @@ internal partial class Module1
 		return -1;
 	}
 
-	internal static unsafe void SetPreferred(NORRIRA.TelraRex.Mixed.Position.ServerXMLParser* A_0, bool* prefered)
+	internal static unsafe void SetPreferred(NORRIRA.TelraRex.Mixed.Position.ServerXMLParser* self, bool* prefered)
 	{
-		*(byte*)((byte*)A_0 + 164) = *(byte*)prefered;
+		*(byte*)((byte*)self + 164) = *(byte*)prefered;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsPreferred(NORRIRA.TelraRex.Mixed.Position.ServerXMLParser* A_0)
+	internal static unsafe bool IsPreferred(NORRIRA.TelraRex.Mixed.Position.ServerXMLParser* self)
 	{
-		return *(byte*)((byte*)A_0 + 164) != 0;
+		return *(byte*)((byte*)self + 164) != 0;
 	}
 
 	/// <summary>
@@ -1166,7 +1166,7 @@ internal partial class Module1
 	/// 0. The string's length is taken from the int at offset 16. An empty _Ptr gives a length of
 	/// 0; "hello" gives 5.
 	/// </summary>
-	internal static unsafe int Compare(std.cs* A_0, sbyte* _Ptr)
+	internal static unsafe int Compare(std.cs* self, sbyte* _Ptr)
 	{
 		uint num;
 		if (*_Ptr == 0)
@@ -1183,7 +1183,7 @@ internal partial class Module1
 			while (*ptr != 0);
 			num = (uint)((int)((byte*)ptr - (byte*)_Ptr));
 		}
-		return Module1.llt(A_0, 0u, (uint)(*(int*)((byte*)A_0 + 16)), _Ptr, num);
+		return Module1.llt(self, 0u, (uint)(*(int*)((byte*)self + 16)), _Ptr, num);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
