@@ -313,7 +313,7 @@ namespace NORRIRA.Business
         private static PairedBand band1;
         private static readonly Name NameBand1
             = new Name("Band 1");
-        private static readonly FrequencyRange UplinkFrequencyRangeBand1; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange UplinkFrequencyRangeBand1; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
         private static readonly FrequencyRange DownlinkFrequencyRangeBand1
             = new FrequencyRange(Frequency.TwoGigaHertz, Frequency.TwoGigaHertz + Frequency.NinetyNineMegaHertz);
 
@@ -336,7 +336,7 @@ namespace NORRIRA.Business
         private static PairedBand band2;
         private static readonly Name NameBand2
             = new Name("Band 2");
-        private static readonly FrequencyRange UplinkFrequencyRangeBand2; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange UplinkFrequencyRangeBand2; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
         private static readonly FrequencyRange DownlinkFrequencyRangeBand2
             = new FrequencyRange(Frequency.OnePointNineSixtyMegaHertz, Frequency.OnePointNineSixtyMegaHertz + Frequency.NinetyNineMegaHertz);
 
@@ -441,8 +441,8 @@ namespace NORRIRA.Business
         private static PairedBand band8;
         private static readonly Name NameBand8
             = new Name("Band 8");
-        private static readonly FrequencyRange UplinkFrequencyRangeBand8; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
-        private static readonly FrequencyRange DownlinkFrequencyRangeBand8; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange UplinkFrequencyRangeBand8; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange DownlinkFrequencyRangeBand8; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
 
         private static readonly EarfcnRange DownlinkEarfcnRangeBand8
             = new EarfcnRange(DownlinkEarfcnOffsetBand8, 3799);
@@ -472,7 +472,7 @@ namespace NORRIRA.Business
         private static PairedBand band10;
         private static readonly Name NameBand10
             = new Name("Band 10");
-        private static readonly FrequencyRange UplinkFrequencyRangeBand10; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange UplinkFrequencyRangeBand10; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
         private static readonly FrequencyRange DownlinkFrequencyRangeBand10
             = new FrequencyRange(Frequency.TwoGigaHertz+Frequency.TwentyFiveMegaHertz,
             Frequency.TwoGigaHertz + Frequency.TwentyFiveMegaHertz + Frequency.SixtyFivePointFourMegaHertz);
@@ -523,7 +523,7 @@ namespace NORRIRA.Business
         private static PairedBand band13;
         private static readonly Name NameBand13
             = new Name("Band 13");
-        private static readonly FrequencyRange UplinkFrequencyRangeBand13; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange UplinkFrequencyRangeBand13; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
         private static readonly FrequencyRange DownlinkFrequencyRangeBand13
             = new FrequencyRange(Frequency.SevenHundredNinetyFiveMegaHertz, Frequency.SevenHundredNinetySeventeenMegaHertz);
 
@@ -755,7 +755,7 @@ namespace NORRIRA.Business
         private static UnpairedBand band29;
         private static readonly Name NameBand29
             = new Name("Band 29");
-        private static readonly FrequencyRange FrequencyRangeBand29; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange FrequencyRangeBand29; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
 
         /// <summary>
         /// Both bounds come from the named constants rather than literals, so this range stays
@@ -793,7 +793,7 @@ namespace NORRIRA.Business
         private static UnpairedBand band33;
         private static readonly Name NameBand33
             = new Name("Band 33");
-        private static readonly FrequencyRange FrequencyRangeBand33; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange FrequencyRangeBand33; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
 
         private static readonly EarfcnRange EarfcnRangeBand33
             = new EarfcnRange(EarfcnOffsetBand33, MaxEarfcnInBand33);
@@ -967,7 +967,7 @@ namespace NORRIRA.Business
         /// </summary>
         private static readonly EarfcnRange DownlinkEarfcnRangeUs700UpperCdSub1
             = new EarfcnRange(DownlinkEarfcnOffsetUs700UpperCdSub1, DownlinkEarfcnOffsetUs700UpperCdSub1 + 1249);
-        private static readonly FrequencyRange FrequencyRangeRevUs700UpperCdSub1; // set by the static constructor (Lte.7.cs); the older value here had its minimum above its maximum
+        private static readonly FrequencyRange FrequencyRangeRevUs700UpperCdSub1; // set by the static constructor (Lte.StaticConstructor.cs); the older value here had its minimum above its maximum
         private static readonly EarfcnRange UplinkEarfcnRangeUs700UpperCdSub1
             = new EarfcnRange(UplinkEarfcnOffsetUs700UpperCdSub1, UplinkEarfcnOffsetUs700UpperCdSub1 + 1249);
 

@@ -1,72 +1,66 @@
 namespace NORRIRA.Business
 {
-    using System;
-    using System.Collections.Generic;
-
-    /// <summary>Extension methods for SpeechCodecValue enumeration</summary>
-    public static class ExtendsSpeechCodecValue
-    {
-        /// <summary>Gets a string representation of the Mode Type</summary>
-        /// <returns>A string containing the Mode Type</returns>
-        public static string StringValue(this SpeechCodecValue value)
-        {
-            string strMode;
-            ModeValueStrings.TryGetValue(value, out strMode);
-
-            if (strMode == null)
-            {
-                return String.Empty;
-            }
-
-            return strMode;
-        }
-
-        private static Dictionary<SpeechCodecValue, string> ModeValueStrings;
-
-        static ExtendsSpeechCodecValue()
-        {
-            ModeValueStrings = new Dictionary<SpeechCodecValue, string>();
-            ModeValueStrings.Add(SpeechCodecValue.AmrFullRate, SpeechCodecValue.AmrFullRate.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.AmrHalfRate, SpeechCodecValue.AmrHalfRate.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.AmrWideBandFullRate, SpeechCodecValue.AmrWideBandFullRate.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.AmrWideBandHalfRate, SpeechCodecValue.AmrWideBandHalfRate.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.G711aLaw, SpeechCodecValue.G711aLaw.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.G711uLaw, SpeechCodecValue.G711uLaw.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.GsmEnhancedFullRate, SpeechCodecValue.GsmEnhancedFullRate.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.GsmFullRate, SpeechCodecValue.GsmFullRate.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.GsmHalfRate, SpeechCodecValue.GsmHalfRate.ToString());
-            ModeValueStrings.Add(SpeechCodecValue.Unknown, "Unknown");
-        }
-    }
-    
     /// <summary>
-    /// Provides the ability to return a string representation of the enumerated values within SpeechInterruptionType
+    /// The speechcodec represents the different audio codecs that are provided
+    /// for each respective service mode in GSM and UMTS.
+    /// 
+    /// GSM:
+    /// - GSM Full Rate Service
+    /// - GSM Enhanced Full Rate Service
+    /// - GSM Half Rate Service
+    /// - AMR Half Rate Service
+    /// - AMR Full Rate Service
+    /// 
+    /// WCDMA:
+    /// - AMR Narrow Band Service (N/A)
+    /// - AMR Wide Band Full Rate
+    /// - AMR Wide Band Half Rate (N/A)
     /// </summary>
-    public static class ExtendsSpeechInterruptionType
+    public enum SpeechCodecValue
     {
-        private static readonly Dictionary<SpeechInterruptionType, string> SpeechInterruptionTypeStrings; 
-
+        Unknown = 0,
+        GsmFullRate = 1,
+        GsmEnhancedFullRate = 2,
+        GsmHalfRate = 3,
+        AmrFullRate = 4,
+        AmrHalfRate = 5,
+        AmrWideBandFullRate = 6,
+        AmrWideBandHalfRate = 7,
         /// <summary>
-        /// Converts a specified enumerated value within the SpeechInterruptionType and returns a string representation
+        /// Numbering differs from AudioCodecType, where G711aLaw is 5 and G711uLaw is 20; convert
+        /// by name, not by cast.
         /// </summary>
-        /// <param name="value">An enumerated value contained within SpeechInterruptionType</param>
-        /// <returns>Gets a string representation of the SpeechInterruptionType</returns>
-        public static string StringValue(this SpeechInterruptionType value)
-        {
-            string type;
-            if (!SpeechInterruptionTypeStrings.TryGetValue(value, out type))
-            {
-                return String.Empty;
-            }
-            return type;
-        }
-
-        static ExtendsSpeechInterruptionType()
-        {
-            SpeechInterruptionTypeStrings = new Dictionary<SpeechInterruptionType, string>();
-            SpeechInterruptionTypeStrings.Add(SpeechInterruptionType.SilenceDetected, "Silence Detected");
-            SpeechInterruptionTypeStrings.Add(SpeechInterruptionType.Unknown, "Unknown");
-            SpeechInterruptionTypeStrings.Add(SpeechInterruptionType.VoiceDetected, "Voice Detected");
-        }
+        G711aLaw = 8,
+        G711uLaw = 9,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        AmrFullWB = 10,
+        GsmFull = 11,
+        EnhancedFull = 12,
+        AmrFull = 13,
+        OfrAmrWideband = 14,
+        OhrAmrWideband = 15,
+        None = Unknown,
+        FullRateV1 = 16,
+        FullRateV2 = 17,
+        HalfRate = GsmHalfRate,
+        AmrWideBand = 18,
+        GsmHalf = 19,
+        AmrHalf = 20,
+        Evs = 21,
+        IpmbmsWB = 22,
+        AmrNb = 23,
+        AmrWb = 24,
+        // Names 183 (HiSilicon refinement) gives these values.
+        NotUsed = Unknown,
+        Amr126 = 25,
+        Amr212 = 26,
+        Amr244 = 27,
+        AmrWb1265 = 28,
+        // Names that 243 RefinementData uses (aliases of the member they name, else new numbers; guesses).
+        Amr = AmrNb,
+        Wb = AmrWb,
+        // Names that 069 RefinementOnDevice uses (its AMR codec usage composers).
+        AdaptiveMultiRateNarrowband = AmrNb,
+        AdaptiveMultiRateWideband = AmrWb,
     }
 }
