@@ -1,31 +1,17 @@
-namespace NORRIRA.Equipment.Data {
-    using NORRIRA.IdentityRepository;
-
+namespace NORRIRA.Equipment.Data
+{
     /// <summary>
-    /// Enumerates the possible error causes.
+    /// SendSmsFailure 0x2012 sits in the service range above 0x2000.
     /// </summary>
-    internal static class SmsReceiveErrorCause {
-        /// <summary>
-        /// Create an instance of ErrorCauseIdentity
-        /// </summary>
-        /// <param name="value">The SmsSendErrorType</param>
-        /// <returns>An ErrorCauseIdentity instance represent the specified error identity</returns>
-        public static ErrorCauseIdentity Create(this SmsReceiveErrorType value) {
-            return (ErrorCauseIdentity)value;
-        }
-    }
-
-    /// <summary>
-    /// Enumerates the possible error causes.
-    /// </summary>
-    public static class SmsSendErrorCause {
-        /// <summary>
-        /// Create an instance of ErrorCauseIdentity
-        /// </summary>
-        /// <param name="value">The SmsSendErrorType</param>
-        /// <returns>An ErrorCauseIdentity instance represent the specified error identity</returns>
-        public static ErrorCauseIdentity Create(this SmsSendErrorType value) {
-            return (ErrorCauseIdentity)value;
-        }
+    public enum SmsSendErrorType
+    {
+        Unknown = 0x0000,
+        Timeout = 0x0001,
+        EquipmentCommunicationFailure = 0x1000,
+        SendSmsFailure = 0x2012,
+        // The Qualcomm driver's (029) causes (guesses): an AT command that failed (214's ATFailure, as the value is cast
+        // to an ErrorCauseIdentity), another cause (Unknown).
+        AtCommand = 0x6000,
+        Other = Unknown,
     }
 }
