@@ -6,7 +6,8 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.Refinement.Composer
 {
-    // Members of the REFINEMENT_TIMER measurement that ComposerGroup.cs and ComposerGroup.2.cs read and that stood nowhere.
+    // Members of the REFINEMENT_TIMER measurement that ComposerGroup.cs and
+    // ComposerGroup.RefinementFrameAndGenerationTimer.cs read and that stood nowhere.
     partial class ComposerGroup
     {
         /// <summary>
