@@ -1,4 +1,4 @@
-// Written: the constructors that the elements and descriptors of WcdmaServingCpichRscp.2.cs are made with, which stood nowhere
+// Written: the constructors that the elements and descriptors of WcdmaServingCpichRscpDescriptor.cs are made with, which stood nowhere
 // in the common form: an element out of context, with its value, and from its contract; a descriptor with its units.
 // The usings are those of the file that holds the classes.
 
