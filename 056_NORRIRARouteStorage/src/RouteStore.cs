@@ -436,11 +436,11 @@ namespace NORRIRA.Route.Storage
                 {
                     fileName = fileName,
                     packageState = state,
-                    signPackage = signPackage,
                     Package = PackageFactory.Open(fileName, FileMode.Open, access)
                 };
 
                 store.OnOpen();
+                store.signPackage = signPackage;
 
                 RouteStore temp = store;
                 store = null;
