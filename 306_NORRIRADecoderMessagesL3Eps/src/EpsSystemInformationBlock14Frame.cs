@@ -50,7 +50,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         {
             base.Deserialize(input, serializedVersion);
 
-            IFormatter formatter = new BinaryFormatter();
+            IFormatter formatter = new BinaryFormatter { Binder = new InformationElementBinder() };
 
             if (serializedVersion >= SerializeVersion.Version_1_0)
             {

@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         protected override void Deserialize( Stream input, Version serializedVersion )
         {
             base.Deserialize ( input, serializedVersion );
-            var formatter = new BinaryFormatter();
+            var formatter = new BinaryFormatter { Binder = new InformationElementBinder() };
             if (serializedVersion >= SerializeVersion.Version_1_0){
             	Sib5 = (IeSystemInformationBlockType5)formatter.Deserialize( input );
             }

@@ -1,4 +1,8 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Microsoft.Practices.Unity;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
@@ -77,6 +81,28 @@ namespace Program.Tests
             Assert.Equal(new byte[] { 29, 3 }, header.MacSchSubHeaders.Select(subHeader => subHeader.LCID));
             Assert.Equal(1u, header.ControlElementCount);
             Assert.Equal(1u, header.SduCount);
+        }
+
+        [Fact]
+        public void AStoredSystemInformationBlockReadsBackAndAnotherTypeInItsPlaceIsRefused()
+        {
+            // A block 348's SIB generation sends is written as an object frame and read back from the frame's bytes. A frame
+            // whose block slot holds another type (here a Version) is refused when that type is bound, before it is built.
+            var written = new MemoryStream();
+            new EpsSystemInformationBlock10(new IeSystemInformationBlockType10(), UtcTime.Now).Frame.WriteFrameData(written);
+            Assert.NotNull(ReadSystemInformationBlock10(written.ToArray()).Sib10);
+
+            var other = new MemoryStream();
+            ObjectFrameSerializationHelper.Serialize(new BinaryWriter(other), new Version(1, 0));
+            other.Write(new byte[] { 1, 0 }, 0, 2);
+            new BinaryFormatter().Serialize(other, new Version(1, 0));
+            Assert.Throws<SerializationException>(() => ReadSystemInformationBlock10(other.ToArray()));
+        }
+
+        static EpsSystemInformationBlock10Frame ReadSystemInformationBlock10(byte[] bytes)
+        {
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.None, MessageIdentity.LteRrcEpsSystemInformationBlockType10, 0, UtcTime.Now, FrameType.ObjectFrame, bytes);
+            return ObjectFrame.CreateFrame<EpsSystemInformationBlock10Frame>((ObjectFrame)frame);
         }
     }
 }
