@@ -402,7 +402,8 @@ namespace NORRIRA.Netmon.Service
 
         /// <summary>
         /// Creates a <see cref="NamedPipeServerStream"/> for use with the service.  This overrides the default OS
-        /// permissions, which only allow the owner of the service to create pipes.  
+        /// permissions, so that every user may connect, read and write, while only the service's own account may create
+        /// instances of the pipe.
         /// </summary>
         /// <param name="pipeName">A text string for the pipe name.  This will be prefixed with \\.\pipe\ to create the correct
         /// string value for the pipe name. </param>
@@ -417,7 +418,8 @@ namespace NORRIRA.Netmon.Service
             }
 
             var security = new PipeSecurity();
-            security.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), PipeAccessRights.ReadWrite | PipeAccessRights.CreateNewInstance | PipeAccessRights.ReadPermissions, AccessControlType.Allow));
+            security.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), PipeAccessRights.ReadWrite | PipeAccessRights.ReadPermissions, AccessControlType.Allow));
+            security.AddAccessRule(new PipeAccessRule(WindowsIdentity.GetCurrent().User, PipeAccessRights.ReadWrite | PipeAccessRights.CreateNewInstance | PipeAccessRights.ReadPermissions, AccessControlType.Allow));
 
             return new NamedPipeServerStream(pipeName,
                                              PipeDirection.InOut,
