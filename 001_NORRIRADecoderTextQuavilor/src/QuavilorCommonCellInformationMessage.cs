@@ -36,6 +36,9 @@ formatData.BeginArray("NCellList_Struct", String.Empty);
 foreach (Messages.Quavilor.IeNeighborCellInfo NCellList_Struct in message.NeighborCells)
 {
 formatData.BeginArrayItem(String.Empty);
+formatData.BeginIE(IeNeighborCellInfo.GetName(NCellList_Struct), IeNeighborCellInfo.GetValueText(NCellList_Struct));
+IeNeighborCellInfo.FormatIE(NCellList_Struct, formatData, context);
+formatData.EndIE();
 formatData.EndArrayItem();
 }
 formatData.EndArray();

@@ -49,7 +49,7 @@ namespace NORRIRA.Decoder.Text.Quavilor {
             {
             GmskMeanBep = "RSVD";
             }
-            formatData.AddField("8-PSK Mean BEP", GmskMeanBep);
+            formatData.AddField("GMSK Mean BEP", GmskMeanBep);
             var GmskCvBep = String.Empty;
             if((message.GmskCvBep >= 0) && (message.GmskCvBep <= 7))
             {
@@ -59,7 +59,7 @@ namespace NORRIRA.Decoder.Text.Quavilor {
             {
             GmskCvBep = "RSVD";
             }
-            formatData.AddField("8-PSK CV_BEP", GmskCvBep);
+            formatData.AddField("GMSK CV_BEP", GmskCvBep);
             var PskMeanBep = String.Empty;
             if((message.PskMeanBep >= 0) && (message.PskMeanBep <= 31))
             {
@@ -69,7 +69,7 @@ namespace NORRIRA.Decoder.Text.Quavilor {
             {
             PskMeanBep = "RSVD";
             }
-            formatData.AddField("GMSK Mean BEP", PskMeanBep);
+            formatData.AddField("8-PSK Mean BEP", PskMeanBep);
             var PskCvBep = String.Empty;
             if((message.PskCvBep >= 0) && (message.PskCvBep <= 7))
             {
@@ -79,7 +79,7 @@ namespace NORRIRA.Decoder.Text.Quavilor {
             {
             PskCvBep = "RSVD";
             }
-            formatData.AddField("GMSK CV_BEP", PskCvBep);
+            formatData.AddField("8-PSK CV_BEP", PskCvBep);
 
 				}
 			}

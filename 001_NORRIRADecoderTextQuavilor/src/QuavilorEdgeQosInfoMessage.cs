@@ -28,7 +28,7 @@ namespace NORRIRA.Decoder.Text.Quavilor
         {
             if (message.TryDecodeMessage())
             {
-                MethodInfo formatMessageIEMethod = TextUtility.GetFormatMessageMethod("HDLC Header ", Assembly.GetExecutingAssembly());
+                MethodInfo formatMessageIEMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Quavilor.QuavilorMessage", Assembly.GetExecutingAssembly());
                 if (formatMessageIEMethod != null)
                 {
                     formatMessageIEMethod.Invoke(null, new object[] { message, formatData, context });

@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Text.Quavilor
 		{
 			if (message.TryDecodeMessage())
 			{
-				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3", Assembly.GetExecutingAssembly());
+				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(L3.FormatL3MessageMethodName, Assembly.GetExecutingAssembly());
 				if (formatMessageMethod != null)
 				{
 					formatMessageMethod.Invoke(null, new object[] { message, formatData, context });

@@ -33,7 +33,7 @@ namespace NORRIRA.Decoder.Text.Quavilor
 				formatData.BeginIE(IeTimestamp.GetName(message.Timestamp), IeTimestamp.GetValueText(message.Timestamp));
 				IeTimestamp.FormatIE(message.Timestamp, formatData, context);
 				formatData.EndIE();
-				formatData.AddField("PDSCH FER", string.Format("{0}%", message.PdschFer_x100 / 100));
+				formatData.AddField("PDSCH FER", string.Format("{0}%", message.PdschFer_x100 / 100.0));
 
 				string rbNumber = string.Empty;
 				if (message.ResourceBlockNumber == 0xFF)

@@ -33,7 +33,7 @@ namespace NORRIRA.Decoder.Text.Quavilor
                 formatData.BeginIE(IeTimestamp.GetName(message.Timestamp), IeTimestamp.GetValueText(message.Timestamp));
                 IeTimestamp.FormatIE(message.Timestamp, formatData, context);
                 formatData.EndIE();
-                formatData.AddField("PUSCH FER", string.Format("{0}", message.PuschFer_x100 / 100));
+                formatData.AddField("PUSCH FER", string.Format("{0}", message.PuschFer_x100 / 100.0));
                 string rbValue = String.Empty;
                 if (message.ResourceBlockNumber != 0xFF)
                 {

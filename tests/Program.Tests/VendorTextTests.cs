@@ -38,6 +38,27 @@ namespace Program.Tests
             return stream.ToArray();
         }
 
+        // A Quavilor frame: the header of the existing Quavilor case (no control header, HDLC header, IPC header) with
+        // the message type's two bytes, then the payload.
+        static byte[] QuavilorBytes(byte typeHigh, byte typeLow, params byte[][] payload)
+        {
+            return new byte[] { 0x08, 0x7E, 27, 0, 0, 23, 0, 1, 0, 0, typeHigh, typeLow }.Concat(payload.SelectMany(p => p)).ToArray();
+        }
+
+        // Such a frame of the message type, identified and formatted by Quavilor's decoders.
+        static Case QuavilorCase(Type message, byte[] bytes, params string[] expected)
+        {
+            return new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.Quavilor.QuavilorTextDecoder),
+                Message = message,
+                Producer = ProducerIdentity.Quavilor, FrameType = FrameType.DataFrame,
+                Bytes = bytes,
+                Expected = expected,
+            };
+        }
+
         static readonly Dictionary<string, Case> Cases = new Dictionary<string, Case>
         {
             // Header byte (text trace), version 1, message id 327680 (little endian), the uplink scheduling line; 169's
@@ -105,6 +126,37 @@ namespace Program.Tests
                     .Concat(new byte[] { 10, 11, 12, 13, 14, 15, 16, 17 }).Concat(BitConverter.GetBytes(3u)).Concat(BitConverter.GetBytes(1u)).ToArray(),
                 Expected = new[] { "Tx MCS : NbMcs3", "17" },
             },
+            // Quavilor common cell information (1/1): timestamp, PLMN, RX power -85.00, TX power 12.50, serving cell 7, and
+            // one neighbor cell, PCI 321 with RSRP -102.50 dB.
+            ["QuavilorCellInformation"] = QuavilorCase(typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorCommonCellInformationMessage),
+                QuavilorBytes(1, 1, BitConverter.GetBytes(1000u), new byte[] { 0x13, 0x00, 0x62, 0 }, BitConverter.GetBytes((short)-8500),
+                    BitConverter.GetBytes((short)1250), BitConverter.GetBytes(7u), BitConverter.GetBytes((short)-7000), BitConverter.GetBytes((short)1500),
+                    BitConverter.GetBytes(9500), new byte[] { 1 }, BitConverter.GetBytes(321u), BitConverter.GetBytes((short)-6000), BitConverter.GetBytes(10250)),
+                "Pci : 321", "Checked RSRP : -102.50 dB"),
+            // Quavilor EDGE modulation measure report (3/3): C value 40, GMSK mean BEP 21 and CV BEP 5, 8-PSK mean BEP 9
+            // and CV BEP 2.
+            ["QuavilorModulationMeasureReport"] = QuavilorCase(typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorEdgeModulationMeasureReportInfoMessage),
+                QuavilorBytes(3, 3, BitConverter.GetBytes(1000u), BitConverter.GetBytes(40), BitConverter.GetBytes(21), BitConverter.GetBytes(5),
+                    BitConverter.GetBytes(9), BitConverter.GetBytes(2)),
+                "GMSK Mean BEP : 21", "GMSK CV_BEP : 5", "8-PSK Mean BEP : 9", "8-PSK CV_BEP : 2"),
+            // Quavilor LTE L1 downlink info (2/0x12): PDSCH FER 12.34 % (1234 hundredths), RB 50, MCS 10 and 11.
+            ["QuavilorDownlinkInfo"] = QuavilorCase(typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorLl1DownlinkInfoMessage),
+                QuavilorBytes(2, 0x12, BitConverter.GetBytes(1000u), BitConverter.GetBytes(1234u), new byte[] { 50, 10, 11 }),
+                "PDSCH FER : 12.34%"),
+            // Quavilor LTE L1 uplink info (2/0x13): PUSCH FER 12.34 (1234 hundredths), RB 50, MCS 10.
+            ["QuavilorUplinkInfo"] = QuavilorCase(typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorLl1UplinkInfoMessage),
+                QuavilorBytes(2, 0x13, BitConverter.GetBytes(1000u), BitConverter.GetBytes(1234u), new byte[] { 50, 10 }),
+                "PUSCH FER : 12.34"),
+            // Quavilor TCP/IP dump (7/0) of an MPLS unicast frame (Ethernet type 0x8847), sequence 1, direction 0, no data.
+            ["QuavilorTcpIpDump"] = QuavilorCase(typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorTcpIpDumpMessage),
+                QuavilorBytes(7, 0, BitConverter.GetBytes(1000u), BitConverter.GetBytes((ushort)1), BitConverter.GetBytes((ushort)0),
+                    BitConverter.GetBytes((ushort)0x8847), BitConverter.GetBytes((ushort)0)),
+                "(MPLS - Unicast)"),
+            // Quavilor EDGE QoS info (3/0x10): no fields of its own; its formatter adds the IPC header through the formatter of
+            // the Quavilor message.
+            ["QuavilorEdgeQos"] = QuavilorCase(typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorEdgeQosInfoMessage),
+                QuavilorBytes(3, 0x10, BitConverter.GetBytes(1000u)),
+                "Sub Cmd : ", "Cmd Type : "),
         };
 
         public static IEnumerable<object[]> Vendors()

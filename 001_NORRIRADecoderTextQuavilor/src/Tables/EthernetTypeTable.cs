@@ -59,8 +59,8 @@ namespace NORRIRA.Decoder.Text.Quavilor.Tables
             d.Add(0x00008808, "EFC");
             d.Add(0x00008809, "Slow Protocols");
             d.Add(0x00008819, "CobraNet");
-            d.Add(0x00008847, "MPLS - Multicast");
-            d.Add(0x00008848, "MPLS - Unicast");
+            d.Add(0x00008847, "MPLS - Unicast");
+            d.Add(0x00008848, "MPLS - Multicast");
             d.Add(0x00008863, "PPPoE - Data");
             d.Add(0x00008864, "PPPoE - Control");
             d.Add(0x00008870, "Jumbo");
