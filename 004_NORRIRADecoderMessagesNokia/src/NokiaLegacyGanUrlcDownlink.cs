@@ -37,8 +37,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
             // nothing is identified here.
             if (dataFrame.Data.Count > 11)
             {
-                // This downlink trace id (0x150004) is marked Both, not Downlink.
-                originalContext.Direction = MessageDirection.Both;
+                // The direction is fixed as Downlink by this trace id (0x150004), not read from the
+                // frame.
+                originalContext.Direction = MessageDirection.Downlink;
                 originalContext.PayloadStart = cursor.BitPosition;
                 Layer3IdentificationContext context = new Layer3IdentificationContext(originalContext, CreateMessage(MessageIdentity.TerminatedDataUndefined, frame));
                 bool hasTCP = NokiaLegacyGsmTraceMessage.IsGanUrlcTcpMessage(dataFrame);

@@ -210,7 +210,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             LI_type = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             cursor.Move(8);
             pduNumberOfBits = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
-            cursor.PushBitLimit((int)(pduNumberOfBits / 8));
+            cursor.PushBitLimit((int)pduNumberOfBits);
             try
             {
                 List<byte> pduData_list = new System.Collections.Generic.List<byte>(1024);

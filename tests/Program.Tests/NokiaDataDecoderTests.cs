@@ -62,6 +62,36 @@ namespace Program.Tests
             Assert.IsType(expected, IdentifyNokia((ProducerIdentity)producer, 4, 11, 0, 0, 0, 0));
         }
 
+        static Message IdentifyNokiaLegacy(ProducerIdentity producer, params byte[] bytes)
+        {
+            return Identify(c => c.RegisterType<IdentificationDecoder, NokiaLegacyMessageIdentificationDecoder>("NokiaLegacy"), producer, bytes);
+        }
+
+        // A legacy WCDMA RLC record (producer 0x200B, two-byte legacy header, trace id 0xB0001, trace data length), eight
+        // skipped bytes, mode, direction, radio bearer, LI type, a spare byte, the PDU length in bits (32, little-endian),
+        // then the four PDU bytes and one byte past them.
+        [Fact]
+        public void LegacyWcdmaRlcPduIsReadUpToItsLengthInBits()
+        {
+            var rlc = Assert.IsType<NokiaWcdmaRlcMessage>(IdentifyNokiaLegacy((ProducerIdentity)0x200B,
+                0, 0, 0, 0x0B, 0, 1, 0, 22, 0, 0, 0, 0, 0, 0, 0, 0, 1, 2, 3, 0, 0, 32, 0, 0, 0, 0x11, 0x22, 0x33, 0x44, 0x55));
+
+            Assert.True(rlc.TryDecodeMessage());
+            Assert.Equal(32u, rlc.pduNumberOfBits);
+            Assert.Equal(new byte[] { 0x11, 0x22, 0x33, 0x44 }, rlc.pduData);
+        }
+
+        // A legacy GAN URLC downlink record (producer 0xFFB, trace id 0x150004): byte 8 is 2 and byte 11 is 0, so it is
+        // not TCP and goes to the GAN UDP messages, carrying the downlink direction of its trace id.
+        [Fact]
+        public void LegacyGanUrlcDownlinkRecordIsMarkedDownlink()
+        {
+            var message = Assert.IsAssignableFrom<NORRIRA.Decoder.Messages.L3.GaUdpMessage>(IdentifyNokiaLegacy((ProducerIdentity)0xFFB,
+                0, 0, 0, 0x15, 0, 4, 0, 16, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0));
+
+            Assert.Equal(MessageDirection.Downlink, message.Direction);
+        }
+
         // H.245 (ITU-T X.691 aligned PER): a 16-bit little-endian header (direction bit and length), then the
         // MultimediaSystemControlMessage choice (extension bit, 2 bits) and the message's choice index: a root alternative
         // in 4 bits (request 2, TerminalCapabilitySet), or an extension addition as a normally small number counted after
