@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Text.Nokia
             if(ie.RawBsic == 98) {
                 armfcnString = "None";
             } else {
-                armfcnString = string.Format("(BCC={0}, NCC={1})", ie.RawBsic >> 3, ie.RawBsic & 7);
+                armfcnString = string.Format("(NCC={0}, BCC={1})", ie.RawBsic >> 3, ie.RawBsic & 7);
             }
             formatData.AddField("BSIC", armfcnString);
             formatData.AddField("ARFCN", ie.RawArfcn);

@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.Nokia
         {
             if (message.TryDecodeMessage())
             {
-                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.Tech.NokiaBandIndicatorFormatter", Assembly.GetExecutingAssembly());
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Nokia.Internal.InternalNokiaCnCsdSentRemapFrameData", Assembly.GetExecutingAssembly());
                 if ((formatMessageMethod != null))
                 {
                     formatMessageMethod.Invoke(null, new object[] {

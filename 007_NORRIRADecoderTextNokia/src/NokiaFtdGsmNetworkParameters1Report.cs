@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Nokia
         {
             if (message.TryDecodeMessage())
             {
-                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("NokiaFtdGsmNetworkParameters1ReportText", Assembly.GetExecutingAssembly());
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Nokia.Internal.InternalNokiaFtdGsmNetworkParameters1Report", Assembly.GetExecutingAssembly());
                 if (formatMessageMethod != null)
                 {
                     formatMessageMethod.Invoke(null, new object[] { message, formatData, context });

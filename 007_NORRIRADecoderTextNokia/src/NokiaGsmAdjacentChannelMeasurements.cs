@@ -34,11 +34,11 @@ namespace NORRIRA.Decoder.Text.Nokia
 		String val = String.Empty;
 		if(message.ServingChannelNumber.ARFCN == 0xFFFF)
 		{
-			val = String.Format("0x{0} (-1)", message.ServingChannelNumber.ARFCN);
+			val = String.Format("0x{0:X} (-1)", message.ServingChannelNumber.ARFCN);
 		}
 		else
 		{
-			val = String.Format("0x{0}", message.ServingChannelNumber.ARFCN);
+			val = String.Format("0x{0:X}", message.ServingChannelNumber.ARFCN);
 		}
 		formatData.BeginIE("ServingChannelNumber",val);
 		IeArfcnLittleEndianBeforeVersion34.FormatIE(message.ServingChannelNumber, formatData, context);

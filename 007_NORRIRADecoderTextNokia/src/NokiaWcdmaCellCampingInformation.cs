@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Text.Nokia
 		{
 			if (message.TryDecodeMessage())
 			{
-				MethodInfo method15 = TextUtility.GetFormatMessageMethod(typeof(NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult).Namespace, Assembly.GetExecutingAssembly());
+				MethodInfo method15 = TextUtility.GetFormatMessageMethod(typeof(NORRIRA.Decoder.Messages.Nokia.NokiaWcdmaCellCampingInformation).Namespace, Assembly.GetExecutingAssembly());
 				if (null != method15)
 					method15.Invoke(null, new Object[] { message, formatData, context });
 				formatData.AddField("S-Criteria Validity", String.Format("{0} ({1})", message.SCriteriaValidity, SCriteriaValidityTable.Lookup(message.SCriteriaValidity)));

@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Text.Nokia
             {
                 return;
             }
-            MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("HdrMessageProtocolFormatter", Assembly.GetExecutingAssembly());
+            MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Nokia.Internal.InternalNokiaWcdmaScanResults", Assembly.GetExecutingAssembly());
             if (methodInfo != null)
             {
                 methodInfo.Invoke(null, new object[] {message, formatData, context});

@@ -111,5 +111,43 @@ namespace Program.Tests
             Assert.Contains("(TI) Transaction Identifier : 3", text);
             Assert.Contains("Call Status : 10 (Unknown)", text);
         }
+
+        [Fact]
+        public void NokiaServingNeighborBsicShowsTheNetworkColourCodeFromItsUpperBits()
+        {
+            // A Nokia legacy trace record (producer 0x200B): the two-byte Norrira header, trace id 196618 (serving+neighbour
+            // report), trace data length 56; serving RxQual 2 and RxLev 30, one neighbour (little endian); six BSIC and RxLev
+            // pairs (the first BSIC 43: NCC 5, BCC 3; the unused ones 98, none), six ARFCNs, serving C1 and six C1s, serving
+            // C2 and six C2s (16 bits little endian each).
+            var bytes = new byte[]
+            {
+                0, 0, 0, 3, 0, 10, 0, 56,
+                2, 30, 1, 0,
+                43, 20, 98, 0, 98, 0, 98, 0, 98, 0, 98, 0,
+                62, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
+                10, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
+                12, 0, 7, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
+            };
+            string text = DecodeAndFormat<NORRIRA.Decoder.Messages.Nokia.NokiaServingNeighborInformation>(
+                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Nokia.NokiaLegacyMessageIdentificationDecoder>("NokiaLegacy"),
+                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Nokia.NokiaLegacyTextDecoder>("NokiaLegacy"),
+                ProducerIdentity.NokiaWcdmaCompact, bytes);
+
+            Assert.Contains("BSIC : (NCC=5, BCC=3)", text);
+        }
+
+        [Fact]
+        public void NokiaAdjacentChannelMeasurementsShowTheServingChannelInHex()
+        {
+            // A Nokia V3 record: key 2,18,0 (GSM adjacent channel measurements), time stamp 256, trace data length 10, then
+            // the serving ARFCN 100 (16 bits little endian before version 34), channel type 1, band 0, five signal strengths
+            // and the reserved byte.
+            string text = DecodeAndFormat<NORRIRA.Decoder.Messages.Nokia.NokiaGsmAdjacentChannelMeasurements>(
+                c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Nokia.NokiaV3MessageIdentificationDecoder>("NokiaV3"),
+                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.Nokia.NokiaV3TextDecoder>("NokiaV3"),
+                ProducerIdentity.NokiaGenericV32, new byte[] { 2, 18, 0, 1, 0, 0, 1, 0, 0, 10, 100, 0, 1, 0, 0xC0, 0xC1, 0xC2, 0xC3, 0xC4, 0 });
+
+            Assert.Contains("ServingChannelNumber : 0x64", text);
+        }
     }
 }
