@@ -111,7 +111,7 @@ namespace NORRIRA.InformationElement
             m_gmmDetachTypeUplinkToString = gmmDetachTypeUplinkToString;
 
             Dictionary<GmmDetachTypeValue, string> gmmDetachTypeDownlinkToString = new Dictionary<GmmDetachTypeValue, string>();
-            gmmDetachTypeDownlinkToString.Add(GmmDetachTypeValue.UplinkGprsDetachDownlinkReattachRequired, "GMM Detach Downlink IMSI detach");
+            gmmDetachTypeDownlinkToString.Add(GmmDetachTypeValue.UplinkGprsDetachDownlinkReattachRequired, "GMM Detach Downlink re-attach required");
             gmmDetachTypeDownlinkToString.Add(GmmDetachTypeValue.UplinkCombinedGprsImsiDetachDownlinkImsiDetach, "GMM Detach Downlink IMSI detach");
             gmmDetachTypeDownlinkToString.Add(GmmDetachTypeValue.UplinkImsiDetachDownlinkReattachNotRequired, "GMM Detach No action");
             m_gmmDetachTypeDownlinkToString = gmmDetachTypeDownlinkToString;

@@ -134,6 +134,18 @@ namespace Program.Tests
             Assert.Equal(new[] { "-7" }, composer.Sent);
         }
 
+        // 009's GMM detach type: a downlink detach type 1 (re-attach required) reads as such, not as type 3's IMSI detach.
+        [Fact]
+        public void GmmDetachTypeDownlinkReattachRequiredReadsAsReattachRequired()
+        {
+            var composer = new InformationElementTestGmmDetachTypeComposer();
+
+            composer.Feed(1, MessageDirection.Downlink);
+            composer.Feed(3, MessageDirection.Downlink);
+
+            Assert.Equal(new[] { "GMM Detach Downlink re-attach required", "GMM Detach Downlink IMSI detach" }, composer.Sent);
+        }
+
         private static AppDomain RunInConfiguredDomain()
         {
             string config = Path.Combine(Path.GetTempPath(), "InformationElementTests-" + Guid.NewGuid().ToString("N") + ".config");
@@ -806,6 +818,34 @@ namespace Program.Tests
         protected override IComposer OnCreateDefault()
         {
             return new InformationElementTestWcdmaScannedPschEcIoComposer();
+        }
+    }
+
+    /// <summary>009's GMM detach type composer, fed directly; what it sends is kept as its text.</summary>
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestGmmDetachTypeComposer : GmmDetachTypeComposer
+    {
+        public readonly List<string> Sent = new List<string>();
+
+        public void Feed(byte value, MessageDirection direction)
+        {
+            Create(UtcTime.Now, value, direction);
+        }
+
+        protected override void Send(NORRIRA.Domain.Refinement.InformationElement informationElement)
+        {
+            Sent.Add(informationElement.ToString(NORRIRA.Domain.Refinement.InformationElement.DefaultKey, Unit.Ratio));
+        }
+
+        protected override IComposerTask OnActivate()
+        {
+            return null;
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestGmmDetachTypeComposer();
         }
     }
 
