@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    [MiscCategory(MiscCategory.IdleEventSignalingMisc), SinglePropertyAccessor(PropertyAccessorType.Get), Description(InformationElementIdentity.GsmPowerControlMeasurementChannel), RadioTechnology(RadioTechnology.LTE), ContainedEnumeration(typeof(PowerControlMeasurementChannelType))]
+    [MiscCategory(MiscCategory.IdleEventSignalingMisc), SinglePropertyAccessor(PropertyAccessorType.Get), Description(InformationElementIdentity.GsmPowerControlMeasurementChannel), RadioTechnology(RadioTechnology.GSM), ContainedEnumeration(typeof(PowerControlMeasurementChannelType))]
     public sealed partial class GsmPowerControlMeasurementChannelDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly GsmPowerControlMeasurementChannelDescriptor m_instance;

@@ -41,6 +41,7 @@ namespace Program.Tests
                 Assert.Equal(RadioTechnology.Evdo | RadioTechnology.Gsm | RadioTechnology.Wcdma | RadioTechnology.Cdma, answerEnd.RadioTechnologies);
                 Assert.Contains(answerEnd.Categories.OfType<RadioTechnologyAttribute>(), c => c.Category == RadioTechnology.Wcdma);
                 Assert.Contains(answerEnd.Categories.OfType<RadioTechnologyAttribute>(), c => c.Category == RadioTechnology.Cdma);
+                Assert.Equal(RadioTechnology.Gsm, manager.Descriptor(InformationElementIdentity.GsmPowerControlMeasurementChannel).RadioTechnologies);
                 var fingerDelay = manager.Descriptor(InformationElementIdentity.CdmaFingerDelayDelta);
                 Assert.Equal(Unit.Chip, fingerDelay.DefaultUnit);
                 Assert.Equal(512, fingerDelay.GetUnitDescriptor(Unit.Chip).ValueRange.MaxAsDouble);
