@@ -31,7 +31,7 @@ namespace NORRIRA.ServiceControl.Activities
 		public const string FilemarkPropertyName = "Filemark";
 
 		public static DependencyProperty FilemarkProperty =
-			DependencyProperty.Register("filemark", typeof(string), typeof(FilemarkActivity), new PropertyMetadata(DependencyPropertyOptions.Metadata));
+			DependencyProperty.Register(FilemarkPropertyName, typeof(string), typeof(FilemarkActivity), new PropertyMetadata(DependencyPropertyOptions.Metadata));
 
 		public override Name DisplayName
 		{

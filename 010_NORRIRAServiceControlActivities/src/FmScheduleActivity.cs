@@ -494,20 +494,17 @@ namespace NORRIRA.ServiceControl.Activities
                                          System.Workflow.Runtime.WorkflowQueuingService queueService, TaskRunner runnerService,
                                          System.Workflow.ComponentModel.QueueEventArgs queueEventArgs)
         {
-            bool doRetry = this.EvaluateFailureAction(context);
+            this.FailureAction.UserData[typeof(Exception)] = new ServiceExecutionFailureException();
+            bool doRetry = !this.EvaluateFailureAction(context);
 
-            if (!doRetry)
-            {
-                Cleanup(queueEventArgs.QueueName.ToString(), queueService, runnerService);
-                this.FailureAction.UserData[typeof(Exception)] = new ServiceExecutionFailureException();
-            }
-            else
+            if (doRetry)
             {
                 this.Tracer.Write(TraceCategory.ProcessOrganizer, TraceEventType.Verbose,
                                   Resources.FmScheduleRetryingActivity);
+                Cleanup(queueEventArgs.QueueName.ToString(), queueService, runnerService);
                 Execute(context);
             }
-            return doRetry;
+            return !doRetry;
         }
 
         #endregion

@@ -216,7 +216,7 @@ namespace NORRIRA.ServiceControl.Activities
 
       cancellationTokenSource.Cancel();
 
-      if (agentExecuter == null)
+      if (agentExecuter == null || !active)
       {
         stoppedCallback(true);
         return;

@@ -75,10 +75,10 @@ namespace NORRIRA.ServiceControl.Activities
 				if (!string.IsNullOrEmpty(fileName) && Path.IsPathRooted(fileName) &&
 					FileLocator.Instance.ScriptsPath.StartsWith(Path.GetDirectoryName(fileName), StringComparison.OrdinalIgnoreCase))
 				{
-					fileName = fileName.Replace(FileLocator.Instance.ScriptsPath, string.Empty);
+					fileName = fileName.Replace(FileLocator.Instance.ScriptsPath, string.Empty).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
 				}
 
-				SetValue(ScriptFileNameProperty, value);
+				SetValue(ScriptFileNameProperty, fileName);
 				OnPropertyChanged("ScriptFileName");
 			}
 		}

@@ -66,7 +66,11 @@ namespace NORRIRA.ServiceControl.Activities
 		#pragma warning disable 675
 		internal override void Stop(TerminateCause cause, Action<bool> callback)
 		{
-			ThreadPool.QueueUserWorkItem(o => serviceControl.StopScript(currentScriptIdentity, ServiceStopCause.User));
+			ThreadPool.QueueUserWorkItem(o =>
+			{
+				serviceControl.StopScript(currentScriptIdentity, ServiceStopCause.User);
+				callback(true);
+			});
 		}
 		#pragma warning restore 675
 

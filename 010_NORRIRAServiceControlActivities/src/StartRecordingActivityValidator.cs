@@ -39,7 +39,7 @@ namespace NORRIRA.ServiceControl.Activities
 				{
                     AddError(errors, string.Format(CultureInfo.CurrentUICulture, Resources.ValidationErrorServiceActivityLabelNotFound, Resources.StringStartRecordingAllLabelsDisplayName), 3, ValidStartRecordingLabelsErrorNumber, obj);
                 }
-                if (directory.Length + activity.Prefix.Length > MaxMediaPathLength)
+                if (directory.Length + (activity.Prefix ?? string.Empty).Length > MaxMediaPathLength)
                 {
                     AddError(errors, Resources.ErrorStartRecordingMediaPathTooLong, 3, ValidStartRecordingPrefixErrorNumber, obj);
                 }

@@ -188,7 +188,7 @@ namespace NORRIRA.ServiceControl.Activities
                 MOCalls = this.mobileOriginatedCallCount,
                 MTCalls = this.mobileTerminatedCallCount,
                 NumberOfLoops = this.loopCount,
-                ServiceProviderLabel = this.labels.First()
+                ServiceProviderLabel = this.labels.FirstOrDefault()
             };
 
             activity.AnswerActivityName = this.answerActivityName;
@@ -657,7 +657,7 @@ namespace NORRIRA.ServiceControl.Activities
                             faultHandler => faultHandler.Activities.OfType<System.Workflow.Activities.SequenceActivity>().SelectMany(
                                 faults => faults.Activities.OfType<ServiceActivity>()))))
             {
-                act.ServiceProviderLabel = (string)this.labels.First();
+                act.ServiceProviderLabel = (string)this.labels.FirstOrDefault();
             }
         }
     }
