@@ -82,7 +82,10 @@ namespace NORRIRA.Route.Player
                             additonalRouteFiles.TryGetValue(contentfile.Map, out mapPath))
                         {
                             Uri tabfilePath;
-                            additonalRouteFiles.TryGetValue(contentfile.MapProperties, out tabfilePath);
+                            if (contentfile.MapProperties != null)
+                            {
+                                additonalRouteFiles.TryGetValue(contentfile.MapProperties, out tabfilePath);
+                            }
 
                             var maptabpath = Path.ChangeExtension(mapPath.LocalPath, ".tab");
                             var tabfile = File.Exists(maptabpath) ? new Uri(maptabpath) : null;
@@ -91,7 +94,8 @@ namespace NORRIRA.Route.Player
                         }
 
                         Uri waypointFile;
-                        if (additonalRouteFiles.TryGetValue(contentfile.WayPointFile, out waypointFile))
+                        if (contentfile.WayPointFile != null && 
+                            additonalRouteFiles.TryGetValue(contentfile.WayPointFile, out waypointFile))
                         {
                             WaypointTrack = CreateWaypointTrack(waypointFile, routeIdentity);
                         }

@@ -82,7 +82,10 @@ namespace NORRIRA.Route.Player
                             gpsRouteAdditionalFiles.TryGetValue(content.Map, out mapPath))
                         {
                             Uri tabfilePath;
-                            gpsRouteAdditionalFiles.TryGetValue(content.MapProperties, out tabfilePath);
+                            if (content.MapProperties != null)
+                            {
+                                gpsRouteAdditionalFiles.TryGetValue(content.MapProperties, out tabfilePath);
+                            }
 
                             var maptabpath = Path.ChangeExtension(mapPath.LocalPath, ".tab");
                             var tabfile = File.Exists(maptabpath) ? new Uri(maptabpath) : null;
@@ -91,7 +94,8 @@ namespace NORRIRA.Route.Player
                         }
 
                         Uri waypointFile;
-                        if (gpsRouteAdditionalFiles.TryGetValue(content.WayPointFile, out waypointFile))
+                        if (content.WayPointFile != null && 
+                            gpsRouteAdditionalFiles.TryGetValue(content.WayPointFile, out waypointFile))
                         {
                             WaypointTrack = CreateWaypointTrack(waypointFile, routeIdentity);
                         }
