@@ -302,6 +302,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RohdeSchwarzLteMeasurementSizeCountsTheWidebandSignalsFrontEndMaskAsOneByte()
+        {
+            // Version 1.1: channel, timestamp, device time, no signals, one wideband signal (1.0: scanner base station,
+            // cell, antenna port, front end mask byte, resource blocks and elements used, five raw values, no sub bands)
+            // and no MIMO results.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 1), w =>
+            {
+                w.Write(6300); w.Write(0); w.Write(0L); w.Write(0);
+                w.Write(1); w.Write((byte)1); w.Write((byte)0); w.Write(1); w.Write(101); w.Write((byte)0); w.Write((byte)1);
+                w.Write(50); w.Write(600); foreach (short raw in new short[] { -900, -100, -900, -100, 40 }) { w.Write(raw); }
+                w.Write(0);
+                w.Write(0);
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.LteMeasurementResultFrame>(bytes);
+
+            Assert.Equal(101, frame.WidebandSignals[0].PhysicalCellIdentity);
+            Assert.Equal(bytes.Length, frame.Size);
+        }
+
+        [Fact]
         public void DataMmsSendFrameIsReadFromItsLayout()
         {
             // Version 1.3: the data frame base reads nothing at this version, then the MMS identity

@@ -134,7 +134,7 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
 
 			size += 4;
 			size += 1;
-			size += 4;
+			size += 1;
 			size += 4;
 			size += 4;
 			size += 2;
