@@ -283,8 +283,11 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             {
                 int tempOptionaleventType = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
                 OptionaleventType = (SMEventType)tempOptionaleventType;
-                int tempOptionaltearDownIndication = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
-                OptionaltearDownIndication = (TearDownIndication)tempOptionaltearDownIndication;
+                if (Length > 3)
+                {
+                    int tempOptionaltearDownIndication = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
+                    OptionaltearDownIndication = (TearDownIndication)tempOptionaltearDownIndication;
+                }
             }
         }
 

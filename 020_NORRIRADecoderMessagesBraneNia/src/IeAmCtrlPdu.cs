@@ -123,7 +123,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
                     byte IeiLength)
             {
                 
-                cursor.PushBitLimit((int)(IeiLength * BitFormat.BitsPerOctet));
+                cursor.PushBitLimit((int)((IeiLength - 1) * BitFormat.BitsPerOctet));
                 try
                 {
                     List<byte> m_rlcControlPDU = new List<byte>(126);

@@ -67,7 +67,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             /// <param name="context">A DecoderContext for passing contextual information.</param>
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
-                RF_IND = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                RF_IND = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
                 LA_IND = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                 BV_IND = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
             }

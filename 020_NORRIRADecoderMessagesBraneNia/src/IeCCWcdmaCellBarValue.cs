@@ -55,7 +55,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             IELength = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-            value = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            if (IELength > 0)
+            {
+                value = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            }
         }
         #endregion // Methods:
         #endregion ASN.1

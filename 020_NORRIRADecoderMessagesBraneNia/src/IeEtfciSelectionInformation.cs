@@ -94,8 +94,8 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 			AvailableScheduledPayload = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
 			if (Length - 6 <= (251 - 1))
 			{
-				List<ushort> list = new List<ushort>(Length - 6);
-				for (int i = 0; i < Length - 6; i++)
+				List<ushort> list = new List<ushort>((Length - 6) / 2);
+				for (int i = 0; i < (Length - 6) / 2; i++)
 				{
 					list.Add(DataBitConverter.ToUInt16BigEndian(frame.Data, cursor));
 				}

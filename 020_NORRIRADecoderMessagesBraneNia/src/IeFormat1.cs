@@ -183,7 +183,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             NewDataIndicator = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
             RedundancyVersion = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
             TPCCommandForPUCCH = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
-            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.DuplexMethod, -1) == 1)
+            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.DuplexMethod, -1) != 1)
             {
                 OptionalDownlinkAssignmentIndex = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
             }

@@ -43,7 +43,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             // Length 2 bits
             this.TPCCommandForPUCCH = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
 
-            if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.PdcchInformation_SystemType, -1) == 1)
+            if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.PdcchInformation_SystemType, -1) != 1)
             {
                 this.OptionalDownlinkAssignmentIndex = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
             }

@@ -40,7 +40,6 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 			{
 				context.AddRangeFaultWarning("Range fault: Edpcch_DpcchPowerOffset", Edpcch_DpcchPowerOffset, "10.3.6.177", cursor.BitPosition - 8, cursor.BitPosition - 1);
 			}
-			cursor.Move(8);
 			HappyBitDelayCondition = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 		}
 

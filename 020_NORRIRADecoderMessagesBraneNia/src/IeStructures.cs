@@ -70,10 +70,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia
       try
       {
         //OptionalTYPE
-        if (this.Length > 0)
+        if (this.Length > 1)
         {
           TagTYPE mOptionalTYPE_inst = new TagTYPE();
-          mOptionalTYPE_inst.Decode(frame, cursor, context, this.Length);
+          mOptionalTYPE_inst.Decode(frame, cursor, context, (byte)(this.Length - 1));
           this.OptionalTYPE = mOptionalTYPE_inst;
         }
       }

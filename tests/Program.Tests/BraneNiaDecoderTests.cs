@@ -108,6 +108,109 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SmCauseWithoutTearDownLeavesTheNextElementInPlace()
+        {
+            // SM event report (probe 353): the SM cause (tag 1, length 3: NSAPI 5, cause 36, event type 1, no tear-down
+            // indication), then the SM timer (tag 0, length 3: NSAPI 5, timer 7, event id 2).
+            var report = Assert.IsType<TvpSmEventReport>(Identify(Container(), 353, 1, 3, 5, 36, 1, 0, 3, 5, 7, 2));
+
+            Assert.True(report.TryDecodeMessage());
+            Assert.Null(report.OptionalsmCause.OptionaltearDownIndication);
+            Assert.Equal(7, report.OptionalsmTimer.Timer);
+        }
+
+        [Fact]
+        public void RlcAmControlPduEndsWithItsElement()
+        {
+            // RLC AM control PDU (probe 429): uplink (tag 0, length 3: RB 5, PDU AA BB), then downlink (tag 1, length 2:
+            // RB 6, PDU CC).
+            var pdu = Assert.IsType<TvpRlcAmControlPdu>(Identify(Container(), 429, 0, 3, 5, 0xAA, 0xBB, 1, 2, 6, 0xCC));
+
+            Assert.True(pdu.TryDecodeMessage());
+            Assert.Equal(new byte[] { 0xAA, 0xBB }, pdu.Contents[0].OptionalUplinkPdu.OptionalCONTAINSDATA.RlcControlPDU);
+            Assert.Equal(new byte[] { 0xCC }, pdu.Contents[1].OptionalDownlinkPdu.OptionalCONTAINSDATA.RlcControlPDU);
+        }
+
+        [Fact]
+        public void PdchBlockInfoReadsTheWholeRadioLinkIndicator()
+        {
+            // PH PDCH block report DL (probe 920): block info (tag 34, length 18, 24 blocks of RF_IND 3 bits, LA_IND 1,
+            // BV_IND 2): block 0 RF 2 LA 1 BV 3, block 1 RF 7 LA 0 BV 1; then the coding schemes (tag 30, length 1).
+            var info = new byte[18];
+            info[0] = 0x5F;
+            info[1] = 0x90;
+            var report = Assert.IsType<TvpPhPdchBlockReportDl>(Identify(Container(), 920, new byte[] { 34, 18 }.Concat(info).Concat(new byte[] { 30, 1, 0x2F }).ToArray()));
+
+            Assert.True(report.TryDecodeMessage());
+            var blocks = report.OptionalbqPdchDlBlockInfo.InfoArray;
+            Assert.Equal(new[] { 2, 1, 3, 7, 0, 1 }, new[] { blocks[0].RF_IND, blocks[0].LA_IND, blocks[0].BV_IND, blocks[1].RF_IND, blocks[1].LA_IND, blocks[1].BV_IND }.Select(b => (int)b));
+            Assert.NotNull(report.OptionalPdchCodingScheme);
+        }
+
+        // A command ack (TVP general header, then execute test code ack: seq 0, NORRIRA call back, control value WAS block 1
+        // with the given function, result 0, data length 1, the probe header) carrying a WAS control.
+        static IeInternalCommonControl_WAS WasControlAck(byte functionId, params byte[] control)
+        {
+            var bytes = new byte[] { 0, 0, 0, 0, 3, 0, 0xAA, (byte)(0x80 | functionId << 1), 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0 }.Concat(control).ToArray();
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.TvpCommandAck, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+            var ack = Assert.IsType<TvpCommandAck>(Container().Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.TvpCommandAck)
+                .Select(identifier => identifier.IdentifyMessage(frame)).FirstOrDefault(m => m != null));
+            Assert.True(ack.TryDecodeMessage());
+            return ack.ackType.OptionalTCAI_ExecuteTestCode.OptionalNORRIRA_CC.OptionalwasControl;
+        }
+
+        [Fact]
+        public void WcdmaControlValuesOfLengthZeroCarryNoValue()
+        {
+            // BLER control (function 4): the value (tag 0) of length 0, then the default setting (tag 240, length 1, 1).
+            var bler = WasControlAck(4, 0, 0, 240, 1, 1).OptionalWasBlerCtrl;
+            Assert.NotNull(bler.Optionalvalue);
+            Assert.Equal(1, bler.OptionaldefSetting.DefaultSettings);
+
+            // Cell barring control (function 2): the bar value (tag 0) of length 0, then the new bar value (tag 1, length 1, 9).
+            var barring = WasControlAck(2, 0, 0, 1, 1, 9).OptionalWasBarCtrl;
+            Assert.NotNull(barring.Optionalbar);
+            Assert.Equal(9, barring.OptionalnewBar.value);
+        }
+
+        [Fact]
+        public void EtfciSelectionReadsOneNonScheduledPayloadPerTwoBytes()
+        {
+            // EUL E-TFCI selection scheduling (probe 580): the selection information (tag 2, length 8: SG index 5, grant type
+            // 1, scheduled payload 256, one non-scheduled payload 100, maximum supported payload 512).
+            var eul = Assert.IsType<TvpEulEtfciSelectionScheduling>(Identify(Container(), 580, 2, 8, 5, 1, 0x01, 0x00, 0x00, 0x64, 0x02, 0x00));
+
+            Assert.True(eul.TryDecodeMessage());
+            Assert.Equal(new ushort[] { 100 }, eul.OptionalEtfciSelectionInformation.AvailableNonScheduledPayload);
+            Assert.Equal(512, eul.OptionalEtfciSelectionInformation.MaximumSupportedPayload);
+        }
+
+        [Theory]
+        // FDD: MCS 21, HARQ 5 (3 bits), NDI 1, RV 2, TPC 3, no DAI (the bits after it are 01).
+        [InlineData(1, 0xB5, 0x5B, 5, -1)]
+        // TDD: MCS 21, HARQ 10 (4 bits), NDI 1, RV 2, TPC 3, DAI 2.
+        [InlineData(2, 0xB5, 0x76, 10, 2)]
+        public void DciFormat1HasTheAssignmentIndexOnlyInTdd(int duplexMethod, byte first, byte second, int harq, int dai)
+        {
+            // Tag and value DCI decoding (test point 265, one entry): RNTI 0x1234, RNTI type 0, DCI format 2 (format 1), then
+            // the 8 DCI bytes, each with its bits reversed.
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.TvpCommandReportReqTagged, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame,
+                new byte[] { 0x09, 0x01, 12, 1, 0x34, 0x12, 0, 2, first, second, 0, 0, 0, 0, 0, 0 });
+            var dci = Assert.IsType<TavDownlinkControlInformationDecoding>(Container().Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.TvpCommandReportReqTagged)
+                .Select(identifier => identifier.IdentifyMessage(frame)).FirstOrDefault(m => m != null));
+            var state = new DecoderHistoricalState();
+            state.SetValue(DecoderHistoricalValueType.DuplexMethod, duplexMethod);
+            dci.Context.HistoricalState = state;
+
+            Assert.True(dci.TryDecodeMessage());
+            IeFormat1 format1 = dci.DciArray[0].dci.dci.Optionalformat1;
+            Assert.Equal(21, format1.ModulationAndCodingScheme);
+            Assert.Equal(harq, format1.HARQProcessNumber);
+            Assert.Equal(3, format1.TPCCommandForPUCCH);
+            Assert.Equal(dai < 0 ? (byte?)null : (byte)dai, format1.OptionalDownlinkAssignmentIndex);
+        }
+
+        [Fact]
         public void EmpTransformationKeepsTheServingCellBandwidthsForTheDecoders()
         {
             var container = Container();
@@ -128,6 +231,59 @@ namespace Program.Tests
             var context = ((DecodedMessage)cell).Context;
             Assert.Equal(3, context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.DownlinkBandwidth, -1));
             Assert.Equal(2, context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.EpsUlBandwidth, -1));
+        }
+
+        [Fact]
+        public void Format2AReadsTheAssignmentIndexOnlyInTddAndTheHarqNumberInItsModesWidth()
+        {
+            // DCI format 2A (format 7) on 6 RBs: RB assignment 000011, TPC 01, then (FDD, system type 1) HARQ 101 or
+            // (TDD, system type 2) DAI 11 and HARQ 1010, then swap flag 0, MCS 19, NDI 1, RV 2, MCS 7, NDI 0, RV 1.
+            IeFormat2A Decode(int systemType, params byte[] bytes)
+            {
+                var state = new DecoderHistoricalState();
+                state.SetValue(DecoderHistoricalValueType.PdcchInformation_SystemType, systemType);
+                state.SetValue(DecoderHistoricalValueType.DownlinkBandwidth, 0);
+                var dci = new IeDownlinkControlInformation();
+                dci.Decode(new DataFrame(new NORRIRA.Core.Data(bytes)), new Cursor<byte>(bytes.Length, false), new DecoderContext { HistoricalState = state }, 7, 3);
+                return dci.Optionalformat2A;
+            }
+
+            var fdd = Decode(1, 0x0D, 0xA9, 0xE3, 0x90, 0, 0, 0, 0);
+            Assert.Null(fdd.OptionalDownlinkAssignmentIndex);
+            Assert.Equal((byte)5, fdd.OptionalHARQProcessNumberFDD);
+            Assert.Equal(new byte[] { 19, 1, 2, 7, 0, 1 }, new[] { fdd.ModulationAndCodingScheme1, fdd.NewDataIndicator1, fdd.RedundancyVersion1, fdd.ModulationAndCodingScheme2, fdd.NewDataIndicator2, fdd.RedundancyVersion2 });
+            var tdd = Decode(2, 0x0D, 0xE9, 0x3C, 0x72, 0, 0, 0, 0);
+            Assert.Equal((byte)3, tdd.OptionalDownlinkAssignmentIndex);
+            Assert.Equal((byte)10, tdd.OptionalHARQProcessNumberTDD);
+            Assert.Equal(new byte[] { 19, 1, 2, 7, 0, 1 }, new[] { tdd.ModulationAndCodingScheme1, tdd.NewDataIndicator1, tdd.RedundancyVersion1, tdd.ModulationAndCodingScheme2, tdd.NewDataIndicator2, tdd.RedundancyVersion2 });
+        }
+
+        [Fact]
+        public void PhysicalChannelDescriptionReadsTheHappyBitDelayRightAfterTheEdpcchPowerOffset()
+        {
+            // An RRC physical channel description element: E-DPCCH (IEI 13, length 2), power offset 5 and happy bit delay
+            // condition 3.
+            var bytes = new byte[] { 13, 2, 5, 3 };
+            var element = new TvpRrcPhysicalChannelDescription.PhysicalChannelDescriptionElement();
+            element.Decode(new DataFrame(new NORRIRA.Core.Data(bytes)), new Cursor<byte>(bytes.Length, false), new DecoderContext());
+            var edpcch = element.OptionalHsEdpcch;
+            Assert.Equal(5, edpcch.Edpcch_DpcchPowerOffset);
+            Assert.Equal(3, edpcch.HappyBitDelayCondition);
+        }
+
+        [Fact]
+        public void EsmStatusPdnAddressesWithoutTypeOrAddressEndAtTheirLength()
+        {
+            // LTE CAS ESM status (probe 1361): PDN address elements (tag 13) of length 1 (connection id 5 only), length 2
+            // (connection id 6, type 1 and no address) and length 6 (connection id 7, IPv4 10.0.0.1).
+            var status = Assert.IsType<TvpLteCasEsmStatus>(Identify(Container(), 1361, 13, 1, 5, 13, 2, 6, 1, 13, 6, 7, 1, 10, 0, 0, 1));
+
+            Assert.True(status.TryDecodeMessage());
+            Assert.Equal(new byte[] { 5, 6, 7 }, status.OptionalTvpPDNAddresss.Select(a => a.PDNConnectionId).ToArray());
+            Assert.Null(status.OptionalTvpPDNAddresss[0].OptionalTYPE);
+            Assert.Equal(1, status.OptionalTvpPDNAddresss[1].OptionalTYPE.PDNTypeValue);
+            Assert.Null(status.OptionalTvpPDNAddresss[1].OptionalTYPE.OptionalVALUE);
+            Assert.Equal(10, status.OptionalTvpPDNAddresss[2].OptionalTYPE.OptionalVALUE.OptionalIPV4.ipv4Address.address1);
         }
     }
 }
