@@ -460,7 +460,7 @@ namespace NORRIRA.Equipment.Server
         /// </summary>
         private void OnSupplierActivationFailed()
         {
-            if (this.ActivationFailed != null) this.ActivationFailed.BeginInvoke(this, new ServiceProviderSupplierEventArgs(this.SupplierIdentity), null, null);
+            if (this.ActivationFailed != null) foreach (EventHandler<ServiceProviderSupplierEventArgs> handler in this.ActivationFailed.GetInvocationList()) handler.BeginInvoke(this, new ServiceProviderSupplierEventArgs(this.SupplierIdentity), null, null);
         }
 
         /// <summary>
@@ -468,7 +468,7 @@ namespace NORRIRA.Equipment.Server
         /// </summary>
         private void OnSupplierActivated()
         {
-            if (this.Activated != null) this.Activated.BeginInvoke(this, new ServiceProviderSupplierEventArgs(this.SupplierIdentity), null, null);
+            if (this.Activated != null) foreach (EventHandler<ServiceProviderSupplierEventArgs> handler in this.Activated.GetInvocationList()) handler.BeginInvoke(this, new ServiceProviderSupplierEventArgs(this.SupplierIdentity), null, null);
         }
 
         /// <summary>
@@ -476,7 +476,7 @@ namespace NORRIRA.Equipment.Server
         /// </summary>
         private void OnSupplierDeactivated()
         {
-            if (this.Deactivated != null) this.Deactivated.BeginInvoke(this, new ServiceProviderSupplierEventArgs(this.SupplierIdentity), null, null);
+            if (this.Deactivated != null) foreach (EventHandler<ServiceProviderSupplierEventArgs> handler in this.Deactivated.GetInvocationList()) handler.BeginInvoke(this, new ServiceProviderSupplierEventArgs(this.SupplierIdentity), null, null);
         }
 
         /// <summary>
@@ -485,20 +485,20 @@ namespace NORRIRA.Equipment.Server
         private void OnHeartbeat()
         {
             if (this.Heartbeat != null)
-                this.Heartbeat.BeginInvoke(this, new ServiceProviderSupplierEventArgs(this.SupplierIdentity), null, null);
+                foreach (EventHandler<ServiceProviderSupplierEventArgs> handler in this.Heartbeat.GetInvocationList()) handler.BeginInvoke(this, new ServiceProviderSupplierEventArgs(this.SupplierIdentity), null, null);
 
         }
 
         private void OnDetectionPending(object sender, ServiceProviderSupplierEventArgs e)
         {
-            if (this.DetectionPending != null) this.DetectionPending.BeginInvoke(this, e, null, null);
+            if (this.DetectionPending != null) foreach (EventHandler<ServiceProviderSupplierEventArgs> handler in this.DetectionPending.GetInvocationList()) handler.BeginInvoke(this, e, null, null);
         }
 
         private void OnDetecting(object equipmentServer, ServiceProviderSupplierDetectingEventArgs serviceProviderSupplierDetectingEventArgs)
         {
             if (this.Detecting == null)
                 return;
-            this.Detecting.BeginInvoke(this, serviceProviderSupplierDetectingEventArgs, null, null);
+            foreach (EventHandler<ServiceProviderSupplierDetectingEventArgs> handler in this.Detecting.GetInvocationList()) handler.BeginInvoke(this, serviceProviderSupplierDetectingEventArgs, null, null);
         }
 
         private void OnProviderDetached(object sender, ServiceProviderDescriptorEventArgs e)
@@ -510,7 +510,7 @@ namespace NORRIRA.Equipment.Server
         private void OnProviderAttached(object sender, ServiceProviderDescriptorEventArgs e)
         {
             if (ProviderAttached != null)
-                this.ProviderAttached.BeginInvoke(this, e, null, null);
+                foreach (EventHandler<ServiceProviderDescriptorEventArgs> handler in this.ProviderAttached.GetInvocationList()) handler.BeginInvoke(this, e, null, null);
         }
 
         private void OnAllProvidersDetached(object sender, ServiceProviderSupplierEventArgs e)

@@ -49,5 +49,22 @@ namespace Program.Tests
                 Assert.True(server.Deactivate());
             }
         }
+
+        [Fact]
+        public void ActivationIsToldToEverySubscriber()
+        {
+            var first = new ManualResetEvent(false);
+            var second = new ManualResetEvent(false);
+            using (var server = new EquipmentServer(new DeviceManagerStandIn(), new DetectorManager(new UnityContainer()), new EquipmentServerSettings(), new UnityContainer()))
+            {
+                server.Activated += (s, e) => first.Set();
+                server.Activated += (s, e) => second.Set();
+
+                Assert.True(server.Activate());
+                Assert.True(first.WaitOne(10000));
+                Assert.True(second.WaitOne(10000));
+                Assert.True(server.Deactivate());
+            }
+        }
     }
 }
