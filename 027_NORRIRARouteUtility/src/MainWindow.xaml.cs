@@ -452,7 +452,8 @@ namespace NORRIRA.RouteUtility
                 }
             }
 
-            DecryptUtilityHelper.CopyTrlFilesToOutputFolder(viewModel.OutputFolder, logfiles, trlFilesAddedWithAddFiles, KeepFolderStructure);
+            if (outputExists)
+                DecryptUtilityHelper.CopyTrlFilesToOutputFolder(viewModel.OutputFolder, logfiles, trlFilesAddedWithAddFiles, KeepFolderStructure);
 
             if (outputExists)
             {
