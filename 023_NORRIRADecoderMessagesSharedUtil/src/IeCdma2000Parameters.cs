@@ -969,7 +969,7 @@ namespace NORRIRA.Decoder.Messages.SharedUtility
                 }
                 if (NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) == 1u)
                 {
-                    this.OptionalBYPASS_REG_IND = new byte?((byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5));
+                    this.OptionalBYPASS_REG_IND = new byte?((byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2));
                 }
                 if (NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) == 1u)
                 {

@@ -239,10 +239,6 @@ namespace NORRIRA.Decoder.Messages.SharedUtility
 				tempItem.Decode(frame, cursor, context);
 				OptionalPZ_IDIncluded = tempItem;
 			}
-			else
-			{
-				cursor.Move(1);
-			}
 		}
 	}
 

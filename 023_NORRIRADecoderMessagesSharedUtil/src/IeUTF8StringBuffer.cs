@@ -58,7 +58,7 @@ namespace NORRIRA.Decoder.Messages.SharedUtility
                 clippedQuantity = (uint)availableOctets;
 
             List<byte> TmpByte = new List<byte>((int)clippedQuantity);
-            for (int h = 0; h < numberOfOctets; h++)
+            for (int h = 0; h < clippedQuantity; h++)
             {
                 TmpByte.Add(DataBitConverter.ToByteBigEndian(frame.Data, cursor));
             }

@@ -50,5 +50,36 @@ namespace Program.Tests
             Assert.Equal(0xBCDu, DataBitConverter.ToUInt32BigEndian(copy.Frame.Data, copy.Cursor, 12));
             Assert.Equal(0, copy.Cursor.BitsLeft);
         }
+
+        [Fact]
+        public void Cdma2000ParametersReadTheBypassRegistrationIndicatorAsTwoBits()
+        {
+            // Record type 0, 24 absent fields, BYPASS_REG_IND present = 2, ALT_BAND_CLASS present = 3, the rest absent.
+            var ie = new IeCdma2000Parameters();
+            ie.Decode(Frame(0x00, 0x00, 0x00, 0x00, 0xD1, 0x80, 0x00, 0x00, 0x00, 0x00, 0x00), new Cursor<byte>(11, false), new DecoderContext());
+            Assert.Equal((byte?)2, ie.OptionalRecordType0.OptionalBYPASS_REG_IND);
+            Assert.Equal((byte?)3, ie.OptionalRecordType0.OptionalALT_BAND_CLASS);
+        }
+
+        [Fact]
+        public void PacketZoneIdBlockThatIsAbsentTakesOnlyItsPresenceBit()
+        {
+            // Record type 0, 7 absent fields, no packet zone block, P_REV present = 6, the rest absent.
+            var ie = new IeCdma2000Parameters();
+            ie.Decode(Frame(0x00, 0x00, 0x83, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00), new Cursor<byte>(11, false), new DecoderContext());
+            Assert.Null(ie.OptionalRecordType0.PZBlock.OptionalPZ_IDIncluded);
+            Assert.Equal((byte?)6, ie.OptionalRecordType0.OptionalP_REV);
+        }
+
+        [Fact]
+        public void Utf8StringBufferStopsAtTheEndOfTheFrameWhenTheLengthSaysMore()
+        {
+            // Length 5, but only "AB" left in the frame.
+            var buffer = new IeUTF8StringBuffer();
+            var cursor = new Cursor<byte>(2, false);
+            buffer.Decode(Frame(0x41, 0x42), cursor, new DecoderContext(), 5);
+            Assert.Equal(new byte[] { 0x41, 0x42 }, buffer.Buffer);
+            Assert.Equal(0, cursor.BitsLeft);
+        }
     }
 }
