@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using Ionic.Zip;
 using NORRIRA.Business.Positioning;
+using NORRIRA.Configuration;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Route;
 using NORRIRA.Domain;
@@ -17,6 +18,7 @@ using NORRIRA.RouteFinder.Common;
 using NORRIRA.RouteFinder.Common.Events;
 using NORRIRA.RouteFinder.Common.SearchRules;
 using NORRIRA.RouteFinder.RouteSearchProvider;
+using NORRIRA.RouteFinder.SearchConfiguration.ViewModels;
 using NORRIRA.RouteFinder.XmlSearchProvider;
 using Xunit;
 
@@ -112,6 +114,30 @@ namespace Program.Tests
                     Assert.False(result.IsMatch);
                     Assert.IsType<LicenseException>(result.Exception.InnerException);
                 }
+            }
+        }
+
+        // Without the decoder message filter beside the program the message rule's view model has no tree of
+        // messages: a search with its rule starts with no messages chosen instead of failing to start.
+        [Fact]
+        public void AMessageSearchWithoutTheDecoderMessageFilterStarts()
+        {
+            Assert.False(File.Exists(Path.Combine(FileLocator.Instance.ApplicationPath, "DecoderMessageFilter.xml")));
+            using (var resolver = new DomainResolver())
+            {
+                var notifications = new UserNotificationEvent();
+                var shown = new List<string>();
+                notifications.Subscribe(n => shown.Add(n.AdditionalInformation));
+                var manager = new SearchManager(new XmlSearchProvider(), new RouteSearchProvider(resolver), notifications);
+                var model = new MessageIdentitySearchConfigurationViewModel(manager);
+                model.Rule = manager.AvailableSearchRules.OfType<MessageIdentitySearchRule>().Single();
+                manager.AddRule(model.Rule);
+                manager.SourceSearchRule.Directory = new DirectoryInfo(folder);
+
+                manager.StartSearch(CancellationToken.None, null);
+
+                Assert.Null(model.MessageIdentities);
+                Assert.Empty(shown);
             }
         }
 

@@ -66,6 +66,11 @@ namespace NORRIRA.RouteFinder.SearchConfiguration.ViewModels
             if (this.searchManager.SearchRules.Contains(this.Rule))
             {
                 this.Rule.Identities.Clear();
+                if (this.MessageIdentities == null)
+                {
+                    return;
+                }
+
                 foreach (var identity in this.MessageIdentities
                     .Find(item => item.Selected != null && (bool)item.Selected && item.Item != MessageIdentity.Unknown)
                     .Select(item => item.Item))

@@ -51,6 +51,10 @@ public partial class PositionSearchConfigurationView : ISearchRuleConfigurator
     }
     private void GridPreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
     {
+        if (!rectStarted)
+        {
+            return;
+        }
         rectStarted = false;
         var polyPoints = new List<Point>
                                                  {
