@@ -48,7 +48,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 			{
 				List<IeTvpMAC_EHeader.HeaderElement> list = new List<IeTvpMAC_EHeader.HeaderElement>(80);
 				int num = 0;
-				while (num < 80 && cursor.BitsLeft > 24)
+				while (num < 80 && cursor.BitsLeft > 23)
 				{
 					IeTvpMAC_EHeader.HeaderElement headerElement = new IeTvpMAC_EHeader.HeaderElement();
 					headerElement.Decode(frame, cursor, context);

@@ -49,6 +49,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 			RBId = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			ResetScope = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			ResetType = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+			if (Length > sizeMin)
+			{
+				cursor.BitPosition += (Length - sizeMin) * 8;
+			}
 		}
 	}
 }

@@ -103,7 +103,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 					} break;
 				default:
 				{
-						
+						cursor.BitPosition += length * 8;
 				} break;
 			}
 			#endregion - original -

@@ -204,6 +204,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 					}
 					default:
 					{
+						cursor.BitPosition += IeiLength * 8;
 						break;
 					}
 				}

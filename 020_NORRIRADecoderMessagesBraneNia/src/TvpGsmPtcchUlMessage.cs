@@ -33,7 +33,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             Layer3IdentificationContext context = new Layer3IdentificationContext(originalContext, CreateMessage(MessageIdentity.TvpGsmPtcchUlMessage, frame));
             Message message = null;
             context.PayloadStart = cursor.BitPosition;
-            context.Direction = MessageDirection.Downlink;
+            context.Direction = MessageDirection.Uplink;
             message = Layer3Message.IdentifyMessage(context.RelayedHierarchyManager, cursor, frame, context, typeof(TvpPtcchUl));
 
             return message;

@@ -86,7 +86,7 @@ using System; using System.Diagnostics.CodeAnalysis; using System.Collections.Ge
             iehead.Decode(dataFrame, cursor, decoderContext);
             context.Direction = MessageDirection.Downlink;
             
-            if (2 == iehead.ieLength.Length)
+            if (2 >= iehead.ieLength.Length)
             {
                 context.PayloadStart = cursor.BitPosition;
                 message = Layer3Message.IdentifyMessage(context.RelayedHierarchyManager, cursor, frame, context, typeof(ErrorUnknownPchReport)); // PCH is unknown

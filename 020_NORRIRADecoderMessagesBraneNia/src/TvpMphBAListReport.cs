@@ -299,6 +299,11 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 						this.OptionalthreeGGPRSAdditionalMeasurementParameters2 = ietemp;
 						break;
 					}
+					default:
+					{
+						cursor.BitPosition += IELength * 8;
+						break;
+					}
 				}
 			}
 

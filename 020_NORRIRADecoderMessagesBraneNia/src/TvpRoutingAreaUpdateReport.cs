@@ -159,7 +159,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
                     _ueDetachType.Decode(frame, cursor, context);
                     this.OptionalueDetachType = _ueDetachType;
                 }
-                else if (this.OptionalnwDetachType == null && DataBitConverter.TryBitsBigEndian(frame.Data, cursor, 8, 0x3))
+                else if (this.OptionalnwDetachType == null && DataBitConverter.TryBitsBigEndian(frame.Data, cursor, 8, 0x4))
                 {
                     IeTvpNWInitiatedDetachType _nwDetachType = new IeTvpNWInitiatedDetachType();
                     _nwDetachType.Decode(frame, cursor, context);

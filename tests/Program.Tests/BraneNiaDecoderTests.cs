@@ -211,6 +211,68 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MacEHeaderKeepsItsLastThreeByteElement()
+        {
+            // MAC-E header (probe 579): the header (tag 1, length 3) with one element: DDI 10, N 2, TSN 5.
+            var header = Assert.IsType<TvpMacEHeader>(Identify(Container(), 579, 1, 3, 10, 2, 5));
+
+            Assert.True(header.TryDecodeMessage());
+            var element = Assert.Single(header.OptionalTvpMacEHeader.Header);
+            Assert.Equal(new byte[] { 10, 2, 5 }, new[] { element.DDI, element.N, element.TSN });
+        }
+
+        [Fact]
+        public void ElementsLongerThanWhatIsReadOfThemEndAtTheirLength()
+        {
+            // RLC event report (probe 597): reset/re-establish (tag 0, length 4: RB 5, scope 1, type 2 and one byte more),
+            // then the RLC error (tag 1, length 2: RB 7, direction 1).
+            var rlc = Assert.IsType<TvpRlcEventReport>(Identify(Container(), 597, 0, 4, 5, 1, 2, 0xEE, 1, 2, 7, 1));
+            Assert.True(rlc.TryDecodeMessage());
+            Assert.Equal(7, rlc.OptionalrlcRlcError.RBId);
+
+            // RR cell report (probe 473): S13 info (tag 2) of length 10, which no layout decodes, then S6 info (tag 1,
+            // length 7: LAI 262-01 LAC 1, cell id 0x1234).
+            var cell = Assert.IsType<TvpRRCellReport>(Identify(Container(), 473, new byte[] { 2, 10 }.Concat(Enumerable.Repeat((byte)0xFF, 10))
+                .Concat(new byte[] { 1, 7, 0x62, 0xF2, 0x10, 0x00, 0x01, 0x12, 0x34 }).ToArray()));
+            Assert.True(cell.TryDecodeMessage());
+            Assert.NotNull(cell.OptionalcS6Info);
+
+            // WAP browser content report (probe 604): a content of unknown id 2 and length 2, then the number of contents
+            // (id 1, length 8: 3 sent of 9).
+            var wap = Assert.IsType<TvpAppDataCollectionWapBrowserContentReport>(Identify(Container(), 604, 2, 2, 0xAA, 0xBB, 1, 8, 0, 0, 0, 3, 0, 0, 0, 9));
+            Assert.True(wap.TryDecodeMessage());
+            Assert.Equal(2, wap.Contents.Count);
+            Assert.Equal(9u, wap.Contents[1].OptionalnrOfContents.TotalNumberOfContents);
+        }
+
+        [Fact]
+        public void ProbeManagerDefinitionKeepsTheDataOfItsProbes()
+        {
+            // A probes.xml whose probe 5 carries two UI8 items.
+            var manager = new NORRIRA.Decoder.Messages.BraneNia.ProbeManager.ProbeManager();
+            Assert.True(new NORRIRA.Decoder.Messages.BraneNia.ProbeManager.ProbeManagerReader().ParseString(manager,
+                "<probemanager revision=\"1\"><probe id=\"5\" name=\"P\"><data type=\"UI8\" size=\"2\" /></probe></probemanager>"));
+
+            Assert.Equal(2, Assert.Single(manager.GetProbe(5).DataItems).Items);
+        }
+
+        [Fact]
+        public void ProbeManagerTextDecodingGoesOnAfterTheWholeInformationElement()
+        {
+            // Probe 5 with IEs 1 and 2 of one UI8 each; IE 1 of length 3 (0x11 and two bytes more), then IE 2 of length 1 (0x44).
+            var manager = new NORRIRA.Decoder.Messages.BraneNia.ProbeManager.ProbeManager();
+            new NORRIRA.Decoder.Messages.BraneNia.ProbeManager.ProbeManagerReader().ParseString(manager, "<probemanager revision=\"1\"><probe id=\"5\" name=\"P\">"
+                + "<infoelement id=\"1\" name=\"First\"><iedata name=\"a\" type=\"UI8\" size=\"1\" /></infoelement>"
+                + "<infoelement id=\"2\" name=\"Second\"><iedata name=\"b\" type=\"UI8\" size=\"1\" /></infoelement></probe></probemanager>");
+            var bytes = new byte[] { 1, 3, 0x11, 0x22, 0x33, 2, 1, 0x44 };
+            var text = new NORRIRA.Decoder.Framework.Text.PlainFormatData();
+
+            NORRIRA.Decoder.Messages.BraneNia.ProbeManager.TextDecoder.DecodeText(manager, manager.GetProbe(5), new DataFrame(new NORRIRA.Core.Data(bytes)),
+                new Cursor<byte>(bytes.Length, false), text, new DecoderContext());
+            Assert.Contains("b : 44", text.FormattedMessage);
+        }
+
+        [Fact]
         public void EmpTransformationKeepsTheServingCellBandwidthsForTheDecoders()
         {
             var container = Container();
@@ -284,6 +346,50 @@ namespace Program.Tests
             Assert.Equal(1, status.OptionalTvpPDNAddresss[1].OptionalTYPE.PDNTypeValue);
             Assert.Null(status.OptionalTvpPDNAddresss[1].OptionalTYPE.OptionalVALUE);
             Assert.Equal(10, status.OptionalTvpPDNAddresss[2].OptionalTYPE.OptionalVALUE.OptionalIPV4.ipv4Address.address1);
+        }
+
+        [Fact]
+        public void GsmPtcchUplinkProbeReportIsRelayedAsUplink()
+        {
+            // GSM PTCCH UL (probe 238): the PTCCH report element, tag 1 (8-bit access burst), length 1, random reference 0x5A.
+            var ptcch = Assert.IsType<NORRIRA.Decoder.Messages.L3.TvpPtcchUl>(Identify(Container(), 238, 1, 1, 0x5A));
+
+            Assert.Equal(MessageDirection.Uplink, ptcch.Context.Direction);
+        }
+
+        [Theory]
+        // GSM RR PCH (probe 231): NAS header direction 1 and length 0 (nothing follows) or length 1 (one byte follows).
+        [InlineData(new byte[] { 1, 0 })]
+        [InlineData(new byte[] { 1, 1, 0x2B })]
+        public void PchReportWithoutCountersIsAnUnknownPchReport(byte[] payload)
+        {
+            var report = Assert.IsType<NORRIRA.Decoder.Messages.L3.ErrorUnknownPchReport>(Identify(Container(), 231, payload));
+
+            Assert.True(report.TryDecodeMessage());
+        }
+
+        [Fact]
+        public void BaListReportSkipsTheElementItHasNoFieldsFor()
+        {
+            // MPH BA list report (probe 293): an element of tag 3 (length 2: AA BB), then the GSM BA list (tag 1, length 2:
+            // ARFCN 18).
+            var report = Assert.IsType<TvpMphBAListReport>(Identify(Container(), 293, 3, 2, 0xAA, 0xBB, 1, 2, 0x00, 0x12));
+
+            Assert.True(report.TryDecodeMessage());
+            Assert.Equal(2, report.Contents.Count);
+            Assert.Equal(18, report.Contents[1].OptionalGsmBAList.Single().ARFCN);
+        }
+
+        [Fact]
+        public void RoutingAreaUpdateReportReadsTheNetworkInitiatedDetachType()
+        {
+            // Routing area update report (probe 152): UE initiated detach type (tag 3, length 2: type 1, power off 0), then the
+            // network initiated detach type (tag 4, length 2: type 2, force to standby 1).
+            var report = Assert.IsType<TvpRoutingAreaUpdateReport>(Identify(Container(), 152, 3, 2, 1, 0, 4, 2, 2, 1));
+
+            Assert.True(report.TryDecodeMessage());
+            Assert.Equal(1, report.OptionalueDetachType.detachType);
+            Assert.Equal(2, report.OptionalnwDetachType.detachType);
         }
     }
 }

@@ -97,6 +97,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia.ProbeManager
 					addChilds(child);
 				}
 			}
+			if (xmlNode.Attributes != null && xmlNode.Attributes.Count > 0)
+			{
+				m_builder.EndElement(xmlNode.Name);
+			}
 		}
 
 		/// <summary>
@@ -118,7 +122,6 @@ namespace NORRIRA.Decoder.Messages.BraneNia.ProbeManager
 					}
 					m_builder.BeginElement(newElement, attrs);
 					m_builder.Characters(xmlNode.Value);
-					m_builder.EndElement(newElement);
 				}
 			}
 		}

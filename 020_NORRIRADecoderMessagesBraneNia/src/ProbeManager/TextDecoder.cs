@@ -183,6 +183,8 @@ namespace NORRIRA.Decoder.Messages.BraneNia.ProbeManager
 
                 formatData.AddComment(ieData.Name);
             }
+
+            cursor.BitPosition = startCursorPosition + ieDataLen * 8;
         }
 
         private static void DecodeOneIeData(ProbeManager probeManager, IeData ieData,
