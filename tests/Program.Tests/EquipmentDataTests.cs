@@ -19,15 +19,16 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // The Netmon service listens on one pipe name: the class that starts its own runs alone.
+    // The Netmon service listens on one pipe name: the classes that use it share one, and run alone after the others,
+    // so that no other test loads the machine while capture hosts start and answer within the service's timeouts.
     [CollectionDefinition("EquipmentData", DisableParallelization = true)]
-    public class EquipmentDataCollection
+    public class EquipmentDataCollection : ICollectionFixture<NetmonServiceFixture>
     {
     }
 
     // 345's data-service equipment: the jobs its data channel runs.
     [Collection("EquipmentData")]
-    public class EquipmentDataTests : IClassFixture<NetmonServiceFixture>
+    public class EquipmentDataTests
     {
         static readonly string Loopback = NetworkInterface.GetAllNetworkInterfaces()
             .First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback).Id;

@@ -34,7 +34,8 @@ namespace Program.Tests
         public void Dispose() => StopService();
     }
 
-    public class NetmonTests : IClassFixture<NetmonServiceFixture>
+    [Collection("EquipmentData")]
+    public class NetmonTests
     {
         static readonly TimeSpan Wait = TimeSpan.FromSeconds(30);
         static readonly string Device = NetworkInterface.GetAllNetworkInterfaces()
