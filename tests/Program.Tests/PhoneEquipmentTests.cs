@@ -91,10 +91,29 @@ namespace Program.Tests
         }
 
         // A phone behind a port layer: each command it is written is answered, on a thread of its own as a port's reader
-        // does, with the body it knows and OK, or with ERROR.
-        sealed class Modem : Dictionary<string, string>, IPortLayer
+        // does, with the body it knows and OK, or with ERROR; the answer to a command that Holds names is held back until
+        // Released is set.
+        internal sealed class Modem : Dictionary<string, string>, IPortLayer
         {
             public List<string> Commands { get; } = new List<string>();
+
+            public readonly ManualResetEvent Released = new ManualResetEvent(false);
+
+            public Func<string, bool> Holds = command => false;
+
+            public string WaitFor(Func<string, bool> match)
+            {
+                for (int i = 0; i < 600; i++)
+                {
+                    lock (Commands)
+                    {
+                        string found = Commands.Select(command => command.TrimEnd('\r')).FirstOrDefault(match);
+                        if (found != null) return found;
+                    }
+                    Thread.Sleep(50);
+                }
+                throw new TimeoutException("AT command");
+            }
 
             public int Capacity { get; set; }
 
@@ -107,11 +126,15 @@ namespace Program.Tests
             public bool Write(byte[] buffer, int offset, int count)
             {
                 string command = Encoding.ASCII.GetString(buffer, offset, count);
-                Commands.Add(command);
+                lock (Commands) Commands.Add(command);
                 string answer = TryGetValue(command.TrimEnd('\r'), out string body)
                     ? (body.Length > 0 ? "\r\n" + body + "\r\n" : "") + "\r\nOK\r\n"
                     : "\r\nERROR\r\n";
-                new Thread(() => DataReceived?.Invoke(this, DataReceivedEventArgs.Create(Encoding.ASCII.GetBytes(answer)))) { IsBackground = true }.Start();
+                new Thread(() =>
+                {
+                    if (Holds(command.TrimEnd('\r'))) Released.WaitOne();
+                    DataReceived?.Invoke(this, DataReceivedEventArgs.Create(Encoding.ASCII.GetBytes(answer)));
+                }) { IsBackground = true }.Start();
                 return true;
             }
 

@@ -5,14 +5,21 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using Microsoft.Practices.Unity;
+using NORRIRA.Business;
+using NORRIRA.Configuration;
 using NORRIRA.Core.Reflection;
+using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Decoder;
+using NORRIRA.Equipment.ADB;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Qualcomm;
+using NORRIRA.Equipment.Qualcomm.Additions;
+using NORRIRA.Equipment.Qualcomm.AT;
 using NORRIRA.Equipment.Qualcomm.ProductConfiguration;
 using NORRIRA.Equipment.Qualcomm.Settings;
 using NORRIRA.IdentityRepository;
@@ -32,6 +39,7 @@ namespace Program.Tests
     // phone sends on as a response log frame, which the Qualcomm decoder (210) identifies and decodes. The phone is a
     // loopback listener that speaks the diagnostic port's HDLC framing (CRC-16/X.25, 0x7D escapes, 0x7E ends a frame).
     // The log mask settings stay out: their names are hidden strings (see LogDictionary), so no log mask can be built.
+    // Its AT handlers command the phone's AT port, the stand-in port layer of PhoneEquipmentTests.
     [Collection("EquipmentDetectors")]
     public class QualcommEquipmentTests
     {
@@ -80,6 +88,239 @@ namespace Program.Tests
                     Assert.True(record.TryDecodeMessage());
                     Assert.Equal((byte)3, record.RrcState);
                 }
+            }
+        }
+
+        [Fact]
+        public void CdmaDialSendsTheDialPrefixFollowedByTheNumber()
+        {
+            var port = new PhoneEquipmentTests.Modem { { "ATD*9812345", "" } };
+            using (var handler = new QualcommAtHandler(port))
+            using (var answered = new ManualResetEvent(false))
+            {
+                handler.DialCdma("12345", response => answered.Set());
+                Assert.True(answered.WaitOne(15000));
+                Assert.Equal(new[] { "ATD*9812345\r" }, port.Commands);
+            }
+        }
+
+        [Fact]
+        public void GalvorioSupportedBandsAreThoseOfTheBandMaskTheModemLists()
+        {
+            var port = new PhoneEquipmentTests.Modem { { "AT^SYSCFGEX=?", "^SYSCFGEX,(400080),(4)" } };
+            using (var handler = new GalvorioAtHandler(port))
+            {
+                Assert.Equal(new NORRIRA.Business.Band[] { Gsm.Band1800, Wcdma.BandI, Lte.Band3 }, handler.GetSupportedBands());
+            }
+        }
+
+        [Fact]
+        public void SierraBandSetReadsTheBandTable()
+        {
+            var port = new PhoneEquipmentTests.Modem { { "AT!BAND=?", "00, All bands" }, { "AT!BAND=", "" } };
+            using (var handler = new SierraAtHandler(port))
+            {
+                Assert.True(handler.SetBand(new[] { Wcdma.BandI.Descriptor }));
+            }
+        }
+
+        [Fact]
+        public void TortaviaCurrentAndSupportedRatAreTheOnesTheZsntReplyNames()
+        {
+            var port = new PhoneEquipmentTests.Modem { { "AT+ZSNT?", "+ZSNT: 0,1000" } };
+            using (var handler = new TortaviaAtHandler(port))
+            {
+                Assert.Equal(TortaviaAtHandler.Rat.GsmOnly, handler.GetCurrentRat());
+                Assert.Equal(TortaviaAtHandler.Rat.GsmOnly, handler.GetSupportedRats());
+            }
+        }
+
+        [Fact]
+        public void AirplaneModeIsSwitchedOffOnTheAndroidPhone()
+        {
+            // The adb stand-in (stubs/adb) as EquipmentAdbTests runs it, with its phone's state in a folder of this test.
+            string tool = Path.Combine(FileLocator.Instance.ApplicationPath, "adb.exe");
+            if (!File.Exists(tool))
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adb.exe"), tool);
+            }
+
+            string path = Environment.GetEnvironmentVariable("PATH") ?? string.Empty;
+            if (!path.Split(Path.PathSeparator).Contains(FileLocator.Instance.ApplicationPath))
+            {
+                Environment.SetEnvironmentVariable("PATH", FileLocator.Instance.ApplicationPath + Path.PathSeparator + path);
+            }
+
+            string home = Path.Combine(Path.GetTempPath(), "QualcommAdb-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            try
+            {
+                string phone = Path.Combine(home, "phone-emulator-5554.txt");
+                File.WriteAllText(phone, "airplane_mode_on=1");
+                var adb = new AdbWrapper { AdbProcessFactory = new StubAdbProcesses(home) };
+
+                Assert.True(new AirPlaneModeControlAddition("emulator-5554", adb).SwitchAirPlaneModeOff());
+                Assert.Contains("airplane_mode_on=0", File.ReadAllLines(phone));
+            }
+            finally
+            {
+                Directory.Delete(home, true);
+            }
+        }
+
+        [Fact]
+        public void SierraBandLockSendsTheBandsLockedWhileEarlierBandsAreBeingSent()
+        {
+            var port = new PhoneEquipmentTests.Modem
+            {
+                { "AT!ENTERCND=\"A710\"", "" }, { "AT!BAND", "" }, { "AT!BAND=FF80 80,0", "" }, { "AT!BAND=FF80 400000,0", "" }
+            };
+            port.Holds = command => command == "AT!BAND=FF80 80,0";;
+            var bandLock = new BandLockSierraExtendedAddition { AtSupervisor = new QualcommAtSupervisor(port), Tracer = new TracerWithContext(TraceCategory.Equipment, () => "Sierra") };
+
+            Assert.True(bandLock.Lock(Gsm.TechnologyDescriptor, new[] { Gsm.Band1800.Descriptor }));
+            port.WaitFor(command => command == "AT!BAND=FF80 80,0");
+            // A band locked while the phone is still answering the first definition.
+            Assert.True(bandLock.Lock(Wcdma.TechnologyDescriptor, new[] { Wcdma.BandI.Descriptor }));
+            port.Released.Set();
+
+            Assert.Equal("AT!BAND=FF80 400000,0", port.WaitFor(command => command.StartsWith("AT!BAND=") && command != "AT!BAND=FF80 80,0"));
+        }
+
+        [Fact]
+        public void GalvorioRatLocksAskThePhoneAgainUntilItListsItsRats()
+        {
+            var port = new PhoneEquipmentTests.Modem { { "AT^SYSCFGEX=\"01\"\"\"", "" } };
+            // Each with the tracer that the channel gives its modules.
+            var legacy = new RatLockGalvorioAdditionLegacy { AtSupervisor = new QualcommAtSupervisor(port), Tracer = new TracerWithContext(TraceCategory.Equipment, () => "Galvorio") };
+            var ratLock = new RatLockGalvorioAddition { AtSupervisor = new QualcommAtSupervisor(port), Tracer = new TracerWithContext(TraceCategory.Equipment, () => "Galvorio") };
+
+            // The phone lists no RATs yet.
+            Assert.Empty(legacy.Capabilities);
+            Assert.False(ratLock.Lock(new[] { Gsm.TechnologyDescriptor }));
+
+            port.Add("AT^SYSCFGEX=?", "^SYSCFGEX,(01,02)");
+            Assert.True(ratLock.Lock(new[] { Gsm.TechnologyDescriptor }));
+        }
+
+        [Fact]
+        public void PsAttachAndDetachFailWhenTheModemCannotSendTheRequest()
+        {
+            var frames = new List<Frame>();
+            Assert.Throws<ServiceExecutionException>(() => NORRIRA.Equipment.Qualcomm.DataExecuters.ApiPsAttachDetachExecuterBaseVersion2<NORRIRA.Services.Settings.PSAttachSettings>
+                .AttachDetach(Context(new NORRIRA.Services.Settings.PSAttachSettings()), frames.Add, new UnsentApi(), true));
+            Assert.IsType<NORRIRA.Equipment.Frames.Data.PSAttachErrorFrame>(Assert.Single(frames));
+            Assert.Throws<ServiceExecutionException>(() => NORRIRA.Equipment.Qualcomm.DataExecuters.ApiPsAttachDetachExecuterBase<NORRIRA.Services.Settings.PSDetachSettings>
+                .AttachDetach(Context(new NORRIRA.Services.Settings.PSDetachSettings()), null, new UnsentApi(), false));
+        }
+
+        [Fact]
+        public void PsAttachCanStartWhileNoNetworkConnectionIsUp()
+        {
+            var mediator = new NORRIRA.Equipment.Data.DataServiceMediator();
+            new NORRIRA.Equipment.Data.NetworkConnectExecuter(Identity.NewIdentity(), mediator);
+            var executer = new NORRIRA.Equipment.Qualcomm.DataExecuters.ApiPsAttachExecuterVersion2(Identity.NewIdentity(), mediator, new UnsentApi());
+            Assert.True(executer.CanStart(new NORRIRA.Services.Settings.PSAttachSettings()).IsValid);
+        }
+
+        [Fact]
+        public void AtAnswerFailsWhenThePhoneDoesNotAnswerTheCommand()
+        {
+            var port = new PhoneEquipmentTests.Modem { Holds = command => true };
+            using (var supervisor = new QualcommAtSupervisor(port))
+            using (var session = new NORRIRA.Equipment.Qualcomm.Executers.AnswerATSession(Context(new NORRIRA.Services.SettingsModel.AnswerSettingsParameters()),
+                new QualcommEquipmentMonitor(null, null), new NORRIRA.Core.Synchronization.Synchronizer("Answer"), supervisor, TimeSpan.FromSeconds(1)))
+            {
+                Assert.False((bool)typeof(NORRIRA.Equipment.Qualcomm.Executers.AnswerATSession).GetMethod("OnAnswer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(session, null));
+            }
+            port.Released.Set();
+        }
+
+        private static SessionContext<T> Context<T>(T settings) where T : NORRIRA.Domain.ServiceModel.IServiceSettingsSet
+        {
+            return new SessionContext<T>(settings, CancellationToken.None, p => { }, new NORRIRA.Core.Timers.SharedTimer(new NORRIRA.Core.Timers.Timer()));
+        }
+
+        [Fact]
+        public void BandLockReportsWhatThePhoneAnswers()
+        {
+            AssertSetReportsThePhonesAnswer(() => new BandLockSonyAddition(true),
+                bandLock => bandLock.Lock(Lte.TechnologyDescriptor, new[] { Lte.Band3.Descriptor }));
+            // A GSM lock that the phone rejects after an LTE lock that it took.
+            using (var bandLock = new BandLockSonyAddition(true))
+            using (var modem = new SonyModem(bandLock, true) { Answer = new byte[] { 0 } })
+            {
+                Assert.True(bandLock.Lock(Lte.TechnologyDescriptor, new[] { Lte.Band3.Descriptor }));
+                modem.Answer = new byte[] { 1 };
+                Assert.False(bandLock.Lock(Gsm.TechnologyDescriptor, new[] { Gsm.Band1800.Descriptor }));
+            }
+        }
+
+        [Fact]
+        public void BlerTargetSetReportsWhatThePhoneAnswers()
+        {
+            AssertSetReportsThePhonesAnswer(() => new BlerTargetControlSonyAddition(),
+                bler => bler.SetBlerTarget(new NORRIRA.Domain.Addition.BlerTargetValue(-10)));
+        }
+
+        [Fact]
+        public void CellBarredSetReportsWhatThePhoneAnswers()
+        {
+            AssertSetReportsThePhonesAnswer(() => new CellBarredSonyAddition(),
+                cellBarred => cellBarred.SetCellBar(Wcdma.TechnologyDescriptor, NORRIRA.Domain.Addition.CellBarredOption.AlwaysBarred));
+        }
+
+        [Fact]
+        public void CellLockReportsWhatThePhoneAnswers()
+        {
+            AssertSetReportsThePhonesAnswer(() => new CellLockArcAddition(), cellLock => cellLock.Lock(new[]
+            {
+                new NORRIRA.Domain.Addition.LockInformation(NORRIRA.Domain.Addition.CellSelectionType.None, Gsm.TechnologyDescriptor, null, null)
+            }));
+        }
+
+        [Fact]
+        public void PlmnLockOfAPlmnThatCannotBeSentFails()
+        {
+            // Five digits (a PLMN is sent as six), set on the addition's own thread (here it has no synchronizer).
+            using (var plmn = new PlmnControlArcAddition())
+            using (new SonyModem(plmn, false))
+            {
+                Assert.False(plmn.SetPlmnLock("24001"));
+            }
+        }
+
+        [Fact]
+        public void SpeechCodecsSupportedAreThoseThePhoneLists()
+        {
+            using (var speechCodec = new SpeechCodecControlArcAddition())
+            // The result, then the default, current and supported codec lists (a count, then the codecs).
+            using (new SonyModem(speechCodec, true) { Answer = new byte[] { 0, 1, 1, 1, 1, 2, 1, 2 } })
+            {
+                Assert.Equal(new byte[] { 1, 2 }, speechCodec.SpeechCodecSupported.Select(codec => (byte)codec));
+            }
+        }
+
+        // A set as its callers make it, from a thread of their own while the addition runs on its synchronizer: true when
+        // the phone takes it, false when the phone rejects it. Then a set made on the addition's own thread (here it has
+        // no synchronizer), which reads its result right after the request: true when the phone has answered that it took
+        // it, false while no answer has come, even after an earlier set succeeded.
+        private static void AssertSetReportsThePhonesAnswer<T>(Func<T> create, Func<T, bool> set) where T : QualcommChannelModule
+        {
+            using (T addition = create())
+            using (var modem = new SonyModem(addition, true) { Answer = new byte[] { 0 } })
+            {
+                Assert.True(set(addition));
+                modem.Answer = new byte[] { 1 };
+                Assert.False(set(addition));
+            }
+
+            using (T addition = create())
+            using (var modem = new SonyModem(addition, false) { Answer = new byte[] { 0 } })
+            {
+                Assert.True(set(addition));
+                modem.Answer = null;
+                Assert.False(set(addition));
             }
         }
 
@@ -173,6 +414,83 @@ namespace Program.Tests
             public bool HasService(ServiceIdentity identity) { return false; }
             public IList<NORRIRA.Domain.ServiceModel.IAddition> GetAddition(Type type) { throw new NotSupportedException(); }
             public bool HasAddition(Type type) { return false; }
+        }
+
+        // The adb tool's processes, each with the stand-in's phone kept in the given folder.
+        private sealed class StubAdbProcesses : IAdbProcessFactory
+        {
+            private readonly string home;
+
+            public StubAdbProcesses(string home)
+            {
+                this.home = home;
+            }
+
+            public IAdbProcess CreateAdbProcess()
+            {
+                var process = new AdbProcess();
+                process.StartInfo.EnvironmentVariables["ADB_STUB_HOME"] = home;
+                return process;
+            }
+        }
+
+        // The modem interface of a phone that takes no request: each send fails.
+        private sealed class UnsentApi : NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.IApiWrapper
+        {
+            public event EventHandler<EventArgs> CallStateChanged { add { } remove { } }
+            public bool IsSupported() { return true; }
+            public ushort GenerateTransactionId() { return 1; }
+            public bool Initialize() { return true; }
+            public void Stop() { }
+            public bool Send(NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.QmuxSdu sdu) { return false; }
+            public bool IsInitialized { get { return true; } }
+            public Action<NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.QmuxSdu> FrameLogger { get; set; }
+            public FriendlyName FriendlyName { get { return new FriendlyName("Phone"); } }
+            public string DeviceIdentity { get { return "Phone"; } }
+            public void UsingDataReceivedHandler(EventHandler<NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.QmuxEventArgs> handler, Action action) { action(); }
+            public Version GetVersionForService(NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.ServiceType serviceType) { return new Version(1, 0); }
+            public NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService.ServingSystemInformation ServingSystem { get { return null; } }
+            public byte CallId { get { return 0; } }
+            public NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.CallState CallState { get { return default(NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.VoiceService.CallState); } }
+        }
+
+        // The phone's diagnostic port as an addition reaches it (through the monitor it subscribes to and its request
+        // sender), with the synchronizer that the equipment gives the addition unless synchronized is false. The phone
+        // answers each request, as the channel hands on a response (header 0, 2), with the request's subsystem header
+        // (command 75, subsystem 0xFC, the subsystem command) followed by Answer; while Answer is null it does not answer.
+        private sealed class SonyModem : IEquipmentMonitor, IDisposable
+        {
+            private readonly NORRIRA.Core.Synchronization.Synchronizer synchronizer = new NORRIRA.Core.Synchronization.Synchronizer("SonyModem");
+            private Action<NORRIRA.DataModel.Message> subscriber;
+
+            public byte[] Answer;
+
+            public SonyModem(QualcommChannelModule addition, bool synchronized)
+            {
+                if (synchronized)
+                {
+                    synchronizer.Start();
+                    addition.Synchronizer = synchronizer;
+                }
+                addition.EquipmentMonitor = this;
+                addition.SendRequest = request =>
+                {
+                    Action<NORRIRA.DataModel.Message> answered = subscriber;
+                    if (Answer != null && answered != null) answered(Identify(new byte[] { 0, 2 }.Concat(request.ToArray().Take(4)).Concat(Answer).ToArray()));
+                };
+            }
+
+            public event EventHandler CcStateChanged { add { } remove { } }
+
+            public bool Subscribe(ChannelCategory channelCategory, IList<MessageIdentity> messageList, Action<NORRIRA.DataModel.Message> action) { subscriber = action; return true; }
+            public void Unsubscribe(Action<NORRIRA.DataModel.Message> action) { subscriber = null; }
+            public void Unsubscribe(ChannelCategory channelCategory, Action<NORRIRA.DataModel.Message> action) { subscriber = null; }
+            public bool CanStartService(ServiceIdentity identity) { return true; }
+            public bool IsServiceStarted(ServiceIdentity identity) { return false; }
+            public CallState CcState { get { return default(CallState); } }
+            public NORRIRA.Business.CallDirection ActiveCallDirection { get { return default(NORRIRA.Business.CallDirection); } }
+            public ServiceIdentity LastStartedVoiceService { get { return default(ServiceIdentity); } }
+            public void Dispose() { synchronizer.Dispose(); }
         }
 
         // The phone's diagnostic port over TCP: HDLC frames (the bytes, their CRC-16/X.25 low byte first, 0x7D escapes

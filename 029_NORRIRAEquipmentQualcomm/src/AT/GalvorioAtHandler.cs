@@ -338,7 +338,7 @@ namespace NORRIRA.Equipment.Qualcomm.AT
             string responseBody = SendCommandGetResponseBody(BandCommand + TestCharacter);
             if (responseBody.Contains(BandCommand + InfoSeparatorCharacter))
             {
-                const string regex = @"\(((?'nonLteBands'((((-?\d+),((-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+)|0))|(-?\d+)))+)\),"
+                const string regex = @"\((?'nonLteBands'((((-?\d+),((-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+)|0))|(-?\d+)))+)\),"
                                    + @"\((?'lteBands'((((-?\d+),((-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+),(-?\d+)|0))|(-?\d+)))+)\)";
                 Match match = new Regex(regex).Match(responseBody);
                 if (match.Success)
@@ -368,7 +368,7 @@ namespace NORRIRA.Equipment.Qualcomm.AT
         {
             long res = 0;
             string[] bandArguments = z.Split(new [] { "),(" }, StringSplitOptions.None);
-            for (int idx = 0; idx < bandArguments.Count() - 1; idx++)
+            for (int idx = 0; idx < bandArguments.Count(); idx++)
             {
                 var arg = bandArguments[idx].Split(new char[] { ',' })[0];
                 res += long.Parse(arg, NumberStyles.HexNumber, CultureInfo.InvariantCulture);

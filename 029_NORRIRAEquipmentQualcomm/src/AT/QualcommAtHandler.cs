@@ -145,7 +145,7 @@ namespace NORRIRA.Equipment.Qualcomm.AT
             Debug.WriteLine("ENTERED QualcommAtHandler DialCdma");
             StringBuilder atCommand = new StringBuilder();
             atCommand.Append("ATD*98");
-            atCommand.Insert(4, phoneNumber);
+            atCommand.Append(phoneNumber);
             SendCommand(atCommand.ToString(), action);
         }
 

@@ -182,7 +182,7 @@ namespace NORRIRA.Equipment.Qualcomm.AT
                     bands.Add("UNKNOWN_BAND_4", new List<Band> { Gsm.BandE900, Gsm.BandP900, Gsm.Band1800 });
                     bands.Add("UNKNOWN_BAND_5", new List<Band> { Gsm.Band1900, Gsm.Band850 });
                     bands.Add("UNKNOWN_BAND_6", new List<Band> { Wcdma.BandI, Gsm.BandE900, Gsm.BandP900, Gsm.Band1800 });
-                    bands.Add("UNKNOWN_BAND_4", new List<Band> { Wcdma.BandV, Wcdma.BandII, Gsm.Band1900, Gsm.Band850 });
+                    bands.Add("UNKNOWN_BAND_10", new List<Band> { Wcdma.BandV, Wcdma.BandII, Gsm.Band1900, Gsm.Band850 });
                     bands.Add("FF78", new List<Band>());
                     bands.Add("FFFF3FFFFFFF", null);
                     bands.Add("40000001", new List<Band> { Lte.Band3 });

@@ -84,9 +84,9 @@ namespace NORRIRA.Equipment.Qualcomm.AT
         private static Rat ParseResponseAndGetRat(string response)
         {
             var rat = Rat.GsmAndWcdma;
-            if (response.Length >= 12)
+            if (response.Length >= 13)
             {
-                var ratString = response.Substring(7, 5);
+                var ratString = response.Substring(7, 6);
                 RatLookup.TryGetValue(ratString, out rat);
             }
 
@@ -103,9 +103,9 @@ namespace NORRIRA.Equipment.Qualcomm.AT
                 if (genericFrame != null)
                 {
                     // Check if the response belongs to ZSNT
-                    if (genericFrame.Body.Contains("ZSNT") && genericFrame.Body.Length >= 12)
+                    if (genericFrame.Body.Contains("ZSNT") && genericFrame.Body.Length >= 13)
                     {
-                        var catCode = genericFrame.Body.Substring(7, 5);
+                        var catCode = genericFrame.Body.Substring(7, 6);
                         RatLookup.TryGetValue(catCode, out supportedRat);
                     }
                 }

@@ -146,7 +146,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 Func<BitVector32, bool> del = new Func<BitVector32, bool>(SetAccessClass);
 
                 BeginDelayedInvoke(out workItem, del, accessClass);
-                if ((bool)EndInvoke(workItem))
+                if ((bool)EndInvoke(workItem) && result == 0)
                 {
                     return true;
                 }
@@ -234,6 +234,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void HwSetAccessClass(BitVector32 ac)
         {
+            result = 1;
             timer.Start();
             if (EquipmentMonitor != null)
             {

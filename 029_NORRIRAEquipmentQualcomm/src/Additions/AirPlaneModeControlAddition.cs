@@ -58,11 +58,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             }
 
             List<string> shellCommandBuilder = new List<string>();
-            shellCommandBuilder.Add(" settings");
-            shellCommandBuilder.Add(" su");
-            shellCommandBuilder.Add(" put");
-            shellCommandBuilder.Add(" su");
-            shellCommandBuilder.Add(" airplane_mode_on 0");
+            shellCommandBuilder.Add(" settings put global airplane_mode_on 0");
             shellCommandBuilder.Add(" am broadcast -a android.intent.action.AIRPLANE_MODE");
 
             string result = adbWrapper.ShellInteractive(androidSerialNumber, shellCommandBuilder, TimeSpan.FromSeconds(15));

@@ -151,25 +151,28 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// <returns>True if locks could be done, otherwise false.</returns>
         public bool Lock(TechnologyDescriptor technology, IEnumerable<BandDescriptor> bands)
         {
-            if (this.timer == null)
+            lock (this.locks)
             {
-                this.timer = new Timer(500);
-                this.timer.Elapsed += this.TimerElapsedLock;
-            }
-
-            if (this.timer == null || !this.timer.Enabled)
-            {
-                this.timer.Enabled = true;
-            }
-
-            if (bands != null)
-            {
-                var allBands = bands as BandDescriptor[] ?? bands.ToArray();
-                foreach (var bandDescriptor in allBands)
+                if (this.timer == null)
                 {
-                    if (!this.locks.Contains(bandDescriptor))
+                    this.timer = new Timer(500);
+                    this.timer.Elapsed += this.TimerElapsedLock;
+                }
+
+                if (this.timer == null || !this.timer.Enabled)
+                {
+                    this.timer.Enabled = true;
+                }
+
+                if (bands != null)
+                {
+                    var allBands = bands as BandDescriptor[] ?? bands.ToArray();
+                    foreach (var bandDescriptor in allBands)
                     {
-                        this.locks.Add(bandDescriptor);
+                        if (!this.locks.Contains(bandDescriptor))
+                        {
+                            this.locks.Add(bandDescriptor);
+                        }
                     }
                 }
             }
@@ -204,7 +207,13 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         /// <param name="argument">Timer information.</param>
         private void TimerElapsedLock(object sender, ElapsedEventArgs argument)
         {
-            this.timer.Enabled = false;
+            BandDescriptor[] pendingLocks;
+            lock (this.locks)
+            {
+                this.timer.Enabled = false;
+                pendingLocks = this.locks.ToArray();
+                this.locks.Clear();
+            }
 
             bool success = false;
             AtSupervisor.UseAtHandler(TimeSpan.FromSeconds(3), (SierraAtHandler atHandler) =>
@@ -221,7 +230,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
                     if (this.keySet)
                     {
-                        success = atHandler.SetBandExtended(this.locks);
+                        success = atHandler.SetBandExtended(pendingLocks);
                     }
                     else
                     {
@@ -230,7 +239,6 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 }
             });
 
-            this.locks.Clear();
             this.Tracer.Write(TraceCategory.Application, TraceEventType.Warning, "Lock(s) set, success: {0}", success);
         }
 

@@ -268,7 +268,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 {
                     BeginDelayedInvoke(out workItem, new Func<IEnumerable<BandDescriptor>, bool>(LockOnGsm), new object[] { bands });
                     var returnValue = EndInvoke(workItem);
-                    success = returnValue != null && (bool)returnValue;
+                    success = returnValue != null && (bool)returnValue && result == 0;
                     if (!success)
                     {
                         gsmBandCollected = false;
@@ -290,7 +290,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 {
                     BeginDelayedInvoke(out workItem, new Func<IEnumerable<BandDescriptor>, bool>(LockOnWcdma), new object[] { bands });
                     var returnValue = EndInvoke(workItem);
-                    success = returnValue != null && (bool)returnValue;
+                    success = returnValue != null && (bool)returnValue && result == 0;
                     if (!success)
                     {
                         wcdmaBandCollected = false;
@@ -312,7 +312,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 {
                     BeginDelayedInvoke(out workItem, new Func<IEnumerable<BandDescriptor>, bool>(LockOnLte), new object[] { bands });
                     var returnValue = EndInvoke(workItem);
-                    success = returnValue != null && (bool)returnValue;
+                    success = returnValue != null && (bool)returnValue && result == 0;
                     if (!success)
                     {
                         lteBandCollected = false;
@@ -450,6 +450,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void LockWcdma(IEnumerable<BandDescriptor> bands)
         {
+            result = 1;
             wcdmaBandCollection.Clear();
             wcdmaBandCollected = true;
             var bandCollection = BandConverter.ToWcdmaBandCollection(BandConverter.ConvertWcdmaBandsToUint(bands));
@@ -477,6 +478,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void LockLte(IEnumerable<BandDescriptor> bands)
         {
+            result = 1;
             lteBandCollection.Clear();
 
             var bandCollection = BandConverter.ToLteBandCollection(BandConverter.ConvertLteBandsToUlong(bands));
@@ -505,6 +507,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void LockGsm(IEnumerable<BandDescriptor> bands)
         {
+            result = 1;
             gsmBandCollection.Clear();
 
             var bandCollection = BandConverter.ToGsmBandCollection(BandConverter.ConvertGsmBandsToUint(bands));
@@ -641,7 +644,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
             var lteBandCtrlSetResponse = message as QualcommNorriraLteBandCtrlSetResponse;
             if (lteBandCtrlSetResponse != null && lteBandCtrlSetResponse.TryDecodeMessage())
             {
-                result = 0;
+                result = 1;
                 if (lteBandCtrlSetResponse.result.code == 0)
                 {
                     result = 0;

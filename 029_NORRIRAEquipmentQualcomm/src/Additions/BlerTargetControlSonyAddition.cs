@@ -102,7 +102,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 BeginDelayedInvoke(out m_workItem, blerTarget, bler);
                 object returnValue = EndInvoke(m_workItem);
 
-                if (((returnValue != null) && ((bool)returnValue)) == false)
+                if (((returnValue != null) && ((bool)returnValue) && m_result == 0) == false)
                     return false;
                 else
                     return true;
@@ -176,6 +176,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void HwBlerTarget(BlerTargetValue bler)
         {
+            m_result = 1;
             m_timer.Start();
             if (EquipmentMonitor != null)
             {

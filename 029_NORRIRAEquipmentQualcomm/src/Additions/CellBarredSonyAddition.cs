@@ -125,7 +125,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 					Func<CellBarredOption, bool> function = new Func<CellBarredOption, bool> ( CellBarredOnGsm );
 					BeginDelayedInvoke( out m_workItem, function, new object[] { option } );
 					object result = EndInvoke( m_workItem );
-					return result != null && (bool)result;
+					return result != null && (bool)result && m_result == 0;
 				}
 				else
 				{
@@ -140,7 +140,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 					Func<CellBarredOption, bool> function = new Func<CellBarredOption, bool> ( CellBarredOnWcdma );
 					BeginDelayedInvoke( out m_workItem, function, new object[] { option } );
 					object result = EndInvoke( m_workItem );
-					return result != null && (bool)result;
+					return result != null && (bool)result && m_result == 0;
 				}
 				else
 				{
@@ -275,6 +275,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 		}
 		private void CellBarredGsm(CellBarredOption option)
 		{
+			m_result = 1;
 			m_timer.Start();
 			if (EquipmentMonitor != null)
 			{
@@ -292,6 +293,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 		}
 		private void CellBarredWcdma(CellBarredOption option)
 		{
+			m_result = 1;
 			m_timer.Start();
 			if (EquipmentMonitor != null)
 			{

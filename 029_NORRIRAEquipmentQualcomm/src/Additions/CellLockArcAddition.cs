@@ -169,7 +169,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                     {
                         Func<LockInformation, bool> func = LockOnGsmCells;
                         BeginDelayedInvoke(out m_workItem, func, item);
-                        result = (bool)EndInvoke(m_workItem);
+                        result = (bool)EndInvoke(m_workItem) && m_result == 0;
                     }
                     else
                     {
@@ -184,7 +184,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                     {
                         Func<LockInformation, bool> func = LockOnWcdmaCells;
                         BeginDelayedInvoke(out m_workItem, func, item);
-                        result = (bool)EndInvoke(m_workItem);
+                        result = (bool)EndInvoke(m_workItem) && m_result == 0;
                     }
                     else
                     {
@@ -472,6 +472,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void LockGsmCells(LockInformation item)
         {
+            m_result = 1;
             switch (item.CellSelectionType)
             {
                 case CellSelectionType.None:
@@ -505,6 +506,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void LockWcdmaCells(LockInformation locks)
         {
+            m_result = 1;
             switch (locks.CellSelectionType)
             {
                 case CellSelectionType.None:

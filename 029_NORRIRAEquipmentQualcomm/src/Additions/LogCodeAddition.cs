@@ -74,7 +74,8 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
                 if (!string.IsNullOrEmpty(propertyName))
                 {
-                    LogMaskSettingsBase.LogState logState = logCategory.PropertyValues[propertyName].PropertyValue is LogMaskSettingsBase.LogState ? (LogMaskSettingsBase.LogState)logCategory.PropertyValues[propertyName].PropertyValue : LogMaskSettingsBase.LogState.Off;
+                    SettingsPropertyValue propertyValue = GetPropertyValue(logCategory, propertyName);
+                    LogMaskSettingsBase.LogState logState = propertyValue != null && propertyValue.PropertyValue is LogMaskSettingsBase.LogState ? (LogMaskSettingsBase.LogState)propertyValue.PropertyValue : LogMaskSettingsBase.LogState.Off;
 
                     isLogCodeEnabled = logState == LogMaskSettingsBase.LogState.On;
                 }
@@ -117,7 +118,13 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 {
                     LogMaskSettingsBase.LogState logState = (LogMaskSettingsBase.LogState)(enable ? 1 : 0);
 
-                    logCategory.PropertyValues[propertyName].PropertyValue = logState;
+                    SettingsPropertyValue propertyValue = GetPropertyValue(logCategory, propertyName);
+                    if (propertyValue == null)
+                    {
+                        throw new InvalidOperationException(string.Format(CultureInfo.InvariantCulture, "Failed to find log name of the log code: {0}.", logCode));
+                    }
+
+                    propertyValue.PropertyValue = logState;
                 }
             }
             else
@@ -210,6 +217,28 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
 			return category;
 		}
+
+        private static SettingsPropertyValue GetPropertyValue(LogMaskSettingsBase settings, string propertyName)
+        {
+            PersistentSettingsBase.InitializeSettingsObject(settings);
+            SettingsPropertyValue propertyValue = settings.PropertyValues[propertyName];
+
+            // The log may be in one of the category's childs
+            foreach (object prop in settings.Properties)
+            {
+                SettingsProperty sp = prop as SettingsProperty;
+                if (null == propertyValue && null != sp && typeof(LogMaskSettingsBase).IsAssignableFrom(sp.PropertyType))
+                {
+                    LogMaskSettingsBase subLogMask = settings.GetNestedChildSetting(sp.Name);
+                    if (null != subLogMask)
+                    {
+                        propertyValue = GetPropertyValue(subLogMask, propertyName);
+                    }
+                }
+            }
+
+            return propertyValue;
+        }
 
         private static IEnumerable<LogCodeItem> GetAllItems(LogMaskSettingsBase settings)
         {

@@ -34,13 +34,24 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                     {
                         using (ManualResetEvent done = new ManualResetEvent(false))
                         {
+                            bool waiting = true;
                             atHandler.DefinePdpContext(profileNumber, pdp, apn, string.Empty, PdpDataCompression.Off, PdpHeaderCompression.Off,
                                 (result) =>
                                 {
-                                    success = result.Executed;
-                                    done.Set();
+                                    lock (done)
+                                    {
+                                        if (waiting)
+                                        {
+                                            success = result.Executed;
+                                            done.Set();
+                                        }
+                                    }
                                 });
                             done.WaitOne(TimeSpan.FromSeconds(5), false);
+                            lock (done)
+                            {
+                                waiting = false;
+                            }
                         }
 
                         if (success)
@@ -61,12 +72,23 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 {
                     using (ManualResetEvent Done = new ManualResetEvent(false))
                     {
+                        bool waiting = true;
                         atHandler.GetAPNForPdpContext(profileNumber, apn =>
                             {
-                                results[0] = apn;
-                                Done.Set();
+                                lock (Done)
+                                {
+                                    if (waiting)
+                                    {
+                                        results[0] = apn;
+                                        Done.Set();
+                                    }
+                                }
                             });
                         Done.WaitOne(TimeSpan.FromSeconds(5), false);
+                        lock (Done)
+                        {
+                            waiting = false;
+                        }
                     }
 
                     results[1] = atHandler.GetUserNameForPdpContext(profileNumber);

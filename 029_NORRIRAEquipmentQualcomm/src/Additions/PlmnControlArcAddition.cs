@@ -111,7 +111,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 Func<String, Boolean> function = SetPlmn;
                 BeginDelayedInvoke(out m_workItem, function, plmn);
 
-                bool result = (bool)EndInvoke(m_workItem);
+                bool result = (bool)EndInvoke(m_workItem) && m_result == 0;
 
                 if (result == true)
                 {
@@ -225,6 +225,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void HwSetPlmn(String plmn)
         {
+            m_result = 1;
             m_timer.Start();
             if (EquipmentMonitor != null)
                 EquipmentMonitor.Subscribe(

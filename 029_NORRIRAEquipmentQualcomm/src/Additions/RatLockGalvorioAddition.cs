@@ -81,7 +81,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         {
             get
             {
-                if (this.supportedLockCombinations == null)
+                if (this.supportedLockCombinations == null || this.supportedLockCombinations.Length == 0)
                 {
                     var supportedRatStates = this.GetSupportedRatStates();
                     var supportedTechnologies = this.ConvertToTechnologies(supportedRatStates);

@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
     [Serializable]
     public class RatLockGalvorioAdditionLegacy : QualcommChannelModule, IRatLock
     {
-        private List<TechnologyDescriptor> capabilities;
+        private List<TechnologyDescriptor> capabilities = new List<TechnologyDescriptor>();
         public IEnumerable<NORRIRA.Business.TechnologyDescriptor> Capabilities
         {
             get

@@ -38,6 +38,18 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
         NorriraSpeechCodecControlSet SpeechCodecItemSet;
         #endregion
 
+        #region Constructors
+        public SpeechCodecControlArcAddition()
+        {
+            SpeechCodecItemGet = new NorriraSpeechCodecControlGet();
+            SpeechCodecItemSet = new NorriraSpeechCodecControlSet();
+            m_timer = new SynchronizeTimer(TimeSpan.FromSeconds(5).TotalMilliseconds);
+            m_timer.Elapsed += OnResponseTimeout;
+            delayedSpeechCodecWrite = new SynchronizeTimer(50);
+            delayedSpeechCodecWrite.Elapsed += OnDelayedSpeechCodecWrite;
+        }
+        #endregion
+
         #region Name
         public Name Name
         {
@@ -94,7 +106,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
                 Func<IEnumerable<SpeechCodecControlType>, bool> workItemStarter = new Func<IEnumerable<SpeechCodecControlType>, bool>(SetCodecs);
                 bool result = false;
                 BeginDelayedInvoke(out m_workItem, workItemStarter, new object[] { codecs });
-                result = (bool)EndInvoke(m_workItem);
+                result = (bool)EndInvoke(m_workItem) && m_result == 0;
                 if (result)
                 {
                     return true;
@@ -185,6 +197,7 @@ namespace NORRIRA.Equipment.Qualcomm.Additions
 
         private void HwSetCodecs(IEnumerable<SpeechCodecControlType> codecs)
         {
+            m_result = 1;
             m_timer.Start();
             if (EquipmentMonitor != null)
             {

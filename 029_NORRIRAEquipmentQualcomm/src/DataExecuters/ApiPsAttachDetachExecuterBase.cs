@@ -105,6 +105,10 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
                             }
                         }
                     }
+                    else
+                    {
+                        ReportError<TSettings>(sessionContext, new ErrorCause(ErrorCauseIdentity.EquipmentCommunicationFailure, "Send failed"), writeCallback, attaching);
+                    }
                 });
             }
             sessionContext.ThrowIfCancelledOrFailed();

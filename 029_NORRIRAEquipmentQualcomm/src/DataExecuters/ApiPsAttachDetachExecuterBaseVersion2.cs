@@ -32,7 +32,7 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
         public override Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults CanStart(TSettings settings)
         {
             var results = new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults();
-            if (!Mediator.Connected)
+            if (Mediator.Connected)
             {
                 results.AddResult(new Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResult(Resources.PSAttachDetachCannotStart, this, Resources.NetworkConnectValidationKey, null, null));
             }
@@ -123,6 +123,10 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
                                 apiWrapper.Send(abort);
                             }
                         }
+                    }
+                    else
+                    {
+                        ReportError(sessionContext, new ErrorCause(ErrorCauseIdentity.EquipmentCommunicationFailure, "Send failed"), writeCallback, attaching);
                     }
                 });
             }

@@ -222,7 +222,7 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
 
             if (success)
             {
-                status = req.Headers.ToString();
+                status = resp.Headers.ToString();
                 int pos = status.IndexOf(EquipmentSR.MiterenBrowserStringStarter, StringComparison.Ordinal);
                 if (pos >= 0)
                 {

@@ -98,7 +98,7 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
                         Resources.ATCommandSendingData,
                         this.SmsMessage);
 
-                    this.currentAtCommandToSend = "AT+CMGS=" + this.PhoneNumberReceiver + AtDelimiter.CharactersToReceiveNextData;
+                    this.currentAtCommandToSend = "AT+CMGS=" + AtDelimiter.Quote + this.PhoneNumberReceiver + AtDelimiter.Quote + AtDelimiter.CharactersToReceiveNextData;
 
                     try
                     {
@@ -121,6 +121,12 @@ namespace NORRIRA.Equipment.Qualcomm.DataExecuters
                     {
                         this.DeactivatePortLayer();
                     }
+                }
+                else
+                {
+                    this.ReportErrorAndThrow(
+                        sessionContext,
+                        new ErrorCause(SmsSendErrorCause.Create(SmsSendErrorType.EquipmentCommunicationFailure), string.Empty));
                 }
 
                 if (currentState == AtState.Error)

@@ -25,17 +25,19 @@ namespace NORRIRA.Equipment.Qualcomm.Executers
 
         protected override bool OnAnswer()
         {
+            bool success = false;
             AtSupervisor.UseAtHandler(TimeSpan.FromSeconds(3), atHandler =>
             {
                 System.Threading.AutoResetEvent resultReceived = new System.Threading.AutoResetEvent(false);               
                 atHandler.Timeout = atTimeout;
                 atHandler.Answer(result =>
                 {
+                    success = result.Executed;
                     resultReceived.Set();
                 });
                 resultReceived.WaitOne(TimeSpan.FromSeconds(10), false);
             });
-            return true;
+            return success;
         }
     }
 }
