@@ -44,7 +44,7 @@ namespace Program.Tests
 
         static readonly Identity Model = new Identity(Guid.NewGuid());
 
-        static SessionContext<T> Context<T>(T settings) where T : IServiceSettingsSet
+        internal static SessionContext<T> Context<T>(T settings) where T : IServiceSettingsSet
         {
             return new SessionContext<T>(settings, CancellationToken.None, p => { }, new NORRIRA.Core.Timers.SharedTimer(new NORRIRA.Core.Timers.Timer()));
         }

@@ -208,10 +208,10 @@ namespace Program.Tests
         {
             var frames = new List<Frame>();
             Assert.Throws<ServiceExecutionException>(() => NORRIRA.Equipment.Qualcomm.DataExecuters.ApiPsAttachDetachExecuterBaseVersion2<NORRIRA.Services.Settings.PSAttachSettings>
-                .AttachDetach(Context(new NORRIRA.Services.Settings.PSAttachSettings()), frames.Add, new UnsentApi(), true));
+                .AttachDetach(AcuPesqEquipmentTests.Context(new NORRIRA.Services.Settings.PSAttachSettings()), frames.Add, new UnsentApi(), true));
             Assert.IsType<NORRIRA.Equipment.Frames.Data.PSAttachErrorFrame>(Assert.Single(frames));
             Assert.Throws<ServiceExecutionException>(() => NORRIRA.Equipment.Qualcomm.DataExecuters.ApiPsAttachDetachExecuterBase<NORRIRA.Services.Settings.PSDetachSettings>
-                .AttachDetach(Context(new NORRIRA.Services.Settings.PSDetachSettings()), null, new UnsentApi(), false));
+                .AttachDetach(AcuPesqEquipmentTests.Context(new NORRIRA.Services.Settings.PSDetachSettings()), null, new UnsentApi(), false));
         }
 
         [Fact]
@@ -228,17 +228,12 @@ namespace Program.Tests
         {
             var port = new PhoneEquipmentTests.Modem { Holds = command => true };
             using (var supervisor = new QualcommAtSupervisor(port))
-            using (var session = new NORRIRA.Equipment.Qualcomm.Executers.AnswerATSession(Context(new NORRIRA.Services.SettingsModel.AnswerSettingsParameters()),
+            using (var session = new NORRIRA.Equipment.Qualcomm.Executers.AnswerATSession(AcuPesqEquipmentTests.Context(new NORRIRA.Services.SettingsModel.AnswerSettingsParameters()),
                 new QualcommEquipmentMonitor(null, null), new NORRIRA.Core.Synchronization.Synchronizer("Answer"), supervisor, TimeSpan.FromSeconds(1)))
             {
                 Assert.False((bool)typeof(NORRIRA.Equipment.Qualcomm.Executers.AnswerATSession).GetMethod("OnAnswer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(session, null));
             }
             port.Released.Set();
-        }
-
-        private static SessionContext<T> Context<T>(T settings) where T : NORRIRA.Domain.ServiceModel.IServiceSettingsSet
-        {
-            return new SessionContext<T>(settings, CancellationToken.None, p => { }, new NORRIRA.Core.Timers.SharedTimer(new NORRIRA.Core.Timers.Timer()));
         }
 
         [Fact]
